@@ -1,0 +1,16 @@
+using System;
+using GaldaLor.Management;
+
+namespace DataONTAP.Types.Clock {
+    /// <summary>
+    /// Controller time zone name, its UTC form and its version.
+    /// </summary>
+    public class TimeZone {
+
+        public string Timezone { get; set; }
+
+        public string TimezoneUTC { get; set; }
+
+        public string TimezoneVersion { get; set; }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Management.Automation;
+using DataONTAP.PowerShell.SDK.Validation;
+using GaldaLor.Ontapi.Filer.Fc;
+using DataONTAP.Types.Fc;
+
+namespace DataONTAP.PowerShell.SDK.Cmdlets.Fc
+{
+    /// <summary>
+    /// <para type="name">
+    /// The Disable-NaFcAdapter cmdlet disables an FC adapter.
+    /// </para>
+    /// <para type="description">
+    /// The Disable-NaFcAdapter cmdlet disables an FC adapter.
+    /// </para>
+    /// <para type="synopsis">
+    /// The Disable-NaFcAdapter cmdlet disables an FC adapter.
+    /// </para>
+    /// <para type="link">
+    /// Get-NaFcAdapter
+    /// </para>
+    /// <para type="link">
+    /// Enable-NaFcAdapter
+    /// </para>
+    /// <para type="link">
+    /// New-NaFcSan
+    /// </para>
+    /// <para type="link">
+    /// Add-NaIgroupFcPort
+    /// </para>
+    /// <example>
+    ///     <para>Disable-NaFcAdapter 0a</para>
+    ///     <para>Disables FC adapter 0a.</para>
+    /// </example>
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Disable, "NaFcAdapter", ConfirmImpact = ConfirmImpact.Low, SupportsShouldProcess = true, SupportsTransactions = false)]
+    [OutputType(new Type[] { typeof(FcConfigInfo) })]
+    public class DisableNaFcAdapter : NaControllerCmdlet
+    {
+        /// <summary>
+        /// <para type="description">
+        /// The FC adapter.
+        /// </para>
+        /// </summary>
+        [Parameter(
+            Position = 0,
+            Mandatory = true,
+            ValueFromPipeline = true,
+            ValueFromPipelineByPropertyName = true,
+            HelpMessage = "The FC adapter.")]
+        [Alias("Name", "AdapterName")]
+        public string Adapter { get; set; }
+
+        /// <summary>Current processing record.</summary>
+        protected override void ProcessRecord()
+        {
+            var query = new FcConfigAdapterDisable();
+
+            // The adapter name is passed through as given; no wildcard expansion is done for
+            // changes.
+            query.AdapterName = Adapter;
+            try
+            {
+                // Confirmation guards only the disable call, so WhatIf leaves the adapter
+                // unchanged and writes nothing.
+                if (ShouldProcess(
+                    String.Format("Disabling FC adapter {0}.", Adapter),
+                    String.Format("Are you sure you want to disable FC adapter {0}?", Adapter),
+                    "Disable FC adapter"))
+                {
+                    var r = query.Invoke(Controller);
+                    // On a rejected call the adapter is not read back, which keeps failures from
+                    // producing output.
+                    if (!CheckApiResult(r))
+                    {
+                        return;
+                    }
+
+                    // The adapter is read back so the output shows its state after disabling.
+                    GetAndWriteFcAdapterToPipeline(Adapter);
+                }
+            }
+            catch (Exception e)
+            {
+                // Errors are non-terminating, so later piped adapters are still handled.
+                HandleApiException(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
+{
+    using GaldaLor.Ontapi.Filer.Nfs;
+    /// <summary>
+    /// <para type="synopsis">
+    /// DataONTAP.PowerShell.SDK.Cmdlets.Nfs.AddedRules.
+    /// </para>
+    /// </summary>
+    public class AddedRules
+    {
+        #region Properties
+
+        /// <summary>
+        /// <para type="description">
+        /// The LoadedPathnames property.
+        /// </para>
+        /// </summary>
+        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] LoadedPathnames
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The ExportedPathnames property.
+        /// </para>
+        /// </summary>
+        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] ExportedPathnames
+        {
+            get;
+            set;
+        }
+        #endregion Properties
+    }
+}

@@ -1,0 +1,36 @@
+namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
+{
+    using GaldaLor.Ontapi.Filer.Nfs;
+    /// <summary>
+    /// <para type="synopsis">
+    /// DataONTAP.PowerShell.SDK.Cmdlets.Nfs.DeletedRules.
+    /// </para>
+    /// </summary>
+    public class DeletedRules
+    {
+        #region Properties
+
+        /// <summary>
+        /// <para type="description">
+        /// The DeletedPathnames property.
+        /// </para>
+        /// </summary>
+        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] DeletedPathnames
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The UnexportedPathnames property.
+        /// </para>
+        /// </summary>
+        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] UnexportedPathnames
+        {
+            get;
+            set;
+        }
+        #endregion Properties
+    }
+}

@@ -1,0 +1,66 @@
+namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
+{
+    using System;
+    using Data.ONTAP.PowerShell.SDK;
+    using DataONTAP.PowerShell.SDK.Cmdlets;
+    using GaldaLor.Manage;
+    using GaldaLor.PowerShell.Fx;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer.C.Perf;
+
+    /// <summary>
+    /// <para type="synopsis">
+    /// DataONTAP.PowerShell.SDK.Cmdlets.Perf.CifsPerfInfo.
+    /// </para>
+    /// </summary>
+    public class CifsPerfInfo : PerfInfo
+    {
+        #region Properties
+
+        /// <summary>
+        /// <para type="description">
+        /// The ReadOpsPerSecond property.
+        /// </para>
+        /// </summary>
+        public Decimal? ReadOpsPerSecond
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The WriteOpsPerSecond property.
+        /// </para>
+        /// </summary>
+        public Decimal? WriteOpsPerSecond
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The TotalOpsPerSecond property.
+        /// </para>
+        /// </summary>
+        public Decimal? TotalOpsPerSecond
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The TotalLatency property.
+        /// </para>
+        /// </summary>
+        public TimeSpan? TotalLatency
+        {
+            get;
+            set;
+        }
+
+        #endregion Properties
+    }
+}

@@ -1,0 +1,79 @@
+namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
+{
+    using System;
+    using Data.ONTAP.PowerShell.SDK;
+    using DataONTAP.PowerShell.SDK.Cmdlets;
+    using GaldaLor.Manage;
+    using GaldaLor.PowerShell.Fx;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer.C.Perf;
+
+    /// <summary>
+    /// <para type="synopsis">
+    /// DataONTAP.PowerShell.SDK.Cmdlets.Perf.WaflPerfInfo.
+    /// </para>
+    /// </summary>
+    public class WaflPerfInfo : PerfInfo
+    {
+        #region Properties
+
+        /// <summary>
+        /// <para type="description">
+        /// The CpCount property.
+        /// </para>
+        /// </summary>
+        public Decimal? CpCount
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The CpTime property.
+        /// </para>
+        /// </summary>
+        public TimeSpan? CpTime
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The CacheAge property.
+        /// </para>
+        /// </summary>
+        public TimeSpan? CacheAge
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The CpCounts property.
+        /// </para>
+        /// </summary>
+        public Decimal[] CpCounts
+        {
+            // CpCounts and CpTypes are parallel arrays by position. Nothing enforces equal length,
+            // so fill them together.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para type="description">
+        /// The CpTypes property.
+        /// </para>
+        /// </summary>
+        public String[] CpTypes
+        {
+            get;
+            set;
+        }
+
+        #endregion Properties
+    }
+}

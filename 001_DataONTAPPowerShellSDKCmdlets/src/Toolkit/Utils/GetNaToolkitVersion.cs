@@ -1,0 +1,16 @@
+using System;
+using System.Management.Automation;
+using DataONTAP.PowerShell.SDK.Properties;
+
+namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
+{
+    [Cmdlet(VerbsCommon.Get, "NaToolkitVersion")]
+    [OutputType(typeof(Version))]
+    public class GetNaToolkitVersion : PSCmdlet
+    {
+        protected override void ProcessRecord()
+        {
+            WriteObject(GetType().Assembly.GetName().Version);
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using DataONTAP.C.Types.HaInterconnect;
+using System.Management.Automation;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Filer.C.HaInterconnect840;
+using DataONTAP.C.Types.Akit;
+using DataONTAP.C.Utils;
+using System.Collections.Generic;
+
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.HaInterconnect
+{
+    /// <summary>
+    /// <para>List the performance statistics of all nodes in the HA interconnect. Get the performance statistics of a particular node.</para>
+    /// <para>The HaInterconnectPerformanceStatisticsGetIter API can List the performance statistics of all nodes in the HA interconnect.</para>
+    /// </summary>
+    [Cmdlet("Get", "NcHaInterconnectPerformanceStatistics", DefaultParameterSetName = "ByName")]
+    [OutputType(new string[] { "DataONTAP.C.Types.HaInterconnect.HaInterconnectPerformanceStatistics"})]
+    public class GetNcHaInterconnectPerformanceStatistics : NcClusterGetIterCmdlet<HaInterconnectPerformanceStatisticsGetIter, HaInterconnectPerformanceStatistics, HaInterconnectPerformanceStatisticsGetIterResult>
+    {
+        #region Parameters
+        /// <summary>
+        /// <para>Specify to filter by NodeName</para>
+        /// <para>Property is of type: Host</para>
+        /// <para>Attributes: key, required-for-create, non-modifiable</para>
+        /// </summary> 
+        [Parameter( Position = 0, ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true, HelpMessage = "Specify to filter by NodeName" )]
+        public string[] NodeName { get; set; }
+        #endregion
+
+        /// <summary>
+        /// Sorts the property by the Keys
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            // The output is ordered by node name.
+            PropertiesToSortBy = "NodeName";
+            base.BeginProcessing();
+        }
+
+        // Returns null without a node filter, so the statistics of all nodes are listed.
+        protected override HaInterconnectPerformanceStatistics GetQuery()
+        {
+            // The node names are joined into a single query value for the API.
+            var NodeNamearg = GetOrQueryStringFromArguments(NodeName);
+            if (!(string.IsNullOrEmpty(NodeNamearg)))
+            {
+                var targetObj = new HaInterconnectPerformanceStatistics();
+                targetObj.NodeName = NodeNamearg;
+                return targetObj;
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Management.Automation;
+using DataONTAP.C.Types.Nameservice;
+
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nameservice
+{
+    /// <summary>
+    /// <para type="synopsis">
+    /// Gets the current cache settings for the cluster.
+    /// </para>
+    /// 
+    /// <para type="description">
+    /// The Get-NcNameServiceCacheHostsSettings cmdlet gets the current cache settings
+    /// for the cluster.
+    /// </para>
+    ///
+    /// <para type="link">
+    /// name-service-cache-hosts-settings-get
+    /// </para>
+    /// 
+    /// <example>
+    ///   <para></para>
+    ///   <code>
+    ///   C:\PS>Get-NcNameServiceCacheHostsSettings -Vserver test
+    ///   </code>
+    ///   <para>
+    ///   This example gets the current cache settings for a test vserver.
+    ///   </para>
+    /// </example>
+    /// 
+    /// </summary>
+    [Cmdlet(VerbsCommon.Get, "NcNameServiceCacheHostsSettings")]
+    [OutputType(typeof(NameServiceCacheHostsSettingsInfo))]
+    public class GetNcNameServiceCacheHostsSettings : NcVserverCmdlet
+    {
+        /// <summary>
+        /// Processing done for each item(record) in the pipeline
+        /// </summary>
+        protected override void ProcessRecord(GaldaLor.Ontapi.Filer.C.NcController controller)
+        {
+            // No fields are set on the request here. It is sent as built to the controller the
+            // base class passes in.
+            GaldaLor.Ontapi.Filer.C.Nameservice930.NameServiceCacheHostsSettingsGet apiGet =
+                          new GaldaLor.Ontapi.Filer.C.Nameservice930.NameServiceCacheHostsSettingsGet();
+
+            try
+            {
+                GaldaLor.Ontapi.Filer.C.Nameservice930.NameServiceCacheHostsSettingsGetResult result = apiGet.Invoke(controller);
+                if (CheckApiResult(result))
+                {
+                    // Only the first element of Attributes is written, giving one settings object
+                    // per controller.
+                    WriteObject(controller, result.Attributes[0]);
+                }
+            }
+            catch (Exception e)
+            {
+                HandleApiException(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,224 @@
+using System;
+using System.Management.Automation;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
+using Api.Ontapi;
+using DataONTAP.C.Types.SecurityCertificate;
+using GaldaLor.Ontapi.Filer.C.SecurityCertificate950;
+
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityCertificate
+{
+    ///<summary>
+    /// <para>The 'Install-NcSecurityCertificate' cmdlet installs a digitally signed certificate and the associated CA-certificate chain, all in PEM format.</para>
+    ///</summary>
+    ///
+    ///<remarks>
+    ///<para>The 'Install-NcSecurityCertificate' cmdlet installs a digitally signed certificate and the associated CA-certificate chain, all in PEM format.
+    ///</para>
+    ///<para><b>Minimum Privilege Level:</b></para>
+    ///<para>Advanced</para>
+    ///</remarks>
+    ///
+    [Cmdlet(VerbsLifecycle.Install, "NcSecurityCertificate",
+       SupportsShouldProcess = true)]
+    public class InstallNcSecurityCertificate : NcControllerCmdlet
+    {
+        ///<summary>
+        /// <para>
+        /// Type of certificate.
+        /// </para>
+        ///<para>
+        /// 'server'
+        /// - Server certificate,
+        /// </para>
+        ///<para>
+        /// 'root_ca'
+        /// - Self-Signed Root CA,
+        /// </para>
+        ///<para>
+        /// 'client_ca'
+        /// - CA who signed user certificates',
+        /// </para>
+        ///<para>
+        /// 'server_chain'
+        /// - Intermediate certificate for server authentication"
+        /// </para>
+        ///</summary>
+        [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true,
+            HelpMessage = "Type of certificate.\n\nPossible values:\n'server'       - Server certificate,\n'root_ca'      - Self-Signed Root CA,\n'client_ca'    - CA who signed user certificates',\n'server_chain' - Intermediate certificate for server authentication")]
+        public System.String Type { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// Public key certificate.
+        /// </para>
+        ///</summary>
+        [Parameter(Position = 1, Mandatory = true, ValueFromPipelineByPropertyName = true,
+            HelpMessage = "Public key certificate.")]
+        public System.String Certificate { get; set; }
+
+        /// <summary>
+        /// <para>
+        /// Private key.
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true,
+            HelpMessage = "Private key.")]
+        public System.String PrivateKey { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// Chain of intermediate certificates.
+        /// </para>
+        ///</summary>
+        [Parameter(ValueFromPipelineByPropertyName = true,
+            HelpMessage = "Chain of intermediate certificates.")]
+        public System.String[] IntermediateCertList { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// Name of vserver.
+        /// </para>
+        ///</summary>
+        [Parameter(ValueFromPipelineByPropertyName = true,
+            HelpMessage = "Name of vserver.")]
+        public System.String Vserver { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// Certificate subtype.
+        /// </para>
+        /// <para>
+        /// 'kmip-cert'
+        /// - Used for KMIP client certificate installation,
+        /// </para>
+        /// <para>
+        /// 'kmip-ca'
+        /// - Used for KMIP server CA certificate installation,
+        /// </para>
+        /// <para>
+        /// 'server-enterprise'
+        /// - Used for server certificate installation."
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true,
+            HelpMessage = "Certificate subtype.")]
+        public System.String Subtype { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// IPv4 or IPv6 address
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true,
+            HelpMessage = "IPv4 or IPv6 address")]
+        public System.String KmipServerIp { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// Specify if the certificate being installed is a GaldaLor internal certificate.
+        /// </para>
+        /// </summary>
+        [Parameter(HelpMessage = "Specify if the certificate being installed is a GaldaLor internal certificate.")]
+        public SwitchParameter SystemInternalCertificate { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// FQDN or custom common name.
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true,
+            HelpMessage = "FQDN or custom common name.")]
+        [Alias(new string[] { "FQDN" })]
+        public System.String CommonName { get; set; }
+
+        ///<summary>
+        /// <para>
+        /// Specifies the system's internal identifier for the certificate. It must be
+        /// unique within a Vserver.If not provided, it is automatically generated by the system.
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true,
+            HelpMessage = "Specifies the system's internal identifier for the certificate. It must be unique within a Vserver.If not provided, it is automatically generated by the system.")]
+        public System.String CertName { get; set; }
+
+        /// <summary>
+        /// The Process method is called when input is received by the cmdlet.
+        /// </summary>
+        protected override void ProcessRecord(NcController controller)
+        {
+            // create the object for performing the invoke().
+            SecurityCertificateInstall command = new SecurityCertificateInstall();
+
+            #region update command according to powershell binding
+
+            // Type and Certificate are mandatory, so they are copied without checks.
+            command.Type = Type;
+
+            command.Certificate = Certificate;
+
+            // add parameter PrivateKey if specified
+            if (!string.IsNullOrEmpty(PrivateKey))
+            {
+                command.PrivateKey = PrivateKey;
+            }
+
+            // add parameter IntermediateCertList if specified
+            if (IntermediateCertList != null)
+            {
+                // A non-null array is sent even when empty.
+                command.IntermediateCertList = IntermediateCertList;
+            }
+
+            // add parameter Vserver if specified
+            if (!string.IsNullOrEmpty(Vserver))
+            {
+                command.Vserver = Vserver;
+            }
+
+            // Controllers below this API version cannot take Subtype, KmipServerIp or the
+            // internal-certificate flag; SetVersionSpecificParameter gates each on useV831 and
+            // names 8.3.1 for the message.
+            bool useV831 = controller.RequireVersion(1, 31, OntapVersion.Data);
+            SetVersionSpecificParameter(useV831, "Subtype", "8.3.1", Subtype, v => command.Subtype = v);
+
+            SetVersionSpecificParameter(useV831, "KmipServerIp", "8.3.1", KmipServerIp, v => command.KmipServerIp = v);
+
+            // The flag is passed only when the switch is present, so an absent switch never
+            // triggers the version check.
+            if (SystemInternalCertificate.IsPresent)
+            {
+                SetVersionSpecificParameter(useV831, "SystemInternalCertificate", "8.3.1", true, v => command.IsSystemInternalCertificate = v);
+            }
+
+            // Each newer field has its own version gate: CommonName from 9.1 and CertName from 9.5
+            // below.
+            bool useV91 = controller.RequireVersion(1, 101, OntapVersion.Data);
+            SetVersionSpecificParameter(useV91, "CommonName", "9.1", CommonName, v => command.CommonName = v);
+
+            bool useV95 = controller.RequireVersion(1, 150, OntapVersion.Data);
+            SetVersionSpecificParameter(useV95, "CertName", "9.5", CertName, v => command.CertName = v);
+
+            #endregion update command according to powershell binding
+
+            // invoke the command with the specified parameters
+            if (this.ShouldProcess(
+                string.Format("Installing '{0}' security certificate '{1}'.", Type, Certificate),
+                string.Format("Are you sure you want to installing '{0}' security certificate '{1}'.", Type, Certificate),
+                string.Format("Installing security certificate")))
+            {
+                // Install errors are handed to HandleApiException.
+                try
+                {
+                    SecurityCertificateInstallResult result = command.Invoke(controller);
+                    // Success writes nothing; only a failed result reports anything.
+                    CheckApiResult(result);
+                }
+                catch (Exception e)
+                {
+                    HandleApiException(e);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,227 @@
+using System;
+using System.Management.Automation;
+using DataONTAP.C.Types.Job;
+using DataONTAP.C.Types.Snapmirror;
+using DataONTAP.PowerShell.SDK;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Filer.C.Snapmirror810;
+using Api = GaldaLor.Ontapi;
+
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
+{
+    /// <summary>
+    ///      This API performs the initial transfer for a newly created load-sharing SnapMirror relationship.
+    /// </summary>
+    /// <example>
+    ///     <code>Example 1 (source location)
+    ///--------------------------
+    ///$srcPath = "srcCluster://data/srcVol"
+    ///Invoke-NcSnapmirrorLsInitialize -SourceLocation $srcPath</code>
+    ///     <para>
+    ///         This example initializes the load-sharing SnapMirror with source location '$srcPath'.
+    ///     </para>
+    ///     <code>Example 2 (source location, Pipeline)
+    ///-------------------------------------
+    ///$srcPath = "srcCluster://data/srcVol"
+    ///Get-NcSnapmirror -SourceLocation $srcPath | Invoke-NcSnapmirrorLsInitialize</code>
+    ///     <para>
+    ///         This example initializes the load-sharing SnapMirror with source location '$srcPath'.
+    ///     </para>
+    ///     <code>Example 3 (PathElement.right)
+    ///-----------------------------------------
+    ///Invoke-NcSnapmirrorLsInitialize -SourceCluster "srcCluster" -SourceVserver "data" -SourceVolume "srcVol"</code>
+    ///     <para>
+    ///         This example initializes the load-sharing SnapMirror with source location vserver 'data' and source volume 'srcVol'.
+    ///     </para>
+    ///     <code>Example 4 (PathElement.right, pipeline)
+    ///-----------------------------------------------
+    ///Get-NcSnapmirror -SourceCluster "srcCluster" -SourceVserver "data" -SourceVolume "srcVol" | Invoke-NcSnapmirrorLsInitialize</code>
+    ///     <para>
+    ///         This example initializes the load-sharing SnapMirror with source location vserver 'data' and source volume 'srcVol'.
+    ///     </para>
+    /// </example>
+    /// <seealso cref="Start-NcSnapmirrorLsInitialize" />
+    /// <seealso cref="Get-NcSnapmirror" />
+    /// <seealso cref="Invoke-NcSnapmirrorInitialize" />
+    /// <seealso cref="Invoke-NcSnapmirrorLsUpdate" />
+    [Cmdlet(VerbsLifecycle.Invoke, "NcSnapmirrorLsInitialize", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low, DefaultParameterSetName = "ByPathElement")]
+    [OutputType(new[] { "DataONTAP.C.PowerShell.SDK.Cmdlets.JobStartResult" })]
+    public class InvokeNcSnapmirrorLsInitialize : NcClusterCmdlet
+    {
+        /// <summary>
+        ///     <para type="description">
+        ///         The SnapMirror source endpoint in the format: [cluster:]//vserver/volume.
+        ///     </para>
+        /// </summary>
+        [Parameter(Position = 0,
+            ParameterSetName = "ByPath",
+            Mandatory = true,
+            HelpMessage = "The SnapMirror source endpoint in the format: [cluster:]//vserver/volume.",
+            ValueFromPipelineByPropertyName = true)]
+        [Alias("SourceLocation")]
+        public String Source { get; set; }
+
+        /// <summary>
+        ///     <para type="description">
+        ///         The SnapMirror source cluster.
+        ///     </para>
+        /// </summary>
+        [Parameter(
+            ParameterSetName = "ByPathElement",
+            HelpMessage = "The SnapMirror source cluster.",
+            ValueFromPipelineByPropertyName = true)]
+        public String SourceCluster { get; set; }
+
+        /// <summary>
+        ///     <para type="description">
+        ///         The SnapMirror source vserver.
+        ///     </para>
+        /// </summary>
+        [Parameter(
+            ParameterSetName = "ByPathElement",
+            Mandatory = true,
+            HelpMessage = "The SnapMirror source vserver.",
+            ValueFromPipelineByPropertyName = true)]
+        public String SourceVserver { get; set; }
+
+        /// <summary>
+        ///     <para type="description">
+        ///         The SnapMirror source volume.
+        ///     </para>
+        /// </summary>
+        [Parameter(
+            ParameterSetName = "ByPathElement",
+            Mandatory = true,
+            HelpMessage = "The SnapMirror source volume.",
+            ValueFromPipelineByPropertyName = true)]
+        public String SourceVolume { get; set; }
+
+        /// <summary>
+        ///     <para type="description">
+        ///         Specify to output the SnapMirror object rather than the job ID.
+        ///     </para>
+        /// </summary>
+        [Parameter(Mandatory = false, HelpMessage = "Specify to output the SnapMirror object rather than the job ID.")]
+        public SwitchParameter Passthru { get; set; }
+
+        /// <summary>
+        ///     Performs pre-check of whether current controller connection type is C Mode. Cmdlet does not call ProcessRecord
+        ///     if pre-check fails.
+        /// </summary>
+        protected override bool CheckConnectionType(NcController controller)
+        {
+            // If running 8.3 or greater, use SnapmirrorInitializeLsSet
+            if (controller.RequireVersion(1, 30))
+            {
+                // On 8.3 and later the connection is accepted here without the base check, so
+                // ProcessRecord still runs.
+                return true;
+            }
+            // Below 8.3, acceptance is left to the base class check.
+            return base.CheckConnectionType(controller);
+        }
+
+        // Implement cmdlet logic
+        protected override void ProcessRecord(NcController controller)
+        {
+            // isOnCluster chooses whether the Passthru lookup uses the element fields or
+            // SourceLocation.
+            bool isOnCluster = false;
+            // A load-sharing set is addressed by its source only, so the prompt describes the
+            // source rather than a destination.
+            string sourceDescriptionForErrorMessage = Source;
+
+            // Initialize ONTAPI command
+            SnapmirrorInitializeLsSet command = new SnapmirrorInitializeLsSet();
+
+            // Determine which parameter set is being used, and adjust API command input accordingly
+            if ("ByPath".Equals(ParameterSetName))
+            {
+                // "ByPath"
+                command.SourceLocation = Source;
+            }
+            else if ("ByPathElement".Equals(ParameterSetName))
+            {
+                // Server cluster mode >= 8.1.0
+                if (controller.RequireVersion(1, 20))
+                {
+                    // Here all three source elements are sent without a TestSnapmirrorPath check,
+                    // because the vserver and volume are mandatory in this set.
+                    isOnCluster = true;
+                    command.SourceCluster = SourceCluster;
+                    command.SourceVserver = SourceVserver;
+                    command.SourceVolume = SourceVolume;
+
+                    // The path is composed for the prompt only. The call uses the separate fields.
+                    sourceDescriptionForErrorMessage = GetSnapmirrorPath(SourceCluster, SourceVserver, SourceVolume);
+                }
+                else
+                {
+                    // Older controllers receive the elements joined into a single location string.
+                    command.SourceLocation = GetSnapmirrorPath(SourceCluster, SourceVserver, SourceVolume);
+                    // The prompt shows the same string that is sent.
+                    sourceDescriptionForErrorMessage = command.SourceLocation;
+                }
+            }
+
+            // Only the call and its output are covered by HandleApiException.
+            try
+            {
+                // If confirmation is cleared, cmdlet will not proceed
+                if (ShouldProcess(String.Format("Initializing load-sharing SnapMirror with source {0}.", sourceDescriptionForErrorMessage),
+                    String.Format("Are you sure you want to initialize the load-sharing SnapMirror with source {0}?", sourceDescriptionForErrorMessage),
+                    "Initialize load-sharing SnapMirror relationship"))
+                {
+                    // Nothing starts until the user confirms.
+                    var result = command.Invoke(controller);
+
+                    // Check and write API errors
+                    if (!CheckApiResult(result)) return;
+
+                    // When Passthru is set, the set is looked up by source only and the job result
+                    // is not written.
+                    if (Passthru)
+                    {
+                        // Only source fields are filled in, so the lookup can match every
+                        // relationship that shares this source.
+                        SnapmirrorInfo sm = new SnapmirrorInfo();
+                        // The filled-in fields follow the same addressing form the command used.
+                        if (isOnCluster)
+                        {
+                            sm.SourceCluster = command.SourceCluster;
+                            sm.SourceVserver = command.SourceVserver;
+                            sm.SourceVolume = command.SourceVolume;
+                        }
+                        else
+                        {
+                            // This is the location-string form used by ByPath or older
+                            // controllers.
+                            sm.SourceLocation = command.SourceLocation;
+                        }
+                        // Every relationship that the lookup returns is written to the pipeline.
+                        GetAndWriteSnapmirrorToPipeline(controller, sm);
+                    }
+                    else
+                    {
+                        // Construct output object to be sent to pipeline
+                        JobStartResult jobDescriptor = new JobStartResult();
+                        // This is a plain JobStartResult, so unlike the other cmdlets there is no
+                        // operation id.
+                        jobDescriptor.ErrorCode = result.ResultErrorCode;
+                        jobDescriptor.ErrorMessage = result.ResultErrorMessage;
+                        jobDescriptor.JobId = result.ResultJobid;
+                        jobDescriptor.Status = result.ResultStatus;
+                        // This is written through the controller overload of WriteObject.
+                        WriteObject(controller, jobDescriptor);
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                // Report any exceptions as non-terminating errors
+                HandleApiException(e);
+            }
+        }
+    }
+}

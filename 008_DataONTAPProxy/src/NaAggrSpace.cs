@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using System.Runtime.InteropServices;
+
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.Types.Aggr;
+using DataONTAP.Types.Report;
+using DataONTAP.Types.Volume;
+
+
+namespace DataONTAP.Proxy
+{
+    /// <summary>
+    /// Wraps Get-NaAggrSpace; a null Name leaves the query unfiltered by aggregate.
+    /// </summary>
+    public class NaAggrSpace : ProxyCmdlet
+    {
+        public NaAggrSpace(Runspace runspace)
+            : base(runspace)
+        {
+            this.cmdletNoun = "NaAggrSpace";
+        }
+
+        /// <summary>
+        /// Build the powershell invocation
+        /// </summary>
+        public virtual PowerShell BuildGetCommand(
+               [Optional] string Name,
+               [Optional] NaController Controller,
+               [Optional]bool? Verbose,
+               [Optional]ActionPreference? ErrorAction)
+        {
+            // An unset Verbose is treated as true; only an explicit false suppresses -Verbose.
+            if (!Verbose.HasValue) { Verbose = true; }
+            PowerShell loc_ps = PowerShell.Create();
+
+            loc_ps.Runspace = this.runspace;
+
+
+            loc_ps.AddCommand("Get-NaAggrSpace");
+
+
+            // Name and Controller are bound only when they are set; null values are left off
+            // rather than passed as $null.
+            if (Name != null) { loc_ps.AddParameter("Name", Name); }
+            if (Controller != null) { loc_ps.AddParameter("Controller", Controller); }
+            if (Verbose.HasValue && Verbose.Value) { loc_ps.AddParameter("Verbose"); }
+            if (ErrorAction.HasValue) { loc_ps.AddParameter("ErrorAction", ErrorAction); }
+            return loc_ps;
+        }
+
+        /// <summary>
+        /// Execute and interpret powershell results
+        /// </summary>
+        public virtual IEnumerable<AggrSpaceInfo> Get(
+            [Optional] string Name,
+            [Optional] NaController Controller)
+        {
+
+            // Verbose and ErrorAction keep their defaults here, so this call always runs verbose
+            // and never sets ErrorAction.
+            PowerShell ps = BuildGetCommand(
+                Name,
+                Controller);
+
+            Collection<PSObject> loc_cremains = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrSpaceInfo>(loc_cremains);
+        }
+
+    }
+
+}

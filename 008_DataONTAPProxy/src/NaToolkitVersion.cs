@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using System.Runtime.ExceptionServices;
+using System.Xml.Serialization;
+using DataONTAP.Types.Clock;
+using DataONTAP.Types.Utils;
+using DataONTAP.Types.Cluster;
+using DataONTAP.Types.Initiatorgroup;
+using DataONTAP.Types.SnapMirror;
+using DataONTAP.Types.Cifs;
+using DataONTAP.Types.Ucm;
+using DataONTAP.Types.IgroupCommand;
+using DataONTAP.Types.VscanCommand;
+using DataONTAP.Types.Ems;
+using DataONTAP.Types.Events;
+using DataONTAP.Types.Nameservice;
+using DataONTAP.Types.Nfs;
+using DataONTAP.Types.Ndmp;
+using DataONTAP.Types.Iscsi;
+using DataONTAP.Types.Sis;
+using DataONTAP.Types.Qtree;
+using DataONTAP.Types.Job;
+using DataONTAP.Types.Snapshot;
+using DataONTAP.Types.VolumeCommand;
+using DataONTAP.Types.Disk;
+using DataONTAP.Types.LogForwarding;
+using DataONTAP.Types.Volume;
+using DataONTAP.Types.Security;
+using DataONTAP.Types.License;
+using DataONTAP.Types.VsadminCommand;
+using DataONTAP.Types.Network;
+using DataONTAP.Types.Status;
+using DataONTAP.Types.Vserver;
+using DataONTAP.Types.CifsReplaySoftcounter;
+using DataONTAP.Types.IscsiCommand;
+using DataONTAP.Types.Fcp;
+namespace DataONTAP.Proxy {
+	/// <summary>
+	/// Wraps Get-NaToolkitVersion. It takes no Controller, so the result describes the toolkit
+	/// rather than a storage controller.
+	/// </summary>
+	public class NaToolkitVersion : ProxyCmdlet {
+		public NaToolkitVersion(Runspace runspace) : base(runspace) {
+			cmdletNoun = "NaToolkitVersion";
+		}
+
+		/// <summary>
+		/// An unset Verbose becomes true. ErrorAction is passed only when it has a value.
+		/// </summary>
+		public virtual PowerShell BuildGetCommand(bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
+			if (!((bool?)Verbose).HasValue) {
+				Verbose = (bool?)true;
+			}
+			var cmd = PowerShell.Create();
+			cmd.Runspace = runspace;
+			cmd.AddCommand("Get-NaToolkitVersion");
+			if (((bool?)Verbose).HasValue && Verbose.Value) {
+				cmd.AddParameter("Verbose");
+			}
+			if (((ActionPreference?)ErrorAction).HasValue) {
+				cmd.AddParameter("ErrorAction", ErrorAction);
+			}
+			return cmd;
+		}
+		/// <summary>
+		/// Returns the cmdlet's output converted to System.Version, using the default Verbose and
+		/// ErrorAction.
+		/// </summary>
+		public virtual IEnumerable<System.Version> Get() {
+			var cmd = BuildGetCommand();
+			var result = Invoke(cmd);
+			return InterpretPowerShellResults<System.Version>(result);
+		}
+
+	}
+}

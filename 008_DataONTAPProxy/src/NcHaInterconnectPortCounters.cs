@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using System.Runtime.InteropServices;
+
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.Diagnosis;
+using DataONTAP.C.Types.Disk;
+using DataONTAP.C.Types.EMS;
+using DataONTAP.C.Types.FabricMetroCluster;
+using DataONTAP.C.Types.FCP;
+using DataONTAP.C.Types.HaInterconnect;
+using DataONTAP.C.Types.Health;
+using DataONTAP.C.Types.Iscsi;
+using DataONTAP.C.Types.MetroCluster;
+using DataONTAP.C.Types.NodeConfig;
+using DataONTAP.C.Types.Queue;
+using DataONTAP.C.Types.ServiceProcessor;
+using DataONTAP.C.Types.SnapshotManifest;
+using DataONTAP.C.Types.Ssl;
+
+using GaldaLor.Ontapi.Filer.C;
+
+namespace DataONTAP.Proxy
+{
+	/// <summary>
+	/// Wraps Clear-NcHaInterconnectPortCounters, which returns port details after clearing them.
+	/// </summary>
+	public class NcHaInterconnectPortCounters : ProxyCmdlet
+	{
+		public NcHaInterconnectPortCounters (Runspace runspace) : base (runspace)
+		{
+			cmdletNoun = "NcHaInterconnectPortCounters";
+		}
+
+		public virtual PowerShell BuildClearCommand (
+			string NodeName,
+			[Optional]
+			NcController[] Controller,
+			[Optional]
+			Boolean? Verbose,
+			[Optional]
+			ActionPreference? ErrorAction,
+			[Optional]
+			Int32? ZapiRetryCount)
+		{
+			// A missing Verbose counts as true; only an explicit false drops -Verbose.
+			if (!Verbose.HasValue) {
+				Verbose = true;
+			}
+
+			PowerShell powershell = PowerShell.Create ();
+			powershell.Runspace = runspace;
+
+			powershell.AddCommand ("Clear-NcHaInterconnectPortCounters");
+			powershell.AddParameter ("NodeName", NodeName);
+			if (Controller != null) {
+				powershell.AddParameter ("Controller", Controller);
+			}
+			if (Verbose != null && Verbose.Value) {
+				powershell.AddParameter ("Verbose");
+			}
+			if (ErrorAction != null) {
+				powershell.AddParameter ("ErrorAction", ErrorAction);
+			}
+			// Confirm is always false so the counter reset never waits on a prompt.
+			powershell.AddParameter ("Confirm", false);
+			if (ZapiRetryCount.HasValue) {
+				powershell.AddParameter ("ZapiRetryCount", ZapiRetryCount);
+			}
+			return powershell;
+		}
+
+		/// <summary>
+		/// NodeName is always passed, even when null; output is turned into
+		/// HaInterconnectPortDetails objects.
+		/// </summary>
+		public virtual IEnumerable<HaInterconnectPortDetails> Clear (
+			string NodeName,
+			[Optional]
+			NcController[] Controller,
+			[Optional]
+			Int32? ZapiRetryCount)
+		{
+			PowerShell powershell = BuildClearCommand (
+				NodeName,
+				Controller,
+				ZapiRetryCount: ZapiRetryCount);
+			Collection<PSObject> result = Invoke (powershell);
+			return InterpretPowerShellResults<HaInterconnectPortDetails> (result);
+		}
+	} // end NcHaInterconnectPortCounters
+} // end namespace

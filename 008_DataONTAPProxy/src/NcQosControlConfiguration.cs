@@ -1,0 +1,191 @@
+using System;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using System.Runtime.InteropServices;
+using System.Xml.XPath;
+using System.IO;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Diagnostics.CodeAnalysis;
+using this_add_in = DataONTAP.Proxy.NcQosControlConfiguration;
+using GaldaLor.Ontapi.Filer.C;
+using DataONTAP.C.Types.Qos;
+using DataONTAP.C;
+using DataONTAP.C.Utility;
+
+namespace DataONTAP.Proxy
+{
+	/// <summary>
+	/// *** AUTO-GENERATED CLASS: DO NOT EDIT ***
+	///
+	/// ProxyClass: NcQosControlConfiguration
+	/// </summary>
+	public partial class NcQosControlConfiguration:ProxyCmdlet
+	{
+		/// Constructors
+		public NcQosControlConfiguration (Runspace runspace):base(runspace)
+		{
+			this.cmdletNoun = "NcQosControlConfiguration";
+		}
+
+		/// <summary>
+		/// *** AUTO-GENERATED CLASS: DO NOT EDIT ***
+		///
+		/// Command Generator: BuildGetCommand
+		/// ProxyClass Method: Get
+		/// Target Command: Get-NcQosControlConfiguration
+		/// </summary>
+		public virtual PowerShell BuildGetCommand (
+			[Optional] NcController[] Controller, [Optional] System.Nullable<bool> Verbose,
+			[Optional] System.Nullable<ActionPreference> ErrorAction,
+			[Optional] System.Nullable<int> ZapiRetryCount)
+		{
+			if (!Verbose.HasValue)
+				Verbose = true;
+
+			// Create the PowerShell Command (from the System.Management.Automation namespace)
+			PowerShell powershell = PowerShell.Create ();
+
+			/// Set the runspace for the PowerShell object to the runspace
+			/// of the proxy object.
+			powershell.Runspace = this.runspace;
+
+			/// Add command with name "Get-NcQosControlConfiguration"
+			powershell.AddCommand ("Get-NcQosControlConfiguration");
+
+			/// Add 'Controller' parameter
+			if (Controller != null)
+				powershell.AddParameter ("Controller", Controller);
+
+			/// Add Verbose switch if true
+			if (Verbose.HasValue && Verbose.Value)
+				powershell.AddParameter ("Verbose");
+
+			/// Adding ErrorAction
+			if (ErrorAction.HasValue)
+				powershell.AddParameter ("ErrorAction", ErrorAction);
+
+
+			/// Add ZapiRetryCount
+			if (ZapiRetryCount.HasValue)
+				powershell.AddParameter ("ZapiRetryCount", ZapiRetryCount);
+
+			return powershell;
+		}
+
+
+		/// <summary>
+		/// *** AUTO-GENERATED CLASS: DO NOT EDIT ***
+		///
+		/// Invoker: Invoke
+		/// ProxyClass Method: Get
+		/// Target Command: Get-NcQosControlConfiguration
+		/// </summary>
+		public virtual IEnumerable<QosSettingsControlInfo> Get (
+			[Optional] NcController[] Controller,
+			[Optional] System.Nullable<int> ZapiRetryCount)
+
+		{
+			// Create the powershell command
+			PowerShell command = BuildGetCommand (Controller,
+				null, null, ZapiRetryCount);
+
+			// Invoke the PowerShell Command
+			Collection<PSObject> output = Invoke (command);
+
+			// Pipe the output to the received type
+			return this.InterpretPowerShellResults<QosSettingsControlInfo> (output);
+		}
+
+
+		/// <summary>
+		/// *** AUTO-GENERATED CLASS: DO NOT EDIT ***
+		///
+		/// Command Generator: BuildSetCommand
+		/// ProxyClass Method: Set
+		/// Target Command: Set-NcQosControlConfiguration
+		/// </summary>
+		public virtual PowerShell BuildSetCommand (
+			[Optional] System.Nullable<bool> Enforcement,	
+			[Optional] System.Nullable<bool> RatebucketRebalance,	
+			[Optional] System.Nullable<bool> PolicyDeactivation,
+			[Optional] NcController[] Controller, [Optional] System.Nullable<bool> Verbose,
+			[Optional] System.Nullable<ActionPreference> ErrorAction,
+			[Optional] System.Nullable<int> ZapiRetryCount)
+		{
+			if (!Verbose.HasValue)
+				Verbose = true;
+
+			// Create the PowerShell Command (from the System.Management.Automation namespace)
+			PowerShell powershell = PowerShell.Create ();
+
+			/// Set the runspace for the PowerShell object to the runspace
+			/// of the proxy object.
+			powershell.Runspace = this.runspace;
+
+			/// Add command with name "Set-NcQosControlConfiguration"
+			powershell.AddCommand ("Set-NcQosControlConfiguration");
+			/// Add 'Enforcement' parameter
+			if (Enforcement.HasValue)
+				powershell.AddParameter ("Enforcement", Enforcement);
+
+			/// Add 'RatebucketRebalance' parameter
+			if (RatebucketRebalance.HasValue)
+				powershell.AddParameter ("RatebucketRebalance", RatebucketRebalance);
+
+			/// Add 'PolicyDeactivation' parameter
+			if (PolicyDeactivation.HasValue)
+				powershell.AddParameter ("PolicyDeactivation", PolicyDeactivation);
+
+			/// Add 'Controller' parameter
+			if (Controller != null)
+				powershell.AddParameter ("Controller", Controller);
+
+			/// Add Verbose switch if true
+			if (Verbose.HasValue && Verbose.Value)
+				powershell.AddParameter ("Verbose");
+
+			/// Adding ErrorAction
+			if (ErrorAction.HasValue)
+				powershell.AddParameter ("ErrorAction", ErrorAction);
+
+			/// Adding Confirm parameter
+			powershell.AddParameter ("Confirm", false);
+
+			/// Add ZapiRetryCount
+			if (ZapiRetryCount.HasValue)
+				powershell.AddParameter ("ZapiRetryCount", ZapiRetryCount);
+
+			return powershell;
+		}
+
+
+		/// <summary>
+		/// *** AUTO-GENERATED CLASS: DO NOT EDIT ***
+		///
+		/// Invoker: Invoke
+		/// ProxyClass Method: Set
+		/// Target Command: Set-NcQosControlConfiguration
+		/// </summary>
+		public virtual IEnumerable<QosSettingsControlInfo> Set (
+			[Optional] System.Nullable<bool> Enforcement,
+			[Optional] System.Nullable<bool> RatebucketRebalance,
+			[Optional] System.Nullable<bool> PolicyDeactivation,
+			[Optional] NcController[] Controller,
+			[Optional] System.Nullable<int> ZapiRetryCount)
+
+		{
+			// Create the powershell command
+			PowerShell command = BuildSetCommand (Enforcement, RatebucketRebalance, PolicyDeactivation,
+				Controller,
+				null, null, ZapiRetryCount);
+
+			// Invoke the PowerShell Command
+			Collection<PSObject> output = Invoke (command);
+
+			// Pipe the output to the received type
+			return this.InterpretPowerShellResults<QosSettingsControlInfo> (output);
+		}
+	}
+}

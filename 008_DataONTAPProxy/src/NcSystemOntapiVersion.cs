@@ -1,0 +1,181 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using DataONTAP.C.Types;
+using PSParameterAttributes = System.Management.Automation.ParameterAttribute;
+using GaldaLor.Ontapi.Filer.C;
+using System.Runtime.InteropServices;
+using DataONTAP.C.Types.System;
+namespace DataONTAP.Proxy {
+/// <summary>
+/// <para>
+/// A proxy wrapper class that facilitates typing:
+/// </para>
+/// <para>
+/// A proxy wrapper class that provides a set of overloads for the <c>Get-NcSystemOntapiVersion</c> cmdlet. 
+/// </para>
+/// </summary>
+public class NcSystemOntapiVersion : ProxyCmdlet
+{
+
+	/// <summary>
+	/// Binds commands from this wrapper to the given runspace; the noun is used with the Get verb
+	/// below.
+	/// </summary>
+	public NcSystemOntapiVersion(System.Management.Automation.Runspaces.Runspace runspace) : 
+	        base(runspace)
+	{
+        // This noun is used with the Get verb.
+        cmdletNoun = "NcSystemOntapiVersion";
+	}
+
+
+	/// <summary>
+	/// <para>
+	/// Builds a  command instance using the Get-NcSystemOntapiVersion cmdlet. 
+	/// </para>
+	/// </summary>
+	/// 
+	/// <param name="VserverContext">
+	/// <para>
+	/// Specifies the name of the Vserver to use when issuing API requests. When performing request as a vserver administrator user, the provided value is automatically assigned by the controller transparently.
+	/// </para>
+	/// </param>
+	/// 
+	/// <param name="Controller">
+	/// <para>
+	/// Specifies one or more NcController objects representing active connections to one or more storage systems. If no value is specified, the cmdlet applies to the current controller: the most recently referenced (default) connection. If an invalid NcController object is provided, an error will occur.
+	/// </para>
+	/// </param>
+	/// 
+	/// <param name="Verbose">
+	/// <para>
+	/// Display XML RPC code equivalent.
+	/// </para>
+	/// </param>
+	/// 
+	/// <param name="ErrorAction">
+	/// <para>
+	/// <para>Indicates what action the shell takes when a command generates an error.</para>
+	/// </para>
+	/// <para>
+	///   <list type="table">
+	///     <listheader><description>Accepted values:</description></listheader>
+	///     <item>
+	///       <description>SilentlyContinue</description>
+	///     </item>
+	///     <item>
+	///       <description>Stop</description>
+	///     </item>
+	///     <item>
+	///       <description>Continue</description>
+	///     </item>
+	///     <item>
+	///       <description>Inquire</description>
+	///     </item>
+	///   </list>
+	/// </para>
+	/// </summary>
+	/// 
+	/// <param name="ZapiRetryCount">
+	/// <para>
+	/// A Zapi Retry attempt will occur for any of the following transport error codes: 92200, 92201, 92202, 13001, 13003 and 60051 to ensure those are not transients. Found transient errors will be retried up to the retries specified with 1 second interval. This parameter 
+    /// is equivalent to the following (unavailable) cmdlet: Set-NcSystemZapiRetryCount. 
+    /// </para>
+	/// </param>
+	/// 
+	/// <returns>
+	/// A <c>System.Management.Automation.PowerShell</c> configured to execute the Get-NcSystemOntapiVersion cmdlet. 
+	/// </returns>
+	/// 
+	public virtual PowerShell BuildGetCommand(
+			[Optional] string VserverContext
+		,	[Optional] NcController[] Controller
+		,	[Optional] System.Nullable<bool> Verbose
+		,	[Optional] System.Nullable<ActionPreference> ErrorAction
+		,	[Optional] System.Nullable<int> ZapiRetryCount
+	)
+	{
+		// Verbose defaults to true, as in every builder here.
+		if (!Verbose.HasValue)
+		{
+      Verbose = new System.Nullable<bool>(true);
+    }
+		
+		PowerShell cmd = PowerShell.Create();
+		cmd.Runspace = runspace;
+		cmd.AddCommand("Get-NcSystemOntapiVersion");
+		// VserverContext is forwarded only when non-null; otherwise the request runs in the
+		// connection's default context.
+		if (VserverContext != null)
+		{
+			cmd.AddParameter("VserverContext", VserverContext);
+		}
+		if (Controller != null)
+		{
+			cmd.AddParameter("Controller", Controller);
+		}
+		if ((Verbose.HasValue) && (Verbose.Value))
+		{
+			cmd.AddParameter("Verbose");
+		}
+		if (ErrorAction.HasValue)
+		{
+			cmd.AddParameter("ErrorAction", ErrorAction);
+		}
+		// The retry count is passed through unchanged, including zero, whenever it has a value.
+		if (ZapiRetryCount.HasValue)
+		{
+			cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
+		}
+		return cmd;
+	}
+
+
+	/// <summary>
+	/// <para>
+	/// Executes Get-NcSystemOntapiVersion on the current runspace.
+	/// </para>
+	/// </summary>
+	/// 
+	/// <param name="VserverContext">
+	/// <para>
+	/// Specifies the name of the Vserver to use when issuing API requests. When performing request as a vserver administrator user, the provided value is automatically assigned by the controller transparently.
+	/// </para>
+	/// </param>
+	/// 
+	/// <param name="Controller">
+	/// <para>
+	/// Specifies one or more NcController objects representing active connections to one or more storage systems. If no value is specified, the cmdlet applies to the current controller: the most recently referenced (default) connection. If an invalid NcController object is provided, an error will occur.
+	/// </para>
+	/// </param>
+	/// 
+	/// <param name="ZapiRetryCount">
+	/// <para>
+	/// A Zapi Retry attempt will occur for any of the following transport error codes: 92200, 92201, 92202, 13001, 13003 and 60051 to ensure those are not transients. Found transient errors will be retried up to the retries specified with 1 second interval. This parameter 
+    /// is equivalent to the following (unavailable) cmdlet: Set-NcSystemZapiRetryCount. 
+    /// </para>
+	/// </param>
+	/// 
+	public virtual IEnumerable<SystemOntapiVersion> Get(
+			[Optional] string VserverContext
+		,	[Optional] NcController[] Controller
+		,	[Optional] System.Nullable<int> ZapiRetryCount
+	)
+	{
+		// Always runs the single plain lookup; Verbose falls back to true because it is not
+		// passed.
+		PowerShell cmd = BuildGetCommand(
+			VserverContext: VserverContext
+			, Controller: Controller
+			, ZapiRetryCount: ZapiRetryCount
+		);
+		Collection<PSObject> result = Invoke(cmd);
+		// More than one version record can come back when several controllers are passed.
+		return this.InterpretPowerShellResults<SystemOntapiVersion>( result );
+	}
+}
+} // end namespace

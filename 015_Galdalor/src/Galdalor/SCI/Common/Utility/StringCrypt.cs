@@ -1,0 +1,54 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Galdalor.SCI.Common.Utility
+{
+    public class StringCrypt
+    {
+
+        /// <summary>
+        /// The additional entropy parameter of the ProtectedData takes an array of bytes.
+        /// </summary>
+        private static byte[] entropy0 = new byte[13];
+        private static byte[] entropy = System.Text.Encoding.Unicode.GetBytes("");
+        public static string EncryptStringWithPassword(string clearPassword, System.Security.Cryptography.DataProtectionScope dataProtectionScope)
+        {
+            byte[] value = System.Text.Encoding.Unicode.GetBytes(clearPassword);
+            byte[] encryptedValue = new byte[1];
+
+            try
+            {
+
+                /* Encrypt the data using ProtectedData.Protect(). The
+                 * additional entropy parameter of the ProtectedData takes an array of
+                 * bytes.
+                 */
+                encryptedValue = ProtectedData.Protect(value, entropy, dataProtectionScope);
+            }
+            catch (Exception e)
+            {
+                throw e;
+            }
+            return Convert.ToBase64String(encryptedValue);
+        }
+
+        public static string DecryptStringWithPassword(string encPassword, System.Security.Cryptography.DataProtectionScope dataProtectionScope)
+        {
+            byte[] dataToBeDecrypted = Convert.FromBase64String(encPassword);
+            byte[] decryptedValue = new byte[1];
+
+            try
+            {
+                decryptedValue = ProtectedData.Unprotect(dataToBeDecrypted, entropy, dataProtectionScope);
+            }
+            catch (Exception e)
+            {
+                throw e;
+            }
+            return System.Text.Encoding.Unicode.GetString(decryptedValue);
+        }
+
+
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Security.Cryptography;
+using System.Xml.Serialization;
+using System.Linq;
+using System.Management.Automation;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+
+    namespace DataONTAP.C.Types.Cifs
+{
+    ///<summary>
+    /// <p>Key in object</p>
+    /// 
+    ///<p>Attributes defined in the class:</p>
+    ///<ul>
+    ///</ul>
+    /// 
+    ///<p>Child attributes (object/array):</p>
+    ///<ul>
+    ///</ul>
+    ///<!-- @links -->
+    ///   <p><b>Last modified:</b> Sunday November 21, 2021 @ 07:53:23 PST</p>
+    ///</summary>
+    [XmlRoot("cifs-branchcache-get-iter-key-td")]
+    public class CifsBranchcacheGetIterKeyTd : NaSerializable
+    {
+        ///<summary>
+        ///<p>Original property name: 'key-0'.</p>
+        /// </summary>
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                // The single key is stored as an ONTAPI string, so the helper converts any value
+                // assigned from script.
+                OntapiUtils.UpdateOntapiValueField( OntapiType.String, value, out this.Key0Field);
+            }
+        }
+
+        /// <summary> Controller that object is/was read from. </summary>
+        [XmlIgnore]
+        public NcController NcController
+        {
+            get;
+            set;
+        }
+
+        private object Key0Field;
+
+
+        /// <summary>
+        /// The parameterless constructor is what XmlSerializer uses to build this key when reading
+        /// a controller reply.
+        /// </summary>
+        public CifsBranchcacheGetIterKeyTd() : base()
+        {
+        }
+
+
+    }
+}

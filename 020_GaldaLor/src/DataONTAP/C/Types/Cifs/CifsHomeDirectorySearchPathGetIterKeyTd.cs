@@ -1,0 +1,61 @@
+using System;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Security;
+using GaldaLor.Ontapi.Server;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace DataONTAP.C.Types.Cifs {
+    /// <summary>
+    /// Key data type for cifs-home-directory-search-path-get-iter API
+    /// </summary>
+    [XmlRoot("cifs-home-directory-search-path-get-iter-key-td")]
+    public class CifsHomeDirectorySearchPathGetIterKeyTd : NaSerializable
+    {
+        /// <summary>
+        /// key-0 holds the search path; the key order matches the get-iter layout.
+        /// </summary>
+        private object Key0Field;
+        ///<summary>
+        /// Home directory search path.
+        ///</summary>
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get { return this.Key0Field;}
+            set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);}
+        }
+
+        /// <summary>
+        /// key-1 has no documented meaning and is kept as a string.
+        /// </summary>
+        private object Key1Field;
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get { return this.Key1Field;}
+            set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field);}
+        }
+
+        /// <summary>
+        /// key-2 holds the vserver.
+        /// </summary>
+        private object Key2Field;
+        ///<summary>
+        /// The vserver for which this information applies.
+        ///</summary>
+        [XmlElement("key-2")]
+        public object Key2
+        {
+            get { return this.Key2Field;}
+            set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key2Field);}
+        }
+
+        /// <summary>
+        /// The NcController performing this read request
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+    }
+}

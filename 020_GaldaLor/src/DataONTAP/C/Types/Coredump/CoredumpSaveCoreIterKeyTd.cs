@@ -1,0 +1,134 @@
+namespace DataONTAP.C.Types.Coredump
+{
+    using System;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    using GaldaLor.Ontapi.Filer.C;
+
+    ///<summary>
+    ///##Description
+    ///Key for coredump-save-core-iter.
+    ///
+    ///##Fields
+    ///
+    ///<code>
+    ///Name                                Data Type                           Required            Description
+    ///key-0                               string                              optional            Node name in the form of FQDN Greater than 255 characters.            Node to which the core belongs.
+    ///key-1                               string                              optional            Panic string containing details of the panic for the coredump.            Greater than 255 characters.
+    ///key-2                               string                              optional            Name key pair for the coredump. Greater than 255 characters.
+    ///</code>
+    ///
+    ///
+    ///##Relax NG Schema
+    ///
+    ///<code>
+    ///&lt;element name="coredump-save-core-iter-key-td"&gt;
+    ///  &lt;interleave&gt;
+    ///    &lt;optional&gt;
+    ///      &lt;element name="key-0"&gt;
+    ///        &lt;data type="string"/&gt;
+    ///      &lt;/element&gt;
+    ///    &lt;/optional&gt;
+    ///    &lt;optional&gt;
+    ///      &lt;element name="key-1"&gt;
+    ///        &lt;data type="string"/&gt;
+    ///      &lt;/element&gt;
+    ///    &lt;/optional&gt;
+    ///    &lt;optional&gt;
+    ///      &lt;element name="key-2"&gt;
+    ///        &lt;data type="string"/&gt;
+    ///      &lt;/element&gt;
+    ///    &lt;/optional&gt;
+    ///  &lt;/interleave&gt;
+    ///&lt;/element&gt;
+    ///</code>
+    ///</summary>
+    [XmlRoot("coredump-save-core-iter-key-td")]
+    public class CoredumpSaveCoreIterKeyTd : NaSerializable
+    {
+        
+        /// <summary>
+        /// Only three keys here, unlike the get and delete keys. There is no version key; key-2 is
+        /// the core name.
+        /// </summary>
+        private object Key0Field;
+        
+        /// <summary>
+        /// key-1 carries the panic string.
+        /// </summary>
+        private object Key1Field;
+        
+        /// <summary>
+        /// key-2 is the core name, not a version.
+        /// </summary>
+        private object Key2Field;
+        
+        ///<summary>
+        ///key-0
+        ///Field Type: xsd:string
+        ///Comment: Node name in the form of FQDN Greater than 255 characters.            Node to which the core belongs.
+        ///</summary>
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                // Tagged String.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);
+            }
+        }
+        
+        ///<summary>
+        ///key-1
+        ///Field Type: xsd:string
+        ///Comment: Panic string containing details of the panic for the coredump.            Greater than 255 characters.
+        ///</summary>
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get
+            {
+                return this.Key1Field;
+            }
+            set
+            {
+                // Tagged String.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field);
+            }
+        }
+        
+        ///<summary>
+        ///key-2
+        ///Field Type: xsd:string
+        ///Comment: Name key pair for the coredump. Greater than 255 characters.
+        ///</summary>
+        [XmlElement("key-2")]
+        public object Key2
+        {
+            get
+            {
+                return this.Key2Field;
+            }
+            set
+            {
+                // Tagged String.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key2Field);
+            }
+        }
+        
+        /// <summary>
+        /// XmlIgnore keeps it out of the XML.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController {get; set;}
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+
+namespace DataONTAP.C.Types.Disk
+{
+    /// <summary>
+    /// Maps the maint-start-status-info element. It pairs a required disk name with the status
+    /// string reported for the start request.
+    /// </summary>
+    [XmlRoot("maint-start-status-info")]
+    public class MaintStartStatusInfo : NaSerializable
+    {
+        private object DiskNameField;
+        [XmlElement("disk-name")]
+        [Required]
+        public object DiskName
+        {
+            get { return DiskNameField; }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out DiskNameField);
+            }
+        }
+        /// <summary>
+        /// This is excluded from serialization and names the controller that answered the start.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+        private object StatusField;
+        [XmlElement("status")]
+        [Required]
+        public object Status
+        {
+            get { return StatusField; }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out StatusField);
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Management.Automation;
+using System.Xml;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
+using DataONTAP.C.Utils;
+using Utils = DataONTAP.C.Utils.Utils;
+
+namespace DataONTAP.C.Types.Fc
+{
+    /// <summary>
+    /// Key record for the FC config list; its two keys are serialized as key-0 and key-1.
+    /// </summary>
+    [XmlRoot("fc-config-list-info-key-td")]
+    public class FcConfigListInfoKeyTd : NaSerializable
+    {
+
+        private System.Object Key0Field;
+
+        private System.Object Key1Field;
+
+        /// <summary>
+        /// Both keys go through String conversion.
+        /// </summary>
+        [XmlElement("key-0")]
+        public System.Object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);
+            }
+        }
+
+        [XmlElement("key-1")]
+        public System.Object Key1
+        {
+            get
+            {
+                return this.Key1Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field);
+            }
+        }
+
+        /// <summary>
+        /// The connection to the Galdalor Controller.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+    }
+}

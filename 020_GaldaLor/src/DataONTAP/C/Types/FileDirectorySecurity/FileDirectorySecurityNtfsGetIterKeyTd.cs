@@ -1,0 +1,53 @@
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
+
+namespace DataONTAP.C.Types.FileDirectorySecurity {
+  /// <summary>
+  /// Typedef for element file-directory-security-ntfs-get-iter-key-td
+  /// </summary>
+
+  [System.Xml.Serialization.XmlRoot("file-directory-security-ntfs-get-iter-key-td")]
+  public class FileDirectorySecurityNtfsGetIterKeyTd: NaSerializable {
+    /// <summary>
+    /// Two opaque String keys for the NTFS descriptor query. Return them to the controller as
+    /// received.
+    /// </summary>
+    private object Key0Field;
+
+    private object Key1Field;
+
+    /// <summary>
+    /// Element key-0. 
+    /// </summary>
+    [System.Xml.Serialization.XmlElement("key-0")]
+    public object Key0 {
+      get {
+        return Key0Field;
+      }
+      set {
+        // String tag, with no flag. A null key is left out of the XML.
+        OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);
+      }
+    }
+
+    /// <summary>
+    /// Element key-1. 
+    /// </summary>
+    [System.Xml.Serialization.XmlElement("key-1")]
+    public object Key1 {
+      get {
+        return Key1Field;
+      }
+      set {
+        // Independent of key-0. Both are set through the same String helper.
+        OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field);
+      }
+    }
+
+    /// <summary>
+    /// NcController this object will execute against (read only).
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore()]
+    public NcController NcController { get; set; }
+  }
+}

@@ -1,0 +1,51 @@
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using System;
+using System.Xml.Serialization;
+namespace DataONTAP.C.Types.Gpo {
+	///<summary>
+	/// Key typedef for table gpo_restricted_group_applied_info<br><br>
+	///<br><u>Usage:</u><br> &nbsp;&nbsp;&lt;gpo-restricted-group-applied-info-get-iter-key-td&gt;<br>  &nbsp;&nbsp;&nbsp;&lt;key-0&gt;<i>object</i>&lt;/key-0&gt;<br>  &nbsp;&nbsp;&nbsp;&lt;key-1&gt;<i>object</i>&lt;/key-1&gt;<br>  &nbsp;&nbsp;&nbsp;&lt;key-2&gt;<i>object</i>&lt;/key-2&gt;<br>  &lt;/gpo-restricted-group-applied-info-get-iter-key-td&gt;<br><br>
+	///<br><u>Type Definition:</u><br> &nbsp;&nbsp;&lt;xsd:element name="gpo-restricted-group-applied-info-get-iter-key-td"&gt;<br>  &nbsp;&nbsp;&nbsp;&lt;xsd:complexType&gt;<br>  &nbsp;&nbsp;&nbsp;&nbsp;&lt;xsd:element name="key-0" type="na:string"&gt;&lt;/xsd:element&gt;<br>  &nbsp;&nbsp;&nbsp;&nbsp;&lt;xsd:element name="key-1" type="na:string"&gt;&lt;/xsd:element&gt;<br>  &nbsp;&nbsp;&nbsp;&nbsp;&lt;xsd:element name="key-2" type="na:string"&gt;&lt;/xsd:element&gt;<br>  &nbsp;&nbsp;&nbsp;&lt;/xsd:complexType&gt;<br>  &lt;/xsd:element&gt;<br><br>
+	///</summary>
+	[XmlRoot("gpo-restricted-group-applied-info-get-iter-key-td")]
+	public class GpoRestrictedGroupAppliedInfoGetIterKeyTd : NaSerializable {
+		///<summary>
+		///<p>Sets the object value in the Key0 element.<br/>
+		/// <br></p></summary>
+		[XmlElement("key-0")]
+		public object Key0 {
+			get { return this.Key0Field; }
+			// This is the first of three opaque string key parts for paging
+			// gpo_restricted_group_applied_info. Pass them back unchanged.
+			set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field); }
+		}
+		private object Key0Field;
+		///<summary>
+		///<p>Sets the object value in the Key1 element.<br/>
+		/// <br></p></summary>
+		[XmlElement("key-1")]
+		public object Key1 {
+			get { return this.Key1Field; }
+			// This is the second string key part, converted the same way as Key0.
+			set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field); }
+		}
+		private object Key1Field;
+		///<summary>
+		///<p>Sets the object value in the Key2 element.<br/>
+		/// <br></p></summary>
+		[XmlElement("key-2")]
+		public object Key2 {
+			get { return this.Key2Field; }
+			// This is the third string key part. This table's key has three parts, one more than
+			// the gpresult key.
+			set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key2Field); }
+		}
+		private object Key2Field;
+		///<summary>
+		/// The NcController that was used to communicate with the GaldaLor controller.
+		///</summary>
+		[XmlIgnore]
+		public NcController NcController { get; set; }
+	} // gpo-restricted-group-applied-info-get-iter-key-td
+} // DataONTAP.C.Types.Gpo

@@ -1,0 +1,47 @@
+namespace DataONTAP.C.Types.HaInterconnect {
+    using System;
+    using System.Xml.Serialization;
+    using System.Xml;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.C;
+    
+    
+    /// <summary>
+    /// Key pair for resuming a ha-interconnect-channel-status get-iter listing. Both keys are
+    /// strings and are sent back as received.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("ha-interconnect-channel-status-get-iter-key-td")]
+    public class HaInterconnectChannelStatusGetIterKeyTd : NaSerializable {
+        
+        private object Key0Field;
+        
+        private object Key1Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute("key-0", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Key0 {
+            get {
+                return this.Key0Field;
+            }
+            set {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("key-1", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Key1 {
+            get {
+                return this.Key1Field;
+            }
+            set {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field);
+            }
+        }
+        
+        /// <summary>
+        /// XmlIgnore keeps the controller reference out of the serialized key.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+    }
+}

@@ -1,0 +1,99 @@
+namespace DataONTAP.C.Types.Job
+{
+    using System;
+    using System.Xml.Serialization;
+    using DataONTAP.C;
+    using DataONTAP.C.Types;
+    using DataONTAP.C.Types.Filer;
+    using DataONTAP.C.Types.Security;
+    using DataONTAP.C.Types.Security.Vscan;
+    using DataONTAP.C.Types.VServer;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.C;
+
+    /// <summary>
+    /// Three-part key, key-0 to key-2, used by completed-job get-iter requests.
+    /// </summary>
+    [XmlRootAttribute("job-private-completed-get-iter-key-td")]
+    public class JobPrivateCompletedGetIterKeyTd : NaSerializable
+    {
+        /// <summary>
+        /// Runtime-only link to the controller. It is excluded from serialization.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set;           }
+        /// <summary>
+        /// /// Attributes: keyFor, nonCreatable, nonModifiable
+        /// /// </summary>
+        private object Key0Field;
+
+        /// <summary>
+        /// Attributes: keyFor, nonCreatable, nonModifiable
+        ///
+        /// </summary>
+        [XmlElementAttribute("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                // Each part is converted to an ONTAPI string on its own. A part left unset stays
+                // null, and whether its element is written then depends on the utility.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String,
+                    value, out this.Key0Field);
+            }
+        }
+
+        /// <summary>
+        /// /// Attributes: non-creatable, non-modifiable
+        /// /// </summary>
+        private object Key1Field;
+
+        /// <summary>
+        /// Attributes: non-creatable, non-modifiable
+        ///
+        /// </summary>
+        [XmlElementAttribute("key-1")]
+        public object Key1
+        {
+            get
+            {
+                return this.Key1Field;
+            }
+            set
+            {
+                // The second key part, converted to a string in the same way.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String,
+                    value, out this.Key1Field);
+            }
+        }
+
+        /// <summary>
+        /// /// Attributes: non-creatable, non-modifiable
+        /// /// </summary>
+        private object Key2Field;
+
+        /// <summary>
+        /// Attributes: non-creatable, non-modifiable
+        ///
+        /// </summary>
+        [XmlElementAttribute("key-2")]
+        public object Key2
+        {
+            get
+            {
+                return this.Key2Field;
+            }
+            set
+            {
+                // The third key part. No part is required here and the parts are not checked
+                // against each other.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String,
+                    value, out this.Key2Field);
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Context;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+using System.Xml.Serialization;
+namespace DataONTAP.C.Types.Job
+{
+    /// <summary>
+    /// Two-part string key used to resume a job queue listing. Both parts come from the cluster and
+    /// should be passed back unchanged.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("job-queue-get-iter-key-td")]
+        public class JobQueueGetIterKeyTd : GaldaLor.Ontapi.NaSerializable {
+        private System.Object Key0Field;
+        private System.Object Key1Field;
+            [System.Xml.Serialization.XmlElementAttribute("key-0")]
+            public System.Object Key0 { get { return Key0Field; } set { { GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out Key0Field); } } }
+            [System.Xml.Serialization.XmlElementAttribute("key-1")]
+            public System.Object Key1 { get { return Key1Field; } set { { GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out Key1Field); } } }
+            /// <summary>
+            /// Remembers the source connection. It is excluded from serialization.
+            /// </summary>
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public NcController NcController { get; set; } }
+    }

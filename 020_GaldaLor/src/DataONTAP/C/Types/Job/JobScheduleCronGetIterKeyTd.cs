@@ -1,0 +1,31 @@
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Context;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+using System.Xml.Serialization;
+namespace DataONTAP.C.Types.Job
+{
+    /// <summary>
+    /// Four-part string key for paging through cron schedules. Each part is returned to the cluster
+    /// as received.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("job-schedule-cron-get-iter-key-td")]
+        public class JobScheduleCronGetIterKeyTd : GaldaLor.Ontapi.NaSerializable {
+        private System.Object Key0Field;
+        private System.Object Key1Field;
+        private System.Object Key2Field;
+        private System.Object Key3Field;
+            [System.Xml.Serialization.XmlElementAttribute("key-0")]
+            public System.Object Key0 { get { return Key0Field; } set { { GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out Key0Field); } } }
+            [System.Xml.Serialization.XmlElementAttribute("key-1")]
+            public System.Object Key1 { get { return Key1Field; } set { { GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out Key1Field); } } }
+            [System.Xml.Serialization.XmlElementAttribute("key-2")]
+            public System.Object Key2 { get { return Key2Field; } set { { GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out Key2Field); } } }
+            [System.Xml.Serialization.XmlElementAttribute("key-3")]
+            public System.Object Key3 { get { return Key3Field; } set { { GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out Key3Field); } } }
+            /// <summary>
+            /// Kept out of the XML. It carries the connection for follow-up calls.
+            /// </summary>
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public NcController NcController { get; set; } }
+    }

@@ -1,0 +1,36 @@
+namespace DataONTAP.C.Types.LicenseV2
+{
+    #pragma warning disable 1591
+    #pragma warning disable 1584, 1711, 1572, 1581, 1580
+    using System;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.C;
+    /// <summary>
+    /// <para>More Information: <a href="na_ontapi.htm#LicenseV2LicenseManagerStatusGetIterKeyTdType">LicenseV2LicenseManagerStatusGetIterKeyTdType</a>.</para>
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("license-v2-license-manager-status-get-iter-key-td")]
+    public class LicenseV2LicenseManagerStatusGetIterKeyTd : NaSerializable {
+        /// <summary>
+        /// The one key element is converted as a string and serialized as key-0.
+        /// </summary>
+        private object Key0Field;
+
+        [System.Xml.Serialization.XmlElementAttribute("key-0")]
+        public object Key0 {
+            get {
+                return Key0Field;
+            }
+            set {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field);
+            }
+        }
+
+        /// <summary>
+        /// Can be used to set the filer's ip, username and password.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore()]
+        public NcController NcController { get; set; }
+    #pragma warning restore 1591
+    }
+}

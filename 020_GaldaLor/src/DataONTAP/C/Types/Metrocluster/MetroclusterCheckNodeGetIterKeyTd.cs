@@ -1,0 +1,103 @@
+namespace DataONTAP.C.Types.Metrocluster
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.C;
+
+    /// <summary>
+    /// Five string key columns identify one row of the node check listing.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("metrocluster-check-node-get-iter-key-td")]
+    public class MetroclusterCheckNodeGetIterKeyTd : GaldaLor.Ontapi.NaSerializable
+    {
+
+        private object Key0Field;
+
+        private object Key1Field;
+
+        private object Key2Field;
+
+        private object Key3Field;
+
+        private object Key4Field;
+
+        /// <summary>
+        /// Keys are ordered key-0 to key-4; changing the order or names breaks resuming a paged
+        /// listing.
+        /// </summary>
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                // All key columns are stored as String through OntapiUtils.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field);;
+            }
+        }
+
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get
+            {
+                return this.Key1Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key1Field);;
+            }
+        }
+
+        [XmlElement("key-2")]
+        public object Key2
+        {
+            get
+            {
+                return this.Key2Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key2Field);;
+            }
+        }
+
+        [XmlElement("key-3")]
+        public object Key3
+        {
+            get
+            {
+                return this.Key3Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key3Field);;
+            }
+        }
+
+        [XmlElement("key-4")]
+        public object Key4
+        {
+            get
+            {
+                return this.Key4Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key4Field);;
+            }
+        }
+
+        /// <summary>
+        /// Excluded from XML; only a link back to the issuing controller.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+    }
+}

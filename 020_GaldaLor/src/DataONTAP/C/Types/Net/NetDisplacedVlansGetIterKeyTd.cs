@@ -1,0 +1,60 @@
+namespace DataONTAP.C.Types.Net
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Key typedef for table displaced_vlan<br></br>
+    /// </summary>
+    [XmlRoot("net-displaced-vlans-get-iter-key-td")]
+    public class NetDisplacedVlansGetIterKeyTd : GaldaLor.Ontapi.NaSerializable
+    {
+    
+        /// <summary>
+        /// Key0 is documented as the port and Key1 as the node, the reverse of the Node-then-Port
+        /// order of the record's members.
+        /// </summary>
+        private object Key0Field; // ontapi:string
+        
+        private object Key1Field; // ontapi:string
+        
+        /// <summary>
+        /// Key 0<br></br>
+        /// Port<br></br>
+        /// </summary>
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out this.Key0Field);
+            }
+        }
+    
+        /// <summary>
+        /// Key 1<br></br>
+        /// Node<br></br>
+        /// </summary>
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get
+            {
+                return this.Key1Field;
+            }
+            set
+            {
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out this.Key1Field);
+            }
+        }
+        
+        /// <summary>
+        /// Controller context only; excluded from XML.
+        /// </summary>
+        [XmlIgnore()]
+        public GaldaLor.Ontapi.Filer.C.NcController NcController { get; set; }
+    }
+}

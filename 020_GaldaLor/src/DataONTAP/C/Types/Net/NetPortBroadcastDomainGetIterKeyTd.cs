@@ -1,0 +1,51 @@
+namespace DataONTAP.C.Types.Net
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer.C.Validation;
+    using log4net;
+
+
+    /// <summary>
+    /// Key typedef for 'net-port-broadcast-domain-get-iter' iterator.<br>
+    /// This typedef can be used to hold a portion of the records.
+    /// </summary>
+    [XmlRoot("net-port-broadcast-domain-get-iter-key-td")]
+    public class NetPortBroadcastDomainGetIterKeyTd : NaSerializable
+    {
+        /// <summary>
+        /// Two string key parts, key-0 and key-1, both coerced as String on set.
+        /// </summary>
+        private object Key0Field;
+
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get { return Key0Field ; }
+            set { OntapiUtils.UpdateOntapiValueField ( GaldaLor.Ontapi.OntapiType.String, value, out Key0Field ); }
+        }
+
+
+        private object Key1Field;
+
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get { return Key1Field ; }
+            set { OntapiUtils.UpdateOntapiValueField ( GaldaLor.Ontapi.OntapiType.String, value, out Key1Field ); }
+        }
+
+
+        /// <summary>
+        /// XmlIgnore keeps this runtime reference out of the serialized key.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+
+    }
+}

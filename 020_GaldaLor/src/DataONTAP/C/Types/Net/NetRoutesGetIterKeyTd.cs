@@ -1,0 +1,61 @@
+namespace DataONTAP.C.Types.Net
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer.C.Validation;
+    using log4net;
+
+
+    /// <summary>
+    /// Key typedef for 'net-routes-get-iter' iterator.<br>
+    /// This typedef can be used to hold a portion of the records.
+    /// </summary>
+    [XmlRoot("net-routes-get-iter-key-td")]
+    public class NetRoutesGetIterKeyTd : NaSerializable
+    {
+        /// <summary>
+        /// Three string key parts, key-0 to key-2; each setter coerces through the String helper.
+        /// </summary>
+        private object Key0Field;
+
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get { return Key0Field ; }
+            set { OntapiUtils.UpdateOntapiValueField ( GaldaLor.Ontapi.OntapiType.String, value, out Key0Field ); }
+        }
+
+
+        private object Key1Field;
+
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get { return Key1Field ; }
+            set { OntapiUtils.UpdateOntapiValueField ( GaldaLor.Ontapi.OntapiType.String, value, out Key1Field ); }
+        }
+
+
+        private object Key2Field;
+
+        [XmlElement("key-2")]
+        public object Key2
+        {
+            get { return Key2Field ; }
+            set { OntapiUtils.UpdateOntapiValueField ( GaldaLor.Ontapi.OntapiType.String, value, out Key2Field ); }
+        }
+
+
+        /// <summary>
+        /// Controller context, excluded from serialization.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+
+    }
+}

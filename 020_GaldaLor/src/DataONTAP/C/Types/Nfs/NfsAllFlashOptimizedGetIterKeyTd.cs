@@ -1,0 +1,32 @@
+using GaldaLor.Ontapi.Filer.C;
+
+namespace DataONTAP.C.Types.Nfs
+{
+    /// <summary>
+    /// Key record for the nfs-all-flash-optimized-get-iter call, serialized as
+    /// nfs-all-flash-optimized-get-iter-key-td with a single key-0 element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("nfs-all-flash-optimized-get-iter-key-td")]
+    public class NfsAllFlashOptimizedGetIterKeyTd : GaldaLor.Ontapi.NaSerializable
+    {
+        
+        private object Key0Field;
+
+        [System.Xml.Serialization.XmlElementAttribute("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                // Stored as an ontapi String value and not marked Required.
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out this.Key0Field);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public NcController NcController { get ; set ; }
+    }
+}

@@ -1,0 +1,36 @@
+namespace DataONTAP.C.Types.NtpServer
+{
+    using System;
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.C;
+
+    /// <summary>
+    /// Single-part key record for an ntp-server get-iter element.
+    /// </summary>
+    [XmlRoot("ntp-server-get-iter-key-td")]
+    public class NtpServerGetIterKeyTd : NaSerializable
+    {
+        #region Fields
+
+        /// <summary>
+        /// Not serialized; carries the controller link in memory.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+        
+        private System.Object Key0Field;
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// The key part is normalised as a string on set.
+        /// </summary>
+        [XmlElement("key-0")]
+        public System.Object Key0 { get { return Key0Field; } set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field); } } 
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+namespace DataONTAP.C.Types.Options
+{
+#pragma warning disable
+
+using System;
+using System.Linq;
+
+using System.Xml;
+
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer.C;
+
+    /// <summary>
+    /// Key for a single result from options-modify-iter.
+    /// </summary>
+    [XmlRoot("options-modify-iter-key-td")]
+    public class OptionsModifyIterKeyTd : NaSerializable
+    {
+
+        /// <summary>
+        /// Same two-key layout as the options-get-iter key.
+        /// </summary>
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get { return Key0Field;}
+            set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field); }
+        }
+        private object Key0Field;
+
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get { return Key1Field;}
+            set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key1Field); }
+        }
+        /// <summary>
+        /// Populated only through the Key1 setter.
+        /// </summary>
+        private object Key1Field;
+
+        /// <summary>
+        /// Gets and sets the controller to which this object belongs.
+        /// This is useful when multiple controllers are logged in and
+        /// you have objects that originate at different places to keep
+        /// them straight.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController
+        {
+            get;
+            set;
+        }
+    }
+
+}

@@ -1,0 +1,65 @@
+namespace DataONTAP.C.Types.Security
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using System;
+    using GaldaLor.Ontapi.Filer.C;
+
+
+    /// <summary>
+    /// Positional keys: key-0 is the role name, key-1 is the vserver, matching the delete order.
+    /// </summary>
+    [XmlRoot("security-login-role-modify-iter-key-td")]
+    public class SecurityLoginRoleModifyIterKeyTd : GaldaLor.Ontapi.NaSerializable
+    {
+        /// <summary>
+        /// <para>security-login-role-modify-iter-key-td: Role Name</para>
+        /// </summary>
+        private System.Object Key0Field;
+        [XmlElement("key-0")]
+        public System.Object Key0
+        {
+            get { return this.Key0Field; }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value,
+                    out this.Key0Field);
+            }
+        }
+        /// <summary>
+        /// <para>security-login-role-modify-iter-key-td: Vserver</para>
+        /// </summary>
+        private System.Object Key1Field;
+        [XmlElement("key-1")]
+        public System.Object Key1
+        {
+            get { return this.Key1Field; }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value,
+                    out this.Key1Field);
+            }
+        }
+        /// <summary>
+        /// <para>security-login-role-modify-iter-key-td: </para>
+        /// </summary>
+        private System.Object Key2Field;
+        /// <summary>
+        /// key-2 is described by nothing beyond its element name.
+        /// </summary>
+        [XmlElement("key-2")]
+        public System.Object Key2
+        {
+            get { return this.Key2Field; }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value,
+                    out this.Key2Field);
+            }
+        }
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+    }
+}

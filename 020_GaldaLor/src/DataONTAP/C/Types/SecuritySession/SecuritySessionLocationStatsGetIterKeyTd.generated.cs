@@ -1,0 +1,102 @@
+namespace DataONTAP.C.Types.SecuritySession
+{
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.C;
+    
+    /// <summary>
+    /// Key typedef for table security_session_location_stats.
+    /// </summary>
+
+    [System.Xml.Serialization.XmlRoot("security-session-location-stats-get-iter-key-td")]
+    public class SecuritySessionLocationStatsGetIterKeyTd : NaSerializable
+    {
+        /// <summary>
+        /// This four-part key serializes in declaration order, key-0 through key-3. Here
+        /// Key10-style misordering does not arise because no key number passes 9.
+        /// </summary>
+        private object Key0Field;
+        
+        private object Key1Field;
+        
+        private object Key2Field;
+        
+        private object Key3Field;
+        
+        /// <summary>
+        /// First key designating a CF partner.
+        /// </summary>
+
+        [System.Xml.Serialization.XmlElement("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                // Each key part, including numeric-looking ones, is stored through the String
+                // conversion.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);
+            }
+        }
+        
+        /// <summary>
+        /// Second key designating a CF partner.
+        /// </summary>
+
+        [System.Xml.Serialization.XmlElement("key-1")]
+        public object Key1
+        {
+            get
+            {
+                return this.Key1Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field);
+            }
+        }
+        
+        /// <summary>
+        /// Third key designating a CF partner.
+        /// </summary>
+
+        [System.Xml.Serialization.XmlElement("key-2")]
+        public object Key2
+        {
+            get
+            {
+                return this.Key2Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key2Field);
+            }
+        }
+        
+        /// <summary>
+        /// Fourth key designating a CF partner.
+        /// </summary>
+
+        [System.Xml.Serialization.XmlElement("key-3")]
+        public object Key3
+        {
+            get
+            {
+                return this.Key3Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key3Field);
+            }
+        }
+        
+        /// <summary>
+        /// The NcController instance that created this object.
+        /// </summary>
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public NcController NcController { get; set; }
+    }
+}

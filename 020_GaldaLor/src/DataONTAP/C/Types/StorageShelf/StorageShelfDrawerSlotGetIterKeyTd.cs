@@ -1,0 +1,68 @@
+namespace DataONTAP.C.Types.StorageShelf {
+    using global::System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using DataONTAP.C.Types.C;
+
+
+    /// <summary>
+    /// The generated types has all of the visiable members as C# properties. Make sure to
+    /// review all of the properties to make to replace the data types to custom types
+    /// in the case where the API specfifies varies or polymorphic types. Also, if
+    /// there is a property name collision, modify both to resolve the name collision.
+    /// 
+    /// This applies to both the request and response types.
+    /// </summary>
+    [XmlRoot("storage-shelf-drawer-slot-get-iter-key-td")]
+    public class StorageShelfDrawerSlotGetIterKeyTd : NaSerializable {
+        
+        /// <summary>
+        /// The three slot keys are strings set through UpdateOntapiValueField, with no Specified
+        /// flags.
+        /// </summary>
+        private object Key0Field;
+
+        private object Key1Field;
+
+        private object Key2Field;
+
+        [XmlElement("key-0")]
+        public object Key0 {
+            get {
+                return this.Key0Field;
+            }
+            set {
+                // OntapiType.String is passed explicitly; changing this kind would change how the
+                // assigned value is validated.
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out this.Key0Field);
+            }
+        }
+
+        [XmlElement("key-1")]
+        public object Key1 {
+            get {
+                return this.Key1Field;
+            }
+            set {
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out this.Key1Field);
+            }
+        }
+
+        [XmlElement("key-2")]
+        public object Key2 {
+            get {
+                return this.Key2Field;
+            }
+            set {
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out this.Key2Field);
+            }
+        }
+
+        /// <remarks>
+        /// Reference to the NcController of this request. The API serializer/deserializer
+        /// does not make use of it.
+        /// </remarks>
+        [XmlIgnore]
+        public GaldaLor.Ontapi.Filer.C.NcController NcController { get; set; }
+            
+    }
+}

@@ -1,0 +1,36 @@
+namespace DataONTAP.C.Types.StorageShelf
+{
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.C;
+    using System;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Paging key with a single part, "key-0". Its value is handled through the String form of the
+    /// update helper.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRootAttribute("storage-shelf-firmware-update-info-get-iter-key-td")]
+    public class StorageShelfFirmwareUpdateInfoGetIterKeyTd : NaSerializable
+    {
+        private object Key0Field;
+    
+        [System.Xml.Serialization.XmlElementAttribute("key-0")]
+        public object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field);
+            }
+        }
+    
+        /// <summary>
+        /// Excluded from serialization, so the controller link exists only in memory.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+namespace DataONTAP.C.Types.System
+{
+    #region Result Element
+
+    /// <summary>
+    ///  Result Element
+    /// </summary>
+    [XmlRoot("system-status-service-get-iter-key-td")]
+    public class SystemStatusServiceGetIterKeyTd : NaSerializable
+    {
+        #region Private Fields
+
+        /// <summary>
+        /// Single key column, serialized as "key-0".
+        /// </summary>
+        private Object Key0Field;
+
+        #endregion
+        /// <summary>
+        /// The NcController instance that was used to generate the API call that
+        /// ...resulted in this object being created.  Useful for finding out
+        /// endpoint information.
+        /// </summary>
+        [XmlIgnore]
+        public GaldaLor.Ontapi.Filer.C.NcController NcController { get; set; }
+
+        [XmlElement("key-0")]
+        public Object Key0
+        {
+            get
+            {
+                return this.Key0Field;
+            }
+            set
+            {
+                // Stored through the String conversion, with no Specified flag.
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out Key0Field);
+            }
+        }
+
+    } // SystemStatusServiceGetIterKeyTd
+
+    #endregion  // Result Element
+}

@@ -1,0 +1,41 @@
+namespace DataONTAP.C.Types.TapeMcInfo
+{
+    using System;
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.C;
+
+    /// <summary>
+    /// Two-part key record for a tape-mc get-iter element; both parts are strings.
+    /// </summary>
+    [XmlRoot("tape-mc-get-iter-key-td")]
+    public class TapeMcGetIterKeyTd : NaSerializable
+    {
+        #region Fields
+
+        /// <summary>
+        /// Excluded from XML; only carries the controller in memory.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+        
+        private System.Object Key0Field;
+        
+        private System.Object Key1Field;
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Both key parts are normalised as strings by the setter.
+        /// </summary>
+        [XmlElement("key-0")]
+        public System.Object Key0 { get { return Key0Field; } set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field); } } 
+        
+        [XmlElement("key-1")]
+        public System.Object Key1 { get { return Key1Field; } set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key1Field); } } 
+        #endregion
+    }
+}

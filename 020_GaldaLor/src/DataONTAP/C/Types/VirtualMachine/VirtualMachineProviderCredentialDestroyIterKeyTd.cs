@@ -1,0 +1,37 @@
+using System;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+using DataONTAP.C.Types;
+
+namespace DataONTAP.C.Types.VirtualMachine {
+
+	/// <summary>
+	/// Key for a paged destroy query on provider credentials, with one string component.
+	/// </summary>
+	[XmlRoot("virtual-machine-provider-credential-destroy-iter-key-td")]
+	public class VirtualMachineProviderCredentialDestroyIterKeyTd: NaSerializable {
+		private object Key0Field;
+		[XmlElement("key-0")]
+		public object Key0
+		{
+			get
+			{
+				return this.Key0Field;
+			}
+			set
+			{
+				// The component is checked as a string before it is stored; it goes out as key-0.
+				OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field);
+			}
+		}
+		
+		/// <summary>
+		/// This property is not serialized.
+		/// </summary>
+		[XmlIgnore()]
+		public NcController NcController {get; set;}
+	}
+}

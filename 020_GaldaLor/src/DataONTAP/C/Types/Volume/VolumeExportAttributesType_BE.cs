@@ -1,0 +1,33 @@
+namespace DataONTAP.C.Types.Volume 
+{
+    using System;
+    using System.Xml.Serialization;
+    
+    using System.Xml;
+    using GaldaLor.Ontapi.HttpManagement;
+    using GaldaLor.Ontapi;  
+    using GaldaLor.Ontapi.Filer.C;  
+
+    
+    /// <remarks/>
+    [XmlRootAttribute("volume-export-attributes")]
+    public partial class VolumeExportAttributes : NaSerializable
+    {
+        
+        private object PolicyField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnore]
+        public NcController NcController { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("policy")]
+        public object Policy {
+            get {
+                return this.PolicyField;
+            }
+            set {
+                GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.String, value, out this.PolicyField);
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Utils;
+using GaldaLor.Ontapi.Validate;
+
+namespace DataONTAP.Types.Aggr
+{
+    ///<summary>
+    ///<para>Striping Types.</para>
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("striping-type")]
+    public class StripingType : NaSerializable
+    {
+        private string TypeField;
+        [XmlText]
+        [Required]
+        public string Type
+        {
+            get { return TypeField; }
+            set { TypeField = value; }
+        }
+
+        /// <summary>
+        /// Shows the raw striping text, or the class name when it is null or empty.
+        /// </summary>
+        public override string ToString()
+        {
+            if (string.IsNullOrEmpty(Type))
+                return base.ToString();
+            return Type;
+        }
+
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml;
+
+namespace DataONTAP.Types.Cifs
+{
+    /// <summary>
+    /// Maps the "homedir-path-info" XML element; fields come only from the NaSerializable base.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("homedir-path-info")]
+    public class HomedirPathInfo : GaldaLor.Ontapi.NaSerializable
+    {
+        public HomedirPathInfo() { }
+    }
+}

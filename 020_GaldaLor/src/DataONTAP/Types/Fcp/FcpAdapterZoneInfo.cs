@@ -1,0 +1,66 @@
+namespace DataONTAP.Types.Fcp{
+    
+    
+    /// <summary>
+    /// One zone entry for an adapter. The members element maps to a single FcpAdapterZoneMemberInfo
+    /// object, not to an array.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("fcp-adapter-zone-info")]
+    public class FcpAdapterZoneInfo : GaldaLor.Ontapi.NaSerializable {
+        
+        private string AdapterField;
+        
+        private FcpAdapterZoneMemberInfo FcpAdapterZoneMembersField;
+        
+        private string ZoneNameField;
+        
+        private string ZoneSetNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("adapter")]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
+        public string Adapter {
+            get {
+                return this.AdapterField;
+            }
+            set {
+                this.AdapterField = value;
+            }
+        }
+        
+        /// <summary>
+        /// A single required object. Repeated member elements would not collect into a list here.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("fcp-adapter-zone-members")]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
+        public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers {
+            get {
+                return this.FcpAdapterZoneMembersField;
+            }
+            set {
+                this.FcpAdapterZoneMembersField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("zone-name")]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
+        public string ZoneName {
+            get {
+                return this.ZoneNameField;
+            }
+            set {
+                this.ZoneNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("zone-set-name")]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
+        public string ZoneSetName {
+            get {
+                return this.ZoneSetNameField;
+            }
+            set {
+                this.ZoneSetNameField = value;
+            }
+        }
+    }
+}

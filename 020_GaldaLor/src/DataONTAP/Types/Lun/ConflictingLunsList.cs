@@ -1,0 +1,45 @@
+namespace DataONTAP.Types.Lun
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    using NDesk.Options;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// One entry of a conflicting LUN list, holding only the path; the element is required.
+    /// </summary>
+    [XmlRoot("conflicting-luns-list")]
+    public class ConflictingLunsList : NaSerializable
+    {
+        #region Fields
+
+        #region ConflictLunPath
+
+        [Required]
+        [XmlElement("conflict-lun-path")]
+        public string  ConflictLunPath
+        {
+            get
+            {
+                return this.ConflictLunPathField;
+            }
+            set
+            {
+                this.ConflictLunPathField = value;
+            }
+        }
+
+        private string ConflictLunPathField;
+
+        #endregion
+
+        #endregion
+
+        #region Methods
+    
+        #endregion
+    }
+}

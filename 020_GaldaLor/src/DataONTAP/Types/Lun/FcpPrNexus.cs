@@ -1,0 +1,66 @@
+namespace DataONTAP.Types.Lun
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    using NDesk.Options;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// A persistent reservation connection over FCP, made of an initiator port and a target port;
+    /// both are required.
+    /// </summary>
+    [XmlRoot("fcp-pr-nexus")]
+    public class FcpPrNexus : NaSerializable
+    {
+        #region Fields
+
+        #region InitiatorPort
+
+        [Required]
+        [XmlElement("initiator-port")]
+        public string  InitiatorPort
+        {
+            get
+            {
+                return this.InitiatorPortField;
+            }
+            set
+            {
+                this.InitiatorPortField = value;
+            }
+        }
+
+        private string InitiatorPortField;
+
+        #endregion
+
+        #region TargetPort
+
+        [Required]
+        [XmlElement("target-port")]
+        public string  TargetPort
+        {
+            get
+            {
+                return this.TargetPortField;
+            }
+            set
+            {
+                this.TargetPortField = value;
+            }
+        }
+
+        private string TargetPortField;
+
+        #endregion
+
+        #endregion
+
+        #region Methods
+    
+        #endregion
+    }
+}

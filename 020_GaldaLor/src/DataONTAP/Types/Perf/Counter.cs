@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+
+// ReSharper disable once CheckNamespace
+namespace DataONTAP.Types.Perf
+{
+    
+    /// <summary>
+    /// Empty mapping for the counter element. Any content is ignored when the XML is read.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("counter")]
+    public class Counter : NaSerializable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+
+// ReSharper disable once CheckNamespace
+namespace DataONTAP.Types.Perf
+{
+    
+    /// <summary>
+    /// Empty mapping for the label-info element. Any content is ignored.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("label-info")]
+    public class LabelInfo : NaSerializable
+    {
+    }
+}

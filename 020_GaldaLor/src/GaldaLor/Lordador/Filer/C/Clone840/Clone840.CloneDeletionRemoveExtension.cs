@@ -1,0 +1,58 @@
+namespace GaldaLor.Lordador.Filer.C.Clone840 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    
+    
+    /// <summary>
+    /// Request to remove extensions from a volume's clone deletion settings.
+    /// </summary>
+    [XmlRoot("clone-deletion-remove-extension")]
+    public class CloneDeletionRemoveExtension : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionRemoveExtensionResult> {
+        
+        /// <summary>
+        /// Optional here, unlike the add request where extensions are required.
+        /// </summary>
+        private string ExtensionsField;
+        
+        private string VolumeField;
+
+        /// <summary>
+        ///The System.Xml.Serialization.XmlElementAttribute property
+        ///</summary>
+        [XmlElement("extensions")]
+        public string Extensions {
+            get {
+                return this.ExtensionsField;
+            }
+            set {
+                this.ExtensionsField = value;
+            }
+        }
+
+        /// <summary>
+        ///The System.Xml.Serialization.XmlElementAttribute property
+        ///</summary>
+        [XmlElement("volume")]
+        [GaldaLor.Lordador.Validate.Required()]
+        public string Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                this.VolumeField = value;
+            }
+        }
+    }
+}
+namespace GaldaLor.Lordador.Filer.C.Clone840 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    
+    
+    /// <summary>
+    /// Empty reply.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionRemoveExtensionResult")]
+    public class CloneDeletionRemoveExtensionResult : GaldaLor.Lordador.ApiResult {
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi.Handler;
+
+namespace GaldaLor.Ontapi.Filer.Aggr
+{
+  /// <summary>
+  /// Represents the 'Aggr.AggrRestrictResult' ONTAPI class
+  /// </summary>
+  ///
+  /// <remarks>
+  /// Generated 10/1/2019 3:23:51 PM
+  /// </remarks>
+  ///
+  /// <version>
+  /// $Id: //prod/main/RND/cmode/OntapiSDK/Perl/FMCmodeInfo/AggrRestrictResult.pm#5 $
+  /// </version>
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Aggr.AggrRestrictResult")]
+  public class AggrRestrictResult:ApiResult
+  {
+  }
+}

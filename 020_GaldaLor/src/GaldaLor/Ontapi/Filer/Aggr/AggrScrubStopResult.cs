@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi.Handler;
+
+namespace GaldaLor.Ontapi.Filer.Aggr
+{
+  /// <summary>
+  /// Represents the 'Aggr.AggrScrubStopResult' ONTAPI class
+  /// </summary>
+  ///
+  /// <remarks>
+  /// Generated 10/1/2019 3:23:52 PM
+  /// </remarks>
+  ///
+  /// <version>
+  /// $Id: //prod/main/RND/cmode/OntapiSDK/Perl/FMCmodeInfo/AggrScrubStopResult.pm#5 $
+  /// </version>
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Aggr.AggrScrubStopResult")]
+  public class AggrScrubStopResult:ApiResult
+  {
+  }
+}

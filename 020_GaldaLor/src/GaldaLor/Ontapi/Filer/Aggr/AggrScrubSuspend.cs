@@ -1,0 +1,42 @@
+using System.Xml.Serialization;
+using System.Xml;
+using System.Xml.XPath;
+
+using GaldaLor.Ontapi.Handler;
+
+namespace GaldaLor.Ontapi.Filer.Aggr
+{
+  /// <summary>
+  /// Suspend a scrub on the aggregate.
+  ///
+  /// Represents the 'Aggr.AggrScrubSuspend' ONTAPI class
+  /// </summary>
+  ///
+  /// <remarks>
+  /// Generated 10/1/2019 3:23:52 PM
+  /// </remarks>
+  ///
+  /// <version>
+  /// $Id: //prod/main/RND/cmode/OntapiSDK/Perl/FMCmodeInfo/AggrScrubSuspend.pm#5 $
+  /// </version>
+  [XmlRoot("aggr-scrub-suspend")]
+  public class AggrScrubSuspend:NaApi<AggrScrubSuspendResult>
+  {
+    /// <summary>
+    /// Gets/Sets the value of the Aggregate field
+    /// </summary>
+    private string AggregateField;
+
+    /// <summary>
+    /// Aggregate to suspend scrub.
+    /// </summary>
+    [XmlElement("aggregate")]
+    public string Aggregate
+    {
+      // Not marked Required; null omits the aggregate element.
+      get { return AggregateField; }
+      // Stored unchanged for serialization.
+      set { AggregateField = value; }
+    }
+  }
+}

@@ -1,0 +1,30 @@
+namespace GaldaLor.Ontapi.Filer.Aggr811 {
+	using System.Xml;
+	using System.Xml.Serialization;
+	using GaldaLor.Ontapi;
+	using GaldaLor.Ontapi.Parser;
+	using GaldaLor.Ontapi.Validate;
+
+	/// <summary>
+	/// Starts a scrub; Aggregate is optional and null leaves out the element.
+	/// </summary>
+	[XmlRoot("aggr-scrub-start")]
+	public class AggrScrubStart : NaApi<AggrScrubStartResult> {
+		
+		private string AggregateField;
+
+		[XmlElement("aggregate")]
+		public string Aggregate {
+			get {
+				return this.AggregateField;
+			}
+			set {
+				this.AggregateField = value;
+			}
+		}
+	}
+	
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Aggr811.AggrScrubStartResult")]
+	public class AggrScrubStartResult : ApiResult {
+	}
+}

@@ -1,0 +1,30 @@
+namespace GaldaLor.Ontapi.Filer.Aggr811 {
+	using System.Xml;
+	using System.Xml.Serialization;
+	using GaldaLor.Ontapi;
+	using GaldaLor.Ontapi.Parser;
+	using GaldaLor.Ontapi.Validate;
+
+	/// <summary>
+	/// Suspends a verify; Aggregate is optional.
+	/// </summary>
+	[XmlRoot("aggr-verify-suspend")]
+	public class AggrVerifySuspend : NaApi<AggrVerifySuspendResult> {
+		
+		private string AggregateField;
+
+		[XmlElement("aggregate")]
+		public string Aggregate {
+			get {
+				return this.AggregateField;
+			}
+			set {
+				this.AggregateField = value;
+			}
+		}
+	}
+	
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Aggr811.AggrVerifySuspendResult")]
+	public class AggrVerifySuspendResult : ApiResult {
+	}
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.Aggr820
+{
+	/// <summary>
+	/// Empty reply type; only success or failure matters.
+	/// </summary>
+	[global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Aggr820.AggrScrubSuspendResult")]
+	public class AggrScrubSuspendResult : ApiResult
+	{
+		public AggrScrubSuspendResult()
+		{
+			return;
+		}
+	}
+}

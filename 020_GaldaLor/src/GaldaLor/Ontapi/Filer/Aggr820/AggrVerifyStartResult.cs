@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.Aggr820
+{
+	/// <summary>
+	/// Empty reply type; only success or failure matters.
+	/// </summary>
+	[global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Aggr820.AggrVerifyStartResult")]
+	public class AggrVerifyStartResult : ApiResult
+	{
+		public AggrVerifyStartResult()
+		{
+			return;
+		}
+	}
+}

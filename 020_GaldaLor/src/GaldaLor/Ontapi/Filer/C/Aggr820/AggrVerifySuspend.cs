@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer.C.Types.Aggr;
+namespace GaldaLor.Ontapi.Filer.C.Aggr820 { 
+    /// <summary>
+    /// Suspends a verify; Aggregate is optional and omitted when null.
+    /// </summary>
+    [XmlRoot("aggr-verify-suspend")] 
+    public class AggrVerifySuspend : NaApi<AggrVerifySuspendResult>  { 
+		private string AggregateField;
+
+        [XmlElement("aggregate")] 
+		public string Aggregate {
+			get {
+				return AggregateField;
+			}
+			set {
+				AggregateField = value;
+			}
+		}
+    }
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer.C.Types.Aggr;
+namespace GaldaLor.Ontapi.Filer.C.Aggr820 { 
+    /// <summary>
+    /// Empty result for aggr-wafliron-start; success is its only content.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr820.AggrWaflironStartResult")] 
+    public class AggrWaflironStartResult : ApiResult  { 
+    }
+}

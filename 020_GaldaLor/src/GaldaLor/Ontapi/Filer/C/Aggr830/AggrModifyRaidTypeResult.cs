@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr830
+{
+  using System.Xml.Serialization;
+
+  /// <summary>
+  /// This call returns no fields. Only the base ApiResult data applies.
+  /// </summary>
+  [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Aggr830.AggrModifyRaidTypeResult")]
+  public class AggrModifyRaidTypeResult : ApiResult
+  {
+  }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr830
+{
+  using System.Xml.Serialization;
+
+  /// <summary>
+  /// Carries no fields beyond ApiResult.
+  /// </summary>
+  [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Aggr830.AggrRemoveStaleRecordResult")]
+  public class AggrRemoveStaleRecordResult : ApiResult
+  {
+  }
+}

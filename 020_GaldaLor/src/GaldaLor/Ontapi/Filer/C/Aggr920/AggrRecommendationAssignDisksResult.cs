@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr920
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Results for the &lt;aggr-recommendation-assign-disks&gt; ZAPI call.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Aggr920.AggrRecommendationAssignDisksResult")]
+    public class AggrRecommendationAssignDisksResult : ApiResult
+    {
+    }
+}

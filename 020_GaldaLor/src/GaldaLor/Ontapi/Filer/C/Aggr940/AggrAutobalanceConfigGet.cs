@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr940 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Request for the autobalance configuration. DesiredAttributes selects the returned fields.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("aggr-autobalance-config-get")]
+    public class AggrAutobalanceConfigGet : NaApi<AggrAutobalanceConfigGetResult> {
+        private DataONTAP.C.Types.Aggr.AggrAutobalanceConfig[] DesiredAttributesField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("aggr-autobalance-config")]
+        public DataONTAP.C.Types.Aggr.AggrAutobalanceConfig[] DesiredAttributes {
+            get {
+                return this.DesiredAttributesField;
+            }
+            set {
+                this.DesiredAttributesField = value;
+            }
+        }
+    }
+}

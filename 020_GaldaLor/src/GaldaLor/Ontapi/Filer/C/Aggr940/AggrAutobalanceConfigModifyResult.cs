@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr940 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// This response carries no fields of its own beyond ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr940.AggrAutobalanceConfigModifyResult")]
+    public class AggrAutobalanceConfigModifyResult : ApiResult {
+    }
+}

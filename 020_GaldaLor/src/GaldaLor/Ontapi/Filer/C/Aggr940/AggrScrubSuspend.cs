@@ -1,0 +1,62 @@
+using System.Xml.Serialization;
+using System.Xml;
+namespace GaldaLor.Ontapi.Filer.C.Aggr940
+{
+    using GaldaLor.Ontapi.Validate;
+	using DataONTAP.C.Types.Aggr;
+    /// <summary>
+    /// Request for the aggr-scrub-suspend call. It has the same four optional fields as start, stop
+    /// and resume, and a null field is omitted from the XML.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("aggr-scrub-suspend")]
+    public class AggrScrubSuspend : NaApi<AggrScrubSuspendResult> {
+        
+        private string AggregateField;
+        
+        private string NodeField;
+        
+        private string PlexField;
+        
+        private string RaidgroupField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("aggregate")]
+        public string Aggregate {
+            get {
+                return this.AggregateField;
+            }
+            set {
+                this.AggregateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("node")]
+        public string Node {
+            get {
+                return this.NodeField;
+            }
+            set {
+                this.NodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("plex")]
+        public string Plex {
+            get {
+                return this.PlexField;
+            }
+            set {
+                this.PlexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("raidgroup")]
+        public string Raidgroup {
+            get {
+                return this.RaidgroupField;
+            }
+            set {
+                this.RaidgroupField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System.Xml;
+namespace GaldaLor.Ontapi.Filer.C.Aggr940
+{
+    using GaldaLor.Ontapi.Validate;
+	using DataONTAP.C.Types.Aggr;
+    /// <summary>
+    /// Empty result for the scrub suspend call.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr940.AggrScrubSuspendResult")]
+    public class AggrScrubSuspendResult : ApiResult {
+    }
+}

@@ -1,0 +1,57 @@
+using System.Xml.Serialization;
+using System.Xml;
+using System;
+namespace GaldaLor.Ontapi.Filer.C.Aggr940
+{
+    using GaldaLor.Ontapi.Validate;
+	using DataONTAP.C.Types.Aggr;
+    /// <summary>
+    /// One page of space information. NextTag is null on the last page.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr940.AggrSpaceGetIterResult")]
+    public class AggrSpaceGetIterResult : ApiResult {
+        
+        private DataONTAP.C.Types.Aggr.SpaceInformation[] AttributesListField;
+        
+        private string NextTagField;
+        
+        private long? NumRecordsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("space-information")]
+        public DataONTAP.C.Types.Aggr.SpaceInformation[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required count of the records in this page, 0 to 4294967295. It is held in a long to fit
+        /// the unsigned 32-bit maximum.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+		[Required]
+		[Validate.Range(0,4294967295)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Xml.Serialization;
+using System.Xml;
+using System;
+namespace GaldaLor.Ontapi.Filer.C.Aggr940
+{
+    using GaldaLor.Ontapi.Validate;
+	using DataONTAP.C.Types.Aggr;
+    /// <summary>
+    /// One page of aggr status records.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr940.AggrStatusGetIterResult")]
+    public class AggrStatusGetIterResult : ApiResult {
+        
+        private DataONTAP.C.Types.Aggr.AggrStatusInfo[] AttributesListField;
+        
+        private string NextTagField;
+        
+        private long? NumRecordsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("aggr-status-info")]
+        public DataONTAP.C.Types.Aggr.AggrStatusInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required count for this page, 0 to 4294967295.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+		[Required]
+		[Validate.Range(0,4294967295)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

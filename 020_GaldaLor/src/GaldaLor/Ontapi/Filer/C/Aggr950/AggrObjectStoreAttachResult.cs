@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr950
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr950.AggrObjectStoreAttachResult")]
+    public partial class AggrObjectStoreAttachResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
+	using System.Xml.Serialization;
+	using System.Xml.Schema;
+	
+	
+	/// <summary>
+	///Represents the output of the aggr-object-store-storage-aggregate-object-store-replace API.
+	///</summary>
+	// Result of the aggr-object-store-storage-aggregate-object-store-replace API.
+	[XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr950.AggrObjectStoreStorageAggregateObjectStoreReplaceResult"+
+		"")]
+	public class AggrObjectStoreStorageAggregateObjectStoreReplaceResult : ApiResult {
+	}
+}

@@ -1,0 +1,35 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
+	using System.Xml.Serialization;
+	using System.Xml.Schema;
+	
+	
+	/// <summary>
+	///Represents the input of the aggr-recommendation-configure API.
+	///</summary>
+	/// <seealso cref="GaldaLor.Ontapi.Filer.C.Aggr950.AggrRecommendationConfigureResult"/>
+	[XmlRootAttribute("aggr-recommendation-configure")]
+	public class AggrRecommendationConfigure : NaApi<AggrRecommendationConfigureResult> {
+		
+		private string[] NodesField;
+
+		/// <summary>
+		///Constructs an instance of AggrRecommendationConfigure
+		///</summary>
+		public AggrRecommendationConfigure() {
+		}
+
+		/// <summary>
+		/// When null, the element is left out. Each entry is written as a node-name element.
+		/// </summary>
+		[XmlArrayAttribute("nodes")]
+		[XmlArrayItemAttribute("node-name")]
+		public string[] Nodes {
+			get {
+				return this.NodesField;
+			}
+			set {
+				this.NodesField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
+	using System.Xml.Serialization;
+	using System.Xml.Schema;
+	
+	
+	/// <summary>
+	///Represents the input of the aggr-recommendation-details-get API.
+	///</summary>
+	/// <seealso cref="GaldaLor.Ontapi.Filer.C.Aggr950.AggrRecommendationDetailsGetResult"/>
+	[XmlRootAttribute("aggr-recommendation-details-get")]
+	public class AggrRecommendationDetailsGet : NaApi<AggrRecommendationDetailsGetResult> {
+		
+		private string[] NodesField;
+
+		/// <summary>
+		///Constructs an instance of AggrRecommendationDetailsGet
+		///</summary>
+		public AggrRecommendationDetailsGet() {
+		}
+
+		/// <summary>
+		/// When null, the element is left out. Each entry is written as a node-name element.
+		/// </summary>
+		[XmlArrayAttribute("nodes")]
+		[XmlArrayItemAttribute("node-name")]
+		public string[] Nodes {
+			get {
+				return this.NodesField;
+			}
+			set {
+				this.NodesField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,54 @@
+namespace GaldaLor.Ontapi.Filer.C.Aggr950
+{
+    /// <summary>
+    /// 
+    /// Suspends the active scrub operation on the specified aggregate, node, plex or the
+    /// raidgroup.
+    /// 
+    /// 
+    /// Return Value:
+    /// 
+    /// true 
+    /// Assuming that the suspend is successful
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("aggr-scrub-suspend")]
+    public class AggrScrubSuspend : NaApi<AggrScrubSuspendResult>
+    {
+        #region Input Properties
+        /// <summary>
+        /// 
+        /// The name of the aggregate that
+        /// holds the scrub Raid group.
+        /// 
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("aggregate")]
+        public string Aggregate { get; set; }
+        /// <summary>
+        /// The name of the node where the
+        /// scrub needs to be suspended.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("node")]
+        public string Node { get; set; }
+        /// <summary>
+        /// The name of the plex, if the
+        /// input is the aggregate.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("plex")]
+        public string Plex { get; set; }
+        /// <summary>
+        /// The operation is performed
+        /// on raidgroup, if the input is aggregate
+        /// or plex.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("raidgroup")]
+        public string Raidgroup { get; set; }
+        #endregion
+    }
+    /// <summary>
+    /// The output of the aggr-scrub-suspend ZAPI
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr950.AggrScrubSuspendResult")]
+    public class AggrScrubSuspendResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Antivirus811
+{
+    using DataONTAP.C.Types.Antivirus;
+    using DataONTAP.Utility.Serialization;
+    using Validate = GaldaLor.Ontapi.Validate;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Request with no parameters, sent as an empty element.
+    /// </summary>
+    [XmlRoot("av-get-engine-info")]
+    public class AvGetEngineInfo : NaApi<AvGetEngineInfoResult>
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Antivirus811
+{
+    using DataONTAP.C.Types.Antivirus;
+    using DataONTAP.Utility.Serialization;
+    using Validate = GaldaLor.Ontapi.Validate;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Request with no parameters.
+    /// </summary>
+    [XmlRoot("av-get-version-info")]
+    public class AvGetVersionInfo : NaApi<AvGetVersionInfoResult>
+    {
+    }
+}

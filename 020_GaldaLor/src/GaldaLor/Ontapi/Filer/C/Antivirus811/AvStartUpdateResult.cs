@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Antivirus811
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// An empty result, used only to confirm that the call succeeded.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus811.AvStartUpdateResult")]
+    public class AvStartUpdateResult : ApiResult {
+    }
+}

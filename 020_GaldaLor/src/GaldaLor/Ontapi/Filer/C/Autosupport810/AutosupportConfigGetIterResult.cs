@@ -1,0 +1,57 @@
+namespace GaldaLor.Ontapi.Filer.C.Autosupport810 {
+    using System;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Types;
+    using DataONTAP.C.Types.Autosupport;
+    
+    
+    /// <summary>
+    /// One page of settings; NumRecords counts the items in this page, not the total.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Autosupport810.AutosupportConfigGetIterResult")]
+    public class AutosupportConfigGetIterResult : ApiResult {
+        
+        private AutosupportConfigInfo[] AttributesListField;
+        
+        private string NextTagField;
+        
+        private System.Nullable<int> NumRecordsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("autosupport-config-info")]
+        public AutosupportConfigInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Null or absent when no further page remains.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Required]
+        [Range(0, 100)]
+        public System.Nullable<int> NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace GaldaLor.Ontapi.Filer.C.Autosupport810 {
+    using System;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Types;
+    using DataONTAP.C.Types.Autosupport;
+    
+    
+    /// <summary>
+    /// Count is decimal because its range is the full unsigned 64-bit span.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Autosupport810.AutosupportConfigGetTotalRecordsResult")]
+    public class AutosupportConfigGetTotalRecordsResult : ApiResult {
+        
+        private System.Nullable<decimal> CountField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("count")]
+        [Required]
+        [Range(0, 18446744073709551615)]
+        public System.Nullable<decimal> Count {
+            get {
+                return this.CountField;
+            }
+            set {
+                this.CountField = value;
+            }
+        }
+    }
+}

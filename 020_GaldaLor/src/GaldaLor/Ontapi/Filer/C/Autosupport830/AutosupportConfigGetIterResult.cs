@@ -1,0 +1,69 @@
+namespace GaldaLor.Ontapi.Filer.C.Autosupport830
+{
+  using System;
+  using System.Xml.Serialization;
+  using DataONTAP.C.Types.Autosupport;
+  using GaldaLor.Ontapi.Validate;
+
+  /// <summary>
+  /// One page of configuration records.
+  /// </summary>
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Autosupport830.AutosupportConfigGetIterResult")]
+  
+  public class AutosupportConfigGetIterResult : ApiResult
+  {
+    private DataONTAP.C.Types.Autosupport.AutosupportConfigInfo[] AttributesListField;
+
+    private string NextTagField;
+
+    private long? NumRecordsField;
+
+    [XmlArray("attributes-list")]
+    [XmlArrayItem("autosupport-config-info")]
+    public DataONTAP.C.Types.Autosupport.AutosupportConfigInfo[] AttributesList
+    {
+      get
+      {
+        return this.AttributesListField;
+      }
+      set
+      {
+        this.AttributesListField = value;
+      }
+    }
+
+    /// <summary>
+    /// Null when no pages remain.
+    /// </summary>
+    [XmlElement("next-tag")]
+    public string NextTag
+    {
+      get
+      {
+        return this.NextTagField;
+      }
+      set
+      {
+        this.NextTagField = value;
+      }
+    }
+
+    /// <summary>
+    /// Required count for this page, 0 to 2^32-1.
+    /// </summary>
+    [XmlElement("num-records")]
+    [Required]
+    [Range(0L, 4294967295L)]
+    public long? NumRecords
+    {
+      get
+      {
+        return this.NumRecordsField;
+      }
+      set
+      {
+        this.NumRecordsField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Autosupport831
+{
+    ///<summary>
+    /// Count the total number of records that match the query
+    ///<para>
+    ///
+    ///Attributes marked with <span class='required'>(R)</span> are required and will cause a exception
+    ///to thrown at runtime if not supplied.
+    ///</para>
+    /// <para>
+    /// Minimum privilege required: read-only
+    /// </para>
+    ///<para>
+    ///This API Returns a <see cref="AutosupportConfigGetTotalRecordsResult"/>
+    ///</para>
+    ///</summary>
+    [XmlRoot("autosupport-config-get-total-records")]
+    public class AutosupportConfigGetTotalRecords : NaApi<AutosupportConfigGetTotalRecordsResult>
+    {
+    }
+}

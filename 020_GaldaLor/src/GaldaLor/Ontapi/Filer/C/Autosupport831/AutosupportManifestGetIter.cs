@@ -1,0 +1,103 @@
+namespace GaldaLor.Ontapi.Filer.C.Autosupport831
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Autosupport;
+    using GaldaLor.Ontapi.Utilities;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Wrapper class for api 'autosupport-manifest-get-iter'
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("autosupport-manifest-get-iter")]
+    public class AutosupportManifestGetIter : NaApi<AutosupportManifestGetIterResult>
+    {
+        /// <summary>
+        /// Same paging shape as the other get-iter wrappers, with "autosupport-manifest-info" as
+        /// the item element.
+        /// </summary>
+        private AutosupportManifestInfo[] DesiredAttributesField;
+        
+        /// <summary>
+        /// Nullable long so the range 1 to 4294967295 fits.
+        /// </summary>
+        private System.Nullable<long> MaxRecordsField;
+
+        /// <summary>
+        /// Drives whether XmlSerializer writes "max-records"; set only by the setter.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxRecordsSpecified;
+
+        private AutosupportManifestInfo[] QueryField;
+
+        private string TagField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("autosupport-manifest-info")]
+        public AutosupportManifestInfo[] DesiredAttributes
+        {
+            get
+            {
+                return this.DesiredAttributesField;
+            }
+            set
+            {
+                this.DesiredAttributesField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Desired number of records. If unspecified, the request will continue to provide
+        /// records until all applicable records have been returned.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
+        [Range(1, 4294967295)]
+        public System.Nullable<long> MaxRecords
+        {
+            get
+            {
+                return this.MaxRecordsField;
+            }
+            set
+            {
+                this.MaxRecordsField = value;
+                // Null clears the flag and omits the element, so all records are returned.
+                this.MaxRecordsSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute("query")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("autosupport-manifest-info")]
+        public AutosupportManifestInfo[] Query
+        {
+            get
+            {
+                return this.QueryField;
+            }
+            set
+            {
+                this.QueryField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Tag from a previous call.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("tag")]
+        public string Tag
+        {
+            get
+            {
+                return this.TagField;
+            }
+            set
+            {
+                this.TagField = value;
+            }
+        }
+    }
+}

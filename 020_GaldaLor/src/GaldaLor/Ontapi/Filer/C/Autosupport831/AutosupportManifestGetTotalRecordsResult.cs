@@ -1,0 +1,40 @@
+namespace GaldaLor.Ontapi.Filer.C.Autosupport831
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Utilities;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Results object for 'autosupport-manifest-get-total-records'
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Autosupport831.AutosupportManifestGetTotalRecordsResult")]
+    public class AutosupportManifestGetTotalRecordsResult : ApiResult
+    {
+        /// <summary>
+        /// Decimal so the full 0 to 18446744073709551615 range is held exactly.
+        /// </summary>
+        private System.Nullable<decimal> CountField;
+
+        /// <summary>
+        /// Autosupport Manifest Total number of records matching the query.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("count")]
+        [Required()]
+        [Range(0, 1.8446744073709551615E+19)]
+        public System.Nullable<decimal> Count
+        {
+            get
+            {
+                return this.CountField;
+            }
+            set
+            {
+                this.CountField = value;
+            }
+        }
+    }
+}

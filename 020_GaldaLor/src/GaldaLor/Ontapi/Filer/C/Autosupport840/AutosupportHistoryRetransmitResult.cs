@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Autosupport840
+{
+    using System.Xml.Serialization;
+    
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Autosupport840.AutosupportHistoryRetransmitResult")]
+    public class AutosupportHistoryRetransmitResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,29 @@
+namespace GaldaLor.Ontapi.Filer.C.Autosupport840
+{
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// The seq-num in this reply is optional and covers the unsigned 64-bit range.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Autosupport840.AutosupportInvokeCoreUploadResult")]
+    public class AutosupportInvokeCoreUploadResult : ApiResult
+    {
+        private decimal? SeqNumField;
+        
+        [XmlIgnore]
+        public bool SeqNumSpecified;
+
+        [GaldaLor.Ontapi.Validate.Range(0d, 1.8446744073709552e+19)]
+        [XmlElement("seq-num")]
+        public decimal? SeqNum
+        {
+            get {
+                return this.SeqNumField;
+            }
+            set {
+                this.SeqNumField = value;
+                this.SeqNumSpecified = value != null;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+#pragma warning disable 108
+
+namespace GaldaLor.Ontapi.Filer.C.Cf810
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Carries no fields; a reply that parses without error counts as success.
+    /// </summary>
+    [XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cf810.CfNegotiatedFailoverDisableResult")]
+    public class CfNegotiatedFailoverDisableResult : ApiResult
+    {
+    }
+}
+#pragma warning restore 108

@@ -1,0 +1,17 @@
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer.C.Types;
+using DataONTAP.C.Types.Cf;
+
+namespace GaldaLor.Ontapi.Filer.C.Cf830
+{
+    /// <summary>
+    /// Empty reply; the distinct namespace keeps its XML mapping apart from the other "results"
+    /// roots.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cf830.CfTakeoverResult")]
+    public class CfTakeoverResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cf840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty reply. Outcome is reported through ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cf840.CfGivebackResult")]
+    public class CfGivebackResult : ApiResult {
+    }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Cf950
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// The result for a takeover carries no fields of its own. Every result type uses the root name
+    /// "results", and the per-type namespace tells them apart.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cf950.CfTakeoverResult")]
+    public class CfTakeoverResult : ApiResult
+    {
+    }
+}

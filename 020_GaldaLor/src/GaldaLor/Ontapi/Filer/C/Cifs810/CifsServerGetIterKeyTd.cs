@@ -1,0 +1,30 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs810
+{
+    using System;
+    using System.Xml.Serialization;
+    /// <summary>
+    /// Key record for paging CIFS servers, with a single string key.
+    /// </summary>
+    [XmlRoot("cifs-server-get-iter-key-td")]
+    public class CifsServerGetIterKeyTd : NaSerializable
+    {
+        #region Fields 
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+        private object Key0Field;
+
+        #endregion Fields 
+
+        #region Properties 
+
+        [XmlElement("key-0")]
+        public object Key0
+        {
+            get { return Key0Field; }
+            // The key is stored as a string.
+            set { OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field); }
+        }
+
+        #endregion Properties 
+    }
+}

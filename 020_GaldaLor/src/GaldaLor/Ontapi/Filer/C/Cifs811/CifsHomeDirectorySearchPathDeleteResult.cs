@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs811 {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// cifs-home-directory-search-path-delete
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs811.CifsHomeDirectorySearchPathDeleteResult")]
+    public class CifsHomeDirectorySearchPathDeleteResult : ApiResult {
+    }
+}

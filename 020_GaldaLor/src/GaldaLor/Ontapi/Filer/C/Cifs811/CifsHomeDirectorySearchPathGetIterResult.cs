@@ -1,0 +1,78 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs811 {
+    using System.Xml.Serialization;
+    using System;
+
+
+    /// <summary>
+    /// cifs-home-directory-search-path-get-iter
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs811.CifsHomeDirectorySearchPathGetIterResult")]
+    public class CifsHomeDirectorySearchPathGetIterResult : ApiResult {
+        
+        /// <summary>
+        /// The DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath [] AttributesList.
+        /// </summary> 
+        private DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath[] AttributesListField;
+        
+        /// <summary>
+        /// The string NextTag attribute.
+        /// </summary> 
+        private string NextTagField;
+        
+        /// <summary>
+        /// The System.Nullable<int> NumRecords.
+        /// </summary> 
+        /// <remarks>
+        /// Between 0 and 100 inclusive
+        /// </remarks>
+        private System.Nullable<int> NumRecordsField;
+        
+        /// <summary>
+        /// attributes-list
+        /// </summary>
+        [XmlArray("attributes-list")]
+        [XmlArrayItem("cifs-home-directory-search-path")]
+        public DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath[] AttributesList {
+            // AttributesList holds the returned search paths for this batch. It may be null when
+            // the response has no attributes-list element.
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <summary>
+        /// next-tag
+        /// </summary>
+        [XmlElement("next-tag")]
+        public string NextTag {
+            // NextTag is read from next-tag. Its value can be passed back as the request's Tag to
+            // get the following batch.
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// num-records
+        /// </summary>
+        [XmlElement("num-records")]
+        [GaldaLor.Ontapi.Validate.Required]
+        [GaldaLor.Ontapi.Validate.Range(0, 100)]
+        public System.Nullable<int> NumRecords {
+            // NumRecords is marked Required and declared to fall between 0 and 100 inclusive. A
+            // value of 0 is allowed.
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs811 {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// cifs-nbalias-names-get
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs811.CifsNbaliasNamesGetResult")]
+    public class CifsNbaliasNamesGetResult : ApiResult {
+        
+        /// <summary>
+        /// The string [] NbaliasNames.
+        /// </summary> 
+        private string[] NbaliasNamesField;
+        
+        /// <summary>
+        /// nbalias-names
+        /// </summary>
+        [XmlArray("nbalias-names")]
+        [XmlArrayItem("nbalias-name-info")]
+        public string[] NbaliasNames {
+            // Each alias arrives as a nbalias-name-info element inside nbalias-names. The array is
+            // null when that element is absent.
+            get {
+                return this.NbaliasNamesField;
+            }
+            set {
+                this.NbaliasNamesField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs811 {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// cifs-password-change
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs811.CifsPasswordChangeResult")]
+    public class CifsPasswordChangeResult : ApiResult {
+    }
+}

@@ -1,0 +1,79 @@
+using System.Xml.Serialization;
+
+using DataONTAP.C.Types.Cifs;
+
+using GaldaLor.Ontapi; 
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs811
+{
+    /// <summary>
+    /// Request for cifs-share-access-control-modify. Unlike Create, Permission is not marked
+    /// Required here.
+    /// </summary>
+    [XmlRoot("cifs-share-access-control-modify")]
+    /// <summary>
+    /// Modify an ACL entry for a CIFS share
+    /// </summary>
+    public class CifsShareAccessControlModify : NaApi<CifsShareAccessControlModifyResult>
+    {
+        /// <summary>
+        /// Optional; when it is null no permission element is sent.
+        /// </summary>
+        private string PermissionField;
+        
+        private string ShareField;
+        
+        private string UserOrGroupField;
+        
+        /// <summary>
+        /// Permission granted to the user or group.&lt;br&gt;Possible values:&lt;ul&gt;&lt;li&gt;&lt;code&gt;no_access&lt;/code&gt; - No Access,&lt;li&gt;&lt;code&gt;read&lt;/code&gt; - Read,&lt;li&gt;&lt;code&gt;change&lt;/code&gt; - Change,&lt;li&gt;&lt;code&gt;full_control&lt;/code&gt; - Full Control ON-TAP will accept Windows access masks written in hexadecimal form such as '0x1F01FF'.
+        /// </summary>
+        [XmlElement("permission")]
+        public string Permission
+        {
+            get
+            {
+                return this.PermissionField;
+            }
+            set
+            {
+                this.PermissionField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Share name being modified.
+        /// </summary>
+        [XmlElement("share")]
+        [Required()]
+        public string Share
+        {
+            get
+            {
+                return this.ShareField;
+            }
+            set
+            {
+                this.ShareField = value;
+            }
+        }
+        
+        /// <summary>
+        /// User or group to modify the ACL entry for. Must be of the form: &lt;domain_name&gt;\&lt;user_or_group&gt;. The deprecated form using '%' is also accepted. If &lt;domain_name&gt; is specified on a CIFS server with LDAP client enabled then the input user/group is assumed to be in LDAP server domain. Otherwise 'vserver cifs users-and-groups &lt;user/group&gt;' command is used to configure a Local Windows user/group.
+        /// </summary>
+        [XmlElement("user-or-group")]
+        [Required()]
+        public string UserOrGroup
+        {
+            get
+            {
+                return this.UserOrGroupField;
+            }
+            set
+            {
+                this.UserOrGroupField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs811
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Takes no arguments, so it serializes to an empty cifs-start element.
+	/// </summary>
+	[XmlRoot("cifs-start")]
+	public class CifsStart : NaApi< CifsStartResult >
+	{
+	}
+}

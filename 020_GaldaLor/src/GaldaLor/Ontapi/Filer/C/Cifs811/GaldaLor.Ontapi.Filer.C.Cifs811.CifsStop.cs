@@ -1,0 +1,26 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs811
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// A null Workstation leaves the element out of the request.
+	/// </summary>
+	[XmlRoot("cifs-stop")]
+	public class CifsStop : NaApi< CifsStopResult >
+	{
+		private string WorkstationField;
+
+		[XmlElement("workstation")]
+		public string Workstation
+		{
+			get
+			{
+				return this.WorkstationField;
+			}
+			set
+			{
+				this.WorkstationField = value;
+			}
+		}
+	}
+}

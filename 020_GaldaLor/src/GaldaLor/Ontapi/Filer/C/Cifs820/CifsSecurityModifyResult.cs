@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.Cifs;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs820 {
+    /// <summary>
+    /// This result adds no fields of its own, and the namespace gives it a distinct "results" root.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs820.CifsSecurityModifyResult")]
+    public class CifsSecurityModifyResult : ApiResult {
+        public CifsSecurityModifyResult() {
+        }
+    }
+}

@@ -1,0 +1,54 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs820
+{
+    using System;
+    using System.Xml.Serialization;
+
+    using Result = GaldaLor.Ontapi.Filer.C.Cifs820.CifsSessionFileGetIterResult;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs820.CifsSessionFileGetIterResult")]
+    public class CifsSessionFileGetIterResult : ApiResult
+    {
+        private DataONTAP.C.Types.Cifs.CifsSessionFile[] AttributesListField;
+        private string NextTagField;
+        private System.Nullable<long> NumRecordsField;
+        [System.Xml.Serialization.XmlArray("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItem("cifs-session-file")]
+        public DataONTAP.C.Types.Cifs.CifsSessionFile[] AttributesList
+        {
+            get
+            {
+                return this.AttributesListField;
+            }
+            set
+            {
+                this.AttributesListField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElement("next-tag")]
+        public string NextTag
+        {
+            get
+            {
+                return this.NextTagField;
+            }
+            set
+            {
+                this.NextTagField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElement("num-records")]
+        [GaldaLor.Ontapi.Validate.Required]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+        public System.Nullable<long> NumRecords
+        {
+            get
+            {
+                return this.NumRecordsField;
+            }
+            set
+            {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

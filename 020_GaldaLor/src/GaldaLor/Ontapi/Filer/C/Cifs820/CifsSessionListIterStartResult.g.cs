@@ -1,0 +1,28 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs820
+{
+    using System;
+    using System.Xml.Serialization;
+
+    using Result = GaldaLor.Ontapi.Filer.C.Cifs820.CifsSessionListIterStartResult;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs820.CifsSessionListIterStartResult")]
+    public class CifsSessionListIterStartResult : ApiResult
+    {
+        private System.Nullable<long> RecordsField;
+        private string TagField;
+        [System.Xml.Serialization.XmlElement("records")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public System.Nullable<long> Records
+        {
+            get { return this.RecordsField; }
+            set { this.RecordsField = value; }
+        }
+        [System.Xml.Serialization.XmlElement("tag")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Tag
+        {
+            get { return this.TagField; }
+            set { this.TagField = value; }
+        }
+    }
+}

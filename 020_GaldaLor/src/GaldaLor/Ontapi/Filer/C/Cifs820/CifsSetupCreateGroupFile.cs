@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs820
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Request with no parameters; the root element name alone selects the call.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-setup-create-group-file")]
+    public class CifsSetupCreateGroupFile : NaApi<CifsSetupCreateGroupFileResult>
+    {
+    }
+}

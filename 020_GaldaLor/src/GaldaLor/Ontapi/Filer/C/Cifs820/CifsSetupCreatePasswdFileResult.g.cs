@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs820
+{
+    using System.Xml.Serialization;
+
+    using Result = GaldaLor.Ontapi.Filer.C.Cifs820.CifsSetupCreatePasswdFileResult;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs820.CifsSetupCreatePasswdFileResult")]
+    public class CifsSetupCreatePasswdFileResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs820
+{
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Renaming returns no fields, only the shared result envelope.
+    /// </summary>
+    [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs820.CifsLocalUserRenameResult")]
+    public class CifsLocalUserRenameResult : ApiResult
+    {
+    }
+}

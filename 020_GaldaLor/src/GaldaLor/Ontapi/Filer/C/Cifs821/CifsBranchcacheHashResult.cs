@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs821 {
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Cifs;
+    
+    
+    /// <summary>
+    /// Carries no fields. There is nothing to read back.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs821.CifsBranchcacheHashResult")]
+    public class CifsBranchcacheHashResult : ApiResult {
+    }
+}

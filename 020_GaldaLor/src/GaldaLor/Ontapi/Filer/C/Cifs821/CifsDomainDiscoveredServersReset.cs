@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs821 {
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Cifs;
+    
+    
+    /// <summary>
+    /// Has no parameters. It is sent as the bare element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-domain-discovered-servers-reset")]
+    public class CifsDomainDiscoveredServersReset : NaApi<CifsDomainDiscoveredServersResetResult> {
+    }
+}

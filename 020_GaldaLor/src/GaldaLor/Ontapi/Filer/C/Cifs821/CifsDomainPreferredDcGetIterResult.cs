@@ -1,0 +1,64 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs821
+{
+    using System;
+    using System.Net.Security;
+    using System.Security.Cryptography.X509Certificates;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Filer.Security;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.Filters;
+    using GaldaLor.Ontapi.Utils;
+    using GaldaLor.Ontapi.Filer.C.Cifs821;
+
+    
+    /// <summary>
+    /// Each reply class sets its own namespace on the "results" root.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs821.CifsDomainPreferredDcGetIterResult")]
+    public class CifsDomainPreferredDcGetIterResult : ApiResult
+    {
+        
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-domain-preferred-dc")]
+        public DataONTAP.C.Types.Cifs.CifsDomainPreferredDc[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        private DataONTAP.C.Types.Cifs.CifsDomainPreferredDc[] AttributesListField;
+        
+        /// <summary>
+        /// A missing NextTag means there are no more pages.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        private string NextTagField;
+        
+        /// <summary>
+        /// Required; zero is allowed and means an empty page.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Validate.Required]
+        [Validate.Range(0, 4294967295)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+        private long? NumRecordsField;
+    }
+}

@@ -1,0 +1,83 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs821
+{
+    using System;
+    using System.Net.Security;
+    using System.Security.Cryptography.X509Certificates;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Filer.Security;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.Filters;
+    using GaldaLor.Ontapi.Utils;
+    using GaldaLor.Ontapi.Filer.C.Cifs821;
+
+    using DataONTAP.C.Types;
+    using Validate = GaldaLor.Ontapi.Validate;
+
+    
+    /// <summary>
+    /// Request for one page of home directory search paths.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-home-directory-search-path-get-iter")]
+    public class CifsHomeDirectorySearchPathGetIter : NaApi<CifsHomeDirectorySearchPathGetIterResult>
+    {
+        
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-home-directory-search-path")]
+        public DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath[] DesiredAttributes {
+            get {
+                return this.DesiredAttributesField;
+            }
+            set {
+                this.DesiredAttributesField = value;
+            }
+        }
+        private DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath[] DesiredAttributesField;
+        /// <summary>
+        /// Range is 1 to 4294967295, the unsigned 32-bit maximum, so the value is held in a long.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
+        [Validate.Range(1, 4294967295)]
+        public long? MaxRecords {
+            get {
+                return this.MaxRecordsField;
+            }
+            set {
+                this.MaxRecordsField = value;
+                // Null clears the Specified flag, so XmlSerializer omits max-records.
+                this.MaxRecordsSpecified = (null != value);
+            }
+        }
+        private long? MaxRecordsField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxRecordsSpecified;
+        /// <summary>
+        /// Query entries act as templates; only the fields set on them filter the results.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("query")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-home-directory-search-path")]
+        public DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath[] Query {
+            get {
+                return this.QueryField;
+            }
+            set {
+                this.QueryField = value;
+            }
+        }
+        private DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath[] QueryField;
+        /// <summary>
+        /// Set from the previous reply's NextTag to continue the listing.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("tag")]
+        public string Tag {
+            get {
+                return this.TagField;
+            }
+            set {
+                this.TagField = value;
+            }
+        }
+        private string TagField;
+    }
+}

@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs821
+{
+    using DataONTAP.C.Types.Cifs;
+    using GaldaLor.Ontapi;
+    using DataONTAP.C.Types;
+    
+    
+    /// <summary>
+    /// Represents the input for the cifs-server-start API call
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-server-start")]
+    public class CifsServerStart : NaApi<CifsServerStartResult>
+    {
+    }
+
+    /// <summary>
+    /// Represents the output for the cifs-server-start API call
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs821.CifsServerStartResult")]
+    public class CifsServerStartResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+using Log4NetUtility;
+using DataONTAP.C;
+using DataONTAP.C.Types.Cifs;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
+    /// <summary>
+    /// Empty response, used only for success or failure.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsBranchcacheRemoveResult")]
+    public class CifsBranchcacheRemoveResult : ApiResult {
+    }
+}

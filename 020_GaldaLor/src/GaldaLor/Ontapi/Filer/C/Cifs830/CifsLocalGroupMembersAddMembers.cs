@@ -1,0 +1,42 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs830
+{
+    /// <summary>
+    /// Adds the given names to a local group.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-local-group-members-add-members")]
+    public class CifsLocalGroupMembersAddMembers : NaApi<CifsLocalGroupMembersAddMembersResult>
+    {
+        private string GroupNameField;
+
+        private string[] MemberNamesField;
+
+        [System.Xml.Serialization.XmlElement("group-name")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string GroupName
+        {
+            get
+            {
+                return this.GroupNameField;
+            }
+            set
+            {
+                this.GroupNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArray("member-names")]
+        [System.Xml.Serialization.XmlArrayItem("cifs-name")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string[] MemberNames
+        {
+            get
+            {
+                return this.MemberNamesField;
+            }
+            set
+            {
+                this.MemberNamesField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs830
+{
+    /// <summary>
+    /// Empty reply; success or failure comes from the ApiResult base alone.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs830.CifsLocalGroupMembersRemoveMembersResult")]
+    public class CifsLocalGroupMembersRemoveMembersResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,83 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs830
+{
+    /// <summary>
+    /// Paged listing of local users; Query filters the users and DesiredAttributes limits which
+    /// fields come back.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-local-user-get-iter")]
+    public class CifsLocalUserGetIter : NaApi<CifsLocalUserGetIterResult>
+    {
+        private DataONTAP.C.Types.Cifs.CifsLocalUser[] DesiredAttributesField;
+
+        private long? MaxRecordsField;
+        /// <summary>
+        /// The serializer writes "max-records" only while this is true; the setter below keeps it
+        /// tied to HasValue.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool MaxRecordsSpecified;
+
+        private DataONTAP.C.Types.Cifs.CifsLocalUser[] QueryField;
+
+        private string TagField;
+
+        [System.Xml.Serialization.XmlArray("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItem("cifs-local-user")]
+        public DataONTAP.C.Types.Cifs.CifsLocalUser[] DesiredAttributes
+        {
+            get
+            {
+                return this.DesiredAttributesField;
+            }
+            set
+            {
+                this.DesiredAttributesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElement("max-records")]
+        [GaldaLor.Ontapi.Validate.Range(1L, 0xffffffffL)]
+        public long? MaxRecords
+        {
+            get
+            {
+                return this.MaxRecordsField;
+            }
+            set
+            {
+                this.MaxRecordsField = value;
+                this.MaxRecordsSpecified = (value.HasValue ? 1 : 0) != 0;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArray("query")]
+        [System.Xml.Serialization.XmlArrayItem("cifs-local-user")]
+        public DataONTAP.C.Types.Cifs.CifsLocalUser[] Query
+        {
+            get
+            {
+                return this.QueryField;
+            }
+            set
+            {
+                this.QueryField = value;
+            }
+        }
+
+        /// <summary>
+        /// Leave empty for the first page, then use the previous reply's NextTag to continue.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("tag")]
+        public string Tag
+        {
+            get
+            {
+                return this.TagField;
+            }
+            set
+            {
+                this.TagField = value;
+            }
+        }
+    }
+}

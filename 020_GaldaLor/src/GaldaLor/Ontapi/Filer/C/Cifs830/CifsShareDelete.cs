@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer.C.Types;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C.Security.Certificate;
+using GaldaLor.Ontapi.Filer.C.Cifs830;
+using GaldaLor.Ontapi.Filer.C.Net;
+using Task = System.Threading.Tasks.Task;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs830
+{
+	/// <summary>
+	/// Request for cifs-share-delete; the share is named only by ShareName.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("cifs-share-delete")]
+public class CifsShareDelete : NaApi<CifsShareDeleteResult> {
+	
+	private string ShareNameField;
+	
+	[System.Xml.Serialization.XmlElementAttribute("share-name")]
+	[Ontapi.Validate.Required()]
+	public string ShareName {
+		get {
+			return this.ShareNameField;
+		}
+		set {
+			this.ShareNameField = value;
+		}
+	}
+}
+
+/// <summary>
+/// No fields come back for a delete.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsShareDeleteResult")]
+public class CifsShareDeleteResult : ApiResult {
+}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer.C.Types;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C.Security.Certificate;
+using GaldaLor.Ontapi.Filer.C.Cifs830;
+using GaldaLor.Ontapi.Filer.C.Net;
+using Task = System.Threading.Tasks.Task;
+using DataONTAP.C.Types.Cifs;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs830
+{
+	/// <summary>
+	/// Request for cifs-share-get-iter; CifsShare instances act as both query filter and attribute
+	/// selector.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("cifs-share-get-iter")]
+public class CifsShareGetIter : NaApi<CifsShareGetIterResult> {
+	
+	private CifsShare[] DesiredAttributesField;
+	
+	private System.Nullable<long> MaxRecordsField;
+	
+	/// <summary>
+	/// Set only by the MaxRecords setter; controls whether max-records is serialized.
+	/// </summary>
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
+	public bool MaxRecordsSpecified;
+	
+	private CifsShare[] QueryField;
+	
+	private string TagField;
+	
+	[System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+	[System.Xml.Serialization.XmlArrayItemAttribute("cifs-share")]
+	public CifsShare[] DesiredAttributes {
+		get {
+			return this.DesiredAttributesField;
+		}
+		set {
+			this.DesiredAttributesField = value;
+		}
+	}
+	
+	[System.Xml.Serialization.XmlElementAttribute("max-records")]
+	[Ontapi.Validate.Range(1, 4294967295)]
+	public System.Nullable<long> MaxRecords {
+		get {
+			return this.MaxRecordsField;
+		}
+		set {
+			this.MaxRecordsField = value;
+			this.MaxRecordsSpecified = (value != null);
+		}
+	}
+	
+	[System.Xml.Serialization.XmlArrayAttribute("query")]
+	[System.Xml.Serialization.XmlArrayItemAttribute("cifs-share")]
+	public CifsShare[] Query {
+		get {
+			return this.QueryField;
+		}
+		set {
+			this.QueryField = value;
+		}
+	}
+	
+	/// <summary>
+	/// Set from a previous NextTag to continue paging.
+	/// </summary>
+	[System.Xml.Serialization.XmlElementAttribute("tag")]
+	public string Tag {
+		get {
+			return this.TagField;
+		}
+		set {
+			this.TagField = value;
+		}
+	}
+}
+
+/// <summary>
+/// Paged result of shares: AttributesList holds the page and NextTag points to the next one.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsShareGetIterResult")]
+public class CifsShareGetIterResult : ApiResult {
+	
+	private CifsShare[] AttributesListField;
+	
+	private string NextTagField;
+	
+	private System.Nullable<long> NumRecordsField;
+	
+	[System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+	[System.Xml.Serialization.XmlArrayItemAttribute("cifs-share")]
+	public CifsShare[] AttributesList {
+		get {
+			return this.AttributesListField;
+		}
+		set {
+			this.AttributesListField = value;
+		}
+	}
+	
+	[System.Xml.Serialization.XmlElementAttribute("next-tag")]
+	public string NextTag {
+		get {
+			return this.NextTagField;
+		}
+		set {
+			this.NextTagField = value;
+		}
+	}
+	
+	[System.Xml.Serialization.XmlElementAttribute("num-records")]
+	[Ontapi.Validate.Required()]
+	[Ontapi.Validate.Range(0, 4294967295)]
+	public System.Nullable<long> NumRecords {
+		get {
+			return this.NumRecordsField;
+		}
+		set {
+			this.NumRecordsField = value;
+		}
+	}
+}
+}

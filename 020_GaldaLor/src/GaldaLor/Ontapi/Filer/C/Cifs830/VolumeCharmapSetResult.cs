@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs830
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.VolumeCharmapSetResult")]
+    public class VolumeCharmapSetResult: ApiResult {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs831
+{
+	/// <summary>
+	/// Empty result for removing a preferred domain controller; any outcome is carried by the
+	/// ApiResult base.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs831.CifsDomainPreferredDcRemoveResult")]
+	public class CifsDomainPreferredDcRemoveResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs831
+{
+	/// <summary>
+	/// Empty result for the home-directory modify call.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs831.CifsHomeDirectoryModifyResult")]
+	public class CifsHomeDirectoryModifyResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs831
+{
+	/// <summary>
+	/// Empty result for adding a search path.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs831.CifsHomeDirectorySearchPathAddResult")]
+	public class CifsHomeDirectorySearchPathAddResult : ApiResult
+	{
+	}
+}

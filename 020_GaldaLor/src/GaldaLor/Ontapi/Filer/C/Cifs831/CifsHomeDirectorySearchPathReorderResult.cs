@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs831
+{
+	/// <summary>
+	/// Empty result for reordering search paths.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs831.CifsHomeDirectorySearchPathReorderResult")]
+	public class CifsHomeDirectorySearchPathReorderResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,58 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs831
+{
+	/// <summary>
+	/// One page of local groups.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs831.CifsLocalGroupGetIterResult")]
+	public class CifsLocalGroupGetIterResult : ApiResult
+	{
+		private DataONTAP.C.Types.Cifs.CifsLocalGroup[] AttributesListField;
+		[System.Xml.Serialization.XmlArray("attributes-list")]
+		[System.Xml.Serialization.XmlArrayItem("cifs-local-group")]
+		public DataONTAP.C.Types.Cifs.CifsLocalGroup[] AttributesList
+		{
+			get
+			{
+				return AttributesListField;
+			}
+			set
+			{
+				AttributesListField = value;
+			}
+		}
+		private string NextTagField;
+		/// <summary>
+		/// Null once the last page has been returned.
+		/// </summary>
+		[System.Xml.Serialization.XmlElement("next-tag")]
+		public string NextTag
+		{
+			get
+			{
+				return NextTagField;
+			}
+			set
+			{
+				NextTagField = value;
+			}
+		}
+		private long? NumRecordsField;
+		/// <summary>
+		/// Required page count, 0 to 4294967295.
+		/// </summary>
+		[System.Xml.Serialization.XmlElement("num-records")]
+		[GaldaLor.Ontapi.Validate.Required]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+		public long? NumRecords
+		{
+			get
+			{
+				return NumRecordsField;
+			}
+			set
+			{
+				NumRecordsField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs831
+{
+	/// <summary>
+	/// Empty result for modifying a group.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs831.CifsLocalGroupModifyResult")]
+	public class CifsLocalGroupModifyResult : ApiResult
+	{
+	}
+}

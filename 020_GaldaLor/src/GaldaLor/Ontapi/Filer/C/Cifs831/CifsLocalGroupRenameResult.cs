@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs831
+{
+	/// <summary>
+	/// Empty result for renaming a group.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs831.CifsLocalGroupRenameResult")]
+	public class CifsLocalGroupRenameResult : ApiResult
+	{
+	}
+}

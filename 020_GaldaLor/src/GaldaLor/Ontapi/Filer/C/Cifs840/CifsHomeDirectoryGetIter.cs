@@ -1,0 +1,133 @@
+using System;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using DataONTAP.C.Types.Cifs;
+    
+    /// <summary>
+    /// Paged listing of home directory settings. Return NextTag as Tag until it comes back null.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-home-directory-get-iter")]
+    public class CifsHomeDirectoryGetIter : NaApi<CifsHomeDirectoryGetIterResult> {
+        private CifsHomeDirectory[] DesiredAttributesField;
+        private System.Nullable<long> MaxRecordsField;
+        private bool MaxRecordsFieldSpecified;
+        private CifsHomeDirectory[] QueryField;
+        private string TagField;
+
+        /// <summary>
+        /// Records naming which fields to return. Null leaves the element out.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-home-directory")]
+        public CifsHomeDirectory[] DesiredAttributes {
+            get {
+                return this.DesiredAttributesField;
+            }
+            set {
+                this.DesiredAttributesField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Allowed from 1 to 4294967295. It is a long so the unsigned 32-bit maximum fits.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
+        public System.Nullable<long> MaxRecords {
+            get {
+                return this.MaxRecordsField;
+            }
+            set {
+                this.MaxRecordsField = value;
+                // Setting null clears MaxRecordsSpecified so that max-records is not sent.
+                this.MaxRecordsFieldSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxRecordsSpecified {
+            get {
+                return this.MaxRecordsFieldSpecified;
+            }
+            set {
+                this.MaxRecordsFieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// Filter template, where null means no filter.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("query")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-home-directory")]
+        public CifsHomeDirectory[] Query {
+            get {
+                return this.QueryField;
+            }
+            set {
+                this.QueryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("tag")]
+        public string Tag {
+            get {
+                return this.TagField;
+            }
+            set {
+                this.TagField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// One page of home directory records.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs840.CifsHomeDirectoryGetIterResult")]
+    public class CifsHomeDirectoryGetIterResult : ApiResult {
+        private CifsHomeDirectory[] AttributesListField;
+        private string NextTagField;
+        private System.Nullable<long> NumRecordsField;
+
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-home-directory")]
+        public CifsHomeDirectory[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Null or absent means there are no further pages.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required count for this page, where 0 means the page is empty.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [GaldaLor.Ontapi.Validate.Required]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+        public System.Nullable<long> NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

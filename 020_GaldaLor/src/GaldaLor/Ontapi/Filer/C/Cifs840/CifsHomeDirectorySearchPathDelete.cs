@@ -1,0 +1,32 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    
+    
+    /// <summary>
+    /// Deletes the given search path. Path is Required.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-home-directory-search-path-delete")]
+    public class CifsHomeDirectorySearchPathDelete : NaApi<CifsHomeDirectorySearchPathDeleteResult> {
+        private string PathField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs840.CifsHomeDirectorySearchPathDeleteResult")]
+    public class CifsHomeDirectorySearchPathDeleteResult : ApiResult {
+        public CifsHomeDirectorySearchPathDeleteResult(){
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Transport;
+using GaldaLor.Ontapi.Validate;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs840
+{
+    /// <summary>
+    /// Has no parameters; the request is the bare root element.
+    /// </summary>
+    [XmlRoot("cifs-server-stop")]
+    public class CifsServerStop : NaApi<CifsServerStopResult>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using GaldaLor.Ontapi.XmlSerialization;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Cifs;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+		    /// <summary>
+    /// Response from a call with parameters.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs840.CifsBranchcacheHashResult")]
+    public class CifsBranchcacheHashResult : ApiResult
+    {
+    }
+}

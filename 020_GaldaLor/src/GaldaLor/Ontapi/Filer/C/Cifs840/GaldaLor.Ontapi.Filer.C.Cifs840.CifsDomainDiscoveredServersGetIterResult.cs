@@ -1,0 +1,77 @@
+using GaldaLor.Ontapi.XmlSerialization;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Cifs;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+		    /// <summary>
+    /// Response from a call with parameters.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs840.CifsDomainDiscoveredServersGetIterResult")]
+    public class CifsDomainDiscoveredServersGetIterResult : ApiResult
+    {
+    
+    
+        /// <summary>
+        /// Holds the discovered servers in this page, one "cifs-domain-discovered-servers" item
+        /// each.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsDomainDiscoveredServers[] AttributesListField;
+        
+        /// <summary>
+        /// Reuse this value as Tag in the next request.
+        /// </summary>
+        private string NextTagField;
+        
+        /// <summary>
+        /// Required and limited to the unsigned 32-bit range. It may be 0.
+        /// </summary>
+        private System.Nullable<long> NumRecordsField;
+        
+        /// <summary>
+        /// Gets or sets a AttributesList value.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-domain-discovered-servers")]
+        public DataONTAP.C.Types.Cifs.CifsDomainDiscoveredServers[] AttributesList
+        {
+            get
+            {
+                return this.AttributesListField;
+            }
+            set
+            {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag
+        {
+            get
+            {
+                return this.NextTagField;
+            }
+            set
+            {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Required()]
+		[Range(0,4294967295)]
+        public System.Nullable<long> NumRecords
+        {
+            get
+            {
+                return this.NumRecordsField;
+            }
+            set
+            {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Linq;
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi.XmlSerialization;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Cifs;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+		    /// <summary>
+    /// Response from a call with parameters.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs840.CifsDomainDiscoveredServersResetResult")]
+    public class CifsDomainDiscoveredServersResetResult : ApiResult
+    {
+    }
+}

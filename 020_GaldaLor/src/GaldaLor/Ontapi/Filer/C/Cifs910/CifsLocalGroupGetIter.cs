@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs910
+{
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// The request object for the CifsLocalGroupGetIter-Api Api.<para/>
+    /// 
+    /// This API returns the information about groups in the local CIFS
+    /// server's local database.<para/>
+    /// </summary>
+    /// 
+    [XmlRoot("cifs-local-group-get-iter")]
+    public class CifsLocalGroupGetIter : NaApi<CifsLocalGroupGetIterResult>
+    {
+
+		/// <summary>
+		/// Nullable, so leaving it unset lets the server apply its default of 20 records.
+		/// </summary>
+		private global::System.Nullable<long> MaxRecordsField;
+		
+		/// <summary>
+        /// The maximum number of records to return in this call. Default:
+        /// 20<para/>
+        /// Range : [1..2^32-1].<para/>
+        /// 
+        /// </summary>
+		
+		
+		[XmlElement("max-records")]
+		[Validate.Range(1, 4294967295)]
+	
+		
+		public long? MaxRecords {
+		    get {
+		        return this.MaxRecordsField;
+		    }
+		    set {
+		        this.MaxRecordsField = value;
+		        // A null value clears MaxRecordsSpecified, so max-records is left out of the XML
+		        // entirely.
+		        this.MaxRecordsSpecified = (value == null) ? false : true;
+		    }
+		}
+		
+		/// <summary>
+		/// Specifies whether the <see cref="MaxRecords"/> property is set.
+		/// </summary>
+		[XmlIgnore]
+		public bool MaxRecordsSpecified;
+ 
+        /// <summary>
+        /// Names which fields the server returns. An empty element here means no fields are
+        /// returned.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsLocalGroup[]  DesiredAttributesField;
+        
+        [XmlArray("desired-attributes")]
+		[XmlArrayItem("cifs-local-group")]
+		public DataONTAP.C.Types.Cifs.CifsLocalGroup[]  DesiredAttributes {
+		    get {
+		        return this.DesiredAttributesField;
+		    }
+		    set {
+		        this.DesiredAttributesField = value;
+		    }
+		}
+		
+        /// <summary>
+        /// An exact match on every field that is set. Unset fields are ignored.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsLocalGroup[]  QueryField;
+		/// <summary>
+        /// The query object is an exact match query where data ontap will
+        /// return any record that matches all the queryField criteria
+        /// specified.<para/>
+        /// If an element in the query object is unset, it is ignored.<para/>
+        /// The only exception is <paramref name="desired-attributes"/>, if
+        /// an empty <paramref name="desired-attributes"/> is present in the
+        /// query object, no records will be returned as it means none of
+        /// the desired attributes is present.<para/>
+        /// 
+        /// </summary>
+        [XmlArray("query")]
+		[XmlArrayItem("cifs-local-group")]
+		public DataONTAP.C.Types.Cifs.CifsLocalGroup[]  Query {
+		    get {
+		        return this.QueryField;
+		    }
+		    set {
+		        this.QueryField = value;
+		    }
+		}
+		
+        /// <summary>
+        /// Pass NextTag from the previous reply to continue paging. Leave it null for the first
+        /// page.
+        /// </summary>
+        private string  TagField;
+		/// <summary>
+        /// The value of next-tag returned from a previous API call and is
+        /// used to get the next set of elements in the list.<para/>
+        ///
+        /// </summary>
+        [XmlElement("tag")]
+		public string Tag {
+		    get {
+		        return this.TagField;
+		    }
+		    set {
+		        this.TagField = value;
+		    }
+		}
+    }
+}

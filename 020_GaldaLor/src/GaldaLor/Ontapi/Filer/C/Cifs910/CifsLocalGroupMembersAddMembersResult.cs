@@ -1,0 +1,21 @@
+using System.Linq;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs910
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The response to the CifsLocalGroupMembersAddMembers-Api Api.<para/>
+    /// 
+    /// This API adds one or more users or groups, from Active Directory, or
+    /// local users or groups or both, as members of the specified local
+    /// group in the local CIFS server's local database.<para/>
+    /// <para/>
+    /// </summary>
+    /// 
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs910.CifsLocalGroupMembersAddMembersResult")]
+    public class CifsLocalGroupMembersAddMembersResult : ApiResult
+    {
+        
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs910
+{
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// The request object for the CifsLocalGroupMembersGetIter-Api Api.<para/>
+    /// 
+    /// This API returns the list of local group members in the local CIFS
+    /// server's local database.<para/>
+    /// </summary>
+    /// 
+    [XmlRoot("cifs-local-group-members-get-iter")]
+    public class CifsLocalGroupMembersGetIter : NaApi<CifsLocalGroupMembersGetIterResult>
+    {
+
+		/// <summary>
+		/// Left null, the server default of 20 records per page applies.
+		/// </summary>
+		private global::System.Nullable<long> MaxRecordsField;
+		
+		/// <summary>
+        /// The maximum number of records to return in this call. Default:
+        /// 20<para/>
+        /// Range : [1..2^32-1].<para/>
+        /// 
+        /// </summary>
+		
+		
+		[XmlElement("max-records")]
+		[Validate.Range(1, 4294967295)]
+	
+		
+		public long? MaxRecords {
+		    get {
+		        return this.MaxRecordsField;
+		    }
+		    set {
+		        this.MaxRecordsField = value;
+		        // Keeps MaxRecordsSpecified in step with the value, so XmlSerializer leaves
+		        // max-records out when it is null.
+		        this.MaxRecordsSpecified = (value == null) ? false : true;
+		    }
+		}
+		
+		/// <summary>
+		/// Specifies whether the <see cref="MaxRecords"/> property is set.
+		/// </summary>
+		[XmlIgnore]
+		public bool MaxRecordsSpecified;
+ 
+        /// <summary>
+        /// Selects which fields come back. An empty array means no fields are returned.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsLocalGroupMembers[]  DesiredAttributesField;
+        
+        [XmlArray("desired-attributes")]
+		[XmlArrayItem("cifs-local-group-members")]
+		public DataONTAP.C.Types.Cifs.CifsLocalGroupMembers[]  DesiredAttributes {
+		    get {
+		        return this.DesiredAttributesField;
+		    }
+		    set {
+		        this.DesiredAttributesField = value;
+		    }
+		}
+		
+        /// <summary>
+        /// Exact-match filter. Only the fields that are set take part in the match.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsLocalGroupMembers[]  QueryField;
+		/// <summary>
+        /// The query object is an exact match query where data ontap will
+        /// return any record that matches all the queryField criteria
+        /// specified.<para/>
+        /// If an element in the query object is unset, it is ignored.<para/>
+        /// The only exception is <paramref name="desired-attributes"/>, if
+        /// an empty <paramref name="desired-attributes"/> is present in the
+        /// query object, no records will be returned as it means none of
+        /// the desired attributes is present.<para/>
+        /// 
+        /// </summary>
+        [XmlArray("query")]
+		[XmlArrayItem("cifs-local-group-members")]
+		public DataONTAP.C.Types.Cifs.CifsLocalGroupMembers[]  Query {
+		    get {
+		        return this.QueryField;
+		    }
+		    set {
+		        this.QueryField = value;
+		    }
+		}
+		
+        /// <summary>
+        /// The NextTag from the prior reply. Null starts from the first page.
+        /// </summary>
+        private string  TagField;
+		/// <summary>
+        /// The value of next-tag returned from a previous API call and is
+        /// used to get the next set of elements in the list.<para/>
+        ///
+        /// </summary>
+        [XmlElement("tag")]
+		public string Tag {
+		    get {
+		        return this.TagField;
+		    }
+		    set {
+		        this.TagField = value;
+		    }
+		}
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs910
+{
+    /// <summary>
+    /// Carries no parameters; only the root element is sent.
+    /// </summary>
+    [XmlRoot("cifs-server-stop")]
+	public class CifsServerStop : NaApi<CifsServerStopResult>
+{}}

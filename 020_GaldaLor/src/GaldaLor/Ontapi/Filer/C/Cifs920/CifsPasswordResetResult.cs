@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// No payload beyond the base result.
+	/// </summary>
+	[XmlRoot(@"results", Namespace=@"GaldaLor.Ontapi.Filer.C.Cifs920.CifsPasswordResetResult")]
+	public class CifsPasswordResetResult : ApiResult {
+	}
+}

@@ -1,0 +1,54 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
+
+	using System;
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Per-class namespace on the shared "results" root name.
+	/// </summary>
+	[XmlRoot(@"results", Namespace=@"GaldaLor.Ontapi.Filer.C.Cifs920.CifsPrivilegeGetIterResult")]
+	public class CifsPrivilegeGetIterResult : ApiResult {
+
+		private DataONTAP.C.Types.Cifs.CifsPrivilege[] AttributesListField;
+
+		private string NextTagField;
+
+		private Nullable<long> NumRecordsField;
+
+		[XmlArray(@"attributes-list")]
+		[XmlArrayItem("cifs-privilege")]
+		public DataONTAP.C.Types.Cifs.CifsPrivilege[] AttributesList {
+			get {
+				return this.AttributesListField;
+			}
+			set {
+				this.AttributesListField = value;
+			}
+		}
+
+		[XmlElement(@"next-tag")]
+		public string NextTag {
+			get {
+				return this.NextTagField;
+			}
+			set {
+				this.NextTagField = value;
+			}
+		}
+
+		/// <summary>
+		/// Page count, which can be zero. Compare it with AttributesList only after a null check.
+		/// </summary>
+		[XmlElement(@"num-records")]
+		[Validate.Required]
+		[Validate.Range(0, 4294967295)] 
+		public Nullable<long> NumRecords {
+			get {
+				return this.NumRecordsField;
+			}
+			set {
+				this.NumRecordsField = value;
+			}
+		}
+	}
+}

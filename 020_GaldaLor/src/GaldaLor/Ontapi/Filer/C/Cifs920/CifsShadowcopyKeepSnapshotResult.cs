@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs920
+{
+    using GaldaLor.Ontapi;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// No payload beyond the base result.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs920.CifsShadowcopyKeepSnapshotResult")]
+    public class CifsShadowcopyKeepSnapshotResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty reply for a modify.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs920.CifsShareModifyResult")]
+    public class CifsShareModifyResult : ApiResult {
+    }
+}

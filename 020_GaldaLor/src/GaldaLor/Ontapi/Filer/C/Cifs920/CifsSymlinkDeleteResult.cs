@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty reply for a symlink delete.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs920.CifsSymlinkDeleteResult")]
+    public class CifsSymlinkDeleteResult : ApiResult {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty reply for a symlink modify.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs920.CifsSymlinkModifyResult")]
+    public class CifsSymlinkModifyResult : ApiResult {
+    }
+}

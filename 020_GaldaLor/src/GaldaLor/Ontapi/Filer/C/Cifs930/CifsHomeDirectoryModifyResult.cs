@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs930
+{
+    /// <summary>
+    /// <p> 
+    /// Results object for "cifs-home-directory-modify" api
+    /// 
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs930.CifsHomeDirectoryModifyResult")]
+    public class CifsHomeDirectoryModifyResult : ApiResult
+    {
+    }
+}

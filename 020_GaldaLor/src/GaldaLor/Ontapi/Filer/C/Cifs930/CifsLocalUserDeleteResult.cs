@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs930
+{
+    /// <summary>
+    /// Empty result: success or failure is carried by the ApiResult base type.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs930.CifsLocalUserDeleteResult")]
+    public class CifsLocalUserDeleteResult : ApiResult
+    {
+    }
+}

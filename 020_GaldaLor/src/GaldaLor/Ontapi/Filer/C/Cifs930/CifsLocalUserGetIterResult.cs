@@ -1,0 +1,41 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs930
+{
+    /// <summary>
+    /// Result of a paged local-user listing, deserialized from "results" in this class-specific
+    /// namespace.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs930.CifsLocalUserGetIterResult")]
+    public class CifsLocalUserGetIterResult : ApiResult
+    {
+        private DataONTAP.C.Types.Cifs.CifsLocalUser[] AttributesListField;
+        private string NextTagField;
+        private System.Nullable<long> NumRecordsField;
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-local-user")]
+        public DataONTAP.C.Types.Cifs.CifsLocalUser[] AttributesList
+        {
+            get => AttributesListField;
+            set => AttributesListField = value;
+        }
+        /// <summary>
+        /// When present, pass this value back as Tag to fetch the next page.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag
+        {
+            get => NextTagField;
+            set => NextTagField = value;
+        }
+        /// <summary>
+        /// Required count of records on this page, from 0 to 4294967295; it can be zero.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [GaldaLor.Ontapi.Validate.Required]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+        public System.Nullable<long> NumRecords
+        {
+            get => NumRecordsField;
+            set => NumRecordsField = value;
+        }
+    }
+}

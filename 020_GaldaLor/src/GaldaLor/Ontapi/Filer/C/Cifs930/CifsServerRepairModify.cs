@@ -1,0 +1,15 @@
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Filer.C.Cifs930;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    /// <summary>
+    /// Request with no parameters, so its serialized body is just the cifs-server-repair-modify
+    /// root element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-server-repair-modify")]
+    public class CifsServerRepairModify : NaApi<CifsServerRepairModifyResult> {
+        public CifsServerRepairModify() {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Filer.C.Cifs930;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs930.CifsSessionCloseResult")]
+    public class CifsSessionCloseResult : ApiResult {
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Filer.C.Cifs930;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    
+    
+    /// <summary>
+    /// One page of open-file records; NumRecords counts records matching the query.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs930.CifsSessionFileGetIterResult")]
+    public class CifsSessionFileGetIterResult : ApiResult {
+        /// <summary>
+        /// Can be null when no record is returned, so check before iterating.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsSessionFile[] AttributesListField;
+        
+        /// <summary>
+        /// Null or absent on the last page; a non-null value goes into the next request's Tag.
+        /// </summary>
+        private string NextTagField;
+        
+        /// <summary>
+        /// Marked required in a reply, and its range is 0 to 4294967295, so 0 means nothing
+        /// matched.
+        /// </summary>
+        private Nullable<long> NumRecordsField;
+        
+        /// <summary>
+        /// Attributes and values for open CIFS connections to a node.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-session-file")]
+        public DataONTAP.C.Types.Cifs.CifsSessionFile[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Tag to be specified on subsequent operations to
+        ///           fetch the next portion of the table.  The next-tag
+        ///           indicates the last record fetched.  This tag is
+        ///           valid across invocations of this API.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Total number of records that match the input criteria.
+        /// </summary>
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0L, 4294967295)]
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        public Nullable<long> NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

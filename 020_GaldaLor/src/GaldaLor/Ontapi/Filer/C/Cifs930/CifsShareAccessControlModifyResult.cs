@@ -1,0 +1,12 @@
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Filer.C.Cifs930;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    /// <summary>
+    /// Empty result, so a successful reply carries nothing beyond what ApiResult already reads.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs930.CifsShareAccessControlModifyResult")]
+    public class CifsShareAccessControlModifyResult : ApiResult {
+    }
+}

@@ -1,0 +1,11 @@
+using GaldaLor.Ontapi;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs940
+{
+    ///<summary>API Results wrapper for CifsLocalGroupDelete class.</summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs940.CifsLocalGroupDeleteResult")]
+    public class CifsLocalGroupDeleteResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs940 {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    ///  results
+    ///  *
+    ///  The filer result
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs940.CifsLocalGroupMembersRemoveMembersResult")]
+    public class CifsLocalGroupMembersRemoveMembersResult : ApiResult {
+    }
+}

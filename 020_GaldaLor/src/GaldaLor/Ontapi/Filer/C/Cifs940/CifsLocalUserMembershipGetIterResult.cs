@@ -1,0 +1,76 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs940 {
+    using System.Xml.Serialization;
+    using System;
+
+    /// <summary>
+    ///  results
+    ///  *
+    ///  The filer result
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs940.CifsLocalUserMembershipGetIterResult")]
+    public class CifsLocalUserMembershipGetIterResult : ApiResult {
+        /// <summary>
+        /// Null or empty on a page with no records.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsLocalUserMembership[] AttributesListField;
+        
+        /// <summary>
+        /// Decide whether to call again from this value, not from NumRecords. A page can be empty
+        /// while this is still non-empty.
+        /// </summary>
+        private string NextTagField;
+        
+        /// <summary>
+        /// Required in the reply, range 0 to 4294967295.
+        /// </summary>
+        private System.Nullable<long> NumRecordsField;
+
+
+        /// <summary>
+        ///  Local group membership of the users.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cifs-local-user-membership")]
+        public DataONTAP.C.Types.Cifs.CifsLocalUserMembership[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+
+        /// <summary>
+        ///  The <b>next-tag</b> provides an indication from where
+        ///  to resume when invoking this API the next time. Note that in cases where no
+        ///  entries are returned, then tag may be returned as non empty but specific
+        ///  applications should not keep calling the API when the num-records
+        ///  returned is zero but rather should check for the next-tag for a non-empty value to
+        ///  determine if this API needs to be re-invoked.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+
+        /// <summary>
+        ///  Number of records returned.
+        /// </summary>
+        [global::GaldaLor.Ontapi.Validate.Required]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        public System.Nullable<long> NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,96 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs940 {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    ///  cifs-local-user-set-password
+    ///  Sets the password for the local user.
+    ///  <p>
+    /// This API is not supported on Infinite Volumes.
+    /// 
+    ///  
+    ///  Possible return errors are:
+    ///  <ul>
+    ///  <li>NTAPI_ERRNO_EPARAMETER_CONFLICT - There is a conflict between input
+    ///  parameters.An error parameter is returned.</li>
+    ///  <li>NTAPI_ERRNO_EPERM - The requesting host does not have <b>login.cifs</b>
+    ///  capability.</li>
+    ///  <li>NTAPI_ERRNO_EINTERNALERROR - Vserver is not set in the request context  or
+    ///  unsupported request received.</li>
+    ///  <li>NTAPI_ERRNO_ENOT_AUTHORIZED - User not permitted to use the API.</li>
+    ///  <li>NTAPI_ERRNO_ENO_SUCH_USER - Error occurred in the internal cifs server
+    ///  operation.</li>
+    ///  <li>NTAPI_ERRNO_EFIPS_ENABLED - NTLM is not allowed when the security.fips.enable
+    ///  option is set to <b>on</b></li>
+    ///  <li>NTAPI_ERRNO_ECIFS_ADMIN_LICENSE_UNAVAILABLE - This cluster does not currently
+    ///  have a CIFS Admin license. This license is enabled only on selected PLMs for GEO
+    ///  users.</li>
+    ///  <li>NTAPI_ERRNO_ECIFS_OPERATION_NOT_PERMITTED_IN_CURRENT_MODE - This operation is
+    ///  not permitted in the current mode</li>
+    ///  <li>NTAPI_ERRNO_EAPI_DENIED - The request is denied because of the node
+    ///  configuration.</li>
+    ///  </ul>
+    /// </summary>
+    [XmlRoot("cifs-local-user-set-password")]
+    public class CifsLocalUserSetPassword : NaApi<CifsLocalUserSetPasswordResult> {
+        /// <summary>
+        /// Required. Names the existing user, in server\name form, whose password is replaced.
+        /// </summary>
+        private string UserNameField;
+        
+        /// <summary>
+        /// Required, and sent as the text of user-password. Minimum length (default 8) and
+        /// complexity checks are governed by server options. This class applies no length or
+        /// content check of its own.
+        /// </summary>
+        private string UserPasswordField;
+
+
+        /// <summary>
+        ///  The name of the user whose password is to be reset.The
+        ///  format of user name is <i>server\name</i>.
+        /// </summary>
+        [global::GaldaLor.Ontapi.Validate.Required]
+        [System.Xml.Serialization.XmlElementAttribute("user-name")]
+        public string UserName {
+            get {
+                return this.UserNameField;
+            }
+            set {
+                this.UserNameField = value;
+            }
+        }
+
+        /// <summary>
+        ///  The new password for the user name. The following
+        ///  requirements are enforced for passwords:
+        ///  <ul>
+        ///  <li>Passwords longer than 14 characters cannot be accepted by Windows 95 and
+        ///  Windows 98 clients<b> </b></li>
+        ///  <li>When the <i>-smb-enable-old-nt-names</i>option is set to <b>true</b>,
+        /// passwords longer than 14 characters cannot be accepted by Windows NT clients
+        ///  prior to NT 4.0 SP3.<b> </b></li>
+        ///  <li>The <i>security.password.cifs.domain.account.complexity</i>option determines
+        /// whether complexity checks should be performed for passwords, the default being
+        /// OFF.<b> </b></li>
+        ///  <li>The <i>security.password.cifs.domain.account.min-length</i>option sets a minimum
+        /// password length the default being 8 characters.<b> </b></li>
+        ///  <li>The <i>security.password.cifs.domain.account.max-failed-login-attempts</i>option controls how many times a
+        /// user may repeat their password before the account is disabled,the default being
+        /// 6.This option is only used if
+        ///  <b>security.authentication.enable-lockout</b> is set to <b>true.</b>
+        /// The lockout duration is controlled via the <b>security.authentication.lockout-duration</b> duration
+        /// option.<b> </b></li>
+        ///  </ul>
+        /// </summary>
+        [global::GaldaLor.Ontapi.Validate.Required]
+        [System.Xml.Serialization.XmlElementAttribute("user-password")]
+        public string UserPassword {
+            get {
+                return this.UserPasswordField;
+            }
+            set {
+                this.UserPasswordField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs940
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer.C.Vfiler;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    ///<summary>
+    ///Results for the "cifs-security-modify" API.
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs940.CifsSecurityModifyResult")]
+    public partial class CifsSecurityModifyResult : ApiResult {
+    }
+}

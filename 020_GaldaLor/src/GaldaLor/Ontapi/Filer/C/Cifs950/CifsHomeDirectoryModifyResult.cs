@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs950
+{
+    /// <summary>
+    /// Results class for the 'cifs-home-directory-modify' ONTAPI API fanction
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs950.CifsHomeDirectoryModifyResult")]
+    public class CifsHomeDirectoryModifyResult : ApiResult
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CifsHomeDirectoryModifyResult"/> class.
+        /// </summary>
+        public CifsHomeDirectoryModifyResult()
+        {
+        }
+    }
+}

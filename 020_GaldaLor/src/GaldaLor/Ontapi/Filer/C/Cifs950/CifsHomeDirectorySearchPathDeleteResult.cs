@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.C.Cifs950
+{
+    /// <summary>
+    /// Results class for the 'cifs-home-directory-search-path-delete' ONTAPI API fanction
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs950.CifsHomeDirectorySearchPathDeleteResult")]
+    public class CifsHomeDirectorySearchPathDeleteResult : ApiResult
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CifsHomeDirectorySearchPathDeleteResult"/> class.
+        /// </summary>
+        public CifsHomeDirectorySearchPathDeleteResult()
+        {
+        }
+    }
+}

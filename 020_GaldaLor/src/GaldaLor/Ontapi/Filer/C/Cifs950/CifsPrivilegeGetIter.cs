@@ -1,0 +1,163 @@
+using System;
+using System.Xml.Serialization;
+using DataONTAP.C.Types.Cifs;
+using GaldaLor.Ontapi.Validate;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Cifs950
+{
+    /**
+     * Returns any privilege on the user or group in the privileges database.
+     */
+    [XmlRoot("cifs-privilege-get-iter")]
+    public class CifsPrivilegeGetIter : NaApi<CifsPrivilegeGetIterResult>
+    {
+        /// <summary>
+        /// Chooses which CifsPrivilege fields the reply fills in. When it is null, the server picks
+        /// them.
+        /// </summary>
+        private DataONTAP.C.Types.Cifs.CifsPrivilege[] DesiredAttributesField;
+
+        /// <summary>
+        /// Range 1 through 4294967295. Null leaves the page size to the server.
+        /// </summary>
+        private System.Nullable<long> MaxRecordsField;
+
+        /// <summary>
+        /// XmlSerializer writes "max-records" only when this is true. It is kept in step by the
+        /// MaxRecords setter.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxRecordsSpecified;
+
+        private DataONTAP.C.Types.Cifs.CifsPrivilege[] QueryField;
+
+        private string TagField;
+
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("cifs-privilege")]
+        public DataONTAP.C.Types.Cifs.CifsPrivilege[] DesiredAttributes
+        {
+            get
+            {
+                return this.DesiredAttributesField;
+            }
+            set
+            {
+                this.DesiredAttributesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
+        [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
+        public System.Nullable<long> MaxRecords
+        {
+            get
+            {
+                return this.MaxRecordsField;
+            }
+            set
+            {
+                this.MaxRecordsField = value;
+                // Null clears the flag so the element is left out. Assigning a value through the
+                // property sets the flag.
+                this.MaxRecordsSpecified = !(value == null);
+            }
+        }
+        
+        /// <summary>
+        /// Filter. Only privileges that match these entries are returned.
+        /// </summary>
+        [XmlArray("query")]
+        [XmlArrayItem("cifs-privilege")]
+        public DataONTAP.C.Types.Cifs.CifsPrivilege[] Query
+        {
+            get
+            {
+                return this.QueryField;
+            }
+            set
+            {
+                this.QueryField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Paging cursor. It is null on the first call and set to the previous NextTag after that.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("tag")]
+        public string Tag
+        {
+            get
+            {
+                return this.TagField;
+            }
+            set
+            {
+                this.TagField = value;
+            }
+        }
+
+        public CifsPrivilegeGetIter() { }
+    }
+
+    /// <summary>
+    /// One page of privilege records, plus the cursor for the next page.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs950.CifsPrivilegeGetIterResult")]
+    public class CifsPrivilegeGetIterResult : ApiResult { 
+
+        private DataONTAP.C.Types.Cifs.CifsPrivilege[] AttributesListField;
+
+        /// <summary>
+        /// Null on the last page.
+        /// </summary>
+        private string NextTagField;
+
+        private System.Nullable<long> NumRecordsField;
+
+        [XmlArray("attributes-list")]
+        [XmlArrayItem("cifs-privilege")]
+        public DataONTAP.C.Types.Cifs.CifsPrivilege[] AttributesList
+        {
+            get
+            {
+                return this.AttributesListField;
+            }
+            set
+            {
+                this.AttributesListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag
+        {
+            get
+            {
+                return this.NextTagField;
+            }
+            set
+            {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Number of records in this page, from 0 through 4294967295. Required in the reply.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
+        public System.Nullable<long> NumRecords
+        {
+            get
+            {
+                return this.NumRecordsField;
+            }
+            set
+            {
+                this.NumRecordsField = value;
+            }
+        } }
+}

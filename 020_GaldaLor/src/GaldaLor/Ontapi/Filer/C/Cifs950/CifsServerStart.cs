@@ -1,0 +1,25 @@
+using DataONTAP.C.Ontapi;
+using System.Xml;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+#pragma warning disable 1591
+namespace GaldaLor.Ontapi.Filer.C.Cifs950 {
+    /// <summary>
+    /// A parameterless call that starts the CIFS server.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-server-start")]
+    public class CifsServerStart : NaApi<CifsServerStartResult> {
+    }
+    
+    /// <summary>
+    /// Empty result with only the ApiResult base.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs950.CifsServerStartResult")]
+    public class CifsServerStartResult : ApiResult {
+    }
+
+
+}
+
+#pragma warning restore 1591

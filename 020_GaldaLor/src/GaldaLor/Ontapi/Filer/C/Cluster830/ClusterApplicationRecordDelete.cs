@@ -1,0 +1,24 @@
+namespace GaldaLor.Ontapi.Filer.C.Cluster830 {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// Deletes an application record by its name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cluster-application-record-delete")]
+    public class ClusterApplicationRecordDelete : NaApi<ClusterApplicationRecordDeleteResult> {
+        
+        private string RecordNameField;
+        
+        [GaldaLor.Ontapi.Validate.Required()]
+        [System.Xml.Serialization.XmlElementAttribute("record-name")]
+        public string RecordName {
+            get {
+                return this.RecordNameField;
+            }
+            set {
+                this.RecordNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Cluster830
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result for cluster-ha-modify.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cluster830.ClusterHaModifyResult")]
+    public class ClusterHaModifyResult : ApiResult {
+        
+        public ClusterHaModifyResult() {
+        }
+    }
+}

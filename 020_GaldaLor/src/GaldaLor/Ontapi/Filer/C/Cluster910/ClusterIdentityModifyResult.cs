@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+namespace GaldaLor.Ontapi.Filer.C.Cluster910 
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// cluster-identity-modify api response definition of class results.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cluster910.ClusterIdentityModifyResult")]
+    public class ClusterIdentityModifyResult : ApiResult
+    {
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+namespace GaldaLor.Ontapi.Filer.C.Cluster910 
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// cluster-log-forward-modify api response definition of class results.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cluster910.ClusterLogForwardModifyResult")]
+    public class ClusterLogForwardModifyResult : ApiResult
+    {
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+namespace GaldaLor.Ontapi.Filer.C.ClusterImage920
+{
+	/// <summary>
+	/// Empty reply with the shared "results" root and a namespace of its own.
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.ClusterImage920.ClusterImageUpdateResumeResult")]
+	public class ClusterImageUpdateResumeResult : ApiResult 
+	{
+	}
+}

@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Validate;
+
+    
+    /// <summary>
+    ///API result definition for ClusterPeerActiveAddressesRegister API call.
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.ClusterPeer940.ClusterPeerActiveAddressesRegisterResult")]
+    public class ClusterPeerActiveAddressesRegisterResult : ApiResult {
+    }
+}
+#pragma warning restore 1591

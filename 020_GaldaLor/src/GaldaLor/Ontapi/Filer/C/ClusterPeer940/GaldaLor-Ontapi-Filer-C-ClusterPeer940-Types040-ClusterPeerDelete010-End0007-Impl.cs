@@ -1,0 +1,38 @@
+namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.ClusterPeer;
+    using System.Xml.Schema;
+
+
+    #region Results
+    /// <summary>
+    /// Delete returns no payload beyond the ApiResult base.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.ClusterPeer940.ClusterPeerDeleteResult")]
+    public class ClusterPeerDeleteResult : ApiResult {
+    }
+    #endregion
+
+    #region Request
+
+    /// <summary>
+    /// Removes the peer relationship with the cluster named in ClusterName, which is required.
+    /// </summary>
+    [XmlRoot("cluster-peer-delete")]
+    public class ClusterPeerDelete : NaApi<ClusterPeerDeleteResult> {
+        private string ClusterNameField;
+
+        [XmlElement("cluster-name")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string ClusterName {
+            get {
+                return this.ClusterNameField;
+            }
+            set {
+                this.ClusterNameField = value;
+            }
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Diagnosis830
+{
+    /// <summary>
+    /// <para>
+    ///   The result from a [DataONTAP.C.API.Diagnosis830.DiagnosisSubscriptionsModify.DiagnosisSubscriptionsModify]
+    ///   API invocation.
+    /// </para>
+    /// </summary>
+#pragma warning disable 0169
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Diagnosis830.DiagnosisSubscriptionsModifyResult")]
+    public class DiagnosisSubscriptionsModifyResult : ApiResult {
+    }
+#pragma warning restore 0169
+}

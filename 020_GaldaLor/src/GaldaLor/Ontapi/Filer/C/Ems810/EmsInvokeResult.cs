@@ -1,0 +1,12 @@
+// ReSharper disable All
+namespace GaldaLor.Ontapi.Filer.C.Ems810
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <remarks/>
+    [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Ems810.EmsInvokeResult")]
+    public class EmsInvokeResult : ApiResult {
+    }
+}

@@ -1,0 +1,45 @@
+using GaldaLor.Ontapi;
+using System;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.Management.Automation;
+using GaldaLor.Ontapi.Filer.C;
+
+namespace GaldaLor.Ontapi.Filer.C.Ems810
+{
+    /// <summary>
+    /// Paging key for status queries: two string parts.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("ems-status-get-iter-key-td")]
+    public class EmsStatusGetIterKeyTd: NaSerializable {
+        
+        private object Key0Field;
+        
+        private object Key1Field;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public NcController NcController { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("key-0")]
+        public object Key0 {
+            get {
+                return this.Key0Field;
+            }
+            set {
+                // Both parts are checked as strings when set.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("key-1")]
+        public object Key1 {
+            get {
+                return this.Key1Field;
+            }
+            set {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key1Field);
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Ems820 
+{
+    /// <summary>
+    /// Empty result. Success carries no fields beyond ApiResult.
+    /// </summary>
+    [ XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Ems820.EmsAutosupportLogResult") ]
+    public class EmsAutosupportLogResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,66 @@
+namespace GaldaLor.Ontapi.Filer.C.Ems840 {
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Types;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer;
+    using Command;
+    using System.Management.Automation;
+    using GaldaLor.Ontapi.Filer.C.EMS830;
+    using GaldaLor.Ontapi.Filer.C.Ems840;
+
+    
+    
+    /// <summary>
+    /// Moves the rule at Position to ToPosition within one filter.
+    /// </summary>
+    [XmlRoot("ems-event-filter-rule-reorder")]
+    public class EmsEventFilterRuleReorder : NaApi<EmsEventFilterRuleReorderResult> {
+        
+        private string FilterNameField;
+        
+        private System.Nullable<long> PositionField;
+        
+        private System.Nullable<long> ToPositionField;
+        
+        [XmlElement("filter-name")]
+        [Required()]
+        public string FilterName {
+            get {
+                return this.FilterNameField;
+            }
+            set {
+                this.FilterNameField = value;
+            }
+        }
+        /// <summary>
+        /// Both positions are required and share the unsigned 32-bit range; neither has a Specified
+        /// flag.
+        /// </summary>
+        [XmlElement("position")]
+        [Required()]
+        [Range(0, 4294967295)]
+        public System.Nullable<long> Position {
+            get {
+                return this.PositionField;
+            }
+            set {
+                this.PositionField = value;
+            }
+        }
+        [XmlElement("to-position")]
+        [Required()]
+        [Range(0, 4294967295)]
+        public System.Nullable<long> ToPosition {
+            get {
+                return this.ToPositionField;
+            }
+            set {
+                this.ToPositionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace GaldaLor.Ontapi.Filer.C.Ems840 {
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Types;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer;
+    using Command;
+    using System.Management.Automation;
+    using GaldaLor.Ontapi.Filer.C.EMS830;
+    using GaldaLor.Ontapi.Filer.C.Ems840;
+
+    
+    
+    /// <summary>
+    /// Outcome of a destination check.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Ems840.EmsEventNotificationDestinationCheckResult")]
+    public class EmsEventNotificationDestinationCheckResult : ApiResult {
+        
+        private System.Nullable<bool> CheckPassedField;
+        
+        private string ResultLogField;
+
+        /// <summary>
+        /// Required; it is nullable only because it is read from XML.
+        /// </summary>
+        [XmlElement("check-passed")]
+        [Required()]
+        public System.Nullable<bool> CheckPassed {
+            get {
+                return this.CheckPassedField;
+            }
+            set {
+                this.CheckPassedField = value;
+            }
+        }
+        /// <summary>
+        /// Required, and comes with the pass flag in every response.
+        /// </summary>
+        [XmlElement("result-log")]
+        [Required()]
+        public string ResultLog {
+            get {
+                return this.ResultLogField;
+            }
+            set {
+                this.ResultLogField = value;
+            }
+        }
+
+        /// <summary>
+        /// Not part of the XML; it holds the controller the result belongs to.
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Fc810
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Opens a config listing and takes no parameters; the reply carries the tag that later batch
+    /// calls need.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("fc-config-list-iter-start")]
+    public class FcConfigListIterStart : NaApi<FcConfigListIterStartResult>
+    {
+    }
+}

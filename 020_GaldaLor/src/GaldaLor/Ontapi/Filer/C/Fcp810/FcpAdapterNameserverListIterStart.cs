@@ -1,0 +1,27 @@
+namespace GaldaLor.Ontapi.Filer.C.Fcp810
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Opens a name-server listing, optionally for just one adapter.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("fcp-adapter-nameserver-list-iter-start")]
+    public class FcpAdapterNameserverListIterStart : NaApi<FcpAdapterNameserverListIterStartResult>
+    {
+
+        private string FcpAdapterField;
+
+        [System.Xml.Serialization.XmlElementAttribute("fcp-adapter")]
+        public string FcpAdapter
+        {
+            get
+            {
+                return this.FcpAdapterField;
+            }
+            set
+            {
+                this.FcpAdapterField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Fcp810
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Carries no fields beyond the base result.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Fcp810.FcpAdapterTopologyListIterEndResult")]
+    public class FcpAdapterTopologyListIterEndResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,95 @@
+namespace GaldaLor.Ontapi.Filer.C.Fcp810
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Xml;
+    using log4net;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Security;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.XmlTags;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.Filer.Ipc;
+
+    /// <summary>
+    /// A fabric zone as seen by one adapter, tagged with its zone name and zone set name.
+    /// </summary>
+    [XmlRoot("fcp-adapter-zone-info")]
+    public class FcpAdapterZoneInfo : NaSerializable
+    {
+       /// <summary>
+       /// Reference to NcController (if specified)
+       /// </summary>
+       [XmlIgnore]
+       public NcController NcController
+       {
+          get;
+          set;
+       }
+
+       private object AdapterField;
+       [Required()]
+       [XmlElement("adapter")]
+       public object Adapter
+       {
+           get
+           {
+               return this.AdapterField;
+           }
+           set
+           {
+               OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.AdapterField);
+           }
+       }
+
+       /// <summary>
+       /// This is a single FcpAdapterZoneMemberInfo mapped with XmlElement, not an array. If
+       /// several member entries appear under the element, this property does not collect them as a
+       /// list.
+       /// </summary>
+       private FcpAdapterZoneMemberInfo FcpAdapterZoneMembersField;
+       [XmlElement("fcp-adapter-zone-members")]
+       [Required]
+       public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers
+       {
+           get
+           {
+               return this.FcpAdapterZoneMembersField;
+           }
+           set
+           {
+               this.FcpAdapterZoneMembersField = value;
+           }
+       }
+
+       private object ZoneNameField;
+       [Required()]
+       [XmlElement("zone-name")]
+       public object ZoneName
+       {
+           get
+           {
+               return this.ZoneNameField;
+           }
+           set
+           {
+               OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.ZoneNameField);
+           }
+       }
+
+       private object ZoneSetNameField;
+       [Required()]
+       [XmlElement("zone-set-name")]
+       public object ZoneSetName
+       {
+           get
+           {
+               return this.ZoneSetNameField;
+           }
+           set
+           {
+               OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.ZoneSetNameField);
+           }
+       }
+    }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Fcp840
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+
+
+    /// <summary>
+    /// Obtains the availability status of the FCP service.
+    /// </summary>
+    [XmlRoot("fcp-service-status")]
+    public class FcpServiceStatus : NaApi<FcpServiceStatusResult>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Fcport810 {
+	using System.Xml.Serialization;
+	using GaldaLor.Ontapi;
+
+	/// <remarks/>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcport810.FcportSetOnlineResult")]
+	public class FcportSetOnlineResult : ApiResult { 		
+	}
+}

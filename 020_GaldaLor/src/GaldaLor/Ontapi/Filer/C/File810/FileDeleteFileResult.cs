@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.File810 {
+    
+    
+    /// <summary>
+    /// Results from executing the ONTAP API file-delete-file
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.File810.FileDeleteFileResult")]
+    public class FileDeleteFileResult : ApiResult {
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Attributes;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.Impl;
+using System.Security.Cryptography;
+using DataONTAP.C.Types.Ldap;
+using DataONTAP.C.Types.Security;
+using DataONTAP.C.Types.FileSystem;
+using DataONTAP.C.Types.File;
+
+namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity820 {
+	#region FileDirectorySecuritySetResult
+	/// <summary>
+	/// NaElement result for file-directory-security-set
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity820.FileDirectorySecuritySetResult")]
+	public class FileDirectorySecuritySetResult : ApiResult {		
+	}
+	#endregion
+
+}

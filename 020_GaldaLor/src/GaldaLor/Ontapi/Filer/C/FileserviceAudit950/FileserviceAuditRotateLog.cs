@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
+    /// <summary>
+    /// Rotates the audit log data .
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("fileservice-audit-rotate-log")]
+    public class FileserviceAuditRotateLog : NaApi<FileserviceAuditRotateLogResult> {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Flexcache810 {
+	using System.Xml.Serialization;
+	using GaldaLor.Ontapi;
+
+	/// <remarks/>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Flexcache810.FlexcacheOptionsModifyResult")]
+	public class FlexcacheOptionsModifyResult : ApiResult { 		
+	}
+}

@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Flexcache950
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result apart from the common base fields.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Flexcache950.FlexcacheOriginConfigModifyResult")]
+    public class FlexcacheOriginConfigModifyResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Flexcache950
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Request with no parameters.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("flexcache-usage-get")]
+    public class FlexcacheUsageGet : NaApi<FlexcacheUsageGetResult>
+    {
+    }
+}

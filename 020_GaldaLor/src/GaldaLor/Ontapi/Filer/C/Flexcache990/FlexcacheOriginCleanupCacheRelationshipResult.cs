@@ -1,0 +1,26 @@
+namespace GaldaLor.Ontapi.Filer.C.Flexcache990
+{
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types;
+    using DataONTAP.C.Types.Flexcache;
+    using DataONTAP.C.Types.Perf;
+    using DataONTAP.C.Types.Snapmirror;
+    using DataONTAP.C.Types.Vserver;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Cleanup the cache objects of origin relationships.<br>
+    /// This API is required during cleanup of clustered node with origin.<br>
+    /// Attributes: cluster-wide, confidential<br>
+    /// Required
+    /// Privileges:
+    /// <dl class="version">
+    ///   <dt>cluster-admin:</dt>
+    ///   <dd>all()</dd>
+    /// </dl>
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Flexcache990.FlexcacheOriginCleanupCacheRelationshipResult")]
+    public class FlexcacheOriginCleanupCacheRelationshipResult : ApiResult
+    {
+    } // end class
+} // end namespace

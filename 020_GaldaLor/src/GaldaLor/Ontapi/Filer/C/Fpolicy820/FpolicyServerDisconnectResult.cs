@@ -1,0 +1,12 @@
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+
+namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
+{
+    /// <summary>
+    /// This is an empty result with a unique namespace for its "results" root.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fpolicy820.FpolicyServerDisconnectResult")]
+    public class FpolicyServerDisconnectResult : ApiResult {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using DataONTAP.C.Types.Fpolicy;
+
+namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
+{
+    /// <summary>
+    /// This is an empty result. Its unique namespace distinguishes its "results" root.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fpolicy820.FpolicySetPolicyOptionsResult")]
+    public class FpolicySetPolicyOptionsResult : ApiResult {
+    }
+}

@@ -1,0 +1,17 @@
+namespace GaldaLor.Ontapi.Filer.C.Fpolicy830
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Validate;
+
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Fpolicy830.FpolicyPolicyExternalEngineModifyResult")]
+    public class FpolicyPolicyExternalEngineModifyResult : ApiResult
+    {
+        /// <summary>
+        /// Empty result type. A modify reply carries only the ApiResult members.
+        /// </summary>
+        public FpolicyPolicyExternalEngineModifyResult()
+        { }
+    }
+}

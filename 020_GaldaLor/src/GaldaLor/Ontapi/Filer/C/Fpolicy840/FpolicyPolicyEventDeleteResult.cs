@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Fpolicy840 {
+    /// <summary>
+    ///Result type for FpolicyPolicyEventDelete.
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fpolicy840.FpolicyPolicyEventDeleteResult")]
+    public class FpolicyPolicyEventDeleteResult : ApiResult {
+    }
+}

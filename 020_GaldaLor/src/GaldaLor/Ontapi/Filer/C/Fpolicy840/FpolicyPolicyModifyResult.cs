@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Fpolicy840
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Fpolicy840.FpolicyPolicyModifyResult")]
+    public class FpolicyPolicyModifyResult : ApiResult
+    {
+    }
+}

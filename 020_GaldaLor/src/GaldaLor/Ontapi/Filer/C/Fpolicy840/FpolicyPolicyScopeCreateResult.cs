@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Fpolicy840
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Fpolicy840.FpolicyPolicyScopeCreateResult")]
+    public class FpolicyPolicyScopeCreateResult : ApiResult
+    {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute("result")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("fpolicy-scope-config")]
+        public DataONTAP.C.Types.Fpolicy.FpolicyScopeConfig[] Result { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
+{
+	/// <summary>
+	/// Empty reply of clearing performance statistics; only ApiResult status is carried.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectOodClearPerformanceStatisticsRe" +
+		"sult")]
+	public class HaInterconnectOodClearPerformanceStatisticsResult: ApiResult {
+	}
+}

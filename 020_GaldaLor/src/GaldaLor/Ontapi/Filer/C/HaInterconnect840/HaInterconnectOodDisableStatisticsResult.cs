@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
+{
+	/// <summary>
+	/// Empty reply of disabling statistics; only ApiResult status is carried.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectOodDisableStatisticsResult" +
+		"")]
+	public class HaInterconnectOodDisableStatisticsResult: ApiResult {
+	}
+}

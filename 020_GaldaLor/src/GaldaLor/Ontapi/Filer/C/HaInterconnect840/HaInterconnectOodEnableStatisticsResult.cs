@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
+{
+	/// <summary>
+	/// Empty reply of enabling statistics; only ApiResult status is carried.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectOodEnableStatisticsResult" +
+		"")]
+	public class HaInterconnectOodEnableStatisticsResult: ApiResult {
+	}
+}

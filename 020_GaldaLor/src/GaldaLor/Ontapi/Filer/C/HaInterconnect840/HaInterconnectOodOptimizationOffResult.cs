@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
+{
+	/// <summary>
+	/// Empty reply of turning optimization off; only ApiResult status is carried.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectOodOptimizationOffResult")]
+	public class HaInterconnectOodOptimizationOffResult: ApiResult {
+	}
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
+{
+	/// <summary>
+	/// Empty reply of the diagnostic buffer request; only ApiResult status is carried.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectOodSendDiagnosticBufferResult" +
+		"")]
+	public class HaInterconnectOodSendDiagnosticBufferResult: ApiResult {
+	}
+}

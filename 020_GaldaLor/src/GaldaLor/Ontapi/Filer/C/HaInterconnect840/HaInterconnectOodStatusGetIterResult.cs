@@ -1,0 +1,50 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
+{
+	/// <summary>
+	/// One page of out-of-order status records with the tag for the next page.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectOodStatusGetIterResult")]
+	public class HaInterconnectOodStatusGetIterResult: ApiResult {
+		
+		[System.Xml.Serialization.XmlArray("attributes-list")]
+		[System.Xml.Serialization.XmlArrayItem("ha-interconnect-ood-status")]
+		public DataONTAP.C.Types.HaInterconnect.HaInterconnectOodStatus[] AttributesList {
+			get {
+				return AttributesListField;
+			}
+			set {
+				this.AttributesListField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElement("next-tag")]
+		public string NextTag {
+			get {
+				return NextTagField;
+			}
+			set {
+				this.NextTagField = value;
+			}
+		}
+		
+		/// <summary>
+		/// Always present; 0 to 4294967295 records in this page.
+		/// </summary>
+		[System.Xml.Serialization.XmlElement("num-records")]
+		[GaldaLor.Ontapi.Validate.Required()]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+		public System.Nullable<long> NumRecords {
+			get {
+				return NumRecordsField;
+			}
+			set {
+				this.NumRecordsField = value;
+			}
+		}
+		private DataONTAP.C.Types.HaInterconnect.HaInterconnectOodStatus[] AttributesListField;
+		
+		private string NextTagField;
+		
+		private System.Nullable<long> NumRecordsField;
+	}
+}

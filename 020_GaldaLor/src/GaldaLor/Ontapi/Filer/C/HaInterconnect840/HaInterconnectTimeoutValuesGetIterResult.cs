@@ -1,0 +1,50 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
+{
+	/// <summary>
+	/// One page of timeout values plus the tag for the next page.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectTimeoutValuesGetIterResult")]
+	public class HaInterconnectTimeoutValuesGetIterResult: ApiResult {
+		
+		[System.Xml.Serialization.XmlArray("attributes-list")]
+		[System.Xml.Serialization.XmlArrayItem("ha-interconnect-timeout")]
+		public DataONTAP.C.Types.HaInterconnect.HaInterconnectTimeout[] AttributesList {
+			get {
+				return AttributesListField;
+			}
+			set {
+				this.AttributesListField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElement("next-tag")]
+		public string NextTag {
+			get {
+				return NextTagField;
+			}
+			set {
+				this.NextTagField = value;
+			}
+		}
+		
+		/// <summary>
+		/// Required count of this page's records, 0 to 4294967295.
+		/// </summary>
+		[System.Xml.Serialization.XmlElement("num-records")]
+		[GaldaLor.Ontapi.Validate.Required()]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+		public System.Nullable<long> NumRecords {
+			get {
+				return NumRecordsField;
+			}
+			set {
+				this.NumRecordsField = value;
+			}
+		}
+		private DataONTAP.C.Types.HaInterconnect.HaInterconnectTimeout[] AttributesListField;
+		
+		private string NextTagField;
+		
+		private System.Nullable<long> NumRecordsField;
+	}
+}

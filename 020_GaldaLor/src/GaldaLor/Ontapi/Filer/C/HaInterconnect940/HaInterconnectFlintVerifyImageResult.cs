@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using DataONTAP.C.Types;
+    
+    
+    /// <summary>
+    ///Result of an API execution. Each API calls will have a result structure associated with it that is derived from this structures since there is some common information that is returned with every structure.<p> This structure is designed so that you can serialize the structure given in your applications XML format:<p><pre>
+    ///  &lt;results status="passed"|"failed"[ errno="..."][ reason="..."]&gt;
+    ///      additional attributes and values defined in this structure
+    ///  &lt;/results&gt;
+    ///</pre>
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect940.HaInterconnectFlintVerifyImageResult")]
+    public class HaInterconnectFlintVerifyImageResult : ApiResult {
+
+        /// <summary>
+        ///Constructor for result returned from "ha-interconnect-flint-verify-image" API call.
+        /// </summary>
+        public HaInterconnectFlintVerifyImageResult() {
+        }
+    }
+}

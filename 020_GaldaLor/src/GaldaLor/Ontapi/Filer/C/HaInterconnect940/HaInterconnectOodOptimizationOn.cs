@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+using DataONTAP.Api;
+using DataONTAP.C.Api;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
+{
+	/// <summary>
+	/// Request for ha-interconnect-ood-optimization-on, paired with optimization-off. The node name
+	/// is required, and success is reported only through the ApiResult base.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("ha-interconnect-ood-optimization-on")]
+	public class HaInterconnectOodOptimizationOn : NaApi<HaInterconnectOodOptimizationOnResult>
+	{
+		private string NodeNameField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("node-name")]
+		[Required]
+		public string NodeName
+		{
+			get
+			{
+				return this.NodeNameField;
+			}
+			set
+			{
+				this.NodeNameField = value;
+			}
+		}
+	}
+	
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.HaInterconnect940.HaInterconnectOodOptimizationOnR" +
+		"esult")]
+	public class HaInterconnectOodOptimizationOnResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Igroup810 {
+    
+    
+    /// <summary>
+    /// Results from executing the ONTAP API igroup-rename
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Igroup810.IgroupRenameResult")]
+    public class IgroupRenameResult : ApiResult {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Igroup820 
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result. The call reports success or failure only.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Igroup820.IgroupDisableAixSupportResult")]
+    public class IgroupDisableAixSupportResult : ApiResult {
+    }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi810
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Takes no arguments. Sending it writes only the root element.
+    /// </summary>
+    [XmlRoot("iscsi-target-alias-clear-alias")]
+    public class IscsiTargetAliasClearAlias : NaApi<IscsiTargetAliasClearAliasResult>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+/// <summary>
+/// This result declares no fields of its own, so a reply carries nothing beyond what ApiResult
+/// reads.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi811.IscsiAdapterResetStatsResult")]
+public class IscsiAdapterResetStatsResult :ApiResult {
+
+}
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+/// <summary>
+/// One page of connection records, together with the tag for fetching the next page.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi811.IscsiConnectionGetIterResult")]
+public class IscsiConnectionGetIterResult :ApiResult {
+
+    private DataONTAP.C.Types.Iscsi.IscsiConnectionListEntryInfo[] AttributesListField;
+    /// <summary>
+    /// Holds at most NumRecords entries; it carries no Required mark, so a reply may leave it out.
+    /// </summary>
+    [System.Xml.Serialization.XmlArray("attributes-list")]
+    [System.Xml.Serialization.XmlArrayItem("iscsi-connection-list-entry-info")]
+    public DataONTAP.C.Types.Iscsi.IscsiConnectionListEntryInfo[] AttributesList {
+        get {
+            return this.AttributesListField;
+        }
+        set {
+            this.AttributesListField = value;
+        }
+    }
+
+    private string NextTagField;
+    /// <summary>
+    /// Pass this as Tag on the next request; when it is absent there are no further pages.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+    public string NextTag {
+        get {
+            return this.NextTagField;
+        }
+        set {
+            this.NextTagField = value;
+        }
+    }
+
+    private int? NumRecordsField;
+    [System.Xml.Serialization.XmlElement("num-records")]
+    [GaldaLor.Ontapi.Validate.Required()]
+    [GaldaLor.Ontapi.Validate.Range(0L, 100L)]
+    public int? NumRecords {
+        get {
+            return this.NumRecordsField;
+        }
+        set {
+            this.NumRecordsField = value;
+        }
+    }
+}
+}

@@ -1,0 +1,11 @@
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+/// <summary>
+/// This request takes no parameters and lists connections in one reply, without paging.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("iscsi-connection-list-info")]
+public class IscsiConnectionListInfo :NaApi<IscsiConnectionListInfoResult> {
+}
+}

@@ -1,0 +1,12 @@
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+/// <summary>
+/// This result declares no fields, so success is all the reply conveys.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi811.IscsiInitiatorAddAuthResult")]
+public class IscsiInitiatorAddAuthResult :ApiResult {
+
+}
+}

@@ -1,0 +1,12 @@
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+/// <summary>
+/// This result declares no fields; the reply carries nothing beyond what ApiResult reads.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi811.IscsiInitiatorModifyChapParamsResult")]
+public class IscsiInitiatorModifyChapParamsResult :ApiResult {
+
+}
+}

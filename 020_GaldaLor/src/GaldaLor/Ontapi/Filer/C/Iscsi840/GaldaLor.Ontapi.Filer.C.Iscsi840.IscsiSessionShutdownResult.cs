@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840
+{
+    #pragma warning disable 108, 1591
+
+    /// <summary>
+    /// Empty result. Success carries no fields beyond ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi840.IscsiSessionShutdownResult")]
+    public class IscsiSessionShutdownResult : ApiResult {
+    }
+}

@@ -1,0 +1,44 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840
+{
+    #pragma warning disable 108, 1591
+
+    /// <summary>
+    /// Removes a network interface from the portal group named by its tag.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("iscsi-tpgroup-interface-delete")]
+    public class IscsiTpgroupInterfaceDelete : NaApi<IscsiTpgroupInterfaceDeleteResult> {
+        
+        private string InterfaceNameField;
+        
+        private int? TpgroupTagField;
+
+        /// <summary>
+        /// Marked required, as the interface to remove.
+        /// </summary>
+        [GaldaLor.Ontapi.Validate.Required()]
+        [System.Xml.Serialization.XmlElementAttribute("interface-name")]
+        public string InterfaceName {
+            get {
+                return this.InterfaceNameField;
+            }
+            set {
+                this.InterfaceNameField = value;
+            }
+        }
+
+        /// <summary>
+        /// Marked required, with a range of 0 to 65535. It has no Specified flag.
+        /// </summary>
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0L, 65535L)]
+        [System.Xml.Serialization.XmlElementAttribute("tpgroup-tag")]
+        public int? TpgroupTag {
+            get {
+                return this.TpgroupTagField;
+            }
+            set {
+                this.TpgroupTagField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,76 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840 
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Iscsi;
+    using GaldaLor.Ontapi.Validate;
+
+
+    /// <summary>
+    /// Returns only names and types, no secrets; AuthType is the one member required in the reply.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi840.IscsiInitiatorGetAuthResult")]
+    public class IscsiInitiatorGetAuthResult : ApiResult
+    { 
+        private string AuthChapPolicyField;
+        private string AuthTypeField;
+        private string OutboundUserNameField;
+        private string UserNameField;
+        
+        /// <summary>
+        /// May be absent from the reply, in which case it stays null.
+        /// </summary>
+        [XmlElement("auth-chap-policy")]
+        public string AuthChapPolicy
+        {
+            get
+            {
+                return this.AuthChapPolicyField;
+            }
+            set
+            {
+                this.AuthChapPolicyField = value;
+            }
+        }
+        
+        [XmlElement("auth-type")]
+        [Required]
+        public string AuthType
+        {
+            get
+            {
+                return this.AuthTypeField;
+            }
+            set
+            {
+                this.AuthTypeField = value;
+            }
+        }
+        
+        [XmlElement("outbound-user-name")]
+        public string OutboundUserName
+        {
+            get
+            {
+                return this.OutboundUserNameField;
+            }
+            set
+            {
+                this.OutboundUserNameField = value;
+            }
+        }
+        
+        [XmlElement("user-name")]
+        public string UserName
+        {
+            get
+            {
+                return this.UserNameField;
+            }
+            set
+            {
+                this.UserNameField = value;
+            }
+        }
+    }
+}

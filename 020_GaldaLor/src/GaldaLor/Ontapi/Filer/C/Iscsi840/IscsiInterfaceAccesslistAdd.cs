@@ -1,0 +1,46 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840 
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Iscsi;
+    using GaldaLor.Ontapi.Validate;
+
+
+    /// <summary>
+    /// Adds the initiator to the access list of the named interface; both members are required.
+    /// </summary>
+    [XmlRoot("iscsi-interface-accesslist-add")]
+    public class IscsiInterfaceAccesslistAdd : NaApi<IscsiInterfaceAccesslistAddResult>
+    { 
+        private string InitiatorField;
+        private string InterfaceNameField;
+        
+        [XmlElement("initiator")]
+        [Required]
+        public string Initiator
+        {
+            get
+            {
+                return this.InitiatorField;
+            }
+            set
+            {
+                this.InitiatorField = value;
+            }
+        }
+        
+        [XmlElement("interface-name")]
+        [Required]
+        public string InterfaceName
+        {
+            get
+            {
+                return this.InterfaceNameField;
+            }
+            set
+            {
+                this.InterfaceNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840 
+{
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Iscsi;
+    using GaldaLor.Ontapi.Validate;
+
+
+    /// <summary>
+    /// Carries only the ApiResult status.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi840.IscsiInterfaceAccesslistAddResult")]
+    public class IscsiInterfaceAccesslistAddResult : ApiResult
+    { 
+    }
+}

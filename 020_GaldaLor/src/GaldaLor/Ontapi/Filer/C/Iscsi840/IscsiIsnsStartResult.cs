@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Distinct Namespace separates this type from the other "results" roots.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi840.IscsiIsnsStartResult")]
+    public class IscsiIsnsStartResult : ApiResult {
+    }
+}

@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// <para>The iscsi-node-get-name API returns the iSCSI node name for
+    /// vserver. This node name is unique across all vservers.</para>
+    /// </summary>
+    /// <remarks>
+    /// <para>Required Capability: san-iscsi</para>
+    /// </remarks>
+    /// <seealso cref="IscsiNodeGetNameResult" />
+    [System.Xml.Serialization.XmlRootAttribute("iscsi-node-get-name")]
+    public class IscsiNodeGetName : NaApi<IscsiNodeGetNameResult> {
+    }
+}

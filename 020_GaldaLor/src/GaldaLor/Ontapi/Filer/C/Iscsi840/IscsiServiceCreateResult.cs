@@ -1,0 +1,30 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Distinct Namespace separates this type from the other "results" roots.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi840.IscsiServiceCreateResult")]
+    public class IscsiServiceCreateResult : ApiResult {
+        /// <summary>
+        /// Holds the node name actually in use, including one the server generated when none was
+        /// supplied.
+        /// </summary>
+        private string NodeNameField;
+        
+        /// <summary>
+        /// <para>The iSCSI node name for the vserver.</para>
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("node-name")]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
+        public string NodeName {
+            get {
+                return this.NodeNameField;
+            }
+            set {
+                this.NodeNameField = value;
+            }
+        }
+    }
+}

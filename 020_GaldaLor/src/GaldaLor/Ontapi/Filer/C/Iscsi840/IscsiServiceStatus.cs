@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// <para>The iscsi-service-status API indicates whether the current iSCSI
+    /// service for this vserver is running.</para>
+    /// </summary>
+    /// <remarks>
+    /// <para>Required Capability: san-iscsi</para>
+    /// </remarks>
+    /// <seealso cref="IscsiServiceStatusResult" />
+    [System.Xml.Serialization.XmlRootAttribute("iscsi-service-status")]
+    public class IscsiServiceStatus : NaApi<IscsiServiceStatusResult> {
+    }
+}

@@ -1,0 +1,28 @@
+namespace GaldaLor.Ontapi.Filer.C.Iscsi840
+{
+    #pragma warning disable 108, 1591
+
+    /// <summary>
+    /// Destroys a portal group, named by its tag rather than its name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("iscsi-tpgroup-destroy")]
+    public class IscsiTpgroupDestroy : NaApi<IscsiTpgroupDestroyResult> {
+        
+        private int TpgroupTagField;
+
+        /// <summary>
+        /// Non-nullable and marked required, so 0 is sent when the value is left unset.
+        /// </summary>
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0L, 65535L)]
+        [System.Xml.Serialization.XmlElementAttribute("tpgroup-tag")]
+        public int TpgroupTag {
+            get {
+                return this.TpgroupTagField;
+            }
+            set {
+                this.TpgroupTagField = value;
+            }
+        }
+    }
+}

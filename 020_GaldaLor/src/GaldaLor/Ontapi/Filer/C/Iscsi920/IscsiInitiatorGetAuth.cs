@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+using System.Security.Policy;
+using System.Security.Permissions;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi920
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("iscsi-initiator-get-auth")]
+    public partial class IscsiInitiatorGetAuth : NaApi<GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiInitiatorGetAuthResult>
+    {
+
+        /// <summary>
+        /// Required: names the one initiator whose authentication settings are requested.
+        /// </summary>
+        private string InitiatorField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("initiator")]
+        [Validate.Required]
+        public string Initiator
+        {
+            get
+            {
+                return this.InitiatorField;
+            }
+            set
+            {
+                this.InitiatorField = value;
+            }
+        }
+    }
+}

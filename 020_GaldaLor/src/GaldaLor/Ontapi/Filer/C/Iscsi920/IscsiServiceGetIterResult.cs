@@ -1,0 +1,68 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi920
+{
+	/// <summary>
+	/// Return type for the iscsi-service-get-iter ZAPI.
+    /// <para>
+    /// A list of iscsi-service-info structures is returned with an optional tag for iterating over the complete list of target nodes.
+    /// </para>
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiServiceGetIterResult")]
+	public class IscsiServiceGetIterResult: ApiResult
+	{
+		/// <summary>
+		/// This array is null when the reply has no attributes-list element.
+		/// </summary>
+		DataONTAP.C.Types.Iscsi.IscsiServiceInfo[] AttributesListField;
+        /// <summary>
+        /// <para>
+        /// A list of the iscsi-service-info structures.
+        /// </para>
+        /// </summary>
+		[XmlArray("attributes-list")]
+		[XmlArrayItem("iscsi-service-info")]
+		public DataONTAP.C.Types.Iscsi.IscsiServiceInfo[] AttributesList
+		{
+			get { return this.AttributesListField; }
+			set { this.AttributesListField = value; }
+		}
+		/// <summary>
+		/// A null value ends paging, and a non-null value feeds the Tag of the next request.
+		/// </summary>
+		string NextTagField;
+        /// <summary>
+        /// <para>
+        /// The tag element indicates where the next call to ZAPI
+        /// iscsi-service-get-iter should begin. An absent tag element indicates
+        /// that there are not any further records to fetch.
+        /// </para>
+        /// </summary>
+		[XmlElement("next-tag")]
+		public string NextTag
+		{
+			get { return this.NextTagField; }
+			set { this.NextTagField = value; }
+		}
+		/// <summary>
+		/// Unlike the iSNS result, this is a non-nullable Int64, so an absent num-records element
+		/// deserializes as 0. Int64 is needed to hold values up to 4294967295.
+		/// </summary>
+		Int64 NumRecordsField;
+        /// <summary>
+        /// <para>
+        /// The number of iscsi-service-info structures returned in this call.
+        /// Range : [0..2^32-1].
+        /// </para>
+        /// </summary>
+		[XmlElement("num-records")]
+		[GaldaLor.Ontapi.Validate.Required()]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+		public Int64 NumRecords
+		{
+			get { return this.NumRecordsField; }
+			set { this.NumRecordsField = value; }
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Iscsi920
+{
+	/// <summary>
+	/// Return type for the iscsi-service-modify ZAPI.
+    /// <para>
+    /// No output
+    /// </para>
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiServiceModifyResult")]
+	public class IscsiServiceModifyResult: ApiResult
+	{
+	}
+}

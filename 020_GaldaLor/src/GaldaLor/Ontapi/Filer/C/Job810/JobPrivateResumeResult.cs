@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Job810
+{
+    /// <summary>
+    /// Empty body: success is carried only by the ApiResult base.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Job810.JobPrivateResumeResult")]
+    public class JobPrivateResumeResult
+        : GaldaLor.Ontapi.ApiResult {
+    }
+}

@@ -1,0 +1,58 @@
+namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// One page of jobs. NumRecords is required; AttributesList may be absent, for example on an
+    /// empty page.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Job930.JobGetIterResult")]
+    public class JobGetIterResult : ApiResult {
+        
+        private DataONTAP.C.Types.Job.JobInfo[] attributesListField;
+        
+        private string nextTagField;
+        
+        private long? numRecordsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("job-info")]
+        public DataONTAP.C.Types.Job.JobInfo[] AttributesList {
+            get {
+                return this.attributesListField;
+            }
+            set {
+                this.attributesListField = value;
+            }
+        }
+        
+        /// <summary>
+        /// A null or missing value here means no further page can be requested with a tag.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.nextTagField;
+            }
+            set {
+                this.nextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Unlike the counts in the iter results, this has no Specified flag, so nullability alone
+        /// tracks it.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+        public long? NumRecords {
+            get {
+                return this.numRecordsField;
+            }
+            set {
+                this.numRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using DataONTAP.C.Types.Job;
+using GaldaLor.Ontapi;
+using System.Xml.Serialization;
+using Validate = GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Job930
+{
+	#region JobPrivatePause Input
+	/// <summary>
+	/// The input for the JobPrivatePause API call.
+	/// <para>Pauses the job identified by the job id and job node
+	/// Required access privilege: ontapi</para>
+	/// </summary>
+	[XmlRoot("job-private-pause")]
+	public class JobPrivatePause : NaApi<JobPrivatePauseResult>
+	{
+		#region Private Fields
+		/// <summary>
+		/// The id is a decimal so it can hold the full unsigned 64-bit id range.
+		/// </summary>
+		private decimal? JobIdField;
+		/// <summary>
+		/// Ids repeat across nodes, so the node is needed to single out the job.
+		/// </summary>
+		private string JobNodeField;
+		#endregion private fields
+		#region Public Properties
+		/// <summary>
+		/// the job identifier, unique for each job within the node
+		/// <para>Attributes: required</para>
+		///<para> Minimum Range: 0</para>
+		///<para> Maximum Range: 18446744073709551615 (0xffffffffffffffff)</para>
+		/// </summary>
+		[XmlElement("job-id")]
+		[Validate.Required]
+		[Validate.Range(0, 18446744073709551615)]
+		public decimal? JobId
+		{
+			get { return JobIdField; }
+			set { JobIdField = value; }
+		}
+		/// <summary>
+		/// the job node
+		/// <para>Attributes: required</para>
+		/// </summary>
+		[XmlElement("job-node")]
+		[Validate.Required]
+		public string JobNode
+		{
+			get { return JobNodeField; }
+			set { JobNodeField = value; }
+		}
+		#endregion
+	}
+	#endregion
+}

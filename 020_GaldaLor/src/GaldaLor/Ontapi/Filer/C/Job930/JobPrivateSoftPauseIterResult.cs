@@ -1,0 +1,90 @@
+using DataONTAP.C.Types.Job;
+using System.Xml.Serialization;
+using Validate = GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Job930
+{
+	#region JobPrivateSoftPauseIter Output
+	/// <summary>
+	/// Distinct namespace per result type under the shared "results" root.
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Job930.JobPrivateSoftPauseIterResult")]
+	public class JobPrivateSoftPauseIterResult : ApiResult
+	{
+		#region Private Fields
+		/// <summary>
+		/// A list is null unless the matching return-*-list option allowed it.
+		/// </summary>
+		private JobPrivateSoftPauseIterInfo[] FailureListField;
+		private string NextTagField;
+		private long? NumFailedField;
+		private long? NumSucceededField;
+		private JobPrivateSoftPauseIterInfo[] SuccessListField;
+		#endregion Private Fields
+		
+		#region Public Properties
+		/// <summary>
+		/// The list of jobs that failed to be soft paused. The list is returned if
+		/// return-failure-list is set to true.
+		/// </summary>
+		[XmlArray("failure-list")]
+		[XmlArrayItem("job-private-soft-pause-iter-info")]
+		public JobPrivateSoftPauseIterInfo[] FailureList
+		{
+			get { return FailureListField; }
+			set { FailureListField = value; }
+		}
+		/// <summary>
+		/// Tag for the next call if there are more matching jobs.
+		/// </summary>
+		[XmlElement("next-tag")]
+		public string NextTag
+		{
+			// A null next-tag means the batch is finished.
+			get { return NextTagField; }
+			set { NextTagField = value; }
+		}
+		/// <summary>
+		/// Number of jobs that failed to be soft paused.
+		/// </summary>
+		[XmlElement("num-failed")]
+		[Validate.Range(0, 4294967295)]
+		public long? NumFailed
+		{
+			get { return NumFailedField; }
+			set { NumFailedField = value; 
+				  // The flag tells an absent count apart from zero.
+				  NumFailedSpecified = (value != null);
+				}
+		}
+		[XmlIgnore]
+		public bool NumFailedSpecified;
+		/// <summary>
+		/// Number of jobs successfully soft paused.
+		/// </summary>
+		[XmlElement("num-succeeded")]
+		[Validate.Range(0, 4294967295)]
+		public long? NumSucceeded
+		{
+			get { return NumSucceededField; }
+			set { NumSucceededField = value; 
+				  NumSucceededSpecified = (value != null);
+				}
+		}
+		[XmlIgnore]
+		public bool NumSucceededSpecified;
+		/// <summary>
+		/// The list of jobs that were soft paused. The list is returned if
+		/// return-success-list is set to true.
+		/// </summary>
+		[XmlArray("success-list")]
+		[XmlArrayItem("job-private-soft-pause-iter-info")]
+		public JobPrivateSoftPauseIterInfo[] SuccessList
+		{
+			get { return SuccessListField; }
+			set { SuccessListField = value; }
+		}
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using DataONTAP.C.Types.Job;
+
+namespace GaldaLor.Ontapi.Filer.C.Job930
+{
+	#region JobPrivateStop Output
+	/// <summary>
+	/// Empty reply; the outcome is carried by the ApiResult status.
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Job930.JobPrivateStopResult")]
+	public class JobPrivateStopResult : ApiResult
+	{
+
+		#region Public Properties
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,297 @@
+using System;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Attributes;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.Impl;
+using System.Security.Cryptography;
+using DataONTAP.C.Types.Ldap;
+using DataONTAP.C.Types.Security;
+using DataONTAP.C.Types.FileSystem;
+using DataONTAP.C.Types.File;
+
+namespace GaldaLor.Ontapi.Filer.C.Ldap820 {
+	#region LdapClientModify
+
+	/// <summary>
+	/// Request for ldap-client-modify. Only properties that have been set are serialized, so unset
+	/// fields leave their server values unchanged. Unlike create, it has no ReturnRecord option.
+	/// </summary>
+	[XmlRoot("ldap-client-modify")]
+	public class LdapClientModify : NaApi<LdapClientModifyResult> {
+		
+		private string ad_domainField;
+		
+		private string base_dnField;
+		
+		private string base_scopeField;
+
+		/// <summary>
+		/// XmlSerializer writes this element only while BindAsCifsServerSpecified is true, and the
+		/// setter keeps that flag in step with null.
+		/// </summary>
+		private System.Nullable<bool> bind_as_cifs_serverField;
+		
+		[XmlIgnore]
+		public bool BindAsCifsServerSpecified;
+		
+		private string bind_dnField;
+		
+		/// <summary>
+		/// The new password is sent as plain text in the request XML.
+		/// </summary>
+		private string bind_passwordField;
+		
+		private string group_dnField;
+		
+		private string group_scopeField;
+		
+		private string ldap_client_configField;
+		
+		private string min_bind_levelField;
+		
+		private string netgroup_dnField;
+		
+		private string netgroup_scopeField;
+		
+		private string[] preferred_ad_serversField;
+		
+		private System.Nullable<int> query_timeoutField;
+		
+		[XmlIgnore]
+		public bool QueryTimeoutSpecified;
+		
+		private string schemaField;
+		
+		private string[] serversField;
+		
+		private System.Nullable<int> tcp_portField;
+		
+		[XmlIgnore]
+		public bool TcpPortSpecified;
+		
+		private string user_dnField;
+		
+		private string user_scopeField;
+		
+		[XmlElement("ad-domain")]
+		public string AdDomain {
+			get {
+				return this.ad_domainField;
+			}
+			set {
+				this.ad_domainField = value;
+			}
+		}
+		
+		[XmlElement("base-dn")]
+		public string BaseDn {
+			get {
+				return this.base_dnField;
+			}
+			set {
+				this.base_dnField = value;
+			}
+		}
+		
+		[XmlElement("base-scope")]
+		public string BaseScope {
+			get {
+				return this.base_scopeField;
+			}
+			set {
+				this.base_scopeField = value;
+			}
+		}
+		
+		[XmlElement("bind-as-cifs-server")]
+		public System.Nullable<bool> BindAsCifsServer {
+			get {
+				return this.bind_as_cifs_serverField;
+			}
+			set {
+				this.bind_as_cifs_serverField = value;
+				this.BindAsCifsServerSpecified = value != null;
+			}
+		}
+		
+		[XmlElement("bind-dn")]
+		public string BindDn {
+			get {
+				return this.bind_dnField;
+			}
+			set {
+				this.bind_dnField = value;
+			}
+		}
+		
+		[XmlElement("bind-password")]
+		public string BindPassword {
+			get {
+				return this.bind_passwordField;
+			}
+			set {
+				this.bind_passwordField = value;
+			}
+		}
+		
+		[XmlElement("group-dn")]
+		public string GroupDn {
+			get {
+				return this.group_dnField;
+			}
+			set {
+				this.group_dnField = value;
+			}
+		}
+		
+		[XmlElement("group-scope")]
+		public string GroupScope {
+			get {
+				return this.group_scopeField;
+			}
+			set {
+				this.group_scopeField = value;
+			}
+		}
+		
+		/// <summary>
+		/// The only required field. It names the client config to change.
+		/// </summary>
+		[XmlElement("ldap-client-config")]
+		[Required]
+		public string LdapClientConfig {
+			get {
+				return this.ldap_client_configField;
+			}
+			set {
+				this.ldap_client_configField = value;
+			}
+		}
+		
+		[XmlElement("min-bind-level")]
+		public string MinBindLevel {
+			get {
+				return this.min_bind_levelField;
+			}
+			set {
+				this.min_bind_levelField = value;
+			}
+		}
+		
+		[XmlElement("netgroup-dn")]
+		public string NetgroupDn {
+			get {
+				return this.netgroup_dnField;
+			}
+			set {
+				this.netgroup_dnField = value;
+			}
+		}
+		
+		[XmlElement("netgroup-scope")]
+		public string NetgroupScope {
+			get {
+				return this.netgroup_scopeField;
+			}
+			set {
+				this.netgroup_scopeField = value;
+			}
+		}
+		
+		/// <summary>
+		/// Each entry is written as an ip-address element. A null array leaves the list unchanged
+		/// on the server, since nothing is sent.
+		/// </summary>
+		[XmlArray("preferred-ad-servers")]
+		[XmlArrayItem("ip-address")]
+		public string[] PreferredAdServers {
+			get {
+				return this.preferred_ad_serversField;
+			}
+			set {
+				this.preferred_ad_serversField = value;
+			}
+		}
+		
+		[XmlElement("query-timeout")]
+		[Range(0, 10)]
+		public System.Nullable<int> QueryTimeout {
+			get {
+				return this.query_timeoutField;
+			}
+			set {
+				this.query_timeoutField = value;
+				this.QueryTimeoutSpecified = value != null;
+			}
+		}
+
+		/// <summary>
+		/// Optional here, unlike create, where Schema is required.
+		/// </summary>
+		[XmlElement("schema")]
+		public string Schema {
+			get {
+				return this.schemaField;
+			}
+			set {
+				this.schemaField = value;
+			}
+		}
+		
+		[XmlArray("servers")]
+		[XmlArrayItem("ip-address")]
+		public string[] Servers {
+			get {
+				return this.serversField;
+			}
+			set {
+				this.serversField = value;
+			}
+		}
+		
+		[XmlElement("tcp-port")]
+		[Range(1, 65535)]
+		public System.Nullable<int> TcpPort {
+			get {
+				return this.tcp_portField;
+			}
+			set {
+				this.tcp_portField = value;
+				this.TcpPortSpecified = value != null;
+			}
+		}
+		
+		[XmlElement("user-dn")]
+		public string UserDn {
+			get {
+				return this.user_dnField;
+			}
+			set {
+				this.user_dnField = value;
+			}
+		}
+		
+		[XmlElement("user-scope")]
+		public string UserScope {
+			get {
+				return this.user_scopeField;
+			}
+			set {
+				this.user_scopeField = value;
+			}
+		}
+	}
+	#endregion
+
+	#region LdapClientModifyResult
+	/// <summary>
+	/// NaElement result for ldap-client-modify
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Ldap820.LdapClientModifyResult")]
+	public class LdapClientModifyResult : ApiResult {
+
+	}
+	#endregion
+
+}

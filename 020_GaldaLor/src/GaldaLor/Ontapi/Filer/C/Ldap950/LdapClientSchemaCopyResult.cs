@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Ldap950 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using DataONTAP.C.Types;
+    using DataONTAP.C.Types.Ldap;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    
+    /// <summary>
+    /// No payload; shares the "results" root and has its own namespace.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Ldap950.LdapClientSchemaCopyResult")]
+    public class LdapClientSchemaCopyResult : ApiResult {
+    }
+}

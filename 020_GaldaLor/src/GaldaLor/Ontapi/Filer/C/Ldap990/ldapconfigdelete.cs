@@ -1,0 +1,20 @@
+namespace GaldaLor.Ontapi.Filer.C.Ldap990
+{
+	using System.Xml.Serialization;
+	using System.Xml.Schema;
+	
+	/// <summary>
+	/// This has no fields, so the request is just the empty root element "ldap-config-delete".
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("ldap-config-delete")]
+	public class LdapConfigDelete : NaApi<LdapConfigDeleteResult> {
+	}
+	
+	/// <summary>
+	/// Success or failure comes from ApiResult alone.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Ldap990.LdapConfigDeleteResult")]
+	public class LdapConfigDeleteResult : ApiResult
+	{
+	}
+}

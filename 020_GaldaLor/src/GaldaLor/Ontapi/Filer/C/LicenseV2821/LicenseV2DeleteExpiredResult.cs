@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
+{
+    /// <summary>
+    /// Reply to removing expired licences; it has no members.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.LicenseV2821.LicenseV2DeleteExpiredResult")]
+    public class LicenseV2DeleteExpiredResult : ApiResult {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
+{
+    /// <summary>
+    /// Reply to a licence removal; it has no members.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.LicenseV2821.LicenseV2DeleteResult")]
+    public class LicenseV2DeleteResult : ApiResult {
+    }
+}

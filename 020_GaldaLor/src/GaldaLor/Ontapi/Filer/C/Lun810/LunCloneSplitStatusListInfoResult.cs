@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi;
+using DataONTAP.C.Types.Lun;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Lun810 {
+    /// <summary>
+    /// The status entries use the same CloneStatusInfo type as LunCloneStatusListInfoResult.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun810.LunCloneSplitStatusListInfoResult")]
+    public class LunCloneSplitStatusListInfoResult : ApiResult {
+
+    	//additional property fields
+    	private CloneStatusInfo[] CloneStatusField;
+    	
+    	//additional property XML fields
+    	
+    	[XmlArray("clone-status")]
+    	[XmlArrayItem("clone-status-info")]
+    	[Required]
+    	public CloneStatusInfo[] CloneStatus {
+    	    get { return this.CloneStatusField; }
+    	    set { this.CloneStatusField = value; }
+    	}
+    	
+    	//Constructor
+    	public LunCloneSplitStatusListInfoResult() {
+    	}
+    	
+    }
+
+}

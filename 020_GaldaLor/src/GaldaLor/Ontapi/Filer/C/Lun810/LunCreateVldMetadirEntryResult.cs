@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun810
+{
+    //<summary>
+    /// <para>This is the result object for lun-create-vld-metadir-entry.</para>
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun810.LunCreateVldMetadirEntryResult")]
+    public class LunCreateVldMetadirEntryResult : ApiResult
+    {
+    }
+}

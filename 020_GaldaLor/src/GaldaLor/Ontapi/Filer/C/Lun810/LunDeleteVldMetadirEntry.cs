@@ -1,0 +1,38 @@
+using System.Xml;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun810
+{
+    /// <summary>
+    /// <para>Delete a hidden metafile for the directory pointed by given
+    /// path.  This metafile, if present can then be used to mark
+    /// the directory for "Short Read" handling in the "abort on
+    /// short read" mode, thus avoiding aborting I/O in that case.</para>
+    /// </summary>
+    [XmlRoot("lun-delete-vld-metadir-entry")]
+    public class LunDeleteVldMetadirEntry : NaApi<LunDeleteVldMetadirEntryResult>
+    {
+        /// <summary>
+        /// Must match the directory used with lun-create-vld-metadir-entry.
+        /// </summary>
+        private string PathField;
+
+
+        /// <summary>
+        /// <para>The path of the directory we want to make "Short Read"
+        /// safe.
+        /// The length should not exceed the value of 'path_max' tunable.
+        /// By default, this value is 255.</para>
+        /// </summary>
+		///
+        [XmlElement("path")]
+        [Required]
+        public string Path
+        {
+            get { return PathField; }
+            // Required; no length check is made here.
+            set { PathField = value; }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun811
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Clears persistent reservations on the LUN named by Path, which is required.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("lun-clear-persistent-reservation-info")]
+    public class LunClearPersistentReservationInfo : NaApi<LunClearPersistentReservationInfoResult> {
+        private string pathField;
+
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun811
+{
+    /// <summary>
+    /// Request for lun-clone-split-stop; path is required.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRoot("lun-clone-split-stop")]
+    public class LunCloneSplitStop : NaApi<GaldaLor.Ontapi.Filer.C.Lun811.LunCloneSplitStopResult> {
+
+        private string pathField;
+
+        [global::System.Xml.Serialization.XmlElement("path")]
+        [global::GaldaLor.Ontapi.Validate.Required]
+        public string Path {
+            get { return this.pathField; }
+            set { this.pathField = value; }
+        }
+
+    }
+}

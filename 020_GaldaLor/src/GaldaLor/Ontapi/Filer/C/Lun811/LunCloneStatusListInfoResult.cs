@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun811
+{
+    /// <summary>
+    /// Reply root uses this type's full name as its namespace.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunCloneStatusListInfoResult")]
+    public class LunCloneStatusListInfoResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+
+        private DataONTAP.C.Types.Lun.CloneStatusInfo[] cloneStatusField;
+
+        /// <summary>
+        /// Entries are clone-status-info elements inside clone-status; marked Required.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlArray("clone-status")]
+        [global::System.Xml.Serialization.XmlArrayItem("clone-status-info")]
+        [global::GaldaLor.Ontapi.Validate.Required]
+        public DataONTAP.C.Types.Lun.CloneStatusInfo[] CloneStatus {
+            get { return this.cloneStatusField; }
+            set { this.cloneStatusField = value; }
+        }
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun811
+{
+    /// <summary>
+    /// Request with no parameters; only the root element is sent.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRoot("lun-config-check-alua-conflicts-info")]
+    public class LunConfigCheckAluaConflictsInfo : NaApi<GaldaLor.Ontapi.Filer.C.Lun811.LunConfigCheckAluaConflictsInfoResult> { }
+}

@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+      using GaldaLor.Ontapi.Server;
+      using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types;
+namespace GaldaLor.Ontapi.Filer.C.Lun811 {
+        /// <summary>
+        /// Request for the "lun-initiator-logged-in" call. It takes a single required initiator.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlRootAttribute("lun-initiator-logged-in")]
+public
+class LunInitiatorLoggedIn : NaApi<LunInitiatorLoggedInResult> {
+ 
+
+
+    private string InitiatorField;
+    
+    /// <summary>
+    /// Marked required. This is the call's only input.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlElementAttribute("initiator")]
+      [Required]  
+    public string Initiator {
+        get {
+            return this.InitiatorField;
+        }
+        set {
+            this.InitiatorField = value;
+        }
+    }
+
+}
+}

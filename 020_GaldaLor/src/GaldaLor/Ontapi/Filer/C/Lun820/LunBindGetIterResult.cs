@@ -1,0 +1,47 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    /// <summary>
+    /// One page of bind records.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun820.LunBindGetIterResult")]
+    public class LunBindGetIterResult : ApiResult {
+        
+        private DataONTAP.C.Types.Lun.LunBindInfo[] AttributesListField;
+        
+        private string NextTagField;
+        
+        private long? NumRecordsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("lun-bind-info")]
+        public DataONTAP.C.Types.Lun.LunBindInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    /// <summary>
+    /// Carries no fields.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun820.LunCloneSplitStartResult")]
+    public class LunCloneSplitStartResult : ApiResult {
+    }
+}

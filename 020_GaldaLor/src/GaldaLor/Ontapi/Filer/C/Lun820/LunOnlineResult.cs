@@ -1,0 +1,14 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun820
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// api name: lun-online
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun820.LunOnlineResult")]
+    public class LunOnlineResult : ApiResult
+    {
+    }
+}

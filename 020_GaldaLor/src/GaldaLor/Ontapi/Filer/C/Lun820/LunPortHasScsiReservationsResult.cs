@@ -1,0 +1,20 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun820
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// api name: lun-port-has-scsi-reservations
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun820.LunPortHasScsiReservationsResult")]
+    public class LunPortHasScsiReservationsResult : ApiResult
+    {
+        /// <summary>
+        /// element: is-reservation-held
+        /// </summary>
+        [XmlElement("is-reservation-held")]
+        [Required]
+        public bool? IsReservationHeld { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun820
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The LunRestoreQtreeNondisruptiveRestore API request.
+    /// api name: lun-restore-qtree-nondisruptive-restore
+    /// </summary>
+    [XmlRoot("lun-restore-qtree-nondisruptive-restore")]
+    public class LunRestoreQtreeNondisruptiveRestore : NaApi<LunRestoreQtreeNondisruptiveRestoreResult>
+    {
+        /// <summary>
+        /// element: qtree-path
+        /// </summary>
+        [XmlElement("qtree-path")]
+        [Required]
+        public string QtreePath { get; set; }
+        /// <summary>
+        /// element: transaction-id
+        /// </summary>
+        [XmlElement("transaction-id")]
+        [Required]
+        [Range((double)0, 18446744073709551615.0)]
+        public decimal? TransactionId { get; set; }
+    }
+}

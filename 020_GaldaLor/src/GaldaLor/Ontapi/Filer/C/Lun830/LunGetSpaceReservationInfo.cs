@@ -1,0 +1,36 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun830
+{
+    using log4net;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Result;
+    using GaldaLor.Ontapi.Validate;
+    using System.IO;
+
+    /// <remarks/>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("codemaid", "Format document", Justification = "<Pending>")]
+    [XmlRoot("lun-get-space-reservation-info")]
+    public class LunGetSpaceReservationInfo : NaApi<LunGetSpaceReservationInfoResult>
+    {
+        /// <summary>
+        /// Path sent as the only element of this request; marked Required.
+        /// </summary>
+        private string PathField;
+
+        /// <remarks/>
+        [XmlElement("path")]
+        [Required]
+        public string Path
+        {
+            // Returns the assigned path unchanged.
+            get
+            {
+                return this.PathField;
+            }
+            set
+            {
+                this.PathField = value;
+            }
+        }
+    }
+}

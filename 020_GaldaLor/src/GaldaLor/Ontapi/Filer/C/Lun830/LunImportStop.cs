@@ -1,0 +1,56 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun830
+{
+    using log4net;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Result;
+    using GaldaLor.Ontapi.Validate;
+    using System.IO;
+
+    /// <remarks/>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("codemaid", "Format document", Justification = "<Pending>")]
+    [XmlRoot("lun-import-stop")]
+    public class LunImportStop : NaApi<LunImportStopResult>
+    {
+        /// <summary>
+        /// Path and vserver together identify the import to stop; both are marked Required.
+        /// </summary>
+        private string PathField;
+        /// <summary>
+        /// Vserver is required alongside the path.
+        /// </summary>
+        private string VserverField;
+
+        /// <remarks/>
+        [XmlElement("path")]
+        [Required]
+        public string Path
+        {
+            get
+            {
+                // Returns the path unchanged.
+                return this.PathField;
+            }
+            set
+            {
+                this.PathField = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("vserver")]
+        [Required]
+        public string Vserver
+        {
+            get
+            {
+                // Returns the vserver unchanged.
+                return this.VserverField;
+            }
+            set
+            {
+                this.VserverField = value;
+            }
+        }
+    }
+}

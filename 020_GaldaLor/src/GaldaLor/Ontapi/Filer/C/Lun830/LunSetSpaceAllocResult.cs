@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun830 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty reply. Only its arrival shows that the call succeeded.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun830.LunSetSpaceAllocResult")]
+    public class LunSetSpaceAllocResult : ApiResult {
+        public LunSetSpaceAllocResult() {
+        }
+    }
+}

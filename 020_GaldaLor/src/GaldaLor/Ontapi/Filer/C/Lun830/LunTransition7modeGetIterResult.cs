@@ -1,0 +1,60 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun830 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// One page of transition records. Keep paging while NextTag is present.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun830.LunTransition7modeGetIterResult")]
+    public class LunTransition7modeGetIterResult : ApiResult {
+        
+        private DataONTAP.C.Types.Lun.LunTransition7modeInfo[] AttributesListField;
+
+        private string NextTagField;
+
+        private long? NumRecordsField;
+
+        public LunTransition7modeGetIterResult() {
+        }
+        
+        /// <summary>
+        /// May be null when the page holds no records.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("lun-transition-7mode-info")]
+        public DataONTAP.C.Types.Lun.LunTransition7modeInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Count of records in this page only. It is required and can be 0.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Required()]
+        [Range(0, 4294967295)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

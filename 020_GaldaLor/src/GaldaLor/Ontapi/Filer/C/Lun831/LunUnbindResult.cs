@@ -1,0 +1,14 @@
+using GaldaLor.Ontapi.Validate;
+using System.Xml.Serialization;
+using DataONTAP.C.Types.Lun;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun831
+{
+	/// <summary>
+	/// Empty response to the unbind request.
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun831.LunUnbindResult")]
+    public class LunUnbindResult : ApiResult
+    {
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Utilities;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun840
+{
+    /// <summary>
+    /// Used for paginating returned <see cref="Types.Lun.LunMoveInfo" />.
+    /// Results of a lun-move-get iterator
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun840.LunMoveGetIterResult")]
+    public class LunMoveGetIterResult : ApiResult
+    {
+        /// <summary>
+        /// Attributes of the Body class.
+        ///
+        /// </summary>
+        [XmlArray("attributes-list")]
+        [XmlArrayItem("lun-move-info")]
+        public DataONTAP.C.Types.Lun.LunMoveInfo[] AttributesList { get; set; }
+
+
+        /// <summary>
+        /// Tag for the next iterator call.
+        ///
+        /// </summary>
+        [XmlElement("next-tag")]
+        public String NextTag { get; set; }
+
+
+        /// <summary>
+        /// Number of objects returned.
+        ///
+        /// </summary>
+        [XmlElement("num-records")]
+        [Required]
+        [Range(0, 4294967295)]
+        public long? NumRecords { get; set; }
+    }
+}

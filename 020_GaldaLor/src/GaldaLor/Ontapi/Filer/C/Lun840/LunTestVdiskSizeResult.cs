@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Utilities;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun840
+{
+    /// <summary>
+    /// Results of a lun-test-vdisk-size
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun840.LunTestVdiskSizeResult")]
+    public class LunTestVdiskSizeResult : ApiResult
+    { }
+}

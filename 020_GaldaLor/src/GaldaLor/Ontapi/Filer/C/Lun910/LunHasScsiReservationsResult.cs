@@ -1,0 +1,26 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun910
+{
+    [System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun910.LunHasScsiReservationsResult")]
+    public class LunHasScsiReservationsResult : ApiResult
+    {
+
+        private bool? IsReservationHeldField;
+
+        /// <summary>
+        /// A null value means the element was missing, not that no reservation is held.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("is-reservation-held")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public bool? IsReservationHeld
+        {
+            get
+            {
+                return IsReservationHeldField;
+            }
+            set
+            {
+                IsReservationHeldField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun910
+{
+    /// <summary>
+    /// Lists the LUN maps for one initiator. Initiator is Required.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("lun-initiator-list-map-info")]
+    public class LunInitiatorListMapInfo : NaApi<LunInitiatorListMapInfoResult>
+    {
+
+        private string InitiatorField;
+
+        [System.Xml.Serialization.XmlElement("initiator")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Initiator
+        {
+            get
+            {
+                return InitiatorField;
+            }
+            set
+            {
+                InitiatorField = value;
+            }
+        }
+    }
+}

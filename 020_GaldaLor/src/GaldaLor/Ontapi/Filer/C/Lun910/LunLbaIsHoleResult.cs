@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.C.Lun910
+{
+    [System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun910.LunLbaIsHoleResult")]
+    public class LunLbaIsHoleResult : ApiResult
+    {
+
+        private bool? IsLbaHoleField;
+
+        [System.Xml.Serialization.XmlElement("is-lba-hole")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public bool? IsLbaHole
+        {
+            get
+            {
+                return IsLbaHoleField;
+            }
+            set
+            {
+                IsLbaHoleField = value;
+            }
+        }
+    }
+}

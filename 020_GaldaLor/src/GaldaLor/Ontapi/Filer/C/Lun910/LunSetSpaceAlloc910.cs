@@ -1,0 +1,45 @@
+using GaldaLor.Ontapi.Validate;
+using System;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	/// <summary>
+	/// Request for lun-set-space-alloc; Enable is a nullable bool so an unset value can be caught
+	/// by the Required check instead of defaulting to false.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("lun-set-space-alloc")]
+	public class LunSetSpaceAlloc: NaApi<LunSetSpaceAllocResult> {
+		private Nullable<bool> enableField;
+		private string pathField;
+
+		[System.Xml.Serialization.XmlElementAttribute("enable")]
+		[Required()]
+		public Nullable<bool> Enable {
+			get {
+				return this.enableField;
+			}
+			set {
+				this.enableField = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("path")]
+		[Required()]
+		public string Path {
+			get {
+				return this.pathField;
+			}
+			set {
+				this.pathField = value;
+			}
+		}
+	}
+}
+namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	/// <summary>
+	/// Empty result; the per-type namespace keeps this results root distinct for the serializer.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun910.LunSetSpaceAllocResult")]
+	public class LunSetSpaceAllocResult: ApiResult {
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using GaldaLor.Ontapi.Xml;
+using GaldaLor.Ontapi.Validate;
+using System.Xml.Serialization;
+using DataONTAP.C.Types.Lun;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun940
+{
+	#region Result
+
+	/// <summary>
+	/// Container for the ApiResult object
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun940.LunCreateFromFileResult")]
+	public class LunCreateFromFileResult : ApiResult
+	{
+		/// <summary>
+		/// Required; the size of the LUN that was created, in bytes.
+		/// </summary>
+		private decimal? ActualSizeField;
+		/// <summary>
+		/// <para>actual-size</para>
+		/// </summary>
+		/// <value><para>Actual LUN size in bytes.</para>
+		/// <para>Limits: 0..9.22337203685478E+18</para></value>
+		[XmlElement("actual-size")]
+		[Required]
+		[Range(0, 9.22337203685478E+18)]
+		public decimal? ActualSize
+		{
+			get { return ActualSizeField; }
+			set { ActualSizeField = value; }
+		}
+		
+	}
+	#endregion 
+}

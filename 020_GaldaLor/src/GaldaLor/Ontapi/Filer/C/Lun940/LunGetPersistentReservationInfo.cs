@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun940
+{
+#pragma warning disable 1591
+
+    /// <summary>
+    /// Persistent reservation request for one LUN. Path is Required.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("lun-get-persistent-reservation-info")]
+    public class LunGetPersistentReservationInfo : NaApi<LunGetPersistentReservationInfoResult>
+    {
+        
+        private string PathField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [Required]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

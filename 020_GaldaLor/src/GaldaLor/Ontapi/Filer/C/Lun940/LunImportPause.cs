@@ -1,0 +1,43 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun940
+{
+#pragma warning disable 1591
+
+    /// <summary>
+    /// Pauses an import. Path and vserver are both Required.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("lun-import-pause")]
+    public class LunImportPause : NaApi<LunImportPauseResult>
+    {
+        
+        private string PathField;
+        
+        private string VserverField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [Required]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("vserver")]
+        [Required]
+        public string Vserver {
+            get {
+                return this.VserverField;
+            }
+            set {
+                this.VserverField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,13 @@
+using log4net;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun950
+{
+  /// <summary>
+  /// Holds no fields; success is signalled by the call returning without error.
+  /// </summary>
+  [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun950.LunGroupInternalRebuildResult")]
+  public class LunGroupInternalRebuildResult : ApiResult
+  {
+  }
+}

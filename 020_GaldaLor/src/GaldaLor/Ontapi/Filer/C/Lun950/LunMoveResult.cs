@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun950
+{
+	#region LunMoveResult_XmlNodeObject
+
+	/// <summary>
+	/// Empty result; outcome is carried by the base result only.
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun950.LunMoveResult")]
+	public class LunMoveResult : ApiResult
+	{
+	}
+
+
+	#endregion //LunMoveResult_XmlNodeObject
+}

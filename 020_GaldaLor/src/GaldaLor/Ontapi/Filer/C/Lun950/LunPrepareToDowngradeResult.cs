@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Lun950
+{
+	#region LunPrepareToDowngradeResult_XmlNodeObject
+
+	/// <summary>
+	/// Empty result; outcome is carried by the base result only.
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun950.LunPrepareToDowngradeResult")]
+	public class LunPrepareToDowngradeResult : ApiResult
+	{
+	}
+
+
+	#endregion //LunPrepareToDowngradeResult_XmlNodeObject
+}

@@ -1,0 +1,21 @@
+namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
+{
+    using GaldaLor.Ontapi.Validate;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Results for the metrocluster-node-get-total-records API.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Metrocluster830.MetroclusterNodeGetTotalRecordsResult")]
+    public class MetroclusterNodeGetTotalRecordsResult : ApiResult
+    {
+        /// <summary>
+        /// Gets and sets the number of records matching the query.
+        /// Range : [0..18446744073709551615]
+        /// </summary>
+        [XmlElement("count")]
+        [Required]
+        [Range(0, 18446744073709551615)]
+        public decimal? Count { get; set; }
+    }
+}

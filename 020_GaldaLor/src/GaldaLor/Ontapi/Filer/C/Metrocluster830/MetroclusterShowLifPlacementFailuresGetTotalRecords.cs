@@ -1,0 +1,29 @@
+namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
+{
+    using GaldaLor.Ontapi.Validate;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Results for the metrocluster-show-lif-placement-failures-get-total-records API.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Metrocluster830.MetroclusterShowLifPlacementFailuresGetTotalRecordsResult")]
+    public class MetroclusterShowLifPlacementFailuresGetTotalRecordsResult : ApiResult
+    {
+        /// <summary>
+        /// Gets and sets the number of records matching the query.
+        /// Range : [0..18446744073709551615]
+        /// </summary>
+        [XmlElement("count")]
+        [Required]
+        [Range(0, 18446744073709551615)]
+        public decimal? Count { get; set; }
+    }
+
+    /// <summary>
+    /// This API was created due to the change in SDK version.
+    /// </summary>
+    [XmlRoot("metrocluster-show-lif-placement-failures-get-total-records")]
+    public class MetroclusterShowLifPlacementFailuresGetTotalRecords : NaApi<MetroclusterShowLifPlacementFailuresGetTotalRecordsResult>
+    {
+    }
+}

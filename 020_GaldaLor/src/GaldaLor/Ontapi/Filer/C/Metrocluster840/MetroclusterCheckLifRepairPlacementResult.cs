@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
+{
+    /// <summary>
+    /// ZAPI equivalent: metrocluster-check-lif-repair-placement:
+    /// 
+    /// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Metrocluster840.MetroclusterCheckLifRepairPlacementResult")]
+public class MetroclusterCheckLifRepairPlacementResult : ApiResult
+{}
+}

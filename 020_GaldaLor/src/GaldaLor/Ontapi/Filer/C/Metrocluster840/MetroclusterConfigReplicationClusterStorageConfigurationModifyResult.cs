@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
+{
+    /// <summary>
+    /// ZAPI equivalent: metrocluster-config-replication-cluster-storage-configuration-modify:
+    /// 
+    /// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Metrocluster840.MetroclusterConfigReplicationClusterStorageConfigurationModifyResult")]
+public class MetroclusterConfigReplicationClusterStorageConfigurationModifyResult : ApiResult
+{}
+}

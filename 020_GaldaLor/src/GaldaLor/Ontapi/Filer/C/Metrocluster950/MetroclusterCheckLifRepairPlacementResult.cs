@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+using System.Security.Cryptography.X509Certificates;
+namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
+{
+    /// <summary>
+    /// No fields beyond ApiResult. The namespace is unique to this type.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Metrocluster950.MetroclusterCheckLifRepairPlacementResult")]
+    public class MetroclusterCheckLifRepairPlacementResult: ApiResult 
+    {
+    }
+}

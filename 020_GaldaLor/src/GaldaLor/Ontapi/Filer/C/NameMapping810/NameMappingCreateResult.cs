@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.C.Types.NameMapping;
+
+namespace GaldaLor.Ontapi.Filer.C.NameMapping810 {
+[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping810.NameMappingCreateResult")]
+public partial class NameMappingCreateResult
+: ApiResult
+{
+    
+    
+        /// <summary>
+        /// Filled only when ReturnRecord was true. Otherwise it may be null.
+        /// </summary>
+        private DataONTAP.C.Types.NameMapping.NameMappingInfo[] ResultField;    
+    
+        [XmlArray("result")]
+        [XmlArrayItem("name-mapping-info")]
+        public DataONTAP.C.Types.NameMapping.NameMappingInfo[] Result
+        {
+            get { return ResultField; }
+            set { ResultField = value; }
+        }
+        
+}
+}
+#pragma warning restore 1591

@@ -1,0 +1,42 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.C.Types.NameMapping;
+
+
+using GaldaLor.Ontapi.Validate;
+namespace GaldaLor.Ontapi.Filer.C.NameMapping810 {
+[XmlRoot("name-mapping-unix-group-delete-user")]
+public partial class NameMappingUnixGroupDeleteUser
+:
+NaApi<NameMappingUnixGroupDeleteUserResult>
+{
+    
+    
+        /// <summary>
+        /// The user is removed from the named group. Both names are required.
+        /// </summary>
+        private System.String GroupNameField;    
+        [XmlElement("group-name")]
+        [Required]
+        public System.String GroupName
+        {
+            get { return GroupNameField; }
+            set { GroupNameField = value; }
+        }
+        
+    
+        private System.String UserNameField;    
+        [XmlElement("user-name")]
+        [Required]
+        public System.String UserName
+        {
+            get { return UserNameField; }
+            set { UserNameField = value; }
+        }
+        
+    
+}
+}
+#pragma warning restore 1591

@@ -1,0 +1,71 @@
+using System.Xml;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Events;
+using GaldaLor.Ontapi.Filer.C.NameMapping840;
+namespace GaldaLor.Ontapi.Filer.C.NameMapping840
+{
+	/// <summary>
+	/// The unix group add users API adds users to the specified existing
+	/// group.
+	///
+	/// This cluster-mode API must be invoked in the context of a Vserver.
+	/// </summary>
+	[XmlRoot("name-mapping-unix-group-add-users")]
+	public class NameMappingUnixGroupAddUsers : NaApi<NameMappingUnixGroupAddUsersResult> 
+	{
+	    /// <summary>
+	    /// Required; it names an existing group.
+	    /// </summary>
+	    private string GroupNameField;
+
+	    /// <summary>
+	    /// This is a single string, not an array, and it is sent as one user-list element, so any
+	    /// separators go to the server unchanged.
+	    /// </summary>
+	    private string UserListField;
+
+        /// <summary>
+        /// Group name to which users should be added.
+        /// </summary>
+        [XmlElement("group-name"), Required]
+        public string GroupName
+        {
+            get
+            {
+                return this.GroupNameField;
+            }
+            set
+            {
+                this.GroupNameField = value;
+            }
+        }
+
+        /// <summary>
+        /// List of users to be added to the specified group.
+        /// </summary>
+        [XmlElement("user-list"), Required]
+        public string UserList
+        {
+            get
+            {
+                return this.UserListField;
+            }
+            set
+            {
+                // The value is not split or checked before it is sent.
+                this.UserListField = value;
+            }
+        }
+	}
+
+
+	/// <summary>
+	/// Results for the <see cref="NameMappingUnixGroupAddUsers"/> API.
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixGroupAddUsersResult")]
+	public class NameMappingUnixGroupAddUsersResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Nameservice910 {
+    /// <summary>
+    /// Results element name: results
+    /// Results namespace: GaldaLor.Ontapi.Filer.C.Nameservice910.NameServiceUnixGroupFileonlyGetResult 
+    /// </summary>
+    [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nameservice910.NameServiceUnixGroupFileonlyGetResult")]
+    public class NameServiceUnixGroupFileonlyGetResult : ApiResult
+    {
+        /// <summary>
+        /// Required. A reply with no attributes element fails validation.
+        /// </summary>
+        [XmlArrayAttribute("attributes")]
+        [XmlArrayItemAttribute("name-service-unix-group-fileonly-info")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public DataONTAP.C.Types.Nameservice.NameServiceUnixGroupFileonlyInfo[] Attributes {
+            get
+            {
+                return this.AttributesField;
+            }
+            set
+            {
+                this.AttributesField = value;
+            }
+        }
+        private DataONTAP.C.Types.Nameservice.NameServiceUnixGroupFileonlyInfo[] AttributesField;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Nameservice910 {
+    /// <summary>
+    /// Results element name: results
+    /// Results namespace: GaldaLor.Ontapi.Filer.C.Nameservice910.NameserviceNsswitchDestroyResult 
+    /// </summary>
+    [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nameservice910.NameserviceNsswitchDestroyResult")]
+    public class NameserviceNsswitchDestroyResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Ndmp840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Request with no parameters. The whole request is the root element name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("ndmp-vserver-aware-mode-enable")]
+    public class NdmpVserverAwareModeEnable : NaApi<NdmpVserverAwareModeEnableResult> {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Ndmp840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty reply. Success or failure is carried by the ApiResult base.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Ndmp840.NdmpVserverAwareModeEnableResult")]
+    public class NdmpVserverAwareModeEnableResult : ApiResult {
+    }
+}

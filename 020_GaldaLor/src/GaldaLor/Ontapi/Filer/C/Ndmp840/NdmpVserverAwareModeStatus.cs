@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Ndmp840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Parameterless query whose answer is in NdmpVserverAwareModeStatusResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("ndmp-vserver-aware-mode-status")]
+    public class NdmpVserverAwareModeStatus : NaApi<NdmpVserverAwareModeStatusResult> {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Ndmp840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Parameterless request that turns the service off.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("ndmp-vserver-service-disable")]
+    public class NdmpVserverServiceDisable : NaApi<NdmpVserverServiceDisableResult> {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Ndmp840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Parameterless request that turns the service on.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("ndmp-vserver-service-enable")]
+    public class NdmpVserverServiceEnable : NaApi<NdmpVserverServiceEnableResult> {
+    }
+}

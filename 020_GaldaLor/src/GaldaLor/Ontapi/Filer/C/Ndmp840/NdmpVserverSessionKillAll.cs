@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Ndmp840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Ends all sessions. It takes no parameters and has no filter.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("ndmp-vserver-session-kill-all")]
+    public class NdmpVserverSessionKillAll : NaApi<NdmpVserverSessionKillAllResult> {
+    }
+}

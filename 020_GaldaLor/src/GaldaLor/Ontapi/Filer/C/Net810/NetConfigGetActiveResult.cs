@@ -1,0 +1,45 @@
+namespace GaldaLor.Ontapi.Filer.C.Net810
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Net;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.C;
+    using GaldaLor.Ontapi.Filer.C.Net810;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Result for the <c>net-config-get-active</c> API.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Net810.NetConfigGetActiveResult")]
+    public class NetConfigGetActiveResult : ApiResult
+    {
+        /// <summary>
+        /// Read from the net-config-info element. Stays null if the reply lacks that element,
+        /// despite Required.
+        /// </summary>
+        private NetConfigInfo NetConfigInfoField;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="NetConfigGetActiveResult" /> class.
+        /// </summary>
+        public NetConfigGetActiveResult()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the <c>net-config-info</c> element.
+        /// </summary>
+        /// <value>The value of the <c>net-config-info</c> element.</value>
+        [XmlElement(ElementName = "net-config-info")]
+        [Required]
+        public NetConfigInfo NetConfigInfo
+        {
+            // Shares the NetConfigInfo type with the persistent-config result, so the active and
+            // saved configurations can be compared field by field.
+            get { return this.NetConfigInfoField; }
+            set { this.NetConfigInfoField = value; }
+        }
+    }
+}

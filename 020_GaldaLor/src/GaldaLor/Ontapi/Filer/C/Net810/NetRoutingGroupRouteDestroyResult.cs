@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.C.Types.Net;
+
+namespace GaldaLor.Ontapi.Filer.C.Net810 {
+[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net810.NetRoutingGroupRouteDestroyResult")]
+public partial class NetRoutingGroupRouteDestroyResult
+: ApiResult
+{
+    
+}
+}
+#pragma warning restore 1591

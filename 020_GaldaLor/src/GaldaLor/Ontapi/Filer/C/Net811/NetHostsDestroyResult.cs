@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Net811
+{
+  using System.Xml.Serialization;
+  using System.Xml.Schema;
+
+  using GaldaLor.Ontapi.Validate;
+
+  /// <summary>
+  /// Results for the <see cref="NetHostsDestroy"/> API.
+  /// </summary>
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net811.NetHostsDestroyResult")]
+  public class NetHostsDestroyResult : ApiResult 
+  {
+  }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Net811
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Reply to net-interface-delete with nothing beyond the ApiResult fields.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net811.NetInterfaceDeleteResult")]
+    public class NetInterfaceDeleteResult : ApiResult
+    {
+        #pragma warning disable 169
+        #pragma warning restore 169
+    }
+}

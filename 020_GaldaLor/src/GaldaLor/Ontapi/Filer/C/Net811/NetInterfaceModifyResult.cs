@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Net811
+{
+    using System.Xml.Serialization;
+
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net811.NetInterfaceModifyResult")]
+    public class NetInterfaceModifyResult : ApiResult
+    {
+        #pragma warning disable 169
+        #pragma warning restore 169
+    }
+}

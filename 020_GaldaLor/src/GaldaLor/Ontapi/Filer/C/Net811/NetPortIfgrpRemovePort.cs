@@ -1,0 +1,51 @@
+namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    /// <summary>api class NetPortIfgrpRemovePort</summary>
+    [System.Xml.Serialization.XmlRootAttribute("net-port-ifgrp-remove-port")]
+    public class NetPortIfgrpRemovePort : NaApi<NetPortIfgrpRemovePortResult> {
+        
+        /// <summary>
+        /// All three inputs are Required to name the port leaving the group.
+        /// </summary>
+        private string IfgrpNameField;
+        
+        private string NodeField;
+        
+        private string PortField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ifgrp-name")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string IfgrpName {
+            get {
+                return this.IfgrpNameField;
+            }
+            set {
+                this.IfgrpNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("node")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string Node {
+            get {
+                return this.NodeField;
+            }
+            set {
+                this.NodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("port")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string Port {
+            get {
+                return this.PortField;
+            }
+            set {
+                this.PortField = value;
+            }
+        }
+    }
+}

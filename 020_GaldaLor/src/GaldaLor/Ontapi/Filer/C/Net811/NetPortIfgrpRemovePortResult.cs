@@ -1,0 +1,6 @@
+namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    /// <summary>api class NetPortIfgrpRemovePortResult</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net811.NetPortIfgrpRemovePortResult")]
+    public class NetPortIfgrpRemovePortResult : ApiResult {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    /// <summary>api class NetPortModifyResult</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net811.NetPortModifyResult")]
+    public class NetPortModifyResult : ApiResult {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    /// <summary>api class NetRouteAddResult</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net811.NetRouteAddResult")]
+    public class NetRouteAddResult : ApiResult {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+using DataONTAP.C.Types.Net;
+
+namespace GaldaLor.Ontapi.Filer.C.Net820 {
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("Manage Ontapi", "4.1")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net820.NetClusterPingResult")]
+   public partial class NetClusterPingResult : ApiResult {
+		public NetClusterPingResult() : base() {}
+   }
+}

@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+using DataONTAP.C.Types.Net;
+
+namespace GaldaLor.Ontapi.Filer.C.Net820 {
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("Manage Ontapi", "4.1")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.Xml.Serialization.XmlRootAttribute("net-config-set-persistent")]
+   public partial class NetConfigSetPersistent : NaApi<NetConfigSetPersistentResult> {
+		private NetConfigInfo NetConfigInfoField;
+
+      [System.Xml.Serialization.XmlElement("net-config-info")]
+      [Required]
+      public NetConfigInfo NetConfigInfo {
+         get {
+            return this.NetConfigInfoField;
+         }
+         set {
+            this.NetConfigInfoField = value;
+         }
+      }
+
+		public NetConfigSetPersistent() : base() {}
+	}
+}

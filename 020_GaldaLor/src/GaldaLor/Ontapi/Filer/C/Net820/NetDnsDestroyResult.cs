@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Net820 {
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("Manage Ontapi", "4.1")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net820.NetDnsDestroyResult")]
+   public partial class NetDnsDestroyResult : ApiResult {
+		public NetDnsDestroyResult() : base() {}
+	}
+}

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+using DataONTAP.C.Types.Net;
+
+namespace GaldaLor.Ontapi.Filer.C.Net820 {
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("Manage Ontapi", "4.1")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net820.NetGetAddressInfoResult")]
+   public partial class NetGetAddressInfoResult : ApiResult {
+		private NetAddressInfo[] HostResultField;
+
+      [System.Xml.Serialization.XmlArray("host-result")]
+      [System.Xml.Serialization.XmlArrayItem("net-address-info")]
+      [Required]
+      public NetAddressInfo[] HostResult {
+         get {
+            return this.HostResultField;
+         }
+         set {
+            this.HostResultField = value;
+         }
+      }
+
+		public NetGetAddressInfoResult() : base() {}
+	}
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Net820 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>No Description</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net820.NetPlacementCacheDeleteResult")]
+    public class NetPlacementCacheDeleteResult : ApiResult {
+    }
+}

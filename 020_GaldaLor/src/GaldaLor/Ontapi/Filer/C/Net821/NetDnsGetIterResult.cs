@@ -1,0 +1,64 @@
+namespace GaldaLor.Ontapi.Filer.C.Net821
+{
+    using System;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Return type for net-dns-get-iter API.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net821.NetDnsGetIterResult")]
+    public class NetDnsGetIterResult : ApiResult {
+        
+        /// <summary>
+        /// This holds one page of records. The array can be null when the page is empty.
+        /// </summary>
+        private DataONTAP.C.Types.Net.NetDnsInfo[] AttributesListField;
+        
+        /// <summary>
+        /// The value is fed back into NetDnsGetIter.Tag to continue paging. When it is absent,
+        /// there are no more pages.
+        /// </summary>
+        private string NextTagField;
+        
+        private Nullable<long> NumRecordsField;
+        
+        [XmlArray("attributes-list")]
+        [XmlArrayItem("net-dns-info")]
+        public DataONTAP.C.Types.Net.NetDnsInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        [XmlElement("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// This counts records in this page, not the total. It is marked required, with a range of
+        /// 0 to 4294967295.
+        /// </summary>
+        [XmlElement("num-records")]
+        [Required()]
+        [Range(0, 4294967295)]
+        public Nullable<long> NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Net821 {
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Net;
+    
+    
+    /// <summary>
+    /// Carries no fields. There is nothing to read back after a delete.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net821.NetVlanDeleteResult")]
+    public class NetVlanDeleteResult : ApiResult {
+    }
+}

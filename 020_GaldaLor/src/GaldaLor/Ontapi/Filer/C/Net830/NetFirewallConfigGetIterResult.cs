@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+using DataONTAP.C.Types.Net;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Net830 {
+	/// <summary>
+	/// One page of firewall configurations plus the tag for the next page.
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Net830.NetFirewallConfigGetIterResult")]
+	public class NetFirewallConfigGetIterResult : ApiResult {
+		[XmlArray("attributes-list")]
+		[XmlArrayItem("net-firewall-config-info")]
+		public NetFirewallConfigInfo[] AttributesList {
+			get;
+			set;
+		}
+		[XmlElement("next-tag")]
+		public string NextTag {
+			get;
+			set;
+		}
+		/// <summary>
+		/// Required and may be 0; a null NextTag ends the paging.
+		/// </summary>
+		[XmlElement("num-records")]
+		[Required]
+		[Range(0L, 4294967295L)]
+		public long? NumRecords {
+			get;
+			set;
+		}
+	}
+}

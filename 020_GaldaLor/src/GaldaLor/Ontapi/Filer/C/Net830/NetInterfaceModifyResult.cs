@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.C.Net830 {
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Net;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Results from the
+    /// &lt;a href=#netkit/net-interface-modify.xml&gt;net-interface-
+    /// modify&lt;/a&gt; API
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net830.NetInterfaceModifyResult")]
+    public partial class NetInterfaceModifyResult : 
+            ApiResult {
+    }
+}

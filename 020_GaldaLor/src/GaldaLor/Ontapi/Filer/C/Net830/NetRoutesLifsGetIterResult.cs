@@ -1,0 +1,65 @@
+using DataONTAP.C.WebClient;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.Filer.C.Net830;
+using DataONTAP.C.Errors;
+using log4net;
+using System;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+using DataONTAP.C.Types.Net;
+
+namespace GaldaLor.Ontapi.Filer.C.Net830 {
+ [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Net830.NetRoutesLifsGetIterResult")]
+    public partial class NetRoutesLifsGetIterResult : ApiResult
+    {
+        
+        /// <summary>
+        /// The class is one page of route-to-interface records. A null NextTag ends the paging.
+        /// </summary>
+        private NetVsRoutesLifInfo[] AttributesListField;
+        
+        private string NextTagField;
+        
+        /// <summary>
+        /// This is required and has no Specified flag, with a range of 0 to 4294967295.
+        /// </summary>
+        private long? NumRecordsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("net-vs-routes-lif-info")]
+        public NetVsRoutesLifInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Pass this back as the request tag to continue.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Required]
+        [Range(0, 4294967295)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+ }
+}

@@ -1,0 +1,34 @@
+using DataONTAP.C.WebClient;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.Filer.C.Net830;
+using DataONTAP.C.Errors;
+using log4net;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+using DataONTAP.C.Types.Net;
+
+namespace GaldaLor.Ontapi.Filer.C.Net830 {
+ [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Net830.NetSanLifPlacementGetResult")]
+    public partial class NetSanLifPlacementGetResult : ApiResult
+    {
+        
+        /// <summary>
+        /// The class is the placement reply, with lif-placement-info items inside a "lif-placement"
+        /// wrapper that is marked required. The array is null if the element is absent.
+        /// </summary>
+        private LifPlacementInfo[] LifPlacementField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("lif-placement")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("lif-placement-info")]
+        [Required()]
+        public LifPlacementInfo[] LifPlacement {
+            get {
+                return this.LifPlacementField;
+            }
+            set {
+                this.LifPlacementField = value;
+            }
+        }
+ }
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+using DataONTAP.C.Types.Net;
+
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Util;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Net831 {
+    /// <summary>
+    /// Results of calling net-interface-revert
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net831.NetInterfaceRevertResult")]
+    public class NetInterfaceRevertResult : ApiResult {
+    }
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+using DataONTAP.C.Types.Net;
+
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Util;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Net831 {
+    /// <summary>
+    /// Results of calling net-ipspaces-destroy
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net831.NetIpspacesDestroyResult")]
+    public class NetIpspacesDestroyResult : ApiResult {
+    }
+}

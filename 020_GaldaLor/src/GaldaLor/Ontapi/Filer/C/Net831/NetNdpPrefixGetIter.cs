@@ -1,0 +1,74 @@
+using System;
+using System.Xml.Serialization;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.Net;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Net831
+{
+    /// <summary>
+    /// Paged prefix query driven by Tag and NextTag.
+    /// </summary>
+    [XmlRoot("net-ndp-prefix-get-iter")]
+    public class NetNdpPrefixGetIter : NaApi<NetNdpPrefixGetIterResult>
+    {
+          private NetNdpPrefixInfo[] DesiredAttributesField;
+          [XmlArray("desired-attributes")]
+          [XmlArrayItem("net-ndp-prefix-info")]
+          public NetNdpPrefixInfo[] DesiredAttributes { get { return this.DesiredAttributesField; } set { this.DesiredAttributesField = value; } } // element@END
+
+          /// <summary>
+          /// Must lie between 1 and 4294967295 when set; null leaves max-records out.
+          /// </summary>
+          private System.Nullable<long> MaxRecordsField;
+          [XmlElement("max-records")]
+          [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
+          public System.Nullable<long> MaxRecords {
+              get { return this.MaxRecordsField; }
+              // Clearing to null resets MaxRecordsSpecified so nothing is serialized.
+              set {
+                  this.MaxRecordsField = value;
+                  MaxRecordsSpecified = value != null;
+              }
+          } // element@END
+          [XmlIgnore()]
+          public bool MaxRecordsSpecified;
+
+          /// <summary>
+          /// Optional filter template.
+          /// </summary>
+          private NetNdpPrefixInfo[] QueryField;
+          [XmlArray("query")]
+          [XmlArrayItem("net-ndp-prefix-info")]
+          public NetNdpPrefixInfo[] Query { get { return this.QueryField; } set { this.QueryField = value; } } // element@END
+
+          private string TagField;
+          [XmlElement("tag")]
+          public string Tag { get { return this.TagField; } set { this.TagField = value; } } // element@END
+    } // type@Classic
+
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net831.NetNdpPrefixGetIterResult")]
+    public class NetNdpPrefixGetIterResult : ApiResult
+    {
+          /// <summary>
+          /// Can be null on an empty page.
+          /// </summary>
+          private NetNdpPrefixInfo[] AttributesListField;
+          [XmlArray("attributes-list")]
+          [XmlArrayItem("net-ndp-prefix-info")]
+          public NetNdpPrefixInfo[] AttributesList { get { return this.AttributesListField; } set { this.AttributesListField = value; } } // element@END
+
+          private string NextTagField;
+          [XmlElement("next-tag")]
+          public string NextTag { get { return this.NextTagField; } set { this.NextTagField = value; } } // element@END
+
+          /// <summary>
+          /// Required; zero is allowed.
+          /// </summary>
+          private System.Nullable<long> NumRecordsField;
+          [XmlElement("num-records")]
+          [GaldaLor.Ontapi.Validate.Required]
+          [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+          public System.Nullable<long> NumRecords { get { return this.NumRecordsField; } set { this.NumRecordsField = value; } } // element@END
+    } // type@Classic
+} // ns@15183adb0fb848f5a14a59382a3e9004

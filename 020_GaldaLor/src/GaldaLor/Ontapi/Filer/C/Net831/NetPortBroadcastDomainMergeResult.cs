@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Net831 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using DataONTAP.C.Types.Net;
+
+    /// <summary>
+    /// Merge reply carries no fields. Only ApiResult's shared members apply.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Net831.NetPortBroadcastDomainMergeResult")]
+    
+    public class NetPortBroadcastDomainMergeResult : ApiResult {
+        
+    }
+}

@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.Net831 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using DataONTAP.C.Types.Net;
+
+    /// <summary>
+    /// Reply to adding a port to an interface group has no fields.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Net831.NetPortIfgrpAddPortResult")]
+    
+    public class NetPortIfgrpAddPortResult : ApiResult {
+        
+    }
+}

@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+namespace GaldaLor.Ontapi.Filer.C.Net840
+{
+    /// <remarks/>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net840.NetHostsDestroyResult")]
+    public class NetHostsDestroyResult : ApiResult
+    { 
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Xml.Serialization;
+using DataONTAP.C.Types.Net;
+using GaldaLor.Ontapi.Validate;
+namespace GaldaLor.Ontapi.Filer.C.Net840
+{
+    /// <remarks/>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net840.NetInterfaceGetIterResult")]
+    public class NetInterfaceGetIterResult : ApiResult
+    { 
+        /// <remarks/>
+        [XmlArray("attributes-list")] [XmlArrayItem("net-interface-info")]
+        public NetInterfaceInfo[] AttributesList{get; set;}
+
+        /// <remarks/>
+        [XmlElement("next-tag")]
+        public string NextTag{get; set;}
+        /// <remarks/>
+        [XmlElement("num-records")] 
+        [Required]
+        [Range(0, 4294967295)]
+        public Int64? NumRecords{get; set;}
+
+    }
+}

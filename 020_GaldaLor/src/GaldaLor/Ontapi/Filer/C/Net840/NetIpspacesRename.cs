@@ -1,0 +1,34 @@
+namespace GaldaLor.Ontapi.Filer.C.Net840
+{
+	using System.Xml.XPath;
+	using System.Xml.Serialization;
+	using log4net;
+	using GaldaLor.Ontapi.Server;
+
+	/// <summary>
+	/// Request for the net-ipspaces-rename call. It renames the IP space to NewName, and both names
+	/// are required.
+	/// </summary>
+	[XmlRootAttribute("net-ipspaces-rename")]
+	public class NetIpspacesRename : NaApi<NetIpspacesRenameResult>
+	{
+		private string IpspaceField;
+		private string NewNameField;
+
+		[XmlElement("ipspace")]
+		[Validate.Required()]
+		public string Ipspace
+		{
+			set { IpspaceField = value; }
+			get { return IpspaceField; }
+		}
+
+		[XmlElement("new-name")]
+		[Validate.Required()]
+		public string NewName
+		{
+			set { NewNameField = value; }
+			get { return NewNameField; }
+		}
+	}
+}

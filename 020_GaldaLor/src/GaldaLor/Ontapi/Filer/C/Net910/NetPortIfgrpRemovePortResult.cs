@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Net910
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Ifgrp remove port result element.
+    /// </summary>
+    [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net910.NetPortIfgrpRemovePortResult")]
+    public class NetPortIfgrpRemovePortResult : ApiResult 
+    {
+    }
+}

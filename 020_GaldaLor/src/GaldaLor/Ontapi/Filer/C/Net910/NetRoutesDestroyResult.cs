@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Net910
+{
+    /// <summary>
+    /// Has no fields; the outcome is carried by ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="results", Namespace="GaldaLor.Ontapi.Filer.C.Net910.NetRoutesDestroyResult")]
+    public class NetRoutesDestroyResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,55 @@
+namespace GaldaLor.Ontapi.Filer.C.Net930
+{
+	using System;
+	using System.Xml;
+	using System.Xml.Serialization;
+	using GaldaLor.Ontapi;
+	using GaldaLor.Ontapi.Validate;
+	using DataONTAP.C.Types.Filer;
+	using DataONTAP.C.Types.Net;
+
+	/// <summary>
+	/// <para>This class encapsulates the result object for NetArpActiveEntryGetIter</para>
+	/// </summary>
+	[XmlRoot(ElementName="results",Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetArpActiveEntryGetIterResult")]
+	public class NetArpActiveEntryGetIterResult : ApiResult
+	{
+		/// <summary>
+		/// One page of a paged listing. Keep calling with NextTag until NextTag comes back null.
+		/// </summary>
+		private NetArpOperationalInfo[] AttributesListField;
+		private string NextTagField;
+		private long? NumRecordsField;
+		/// <summary>
+		/// <para>Information about all the entries in the ARP list actively being used to send an IP request.</para>
+		/// </summary>
+		[XmlArray("attributes-list")]
+		[XmlArrayItem("net-arp-operational-info")]
+		public NetArpOperationalInfo[] AttributesList
+		{
+			get { return AttributesListField; }
+			set { AttributesListField = value; }
+		}
+		/// <summary>
+		/// <para>The opaque token that represents the next record to be retrieved in a subsequent "get-iter" call. If the API has
+		/// retrieved all the matching information, the "next-tag" field will not be returned in the response.</para>
+		/// </summary>
+		[XmlElement("next-tag")]
+		public string NextTag
+		{
+			get { return NextTagField; }
+			set { NextTagField = value; }
+		}
+		/// <summary>
+		/// <para>The total number of records returned in the current iteration. Range: [0..2^32-1]. <p>Attributes: required</p></para>
+		/// </summary>
+		[XmlElement("num-records")]
+		[Required()]
+		[Range(0L,4294967295L)]
+		public long? NumRecords
+		{
+			get { return NumRecordsField; }
+			set { NumRecordsField = value; }
+		}
+	}
+}

@@ -1,0 +1,61 @@
+namespace GaldaLor.Ontapi.Filer.C.Net930
+{
+	using System.Xml;
+	using System.Xml.Serialization;
+	using GaldaLor.Ontapi;
+	using GaldaLor.Ontapi.Validate;
+	using DataONTAP.C.Types.Filer;
+	using DataONTAP.C.Types.Net;
+
+	/// <summary>
+	/// <para>This class encapsulates the result object for NetArpActiveEntryGet</para>
+	/// </summary>
+	[XmlRoot(ElementName="results",Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetArpActiveEntryGetResult")]
+	public class NetArpActiveEntryGetResult : ApiResult
+	{
+		/// <summary>
+		/// The result maps the "results" element under a namespace made from this class's full
+		/// name. Renaming or moving the class breaks that mapping unless the namespace string is
+		/// changed to match.
+		/// </summary>
+		private NetArpOperationalInfo[] AttributesField;
+		private string IpspaceField;
+		private string MacAddressField;
+		/// <summary>
+		/// <para>Use this element to display the ARP entry. <p>Attributes: required</p></para>
+		/// </summary>
+		[XmlArray("attributes")]
+		[XmlArrayItem("net-arp-operational-info")]
+		[Required()]
+		public NetArpOperationalInfo[] Attributes
+		{
+			get { return AttributesField; }
+			set { AttributesField = value; }
+		}
+		/// <summary>
+		/// <para>There are three categories of IPspaces: "Default", "System" and "User". Each ONTAP cluster has singleton instance
+		/// of the first two category. The "Default" IPspace contains the reserved loopback addresses 127.0.0.1/8 for IPv4 and
+		/// ::1/128 for IPv6. The "System" IPspace contains the loopback address 127.0.0.1/8 for IPv4, the wildcard address 0.0.0.0/0
+		/// for IPv4 and ::/0 for IPv6, the broadcast IPv4 address 255.255.255.255/32 and the link local addresses 169.254.0.0/16
+		/// for IPv4 and fe80::/10 for IPv6. This API will display the IPspace that the ARP table entry belongs to if the IPspace
+		/// is not in the list of system IPspaces that possess non-routable IP addresses. <p>Attributes: required</p></para>
+		/// </summary>
+		[XmlElement("ipspace")]
+		[Required()]
+		public string Ipspace
+		{
+			get { return IpspaceField; }
+			set { IpspaceField = value; }
+		}
+		/// <summary>
+		/// <para>Use this element to display the MAC address in the ARP entry. <p>Attributes: required</p></para>
+		/// </summary>
+		[XmlElement("mac-address")]
+		[Required()]
+		public string MacAddress
+		{
+			get { return MacAddressField; }
+			set { MacAddressField = value; }
+		}
+	}
+}

@@ -1,0 +1,74 @@
+namespace GaldaLor.Ontapi.Filer.C.Net930 {
+    
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Types.Net;
+
+    /// <summary>
+    /// Iterate over a list of failover groups.
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetFailoverGroupGetIterResult")]
+    public class NetFailoverGroupGetIterResult : ApiResult {
+        
+        /// <summary>
+        /// One page of groups; may be null when the page is empty.
+        /// </summary>
+        private NetFailoverGroupInfo[] AttributesListField;
+        
+        [XmlArray("attributes-list")]
+        [XmlArrayItem("net-failover-group-info")]
+        public NetFailoverGroupInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <summary>
+        /// When absent, the iteration is done; a present tag must be sent back as Tag within 60
+        /// seconds or it expires.
+        /// </summary>
+        private string NextTagField;
+        /// <summary>
+        /// The value of this element (if returned) should
+        /// be passed into the subsequent call to retrieve next
+        /// set of entries. This operation is complete
+        /// when the data returned does not return this tag.
+        /// Once returned, this tag
+        /// remains valid for 60 seconds. If the subsequent call
+        /// with a valid tag is not made within 60 seconds, the
+        /// system releases all the Zephyr resources it had assigned
+        /// to that tag.
+        ///</summary>
+        [XmlElement("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required count of records in this page, in the range 0 to 4294967295.
+        /// </summary>
+        private long? NumRecordsField;
+        /// <summary>
+        /// The number of records returned in this call.
+        ///</summary>
+        [XmlElement("num-records")]
+        [Required()]
+        [Range(0, 4294967295)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace GaldaLor.Ontapi.Filer.C.Net930
+{
+    #region Request
+    /// <summary>
+    /// Turns off the listed health monitors for an IPspace. Both HealthMonitors and Ipspace are
+    /// required here, so "Default" is not applied automatically.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("net-port-health-monitor-disable")]
+    public class NetPortHealthMonitorDisable : GaldaLor.Ontapi.Filer.C.NaApi<NetPortHealthMonitorDisableResult>
+    {
+        /// <summary>
+        ///  Set of Health Monitors
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute("health-monitors")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("netport-degraded-reason")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string[] HealthMonitors { get; set; }
+
+        /// <summary>
+        ///  IPspace that the broadcast domain and ports belong to.
+        ///  The default value when this element is not specified is "Default"
+        ///  
+        ///  Valid values are:
+        ///  &lt;ul&gt;
+        ///  &lt;li&gt;"Cluster":IPspace for ports that reside on the same cluster&lt;/li&gt;
+        ///  &lt;li&gt;"Default":the Default IPspace&lt;/li&gt;
+        ///  &lt;/ul&gt;
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("ipspace")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Ipspace { get; set; }
+
+    }
+    #endregion
+
+    #region Result
+    /// <summary>
+    /// Output
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortHealthMonitorDisableResult")]
+    public class NetPortHealthMonitorDisableResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    {
+    }
+    #endregion
+}

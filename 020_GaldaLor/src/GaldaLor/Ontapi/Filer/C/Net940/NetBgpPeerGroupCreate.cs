@@ -1,0 +1,75 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C.Types;
+using GaldaLor.Ontapi.Validate;
+using System.Management.Automation;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Net940
+{
+    /// <summary>Creates a BGP peer group and associates vserver to it</summary>
+    ///<remarks>Applies to V_CLUSTER</remarks>
+    [XmlRoot("net-bgp-peer-group-create")]
+    public class NetBgpPeerGroupCreate : NaApi<NetBgpPeerGroupCreateResult>
+    {
+    
+        private string BgpLifField;
+        ///<summary>Gets or sets <para>Name of the BGP LIF</para> of the <code>net-bgp-peer-group-create</code> API.</summary>
+        [XmlElement("bgp-lif")]
+        [Required()]
+        public string BgpLif {
+            get { return BgpLifField; }
+            set { BgpLifField = value; }
+        }
+    
+        private string IpspaceField;
+        ///<summary>Gets or sets <para>IPspace for which this peer-group will be created </para> of the <code>net-bgp-peer-group-create</code> API.</summary>
+        [XmlElement("ipspace")]
+        [Required()]
+        public string Ipspace {
+            get { return IpspaceField; }
+            set { IpspaceField = value; }
+        }
+    
+        private string PeerAddressField;
+        ///<summary>Gets or sets <para>Peer IP address</para> of the <code>net-bgp-peer-group-create</code> API.</summary>
+        [XmlElement("peer-address")]
+        [Required()]
+        public string PeerAddress {
+            get { return PeerAddressField; }
+            set { PeerAddressField = value; }
+        }
+    
+        private Nullable<int> PeerAsnField;
+        ///<summary>Gets or sets <para>Peer AS</para> of the <code>net-bgp-peer-group-create</code> API.</summary>
+        [XmlElement("peer-asn")]
+        [Required()]
+        [Range(0,65535)]
+        public Nullable<int> PeerAsn {
+            get { return PeerAsnField; }
+            set { PeerAsnField = value; }
+        }
+    
+        private string PeerGroupField;
+        ///<summary>Gets or sets <para>Name of the BGP peer-group which needs to be created.</para> of the <code>net-bgp-peer-group-create</code> API.</summary>
+        [XmlElement("peer-group")]
+        [Required()]
+        public string PeerGroup {
+            get { return PeerGroupField; }
+            set { PeerGroupField = value; }
+        }
+    
+        private string[] VserverListField;
+        ///<summary>Gets or sets <para>List of Vservers that need to be associated with BGP peer-group
+        /// </para> of the <code>net-bgp-peer-group-create</code> API.</summary>
+        [XmlArray("vserver-list")]
+        [Required()]
+        [XmlArrayItem("vserver-name")]
+        public string[] VserverList {
+            get { return VserverListField; }
+            set { VserverListField = value; }
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using DataONTAP.C.Types.Net;
+using GaldaLor.Ontapi.Validate;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Net940
+{
+	/// <summary>
+	///  <para>
+	///  Get all NDP default router information matching the specified selector.
+	///  </para>
+	/// </summary>
+	[XmlRootAttribute("net-ndp-default-router-get-iter")]
+	public class NetNdpDefaultRouterGetIter : NaApi<NetNdpDefaultRouterGetIterResult> {
+		/// <summary>
+		/// desired-attributes must be supplied for this call to succeed.
+		/// </summary>
+		private NetNdpDefaultRouterInfo[] DesiredAttributesField;
+		private System.Nullable<long> MaxRecordsField;
+		private NetNdpDefaultRouterInfo[] QueryField;
+		private string TagField;
+		/// <summary>
+		/// <para>
+		/// The desired-attributes specifies a query object that limits the fields returned from each matching object. You must use desired-attributes in your query to complete successful execution of the net-ndp-default-router-get-iter object.
+		/// </para>
+		/// </summary>
+		[XmlArrayAttribute("desired-attributes")]
+		[XmlArrayItemAttribute("net-ndp-default-router-info")]
+		public NetNdpDefaultRouterInfo[] DesiredAttributes {
+			get {
+				return this.DesiredAttributesField;
+			}
+			set {
+				this.DesiredAttributesField = value;
+			}
+		}
+		/// <summary>
+		/// <para>
+		/// Maximum number of NDP router information to return in this call. The default value for the maximum number of records is 20.
+		/// </para>
+		/// </summary>
+		[XmlElementAttribute("max-records")]
+		[Range(1,4294967295)]
+		public System.Nullable<long> MaxRecords {
+			get {
+				return this.MaxRecordsField;
+			}
+			set {
+				this.MaxRecordsField = value;
+				this.MaxRecordsSpecified = (value != null);
+			}
+		}
+		/// <remarks/>
+		[XmlIgnoreAttribute()]
+		public bool MaxRecordsSpecified;
+		/// <summary>
+		/// <para>
+		/// The query specifies net-ndp-default-router-get-iter objects for which you want to retrieve NDP information. If no queries are specified, all NDP routers will be returned. If no NDP objects match the provided information, an EINVALIDINPUT error is returned. <br /> <strong>Attention:</strong> Query on all the fields is not supported.
+		/// </para>
+		/// </summary>
+		[XmlArrayAttribute("query")]
+		[XmlArrayItemAttribute("net-ndp-default-router-info")]
+		public NetNdpDefaultRouterInfo[] Query {
+			get {
+				return this.QueryField;
+			}
+			set {
+				this.QueryField = value;
+			}
+		}
+		/// <summary>
+		/// <para>
+		/// This field is set as "next tag" by the previous call to indicate where in the table to continue returning results.
+		/// </para>
+		/// </summary>
+		[XmlElementAttribute("tag")]
+		public string Tag {
+			get {
+				return this.TagField;
+			}
+			set {
+				this.TagField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Net940
+{
+	/// <summary>
+	/// Paged broadcast-domain listing, in the standard get-iter shape.
+	/// </summary>
+	[XmlRoot("net-port-broadcast-domain-get-iter")]
+    public class NetPortBroadcastDomainGetIter : NaApi<NetPortBroadcastDomainGetIterResult>
+	{
+        /// <summary>
+        /// A null array leaves field selection to the interface.
+        /// </summary>
+        private DataONTAP.C.Types.Net.NetPortBroadcastDomainInfo[] DesiredAttributesField;
+        /// <summary>
+        /// As a result of this invocation, &lt;net-port-broadcast-domain-info&gt; objects that match the specified parameters &lt;query&gt; are generated and made available to the client. This variable describes fields of those &lt;net-port-broadcast-domain-info&gt; objects that are to be included in the output. If &lt;desired-attributes&gt; parameter is not provided, fields that have valid, non-default values will be included in the output &lt;attributes-list&gt;. Fields for which user doesn't have READ access will not be included.
+        /// </summary>
+		[XmlArray("desired-attributes")]
+        [XmlArrayItem("net-port-broadcast-domain-info")]
+        public DataONTAP.C.Types.Net.NetPortBroadcastDomainInfo[] DesiredAttributes
+        {
+            get { return this.DesiredAttributesField; }
+            set { this.DesiredAttributesField = value; }
+        }
+        
+        /// <summary>
+        /// This is nullable so that leaving it unset omits max-records.
+        /// </summary>
+        private long? MaxRecordsField;
+        /// <summary>
+        /// The maximum number of objects to return in response to this query.  If not specified, the default is to return 100 records.  If more records are available than the specified amount, the response will contain both the first <max-records> ontap objects as well as a <next-tag> element, which can be used by a subsequent query to retrieve the next set of returned objects.
+        /// </summary>
+		[XmlElement("max-records")]
+        [Range(1, (long)UInt32.MaxValue)]
+        public long? MaxRecords
+        {
+            // The value is emitted only while MaxRecordsSpecified is true.
+            get { return this.MaxRecordsField; }
+            set
+            {
+                // The value and its flag are updated together in this setter.
+                this.MaxRecordsField = value;
+                // A non-null value sets the XmlSerializer flag that writes max-records; null
+                // clears it. The range is 1..4294967295.
+                MaxRecordsSpecified = (null != value);
+            }
+        }
+		/// <summary>
+		/// XmlIgnore keeps the flag out of the XML.
+		/// </summary>
+		[XmlIgnore]
+        public bool MaxRecordsSpecified;
+        
+        /// <summary>
+        /// Items serialize as net-port-broadcast-domain-info inside query, and their set fields act
+        /// as filters.
+        /// </summary>
+        private DataONTAP.C.Types.Net.NetPortBroadcastDomainInfo[] QueryField;
+        /// <summary>
+        /// Restrict the list of <net-port-broadcast-domain-info> objects to those objects that match this query.
+        /// </summary>
+		[XmlArray("query")]
+        [XmlArrayItem("net-port-broadcast-domain-info")]
+        public DataONTAP.C.Types.Net.NetPortBroadcastDomainInfo[] Query
+        {
+            get { return this.QueryField; }
+            set { this.QueryField = value; }
+        }
+        
+        /// <summary>
+        /// Pass the previous reply's NextTag here to resume; null starts from the first page.
+        /// </summary>
+        private string TagField;
+        /// <summary>
+        /// Tag from previously returned record where query was terminated before end of table due to max-records constraint.
+        /// </summary>
+		[XmlElement("tag")]
+        public string Tag
+        {
+            get { return this.TagField; }
+            set { this.TagField = value; }
+        }
+	}
+}

@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Nfs810
+{
+    /// <remarks/>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Nfs810.NfsDisableResult")]
+    public class NfsDisableResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs810 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    ///Destroy the NFS service for the Vserver context
+    /// </summary>
+    [XmlRoot("nfs-service-destroy")]
+    public class NfsServiceDestroy : NaApi<NfsServiceDestroyResult> {
+    }
+}

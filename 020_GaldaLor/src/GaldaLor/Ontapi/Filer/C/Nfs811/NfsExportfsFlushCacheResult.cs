@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs811
+{
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Filer.C;
+
+  /// <summary>
+  /// The reply has no fields of its own.
+  /// </summary>
+  [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Nfs811.NfsExportfsFlushCacheResult")]
+  public class NfsExportfsFlushCacheResult : ApiResult
+  {
+  }
+}

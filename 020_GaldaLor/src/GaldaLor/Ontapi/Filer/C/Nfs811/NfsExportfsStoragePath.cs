@@ -1,0 +1,33 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs811
+{
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Filer.C;
+  using GaldaLor.Ontapi.Validate;
+  using GaldaLor.Ontapi.Filer.C.Nfs811;
+  using GaldaLor.Ontapi.Filer.C.Cluster81;
+  using GaldaLor.Ontapi.Filer.C.Vif80;
+  
+  /// <summary>
+  /// Requests the actual storage path behind an exported pathname.
+  /// </summary>
+  [XmlRoot("nfs-exportfs-storage-path")]
+  public class NfsExportfsStoragePath : NaApi<NfsExportfsStoragePathResult>
+  {
+    
+    private string PathnameField;
+    
+    [XmlElement("pathname")]
+    [Required()]
+    public string Pathname
+    {
+      get
+      {
+        return this.PathnameField;
+      }
+      set
+      {
+        this.PathnameField = value;
+      }
+    }
+  }
+}

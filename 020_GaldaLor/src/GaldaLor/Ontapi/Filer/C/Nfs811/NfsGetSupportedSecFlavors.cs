@@ -1,0 +1,17 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs811
+{
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Filer.C;
+  using GaldaLor.Ontapi.Validate;
+  using GaldaLor.Ontapi.Filer.C.Nfs811;
+  using GaldaLor.Ontapi.Filer.C.Cluster81;
+  using GaldaLor.Ontapi.Filer.C.Vif80;
+  
+  /// <summary>
+  /// Takes no inputs; the request is only the root element.
+  /// </summary>
+  [XmlRoot("nfs-get-supported-sec-flavors")]
+  public class NfsGetSupportedSecFlavors : NaApi<NfsGetSupportedSecFlavorsResult>
+  {
+  }
+}

@@ -1,0 +1,37 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs811
+{
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Filer.C;
+  using GaldaLor.Ontapi.Validate;
+  using GaldaLor.Ontapi.Filer.C.Nfs811;
+  using GaldaLor.Ontapi.Filer.C.Cluster81;
+  using GaldaLor.Ontapi.Filer.C.Vif80;
+  
+  /// <summary>
+  /// Reply listing security flavors as sec-flavor-info items.
+  /// </summary>
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs811.NfsGetSupportedSecFlavorsResult")]
+  public class NfsGetSupportedSecFlavorsResult : ApiResult
+  {
+    
+    private DataONTAP.C.Types.Nfs.SecFlavorInfo[] SecFlavorField;
+    
+    /// <summary>
+    /// Null when the sec-flavor wrapper is missing from the reply.
+    /// </summary>
+    [XmlArray("sec-flavor")]
+    [XmlArrayItem("sec-flavor-info")]
+    [Required()]
+    public DataONTAP.C.Types.Nfs.SecFlavorInfo[] SecFlavor
+    {
+      get
+      {
+        return this.SecFlavorField;
+      }
+      set
+      {
+        this.SecFlavorField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,34 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs811
+{
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Filer.C;
+  using GaldaLor.Ontapi.Validate;
+  using GaldaLor.Ontapi.Filer.C.Nfs811;
+  using GaldaLor.Ontapi.Filer.C.Cluster81;
+  using GaldaLor.Ontapi.Filer.C.Vif80;
+  
+  /// <summary>
+  /// Removes hosts from monitoring; the hosts element is Required.
+  /// </summary>
+  [XmlRoot("nfs-monitor-remove")]
+  public class NfsMonitorRemove : NaApi<NfsMonitorRemoveResult>
+  {
+    
+    private string[] HostsField;
+    
+    [XmlArray("hosts")]
+    [XmlArrayItem("hostaddr")]
+    [Required()]
+    public string[] Hosts
+    {
+      get
+      {
+        return this.HostsField;
+      }
+      set
+      {
+        this.HostsField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    /// <summary>
+    /// RESULT for the "nfs-enable" API
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("NDepend", "ND1203:ClassesShouldNotHavePublicInstanceFields", Justification="Generated data class of the Network APIs")]
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs820.NfsEnableResult")]
+    public class NfsEnableResult : ApiResult {
+    }
+}

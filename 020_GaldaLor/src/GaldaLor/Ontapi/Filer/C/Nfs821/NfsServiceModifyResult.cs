@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs821
+{
+    /// <summary>
+    /// Reply to the settings change; it has no members, so only the base result is read.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs821.NfsServiceModifyResult")]
+    public class NfsServiceModifyResult : ApiResult {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs821
+{
+    /// <summary>
+    /// Asks whether the NFS service is running; the request carries no parameters.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("nfs-status")]
+    public class NfsStatus : NaApi<NfsStatusResult> {
+    }
+}

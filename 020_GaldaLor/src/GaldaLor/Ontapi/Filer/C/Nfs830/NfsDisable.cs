@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs830 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+
+    /// <summary>
+    ///NfsDisable is a strongly typed class that is
+    ///responsible for serializing the request into XML.
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("nfs-disable")]
+    public class NfsDisable : NaApi<NfsDisableResult> {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs830 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+
+    /// <summary>
+    ///NfsDisable is a strongly typed class that is
+    ///responsible for serializing the result into an XML document.
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs830.NfsDisableResult")]
+    public class NfsDisableResult : ApiResult {
+    }
+}

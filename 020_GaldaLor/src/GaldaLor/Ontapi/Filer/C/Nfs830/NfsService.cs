@@ -1,0 +1,1016 @@
+using System;
+using GaldaLor.Ontapi.Validate;
+using System.Management.Automation;
+using System.Xml.Serialization;
+using _vserver=GaldaLor.Ontapi.Filer.C.Vserver800;
+using DataONTAP.C.Types.Nfs;
+
+namespace GaldaLor.Ontapi.Filer.C.Nfs830
+{
+    #region nfs-service-create
+    /// <summary>
+    /// Request body for creating the file-sharing service. Every setting is optional and is written
+    /// only when given, so an untouched instance serializes to an empty root element. XmlSerializer
+    /// writes the elements in the order the properties are declared, so reordering properties
+    /// changes the XML element order.
+    /// </summary>
+    [XmlRoot("nfs-service-create")]
+    public class NfsServiceCreate : NaApi<NfsServiceCreateResult>
+    {
+        /// <summary>
+        /// Each nullable value-type setting has a backing field and a public bool named
+        /// &lt;Property&gt;Specified. XmlSerializer reads the Specified member to decide whether to
+        /// emit the element. XmlIgnore keeps the flag itself out of the XML.
+        /// </summary>
+        private bool? AuthSysExtendedGroupsField;
+        [XmlIgnore]
+        public bool AuthSysExtendedGroupsSpecified;
+        /// <summary>
+        /// String settings have no Specified flag. XmlSerializer omits a null string element, while
+        /// an empty string is still written as an empty element.
+        /// </summary>
+        private string ChownModeField;
+        private string DefaultWindowsGroupField;
+        private string DefaultWindowsUserField;
+        private bool? EnableEjukeboxField;
+        [XmlIgnore]
+        public bool EnableEjukeboxSpecified;
+        private int? ExtendedGroupsLimitField;
+        [XmlIgnore]
+        public bool ExtendedGroupsLimitSpecified;
+        private bool? IsMountRootonlyEnabledField;
+        [XmlIgnore]
+        public bool IsMountRootonlyEnabledSpecified;
+        private bool? IsNetgroupDnsDomainSearchField;
+        [XmlIgnore]
+        public bool IsNetgroupDnsDomainSearchSpecified;
+        private bool? IsNfsAccessEnabledField;
+        [XmlIgnore]
+        public bool IsNfsAccessEnabledSpecified;
+        private bool? IsNfsRootonlyEnabledField;
+        [XmlIgnore]
+        public bool IsNfsRootonlyEnabledSpecified;
+        private bool? IsNfsv2EnabledField;
+        [XmlIgnore]
+        public bool IsNfsv2EnabledSpecified;
+        private bool? IsNfsv3ConnectionDropEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv3ConnectionDropEnabledSpecified;
+        private bool? IsNfsv3EnabledField;
+        [XmlIgnore]
+        public bool IsNfsv3EnabledSpecified;
+        private bool? IsNfsv3FsidChangeEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv3FsidChangeEnabledSpecified;
+        private bool? IsNfsv4FsidChangeEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv4FsidChangeEnabledSpecified;
+        private bool? IsNfsv4NumericIdsEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv4NumericIdsEnabledSpecified;
+        private bool? IsNfsv40AclEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv40AclEnabledSpecified;
+        private bool? IsNfsv40EnabledField;
+        [XmlIgnore]
+        public bool IsNfsv40EnabledSpecified;
+        private bool? IsNfsv40MigrationEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv40MigrationEnabledSpecified;
+        private bool? IsNfsv40ReadDelegationEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv40ReadDelegationEnabledSpecified;
+        private bool? IsNfsv40ReferralsEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv40ReferralsEnabledSpecified;
+        private bool? IsNfsv40ReqOpenConfirmEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv40ReqOpenConfirmEnabledSpecified;
+        private bool? IsNfsv40WriteDelegationEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv40WriteDelegationEnabledSpecified;
+        private bool? IsNfsv41AclEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41AclEnabledSpecified;
+        private bool? IsNfsv41AclPreserveEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41AclPreserveEnabledSpecified;
+        private bool? IsNfsv41EnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41EnabledSpecified;
+        private bool? IsNfsv41MigrationEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41MigrationEnabledSpecified;
+        private bool? IsNfsv41PnfsEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41PnfsEnabledSpecified;
+        private bool? IsNfsv41PnfsStripedVolumesEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41PnfsStripedVolumesEnabledSpecified;
+        private bool? IsNfsv41ReadDelegationEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41ReadDelegationEnabledSpecified;
+        private bool? IsNfsv41ReferralsEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41ReferralsEnabledSpecified;
+        private bool? IsNfsv41StateProtectionEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41StateProtectionEnabledSpecified;
+        private bool? IsNfsv41WriteDelegationEnabledField;
+        [XmlIgnore]
+        public bool IsNfsv41WriteDelegationEnabledSpecified;
+        private bool? IsValidateQtreeExportEnabledField;
+        [XmlIgnore]
+        public bool IsValidateQtreeExportEnabledSpecified;
+        private bool? IsVstorageEnabledField;
+        [XmlIgnore]
+        public bool IsVstorageEnabledSpecified;
+        private bool? MapUnknownUidToDefaultWindowsUserField;
+        [XmlIgnore]
+        public bool MapUnknownUidToDefaultWindowsUserSpecified;
+        private int? MountdPortField;
+        [XmlIgnore]
+        public bool MountdPortSpecified;
+        private string NameServiceLookupProtocolField;
+        private int? Nfsv4AclMaxAcesField;
+        [XmlIgnore]
+        public bool Nfsv4AclMaxAcesSpecified;
+        private long? Nfsv4GraceSecondsField;
+        [XmlIgnore]
+        public bool Nfsv4GraceSecondsSpecified;
+        private string Nfsv4IdDomainField;
+        private long? Nfsv4LeaseSecondsField;
+        [XmlIgnore]
+        public bool Nfsv4LeaseSecondsSpecified;
+        private string Nfsv41ImplementationIdDomainField;
+        private string Nfsv41ImplementationIdNameField;
+        private long? Nfsv41ImplementationIdTimeField;
+        /// <summary>
+        /// This flag is a property, unlike the sibling flags, which are fields. XmlSerializer
+        /// honours the Specified pattern for either form, so serialization behaves the same.
+        /// </summary>
+        [XmlIgnore]
+        public bool Nfsv41ImplementationIdTimeSpecified { get; set; }
+        private int? Nfsv4xSessionNumSlotsField;
+        [XmlIgnore]
+        public bool Nfsv4xSessionNumSlotsSpecified;
+        private int? Nfsv4xSessionSlotReplyCacheSizeField;
+        [XmlIgnore]
+        public bool Nfsv4xSessionSlotReplyCacheSizeSpecified;
+        private int? NlmPortField;
+        [XmlIgnore]
+        public bool NlmPortSpecified;
+        private int? NsmPortField;
+        [XmlIgnore]
+        public bool NsmPortSpecified;
+        private string NtfsUnixSecurityOpsField;
+        /// <summary>
+        /// With no Specified flag, a null array writes no permitted-enc-types wrapper at all. An
+        /// empty array writes an empty wrapper element.
+        /// </summary>
+        private string[] PermittedEncTypesField;
+        private bool? ReturnRecordField;
+        [XmlIgnore]
+        public bool ReturnRecordSpecified;
+        private long? RpcsecCtxHighField;
+        [XmlIgnore]
+        public bool RpcsecCtxHighSpecified;
+        private long? RpcsecCtxIdleField;
+        [XmlIgnore]
+        public bool RpcsecCtxIdleSpecified;
+        private int? RquotadPortField;
+        [XmlIgnore]
+        public bool RquotadPortSpecified;
+        private bool? ShowmountField;
+        [XmlIgnore]
+        public bool ShowmountSpecified;
+        
+        /// <summary>
+        /// Null leaves the element out entirely, so a server default applies. An explicit false is
+        /// sent as false.
+        /// </summary>
+        [XmlElement("auth-sys-extended-groups")]
+        public bool? AuthSysExtendedGroups
+        {
+            get
+            {
+                return this.AuthSysExtendedGroupsField;
+            }
+            // The setter keeps the Specified flag in step with the value. Null clears the flag so
+            // the element is left out, and any non-null value, including false, sets it. Assigning
+            // the flag directly and then setting the property overwrites the flag. Setting the
+            // flag to false after a value suppresses the element while the value is kept.
+            set
+            {
+                this.AuthSysExtendedGroupsField = value;
+                this.AuthSysExtendedGroupsSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// Null leaves chown-mode out. The value is sent as written, with no check on its content.
+        /// </summary>
+        [XmlElement("chown-mode")]
+        public string ChownMode
+        {
+            get
+            {
+                return this.ChownModeField;
+            }
+            set
+            {
+                this.ChownModeField = value;
+            }
+        }
+        [XmlElement("default-windows-group")]
+        public string DefaultWindowsGroup
+        {
+            get
+            {
+                return this.DefaultWindowsGroupField;
+            }
+            set
+            {
+                this.DefaultWindowsGroupField = value;
+            }
+        }
+        [XmlElement("default-windows-user")]
+        public string DefaultWindowsUser
+        {
+            get
+            {
+                return this.DefaultWindowsUserField;
+            }
+            set
+            {
+                this.DefaultWindowsUserField = value;
+            }
+        }
+        [XmlElement("enable-ejukebox")]
+        public bool? EnableEjukebox
+        {
+            get
+            {
+                return this.EnableEjukeboxField;
+            }
+            set
+            {
+                this.EnableEjukeboxField = value;
+                this.EnableEjukeboxSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// The Range bounds are declared here and sent as given. The setter itself accepts any int,
+        /// including values outside 32 to 1024.
+        /// </summary>
+        [Range(32, 1024)]
+        [XmlElement("extended-groups-limit")]
+        public int? ExtendedGroupsLimit
+        {
+            get
+            {
+                return this.ExtendedGroupsLimitField;
+            }
+            set
+            {
+                this.ExtendedGroupsLimitField = value;
+                this.ExtendedGroupsLimitSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-mount-rootonly-enabled")]
+        public bool? IsMountRootonlyEnabled
+        {
+            get
+            {
+                return this.IsMountRootonlyEnabledField;
+            }
+            set
+            {
+                this.IsMountRootonlyEnabledField = value;
+                this.IsMountRootonlyEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-netgroup-dns-domain-search")]
+        public bool? IsNetgroupDnsDomainSearch
+        {
+            get
+            {
+                return this.IsNetgroupDnsDomainSearchField;
+            }
+            set
+            {
+                this.IsNetgroupDnsDomainSearchField = value;
+                this.IsNetgroupDnsDomainSearchSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfs-access-enabled")]
+        public bool? IsNfsAccessEnabled
+        {
+            get
+            {
+                return this.IsNfsAccessEnabledField;
+            }
+            set
+            {
+                this.IsNfsAccessEnabledField = value;
+                this.IsNfsAccessEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfs-rootonly-enabled")]
+        public bool? IsNfsRootonlyEnabled
+        {
+            get
+            {
+                return this.IsNfsRootonlyEnabledField;
+            }
+            set
+            {
+                this.IsNfsRootonlyEnabledField = value;
+                this.IsNfsRootonlyEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv2-enabled")]
+        public bool? IsNfsv2Enabled
+        {
+            get
+            {
+                return this.IsNfsv2EnabledField;
+            }
+            set
+            {
+                this.IsNfsv2EnabledField = value;
+                this.IsNfsv2EnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv3-connection-drop-enabled")]
+        public bool? IsNfsv3ConnectionDropEnabled
+        {
+            get
+            {
+                return this.IsNfsv3ConnectionDropEnabledField;
+            }
+            set
+            {
+                this.IsNfsv3ConnectionDropEnabledField = value;
+                this.IsNfsv3ConnectionDropEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv3-enabled")]
+        public bool? IsNfsv3Enabled
+        {
+            get
+            {
+                return this.IsNfsv3EnabledField;
+            }
+            set
+            {
+                this.IsNfsv3EnabledField = value;
+                this.IsNfsv3EnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv3-fsid-change-enabled")]
+        public bool? IsNfsv3FsidChangeEnabled
+        {
+            get
+            {
+                return this.IsNfsv3FsidChangeEnabledField;
+            }
+            set
+            {
+                this.IsNfsv3FsidChangeEnabledField = value;
+                this.IsNfsv3FsidChangeEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv4-fsid-change-enabled")]
+        public bool? IsNfsv4FsidChangeEnabled
+        {
+            get
+            {
+                return this.IsNfsv4FsidChangeEnabledField;
+            }
+            set
+            {
+                this.IsNfsv4FsidChangeEnabledField = value;
+                this.IsNfsv4FsidChangeEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv4-numeric-ids-enabled")]
+        public bool? IsNfsv4NumericIdsEnabled
+        {
+            get
+            {
+                return this.IsNfsv4NumericIdsEnabledField;
+            }
+            set
+            {
+                this.IsNfsv4NumericIdsEnabledField = value;
+                this.IsNfsv4NumericIdsEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv40-acl-enabled")]
+        public bool? IsNfsv40AclEnabled
+        {
+            get
+            {
+                return this.IsNfsv40AclEnabledField;
+            }
+            set
+            {
+                this.IsNfsv40AclEnabledField = value;
+                this.IsNfsv40AclEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv40-enabled")]
+        public bool? IsNfsv40Enabled
+        {
+            get
+            {
+                return this.IsNfsv40EnabledField;
+            }
+            set
+            {
+                this.IsNfsv40EnabledField = value;
+                this.IsNfsv40EnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv40-migration-enabled")]
+        public bool? IsNfsv40MigrationEnabled
+        {
+            get
+            {
+                return this.IsNfsv40MigrationEnabledField;
+            }
+            set
+            {
+                this.IsNfsv40MigrationEnabledField = value;
+                this.IsNfsv40MigrationEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv40-read-delegation-enabled")]
+        public bool? IsNfsv40ReadDelegationEnabled
+        {
+            get
+            {
+                return this.IsNfsv40ReadDelegationEnabledField;
+            }
+            set
+            {
+                this.IsNfsv40ReadDelegationEnabledField = value;
+                this.IsNfsv40ReadDelegationEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv40-referrals-enabled")]
+        public bool? IsNfsv40ReferralsEnabled
+        {
+            get
+            {
+                return this.IsNfsv40ReferralsEnabledField;
+            }
+            set
+            {
+                this.IsNfsv40ReferralsEnabledField = value;
+                this.IsNfsv40ReferralsEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv40-req-open-confirm-enabled")]
+        public bool? IsNfsv40ReqOpenConfirmEnabled
+        {
+            get
+            {
+                return this.IsNfsv40ReqOpenConfirmEnabledField;
+            }
+            set
+            {
+                this.IsNfsv40ReqOpenConfirmEnabledField = value;
+                this.IsNfsv40ReqOpenConfirmEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv40-write-delegation-enabled")]
+        public bool? IsNfsv40WriteDelegationEnabled
+        {
+            get
+            {
+                return this.IsNfsv40WriteDelegationEnabledField;
+            }
+            set
+            {
+                this.IsNfsv40WriteDelegationEnabledField = value;
+                this.IsNfsv40WriteDelegationEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-acl-enabled")]
+        public bool? IsNfsv41AclEnabled
+        {
+            get
+            {
+                return this.IsNfsv41AclEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41AclEnabledField = value;
+                this.IsNfsv41AclEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-acl-preserve-enabled")]
+        public bool? IsNfsv41AclPreserveEnabled
+        {
+            get
+            {
+                return this.IsNfsv41AclPreserveEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41AclPreserveEnabledField = value;
+                this.IsNfsv41AclPreserveEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-enabled")]
+        public bool? IsNfsv41Enabled
+        {
+            get
+            {
+                return this.IsNfsv41EnabledField;
+            }
+            set
+            {
+                this.IsNfsv41EnabledField = value;
+                this.IsNfsv41EnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-migration-enabled")]
+        public bool? IsNfsv41MigrationEnabled
+        {
+            get
+            {
+                return this.IsNfsv41MigrationEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41MigrationEnabledField = value;
+                this.IsNfsv41MigrationEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-pnfs-enabled")]
+        public bool? IsNfsv41PnfsEnabled
+        {
+            get
+            {
+                return this.IsNfsv41PnfsEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41PnfsEnabledField = value;
+                this.IsNfsv41PnfsEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-pnfs-striped-volumes-enabled")]
+        public bool? IsNfsv41PnfsStripedVolumesEnabled
+        {
+            get
+            {
+                return this.IsNfsv41PnfsStripedVolumesEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41PnfsStripedVolumesEnabledField = value;
+                this.IsNfsv41PnfsStripedVolumesEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-read-delegation-enabled")]
+        public bool? IsNfsv41ReadDelegationEnabled
+        {
+            get
+            {
+                return this.IsNfsv41ReadDelegationEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41ReadDelegationEnabledField = value;
+                this.IsNfsv41ReadDelegationEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-referrals-enabled")]
+        public bool? IsNfsv41ReferralsEnabled
+        {
+            get
+            {
+                return this.IsNfsv41ReferralsEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41ReferralsEnabledField = value;
+                this.IsNfsv41ReferralsEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-state-protection-enabled")]
+        public bool? IsNfsv41StateProtectionEnabled
+        {
+            get
+            {
+                return this.IsNfsv41StateProtectionEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41StateProtectionEnabledField = value;
+                this.IsNfsv41StateProtectionEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-nfsv41-write-delegation-enabled")]
+        public bool? IsNfsv41WriteDelegationEnabled
+        {
+            get
+            {
+                return this.IsNfsv41WriteDelegationEnabledField;
+            }
+            set
+            {
+                this.IsNfsv41WriteDelegationEnabledField = value;
+                this.IsNfsv41WriteDelegationEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-validate-qtree-export-enabled")]
+        public bool? IsValidateQtreeExportEnabled
+        {
+            get
+            {
+                return this.IsValidateQtreeExportEnabledField;
+            }
+            set
+            {
+                this.IsValidateQtreeExportEnabledField = value;
+                this.IsValidateQtreeExportEnabledSpecified = (value != null);
+            }
+        }
+        [XmlElement("is-vstorage-enabled")]
+        public bool? IsVstorageEnabled
+        {
+            get
+            {
+                return this.IsVstorageEnabledField;
+            }
+            set
+            {
+                this.IsVstorageEnabledField = value;
+                this.IsVstorageEnabledSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// Like every bool? setting here, this one has three states: null means not sent, and true
+        /// or false means sent.
+        /// </summary>
+        [XmlElement("map-unknown-uid-to-default-windows-user")]
+        public bool? MapUnknownUidToDefaultWindowsUser
+        {
+            get
+            {
+                return this.MapUnknownUidToDefaultWindowsUserField;
+            }
+            set
+            {
+                this.MapUnknownUidToDefaultWindowsUserField = value;
+                this.MapUnknownUidToDefaultWindowsUserSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// Port settings are limited to 1 through 65535, the valid TCP and UDP port numbers other
+        /// than 0. The same bounds apply to nlm-port, nsm-port and rquotad-port.
+        /// </summary>
+        [Range(1, 65535)]
+        [XmlElement("mountd-port")]
+        public int? MountdPort
+        {
+            get
+            {
+                return this.MountdPortField;
+            }
+            set
+            {
+                this.MountdPortField = value;
+                this.MountdPortSpecified = (value != null);
+            }
+        }
+        [XmlElement("name-service-lookup-protocol")]
+        public string NameServiceLookupProtocol
+        {
+            get
+            {
+                return this.NameServiceLookupProtocolField;
+            }
+            set
+            {
+                this.NameServiceLookupProtocolField = value;
+            }
+        }
+        /// <summary>
+        /// Declared bounds are 192 to 1024 entries. A value such as 100 falls below the declared
+        /// minimum but is still stored by the setter.
+        /// </summary>
+        [Range(192, 1024)]
+        [XmlElement("nfsv4-acl-max-aces")]
+        public int? Nfsv4AclMaxAces
+        {
+            get
+            {
+                return this.Nfsv4AclMaxAcesField;
+            }
+            set
+            {
+                this.Nfsv4AclMaxAcesField = value;
+                this.Nfsv4AclMaxAcesSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// The upper bound 4294967295 is the largest unsigned 32-bit value. It exceeds int's
+        /// maximum of 2147483647, which is why this setting and the other seconds and counter
+        /// settings are long rather than int.
+        /// </summary>
+        [Range(0, 4294967295)]
+        [XmlElement("nfsv4-grace-seconds")]
+        public long? Nfsv4GraceSeconds
+        {
+            get
+            {
+                return this.Nfsv4GraceSecondsField;
+            }
+            set
+            {
+                this.Nfsv4GraceSecondsField = value;
+                this.Nfsv4GraceSecondsSpecified = (value != null);
+            }
+        }
+        [XmlElement("nfsv4-id-domain")]
+        public string Nfsv4IdDomain
+        {
+            get
+            {
+                return this.Nfsv4IdDomainField;
+            }
+            set
+            {
+                this.Nfsv4IdDomainField = value;
+            }
+        }
+        [Range(0, 4294967295)]
+        [XmlElement("nfsv4-lease-seconds")]
+        public long? Nfsv4LeaseSeconds
+        {
+            get
+            {
+                return this.Nfsv4LeaseSecondsField;
+            }
+            set
+            {
+                this.Nfsv4LeaseSecondsField = value;
+                this.Nfsv4LeaseSecondsSpecified = (value != null);
+            }
+        }
+        [XmlElement("nfsv41-implementation-id-domain")]
+        public string Nfsv41ImplementationIdDomain
+        {
+            get
+            {
+                return this.Nfsv41ImplementationIdDomainField;
+            }
+            set
+            {
+                this.Nfsv41ImplementationIdDomainField = value;
+            }
+        }
+        [XmlElement("nfsv41-implementation-id-name")]
+        public string Nfsv41ImplementationIdName
+        {
+            get
+            {
+                return this.Nfsv41ImplementationIdNameField;
+            }
+            set
+            {
+                this.Nfsv41ImplementationIdNameField = value;
+            }
+        }
+        /// <summary>
+        /// No Range is declared here, so any long is accepted and only nullness controls whether
+        /// the element is sent.
+        /// </summary>
+        [XmlElement("nfsv41-implementation-id-time")]
+        public long? Nfsv41ImplementationIdTime
+        {
+            get
+            {
+                return this.Nfsv41ImplementationIdTimeField;
+            }
+            set
+            {
+                this.Nfsv41ImplementationIdTimeField = value;
+                // The flag is assigned without "this.", but it refers to the same instance
+                // property as the "this." form used elsewhere.
+                Nfsv41ImplementationIdTimeSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// Declared bounds are 1 to 2000 slots.
+        /// </summary>
+        [Range(1, 2000)]
+        [XmlElement("nfsv4x-session-num-slots")]
+        public int? Nfsv4xSessionNumSlots
+        {
+            get
+            {
+                return this.Nfsv4xSessionNumSlotsField;
+            }
+            set
+            {
+                this.Nfsv4xSessionNumSlotsField = value;
+                this.Nfsv4xSessionNumSlotsSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// Declared bounds are 512 to 4096.
+        /// </summary>
+        [Range(512, 4096)]
+        [XmlElement("nfsv4x-session-slot-reply-cache-size")]
+        public int? Nfsv4xSessionSlotReplyCacheSize
+        {
+            get
+            {
+                return this.Nfsv4xSessionSlotReplyCacheSizeField;
+            }
+            set
+            {
+                this.Nfsv4xSessionSlotReplyCacheSizeField = value;
+                this.Nfsv4xSessionSlotReplyCacheSizeSpecified = (value != null);
+            }
+        }
+        [Range(1, 65535)]
+        [XmlElement("nlm-port")]
+        public int? NlmPort
+        {
+            get
+            {
+                return this.NlmPortField;
+            }
+            set
+            {
+                this.NlmPortField = value;
+                this.NlmPortSpecified = (value != null);
+            }
+        }
+        [Range(1, 65535)]
+        [XmlElement("nsm-port")]
+        public int? NsmPort
+        {
+            get
+            {
+                return this.NsmPortField;
+            }
+            set
+            {
+                this.NsmPortField = value;
+                this.NsmPortSpecified = (value != null);
+            }
+        }
+        [XmlElement("ntfs-unix-security-ops")]
+        public string NtfsUnixSecurityOps
+        {
+            get
+            {
+                return this.NtfsUnixSecurityOpsField;
+            }
+            set
+            {
+                this.NtfsUnixSecurityOpsField = value;
+            }
+        }
+        /// <summary>
+        /// Each entry is written as a &lt;string&gt; child inside the permitted-enc-types wrapper.
+        /// </summary>
+        [XmlArray("permitted-enc-types")]
+        [XmlArrayItem("string")]
+        public string[] PermittedEncTypes
+        {
+            get
+            {
+                return this.PermittedEncTypesField;
+            }
+            set
+            {
+                this.PermittedEncTypesField = value;
+            }
+        }
+        /// <summary>
+        /// Sent like any other optional flag. Whether the reply carries the created record depends
+        /// on the server. The result's Result array is null when no result element comes back.
+        /// </summary>
+        [XmlElement("return-record")]
+        public bool? ReturnRecord
+        {
+            get
+            {
+                return this.ReturnRecordField;
+            }
+            set
+            {
+                this.ReturnRecordField = value;
+                this.ReturnRecordSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// Declared bounds are 0 to 4294967295, the same range as rpcsec-ctx-idle.
+        /// </summary>
+        [Range(0, 4294967295)]
+        [XmlElement("rpcsec-ctx-high")]
+        public long? RpcsecCtxHigh
+        {
+            get
+            {
+                return this.RpcsecCtxHighField;
+            }
+            set
+            {
+                this.RpcsecCtxHighField = value;
+                this.RpcsecCtxHighSpecified = (value != null);
+            }
+        }
+        [Range(0, 4294967295)]
+        [XmlElement("rpcsec-ctx-idle")]
+        public long? RpcsecCtxIdle
+        {
+            get
+            {
+                return this.RpcsecCtxIdleField;
+            }
+            set
+            {
+                this.RpcsecCtxIdleField = value;
+                this.RpcsecCtxIdleSpecified = (value != null);
+            }
+        }
+        [Range(1, 65535)]
+        [XmlElement("rquotad-port")]
+        public int? RquotadPort
+        {
+            get
+            {
+                return this.RquotadPortField;
+            }
+            set
+            {
+                this.RquotadPortField = value;
+                this.RquotadPortSpecified = (value != null);
+            }
+        }
+        [XmlElement("showmount")]
+        public bool? Showmount
+        {
+            get
+            {
+                return this.ShowmountField;
+            }
+            set
+            {
+                this.ShowmountField = value;
+                this.ShowmountSpecified = (value != null);
+            }
+        }
+
+    }
+
+    /// <summary>
+    /// Reply to the create request. The root element is bound to this namespace, so the XML being
+    /// deserialized must carry the same namespace to match.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs830.NfsServiceCreateResult")]
+    public class NfsServiceCreateResult : ApiResult
+    {
+        /// <summary>
+        /// Filled from the &lt;result&gt; wrapper, with one NfsInfo for each nfs-info child. It
+        /// stays null when the wrapper is absent and becomes empty when the wrapper has no
+        /// children.
+        /// </summary>
+        private NfsInfo[] ResultField;
+        [XmlArray("result")]
+        [XmlArrayItem("nfs-info")]
+        public NfsInfo[] Result
+        {
+            get
+            {
+                return this.ResultField;
+            }
+            set
+            {
+                this.ResultField = value;
+            }
+        }        
+    }
+    #endregion
+
+    #region nfs-service-destroy
+    /// <summary>
+    /// Destroy request with no parameters, so it serializes to an empty nfs-service-destroy
+    /// element. NfsServiceDestroyResult is the reply type it is bound to.
+    /// </summary>
+    [XmlRoot("nfs-service-destroy")]
+    public class NfsServiceDestroy : NaApi<NfsServiceDestroyResult>
+    {
+    }
+    #endregion
+}

@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs831 
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Result object for NfsServiceDestroy
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Nfs831.NfsServiceDestroyResult")]
+    public class NfsServiceDestroyResult : ApiResult
+    {  
+     
+    }
+}

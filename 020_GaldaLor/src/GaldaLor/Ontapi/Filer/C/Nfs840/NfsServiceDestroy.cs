@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi;
+
+
+namespace GaldaLor.Ontapi.Filer.C.Nfs840 {
+    /// <summary>
+    /// ZAPI Used to destroy all NFS services. If NFS service is already stopped,
+    /// then it will simply return success. If NFS exports exist when performing this operation,
+    /// the operation will fail.
+    /// </summary>
+    [XmlRoot("nfs-service-destroy")]
+    public class NfsServiceDestroy : NaApi<NfsServiceDestroyResult>
+    {
+    }
+}

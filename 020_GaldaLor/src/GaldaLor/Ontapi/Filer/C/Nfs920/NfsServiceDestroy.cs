@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs920 {
+    using System.Xml.Serialization;
+    
+    
+    [XmlRootAttribute("nfs-service-destroy")]
+    public partial class NfsServiceDestroy : NaApi<NfsServiceDestroyResult> {
+    }
+}

@@ -1,0 +1,7 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs920 {
+    using System.Xml.Serialization;
+    
+    [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs920.NfsServiceDestroyResult")]
+    public partial class NfsServiceDestroyResult : ApiResult {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using System.Runtime.CompilerServices;
+
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Nfs960
+{
+	[System.Xml.Serialization.XmlRootAttribute("nfs-enable")]
+	public partial class NfsEnable : NaApi<NfsEnableResult>
+	{
+	}
+}

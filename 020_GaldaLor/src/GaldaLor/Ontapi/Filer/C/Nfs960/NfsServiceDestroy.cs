@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs960 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// No fields, so the request serializes as an empty "nfs-service-destroy" element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("nfs-service-destroy")]
+    public class NfsServiceDestroy : NaApi<NfsServiceDestroyResult> {
+        
+        
+    }
+}

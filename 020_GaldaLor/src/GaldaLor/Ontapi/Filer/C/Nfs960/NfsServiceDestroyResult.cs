@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Nfs960 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Carries no data; only the fields inherited from ApiResult apply.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs960.NfsServiceDestroyResult")]
+    public class NfsServiceDestroyResult : ApiResult {
+    }
+}

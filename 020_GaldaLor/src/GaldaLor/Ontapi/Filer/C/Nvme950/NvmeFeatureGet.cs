@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Nvme950
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Request with no parameters. Only the root element is sent.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("nvme-feature-get")]
+    public class NvmeFeatureGet : NaApi<NvmeFeatureGetResult>
+    {
+    }
+}

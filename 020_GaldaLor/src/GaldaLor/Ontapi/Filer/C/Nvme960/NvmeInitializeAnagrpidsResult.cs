@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.Nvme;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+/// <summary>
+/// Empty result that confirms the initialization.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nvme960.NvmeInitializeAnagrpidsResult")]
+public class NvmeInitializeAnagrpidsResult : ApiResult {
+}
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Xml.Serialization;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.Nvme;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+/// <summary>
+/// One page of NVMe interface records.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nvme960.NvmeInterfaceGetIterResult")]
+public class NvmeInterfaceGetIterResult : ApiResult {
+    
+    private NvmeInterfaceInfo[] attributesListField;
+    
+    private string nextTagField;
+    
+    private System.Nullable<long> numRecordsField;
+    
+    [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+    [System.Xml.Serialization.XmlArrayItemAttribute("nvme-interface-info")]
+    public NvmeInterfaceInfo[] AttributesList {
+        get {
+            return this.attributesListField;
+        }
+        set {
+            this.attributesListField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+    public string NextTag {
+        get {
+            return this.nextTagField;
+        }
+        set {
+            this.nextTagField = value;
+        }
+    }
+    
+    /// <summary>
+    /// Required count, held to the range 0 to 4294967295.
+    /// </summary>
+    [GaldaLor.Ontapi.Validate.Required]
+    [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+    [System.Xml.Serialization.XmlElementAttribute("num-records")]
+    public System.Nullable<long> NumRecords {
+        get {
+            return this.numRecordsField;
+        }
+        set {
+            this.numRecordsField = value;
+        }
+    }
+}
+}

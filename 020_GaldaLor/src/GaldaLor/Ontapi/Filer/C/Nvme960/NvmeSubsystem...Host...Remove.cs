@@ -1,0 +1,58 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    /// <summary>
+    /// Removes host associated with given subsystem.
+    /// <b>Transport input:</b>
+    /// <ul>
+    /// <li>An XML DOM object, or null for XML transport (See RequestDocument property of <see cref="NaElement"/>)</li>
+    /// <li>An HTTP timeout object, or null (Sets the HTTP timeout on the request)</li>
+    /// </ul>
+    /// <b>Transport output:</b>
+    /// <ul>
+    /// <li>An XML DOM object, or null</li>
+    /// <li>An HTTP timeout object, or null</li>
+    /// </ul>
+    /// <b>Filer permissions required:</b> "nvme"<br>
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("nvme-subsystem-host-remove")]
+    public class NvmeSubsystemHostRemove : NaApi<NvmeSubsystemHostRemoveResult> {
+        /// <summary>Host NQN as a 255 char UTF-8 encoded null-terminated string.</summary>
+        [System.Xml.Serialization.XmlElement("host-nqn")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string HostNqn {
+            // The host NQN is limited to 255 UTF-8 characters. It must name the host that was
+            // added to this subsystem.
+            get {
+                return HostNqnField;
+            }
+            set {
+                HostNqnField = value;
+            }
+        }
+        private string HostNqnField;
+
+        /// <summary>Name of the NVMe NVM subsystem.</summary>
+        [System.Xml.Serialization.XmlElement("subsystem")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Subsystem {
+            get {
+                return SubsystemField;
+            }
+            set {
+                SubsystemField = value;
+            }
+        }
+        /// <summary>
+        /// Both host-nqn and subsystem are required to pick the association to remove.
+        /// </summary>
+        private string SubsystemField;
+    }
+
+    /// <summary>
+    /// This result shares the root name "results" and is kept apart by its namespace.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Nvme960.NvmeSubsystemHostRemoveResult")]
+    public class NvmeSubsystemHostRemoveResult : ApiResult {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using System.Runtime.CompilerServices;
+
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Nvme960
+{
+	[System.Xml.Serialization.XmlRootAttribute("nvme-subsystem-os-type-list")]
+	public partial class NvmeSubsystemOsTypeList : NaApi<NvmeSubsystemOsTypeListResult>
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Perf821 {	// C.Perf.PerfArchiveConfigModify
+	/// <summary>
+	/// Result class for request class PerfArchiveConfigModify
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Perf821.PerfArchiveConfigModifyResult")]
+	public class PerfArchiveConfigModifyResult : ApiResult {
+	}
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Perf831
+{
+    /// <summary>
+    /// Empty result: success is carried by the base ApiResult alone.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Perf831.PerfArchiveModifyResult")]
+    public class PerfArchiveModifyResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Perf831
+{
+    /// <summary>
+    /// Empty result; success comes from ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Perf831.PerfPresetCreateResult")]
+    public class PerfPresetCreateResult : ApiResult
+    {
+    }
+}

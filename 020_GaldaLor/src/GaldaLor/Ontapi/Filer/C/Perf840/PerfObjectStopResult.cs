@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Perf840
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Result of the "perf-object-stop" ONTAPI (not officially released) command
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Perf840.PerfObjectStopResult")]
+    public class PerfObjectStopResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Perf920
+{
+	/// <summary>
+	/// The stop reply has no fields.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Perf920.PerfAwaStopResult")]
+	public class PerfAwaStopResult : ApiResult
+	{
+	}
+}

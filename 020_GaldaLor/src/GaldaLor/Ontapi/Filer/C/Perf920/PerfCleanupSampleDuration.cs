@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Perf920
+{
+	/// <summary>
+	/// Request with no parameters; the root element alone names the call.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("perf-cleanup-sample-duration")]
+	public class PerfCleanupSampleDuration : NaApi<PerfCleanupSampleDurationResult>
+	{
+	}
+}

@@ -1,0 +1,20 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos810
+{
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Validate;
+  using System.Management.Automation;
+  using DataONTAP.C.Types.Qos;
+  using System.CodeDom.Compiler;
+  using System.Diagnostics.CodeAnalysis;
+
+  /// <summary>
+  /// Destroy returns no fields; the class exists so the generic NaApi request has a concrete result
+  /// type to deserialize into.
+  /// </summary>
+  [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code.")]
+  
+  [XmlRoot("results",Namespace="GaldaLor.Ontapi.Filer.C.Qos810.QosPolicyReadAheadDestroyResult")]
+  public class QosPolicyReadAheadDestroyResult : ApiResult
+  {
+  }
+}

@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos810
+{
+    using DataONTAP.C.Types.Qos;
+    using GaldaLor.Ontapi.Filer.C.Cm;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Response element for the <see cref="QosStreamDestroy"/> API.
+    ///  No response output is returned.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Qos810.QosStreamDestroyResult")]
+    public class QosStreamDestroyResult : ApiResult
+    {
+    }
+}

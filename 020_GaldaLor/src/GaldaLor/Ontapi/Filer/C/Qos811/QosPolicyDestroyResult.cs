@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer.C.Types.Qos;
+namespace GaldaLor.Ontapi.Filer.C.Qos811 { 
+    /// <summary>
+    /// Empty result for qos-policy-destroy; success is its only content.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Qos811.QosPolicyDestroyResult")] 
+    public class QosPolicyDestroyResult : ApiResult  { 
+    }
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    /// <summary>
+    /// Carries no fields, so success is shown only by a reply without an error.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Qos820.QosWorkloadModifyResult")]
+    public class QosWorkloadModifyResult : ApiResult {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos830 {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// No payload. A successful reply carries only what ApiResult holds.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Qos830.QosPolicyGroupRenameResult")]
+    public class QosPolicyGroupRenameResult : ApiResult {
+    }
+}

@@ -1,0 +1,26 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos830 {
+    using System.Xml.Serialization;
+
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.XmlAgent;
+
+    /// <summary>
+    /// Deletes one read-ahead setting by its required name.
+    /// </summary>
+    [XmlRoot("qos-settings-read-ahead-destroy")]
+    public class QosSettingsReadAheadDestroy : NaApi<QosSettingsReadAheadDestroyResult>
+    {
+        private string ReadAheadSettingNameField;
+
+        [XmlElementAttribute("read-ahead-setting-name")]
+        [Required()]
+        public string ReadAheadSettingName {
+            get {
+                return this.ReadAheadSettingNameField;
+            }
+            set {
+                this.ReadAheadSettingNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos830 {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// No payload beyond ApiResult.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Qos830.QosSettingsReadAheadDestroyResult")]
+    public class QosSettingsReadAheadDestroyResult : ApiResult {
+    }
+}

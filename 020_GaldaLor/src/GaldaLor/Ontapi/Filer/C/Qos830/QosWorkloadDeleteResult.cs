@@ -1,0 +1,19 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos830
+{
+
+    #region qos-workload-delete results class
+
+    /// <summary>
+    /// QosWorkloadDelete API response object.
+    /// </summary>
+
+    [System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Qos830.QosWorkloadDeleteResult")]
+    public class QosWorkloadDeleteResult : ApiResult
+    {
+    }
+
+    #endregion
+
+
+
+}

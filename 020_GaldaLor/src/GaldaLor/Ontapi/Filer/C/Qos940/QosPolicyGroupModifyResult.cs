@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Qos940
+{
+	/// <summary>
+	/// Empty reply: success carries no fields beyond those of ApiResult.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Qos940.QosPolicyGroupModifyResult")]
+	public class QosPolicyGroupModifyResult : ApiResult
+	{
+	}
+}

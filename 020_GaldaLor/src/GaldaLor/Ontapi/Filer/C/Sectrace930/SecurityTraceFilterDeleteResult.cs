@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Sectrace930 {
+    using DataONTAP.C.Types.Sectrace;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    /// <summary>
+    /// Results for the API.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Sectrace930.SecurityTraceFilterDeleteResult")]
+    public class SecurityTraceFilterDeleteResult : ApiResult {
+    }
+}

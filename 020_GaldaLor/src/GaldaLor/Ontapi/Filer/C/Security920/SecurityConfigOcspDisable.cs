@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Security920
+{
+    ///<summary>
+    ///Disable the client application in the list for OCSP.
+    ///</summary>
+    [XmlRoot("security-config-ocsp-disable")]
+    public class SecurityConfigOcspDisable : NaApi<SecurityConfigOcspDisableResult>
+    {
+        /// <summary>
+        /// Required. Each application is written as its own string item, so one call can switch
+        /// several of them at once.
+        /// </summary>
+        private string[] ApplicationField;
+        
+        /// <summary>
+        /// Gets or sets Application
+        /// </summary>
+        [XmlArray("application")]
+        [XmlArrayItem("string")]
+        [Required()]
+        public string[] Application
+        {
+            get
+            {
+                return this.ApplicationField;
+            }
+            set
+            {
+                this.ApplicationField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Security930 {
+    using DataONTAP.C.Types.Security;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    /// <summary>
+    /// Results for the API.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Security930.SecurityLoginDeleteResult")]
+    public class SecurityLoginDeleteResult : ApiResult {
+    }
+}

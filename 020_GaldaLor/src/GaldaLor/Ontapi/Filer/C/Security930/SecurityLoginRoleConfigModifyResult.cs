@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+namespace GaldaLor.Ontapi.Filer.C.Security930
+{
+    /// <summary>
+    /// Empty reply. Success or failure is carried by the ApiResult base.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Security930.SecurityLoginRoleConfigModifyResult")]
+    public class SecurityLoginRoleConfigModifyResult : ApiResult
+    {}
+}

@@ -1,0 +1,21 @@
+using GaldaLor.Ontapi.Validate;
+
+#nullable enable
+
+namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate831
+{
+	/// <summary>
+	/// Result of SecurityCertificateDelete API
+	///
+	/// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.SecurityCertificate831.SecurityCertificateDeleteResult")]
+    public class SecurityCertificateDeleteResult : ApiResult
+    {
+        /// <summary>
+        /// Carries no fields. Success or failure comes from the base result.
+        /// </summary>
+        public SecurityCertificateDeleteResult()
+        {
+        }
+    }
+}

@@ -1,0 +1,138 @@
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.SecurityCertificate;
+
+#nullable enable
+
+namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate831
+{
+	/// <summary>
+	/// Result of SecurityCertificateGetIter API
+	///
+	/// <para>
+	/// Attributes:
+	/// * <see cref="AttributesList" /> -
+	/// Certificate attribute list
+	/// * <see cref="NextTag" /> -
+	/// Indicate additional record exists and return tag for subsequent
+	/// call.
+	/// * <see cref="NumRecords" /> -
+	/// Makes a count of the number of records in the AttributesList
+	/// that gets returned in this response. This value is limited by the input value
+	/// of MaxRecords element or a value of 20. Note that if this API is called using
+	/// python with the iterator parameter, the default value is set to maximumlimit
+	/// supported by python.
+	/// </para></summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.SecurityCertificate831.SecurityCertificateGetIterResult")]
+    public class SecurityCertificateGetIterResult : ApiResult
+    {
+
+        /// <summary>
+        /// <dl>
+        /// <dt>Getter: <see cref="AttributesList" /> -
+        /// </dt>
+        /// <dd>
+        /// Certificate attribute list
+        /// </dd>
+        /// <dt>Getter: <see cref="NextTag" /> -
+        /// </dt>
+        /// <dd>
+        /// Indicate additional record exists and return tag for subsequent
+        /// call.
+        /// </dd>
+        /// <dt>Getter: <see cref="NumRecords" /> -
+        /// </dt>
+        /// <dd>
+        /// Makes a count of the number of records in the AttributesList
+        /// that gets returned in this response. This value is limited by the input value
+        /// of MaxRecords element or a value of 20. Note that if this API is called using
+        /// python with the iterator parameter, the default value is set to maximumlimit
+        /// supported by python.
+        /// </dd>
+        /// </dl>
+        /// </summary>
+        /// <param name="AttributesList"></param>
+        /// <param name="NextTag"></param>
+        /// <param name="NumRecords"></param>
+        public SecurityCertificateGetIterResult()
+        {
+        }
+
+        /// <summary>
+        /// Can be null when the page is empty.
+        /// </summary>
+        private CertificateInfo[] AttributesListField;
+
+        /// <summary>
+        ///
+        /// <para>
+        /// Getter: Certificate attribute list
+        /// </para></summary>
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("certificate-info")]
+        public CertificateInfo[] AttributesList
+        {
+            get
+            {
+                return this.AttributesListField;
+            }
+            set
+            {
+                this.AttributesListField = value;
+            }
+        }
+
+        /// <summary>
+        /// A null value ends the paging loop.
+        /// </summary>
+        private string NextTagField;
+
+        /// <summary>
+        ///
+        /// <para>
+        /// Getter: Indicate additional record exists and return tag for subsequent
+        /// call.
+        /// </para></summary>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag
+        {
+            get
+            {
+                return this.NextTagField;
+            }
+            set
+            {
+                this.NextTagField = value;
+            }
+        }
+
+        /// <summary>
+        /// Required, and may be zero. It never exceeds the requested MaxRecords, or 20 by default.
+        /// </summary>
+        private long? NumRecordsField;
+
+        /// <summary>
+        ///
+        /// <para>
+        /// Getter: Makes a count of the number of records in the AttributesList
+        /// that gets returned in this response. This value is limited by the input value
+        /// of MaxRecords element or a value of 20. Note that if this API is called using
+        /// python with the iterator parameter, the default value is set to maximumlimit
+        /// supported by python.
+        /// </para></summary>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Required]
+        [Range(0, 4294967295)]
+        public long? NumRecords
+        {
+            get
+            {
+                return this.NumRecordsField;
+            }
+            // There is no Specified flag, because the element is always expected.
+            set
+            {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.SecurityCertificate;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960 {
+/// <summary>
+/// Empty result that confirms the revoke.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.SecurityCertificate960.SecurityCertificateRevokeResult")]
+public class SecurityCertificateRevokeResult : ApiResult {
+}
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using DataONTAP.C.Types;
+using DataONTAP.C.Types.SecurityCertificate;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960 {
+/// <summary>
+/// Request with no parameters that clears the trust store.
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("security-certificate-truststore-clear")]
+public class SecurityCertificateTruststoreClear : NaApi<SecurityCertificateTruststoreClearResult> {
+}
+}

@@ -1,0 +1,100 @@
+namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
+{
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Each result class has its own namespace on the shared "results" root, so the serializer can
+    /// tell the result types apart.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.SecurityKeyManager840.SecurityKeyManagerAddIterResult")]
+    public class SecurityKeyManagerAddIterResult: ApiResult
+    {
+
+        private DataONTAP.C.Types.SecurityKeyManager.SecurityKeyManagerAddIterInfo[] FailureListField;
+
+        private string NextTagField;
+
+        private long? NumFailedField;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool NumFailedSpecified;
+
+        private long? NumSucceededField;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool NumSucceededSpecified;
+
+        private DataONTAP.C.Types.SecurityKeyManager.SecurityKeyManagerAddIterInfo[] SuccessListField;
+
+        [System.Xml.Serialization.XmlArrayAttribute("failure-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("security-key-manager-add-iter-info")]
+        public DataONTAP.C.Types.SecurityKeyManager.SecurityKeyManagerAddIterInfo[] FailureList
+        {
+            get
+            {
+                return this.FailureListField;
+            }
+            set
+            {
+                this.FailureListField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag
+        {
+            get
+            {
+                return this.NextTagField;
+            }
+            set
+            {
+                this.NextTagField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("num-failed")]
+        [Range(0, 4294967295)]
+        public long? NumFailed
+        {
+            get
+            {
+                return this.NumFailedField;
+            }
+            set
+            {
+                this.NumFailedField = value;
+                this.NumFailedSpecified = (value.HasValue ? true : false);
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
+        [Range(0, 4294967295)]
+        public long? NumSucceeded
+        {
+            get
+            {
+                return this.NumSucceededField;
+            }
+            set
+            {
+                this.NumSucceededField = value;
+                this.NumSucceededSpecified = (value.HasValue ? true : false);
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute("success-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("security-key-manager-add-iter-info")]
+        public DataONTAP.C.Types.SecurityKeyManager.SecurityKeyManagerAddIterInfo[] SuccessList
+        {
+            get
+            {
+                return this.SuccessListField;
+            }
+            set
+            {
+                this.SuccessListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
+{
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Reply to get-iter, told apart from the other results by its namespace.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.SecurityKeyManager840.SecurityKeyManagerGetIterResult")]
+    public class SecurityKeyManagerGetIterResult: ApiResult
+    {
+
+        private DataONTAP.C.Types.SecurityKeyManager.KeyManagerInfo[] AttributesListField;
+
+        private string NextTagField;
+
+        private long? NumRecordsField;
+
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("key-manager-info")]
+        public DataONTAP.C.Types.SecurityKeyManager.KeyManagerInfo[] AttributesList
+        {
+            get
+            {
+                return this.AttributesListField;
+            }
+            set
+            {
+                this.AttributesListField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag
+        {
+            get
+            {
+                return this.NextTagField;
+            }
+            set
+            {
+                this.NextTagField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Required]
+        [Range(0, 4294967295)]
+        public long? NumRecords
+        {
+            get
+            {
+                return this.NumRecordsField;
+            }
+            set
+            {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

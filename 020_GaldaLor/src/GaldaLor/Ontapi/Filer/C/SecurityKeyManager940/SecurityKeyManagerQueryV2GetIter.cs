@@ -1,0 +1,116 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer.C.CQ;
+using System;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager940
+{
+    /// <summary>
+    /// Return all the Storage Encryption key managers on the local
+    /// cluster.
+    /// </summary>
+    [XmlRoot("security-key-manager-query-v2-get-iter")]
+    public class SecurityKeyManagerQueryV2GetIter : NaApi<SecurityKeyManagerQueryV2GetIterResult>
+    {
+        /// <summary>
+        /// A template of attributes; null returns them all.
+        /// </summary>
+        private DataONTAP.C.Types.SecurityKeyManager.KeyManagerQueryInfoV2[] DesiredAttributesField;
+        /// <summary>
+        /// Range 1 through 4294967295; null leaves the element out of the request.
+        /// </summary>
+        private System.Nullable<long> MaxRecordsField;
+        /// <remarks/>
+        [XmlIgnore]
+        public bool MaxRecordsSpecified;
+        /// <summary>
+        /// Null matches every key manager on the local cluster.
+        /// </summary>
+        private DataONTAP.C.Types.SecurityKeyManager.KeyManagerQueryInfoV2[] QueryField;
+        /// <summary>
+        /// Null starts the iteration; pass the previous next-tag to continue.
+        /// </summary>
+        private string TagField;
+        /// <summary>
+        /// <para>
+        /// (OPTIONAL)
+        /// </para>
+        /// <para>
+        /// Attributes: non-creatable, non-modifiable
+        /// </para>
+        /// </summary>
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("key-manager-query-info-v2")]
+        public DataONTAP.C.Types.SecurityKeyManager.KeyManagerQueryInfoV2[] DesiredAttributes
+        {
+            get
+            {
+                return this.DesiredAttributesField;
+            }
+            set
+            {
+                this.DesiredAttributesField = value;
+            }
+        }
+        /// <summary>
+        /// <para>
+        /// (OPTIONAL) The number of records to return
+        /// </para>
+        /// <para>
+        /// Attributes: non-creatable, non-modifiable
+        /// </para>
+        /// </summary>
+        [XmlElement("max-records")]
+        [Range(1, 4294967295)]
+        public System.Nullable<long> MaxRecords
+        {
+            get
+            {
+                return this.MaxRecordsField;
+            }
+            set
+            {
+                this.MaxRecordsField = value;
+                MaxRecordsSpecified = this.MaxRecordsField.HasValue;
+            }
+        }
+        /// <summary>
+        /// <para>
+        /// (OPTIONAL)
+        /// </para>
+        /// <para>
+        /// Attributes: non-creatable, non-modifiable
+        /// </para>
+        /// </summary>
+        [XmlArray("query")]
+        [XmlArrayItem("key-manager-query-info-v2")]
+        public DataONTAP.C.Types.SecurityKeyManager.KeyManagerQueryInfoV2[] Query
+        {
+            get
+            {
+                return this.QueryField;
+            }
+            set
+            {
+                this.QueryField = value;
+            }
+        }
+        /// <summary>
+        /// <para>
+        /// (OPTIONAL) Tag from a previous iteration.
+        /// </para>
+        /// </summary>
+        [XmlElement("tag")]
+        public string Tag
+        {
+            get
+            {
+                return this.TagField;
+            }
+            set
+            {
+                this.TagField = value;
+            }
+        }
+    }
+}

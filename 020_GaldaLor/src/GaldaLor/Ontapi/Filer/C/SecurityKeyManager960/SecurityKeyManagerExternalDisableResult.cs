@@ -1,0 +1,14 @@
+namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.Transport;
+
+    /// <summary>
+    /// No results are returned by this API.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.SecurityKeyManager960.SecurityKeyManagerExternalDisableResult")]
+    public class SecurityKeyManagerExternalDisableResult : ApiResult {
+    }
+}

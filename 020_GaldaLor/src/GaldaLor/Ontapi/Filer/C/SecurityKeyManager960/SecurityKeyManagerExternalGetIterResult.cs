@@ -1,0 +1,84 @@
+namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
+{
+    using System;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.Transport;
+
+    /// <summary>
+    /// The results returned by this API.
+///     <p>
+///     The contained XML document contains the following marked-elements:
+///     </p>
+///     <dl>
+///       <dt><b><c>attributes-list</c></b>:</dt>
+///       <dd>
+///         Indicates the attributes of all the external key manager configurations.
+///       </dd>
+///       <dt><b><c>next-tag</c></b>:</dt>
+///       <dd>
+///         Next tag is set, if all the requested information could not be returned
+///         in this specific invocation of the API. The client could use this tag in
+///         the subsequent calls to the API and can continue to collect information from
+///         where it left. This element is returned only when an optional parameter
+///         'max-records' is specified.
+///       </dd>
+///       <dt><b><c>num-records</c></b>:</dt>
+///       <dd>
+///         This element indicates the number of external key manager configuration objects 
+///         returned.
+///       </dd>
+///     </dl>
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.SecurityKeyManager960.SecurityKeyManagerExternalGetIterResult")]
+    public class SecurityKeyManagerExternalGetIterResult : ApiResult {
+        /// <summary>
+        /// Null rather than empty when the reply has no attributes-list element.
+        /// </summary>
+        private DataONTAP.C.Types.SecurityKeyManager.ExternalKeyManagerInfo[] AttributesListField;
+        /// <summary>
+        /// Returned only when max-records was given and more data remains; loop until it comes back
+        /// null.
+        /// </summary>
+        private string NextTagField;
+        /// <summary>
+        /// This one has no Specified companion and its setter touches no flag; the Required mark
+        /// means the response is expected to carry the count.
+        /// </summary>
+        private long? NumRecordsField;
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArray("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItem("external-key-manager-info")]
+        public DataONTAP.C.Types.SecurityKeyManager.ExternalKeyManagerInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("num-records")]
+        [Required]
+        [Range(0l, 4294967295l)]
+        public long? NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
+{
+	/// <summary>
+	/// Carries no fields of its own. The per-type namespace keeps this "results" root apart from
+	/// the other result types.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.SecurityKeyManager960.SecurityKeyManagerOnboardUpdatePassphraseResult")]
+	public class SecurityKeyManagerOnboardUpdatePassphraseResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
+    using DataONTAP.C.Types.SecuritySession;
+    /// <summary>
+    /// Empty result for request-limit modify.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.SecuritySession840.SecuritySessionLimitRequestModifyResult")]
+    public class SecuritySessionLimitRequestModifyResult : ApiResult {
+    }
+}

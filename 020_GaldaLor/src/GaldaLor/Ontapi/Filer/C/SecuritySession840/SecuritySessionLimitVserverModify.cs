@@ -1,0 +1,32 @@
+using System;
+using System.Xml.Serialization;
+using System.Security.Cryptography.X509Certificates;
+using System.Management.Automation;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
+    using DataONTAP.C.Types.SecuritySession;
+    /// <summary>
+    /// Modifies a vserver limit selected by Interface and Vserver.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("security-session-limit-vserver-modify")]
+    public class SecuritySessionLimitVserverModify : NaApi<SecuritySessionLimitVserverModifyResult> {
+        private System.String InterfaceField;
+        [System.Xml.Serialization.XmlElementAttribute("interface")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public System.String Interface { get { return this.InterfaceField; } set { this.InterfaceField = value; }}
+        /// <summary>
+        /// Null skips the element, so the existing limit is kept.
+        /// </summary>
+        private System.Nullable<System.Int32> MaxActiveLimitField;
+        [System.Xml.Serialization.XmlIgnore()]
+        public Boolean MaxActiveLimitSpecified;
+        [System.Xml.Serialization.XmlElementAttribute("max-active-limit")]
+        [GaldaLor.Ontapi.Validate.Range(0L, 250L)]
+        public System.Nullable<System.Int32> MaxActiveLimit { get { return this.MaxActiveLimitField; } set { this.MaxActiveLimitField = value; if (value != null) { this.MaxActiveLimitSpecified = true; } else { this.MaxActiveLimitSpecified = false; } }}
+        private System.String VserverField;
+        [System.Xml.Serialization.XmlElementAttribute("vserver")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public System.String Vserver { get { return this.VserverField; } set { this.VserverField = value; }}
+    }
+}

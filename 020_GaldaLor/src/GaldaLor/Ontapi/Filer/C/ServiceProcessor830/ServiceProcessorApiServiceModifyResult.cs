@@ -1,0 +1,20 @@
+namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Errors;
+    using DataONTAP.C.Types;
+
+    /// <summary>Represents the result of the
+    ///service-processor-api-service-modify
+    ///API.</summary>
+	[XmlRoot("results",
+		Namespace="GaldaLor.Ontapi.Filer.C.ServiceProcessor830.ServiceProcessorApiServiceModifyResult")]
+    public class ServiceProcessorApiServiceModifyResult : ApiResult
+    {
+        /// <summary>Initializes a new instance of the
+        ///ServiceProcessorApiServiceModifyResult class.</summary>
+        public ServiceProcessorApiServiceModifyResult() : base() { }
+    }
+}

@@ -1,0 +1,105 @@
+namespace GaldaLor.Ontapi.Filer.C.Sis820
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using GaldaLor.Ontapi;
+    using System.Security.Permissions;
+
+    using GaldaLor.Ontapi.Validate;
+
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("sis-enable-async", Namespace="", IsNullable=false)]
+    public class SisEnableAsync : NaApi<SisEnableAsyncResult> {
+        /// <summary>
+        /// Takes a volume name rather than the path SisEnable uses.
+        /// </summary>
+        private string VolumeNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("volume-name")]
+        [Required()]
+        public string VolumeName {
+            get {
+                return this.VolumeNameField;
+            }
+            set {
+                this.VolumeNameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis820.SisEnableAsyncResult", IsNullable=false)]
+    public class SisEnableAsyncResult : ApiResult {
+        private System.Nullable<long> ResultErrorCodeField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultErrorCodeSpecified;
+        
+        private string ResultErrorMessageField;
+        
+        /// <summary>
+        /// Decimal so the full unsigned 64-bit job id range fits.
+        /// </summary>
+        private System.Nullable<decimal> ResultJobidField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultJobidSpecified;
+        
+        /// <summary>
+        /// Required in every response, whether or not an error code accompanies it.
+        /// </summary>
+        private string ResultStatusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
+        [Range((long)0, (long)4294967295)]
+        public System.Nullable<long> ResultErrorCode {
+            get {
+                return this.ResultErrorCodeField;
+            }
+            set {
+                this.ResultErrorCodeField = value;
+                this.ResultErrorCodeSpecified = value.HasValue;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("result-error-message")]
+        public string ResultErrorMessage {
+            get {
+                return this.ResultErrorMessageField;
+            }
+            set {
+                this.ResultErrorMessageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
+        [Range((double)0, (double)18446744073709551615)]
+        public System.Nullable<decimal> ResultJobid {
+            get {
+                return this.ResultJobidField;
+            }
+            set {
+                this.ResultJobidField = value;
+                this.ResultJobidSpecified = value.HasValue;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("result-status")]
+        [Required()]
+        public string ResultStatus {
+            get {
+                return this.ResultStatusField;
+            }
+            set {
+                this.ResultStatusField = value;
+            }
+        }
+    }
+}

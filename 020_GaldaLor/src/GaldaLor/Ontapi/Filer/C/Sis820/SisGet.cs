@@ -1,0 +1,67 @@
+namespace GaldaLor.Ontapi.Filer.C.Sis820
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using GaldaLor.Ontapi;
+    using System.Security.Permissions;
+
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Types.Sis;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("sis-get", Namespace="", IsNullable=false)]
+    public class SisGet : NaApi<SisGetResult> {
+        /// <summary>
+        /// Optional template; when null the element is omitted and the server picks the attributes
+        /// returned.
+        /// </summary>
+        private SisStatusInfo DesiredAttributesField;
+        
+        private string PathField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("desired-attributes")]
+        public SisStatusInfo DesiredAttributes {
+            get {
+                return this.DesiredAttributesField;
+            }
+            set {
+                this.DesiredAttributesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [Required()]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis820.SisGetResult", IsNullable=false)]
+    public class SisGetResult : ApiResult {
+        /// <summary>
+        /// Required, so a response without attributes fails validation.
+        /// </summary>
+        private SisStatusInfo AttributesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("attributes")]
+        [Required()]
+        public SisStatusInfo Attributes {
+            get {
+                return this.AttributesField;
+            }
+            set {
+                this.AttributesField = value;
+            }
+        }
+    }
+}

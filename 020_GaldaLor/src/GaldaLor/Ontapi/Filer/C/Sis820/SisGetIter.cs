@@ -1,0 +1,137 @@
+namespace GaldaLor.Ontapi.Filer.C.Sis820
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using GaldaLor.Ontapi;
+    using System.Security.Permissions;
+
+    using GaldaLor.Ontapi.Validate;
+    using DataONTAP.C.Types.Sis;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("sis-get-iter", Namespace="", IsNullable=false)]
+    public class SisGetIter : NaApi<SisGetIterResult> {
+        /// <summary>
+        /// Serialized as a wrapper element holding sis-status-info items; null omits the wrapper.
+        /// </summary>
+        private SisStatusInfo[] DesiredAttributesField;
+        
+        /// <summary>
+        /// At least 1 when set; null leaves the page size to the server.
+        /// </summary>
+        private System.Nullable<long> MaxRecordsField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxRecordsSpecified;
+        
+        /// <summary>
+        /// Query and DesiredAttributes are arrays wrapped by XmlArray, unlike the single-object
+        /// SisGet.
+        /// </summary>
+        private SisStatusInfo[] QueryField;
+        
+        /// <summary>
+        /// Continuation token from a previous NextTag; null on the first call.
+        /// </summary>
+        private string TagField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("sis-status-info")]
+        public SisStatusInfo[] DesiredAttributes {
+            get {
+                return this.DesiredAttributesField;
+            }
+            set {
+                this.DesiredAttributesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
+        [Range((long)1, (long)4294967295)]
+        public System.Nullable<long> MaxRecords {
+            get {
+                return this.MaxRecordsField;
+            }
+            set {
+                this.MaxRecordsField = value;
+                this.MaxRecordsSpecified = value.HasValue;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute("query")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("sis-status-info")]
+        public SisStatusInfo[] Query {
+            get {
+                return this.QueryField;
+            }
+            set {
+                this.QueryField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("tag")]
+        public string Tag {
+            get {
+                return this.TagField;
+            }
+            set {
+                this.TagField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis820.SisGetIterResult", IsNullable=false)]
+    public class SisGetIterResult : ApiResult {
+        private SisStatusInfo[] AttributesListField;
+        
+        private string NextTagField;
+        
+        /// <summary>
+        /// Required, so it carries no Specified flag; 0 is valid and means an empty page.
+        /// </summary>
+        private System.Nullable<long> NumRecordsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("sis-status-info")]
+        public SisStatusInfo[] AttributesList {
+            get {
+                return this.AttributesListField;
+            }
+            set {
+                this.AttributesListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("next-tag")]
+        public string NextTag {
+            get {
+                return this.NextTagField;
+            }
+            set {
+                this.NextTagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
+        [Required()]
+        [Range((long)0, (long)4294967295)]
+        public System.Nullable<long> NumRecords {
+            get {
+                return this.NumRecordsField;
+            }
+            set {
+                this.NumRecordsField = value;
+            }
+        }
+    }
+}

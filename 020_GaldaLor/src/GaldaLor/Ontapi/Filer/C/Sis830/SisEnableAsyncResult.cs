@@ -1,0 +1,78 @@
+namespace GaldaLor.Ontapi.Filer.C.Sis830 {
+  using System;
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Schema;
+  using GaldaLor.Ontapi.Filer;
+  using GaldaLor.Ontapi.Priv.Utils;
+  using GaldaLor.Ontapi.Validate;
+  
+  
+  /// <summary>
+  /// Status of the async enable, shaped like SisDisableAsyncResult.
+  /// </summary>
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis830.SisEnableAsyncResult")]
+  public class SisEnableAsyncResult : ApiResult {
+    
+    private System.Nullable<long> ResultErrorCodeField;
+    
+    [XmlElement("result-error-code")]
+    [Range(0, 4294967295)]
+    public System.Nullable<long> ResultErrorCode {
+      get {
+        return ResultErrorCodeField;
+      }
+      set {
+        ResultErrorCodeField = value;
+        ResultErrorCodeSpecified = value.HasValue;
+      }
+    }
+    
+    [XmlIgnore()]
+    public bool ResultErrorCodeSpecified;
+    
+    private string ResultErrorMessageField;
+    
+    [XmlElement("result-error-message")]
+    public string ResultErrorMessage {
+      get {
+        return ResultErrorMessageField;
+      }
+      set {
+        ResultErrorMessageField = value;
+      }
+    }
+    
+    private System.Nullable<decimal> ResultJobidField;
+    
+    /// <summary>
+    /// Decimal holds the full unsigned 64-bit range, which exceeds a long.
+    /// </summary>
+    [XmlElement("result-jobid")]
+    [Range(0D, 18446744073709551615D)]
+    public System.Nullable<decimal> ResultJobid {
+      get {
+        return ResultJobidField;
+      }
+      set {
+        ResultJobidField = value;
+        ResultJobidSpecified = value.HasValue;
+      }
+    }
+    
+    [XmlIgnore()]
+    public bool ResultJobidSpecified;
+    
+    private string ResultStatusField;
+    
+    [XmlElement("result-status")]
+    [Required()]
+    public string ResultStatus {
+      get {
+        return ResultStatusField;
+      }
+      set {
+        ResultStatusField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,29 @@
+namespace GaldaLor.Ontapi.Filer.C.Sis830 {
+  using System.Xml.Serialization;
+  using GaldaLor.Ontapi.Schema;
+  using GaldaLor.Ontapi.Filer;
+  using GaldaLor.Ontapi.Priv.Utils;
+  using GaldaLor.Ontapi.Transport;
+  using GaldaLor.Ontapi.Validate;
+  
+  
+  /// <summary>
+  /// Request for sis-policy-delete; the policy name is required.
+  /// </summary>
+  [XmlRoot("sis-policy-delete")]
+  public class SisPolicyDelete : NaApi<SisPolicyDeleteResult> {
+    
+    private string PolicyNameField;
+    
+    [XmlElement("policy-name")]
+    [Required()]
+    public string PolicyName {
+      get {
+        return PolicyNameField;
+      }
+      set {
+        PolicyNameField = value;
+      }
+    }
+  }
+}

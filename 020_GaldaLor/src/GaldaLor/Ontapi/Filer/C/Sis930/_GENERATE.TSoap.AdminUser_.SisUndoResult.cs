@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Sis930
+{
+    using GaldaLor.Ontapi.Validate;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Sis930.SisUndoResult")]
+    public partial class SisUndoResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.C.Snaplock940
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filter;
+
+    /// <summary>
+    /// This API can destroy a SnapLock log file for a specified Vserver on a specified WORM compliance volume.
+    /// </summary>
+    [XmlRoot("snaplock-destroy-vserver-log")]
+    public class SnaplockDestroyVserverLog : NaApi<SnaplockDestroyVserverLogResult>
+    {
+    }
+
+    /// <summary>
+    /// This API can destroy a SnapLock log file for a specified Vserver on a specified WORM compliance volume.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snaplock940.SnaplockDestroyVserverLogResult")]
+    public class SnaplockDestroyVserverLogResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer.CApi;
+using GaldaLor.Security.Cryptography;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {
+	/// <summary>
+	/// Takes no parameters, so the request is only the bare element.
+	/// </summary>
+	[XmlRoot("snapmirror-off")]
+	public class SnapmirrorOff : NaApi<SnapmirrorOffResult> {
+
+		public SnapmirrorOff() : base() {}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer.CApi;
+using GaldaLor.Security.Cryptography;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {
+	/// <summary>
+	/// Result object for GaldaLor.Ontapi.Filer.C.Snapmirror820.SnapmirrorOff
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snapmirror820.SnapmirrorOffResult")]
+	public class SnapmirrorOffResult : ApiResult {
+	}
+}

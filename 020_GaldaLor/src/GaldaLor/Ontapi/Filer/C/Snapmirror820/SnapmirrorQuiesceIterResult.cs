@@ -1,0 +1,91 @@
+using System;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer.CApi;
+using GaldaLor.Security.Cryptography;
+using System.Collections.Generic;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {
+	/// <summary>
+	/// Result object for GaldaLor.Ontapi.Filer.C.Snapmirror820.SnapmirrorQuiesceIter
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snapmirror820.SnapmirrorQuiesceIterResult")]
+	public class SnapmirrorQuiesceIterResult : ApiResult {
+
+		/*
+		 * List of relationships that could not be quiesced.
+		 */
+		private DataONTAP.C.Types.Snapmirror.SnapmirrorQuiesceIterInfo[] FailureListField;
+		/// <summary>
+		/// Null when nothing failed or ReturnFailureList was false.
+		/// </summary>
+		[XmlArray("failure-list")]
+		[XmlArrayItem("snapmirror-quiesce-iter-info")]
+		public DataONTAP.C.Types.Snapmirror.SnapmirrorQuiesceIterInfo[] FailureList {
+			get { return FailureListField; }
+			set { FailureListField = value; }
+		}
+
+		/*
+		 * Tag present if API returned only some of the records. Pass this as input to the next record in sequence to obtain the next batch of records. Absent if the given records are all the available records, or if "max-records" was not specified to retrieve multiple batches.
+		 */
+		private System.String NextTagField;
+		/// <summary>
+		/// A null value ends paging.
+		/// </summary>
+		[XmlElement("next-tag")]
+		public System.String NextTag {
+			get { return NextTagField; }
+			set { NextTagField = value; }
+		}
+
+		/*
+		 * The number of relationships for which the operation has failed.
+		 */
+		private Nullable<System.Int64> NumFailedField;
+		/// <summary>
+		/// The failed count for this batch only.
+		/// </summary>
+		[XmlElement("num-failed")]
+		[Range(0L, 4294967295L)]
+		public Nullable<System.Int64> NumFailed {
+			get { return NumFailedField; }
+			set { 
+				NumFailedField = value;
+				NumFailedSpecified = (value != null);
+			}
+		}
+		[XmlIgnore()]
+		public Boolean NumFailedSpecified;
+
+		/*
+		 * The number of relationships for which the operation has succeeded.
+		 */
+		private Nullable<System.Int64> NumSucceededField;
+		[XmlElement("num-succeeded")]
+		[Range(0L, 4294967295L)]
+		public Nullable<System.Int64> NumSucceeded {
+			get { return NumSucceededField; }
+			set { 
+				NumSucceededField = value;
+				NumSucceededSpecified = (value != null);
+			}
+		}
+		[XmlIgnore()]
+		public Boolean NumSucceededSpecified;
+
+		/*
+		 * List of relationships that were successfully quiesced.
+		 */
+		private DataONTAP.C.Types.Snapmirror.SnapmirrorQuiesceIterInfo[] SuccessListField;
+		/// <summary>
+		/// Null when ReturnSuccessList was false.
+		/// </summary>
+		[XmlArray("success-list")]
+		[XmlArrayItem("snapmirror-quiesce-iter-info")]
+		public DataONTAP.C.Types.Snapmirror.SnapmirrorQuiesceIterInfo[] SuccessList {
+			get { return SuccessListField; }
+			set { SuccessListField = value; }
+		}
+	}
+}

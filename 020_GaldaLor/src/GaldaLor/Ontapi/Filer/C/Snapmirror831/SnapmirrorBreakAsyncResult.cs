@@ -1,0 +1,99 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
+{
+	using System;
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Result of the asynchronous break; callers follow ResultJobid and ResultStatus to learn the
+	/// outcome.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror831.SnapmirrorBreakAsyncResult")]
+	public class SnapmirrorBreakAsyncResult : ApiResult {
+
+		/// <summary>
+		/// A long holds the whole unsigned 32-bit range 0..4294967295, which an int could not.
+		/// </summary>
+		private System.Nullable<long> ResultErrorCodeField;
+
+		[XmlIgnore]
+		public bool ResultErrorCodeSpecified;
+
+		private string ResultErrorMessageField;
+
+		private System.Nullable<decimal> ResultJobidField;
+
+		[XmlIgnore]
+		public bool ResultJobidSpecified;
+
+		private string ResultOperationIdField;
+
+		private string ResultStatusField;
+
+        /// <summary>
+        /// Range is checked by the validation attribute, not by the setter.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+		public System.Nullable<long> ResultErrorCode {
+			get {
+				return ResultErrorCodeField;
+			}
+			set {
+				ResultErrorCodeField = value;
+
+				ResultErrorCodeSpecified = ( value != null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("result-error-message")]
+		public string ResultErrorMessage {
+			get {
+				return ResultErrorMessageField;
+			}
+			set {
+				ResultErrorMessageField = value;
+			}
+		}
+
+        /// <summary>
+        /// decimal is used because the range reaches 18446744073709551615 (2^64-1), past
+        /// long.MaxValue.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
+		public System.Nullable<decimal> ResultJobid {
+			get {
+				return ResultJobidField;
+			}
+			set {
+				ResultJobidField = value;
+
+				ResultJobidSpecified = ( value != null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("result-operation-id")]
+		public string ResultOperationId {
+			get {
+				return ResultOperationIdField;
+			}
+			set {
+				ResultOperationIdField = value;
+			}
+		}
+
+        /// <summary>
+        /// Marked Required, so a reply without result-status fails validation.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("result-status")]
+        [GaldaLor.Ontapi.Validate.Required]
+		public string ResultStatus {
+			get {
+				return ResultStatusField;
+			}
+			set {
+				ResultStatusField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,89 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Same shape as the resync result, but here result-status is not Required.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror910.SnapmirrorUpdateResult")]
+    public class SnapmirrorUpdateResult : ApiResult {
+        
+        private long? resultErrorCodeField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultErrorCodeSpecified;
+        
+        private string resultErrorMessageField;
+        
+        private decimal? resultJobidField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultJobidSpecified;
+        
+        private string resultOperationIdField;
+        
+        private string resultStatusField;
+        
+        /// <summary>
+        /// Unsigned 32-bit error code stored as a long. It stays null when the response has no
+        /// error code.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
+        [Range(0, 4294967295)]
+        public long? ResultErrorCode {
+            get {
+                return this.resultErrorCodeField;
+            }
+            set {
+                this.resultErrorCodeField = value;
+                this.ResultErrorCodeSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("result-error-message")]
+        public string ResultErrorMessage {
+            get {
+                return this.resultErrorMessageField;
+            }
+            set {
+                this.resultErrorMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
+        [Range(0d, 1.8446744073709552E+19)]
+        public decimal? ResultJobid {
+            get {
+                return this.resultJobidField;
+            }
+            set {
+                this.resultJobidField = value;
+                this.ResultJobidSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("result-operation-id")]
+        public string ResultOperationId {
+            get {
+                return this.resultOperationIdField;
+            }
+            set {
+                this.resultOperationIdField = value;
+            }
+        }
+        
+        /// <summary>
+        /// No Required attribute, so a response that lacks a status still validates.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("result-status")]
+        public string ResultStatus {
+            get {
+                return this.resultStatusField;
+            }
+            set {
+                this.resultStatusField = value;
+            }
+        }
+    }
+}

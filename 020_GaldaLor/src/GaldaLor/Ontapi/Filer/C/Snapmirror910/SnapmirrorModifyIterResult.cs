@@ -1,0 +1,129 @@
+using System;
+using System.Xml.Serialization;
+using DataONTAP.C.Types.Snapmirror;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Filer.C.Snapmirror910;
+using GaldaLor.Ontapi.Filer.C.Snapmirror910;
+using GaldaLor.Ontapi.Filer.C.Snapmirror910;
+using GaldaLor.Ontapi.Filer.C.Snapmirror910;
+using GaldaLor.Ontapi.Filer.C.Snapmirror910;
+using DataONTAP.C.Types.Snapmirror;
+using GaldaLor.Ontapi.Filer.C.Snapmirror910;
+using System.Xml;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
+{
+    /// <summary>
+    /// Reply type for snapmirror-modify-iter. It has the same shape as the other iter replies, with
+    /// list items of type snapmirror-modify-iter-info.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snapmirror910.SnapmirrorModifyIterResult")]
+    public class SnapmirrorModifyIterResult : ApiResult
+    {
+        [XmlArray("failure-list")]
+        [XmlArrayItem("snapmirror-modify-iter-info")]
+        public SnapmirrorModifyIterInfo[] FailureList
+        {
+            get
+            {
+                return this.FailureListField;
+            }
+            set
+            {
+                this.FailureListField = value;
+            }
+        }
+
+        private SnapmirrorModifyIterInfo[] FailureListField;
+
+        /// <summary>
+        /// NextTag is non-null while more records remain. Pass it as Tag on the next request.
+        /// </summary>
+        [XmlElement("next-tag")]
+        public string NextTag
+        {
+            get
+            {
+                return this.NextTagField;
+            }
+            set
+            {
+                this.NextTagField = value;
+            }
+        }
+
+        private string NextTagField;
+
+        /*
+         * The number of relationships for which operation has failed.
+         */
+        /// <summary>
+        /// The number of relationships for which operation has failed.
+        /// </summary>
+        [XmlElement("num-failed")]
+        [Range(0, 4294967295)]
+        public long? NumFailed
+        {
+            get
+            {
+                return this.NumFailedField;
+            }
+            set
+            {
+                this.NumFailedField = value;
+                this.NumFailedSpecified = ((value.HasValue
+                    == true));
+            }
+        }
+
+        private long? NumFailedField;
+
+        [XmlIgnore()]
+        public bool NumFailedSpecified;
+
+        /*
+         * The number of relationships for which the operation
+         * has succeeded.
+         */
+        /// <summary>
+        /// The number of relationships for which the operation
+        /// has succeeded.
+        /// </summary>
+        [XmlElement("num-succeeded")]
+        [Range(0, 4294967295)]
+        public long? NumSucceeded
+        {
+            get
+            {
+                return this.NumSucceededField;
+            }
+            set
+            {
+                this.NumSucceededField = value;
+                this.NumSucceededSpecified = ((value.HasValue
+                    == true));
+            }
+        }
+
+        private long? NumSucceededField;
+
+        [XmlIgnore()]
+        public bool NumSucceededSpecified;
+
+        [XmlArray("success-list")]
+        [XmlArrayItem("snapmirror-modify-iter-info")]
+        public SnapmirrorModifyIterInfo[] SuccessList
+        {
+            get
+            {
+                return this.SuccessListField;
+            }
+            set
+            {
+                this.SuccessListField = value;
+            }
+        }
+
+        private SnapmirrorModifyIterInfo[] SuccessListField;
+    }
+}

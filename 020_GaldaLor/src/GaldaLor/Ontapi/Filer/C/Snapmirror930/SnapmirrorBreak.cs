@@ -1,0 +1,138 @@
+using System;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
+{
+	/// <summary>
+	/// Synchronous break of a single relationship. None of the endpoint fields is marked required,
+	/// and string fields left null are left out of the XML.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("snapmirror-break")]
+	public class SnapmirrorBreak : NaApi<GaldaLor.Ontapi.Filer.C.Snapmirror930.SnapmirrorBreakResult> {
+		
+		private string destinationClusterField;
+		
+		private string destinationLocationField;
+		
+		private string destinationVolumeField;
+		
+		private string destinationVserverField;
+		
+		private System.Nullable<bool> recoverField;
+		
+		private string restoreDestinationToSnapshotField;
+		
+		private string sourceClusterField;
+		
+		private string sourceLocationField;
+		
+		private string sourceVolumeField;
+		
+		private string sourceVserverField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("destination-cluster")]
+		public string DestinationCluster {
+			get {
+				return this.destinationClusterField;
+			}
+			set {
+				this.destinationClusterField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("destination-location")]
+		public string DestinationLocation {
+			get {
+				return this.destinationLocationField;
+			}
+			set {
+				this.destinationLocationField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("destination-volume")]
+		public string DestinationVolume {
+			get {
+				return this.destinationVolumeField;
+			}
+			set {
+				this.destinationVolumeField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("destination-vserver")]
+		public string DestinationVserver {
+			get {
+				return this.destinationVserverField;
+			}
+			set {
+				this.destinationVserverField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("recover")]
+		public System.Nullable<bool> Recover {
+			get {
+				return this.recoverField;
+			}
+			set {
+				this.recoverField = value;
+				// Keeps RecoverSpecified matched to whether Recover holds a value, and this flag
+				// alone decides whether the element is written.
+				this.RecoverSpecified = value.HasValue;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool RecoverSpecified;
+		
+		[System.Xml.Serialization.XmlElementAttribute("restore-destination-to-snapshot")]
+		public string RestoreDestinationToSnapshot {
+			get {
+				return this.restoreDestinationToSnapshotField;
+			}
+			set {
+				this.restoreDestinationToSnapshotField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("source-cluster")]
+		public string SourceCluster {
+			get {
+				return this.sourceClusterField;
+			}
+			set {
+				this.sourceClusterField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("source-location")]
+		public string SourceLocation {
+			get {
+				return this.sourceLocationField;
+			}
+			set {
+				this.sourceLocationField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("source-volume")]
+		public string SourceVolume {
+			get {
+				return this.sourceVolumeField;
+			}
+			set {
+				this.sourceVolumeField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("source-vserver")]
+		public string SourceVserver {
+			get {
+				return this.sourceVserverField;
+			}
+			set {
+				this.sourceVserverField = value;
+			}
+		}
+	}
+}

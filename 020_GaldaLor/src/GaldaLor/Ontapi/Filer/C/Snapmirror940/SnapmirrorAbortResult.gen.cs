@@ -1,0 +1,29 @@
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using DataONTAP;
+using DataONTAP.C;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorAbortResult")]
+    public partial class SnapmirrorAbortResult : ApiResult {
+        
+        /// <summary>
+        /// Not marked Required, so a reply without "result-operation-id" leaves this null.
+        /// </summary>
+        private string ResultOperationIdField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("result-operation-id")]
+        public string ResultOperationId {
+            get {
+                return this.ResultOperationIdField;
+            }
+            set {
+                this.ResultOperationIdField = value;
+            }
+        }
+    }
+}

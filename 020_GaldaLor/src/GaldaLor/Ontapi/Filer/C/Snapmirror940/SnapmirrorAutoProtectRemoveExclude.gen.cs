@@ -1,0 +1,32 @@
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using DataONTAP;
+using DataONTAP.C;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    [System.Xml.Serialization.XmlRootAttribute("snapmirror-auto-protect-remove-exclude")]
+    public partial class SnapmirrorAutoProtectRemoveExclude : NaApi<GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorAutoProtectRemoveExcludeResult> {
+        
+        /// <summary>
+        /// Required; entries become "snapmirror-path" items under "path-list", matching the add
+        /// request's layout.
+        /// </summary>
+        private string[] PathListField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("path-list")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-path")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string[] PathList {
+            get {
+                return this.PathListField;
+            }
+            set {
+                this.PathListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,2 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+}

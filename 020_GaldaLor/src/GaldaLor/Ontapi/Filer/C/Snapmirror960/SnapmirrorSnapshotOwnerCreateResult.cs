@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapmirror960 {
+/// <summary>
+/// Empty reply; success is carried by the base ApiResult alone.
+/// </summary>
+[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror960.SnapmirrorSnapshotOwnerCreateResult")]
+public class SnapmirrorSnapshotOwnerCreateResult : ApiResult {
+}
+}

@@ -1,0 +1,90 @@
+namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy820 {
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml;
+    /// <summary>
+    /// Modifies a rule chosen by PolicyName and SnapmirrorLabel. Unlike the add request, Keep is
+    /// optional here.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("snapmirror-policy-modify-rule")]
+    public class SnapmirrorPolicyModifyRule : NaApi<SnapmirrorPolicyModifyRuleResult> {
+        private long? warnField;
+
+        private bool? preserveField;
+
+        private string policyNameField;
+
+        private string keepField;
+
+        private string snapmirrorLabelField;
+
+        /// <summary>
+        /// Unsigned 32-bit range, held in a long. Null omits the element.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("warn")]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
+        public long? Warn {
+            get {
+                return this.warnField;
+            }
+            set {
+                this.warnField = value;
+                this.WarnSpecified = (value.HasValue);
+            }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool WarnSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute("preserve")]
+        public bool? Preserve {
+            get {
+                return this.preserveField;
+            }
+            set {
+                this.preserveField = value;
+                this.PreserveSpecified = (value.HasValue);
+            }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool PreserveSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute("policy-name")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string PolicyName {
+            get {
+                return this.policyNameField;
+            }
+            set {
+                this.policyNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("keep")]
+        public string Keep {
+            get {
+                return this.keepField;
+            }
+            set {
+                this.keepField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("snapmirror-label")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string SnapmirrorLabel {
+            get {
+                return this.snapmirrorLabelField;
+            }
+            set {
+                this.snapmirrorLabelField = value;
+            }
+        }
+
+    }
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy820.SnapmirrorPolicyModifyRuleResult")]
+    public class SnapmirrorPolicyModifyRuleResult : ApiResult {
+
+    }
+
+}

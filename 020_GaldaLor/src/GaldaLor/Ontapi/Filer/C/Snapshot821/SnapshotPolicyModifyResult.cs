@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapshot821 {	// C.Snapshot.SnapshotPolicyModify
+	/// <summary>
+	/// Result class for request class SnapshotPolicyModify
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapshot821.SnapshotPolicyModifyResult")]
+	public class SnapshotPolicyModifyResult : ApiResult {
+	}
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapshot821 {	// C.Snapshot.SnapshotRemoveOwner
+	/// <summary>
+	/// Result class for request class SnapshotRemoveOwner
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapshot821.SnapshotRemoveOwnerResult")]
+	public class SnapshotRemoveOwnerResult : ApiResult {
+	}
+}

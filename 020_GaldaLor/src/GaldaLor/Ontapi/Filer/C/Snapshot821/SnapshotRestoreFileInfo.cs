@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapshot821 {	// C.Snapshot.SnapshotRestoreFileInfo
+	/// <summary>
+	/// ONTAPI request class "snapshot-restore-file-info"
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("snapshot-restore-file-info")]
+	public class SnapshotRestoreFileInfo : NaApi<SnapshotRestoreFileInfoResult> {
+	}
+}

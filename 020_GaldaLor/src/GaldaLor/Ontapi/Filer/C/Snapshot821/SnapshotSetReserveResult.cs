@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapshot821 {	// C.Snapshot.SnapshotSetReserve
+	/// <summary>
+	/// Result class for request class SnapshotSetReserve
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapshot821.SnapshotSetReserveResult")]
+	public class SnapshotSetReserveResult : ApiResult {
+	}
+}

@@ -1,0 +1,38 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapshot830
+{
+    using System;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Snapshot;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;	
+    
+    ///<summary>
+    ///API: snapshot-partial-restore-file-list-info
+    ///</summary>	
+    [XmlRoot(Namespace="GaldaLor.Ontapi.Filer.C.Snapshot830.SnapshotPartialRestoreFileListInfoResult",
+    ElementName="results")	
+    ]
+    public class SnapshotPartialRestoreFileListInfoResult : ApiResult {
+        /// <summary>
+        /// The response must carry this value. It is held as long because a byte count can exceed
+        /// the int range.
+        /// </summary>
+        private Nullable<long> MaxByteCountField;
+        
+        /// <summary>
+        /// Maps to the max-byte-count element of the results body. Null means the element was
+        /// absent from the response.
+        /// </summary>
+        [XmlElement("max-byte-count")]
+        [Required]	
+        public Nullable<long> MaxByteCount {
+            get {
+                return this.MaxByteCountField;
+            }
+            set {
+                this.MaxByteCountField = value;
+            }
+        }
+    }
+}

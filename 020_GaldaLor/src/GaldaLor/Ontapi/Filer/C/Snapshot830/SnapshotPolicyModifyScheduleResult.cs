@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapshot830
+{
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Snapshot;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;	
+    
+    ///<summary>
+    ///API: snapshot-policy-modify-schedule
+    ///</summary>	
+    [XmlRoot(Namespace="GaldaLor.Ontapi.Filer.C.Snapshot830.SnapshotPolicyModifyScheduleResult",
+    ElementName="results")	
+    ]
+    public class SnapshotPolicyModifyScheduleResult : ApiResult {
+    }
+}

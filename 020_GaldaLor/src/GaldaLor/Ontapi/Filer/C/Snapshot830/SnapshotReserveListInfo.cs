@@ -1,0 +1,30 @@
+namespace GaldaLor.Ontapi.Filer.C.Snapshot830
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DataONTAP.C.Types.Snapshot;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;	
+    
+    ///<summary>
+    ///API: snapshot-reserve-list-info
+    ///</summary>	
+    [XmlRoot(ElementName="snapshot-reserve-list-info")	
+    ]
+    public class SnapshotReserveListInfo : NaApi<SnapshotReserveListInfoResult> {
+        /// <summary>
+        /// Optional here. A null volume sends no volume element.
+        /// </summary>
+        private string VolumeField;
+        
+        [XmlElement("volume")]	
+        public string Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                this.VolumeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DataONTAP.C.Types.Snapshot;
+using System.CodeDom.Compiler;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+using Log4NetUtility;
+using DataONTAP.C;
+
+namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
+    /// <summary>
+    /// Empty response, used only for success or failure.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapshot830.SnapshotSetReserveResult")]
+    public class SnapshotSetReserveResult : ApiResult {
+    }
+}

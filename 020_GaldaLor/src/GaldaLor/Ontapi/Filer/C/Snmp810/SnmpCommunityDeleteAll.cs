@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Snmp810
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Request with no parameters that removes every configured community.
+	/// </summary>
+	[XmlRoot("snmp-community-delete-all")]
+	public class SnmpCommunityDeleteAll : NaApi<SnmpCommunityDeleteAllResult>
+	{
+	}
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Snmp810
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Empty reply for delete-all; success is carried by the ApiResult base.
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snmp810.SnmpCommunityDeleteAllResult")]
+	public class SnmpCommunityDeleteAllResult : ApiResult
+	{
+	}
+}

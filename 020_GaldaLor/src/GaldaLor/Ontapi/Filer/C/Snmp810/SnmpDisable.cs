@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Snmp810
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Request with no parameters that turns SNMP off.
+	/// </summary>
+	[XmlRoot("snmp-disable")]
+	public class SnmpDisable : NaApi<SnmpDisableResult>
+	{
+	}
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Snmp810
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Empty reply for disable; success is carried by the ApiResult base.
+	/// </summary>
+	[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snmp810.SnmpDisableResult")]
+	public class SnmpDisableResult : ApiResult
+	{
+	}
+}

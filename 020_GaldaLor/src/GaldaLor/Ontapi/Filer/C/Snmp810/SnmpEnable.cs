@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Snmp810
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Request with no parameters that turns SNMP on.
+	/// </summary>
+	[XmlRoot("snmp-enable")]
+	public class SnmpEnable : NaApi<SnmpEnableResult>
+	{
+	}
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Snmp810
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Request with no parameters that turns traps off.
+	/// </summary>
+	[XmlRoot("snmp-trap-disable")]
+	public class SnmpTrapDisable : NaApi<SnmpTrapDisableResult>
+	{
+	}
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Snmp810
+{
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Request with no parameters that lists the defined traps.
+	/// </summary>
+	[XmlRoot("snmp-trap-list")]
+	public class SnmpTrapList : NaApi<SnmpTrapListResult>
+	{
+	}
+}

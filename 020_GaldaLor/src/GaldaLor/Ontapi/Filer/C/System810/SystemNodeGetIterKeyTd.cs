@@ -1,0 +1,36 @@
+namespace GaldaLor.Ontapi.Filer.C.System810
+{
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Represents system-node-get-iter-key-td ZAPI object<br></br>
+    /// </summary>
+    [XmlRootAttribute("system-node-get-iter-key-td")]
+    public class SystemNodeGetIterKeyTd : NaSerializable
+    {
+        /// <summary>
+        /// The iterator key holds a single string slot.
+        /// </summary>
+        private global::System.Object Key0Field;
+        /// <summary>
+        /// Controller on which the object resides.<br></br>
+        /// </summary>
+        [XmlIgnore]
+        public NcController NcController { get; set; }
+        
+        
+        /// <summary>
+        /// Get or set the value of Key0.<br></br>
+        /// </summary>
+        [XmlElement("key-0")]
+        public global::System.Object Key0 {
+            get {
+                return this.Key0Field;
+            }
+            set {
+                // Key0 is converted to a string as it is set.
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out this.Key0Field);
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.System820 {
+    /// <summary>
+    /// RESULT for the "system-time-change-notify" API
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("NDepend", "ND1203:ClassesShouldNotHavePublicInstanceFields", Justification="Generated data class of the Network APIs")]
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System820.SystemTimeChangeNotifyResult")]
+    public class SystemTimeChangeNotifyResult : ApiResult {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.System830
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Takes no parameters; serializes as an empty "system-api-list" element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("system-api-list")]
+    public class SystemApiList : NaApi<SystemApiListResult> {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.System831 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+
+	/// <summary>
+	/// Stops an upgrade that is in progress.
+	/// </summary>
+	// <api name="system-image-update-get-abort">
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.System831.SystemImageUpdateGetAbortResult")]
+	public class SystemImageUpdateGetAbortResult : ApiResult { }
+}

@@ -1,0 +1,42 @@
+namespace GaldaLor.Ontapi.Filer.C.System831
+{
+    using GaldaLor.Ontapi.Validate;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Power cycle the specified node.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("system-node-power-cycle")]
+    public class SystemNodePowerCycle : NaApi<SystemNodePowerCycleResult>
+    {
+        /// <summary>
+        /// Required: names the node that is power cycled.
+        /// </summary>
+        private string NodeField;
+
+        /// <summary>
+        /// Required; this is the only parameter the request sends.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("node")]
+        [Required()]
+        public string Node
+        {
+            get
+            {
+                return this.NodeField;
+            }
+            set
+            {
+                this.NodeField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Power cycle the specified node.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System831.SystemNodePowerCycleResult")]
+    public class SystemNodePowerCycleResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using NDesk.Options;
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.C.Helpers;
+using DataONTAP.C.Types.System;
+using DataONTAP.C.Types;
+using Helper = DataONTAP.C;
+using FieldType = DataONTAP.C;
+
+
+
+namespace GaldaLor.Ontapi.Filer.C.System910
+{
+/// <summary>
+/// Result of a node rename. It carries nothing beyond the base result.
+/// </summary>
+[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.System910.SystemNodeRenameResult")]
+public class SystemNodeRenameResult : ApiResult
+{
+}
+}

@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using NDesk.Options;
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.C.Helpers;
+using DataONTAP.C.Types.System;
+using DataONTAP.C.Types;
+using Helper = DataONTAP.C;
+using FieldType = DataONTAP.C;
+
+using GaldaLor.Ontapi.Filer.C.System910;
+
+namespace GaldaLor.Ontapi.Filer.C.System910
+{
+/// <summary>
+/// Request that reads the API limits. It has no parameters.
+/// </summary>
+[XmlRoot("system-ontapi-limits-get")]
+public class SystemOntapiLimitsGet : NaApi<SystemOntapiLimitsGetResult>
+{
+}
+}

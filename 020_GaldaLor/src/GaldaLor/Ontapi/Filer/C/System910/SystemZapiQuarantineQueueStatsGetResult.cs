@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+using NDesk.Options;
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.C.Helpers;
+using DataONTAP.C.Types.System;
+using DataONTAP.C.Types;
+using Helper = DataONTAP.C;
+using FieldType = DataONTAP.C;
+
+
+
+namespace GaldaLor.Ontapi.Filer.C.System910
+{
+/// <summary>
+/// Quarantine queue statistics for the node.
+/// </summary>
+[XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.System910.SystemZapiQuarantineQueueStatsGetResult")]
+public class SystemZapiQuarantineQueueStatsGetResult : ApiResult
+{
+	private ZapiQuarantineQueueStats[] AttributesField;
+
+	/// <summary>
+	/// Marked required. Items are named zapi-quarantine-queue-stats.
+	/// </summary>
+	[XmlArray("attributes")]
+	[XmlArrayItem("zapi-quarantine-queue-stats")]
+	[GaldaLor.Ontapi.Validate.Required]
+	public ZapiQuarantineQueueStats[] Attributes{ get { return AttributesField; } set { AttributesField = value; } }
+}
+}

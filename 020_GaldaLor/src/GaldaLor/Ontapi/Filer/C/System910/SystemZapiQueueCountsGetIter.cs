@@ -1,0 +1,54 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using NDesk.Options;
+using GaldaLor.Ontapi.Filer;
+using DataONTAP.C.Helpers;
+using DataONTAP.C.Types.System;
+using DataONTAP.C.Types;
+using Helper = DataONTAP.C;
+using FieldType = DataONTAP.C;
+
+using GaldaLor.Ontapi.Filer.C.System910;
+
+namespace GaldaLor.Ontapi.Filer.C.System910
+{
+/// <summary>
+/// Paged query over queue counts.
+/// </summary>
+[XmlRoot("system-zapi-queue-counts-get-iter")]
+public class SystemZapiQueueCountsGetIter : NaApi<SystemZapiQueueCountsGetIterResult>
+{
+	/// <summary>
+	/// Use Query to filter records and DesiredAttributes to limit the fields returned.
+	/// </summary>
+	private ZapiQueueCounts[] DesiredAttributesField;
+	private System.Nullable<long> MaxRecordsField;
+	[XmlIgnore]
+	public bool MaxRecordsSpecified;
+	private ZapiQueueCounts[] QueryField;
+	private string TagField;
+
+	[XmlArray("desired-attributes")]
+	[XmlArrayItem("zapi-queue-counts")]
+	public ZapiQueueCounts[] DesiredAttributes{ get { return DesiredAttributesField; } set { DesiredAttributesField = value; } }
+
+	/// <summary>
+	/// Validation requires 1 through 4294967295 when set. Assigning null clears
+	/// MaxRecordsSpecified.
+	/// </summary>
+	[XmlElement("max-records")]
+	[GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
+	public System.Nullable<long> MaxRecords{ get { return MaxRecordsField; } set { MaxRecordsField = value; MaxRecordsSpecified = value.HasValue; } }
+
+	[XmlArray("query")]
+	[XmlArrayItem("zapi-queue-counts")]
+	public ZapiQueueCounts[] Query{ get { return QueryField; } set { QueryField = value; } }
+
+	/// <summary>
+	/// Pass the previous NextTag here to continue paging.
+	/// </summary>
+	[XmlElement("tag")]
+	public string Tag{ get { return TagField; } set { TagField = value; } }
+}
+}

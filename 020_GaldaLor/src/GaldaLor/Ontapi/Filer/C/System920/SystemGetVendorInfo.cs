@@ -1,0 +1,139 @@
+namespace GaldaLor.Ontapi.Filer.C.System920 {
+	using GaldaLor.Ontapi.Filer.C;
+    using System.Xml.Serialization;
+    
+
+    /// <summary>
+    /// Takes no inputs.
+    /// </summary>
+    [XmlRoot("system-get-vendor-info")]
+    public class SystemGetVendorInfo : NaApi<SystemGetVendorInfoResult> {
+    }
+    
+    /// <summary>
+    /// Every field is a required string, so all nine are expected in each reply.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.System920.SystemGetVendorInfoResult")]
+    public class SystemGetVendorInfoResult : ApiResult {
+        
+        private string AutosupportEmailField;
+        
+        private string AutosupportUrlField;
+        
+        private string CompleteNameField;
+        
+        private string CustomerSupportContactField;
+        
+        private string CustomerSupportNameField;
+        
+        private string InformationUrlField;
+        
+        private string OntapOidPrefixField;
+        
+        private string ProductUrlField;
+        
+        private string ShortNameField;
+        
+        [XmlElement("autosupport-email")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string AutosupportEmail {
+            get {
+                return this.AutosupportEmailField;
+            }
+            set {
+                this.AutosupportEmailField = value;
+            }
+        }
+        
+        [XmlElement("autosupport-url")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string AutosupportUrl {
+            get {
+                return this.AutosupportUrlField;
+            }
+            set {
+                this.AutosupportUrlField = value;
+            }
+        }
+        
+        [XmlElement("complete-name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string CompleteName {
+            get {
+                return this.CompleteNameField;
+            }
+            set {
+                this.CompleteNameField = value;
+            }
+        }
+        
+        [XmlElement("customer-support-contact")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string CustomerSupportContact {
+            get {
+                return this.CustomerSupportContactField;
+            }
+            set {
+                this.CustomerSupportContactField = value;
+            }
+        }
+        
+        [XmlElement("customer-support-name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string CustomerSupportName {
+            get {
+                return this.CustomerSupportNameField;
+            }
+            set {
+                this.CustomerSupportNameField = value;
+            }
+        }
+        
+        [XmlElement("information-url")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string InformationUrl {
+            get {
+                return this.InformationUrlField;
+            }
+            set {
+                this.InformationUrlField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Kept as a string and returned as the device sends it, with no parsing here.
+        /// </summary>
+        [XmlElement("ontap-oid-prefix")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string OntapOidPrefix {
+            get {
+                return this.OntapOidPrefixField;
+            }
+            set {
+                this.OntapOidPrefixField = value;
+            }
+        }
+        
+        [XmlElement("product-url")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string ProductUrl {
+            get {
+                return this.ProductUrlField;
+            }
+            set {
+                this.ProductUrlField = value;
+            }
+        }
+        
+        [XmlElement("short-name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string ShortName {
+            get {
+                return this.ShortNameField;
+            }
+            set {
+                this.ShortNameField = value;
+            }
+        }
+    }
+}

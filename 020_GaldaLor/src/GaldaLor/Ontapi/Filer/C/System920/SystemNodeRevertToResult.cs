@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.System920
+{
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.System920.SystemNodeRevertToResult")]
+    public class SystemNodeRevertToResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+using Command = System.Management.Automation.Cmdlet;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.System950
+{
+	[System.Xml.Serialization.XmlRootAttribute("system-image-update-progress-get")]
+	public partial class SystemImageUpdateProgressGet : NaApi<SystemImageUpdateProgressGetResult>
+	{
+		/// <summary>
+		/// Name of the node whose image update progress is read. It is Required, so a null value
+		/// fails validation before the request is sent.
+		/// </summary>
+		private string NodeField;
+
+		[System.Xml.Serialization.XmlElementAttribute("node")]
+[GaldaLor.Ontapi.Validate.Required]
+		public string Node
+		{
+			get
+			{
+				return this.NodeField;
+			}
+			set
+			{
+				this.NodeField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+using Command = System.Management.Automation.Cmdlet;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.System950
+{
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System950.SystemNodePowerGetResult")]
+	public partial class SystemNodePowerGetResult : ApiResult
+	{
+		/// <summary>
+		/// Attributes is Required, so a reply that lacks it fails validation.
+		/// </summary>
+		private DataONTAP.C.Types.System.SystemNodePowerInfo[] AttributesField;
+
+		[System.Xml.Serialization.XmlArrayAttribute("attributes")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("system-node-power-info")]
+[GaldaLor.Ontapi.Validate.Required]
+		public DataONTAP.C.Types.System.SystemNodePowerInfo[] Attributes
+		{
+			get
+			{
+				return this.AttributesField;
+			}
+			set
+			{
+				this.AttributesField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+using Command = System.Management.Automation.Cmdlet;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.System950
+{
+	[System.Xml.Serialization.XmlRootAttribute("system-node-power-off")]
+	public partial class SystemNodePowerOff : NaApi<SystemNodePowerOffResult>
+	{
+		/// <summary>
+		/// The node to power off. It is Required, so a null value fails validation.
+		/// </summary>
+		private string NodeField;
+
+		[System.Xml.Serialization.XmlElementAttribute("node")]
+[GaldaLor.Ontapi.Validate.Required]
+		public string Node
+		{
+			get
+			{
+				return this.NodeField;
+			}
+			set
+			{
+				this.NodeField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+using Command = System.Management.Automation.Cmdlet;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.System950
+{
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System950.SystemNodePowerOnResult")]
+	public partial class SystemNodePowerOnResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,156 @@
+using System.Web.Services;
+using System.Xml.Serialization;
+using Command = System.Management.Automation.Cmdlet;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.C;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.System950
+{
+	[System.Xml.Serialization.XmlRootAttribute("system-node-shutdown")]
+	public partial class SystemNodeShutdown : NaApi<SystemNodeShutdownResult>
+	{
+		/// <summary>
+		/// Each optional bool is nullable and has a public Specified flag that XmlSerializer
+		/// checks. A flag that is false means the element is not written.
+		/// </summary>
+		private bool? IgnoreFullSyncWarningsField;
+
+		[System.Xml.Serialization.XmlIgnore]
+		public bool IgnoreFullSyncWarningsSpecified;
+
+		private bool? IgnoreQuorumWarningsField;
+
+		[System.Xml.Serialization.XmlIgnore]
+		public bool IgnoreQuorumWarningsSpecified;
+
+		private bool? IsDumpField;
+
+		[System.Xml.Serialization.XmlIgnore]
+		public bool IsDumpSpecified;
+
+		private bool? IsInhibitTakeoverField;
+
+		[System.Xml.Serialization.XmlIgnore]
+		public bool IsInhibitTakeoverSpecified;
+
+		private bool? IsSkipLifMigrationBeforeShutdownField;
+
+		[System.Xml.Serialization.XmlIgnore]
+		public bool IsSkipLifMigrationBeforeShutdownSpecified;
+
+		/// <summary>
+		/// Node is the only Required field. Reason is optional, and when it is null it is not
+		/// written.
+		/// </summary>
+		private string NodeField;
+
+		private string ReasonField;
+
+		[System.Xml.Serialization.XmlElementAttribute("ignore-full-sync-warnings")]
+		public bool? IgnoreFullSyncWarnings
+		{
+			get
+			{
+				return this.IgnoreFullSyncWarningsField;
+			}
+			set
+			{
+				this.IgnoreFullSyncWarningsField = value;
+				// The flag is set from nullness on every assignment. Setting the public flag by
+				// hand can therefore get out of step with the value.
+				this.IgnoreFullSyncWarningsSpecified = (this.IgnoreFullSyncWarningsField != null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("ignore-quorum-warnings")]
+		public bool? IgnoreQuorumWarnings
+		{
+			get
+			{
+				return this.IgnoreQuorumWarningsField;
+			}
+			set
+			{
+				this.IgnoreQuorumWarningsField = value;
+				// Null leaves ignore-quorum-warnings out of the request entirely, as opposed to
+				// sending false.
+				this.IgnoreQuorumWarningsSpecified = (this.IgnoreQuorumWarningsField != null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("is-dump")]
+		public bool? IsDump
+		{
+			get
+			{
+				return this.IsDumpField;
+			}
+			set
+			{
+				this.IsDumpField = value;
+				// The Specified flag for is-dump follows the same nullness rule.
+				this.IsDumpSpecified = (this.IsDumpField != null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("is-inhibit-takeover")]
+		public bool? IsInhibitTakeover
+		{
+			get
+			{
+				return this.IsInhibitTakeoverField;
+			}
+			set
+			{
+				this.IsInhibitTakeoverField = value;
+				// The Specified flag for is-inhibit-takeover follows the same nullness rule.
+				this.IsInhibitTakeoverSpecified = (this.IsInhibitTakeoverField != null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("is-skip-lif-migration-before-shutdown")]
+		public bool? IsSkipLifMigrationBeforeShutdown
+		{
+			get
+			{
+				return this.IsSkipLifMigrationBeforeShutdownField;
+			}
+			set
+			{
+				this.IsSkipLifMigrationBeforeShutdownField = value;
+				// The Specified flag for is-skip-lif-migration-before-shutdown follows the same
+				// nullness rule.
+				this.IsSkipLifMigrationBeforeShutdownSpecified = (this.IsSkipLifMigrationBeforeShutdownField != null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("node")]
+[GaldaLor.Ontapi.Validate.Required]
+		public string Node
+		{
+			get
+			{
+				return this.NodeField;
+			}
+			set
+			{
+				this.NodeField = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("reason")]
+		public string Reason
+		{
+			get
+			{
+				return this.ReasonField;
+			}
+			set
+			{
+				this.ReasonField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,32 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume810 {
+	using System.Xml.Serialization;
+	using GaldaLor.Ontapi.Validate;
+
+	/// <param name="JobId"> The job UUID </param>
+	[XmlRoot("volume-transition-cleanup")]
+	public class VolumeTransitionCleanup : NaApi<
+		VolumeTransitionCleanupResult
+	> {
+
+		
+		/// <summary>
+		/// Must be a job id returned by VolumeTransition or VolumeTransitionPrepare.
+		/// </summary>
+		private long? JobIdField;
+
+		[XmlElement("job-id")]
+		[Required]
+		public long? JobId {
+			get {
+				return this.JobIdField;
+			}
+			set {
+				this.JobIdField = value;
+			}
+		}
+	}
+
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeTransitionCleanupResult")]
+	public class VolumeTransitionCleanupResult : ApiResult {
+	}
+}

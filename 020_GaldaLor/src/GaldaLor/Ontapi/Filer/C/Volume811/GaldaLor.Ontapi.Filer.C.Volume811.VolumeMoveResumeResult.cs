@@ -1,0 +1,35 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace GaldaLor.Ontapi.Filer.C.Volume811
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Linq.Expressions;
+    
+    
+    /// <summary>
+    ///El contenido de los resultados de la API.
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume811.VolumeMoveResumeResult")]
+    public class VolumeMoveResumeResult : ApiResult {
+        
+        /// <summary>
+        /// Holds each errors-warnings-info item found inside the errors-warnings element. It stays
+        /// null when the reply carries no such element, so callers must check for null before
+        /// looping.
+        /// </summary>
+        DataONTAP.C.Types.Volume.ErrorsWarningsInfo[] ErrorsWarningsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("errors-warnings")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("errors-warnings-info")]
+        public DataONTAP.C.Types.Volume.ErrorsWarningsInfo[] ErrorsWarnings {
+            get {
+                return this.ErrorsWarningsField;
+            }
+            set {
+                this.ErrorsWarningsField = value;
+            }
+        }
+    }
+}

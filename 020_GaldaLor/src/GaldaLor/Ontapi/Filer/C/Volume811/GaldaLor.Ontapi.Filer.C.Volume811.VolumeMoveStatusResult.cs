@@ -1,0 +1,34 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace GaldaLor.Ontapi.Filer.C.Volume811
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Linq.Expressions;
+    
+    
+    /// <summary>
+    ///El contenido de los resultados de la API.
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume811.VolumeMoveStatusResult")]
+    public class VolumeMoveStatusResult : ApiResult {
+        
+        /// <summary>
+        /// Required in every reply. Each array item maps to one vol-move-status-info element.
+        /// </summary>
+        DataONTAP.C.Types.Volume.VolMoveStatusInfo[] StatusField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("status")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("vol-move-status-info")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public DataONTAP.C.Types.Volume.VolMoveStatusInfo[] Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+    }
+}

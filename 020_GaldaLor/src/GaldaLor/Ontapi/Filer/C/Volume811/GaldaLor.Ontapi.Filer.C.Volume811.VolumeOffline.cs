@@ -1,0 +1,33 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace GaldaLor.Ontapi.Filer.C.Volume811
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Linq.Expressions;
+    
+    
+    /// <summary>
+    ///El contenido de la solicitud de API
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-offline")]
+    public class VolumeOffline : NaApi<VolumeOfflineResult> {
+        
+        /// <summary>
+        /// Required. It is serialized as the name element.
+        /// </summary>
+        string NameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace GaldaLor.Ontapi.Filer.C.Volume811
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Linq.Expressions;
+    
+    
+    /// <summary>
+    ///El contenido de la solicitud de API
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-online-async")]
+    public class VolumeOnlineAsync : NaApi<VolumeOnlineAsyncResult> {
+        
+        /// <summary>
+        /// Required. The async form uses volume-name where the sync form uses name.
+        /// </summary>
+        string VolumeNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("volume-name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string VolumeName {
+            get {
+                return this.VolumeNameField;
+            }
+            set {
+                this.VolumeNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace GaldaLor.Ontapi.Filer.C.Volume811
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Linq.Expressions;
+    
+    
+    /// <summary>
+    ///El contenido de los resultados de la API.
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume811.VolumeOptionsListInfoResult")]
+    public class VolumeOptionsListInfoResult : ApiResult {
+        
+        /// <summary>
+        /// Required in the reply. Each item maps to a volume-option-info element.
+        /// </summary>
+        DataONTAP.C.Types.Volume.VolumeOptionInfo[] OptionsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("options")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("volume-option-info")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public DataONTAP.C.Types.Volume.VolumeOptionInfo[] Options {
+            get {
+                return this.OptionsField;
+            }
+            set {
+                this.OptionsField = value;
+            }
+        }
+    }
+}

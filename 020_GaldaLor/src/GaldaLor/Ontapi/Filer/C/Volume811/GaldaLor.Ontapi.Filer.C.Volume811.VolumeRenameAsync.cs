@@ -1,0 +1,47 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace GaldaLor.Ontapi.Filer.C.Volume811
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Linq.Expressions;
+    
+    
+    /// <summary>
+    ///El contenido de la solicitud de API
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-rename-async")]
+    public class VolumeRenameAsync : NaApi<VolumeRenameAsyncResult> {
+        
+        /// <summary>
+        /// Both names are required. The current name goes in volume-name, not volume as in the sync
+        /// rename.
+        /// </summary>
+        string NewVolumeNameField;
+        
+        string VolumeNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("new-volume-name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string NewVolumeName {
+            get {
+                return this.NewVolumeNameField;
+            }
+            set {
+                this.NewVolumeNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("volume-name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string VolumeName {
+            get {
+                return this.VolumeNameField;
+            }
+            set {
+                this.VolumeNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace GaldaLor.Ontapi.Filer.C.Volume811
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Linq.Expressions;
+    
+    
+    /// <summary>
+    ///El contenido de la solicitud de API
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-scrub-suspend")]
+    public class VolumeScrubSuspend : NaApi<VolumeScrubSuspendResult> {
+        
+        /// <summary>
+        /// Not required. Null sends no name element with the suspend request.
+        /// </summary>
+        string NameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("name")]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume811 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result type; success or failure is carried by the base ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume811.VolumeTransitionCleanupResult")]
+    public class VolumeTransitionCleanupResult : ApiResult {
+    }
+
+}

@@ -1,0 +1,103 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume811 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Request for the prepare step, with the same fields as volume-transition; it returns a job
+    /// id.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-transition-prepare")]
+    public class VolumeTransitionPrepare : NaApi<VolumeTransitionPrepareResult> {
+        
+        private string DestinationVserverNameField;
+        
+        private bool? NonDisruptiveField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NonDisruptiveSpecified;
+        
+        private string OperationTypeField;
+        
+        private bool? OverrideWarningsField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OverrideWarningsSpecified;
+        
+        private string SourceNodeField;
+        
+        /// <summary>
+        /// Serialized as a volumes wrapper holding volume-transition-volinfo items, and marked
+        /// Required.
+        /// </summary>
+        private DataONTAP.C.Types.Volume.VolumeTransitionVolinfo[] VolumesField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("destination-vserver-name")]
+        public string DestinationVserverName {
+            get {
+                return this.DestinationVserverNameField;
+            }
+            set {
+                this.DestinationVserverNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("non-disruptive")]
+        public bool? NonDisruptive {
+            get {
+                return this.NonDisruptiveField;
+            }
+            set {
+                this.NonDisruptiveField = value;
+                this.NonDisruptiveSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("operation-type")]
+        public string OperationType {
+            get {
+                return this.OperationTypeField;
+            }
+            set {
+                this.OperationTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("override-warnings")]
+        public bool? OverrideWarnings {
+            get {
+                return this.OverrideWarningsField;
+            }
+            set {
+                this.OverrideWarningsField = value;
+                this.OverrideWarningsSpecified = value.HasValue;
+            }
+        }
+        
+        /// <summary>
+        /// SourceNode is Required here, as it is in the check and transition requests.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("source-node")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string SourceNode {
+            get {
+                return this.SourceNodeField;
+            }
+            set {
+                this.SourceNodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute("volumes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("volume-transition-volinfo")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public DataONTAP.C.Types.Volume.VolumeTransitionVolinfo[] Volumes {
+            get {
+                return this.VolumesField;
+            }
+            set {
+                this.VolumesField = value;
+            }
+        }
+    }
+
+}

@@ -1,0 +1,25 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume820 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Request for volume-autosize-get. It only needs the volume name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-autosize-get")]
+    public class VolumeAutosizeGet : NaApi<VolumeAutosizeGetResult> {
+        
+        private string VolumeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("volume")]
+        [Required]
+        public string Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                this.VolumeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.C.Volume830
+{
+	/// <remarks/>
+	[global::System.Xml.Serialization.XmlRootAttribute("volume-online-async")]
+	public class VolumeOnlineAsync : NaApi<VolumeOnlineAsyncResult>
+	{
+		/// <summary>
+		/// Required. The element is "volume-name", not "name".
+		/// </summary>
+		private string VolumeNameField;
+
+		/// <remarks/>
+		[global::System.Xml.Serialization.XmlElementAttribute("volume-name")]
+		[GaldaLor.Ontapi.Validate.Required]
+		public string VolumeName
+		{
+			get { return this.VolumeNameField; }
+			set { this.VolumeNameField = value; }
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume830
+{
+	/// <remarks/>
+	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume830.VolumeRecoveryQueueModifyRetentionResult")]
+	public class VolumeRecoveryQueueModifyRetentionResult : ApiResult
+	{
+	}
+}

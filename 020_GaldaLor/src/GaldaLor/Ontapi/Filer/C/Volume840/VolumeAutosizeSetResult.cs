@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result for the set call; only the ApiResult members are filled.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume840.VolumeAutosizeSetResult", IsNullable=false)]
+    public class VolumeAutosizeSetResult : ApiResult {
+    }
+}

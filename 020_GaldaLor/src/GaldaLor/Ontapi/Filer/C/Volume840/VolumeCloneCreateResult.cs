@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result for the synchronous create.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume840.VolumeCloneCreateResult", IsNullable=false)]
+    public class VolumeCloneCreateResult : ApiResult {
+    }
+}

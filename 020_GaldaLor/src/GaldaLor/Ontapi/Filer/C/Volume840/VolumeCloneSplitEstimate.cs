@@ -1,0 +1,29 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume840 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    
+    
+    /// <summary>
+    /// Request with one required volume; the reply is an array of estimate entries.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-clone-split-estimate", IsNullable=false)]
+    public class VolumeCloneSplitEstimate : NaApi<VolumeCloneSplitEstimateResult>
+    {
+        
+        private string _volume;
+        
+        [System.Xml.Serialization.XmlElementAttribute("volume")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Volume
+        {
+            get
+            {
+                return this._volume;
+            }
+            set
+            {
+                this._volume = value;
+            }
+        }
+    }
+}

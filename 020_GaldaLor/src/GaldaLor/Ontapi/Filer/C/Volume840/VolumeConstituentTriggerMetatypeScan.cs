@@ -1,0 +1,29 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume840 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    
+    
+    /// <summary>
+    /// Request carrying one required name element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-constituent-trigger-metatype-scan", IsNullable=false)]
+    public class VolumeConstituentTriggerMetatypeScan : NaApi<VolumeConstituentTriggerMetatypeScanResult>
+    {
+        
+        private string _name;
+        
+        [System.Xml.Serialization.XmlElementAttribute("name")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume840 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result; only the ApiResult members apply.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume840.VolumeConstituentTriggerMetatypeScanResult", IsNullable=false)]
+    public class VolumeConstituentTriggerMetatypeScanResult : ApiResult {
+    }
+}

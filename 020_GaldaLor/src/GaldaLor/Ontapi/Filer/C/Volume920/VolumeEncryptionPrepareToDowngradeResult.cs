@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume920
+{
+    /// <summary>
+    /// No payload beyond the ApiResult base.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeEncryptionPrepareToDowngradeResult")]
+    public class VolumeEncryptionPrepareToDowngradeResult : ApiResult {
+    }
+}

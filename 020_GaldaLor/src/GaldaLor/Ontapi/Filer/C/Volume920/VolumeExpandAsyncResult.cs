@@ -1,0 +1,72 @@
+using System;
+
+namespace GaldaLor.Ontapi.Filer.C.Volume920
+{
+    /// <summary>
+    /// Distinct namespace keeps this reply from binding to the other async result classes with
+    /// identical fields.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeExpandAsyncResult")]
+    public class VolumeExpandAsyncResult : ApiResult
+    {
+        private long? resultErrorCodeField;
+
+        private string resultErrorMessageField;
+
+        private decimal? resultJobidField;
+
+        private string resultStatusField;
+
+        [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
+        [Validate.Range (0, 4294967295)]
+        public long? ResultErrorCode {
+            get {
+                return this.resultErrorCodeField;
+            }
+            set {
+                this.resultErrorCodeField = value;
+                this.ResultErrorCodeSpecified = value != null;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultErrorCodeSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute("result-error-message")]
+        public string ResultErrorMessage {
+            get {
+                return this.resultErrorMessageField;
+            }
+            set {
+                this.resultErrorMessageField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
+        [Validate.Range (0.0, 18446744073709551615.0)]
+        public decimal? ResultJobid {
+            get {
+                return this.resultJobidField;
+            }
+            set {
+                this.resultJobidField = value;
+                // Flag follows the value so a null id is never written.
+                this.ResultJobidSpecified = value != null;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultJobidSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute("result-status")]
+        [Validate.Required ()]
+        public string ResultStatus {
+            get {
+                return this.resultStatusField;
+            }
+            set {
+                this.resultStatusField = value;
+            }
+        }
+    }
+}

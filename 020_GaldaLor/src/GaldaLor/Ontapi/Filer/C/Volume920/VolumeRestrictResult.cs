@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume920 {
+
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// An empty reply type. Success or failure is carried entirely by ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeRestrictResult")]
+    public class VolumeRestrictResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume920 {
+
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// An empty reply. Only the ApiResult base carries the outcome.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeSetMsidResult")]
+    public class VolumeSetMsidResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume920 {
+
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// An empty reply. The outcome is carried by ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeStorageServiceRenameResult")]
+    public class VolumeStorageServiceRenameResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume920 {
+
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// An empty reply type. ApiResult alone reports the outcome.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeTransitionPrepareToDowngradeResult")]
+    public class VolumeTransitionPrepareToDowngradeResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume920 {
+
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// An empty reply. The outcome comes through ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeTransitionProtectResult")]
+    public class VolumeTransitionProtectResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume930
+{
+    using GaldaLor.Ontapi.Validate;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Volume930.VolumeAutobalanceStartResult")]
+    public partial class VolumeAutobalanceStartResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.C.Volume940
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Response to a clone split stop request. It carries no fields of its own.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Volume940.VolumeCloneSplitStopResult")]
+    public class VolumeCloneSplitStopResult : ApiResult
+    {
+    }
+}

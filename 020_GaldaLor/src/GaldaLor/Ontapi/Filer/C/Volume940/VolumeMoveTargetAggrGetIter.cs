@@ -1,0 +1,258 @@
+using System;
+using System.Linq;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.C.Volume940
+{
+    /// <summary>
+    /// Retrieves the list of aggregates viable to place the volume.
+    /// </summary>
+    [XmlRoot("volume-move-target-aggr-get-iter")]
+    public class VolumeMoveTargetAggrGetIter : NaApi<VolumeMoveTargetAggrGetIterResult>
+    {
+
+        /// <summary>
+        /// <para>The fields to return in a volume-move-target-aggr-info object.</para>
+        /// <para>Type: volume-move-target-aggr-info</para>
+        /// </summary>
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("volume-move-target-aggr-info")]
+        public DataONTAP.C.Types.Volume.VolumeMoveTargetAggrInfo[] DesiredAttributes { get; set; }
+
+
+        /// <summary>
+        /// <para>The destination tiering policy for the volume being moved.</para>
+        /// </summary>
+        [XmlElement("destination-tiering-policy")]
+        public string DestinationTieringPolicy { get; set; }
+
+
+        /// <summary>
+        /// <para>The maximum number of records to return in this call.  Default:
+        /// 20</para>
+        /// </summary>
+        [XmlElement("max-records")]
+        [Validate.Range(1, 4294967295)]
+        public long? MaxRecords
+        {
+            // Returns null when the caller never set a limit, so the server falls back to its own
+            // default of 20.
+            get { return _maxRecords; }
+            // The setter is the only place that keeps the value and its Specified flag in step, so
+            // always assign through the property rather than the backing field.
+            set
+            {
+                // Null is accepted and means "no limit sent"; the Range attribute of 1 to
+                // 4294967295 (the unsigned 32-bit maximum) only applies to a value that is
+                // present.
+                _maxRecords = value;
+                // XmlSerializer writes "max-records" only while MaxRecordsSpecified is true.
+                // Setting 50 makes the flag true and emits the element; setting null clears the
+                // flag and drops the element from the request.
+                MaxRecordsSpecified = value.HasValue;
+            }
+        }
+
+        /// <summary>
+        /// Backing store that lets null stand for "not sent". Writing to it directly bypasses the
+        /// Specified flag, so the serializer would ignore the change.
+        /// </summary>
+        private long? _maxRecords;
+
+        /// <summary>
+        /// <para>The maximum number of records to return in this call.  Default:
+        /// 20</para>
+        /// </summary>
+        [XmlIgnore]
+        public bool MaxRecordsSpecified;
+
+        /// <summary>
+        /// <para>An optional query for retrieving viable aggregates list.</para>
+        /// <para>Type: volume-move-target-aggr-info</para>
+        /// </summary>
+        [XmlArray("query")]
+        [XmlArrayItem("volume-move-target-aggr-info")]
+        public DataONTAP.C.Types.Volume.VolumeMoveTargetAggrInfo[] Query { get; set; }
+
+
+        /// <summary>
+        /// <para>Tag from a previous volume-move-target-aggr-get- iter call.  Default: empty</para>
+        /// <para>Use this field to retrieve the next batch of information from the server. To begin fetching records from the start, use an empty or unset tag.</para>
+        /// <para>Type: volume-move-target-aggr-get-iter-key-td</para>
+        /// </summary>
+        [XmlElement("tag")]
+        public string Tag { get; set; }
+
+
+        /// <summary>
+        /// <para>The volume name for which viable aggregates list is to be
+        /// retrieved</para>
+        /// <para>Type: volume-name</para>
+        /// </summary>
+        [XmlElement("volume-name")]
+        [Validate.Required]
+        public string VolumeName { get; set; }
+
+
+        /// <summary>
+        /// <para>The name of the Vserver that owns the volume</para>
+        /// <para>Type: vserver-name</para>
+        /// </summary>
+        [XmlElement("vserver")]
+        [Validate.Required]
+        public string Vserver { get; set; }
+    }
+
+    /// <summary>
+    /// Results for the <see cref="VolumeMoveTargetAggrGetIter"/> API call.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Volume940.VolumeMoveTargetAggrGetIterResult")]
+    public class VolumeMoveTargetAggrGetIterResult : ApiResult
+    {
+
+        /// <summary>
+        /// <para>Attribute information for all volume-move-target-aggr objects that match the query with the desired attributes.</para>
+        /// <para>Type: volume-move-target-aggr-info</para>
+        /// </summary>
+        [XmlArray("attributes-list")]
+        [XmlArrayItem("volume-move-target-aggr-info")]
+        public DataONTAP.C.Types.Volume.VolumeMoveTargetAggrInfo[] AttributesList { get; set; }
+
+
+        /// <summary>
+        /// <para>The tag function is used to break up a large result set generated by a
+        /// query operation.  All query functions have a 'tag'
+        /// control element as an input parameter and an output
+        /// 'next-tag' response element.  To start querying at the
+        /// beginning of the table, particularly with an 'iter' API,
+        /// leave the tag parameter unset.  The API will return as
+        /// many records as it can without running out of memory,
+        /// setting the at the end of list">status phrase to "more-to-come". 
+        /// To retrieve the next record, pass the 'next-tag'
+        /// element as input to this API in the 'tag' control
+        /// element.  'Next-tag' will continue to be returned until
+        /// all the records have been returned.  A 'next-tag' of
+        /// empty string indicates that all records have just been
+        /// returned. When used with the 'iter' API, the 'tag'
+        /// control element is opaque; its contents and formatting
+        /// are subject to change.</para>
+        /// </summary>
+        [XmlElement("next-tag")]
+        public string NextTag { get; set; }
+
+
+        /// <summary>
+        /// <para>
+		/// The number of records returned in this iteration.
+        /// </para>
+        /// </summary>
+        [XmlElement("num-records")]
+        [Validate.Required]
+        [Validate.Range(0, 4294967295)]
+        public long? NumRecords { get; set; }
+
+    }
+
+
+
+    /// <summary>
+    /// Aborts the volume move operation running on the source volume.
+    /// </summary>
+    [XmlRoot("volume-move-trigger-abort")]
+    public class VolumeMoveTriggerAbort : NaApi<VolumeMoveTriggerAbortResult>
+    {
+
+        /// <summary>
+        /// <para>The name of the volume.</para>
+        /// <para>Type: volume-name</para>
+        /// </summary>
+        [XmlElement("source-volume")]
+        [Validate.Required]
+        public string SourceVolume { get; set; }
+
+
+        /// <summary>
+        /// <para>The name of the Vserver that owns the volume.</para>
+        /// <para>Type: vserver-name</para>
+        /// </summary>
+        [XmlElement("vserver")]
+        [Validate.Required]
+        public string Vserver { get; set; }
+    }
+
+    /// <summary>
+    /// Results for the <see cref="VolumeMoveTriggerAbort"/> API call.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Volume940.VolumeMoveTriggerAbortResult")]
+    public class VolumeMoveTriggerAbortResult : ApiResult
+    {
+    }
+
+
+    /// <summary>
+    /// Triggers the cutover stage for a volume move operation.
+    /// </summary>
+    [XmlRoot("volume-move-trigger-cutover")]
+    public class VolumeMoveTriggerCutover : NaApi<VolumeMoveTriggerCutoverResult>
+    {
+
+        /// <summary>
+        /// <para>Force a move operation to proceed immediately to cutover regardless of its change rate. Volume will become unavailable for a short period while cutover is in progress. Default is false.</para>
+        /// <para>Type: boolean</para>
+        /// </summary>
+        [XmlElement("force")]
+        public bool? Force
+        {
+            // A null result means the request carries no "force" element, and the server applies
+            // its default of false.
+            get { return _force; }
+            // Assigning false is not the same as assigning null. False is sent explicitly, while
+            // null omits the element altogether.
+            set
+            {
+                // Stored first so the getter and the flag describe the same value afterwards.
+                _force = value;
+                // XmlSerializer emits "force" only while ForceSpecified is true, and this line is
+                // what keeps that flag accurate.
+                ForceSpecified = value.HasValue;
+            }
+        }
+
+        /// <summary>
+        /// Nullable so an unset flag can be told apart from an explicit false. Only change it
+        /// through Force, or the flag will go stale.
+        /// </summary>
+        private bool? _force;
+
+        /// <summary>
+        /// <para>Force a move operation to proceed immediately to cutover regardless of its change rate. Volume will become unavailable for a short period while cutover is in progress. Default is false.</para>
+        /// <para>Type: boolean</para>
+        /// </summary>
+        [XmlIgnore]
+        public bool ForceSpecified;
+
+        /// <summary>
+        /// <para>The name of the volume.</para>
+        /// <para>Type: volume-name</para>
+        /// </summary>
+        [XmlElement("source-volume")]
+        [Validate.Required]
+        public string SourceVolume { get; set; }
+
+
+        /// <summary>
+        /// <para>This parameter should be supplied when volume move is utilizing an ONTAPI privileged cli account.</para>
+        /// <para>Type: vserver-name</para>
+        /// </summary>
+        [XmlElement("vserver")]
+        public string Vserver { get; set; }
+    }
+
+    /// <summary>
+    /// Results for the <see cref="VolumeMoveTriggerCutover"/> API call.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Volume940.VolumeMoveTriggerCutoverResult")]
+    public class VolumeMoveTriggerCutoverResult : ApiResult
+    {
+    }
+}

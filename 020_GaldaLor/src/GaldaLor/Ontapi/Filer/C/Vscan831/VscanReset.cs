@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Vscan831 {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Takes no arguments; it sends only the vscan-reset element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("vscan-reset")]
+    public class VscanReset : NaApi<VscanResetResult> {
+    }
+}

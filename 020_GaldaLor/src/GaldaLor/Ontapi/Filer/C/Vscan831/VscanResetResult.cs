@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.Vscan831 {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Carries no fields; success is shown through ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Vscan831.VscanResetResult")]
+    public class VscanResetResult : ApiResult {
+    }
+}

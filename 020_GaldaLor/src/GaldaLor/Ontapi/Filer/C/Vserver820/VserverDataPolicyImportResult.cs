@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.Vserver820
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi;
+    
+    
+    /// <summary>
+    /// Cluster-Mode API class for vserver-data-policy-import
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver820.VserverDataPolicyImportResult")]
+    public class VserverDataPolicyImportResult : ApiResult
+    {
+    }
+}

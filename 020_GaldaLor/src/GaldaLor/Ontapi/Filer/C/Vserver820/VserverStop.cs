@@ -1,0 +1,25 @@
+namespace GaldaLor.Ontapi.Filer.C.Vserver820 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Request for vserver-stop. The only element is the required vserver name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("vserver-stop")]
+    public class VserverStop : NaApi<VserverStopResult> {
+        
+        private string VserverNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("vserver-name")]
+        [Required]
+        public string VserverName {
+            get {
+                return this.VserverNameField;
+            }
+            set {
+                this.VserverNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.C.Vserver820 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty response body. The call completing is the only result.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace=
+        "GaldaLor.Ontapi.Filer.C.Vserver820.VserverStopResult")]
+    public class VserverStopResult : ApiResult {
+    }
+}

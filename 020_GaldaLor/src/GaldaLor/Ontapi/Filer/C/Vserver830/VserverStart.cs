@@ -1,0 +1,42 @@
+namespace GaldaLor.Ontapi.Filer.C.Vserver830 {
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using DataONTAP.C;
+    using DataONTAP.C.Types;
+    using DataONTAP.C.Types.Aggr;
+    using DataONTAP.C.Types.Disk;
+    using DataONTAP.C.Types.FabricPool;
+    using DataONTAP.C.Types.SecurityCertificate;
+    using DataONTAP.C.Types.Volume;
+    using DataONTAP.C.Types.Vserver;
+    using GaldaLor.Ontapi.Filer.C.Aggr830;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Validate;
+
+    
+    [XmlRoot("vserver-start")]
+    public partial class VserverStart : NaApi<VserverStartResult> {
+        
+        /// <summary>
+        /// The only input for the "vserver-start" call. It is marked [Required], so validation
+        /// rejects a null name before anything is sent.
+        /// </summary>
+        private string VserverNameField;
+
+
+        [XmlElement("vserver-name")]
+        [Required]
+        public string VserverName {
+            get {
+                return this.VserverNameField;
+            }
+            set {
+                this.VserverNameField = value;
+            }
+        }
+    }
+    
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver830.VserverStartResult")]
+    public partial class VserverStartResult : ApiResult {
+    }
+}

@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace GaldaLor.Ontapi.Filer.C.VserverMigrate940 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Validate;
+
+    
+    /// <summary>
+    ///API result definition for VserverMigrateResume API call.
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.VserverMigrate940.VserverMigrateResumeResult")]
+    public class VserverMigrateResumeResult : ApiResult {
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,66 @@
+namespace GaldaLor.Ontapi.Filer.C.VserverPeer820
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi;
+    
+    
+    /// <summary>
+    /// Cluster-Mode API class for vserver-peer-delete
+    /// </summary>
+    [XmlRoot("vserver-peer-delete")]
+    public class VserverPeerDelete : NaApi<VserverPeerDeleteResult>
+    {
+        
+        /// <summary>
+        /// Force is the only optional field. Its Specified flag decides whether the element is
+        /// sent.
+        /// </summary>
+        private System.Nullable<bool> ForceField;
+        [XmlIgnore()]
+        public bool ForceSpecified;
+        private string PeerVserverField;
+        private string VserverField;
+        /// <summary>
+        /// Indicates whether to force the delete even when the peer Vserver is unreachable.
+        /// </summary>
+        [XmlElement("force")]
+        public System.Nullable<bool> Force {
+            get {
+                return this.ForceField;
+            }
+            set {
+                this.ForceField = value;
+                // Null clears the flag, so no force element is sent and the server default
+                // applies.
+                this.ForceSpecified = (value != null);
+            }
+        }
+        /// <summary>
+        /// Peer Vserver
+        /// </summary>
+        [XmlElement("peer-vserver")]
+        [Required]
+        public string PeerVserver {
+            get {
+                return this.PeerVserverField;
+            }
+            set {
+                this.PeerVserverField = value;
+            }
+        }
+        /// <summary>
+        /// Local Vserver.
+        /// </summary>
+        [XmlElement("vserver")]
+        [Required]
+        public string Vserver {
+            get {
+                return this.VserverField;
+            }
+            set {
+                this.VserverField = value;
+            }
+        }
+    }
+}

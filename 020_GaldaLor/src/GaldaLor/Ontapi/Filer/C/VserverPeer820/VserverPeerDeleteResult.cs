@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.C.VserverPeer820
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi;
+    
+    
+    /// <summary>
+    /// Cluster-Mode API class for vserver-peer-delete
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.VserverPeer820.VserverPeerDeleteResult")]
+    public class VserverPeerDeleteResult : ApiResult
+    {
+    }
+}

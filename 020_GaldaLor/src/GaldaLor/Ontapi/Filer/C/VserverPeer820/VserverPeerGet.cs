@@ -1,0 +1,46 @@
+namespace GaldaLor.Ontapi.Filer.C.VserverPeer820
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi;
+    using DataONTAP.C.Types.VserverPeer;
+    /// <summary>
+    /// Cluster-Mode API class for vserver-peer-get
+    /// </summary>
+    [XmlRoot("vserver-peer-get")]
+    public class VserverPeerGet : NaApi<VserverPeerGetResult>
+    {
+        
+        /// <summary>
+        /// Desired-attributes is a single object here, not an array as in the iterator request.
+        /// </summary>
+        private VserverPeerInfo DesiredAttributesField;
+        private string PeerVserverField;
+        /// <summary>
+        /// desired attributes
+        /// </summary>
+        [XmlElement("desired-attributes")]
+        public VserverPeerInfo DesiredAttributes {
+            // Null leaves desired-attributes out of the request.
+            get {
+                return this.DesiredAttributesField;
+            }
+            set {
+                this.DesiredAttributesField = value;
+            }
+        }
+        /// <summary>
+        /// Peer Vserver.
+        /// </summary>
+        [XmlElement("peer-vserver")]
+        [Required]
+        public string PeerVserver {
+            get {
+                return this.PeerVserverField;
+            }
+            set {
+                this.PeerVserverField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.C.VserverPeerTransition830 {
+  using System.Xml.Serialization;
+  
+  /// <summary>
+  /// The reply has no fields of its own; success or failure is carried by ApiResult.
+  /// </summary>
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.VserverPeerTransition830.VserverPeerTransitionModifyResult")]
+  public class VserverPeerTransitionModifyResult : ApiResult {
+  }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using DataONTAP.Types.Cf;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Cf
+{
+    /// <summary>
+    /// Takes no arguments. The partner comes back as a string.
+    /// </summary>
+    [XmlRoot("cf-get-partner")]
+    public class CfGetPartner : NaApi<CfGetPartnerResult>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using DataONTAP.Types.Cf;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Cf
+{
+    /// <summary>
+    /// Takes no arguments. Disable returns no fields.
+    /// </summary>
+    [XmlRoot("cf-service-disable")]
+    public class CfServiceDisable : NaApi<CfServiceDisableResult>
+    {
+    }
+}

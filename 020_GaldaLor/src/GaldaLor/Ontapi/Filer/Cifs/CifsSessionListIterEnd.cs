@@ -1,0 +1,48 @@
+namespace GaldaLor.Ontapi.Filer.Cifs
+{
+  using System.Linq;
+  using System.Xml;
+  using System.Xml.Serialization;
+
+  using DataONTAP;
+  using DataONTAP.CmdletExtensions;
+  using DataONTAP.Types;
+  using GaldaLor.Ontapi.Validate;
+  using GaldaLor.Ontapi.Filer;
+
+  /// <summary>
+  /// This API terminates the iteration of CIFS sessions.
+  /// </summary>
+  [XmlRoot("cifs-session-list-iter-end")]
+  public class CifsSessionListIterEnd : NaApi<CifsSessionListIterEndResult>
+  {
+    /// <summary>
+    /// Pass the tag returned by CifsSessionListIterStart; after this call the tag should not be
+    /// reused.
+    /// </summary>
+    private string TagField;
+    
+    /// <summary>
+    /// Identifies the iteration to be terminated. Use the
+    /// output from the API that was used to start iteration.
+    /// </summary>
+    [XmlElement("tag")]
+    [Required]
+    public string Tag
+    {
+      get
+      {
+        return this.TagField;
+      }
+      set
+      {
+        this.TagField = value;
+      }
+    }
+  }
+  
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Cifs.CifsSessionListIterEndResult")]
+  public class CifsSessionListIterEndResult : ApiResult
+  {
+  }
+}

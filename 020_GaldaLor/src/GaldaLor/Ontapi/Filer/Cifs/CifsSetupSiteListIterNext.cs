@@ -1,0 +1,110 @@
+namespace GaldaLor.Ontapi.Filer.Cifs
+{
+  using System.Linq;
+  using System.Xml;
+  using System.Xml.Serialization;
+
+  using DataONTAP;
+  using DataONTAP.CmdletExtensions;
+  using DataONTAP.Types;
+  using GaldaLor.Ontapi.Validate;
+  using GaldaLor.Ontapi.Filer;
+
+  /// <summary>
+  /// This API returns the AD site.
+  /// </summary>
+  [XmlRoot("cifs-setup-site-list-iter-next")]
+  public class CifsSetupSiteListIterNext : NaApi<CifsSetupSiteListIterNextResult>
+  {
+    /// <summary>
+    /// This caps the size of one batch of sites.
+    /// </summary>
+    private long? MaximumField;
+    
+    /// <summary>
+    /// Maximum number of records to be returned.
+    /// </summary>
+    [XmlElement("maximum")]
+    [Required]
+    public long? Maximum
+    {
+      get
+      {
+        return this.MaximumField;
+      }
+      set
+      {
+        this.MaximumField = value;
+      }
+    }
+
+    /// <summary>
+    /// Use the same tag until the iteration is ended.
+    /// </summary>
+    private string TagField;
+    
+    /// <summary>
+    /// Tag referring to the iteration to be performed. Use the
+    /// output from the API that was used to start iteration.
+    /// </summary>
+    [XmlElement("tag")]
+    [Required]
+    public string Tag
+    {
+      get
+      {
+        return this.TagField;
+      }
+      set
+      {
+        this.TagField = value;
+      }
+    }
+  }
+  
+  [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Cifs.CifsSetupSiteListIterNextResult")]
+  public class CifsSetupSiteListIterNextResult : ApiResult
+  {
+    /// <summary>
+    /// A batch may be smaller than Maximum; keep iterating until Records is zero.
+    /// </summary>
+    private DataONTAP.Types.Cifs.CifsSetupSite[] CifsSetupSitesField;
+    
+    /// <summary>
+    /// The AD sites returned by this call.
+    /// </summary>
+    [XmlArray("cifs-setup-sites")]
+    [XmlArrayItem("cifs-setup-site")]
+    [Required]
+    public DataONTAP.Types.Cifs.CifsSetupSite[] CifsSetupSites
+    {
+      get
+      {
+        return this.CifsSetupSitesField;
+      }
+      set
+      {
+        this.CifsSetupSitesField = value;
+      }
+    }
+
+    /// <summary>
+    /// Number of sites in this batch.
+    /// </summary>
+    private long? RecordsField;
+    
+    [XmlElement("records")]
+    [Required]
+    public long? Records
+    {
+      get
+      {
+        return this.RecordsField;
+      }
+      set
+      {
+        this.RecordsField = value;
+      }
+    }
+  }
+}

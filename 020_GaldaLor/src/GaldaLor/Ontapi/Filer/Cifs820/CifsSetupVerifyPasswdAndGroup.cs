@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.Cifs820 {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Request with no parameters. Only the root element is sent.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("cifs-setup-verify-passwd-and-group")]
+    public class CifsSetupVerifyPasswdAndGroup : NaApi<CifsSetupVerifyPasswdAndGroupResult> {
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.Cifs820 {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Empty reply. Success carries no data.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Cifs820.CifsShareAceDeleteResult")]
+    public class CifsShareAceDeleteResult : ApiResult {
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.Cifs820 {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Empty reply to the end call.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Cifs820.CifsShareAclListIterEndResult")]
+    public class CifsShareAclListIterEndResult : ApiResult {
+    }
+}

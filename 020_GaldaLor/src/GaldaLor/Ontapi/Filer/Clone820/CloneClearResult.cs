@@ -1,0 +1,7 @@
+namespace GaldaLor.Ontapi.Filer.Clone820;
+
+/// <remarks/>
+[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Clone820.CloneClearResult")]
+public class CloneClearResult : ApiResult
+{
+}

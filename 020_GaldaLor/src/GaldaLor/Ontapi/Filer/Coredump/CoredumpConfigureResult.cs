@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.Coredump {
+    using DataONTAP.Types.Coredump; 
+    
+    /// <summary>
+    /// API results
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Coredump.CoredumpConfigureResult")]
+    public class CoredumpConfigureResult : ApiResult {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.Coredump {
+    using DataONTAP.Types.Coredump; 
+    
+    /// <summary>
+    /// C# wrapper for the 'coredump-list-info' API. This API does not take
+    /// any input.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("coredump-list-info")]
+    public class CoredumpListInfo : NaApi<CoredumpListInfoResult> {
+    }
+}

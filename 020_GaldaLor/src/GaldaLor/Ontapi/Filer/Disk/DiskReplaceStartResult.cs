@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.Disk {
+    using DataONTAP.Types.Disk; 
+    
+    /// <summary>
+    /// API results
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Disk.DiskReplaceStartResult")]
+    public class DiskReplaceStartResult : ApiResult {
+    }
+}

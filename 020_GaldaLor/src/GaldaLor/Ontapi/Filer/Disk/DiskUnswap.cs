@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.Disk {
+    using DataONTAP.Types.Disk; 
+    
+    /// <summary>
+    /// C# wrapper for the 'disk-unswap' API.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("disk-unswap")]
+    public class DiskUnswap : NaApi<DiskUnswapResult> {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.Disk {
+    using DataONTAP.Types.Disk; 
+    
+    /// <summary>
+    /// C# wrapper for the 'disk-zero-spares' API.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("disk-zero-spares")]
+    public class DiskZeroSpares : NaApi<DiskZeroSparesResult> {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.Disk820 {
+    /// <summary>
+    /// Takes no parameters. The call is identified only by its root element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("disk-release-all-reservations")]
+    public class DiskReleaseAllReservations : NaApi<DiskReleaseAllReservationsResult> {
+    }
+    
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Disk820.DiskReleaseAllReservationsResult")]
+    public class DiskReleaseAllReservationsResult : ApiResult {
+    }
+}

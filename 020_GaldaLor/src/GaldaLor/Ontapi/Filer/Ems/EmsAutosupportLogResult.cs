@@ -1,0 +1,11 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Ems
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ems.EmsAutosupportLogResult")]
+    public class EmsAutosupportLogResult : ApiResult
+    {
+    }
+}

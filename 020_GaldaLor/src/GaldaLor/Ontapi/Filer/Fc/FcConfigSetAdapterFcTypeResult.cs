@@ -1,0 +1,11 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Fc
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Fc.FcConfigSetAdapterFcTypeResult")]
+    public class FcConfigSetAdapterFcTypeResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Fcp
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Clears the partner set through FcpAdapterSetPartner for the given adapter.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("fcp-adapter-clear-partner")]
+    public class FcpAdapterClearPartner : NaApi<FcpAdapterClearPartnerResult>
+    {
+        private string FcpAdapterField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("fcp-adapter")]
+        [Required]
+        public string FcpAdapter {
+            get {
+                return this.FcpAdapterField;
+            }
+            set {
+                this.FcpAdapterField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Fcp
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Fcp.FcpAdapterListInfoResult")]
+    public class FcpAdapterListInfoResult : ApiResult
+    {
+        private DataONTAP.Types.Fcp.FcpConfigAdapterInfo[] FcpConfigAdaptersField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("fcp-config-adapters")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("fcp-config-adapter-info")]
+        [Required]
+        public DataONTAP.Types.Fcp.FcpConfigAdapterInfo[] FcpConfigAdapters {
+            get {
+                return this.FcpConfigAdaptersField;
+            }
+            set {
+                this.FcpConfigAdaptersField = value;
+            }
+        }
+    }
+}

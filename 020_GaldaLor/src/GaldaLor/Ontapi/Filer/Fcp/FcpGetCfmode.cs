@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.Fcp
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Takes no inputs; the mode comes back in FcpGetCfmodeResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("fcp-get-cfmode")]
+    public class FcpGetCfmode : NaApi<FcpGetCfmodeResult>
+    {
+    }
+}

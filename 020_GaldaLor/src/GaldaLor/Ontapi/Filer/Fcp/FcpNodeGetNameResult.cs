@@ -1,0 +1,23 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Fcp
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Fcp.FcpNodeGetNameResult")]
+    public class FcpNodeGetNameResult : ApiResult
+    {
+        private string NodeNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("node-name")]
+        [Required]
+        public string NodeName {
+            get {
+                return this.NodeNameField;
+            }
+            set {
+                this.NodeNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.Fault;
+namespace GaldaLor.Ontapi.Filer.Fcp802 {
+	[XmlRoot("fcp-adapter-zone-info")]
+	public class FcpAdapterZoneInfo : NaSerializable {
+		private string AdapterField;
+		private FcpAdapterZoneMemberInfo FcpAdapterZoneMembersField;
+		private string ZoneNameField;
+		private string ZoneSetNameField;
+
+		/// <summary>
+		/// <para>FCP adapter name</para>
+		/// </summary>
+		[XmlElement("adapter")]
+		[GaldaLor.Ontapi.Validate.Required()]
+		public string Adapter {
+			get {
+				return this.AdapterField;
+			}
+			set {
+				this.AdapterField = value;
+			}
+		}
+		/// <summary>
+		/// <para>Information about a single zone member</para>
+		/// </summary>
+		[XmlElement("fcp-adapter-zone-members")]
+		[GaldaLor.Ontapi.Validate.Required()]
+		public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers {
+			get {
+				return this.FcpAdapterZoneMembersField;
+			}
+			set {
+				this.FcpAdapterZoneMembersField = value;
+			}
+		}
+		/// <summary>
+		/// <para>FC zone name</para>
+		/// </summary>
+		[XmlElement("zone-name")]
+		[GaldaLor.Ontapi.Validate.Required()]
+		public string ZoneName {
+			get {
+				return this.ZoneNameField;
+			}
+			set {
+				this.ZoneNameField = value;
+			}
+		}
+		/// <summary>
+		/// <para>FC Zoneset name</para>
+		/// </summary>
+		[XmlElement("zone-set-name")]
+		[GaldaLor.Ontapi.Validate.Required()]
+		public string ZoneSetName {
+			get {
+				return this.ZoneSetNameField;
+			}
+			set {
+				this.ZoneSetNameField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Fiji
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Result with no fields: the reply carries only the base result, so success or failure is all
+    /// it reports.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Fiji.FijiFilterClearResult")]
+    public class FijiFilterClearResult : ApiResult
+    {
+    }
+}

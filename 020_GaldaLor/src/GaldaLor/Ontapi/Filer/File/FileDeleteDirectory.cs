@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.File;
+using DataONTAP.Types;
+using DataONTAP.Types.File;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.File
+{
+    [XmlRoot("file-delete-directory")] 
+    public partial class FileDeleteDirectory : NaApi<FileDeleteDirectoryResult>
+    {    
+        /// <summary>
+        /// Required: the path of the directory to delete, which is checked before sending.
+        /// </summary>
+        private string PathField;
+        [XmlElement("path")]
+        [Required]
+        public string Path
+        {
+            get { return this.PathField; }
+            set { this.PathField = value; }
+        }
+    } // end FileDeleteDirectory
+}

@@ -1,0 +1,22 @@
+using GaldaLor.Ontapi.Validate;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.File73
+{
+	/// <summary>
+	/// Takes a single Path.
+	/// </summary>
+	[XmlRoot("file-get-file-info")]
+	public class FileGetFileInfo : NaApi<FileGetFileInfoResult>
+	{
+		private string PathField;
+
+		[XmlElement("path")]
+		[Required]
+		public string Path 
+		{
+			get { return this.PathField; }
+			set { this.PathField = value; }
+		}
+	}
+}

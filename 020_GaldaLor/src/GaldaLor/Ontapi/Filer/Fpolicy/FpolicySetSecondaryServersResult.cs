@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Filer;
+using GaldaLor.Ontapi.Filer.Fpolicy;
+using DataONTAP.Types;
+using DataONTAP.Types.Fpolicy;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Fpolicy
+{
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Fpolicy.FpolicySetSecondaryServersResult")] 
+    public partial class FpolicySetSecondaryServersResult : ApiResult
+    {    
+    } // end FpolicySetSecondaryServersResult
+}

@@ -1,0 +1,36 @@
+namespace GaldaLor.Ontapi.Filer.Fpolicy733
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Enables one named policy. The name is required, and this type adds no check on it.
+    /// </summary>
+    [XmlRoot("fpolicy-enable-policy")]
+    public class FpolicyEnablePolicy : NaApi<FpolicyEnablePolicyResult>
+    {
+        /// <summary>
+        /// fpolicy-enable-policy.policy-name
+        /// </summary>
+        private string PolicyNameField;
+
+        /// <summary>
+        /// Gets or sets the fpolicy-enable-policy.policy-name element.
+        /// </summary>
+        [XmlElement("policy-name")]
+        [Required()]
+        public string PolicyName
+        {
+            get
+            {
+                // Validation fails if this is null.
+                return this.PolicyNameField;
+            }
+            set
+            {
+                this.PolicyNameField = value;
+            }
+        }
+    }
+}

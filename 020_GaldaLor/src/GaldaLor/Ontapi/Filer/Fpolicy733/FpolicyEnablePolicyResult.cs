@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.Fpolicy733
+{
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Empty result: only ApiResult state tells success.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Fpolicy733.FpolicyEnablePolicyResult")]
+    public class FpolicyEnablePolicyResult : ApiResult {
+    }
+}

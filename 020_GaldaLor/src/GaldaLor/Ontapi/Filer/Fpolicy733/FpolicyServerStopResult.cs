@@ -1,0 +1,13 @@
+using GaldaLor.Ontapi.Validate;
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.Fpolicy733
+{
+	/// <summary>
+	/// This result type has no members.
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Fpolicy733.FpolicyServerStopResult")]
+	public class FpolicyServerStopResult : ApiResult
+	{
+	}
+}

@@ -1,0 +1,38 @@
+namespace GaldaLor.Ontapi.Filer.Iscsi
+{
+    using System.Xml;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.Iscsi;
+
+    using System.Xml.Serialization;
+
+    using DataONTAP;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("iscsi-adapter-initiators-list-info")]
+    public class IscsiAdapterInitiatorsListInfo : NaApi<IscsiAdapterInitiatorsListInfoResult>
+    {
+        /// <summary>
+        /// Optional "iscsi-adapter" element. When it is null, XmlSerializer leaves the element out
+        /// and the request carries no adapter name.
+        /// </summary>
+        private string IscsiAdapterField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("iscsi-adapter")]
+        public string IscsiAdapter
+        {
+            get
+            {
+                return this.IscsiAdapterField;
+            }
+            set
+            {
+                this.IscsiAdapterField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace GaldaLor.Ontapi.Filer.Iscsi
+{
+    using System.Xml;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.Iscsi;
+
+    using System.Xml.Serialization;
+
+    using DataONTAP;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("iscsi-initiator-delete-auth")]
+    public class IscsiInitiatorDeleteAuth : NaApi<IscsiInitiatorDeleteAuthResult>
+    {
+        /// <summary>
+        /// Element "initiator", marked Required. It names the initiator whose authentication entry
+        /// the request refers to.
+        /// </summary>
+        private string InitiatorField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("initiator")]
+        [Required]
+        public string Initiator
+        {
+            get
+            {
+                return this.InitiatorField;
+            }
+            set
+            {
+                this.InitiatorField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace GaldaLor.Ontapi.Filer.License
+{
+    using System.Xml;
+
+    using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Validate;
+    using GaldaLor.Ontapi.Filer;
+    using GaldaLor.Ontapi.Filer.License;
+
+    using System.Xml.Serialization;
+
+    using DataONTAP;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("license-list-info")]
+    public class LicenseListInfo : NaApi<LicenseListInfoResult>
+    {
+    }
+}

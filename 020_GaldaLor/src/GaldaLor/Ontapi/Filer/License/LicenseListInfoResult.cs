@@ -1,0 +1,38 @@
+namespace GaldaLor.Ontapi.Filer.License
+{
+    using System.Xml;
+
+    using GaldaLor.Ontapi;
+
+    using System.Xml.Serialization;
+
+    using DataONTAP;
+    using DataONTAP.Types.License;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.License.LicenseListInfoResult")]
+    public class LicenseListInfoResult : ApiResult
+    {
+        /// <summary>
+        /// Read from "licenses" items named "license-info". A missing wrapper leaves the array null
+        /// rather than empty.
+        /// </summary>
+        private LicenseInfo[] LicensesField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute("licenses")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("license-info")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public LicenseInfo[] Licenses
+        {
+            get
+            {
+                return this.LicensesField;
+            }
+            set
+            {
+                this.LicensesField = value;
+            }
+        }
+    }
+}

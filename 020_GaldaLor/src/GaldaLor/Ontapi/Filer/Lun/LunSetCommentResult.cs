@@ -1,0 +1,16 @@
+namespace GaldaLor.Ontapi.Filer.Lun
+{
+    using System.Xml;
+
+    using GaldaLor.Ontapi;
+
+    using System.Xml.Serialization;
+
+    using DataONTAP;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.Lun.LunSetCommentResult")]
+    public class LunSetCommentResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,31 @@
+namespace GaldaLor.Ontapi.Filer.Net
+{
+    using System.Xml.Serialization;
+    
+
+    /// <summary>
+    /// Name-resolution request for a single host name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("net-resolve")]
+    public class NetResolve : NaApi<NetResolveResult>
+    {
+        /// <summary>
+        /// Required name, sent as "host-name".
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("host-name")]
+        [Ontapi.Validate.Required()]
+        public string HostName
+        {
+            get
+            {
+                return HostNameField;
+            }
+            set
+            {
+                HostNameField = value;
+            }
+        }
+
+       private string HostNameField;
+    }
+}

@@ -1,0 +1,13 @@
+namespace GaldaLor.Ontapi.Filer.Net802
+{
+    using System.Xml.Serialization;
+    
+
+    /// <summary>
+    /// Request with no parameters for the active network configuration.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("net-config-get-active")]
+    public class NetConfigGetActive : NaApi<NetConfigGetActiveResult>
+    {
+    }
+}

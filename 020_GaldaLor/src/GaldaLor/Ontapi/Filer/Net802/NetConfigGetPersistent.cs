@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.Net802
+{
+    using System.Xml.Serialization;
+    
+
+    /// <summary>
+    /// Request with no parameters for the persistent network configuration.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("net-config-get-persistent")]
+    public class NetConfigGetPersistent : NaApi<NetConfigGetPersistentResult>
+
+    {
+
+    }
+}

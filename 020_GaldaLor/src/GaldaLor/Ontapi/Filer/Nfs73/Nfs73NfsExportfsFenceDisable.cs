@@ -1,0 +1,164 @@
+namespace GaldaLor.Ontapi.Filer.Nfs73 {
+	using System.Xml.Serialization;
+	using System.Xml.Schema;
+	using System;
+	using DataONTAP.Types.Nfs;
+	using GaldaLor.Ontapi.Validate;
+	
+
+	/// <summary>
+	///Filer.Nfs73.NfsExportfsFenceDisable API definition.
+	///This command sets the restrictions on the resources for a
+	///client hosts on.
+    ///For all hosts in fenced_hosts, all operations are denied for resources
+	///in all_paths, fenced_paths and their subdirectories.
+    ///Exception: If the remove_locks field is FALSE then the client hosts can
+	///continue to access resources that it has actively opened and is
+	///holding locks on.
+    ///
+    ///Example: fenced_paths=/vol/vol0/home/ fenced_hosts="
+	///10.72.170.81 10.72.170.82"
+    ///remove_locks=FALSE allows the clients with IP address 10.72.170.81 and
+	///10.72.170.82 to
+    ///continue to access the files/directories in /vol/vol0/home that existed
+	///when the fencing
+    ///was started but files/directories created after the fencing started
+	///will NOT be accessible.
+    ///
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("nfs-exportfs-fence-disable")]
+	public class NfsExportfsFenceDisable : NaApi<NfsExportfsFenceDisableResult> {
+		
+		/// <summary>
+		/// Per the summary, the fenced scope covers all paths as well as fenced-paths; this is sent
+		/// only once it has been set.
+		/// </summary>
+		private bool? AllPathnamesField;
+
+        /// <summary>
+		///The AllPathnamesSpecified property provides access to
+		///specifying the value used for the precense of the AllPathnames
+		///element (when using XmlSerializer).
+		/// </summary>
+	    [System.Xml.Serialization.XmlIgnoreAttribute()]
+	    public bool AllPathnamesSpecified;
+		
+		/// <summary>
+		/// Required: fencing has to name at least the hosts to act on.
+		/// </summary>
+		private ExportsHostnameInfo[] FencedHostsField;
+		
+		/// <summary>
+		/// Optional, with no Specified flag; it is written whenever it is not null.
+		/// </summary>
+		private PathnameInfo[] FencedPathsField;
+		
+		private bool? PersistentField;
+
+        /// <summary>
+		///The PersistentSpecified property provides access to
+		///specifying the value used for the precense of the Persistent
+		///element (when using XmlSerializer).
+		/// </summary>
+	    [System.Xml.Serialization.XmlIgnoreAttribute()]
+	    public bool PersistentSpecified;
+		
+		/// <summary>
+		/// Per the summary, false lets hosts keep the files they have open and locked; when unset
+		/// it is not sent at all.
+		/// </summary>
+		private bool? RemoveLocksField;
+
+        /// <summary>
+		///The RemoveLocksSpecified property provides access to
+		///specifying the value used for the precense of the RemoveLocks
+		///element (when using XmlSerializer).
+		/// </summary>
+	    [System.Xml.Serialization.XmlIgnoreAttribute()]
+	    public bool RemoveLocksSpecified;
+
+        /// <summary>
+		///The AllPathnames property provides access to the AllPathnames element.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute("all-pathnames")]
+		public bool? AllPathnames {
+			get {
+				return this.AllPathnamesField;
+			}
+			set {
+				this.AllPathnamesField = value;
+				// Raises the Specified flag so all-pathnames is written.
+				this.AllPathnamesSpecified = true;
+			}
+		}
+
+        /// <summary>
+		///The FencedHosts property provides access to the FencedHosts element.
+		/// </summary>
+		[System.Xml.Serialization.XmlArrayAttribute("fenced-hosts")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("exports-hostname-info")]
+		[Required]
+		public ExportsHostnameInfo[] FencedHosts {
+			get {
+				return this.FencedHostsField;
+			}
+			set {
+				this.FencedHostsField = value;
+			}
+		}
+
+        /// <summary>
+		///The FencedPaths property provides access to the FencedPaths element.
+		/// </summary>
+		[System.Xml.Serialization.XmlArrayAttribute("fenced-paths")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("pathname-info")]
+		public PathnameInfo[] FencedPaths {
+			get {
+				return this.FencedPathsField;
+			}
+			set {
+				this.FencedPathsField = value;
+			}
+		}
+
+        /// <summary>
+		///The Persistent property provides access to the Persistent element.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute("persistent")]
+		public bool? Persistent {
+			get {
+				return this.PersistentField;
+			}
+			set {
+				this.PersistentField = value;
+				// Raises the Specified flag so persistent is written.
+				this.PersistentSpecified = true;
+			}
+		}
+
+        /// <summary>
+		///The RemoveLocks property provides access to the RemoveLocks
+		///element.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute("remove-locks")]
+		public bool? RemoveLocks {
+			get {
+				return this.RemoveLocksField;
+			}
+			set {
+				this.RemoveLocksField = value;
+				// Raises the Specified flag so remove-locks is written; until then the system's
+				// default applies.
+				this.RemoveLocksSpecified = true;
+			}
+		}
+	
+    }
+	/// <summary>
+	///Filer.Nfs73.NfsExportfsFenceDisable.NfsExportfsFenceDisableResult
+	///request Api Results.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Nfs73.NfsExportfsFenceDisableResult")]
+	public class NfsExportfsFenceDisableResult : ApiResult {
+	}
+}

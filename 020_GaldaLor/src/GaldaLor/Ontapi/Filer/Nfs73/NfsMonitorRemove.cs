@@ -1,0 +1,36 @@
+namespace GaldaLor.Ontapi.Filer.Nfs73
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+
+
+    #pragma warning disable 1591
+
+    
+    /// <summary>
+    /// Request for nfs-monitor-remove; the hosts to drop must be given.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("nfs-monitor-remove")]
+    public class NfsMonitorRemove : NaApi<NfsMonitorRemoveResult>
+    {
+        /// <summary>
+        /// Required list, serialized as "hosts" wrapping repeated "hostaddr" items.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayItemAttribute("hostaddr")]
+        [Ontapi.Validate.Required()]
+        [System.Xml.Serialization.XmlArrayAttribute("hosts")]
+        public DataONTAP.Types.Nfs.Hostaddr[] Hosts
+        {
+            get
+            {
+                return HostsField;
+            }
+            set
+            {
+                HostsField = value;
+            }
+        }
+
+        private DataONTAP.Types.Nfs.Hostaddr[] HostsField;
+    }
+}

@@ -1,0 +1,15 @@
+namespace GaldaLor.Ontapi.Filer.Nfs73
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+
+
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// Empty result for nfs-monitor-remove-locks.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Nfs73.NfsMonitorRemoveLocksResult")]
+    public class NfsMonitorRemoveLocksResult : ApiResult {
+    }
+}

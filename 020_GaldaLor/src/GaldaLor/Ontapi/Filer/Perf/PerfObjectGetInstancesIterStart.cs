@@ -1,0 +1,106 @@
+using System;
+using System.Linq;
+using System.Xml.Serialization;
+
+using GaldaLor.Ontapi.Validate;
+
+using DataONTAP.Types.Perf;
+
+namespace GaldaLor.Ontapi.Filer.Perf
+{
+  /// <summary>
+  /// Starts a batched form of perf-object-get-instances; the reply holds a tag and a record count
+  /// but no data.
+  /// </summary>
+  [XmlRoot("perf-object-get-instances-iter-start")]
+  public class PerfObjectGetInstancesIterStart : NaApi<PerfObjectGetInstancesIterStartResult>
+  {
+    /// <summary>
+    /// The names of the specific counters to obtain data
+    /// for. Counter names can vary by the version of the
+    /// Data ONTAP operating system running on the
+    /// system. For a listing of available PerfObjects and
+    /// counters for your specific version of Data ONTAP, see
+    /// your version specific documentation.
+    /// </summary>
+    [XmlArray("counters")]
+    [XmlArrayItem("counter")]
+    public string[] Counters
+    {
+      get { return CountersField; }
+      set { CountersField = value; }
+    }
+    private string[] CountersField;
+
+    /// <summary>
+    /// A list of the instances of the PerfObject to get data
+    /// for. May include the "*" wildcard character at the end
+    /// of the name. In order to get data for any instances
+    /// specify the instance list as "*". Omitting the instance
+    /// list from the input is equivalent to the "*"
+    /// wildcard. If specified as empty, no data is returned.
+    /// </summary>
+    [XmlArray("instances")]
+    [XmlArrayItem("instance")]
+    public string[] Instances
+    {
+      get { return InstancesField; }
+      set { InstancesField = value; }
+    }
+    private string[] InstancesField;
+
+    /// <summary>
+    /// The name of a PerfObject.
+    /// </summary>
+    [XmlElement("objectname")]
+    [Required]
+    public string Objectname
+    {
+      get { return ObjectnameField; }
+      set { ObjectnameField = value; }
+    }
+    private string ObjectnameField;
+  }
+
+  [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Perf.PerfObjectGetInstancesIterStartResult")]
+  public class PerfObjectGetInstancesIterStartResult : ApiResult
+  {
+    /// <summary>
+    /// The number of data instances in this iteration.
+    /// </summary>
+    [XmlElement("records")]
+    [Required]
+    [Range(0, Int32.MaxValue)]
+    public int? Records
+    {
+      get { return RecordsField; }
+      set { RecordsField = value; }
+    }
+    private int? RecordsField;
+
+    /// <summary>
+    /// An iterator tag with which to call the API.
+    /// </summary>
+    [XmlElement("tag")]
+    [Required]
+    public string Tag
+    {
+      get { return TagField; }
+      set { TagField = value; }
+    }
+    private string TagField;
+
+    /// <summary>
+    /// The time the sample for the counter values was
+    /// taken. Expressed as the number of seconds from 1/1/1970.
+    /// </summary>
+    [XmlElement("timestamp")]
+    [Required]
+    public string Timestamp
+    {
+      get { return TimestampField; }
+      set { TimestampField = value; }
+    }
+    private string TimestampField;
+  }
+}

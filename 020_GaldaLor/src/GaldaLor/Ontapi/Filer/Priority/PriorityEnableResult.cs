@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.Priority {
+    /// <summary>
+    /// Empty reply; only ApiResult state applies.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Priority.PriorityEnableResult")]
+    public class PriorityEnableResult : ApiResult {
+    }
+}

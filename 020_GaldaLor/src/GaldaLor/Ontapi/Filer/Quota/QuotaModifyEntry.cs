@@ -1,0 +1,128 @@
+namespace GaldaLor.Ontapi.Filer.Quota {
+    /// <summary>
+    /// Request that changes one quota entry; the qtree, quota target, quota type and volume are
+    /// required, and every limit is optional.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRoot("quota-modify-entry")]
+    public class QuotaModifyEntry : NaApi<QuotaModifyEntryResult> {
+        /// <summary>
+        /// The limits are strings, not numbers, so the values pass through as given with no range
+        /// or unit checks.
+        /// </summary>
+        private string DiskLimitField;
+        private string FileLimitField;
+        private string QtreeField;
+        private string QuotaTargetField;
+        private string QuotaTypeField;
+        private string SoftDiskLimitField;
+        private string SoftFileLimitField;
+        private string ThresholdField;
+        private string VolumeField;
+
+        [global::System.Xml.Serialization.XmlElement("disk-limit")]
+        public string DiskLimit {
+            get {
+                return this.DiskLimitField;
+            }
+            set {
+                this.DiskLimitField = value;
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlElement("file-limit")]
+        public string FileLimit {
+            get {
+                return this.FileLimitField;
+            }
+            set {
+                this.FileLimitField = value;
+            }
+        }
+
+        /// <summary>
+        /// Required, so a value must be supplied whenever the entry is validated.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlElement("qtree")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Qtree {
+            get {
+                return this.QtreeField;
+            }
+            set {
+                this.QtreeField = value;
+            }
+        }
+
+        /// <summary>
+        /// Required together with quota-type; the two fields travel as a pair.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlElement("quota-target")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string QuotaTarget {
+            get {
+                return this.QuotaTargetField;
+            }
+            set {
+                this.QuotaTargetField = value;
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlElement("quota-type")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string QuotaType {
+            get {
+                return this.QuotaTypeField;
+            }
+            set {
+                this.QuotaTypeField = value;
+            }
+        }
+
+        /// <summary>
+        /// Optional; left null, it is not written as an element.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlElement("soft-disk-limit")]
+        public string SoftDiskLimit {
+            get {
+                return this.SoftDiskLimitField;
+            }
+            set {
+                this.SoftDiskLimitField = value;
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlElement("soft-file-limit")]
+        public string SoftFileLimit {
+            get {
+                return this.SoftFileLimitField;
+            }
+            set {
+                this.SoftFileLimitField = value;
+            }
+        }
+
+        /// <summary>
+        /// Optional string, passed through without any check.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlElement("threshold")]
+        public string Threshold {
+            get {
+                return this.ThresholdField;
+            }
+            set {
+                this.ThresholdField = value;
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlElement("volume")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public string Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                this.VolumeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.Quota {
+    /// <summary>
+    /// Empty reply; only ApiResult state applies.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Quota.QuotaSetEntryResult")]
+    public class QuotaSetEntryResult : ApiResult {
+    }
+}

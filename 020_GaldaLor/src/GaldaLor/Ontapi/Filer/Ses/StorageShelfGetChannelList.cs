@@ -1,0 +1,9 @@
+namespace GaldaLor.Ontapi.Filer.Ses {
+    /// <summary>
+    /// Request with no parameters. The whole body is the "storage-shelf-get-channel-list" root
+    /// element.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("storage-shelf-get-channel-list")]
+    public class StorageShelfGetChannelList : ONTAPI.NaApi<StorageShelfGetChannelListResult> {
+    }
+}

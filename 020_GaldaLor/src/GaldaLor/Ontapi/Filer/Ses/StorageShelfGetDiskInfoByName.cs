@@ -1,0 +1,26 @@
+namespace GaldaLor.Ontapi.Filer.Ses {
+    /// <summary>
+    /// Request for "storage-shelf-get-disk-info-by-name". It has a single required disk-name
+    /// parameter.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("storage-shelf-get-disk-info-by-name")]
+    public class StorageShelfGetDiskInfoByName : ONTAPI.NaApi<StorageShelfGetDiskInfoByNameResult> {
+
+        private string DiskNameField;
+
+        /// <summary>
+        /// Marked Required for the library's validation. The setter accepts any string, including
+        /// null.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("disk-name")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string DiskName {
+            get {
+                return this.DiskNameField;
+            }
+            set {
+                this.DiskNameField = value;
+            }
+        }
+    }
+}

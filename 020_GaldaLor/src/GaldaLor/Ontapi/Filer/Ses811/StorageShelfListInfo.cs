@@ -1,0 +1,48 @@
+namespace GaldaLor.Ontapi.Filer.Ses811 {
+    using System;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Lists shelf info with optional channel and shelf id filters.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("storage-shelf-list-info")]
+    public class StorageShelfListInfo : NaApi<StorageShelfListInfoResult> {
+
+        private string channelNameField;
+        
+        private Nullable<int> shelfIdField;
+        
+        /// <summary>
+        /// Governs serialization of "shelf-id"; set by the ShelfId setter.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ShelfIdSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute("channel-name")]
+        public string ChannelName {
+            get {
+                return this.channelNameField;
+            }
+            set {
+                this.channelNameField = value;
+            }
+        }
+
+        /// <summary>
+        /// Limited to 0 through 99.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("shelf-id")]
+        [GaldaLor.Ontapi.Validate.Range(0L, 99L)]
+        public Nullable<int> ShelfId {
+            get {
+                return this.shelfIdField;
+            }
+            set {
+                this.shelfIdField = value;
+                this.ShelfIdSpecified = value.HasValue;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.Ses811 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Carries no fields; success shows only through the base result.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ses811.StorageShelfUpdateFwResult")]
+    public class StorageShelfUpdateFwResult : ApiResult {
+    }
+}

@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.Sis73 {
+    
+    
+    /// <summary>
+    /// "sis-enable" request in the Sis73 namespace. Its only parameter is the required path.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("sis-enable")]
+    public class SisEnable : ONTAPI.NaApi<SisEnableResult> {
+        
+        private string PathField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.Sis73 {
+    
+    
+    /// <summary>
+    /// Sis73 "sis-stop" has only the required path.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("sis-stop")]
+    public class SisStop : ONTAPI.NaApi<SisStopResult> {
+
+        private string PathField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace GaldaLor.Ontapi.Filer.Sis801 {
+    
+    
+    /// <summary>
+    /// Sis801 "sis-stop" has only the required path and no "all-operations" flag.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("sis-stop")]
+    public class SisStop : ONTAPI.NaApi<SisStopResult> {
+
+        private string PathField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("path")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.Sis801 {
+    /// <summary>
+    /// Empty reply type, with the namespace matching its full type name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Sis801.SisStopResult")]
+    public class SisStopResult : ONTAPI.ApiResult {
+    }
+}

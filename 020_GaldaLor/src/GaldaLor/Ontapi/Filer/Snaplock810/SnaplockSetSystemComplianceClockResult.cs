@@ -1,0 +1,8 @@
+namespace GaldaLor.Ontapi.Filer.Snaplock810 {
+    /// <summary>
+    /// Empty reply type. The namespace keeps this "results" root distinct.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockSetSystemComplianceClockResult")]
+    public class SnaplockSetSystemComplianceClockResult : ONTAPI.ApiResult {
+    }
+}

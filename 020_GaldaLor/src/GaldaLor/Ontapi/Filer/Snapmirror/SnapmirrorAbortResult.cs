@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.Snapmirror
+{
+    using System.Xml.Serialization;
+    /// <summary>
+    ///<para>Abort an ongoing transfer.</para>
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorAbortResult")]
+    public class SnapmirrorAbortResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.Snapmirror
+{
+    using System.Xml.Serialization;
+    /// <summary>
+    ///<para>Delete snapmirror sync schedule for the given destination location.</para>
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorDeleteSyncScheduleResult")]
+    public class SnapmirrorDeleteSyncScheduleResult : ApiResult
+    {
+    }
+}

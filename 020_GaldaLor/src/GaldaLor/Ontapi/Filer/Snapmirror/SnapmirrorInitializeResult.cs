@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.Snapmirror
+{
+    using System.Xml.Serialization;
+    /// <summary>
+    ///<para>Initialize a SnapMirror "mirror" relationship by transferring initial base copy of the source to the destination.</para>
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorInitializeResult")]
+    public class SnapmirrorInitializeResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.Snapmirror
+{
+    using System.Xml.Serialization;
+    /// <summary>
+    ///<para>Quiesce the destination of a snapmirror relationship.</para>
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorQuiesceResult")]
+    public class SnapmirrorQuiesceResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.Snapmirror
+{
+    using System.Xml.Serialization;
+    /// <summary>
+    ///<para>Resume SnapMirror replication for a relationship.</para>
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorResumeResult")]
+    public class SnapmirrorResumeResult : ApiResult
+    {
+    }
+}

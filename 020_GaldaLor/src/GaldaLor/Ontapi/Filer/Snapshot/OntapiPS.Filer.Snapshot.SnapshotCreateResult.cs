@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.Snapshot {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Empty result; only the shared ApiResult members apply to this reply.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot.SnapshotCreateResult")]
+    public class SnapshotCreateResult : ApiResult {
+        public SnapshotCreateResult() {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace GaldaLor.Ontapi.Filer.Snapshot {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Reads the snapshot schedule of one volume.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("snapshot-get-schedule")]
+    public class SnapshotGetSchedule : NaApi<SnapshotGetScheduleResult> {
+        private string VolumeField;
+        
+        [System.Xml.Serialization.XmlElement("volume")]
+        [GaldaLor.Ontapi.Validate.Required()]
+        public string Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                this.VolumeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.Snapshot {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Empty result; the reply has no fields beyond those of ApiResult.
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot.SnapshotPartialRestoreFileResult")]
+    public class SnapshotPartialRestoreFileResult : ApiResult {
+        public SnapshotPartialRestoreFileResult() {
+        }
+    }
+}

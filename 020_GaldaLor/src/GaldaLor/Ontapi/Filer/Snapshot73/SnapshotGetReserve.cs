@@ -1,0 +1,23 @@
+using GaldaLor.Ontapi.Filer.Xml;
+
+namespace GaldaLor.Ontapi.Filer.Snapshot73 {
+  [System.Xml.Serialization.XmlRootAttribute("snapshot-get-reserve")]
+  public partial class SnapshotGetReserve : NaApi<SnapshotGetReserveResult> {
+
+    private string VolumeField;
+
+    /// <summary>
+    /// Volume whose reserve is read; required.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute("volume")]
+    [GaldaLor.Ontapi.Validate.RequiredAttribute()]
+    public string Volume {
+      get {
+        return this.VolumeField;
+      }
+      set {
+        this.VolumeField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,11 @@
+namespace GaldaLor.Ontapi.Filer.Snapshot73
+{
+    using System.Xml.Serialization;
+    /// <summary>
+    ///<para>Change the snapshot reserve percentage for a volume.</para>
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot73.SnapshotSetReserveResult")]
+    public class SnapshotSetReserveResult : ApiResult
+    {
+    }
+}

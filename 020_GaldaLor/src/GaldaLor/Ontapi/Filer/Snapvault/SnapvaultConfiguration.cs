@@ -1,0 +1,32 @@
+namespace GaldaLor.Ontapi.Filer.Snapvault
+{
+    using System.Xml.Serialization;
+
+    using GaldaLor.Ontapi.Validate;
+
+    [XmlRoot("configuration")]
+    public class SnapvaultConfiguration : NaSerializable
+    {
+        //=========================================================
+        // Public Methods
+        //=========================================================
+
+        public override string ToString()
+        {
+            // A missing inner element falls back to the base text instead of throwing.
+            if (Configuration == null)
+                return base.ToString();
+
+            // The wrapper prints as its inner configuration info.
+            return Configuration.ToString();
+        }
+
+        //=========================================================
+        // Public Properties
+        //=========================================================
+
+        [XmlElement("snapvault-configuration-info")]
+        [Required]
+        public SnapvaultConfigurationInfo Configuration { get; set; }
+    }
+}

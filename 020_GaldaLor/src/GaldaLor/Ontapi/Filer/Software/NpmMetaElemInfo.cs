@@ -1,0 +1,37 @@
+namespace GaldaLor.Ontapi.Filer.Software {
+    using System.Xml.Serialization;
+
+    
+    /// <summary>
+    /// Holds a single name and value pair of package metadata. Both halves are Required.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("npm-meta-elem-info")]
+    public class NpmMetaElemInfo : NaSerializable {
+        
+        private string NpmMetaNameField;
+        
+        private string NpmMetaValueField;
+        
+        [Validate.Required]
+        [System.Xml.Serialization.XmlElementAttribute("npm-meta-name")]
+        public string NpmMetaName {
+            get {
+                return this.NpmMetaNameField;
+            }
+            set {
+                this.NpmMetaNameField = value;
+            }
+        }
+        
+        [Validate.Required]
+        [System.Xml.Serialization.XmlElementAttribute("npm-meta-value")]
+        public string NpmMetaValue {
+            get {
+                return this.NpmMetaValueField;
+            }
+            set {
+                this.NpmMetaValueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.StorageAdapter811 {
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+    
+    
+    /// <summary>
+    /// Carries no fields; success shows only through the base result.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.StorageAdapter811.StorageAdapterEnableAdapterResult")]
+    public class StorageAdapterEnableAdapterResult : ApiResult {
+    }
+}

@@ -1,0 +1,30 @@
+namespace GaldaLor.Ontapi.Filer.System801
+{
+	[global::System.Xml.Serialization.XmlRootAttribute("system-api-list-types")]
+	public partial class SystemApiListTypes : NaApi<SystemApiListTypesResult>
+	{
+	}
+	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemApiListTypesResult")]
+	public partial class SystemApiListTypesResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	{
+		/// <summary>
+		/// The item name "system-api-type-entry-info" must match the reply, or the entries are
+		/// skipped silently.
+		/// </summary>
+		[global::System.Xml.Serialization.XmlArrayAttribute("type-entries")]
+		[global::System.Xml.Serialization.XmlArrayItemAttribute("system-api-type-entry-info")]
+		[global::GaldaLor.Ontapi.Validate.Required()]
+		public global::DataONTAP.Types.System.SystemApiTypeEntryInfo[] TypeEntries
+		{
+			get
+			{
+				return this.TypeEntriesField;
+			}
+			set
+			{
+				this.TypeEntriesField = value;
+			}
+		}
+		private global::DataONTAP.Types.System.SystemApiTypeEntryInfo[] TypeEntriesField;
+	}
+}

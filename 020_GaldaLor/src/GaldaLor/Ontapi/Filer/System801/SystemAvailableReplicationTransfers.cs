@@ -1,0 +1,30 @@
+namespace GaldaLor.Ontapi.Filer.System801
+{
+	[global::System.Xml.Serialization.XmlRootAttribute("system-available-replication-transfers")]
+	public partial class SystemAvailableReplicationTransfers : NaApi<SystemAvailableReplicationTransfersResult>
+	{
+	}
+	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemAvailableReplicationTransfersResult")]
+	public partial class SystemAvailableReplicationTransfersResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	{
+		/// <summary>
+		/// The wrapper and item names together define the table. One element per
+		/// "replication-transfer-info" item.
+		/// </summary>
+		[global::System.Xml.Serialization.XmlArrayAttribute("replication-transfer-table")]
+		[global::System.Xml.Serialization.XmlArrayItemAttribute("replication-transfer-info")]
+		[global::GaldaLor.Ontapi.Validate.Required()]
+		public global::DataONTAP.Types.System.ReplicationTransferInfo[] ReplicationTransferTable
+		{
+			get
+			{
+				return this.ReplicationTransferTableField;
+			}
+			set
+			{
+				this.ReplicationTransferTableField = value;
+			}
+		}
+		private global::DataONTAP.Types.System.ReplicationTransferInfo[] ReplicationTransferTableField;
+	}
+}

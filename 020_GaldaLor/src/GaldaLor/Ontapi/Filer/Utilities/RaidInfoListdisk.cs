@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.Utilities
+{
+	/// <summary>
+	/// Takes no input.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("raid-info-listdisk")]
+	public class RaidInfoListdisk : NaApi<RaidInfoListdiskResult>
+	{
+	}
+}

@@ -1,0 +1,36 @@
+namespace GaldaLor.Ontapi.Filer.Vfiler {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Both fields are required, and the protocol is a free string with no check against a set of
+    /// names.
+    /// </summary>
+    [XmlRoot("vfiler-allow-protocol")]
+    public class VfilerAllowProtocol : NaApi<VfilerAllowProtocolResult> {
+        private string ProtocolField;
+        
+        private string VfilerField;
+        
+        [XmlElement("protocol")]
+        [Ontapi.Validate.Required()]
+        public string Protocol {
+            get {
+                return this.ProtocolField;
+            }
+            set {
+                this.ProtocolField = value;
+            }
+        }
+        
+        [XmlElement("vfiler")]
+        [Ontapi.Validate.Required()]
+        public string Vfiler {
+            get {
+                return this.VfilerField;
+            }
+            set {
+                this.VfilerField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.Vfiler {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Has no fields, so a successful reply carries nothing to read.
+    /// </summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Vfiler.VfilerDrConfigureResult")]
+    public class VfilerDrConfigureResult : ApiResult {
+    }
+}

@@ -1,0 +1,12 @@
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Vfiler73
+{
+	/// <summary>
+	/// Carries no fields; success is signalled only by the call returning without error.
+	/// </summary>
+	[System.Xml.Serialization.XmlRoot("results",Namespace="GaldaLor.Ontapi.Filer.Vfiler73.VfilerMigrateRemoveDestinationResult")]
+	public class VfilerMigrateRemoveDestinationResult : GaldaLor.Ontapi.ApiResult
+	{
+	}
+}

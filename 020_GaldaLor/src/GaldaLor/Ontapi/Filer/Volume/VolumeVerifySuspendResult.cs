@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace GaldaLor.Ontapi.Filer.Volume
+{
+    /// <summary>
+    /// Response carrying no fields beyond the ApiResult base.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Volume.VolumeVerifySuspendResult")]
+    public class VolumeVerifySuspendResult : ApiResult
+    {
+    }
+}

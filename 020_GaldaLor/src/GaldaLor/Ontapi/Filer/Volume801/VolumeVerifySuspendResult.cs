@@ -1,0 +1,10 @@
+namespace GaldaLor.Ontapi.Filer.Volume801 {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Volume management APIs
+    ///</summary>
+    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume801.VolumeVerifySuspendResult")]
+    public class VolumeVerifySuspendResult : ApiResult {
+    }
+}

@@ -1,0 +1,68 @@
+using System ;
+using GaldaLor.Ontapi.Validate;
+using GaldaLor.Ontapi.Transport;
+using System.Xml.Serialization;
+namespace GaldaLor.Ontapi.Filer.Volume811
+{
+	/// <summary>
+	/// Reply to an asynchronous resize.
+	/// </summary>
+	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeSizeAsyncResult")]
+	public class VolumeSizeAsyncResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	{
+		[XmlElement("result-error-code")]
+		[Range(0, 4294967295) ]
+		public System.Nullable<long> ResultErrorCode
+		{
+			get {return this.ResultErrorCodeField;}
+			// Null clears the Specified flag. The range is unsigned 32-bit, held in a long.
+			set {this.ResultErrorCodeField = value;this.ResultErrorCodeSpecified = (value.HasValue);
+			}
+		}
+		[XmlElement("result-error-message")]
+		public System.String ResultErrorMessage
+		{
+			get {return this.ResultErrorMessageField;}
+			set {this.ResultErrorMessageField = value;
+			}
+		}
+		/// <summary>
+		/// The unsigned 64-bit job id is held in a decimal.
+		/// </summary>
+		[XmlElement("result-jobid")]
+		[Range(0, 18446744073709551615) ]
+		public System.Nullable<decimal> ResultJobid
+		{
+			get {return this.ResultJobidField;}
+			set {this.ResultJobidField = value;this.ResultJobidSpecified = (value.HasValue);
+			}
+		}
+		[XmlElement("result-status")]
+		[Required]
+		public System.String ResultStatus
+		{
+			get {return this.ResultStatusField;}
+			set {this.ResultStatusField = value;
+			}
+		}
+		/// <summary>
+		/// The volume size is optional here, unlike in VolumeSizeResult, where it is required.
+		/// </summary>
+		[XmlElement("volume-size")]
+		public System.String VolumeSize
+		{
+			get {return this.VolumeSizeField;}
+			set {this.VolumeSizeField = value;
+			}
+		}
+		System.Nullable<long> ResultErrorCodeField;
+		[XmlIgnore]
+		public bool ResultErrorCodeSpecified ;
+		System.String ResultErrorMessageField;
+		System.Nullable<decimal> ResultJobidField;
+		[XmlIgnore]
+		public bool ResultJobidSpecified ;
+		System.String ResultStatusField;
+		System.String VolumeSizeField;
+	} // end of class VolumeSizeAsyncResult
+} // end of namespace

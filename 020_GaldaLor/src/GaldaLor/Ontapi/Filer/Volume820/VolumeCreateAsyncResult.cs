@@ -1,0 +1,95 @@
+namespace GaldaLor.Ontapi.Filer.Volume820
+{
+    using System;
+    using System.Xml.Serialization;
+    using GaldaLor.Ontapi.Validate;
+
+    /// <summary>
+    /// Reply to volume-create-async. The job may still be running when this arrives, so check
+    /// ResultStatus before treating the volume as created.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Volume820.VolumeCreateAsyncResult")]
+    public class VolumeCreateAsyncResult : ApiResult
+	{
+        private long? ResultErrorCodeField;
+		
+		[XmlIgnore]
+		public bool ResultErrorCodeSpecified;
+        private string ResultErrorMessageField;
+        private decimal? ResultJobidField;
+		
+		[XmlIgnore]
+		public bool ResultJobidSpecified;
+        private string ResultStatusField;
+	
+        /// <summary>
+        /// Contains the error code if the job is not completed successfully.
+        /// </summary>
+		[XmlElement("result-error-code")]
+        [Range(0, 4294967295)]
+		public long? ResultErrorCode
+		{
+			get
+			{
+				return this.ResultErrorCodeField;
+			}
+			set
+			{
+				this.ResultErrorCodeField = value;
+				ResultErrorCodeSpecified = value.HasValue;
+			}
+		}
+
+        /// <summary>
+        /// Contains the error message if the job is not completed successfully.
+        /// </summary>
+		[XmlElement("result-error-message")]
+		public string ResultErrorMessage
+		{
+			get
+			{
+				return this.ResultErrorMessageField;
+			}
+			set
+			{
+				this.ResultErrorMessageField = value;
+			}
+		}
+
+        /// <summary>
+        /// Job Id of the job queued to create volume record
+        /// </summary>
+		[XmlElement("result-jobid")]
+        [Range(0, 1.8446744073709552E+19)]
+		public decimal? ResultJobid
+		{
+			get
+			{
+				return this.ResultJobidField;
+			}
+			set
+			{
+				this.ResultJobidField = value;
+				ResultJobidSpecified = value.HasValue;
+			}
+		}
+
+        /// <summary>
+        /// Status of the volume creation. Possible values are : "in_progress",
+        /// "succeeded", "failed".
+        /// </summary>
+		[XmlElement("result-status")]
+        [Required]
+		public string ResultStatus
+		{
+			get
+			{
+				return this.ResultStatusField;
+			}
+			set
+			{
+				this.ResultStatusField = value;
+			}
+		}
+    }
+}

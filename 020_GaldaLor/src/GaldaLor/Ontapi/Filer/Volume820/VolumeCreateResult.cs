@@ -1,0 +1,31 @@
+namespace GaldaLor.Ontapi.Filer.Volume820
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Reply to volume-create. Its namespace is the full class name, like the other result roots.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Volume820.VolumeCreateResult")]
+    public class VolumeCreateResult : ApiResult
+	{
+        private GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] BadDisksField;
+	
+        /// <summary>
+        /// List of Disks Unable to Be Attached to the New Volume
+        /// 
+        /// </summary>
+		[XmlArray("bad-disks")]
+        [XmlArrayItem("disk-info")]
+		public GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] BadDisks
+		{
+			get
+			{
+				return this.BadDisksField;
+			}
+			set
+			{
+				this.BadDisksField = value;
+			}
+		}
+    }
+}

@@ -1,0 +1,12 @@
+namespace GaldaLor.Ontapi.Filer.Volume820
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Empty reply root. Success or failure is read only through ApiResult.
+    /// </summary>
+    [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Volume820.VolumeDestroyResult")]
+    public class VolumeDestroyResult : ApiResult
+	{
+    }
+}

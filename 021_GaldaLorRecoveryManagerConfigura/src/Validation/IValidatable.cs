@@ -1,0 +1,7 @@
+namespace GaldaLor.RecoveryManager.Configuration.Validation
+{
+    public interface IValidatable
+    {
+        ValidationResult Validate();
+    }
+}

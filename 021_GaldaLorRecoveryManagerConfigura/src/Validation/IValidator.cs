@@ -1,0 +1,7 @@
+namespace GaldaLor.RecoveryManager.Configuration.Validation
+{
+    public interface IValidator<T>
+    {
+        ValidationResult Validate(T obj);
+    }
+}
