@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using EventLog = EventLogStandIn.EventLog;
 
 namespace Galdalor.PowerShell.EventLogger
 {

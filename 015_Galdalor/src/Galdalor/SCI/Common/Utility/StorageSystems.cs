@@ -291,16 +291,16 @@ namespace Galdalor.SCI.Common.Utility
             // Storage type eseries
             if (storageType == StorageType.ESeries)
             {
-                oldFilePath = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\OnCommand\\Common";
+                oldFilePath = Path.Combine(StoreFolder(), "OnCommand", "Common");
 
-                newFilePath = oldFilePath + "\\" + inputFile;
+                newFilePath = Path.Combine(oldFilePath, inputFile);
             }
             else // Storage type 7mode , cmode
             {
-                oldFilePath = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\OnCommand\\Common";
-                osticommonFilePath = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\ApplianceWatch PRO";
-                newFilePath = oldFilePath + "\\" + inputFile;
-                backupStoreFilePath = osticommonFilePath + "\\" + inputFile;
+                oldFilePath = Path.Combine(StoreFolder(), "OnCommand", "Common");
+                osticommonFilePath = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ApplianceWatch PRO");
+                newFilePath = Path.Combine(oldFilePath, inputFile);
+                backupStoreFilePath = Path.Combine(osticommonFilePath, inputFile);
             }
 
             if (File.Exists(newFilePath))
@@ -351,14 +351,21 @@ namespace Galdalor.SCI.Common.Utility
                 SecurityIdentifier usersSecurityIdentifier = new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null);
                 NTAccount usersIdentity = (NTAccount)usersSecurityIdentifier.Translate(typeof(NTAccount));
 
-                FileSecurity fileSecurity = System.IO.File.GetAccessControl(newFilePath);
+                FileSecurity fileSecurity = new FileInfo(newFilePath).GetAccessControl();
                 FileSystemAccessRule readAccessRule = new FileSystemAccessRule(usersSecurityIdentifier, FileSystemRights.Read, AccessControlType.Allow);
                 FileSystemAccessRule writeAccessRule = new FileSystemAccessRule(usersSecurityIdentifier, FileSystemRights.Write, AccessControlType.Allow);
                 fileSecurity.AddAccessRule(readAccessRule);
                 fileSecurity.AddAccessRule(writeAccessRule);
-                System.IO.File.SetAccessControl(newFilePath, fileSecurity);
+                new FileInfo(newFilePath).SetAccessControl(fileSecurity);
             }
             catch (Exception) { }
+        }
+
+        // The store's base folder: common application data on Windows, the user's documents elsewhere (as 004's store).
+        private static string StoreFolder()
+        {
+            return OperatingSystem.IsWindows() ? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData)
+                : Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
         }
 
         /// <summary>

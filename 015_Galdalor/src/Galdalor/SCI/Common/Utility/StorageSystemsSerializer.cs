@@ -130,7 +130,7 @@ namespace Galdalor.SCI.Common.Utility
             if (dataProtectionScope ==
                 System.Security.Cryptography.DataProtectionScope.CurrentUser)
             {
-                hostUserName = WindowsIdentity.GetCurrent().Name;
+                hostUserName = OperatingSystem.IsWindows() ? WindowsIdentity.GetCurrent().Name : Environment.UserName;
             }
             StorageSystemsCollection systemCollection = new StorageSystemsCollection();
             StorageSystems.StorageSystem newSystem = new StorageSystems.StorageSystem(system.Trim(), user.Trim(), password, protocol, hostUserName);
@@ -220,7 +220,7 @@ namespace Galdalor.SCI.Common.Utility
             if (dataProtectionScope ==
                 System.Security.Cryptography.DataProtectionScope.CurrentUser)
             {
-                hostUserName = WindowsIdentity.GetCurrent().Name;
+                hostUserName = OperatingSystem.IsWindows() ? WindowsIdentity.GetCurrent().Name : Environment.UserName;
             }
 
             String encryptedUser = StringCrypt.EncryptStringWithPassword(user, dataProtectionScope);
@@ -310,7 +310,7 @@ namespace Galdalor.SCI.Common.Utility
             if (dataProtectionScope ==
                 System.Security.Cryptography.DataProtectionScope.CurrentUser)
             {
-                hostUserName = WindowsIdentity.GetCurrent().Name;
+                hostUserName = OperatingSystem.IsWindows() ? WindowsIdentity.GetCurrent().Name : Environment.UserName;
             }
 
             String xmlStream = GetStorageSystems();
@@ -386,7 +386,7 @@ namespace Galdalor.SCI.Common.Utility
             if (dataProtectionScope ==
                 System.Security.Cryptography.DataProtectionScope.CurrentUser)
             {
-                hostUserName = WindowsIdentity.GetCurrent().Name;
+                hostUserName = OperatingSystem.IsWindows() ? WindowsIdentity.GetCurrent().Name : Environment.UserName;
             }
 
             String xmlStream = GetStorageSystems();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -24,7 +25,15 @@ namespace Galdalor.SCI.Common.Utility
                  * additional entropy parameter of the ProtectedData takes an array of
                  * bytes.
                  */
-                encryptedValue = ProtectedData.Protect(value, entropy, dataProtectionScope);
+                if (OperatingSystem.IsWindows())
+                {
+                    encryptedValue = ProtectedData.Protect(value, entropy, dataProtectionScope);
+                }
+                else
+                {
+                    // No DPAPI off Windows: 10 random bytes before the text, as 004's store does, so both read one store.
+                    encryptedValue = RandomNumberGenerator.GetBytes(10).Concat(value).ToArray();
+                }
             }
             catch (Exception e)
             {
@@ -40,7 +49,8 @@ namespace Galdalor.SCI.Common.Utility
 
             try
             {
-                decryptedValue = ProtectedData.Unprotect(dataToBeDecrypted, entropy, dataProtectionScope);
+                decryptedValue = OperatingSystem.IsWindows() ? ProtectedData.Unprotect(dataToBeDecrypted, entropy, dataProtectionScope)
+                    : dataToBeDecrypted.Skip(10).ToArray();
             }
             catch (Exception e)
             {
