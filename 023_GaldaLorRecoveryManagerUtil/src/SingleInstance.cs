@@ -51,6 +51,12 @@ namespace GaldaLor.RecoveryManager.Util
       string mutexId = string.Format("Global\\{{{0}}}", mutexGuid);
       this._mutex = new Mutex(false, mutexId);
 
+      // Access-control lists on a mutex exist on Windows only (they throw elsewhere): off Windows the mutex goes without them.
+      if (!OperatingSystem.IsWindows())
+      {
+        return;
+      }
+
       WellKnownSidType stWorldSid = WellKnownSidType.WorldSid;
       // Granting everyone full control lets processes under other accounts open and wait on the
       // same mutex.
