@@ -132,6 +132,8 @@ namespace VirtualizationAPI
 			ManagementObject mgmtObj = null;
 			bool biosFound = false;
 			biosID = null;
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				return GetBIOSIdFromDmi(out biosID);
 			try
 			{
 				objectSearcher = new ManagementObjectSearcher(objectQuery);
@@ -421,16 +423,14 @@ namespace VirtualizationAPI
             bDAGEnable = false;
 			try
 			{
-                RunspaceConfiguration rsc = RunspaceConfiguration.Create();
-                PSSnapInException ex = null;
-                rsc.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.E2010", out ex);
-
-                Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsc);
+                Runspace myRunSpace = RunspaceFactory.CreateRunspace();
                 myRunSpace.Open();
 
-                Pipeline pipe = myRunSpace.CreatePipeline();
-                Command cmd = new Command("Get-DatabaseAvailabilityGroup");
-                pipe.Commands.Add(cmd);
+                // The snap-in is added by its cmdlet: the reference assemblies have no RunspaceConfiguration.
+                PowerShell pipe = PowerShell.Create();
+                pipe.Runspace = myRunSpace;
+                pipe.AddCommand("Add-PSSnapin").AddArgument("Microsoft.Exchange.Management.PowerShell.E2010");
+                pipe.AddStatement().AddCommand("Get-DatabaseAvailabilityGroup");
                 
                 Collection<PSObject> _dagObj = pipe.Invoke();
 
