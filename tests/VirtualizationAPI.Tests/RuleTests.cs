@@ -81,5 +81,18 @@ namespace VirtualizationAPI.Tests
                 Assert.Equal("other", stored.strPassword);
             }
         }
+        [Fact]
+        public void TheBackupServerIsValidWhereItListens()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                listener.Start();
+                uint port = (uint)((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+                Assert.Equal(VIR_API_STATUS.eSuccess, standIn.Server.ValidateSMVIConfigDetails("127.0.0.1", port));
+                listener.Stop();
+                Assert.Equal(VIR_API_STATUS.eError, standIn.Server.ValidateSMVIConfigDetails("127.0.0.1", port));
+            }
+        }
     }
 }
