@@ -81,6 +81,7 @@ namespace VirtualizationAPI.Tests
                 Assert.Equal("other", stored.strPassword);
             }
         }
+
         [Fact]
         public void TheBackupServerIsValidWhereItListens()
         {
