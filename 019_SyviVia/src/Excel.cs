@@ -615,8 +615,8 @@ namespace SyviVia
             worksheet.IsGridlinesVisible = false;
 
             // Import table data to worksheet and create list object from it
-            CellsHelper.CellNameToIndex(cellName, out int row, out int column);
-            worksheet.Cells.ImportData(dataTable, row, column, new ImportTableOptions { IsFieldNameShown = true });
+            CellsHelper.CellNameToIndex(cellName, out int row, out int startColumn);
+            worksheet.Cells.ImportData(dataTable, row, startColumn, new ImportTableOptions { IsFieldNameShown = true });
             // Replace column names with column descriptiosn in case they're different (r7 vs r8 & extended fields)
             worksheet.Cells.Rows[row].Cast<Cell>().Where(c => c.Value is not null).ToList<Cell>().ForEach(c => { c.PutValue(dataTable.Columns[c.Column].Caption); });
 

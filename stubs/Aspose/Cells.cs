@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using Aspose.Cells.Drawing;
 using Aspose.Cells.Pivot;
 using Aspose.Cells.Tables;
 using ClosedXML.Excel;
@@ -773,35 +774,6 @@ namespace Aspose.Cells
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class SolidFill
-    {
-        private readonly IXLComment _xl;
-        internal SolidFill(IXLComment xl) { _xl = xl; }
-        public System.Drawing.Color Color { set => _xl.Style.ColorsAndLines.FillColor = XLColor.FromColor(value); }
-    }
-
-    public class FillFormat
-    {
-        internal FillFormat(IXLComment xl) { SolidFill = new SolidFill(xl); }
-        public SolidFill SolidFill { get; }
-    }
-
-    public class TextOptions
-    {
-        private readonly IXLComment _xl;
-        internal TextOptions(IXLComment xl) { _xl = xl; }
-        public bool IsBold { set { foreach (var t in _xl) t.SetBold(value); _xl.SetBold(value); } }
-    }
-
-    public class CommentShape
-    {
-        private readonly IXLComment _xl;
-        internal CommentShape(IXLComment xl) { _xl = xl; Fill = new FillFormat(xl); TextOptions = new TextOptions(xl); }
-        public FillFormat Fill { get; }
-        public TextOptions TextOptions { get; }
-        public bool IsTextWrapped { set => _xl.Style.Alignment.AutomaticSize = !value; }
-    }
-
     public class Comment
     {
         private readonly IXLComment _xl;
@@ -844,8 +816,42 @@ namespace Aspose.Cells
 
 namespace Aspose.Cells.Drawing
 {
+    using ClosedXML.Excel;
+
+    public class SolidFill
+    {
+        private readonly IXLComment _xl;
+        internal SolidFill(IXLComment xl) { _xl = xl; }
+        public System.Drawing.Color Color { set => _xl.Style.ColorsAndLines.FillColor = XLColor.FromColor(value); }
+    }
+
+    public class FillFormat
+    {
+        internal FillFormat(IXLComment xl) { SolidFill = new SolidFill(xl); }
+        public SolidFill SolidFill { get; }
+    }
+
+    public class TextOptions
+    {
+        private readonly IXLComment _xl;
+        internal TextOptions(IXLComment xl) { _xl = xl; }
+        public bool IsBold { set { foreach (var t in _xl) t.SetBold(value); _xl.SetBold(value); } }
+    }
+
+    public class CommentShape
+    {
+        private readonly IXLComment _xl;
+        internal CommentShape(IXLComment xl) { _xl = xl; Fill = new FillFormat(xl); TextOptions = new TextOptions(xl); }
+        public FillFormat Fill { get; }
+        public TextOptions TextOptions { get; }
+        public bool IsTextWrapped { set => _xl.Style.Alignment.AutomaticSize = !value; }
+    }
 }
 
 namespace Aspose.Cells.Utility
 {
+    /// <summary>Nothing of this namespace is called; 019 names it in a using line only.</summary>
+    internal static class NamespaceMarker
+    {
+    }
 }
