@@ -315,11 +315,13 @@ namespace Aspose.Words
                 var style = id == null
                     ? Styles.FirstOrDefault(s => s.Type?.Value == W.StyleValues.Paragraph && s.Default?.Value == true)
                     : Styles.FirstOrDefault(s => s.StyleId?.Value == id);
-                return style?.StyleName?.Val?.Value ?? id ?? "Normal";
+                string name = style?.StyleName?.Val?.Value ?? id ?? "Normal";
+                // Built-in styles are stored under lower-case names ("heading 1") and shown capitalised ("Heading 1").
+                return style?.CustomStyle?.Value == true || name.Length == 0 ? name : char.ToUpperInvariant(name[0]) + name.Substring(1);
             }
             set
             {
-                string id = Styles.FirstOrDefault(s => s.StyleName?.Val?.Value == value)?.StyleId?.Value ?? value.Replace(" ", "");
+                string id = Styles.FirstOrDefault(s => string.Equals(s.StyleName?.Val?.Value, value, StringComparison.OrdinalIgnoreCase))?.StyleId?.Value ?? value.Replace(" ", "");
                 var properties = _para.ParagraphProperties ?? _para.PrependChild(new W.ParagraphProperties());
                 properties.ParagraphStyleId = new W.ParagraphStyleId { Val = id };
             }
