@@ -760,9 +760,12 @@ namespace Aspose.Cells
             var cell = _ws.Xl.Cell(firstRow + 1, firstColumn + 1);
             cell.SetHyperlink(Uri.TryCreate(address, UriKind.Absolute, out var uri) && !string.IsNullOrEmpty(uri.Host)
                 ? new XLHyperlink(uri)
-                : new XLHyperlink(address.TrimStart('#', '\'').Replace("'#", "'")));
+                : new XLHyperlink(InternalAddress(address)));
             return Linked.FindIndex(c => c.Address.Equals(cell.Address));
         }
+
+        /// <summary>A link within the workbook, written "#Sheet!A1" or "'#Some Sheet'!A1" by the callers, is kept as "Sheet!A1".</summary>
+        private static string InternalAddress(string address) => address.Replace("'#", "'").TrimStart('#');
 
         public int Add(string cellName, int totalRows, int totalColumns, string address)
         {

@@ -128,7 +128,8 @@ namespace Aspose.Words
         public void Save(string fileName, SaveFormat saveFormat)
         {
             if (saveFormat != SaveFormat.Docx) throw new NotSupportedException("Only DOCX output is available.");
-            Wd.Clone(fileName).Dispose();
+            Wd.Save();
+            File.WriteAllBytes(fileName, _stream.ToArray());
         }
 
         public void Save(string fileName, Saving.PdfSaveOptions saveOptions)

@@ -91,6 +91,21 @@ namespace SyviVia.Reports.Tests
         }
 
         [Fact]
+        public void ReadsACsvFileOpenedAsAWorkbook()
+        {
+            string path = Path.Combine(_dir, "ports.csv");
+            File.WriteAllText(path, "Port,Speed\ne0a,10\ne0b,25\n");
+            var target = new DataTable("ports");
+            target.Columns.Add("Port");
+            target.Columns.Add("Speed", typeof(long));
+
+            using var workbook = new Aspose.Cells.Workbook(path);
+            ReaderExcel.ExportDataTable(workbook, target, 0);
+
+            Assert.Equal(new object[] { "e0b", 25L }, target.Rows[1].ItemArray);
+        }
+
+        [Fact]
         public void RefusesAnUnknownSheetAFileTypeAndTheLicence()
         {
             string path = SaveWorkbook(xl => xl.AddWorksheet("Only").Cell("A1").Value = "x");
