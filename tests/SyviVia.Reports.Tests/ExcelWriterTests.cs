@@ -98,6 +98,40 @@ namespace SyviVia.Reports.Tests
         }
 
         [Fact]
+        public void MarksTheChangesOfADiffReport()
+        {
+            string template = MakeTemplate(xl =>
+            {
+                xl.Worksheet("Cover Page").Cell("A4").Value = "Summary";
+                var legend = xl.AddWorksheet("Legend");
+                legend.Cell("A1").Value = "Section";
+                legend.Cell("B1").Value = "Worksheet Name";
+                legend.Cell("A2").Value = "Inventory";
+                legend.Cell("B2").Value = "Hosts";
+                legend.Cell("C1").Value = "Description";
+                legend.Range("A1:C2").CreateTable("Legend");
+            });
+            var dataSet = Inventory();
+            dataSet.ExtendedProperties["DiffReport"] = "true";
+            var hosts = dataSet.Tables["Hosts"];
+            hosts.AcceptChanges();
+            hosts.Rows[0].RowError = "Added";
+            hosts.Rows[1].RowError = "Modified";
+            hosts.Rows[1].SetColumnError("Size", "was 30");
+            string output = Path.Combine(_dir, "diff.xlsx");
+
+            Excel.GenerateDocument(dataSet, output, template, null, null, null, null, null, null, null);
+
+            using var xl = new XLWorkbook(output);
+            Assert.Equal("Diff Legend", xl.Worksheet(2).Name);
+            Assert.Equal("Differences Report", xl.Worksheet("Cover Page").Cell("A6").GetString());
+            Assert.Equal(new[] { "Has Changes", "Yes" }, new[] { xl.Worksheet("Legend").Cell("C1").GetString(), xl.Worksheet("Legend").Cell("C2").GetString() });
+            var sheet = xl.Worksheet("Hosts");
+            Assert.Equal(XLColor.Green, sheet.Cell("A2").Style.Fill.BackgroundColor);
+            Assert.Contains("was 30", sheet.Cell("B3").GetComment().Text);
+        }
+
+        [Fact]
         public void UpdatesAWorkbooksPropertiesAndPaperSize()
         {
             string template = MakeTemplate(_ => { });
