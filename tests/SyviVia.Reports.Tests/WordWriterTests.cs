@@ -24,14 +24,24 @@ namespace SyviVia.Reports.Tests
 
         private static Run Text(string text) => new Run(new Text(text));
 
-        private static SimpleField Field(string name) => new SimpleField(Text("«" + name + "»")) { Instruction = " MERGEFIELD " + name + " " };
+        /// <summary>A merge field as word processors write it: field characters around the code and the shown result.</summary>
+        private static OpenXmlElement[] Field(string name) => new OpenXmlElement[]
+        {
+            new Run(new FieldChar { FieldCharType = FieldCharValues.Begin }),
+            new Run(new FieldCode(" MERGEFIELD " + name + " \\* MERGEFORMAT ") { Space = SpaceProcessingModeValues.Preserve }),
+            new Run(new FieldChar { FieldCharType = FieldCharValues.Separate }),
+            Text("«" + name + "»"),
+            new Run(new FieldChar { FieldCharType = FieldCharValues.End })
+        };
 
         private static Table RegionTable(string region, params string[] columns) => new Table(
+            new TableProperties(new TableWidth { Type = TableWidthUnitValues.Auto, Width = "0" }),
+            new TableGrid(columns.Select(_ => new GridColumn { Width = "2000" })),
             new TableRow(columns.Select(c => new TableCell(new Paragraph(Text(c))))),
             new TableRow(columns.Select((c, i) => new TableCell(new Paragraph(
-                (i == 0 ? new OpenXmlElement[] { Field("TableStart:" + region) } : Array.Empty<OpenXmlElement>())
-                .Append(Field(c))
-                .Concat(i == columns.Length - 1 ? new OpenXmlElement[] { Field("TableEnd:" + region) } : Array.Empty<OpenXmlElement>()))))));
+                (i == 0 ? Field("TableStart:" + region) : Array.Empty<OpenXmlElement>())
+                .Concat(Field(c))
+                .Concat(i == columns.Length - 1 ? Field("TableEnd:" + region) : Array.Empty<OpenXmlElement>()))))));
 
         /// <summary>Two report sections (a heading, a table caption, a merge region) and an appendix for the drawings.</summary>
         private string MakeTemplate()
@@ -106,6 +116,7 @@ namespace SyviVia.Reports.Tests
             Assert.Equal("Name|Site|alpha|North|beta|South", Texts(table));
             Assert.DoesNotContain("Disks", Texts(body));
             Assert.DoesNotContain(body.Descendants<SimpleField>(), f => f.Instruction.Value.Contains("MERGEFIELD"));
+            Assert.DoesNotContain(body.Descendants<FieldCode>(), f => f.Text.Contains("MERGEFIELD"));
             // One picture per foreground page, each under a numbered caption.
             Assert.Equal(2, body.Descendants<DocumentFormat.OpenXml.Drawing.Wordprocessing.Inline>().Count());
             Assert.Equal(2, doc.MainDocumentPart.ImageParts.Count());
