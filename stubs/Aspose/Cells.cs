@@ -155,7 +155,6 @@ namespace Aspose.Cells
         {
             "Title" => new DocumentProperty(() => _xl.Properties.Title, v => _xl.Properties.Title = Convert.ToString(v)),
             "Subject" => new DocumentProperty(() => _xl.Properties.Subject, v => _xl.Properties.Subject = Convert.ToString(v)),
-            "Author" => new DocumentProperty(() => _xl.Properties.Author, v => _xl.Properties.Author = Convert.ToString(v)),
             _ => throw new ArgumentException("Unknown built-in property: " + name)
         };
     }

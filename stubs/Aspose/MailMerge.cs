@@ -22,7 +22,6 @@ namespace Aspose.Words.MailMerging
 
     public class FieldMergingArgs
     {
-        public string TableName { get; internal set; }
         public string FieldName { get; internal set; }
         public object FieldValue { get; internal set; }
         /// <summary>Text set by the callback replaces the value.</summary>
@@ -150,7 +149,7 @@ namespace Aspose.Words.MailMerging
                 }
 
                 object value = row[name];
-                var args = new FieldMergingArgs { TableName = table.TableName, FieldName = name, FieldValue = value };
+                var args = new FieldMergingArgs { FieldName = name, FieldValue = value };
                 FieldMergingCallback?.FieldMerging(args);
                 string text = args.Text ?? (value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture));
                 var runProperties = field.Descendants<W.RunProperties>().FirstOrDefault()?.CloneNode(true);

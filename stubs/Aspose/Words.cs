@@ -26,7 +26,7 @@ namespace Aspose.Words
         }
     }
 
-    public enum SaveFormat { Docx, Pdf }
+    public enum SaveFormat { Docx }
     public enum BreakType { PageBreak }
     public enum NodeType { Any, Paragraph, Table, Row, Cell, Run, Shape, FieldStart, BookmarkStart, Other }
     public enum PaperSize { A3, A4, A5, B4, B5, Executive, Legal, Letter, Tabloid }
@@ -127,7 +127,6 @@ namespace Aspose.Words
 
         public void Save(string fileName, SaveFormat saveFormat)
         {
-            if (saveFormat != SaveFormat.Docx) throw new NotSupportedException("Only DOCX output is available.");
             Wd.Save();
             File.WriteAllBytes(fileName, _stream.ToArray());
         }
@@ -341,7 +340,6 @@ namespace Aspose.Words
     {
         internal readonly W.BookmarkStart Start;
         internal Bookmark(W.BookmarkStart start) { Start = start; }
-        public string Name => Start.Name?.Value;
     }
 
     public class BookmarkCollection
