@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using ValriVik.DiskDiscovery.ClusApi;
 
-namespace ValriVik.DiskDiscovery
+
+namespace DataONTAP.HostUtilities.DiskDiscovery
 {
     /// <summary>
     /// Base DiskResource class where cluster and other specific info is reduced

@@ -1,5 +1,5 @@
 // ReSharper disable InconsistentNaming
-namespace DataONTAP.DiskDiscovery.ClusApi
+namespace DataONTAP.HostUtilities.ClusApi
 {
     /// <summary>
     ///     For Windows Server 2012 datasets, Windows Server 2016 added the following flag values to:

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 // ReSharper disable InconsistentNaming
-namespace DataONTAP.DiskDiscovery.ClusApi
+namespace DataONTAP.HostUtilities.ClusApi
 {
     /// <summary>
     /// Values are implicit, 0 and 1, and match what CLUS_CSV_VOLUME_INFO.BackupState holds as a raw

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 
-namespace ValriVik.DiskDiscovery.ClusApi
+namespace DataONTAP.DiskDiscovery.ClusApi
 {
     /// <summary>
     /// Wraps an unmanaged buffer holding a cluster property or value list and walks it with a

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using ValriVik.DiskDiscovery.ClusApi;
+using DataONTAP.DiskDiscovery.ClusApi;
 
-namespace ValriVik.DiskDiscovery.ClusApi
+namespace DataONTAP.DiskDiscovery.ClusApi
 {
     /// <summary>
     /// Wraps an open cluster resource handle, and caches each property set after its first

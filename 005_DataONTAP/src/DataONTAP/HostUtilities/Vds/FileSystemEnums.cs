@@ -3,16 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.HostUtilities.Vds
 {
-    /// <summary>
-    /// These values come from native code, so the gap (no 2 or 3) must stay as it is.
-    /// </summary>
-    public enum PackStatus
-    {
-        Unknown = 0x0,
-        Online = 0x1,
-        Offline = 0x04
-    }
-
     [Flags]
     public enum PartitionFlags
     {

@@ -88,7 +88,9 @@ namespace DataONTAP.HostUtilities.Vss
             if (async != null) {
                 async.Wait(uint.MaxValue);
             }
-            Marshal.ReleaseComObject(async);
+            if (Marshal.IsComObject(async)) {
+                Marshal.ReleaseComObject(async);
+            }
         }
 
         /// <summary>
@@ -163,7 +165,7 @@ namespace DataONTAP.HostUtilities.Vss
         public String ExposeSnapshot(Guid snapshotId, String path)
         {
             String exposed = null;
-            instance.ExposeSnapshot(snapshotId, null, (int) VSS_VOLUME_SNAPSHOT_ATTRIBUTES.ExposedLocally, path, out exposed);
+            instance.ExposeSnapshot(snapshotId, null, (int) VSS_VOLUME_SNAPSHOT_ATTRIBUTES.EXPOSED_LOCALLY, path, out exposed);
             return exposed;
         }
 
@@ -174,7 +176,9 @@ namespace DataONTAP.HostUtilities.Vss
             if (async != null) {
                 async.Wait(uint.MaxValue);
             }
-            Marshal.ReleaseComObject(async);
+            if (Marshal.IsComObject(async)) {
+                Marshal.ReleaseComObject(async);
+            }
         }
 
         public void BackupComplete()
@@ -184,7 +188,9 @@ namespace DataONTAP.HostUtilities.Vss
             if (async != null) {
                 async.Wait(uint.MaxValue);
             }
-            Marshal.ReleaseComObject(async);
+            if (Marshal.IsComObject(async)) {
+                Marshal.ReleaseComObject(async);
+            }
         }
 
         public void SetBackupState(VSS_BACKUP_TYPE bType, bool isComponentMode, bool isBackupBootableSystemState, bool isPartialFile)
@@ -202,7 +208,9 @@ namespace DataONTAP.HostUtilities.Vss
             if (async != null) {
                 async.Wait(uint.MaxValue);
             }
-            Marshal.ReleaseComObject(async);
+            if (Marshal.IsComObject(async)) {
+                Marshal.ReleaseComObject(async);
+            }
         }
 
         /// <summary>
@@ -243,7 +251,9 @@ namespace DataONTAP.HostUtilities.Vss
             if (async != null) {
                 async.Wait(uint.MaxValue);
             }
-            Marshal.ReleaseComObject(async);
+            if (Marshal.IsComObject(async)) {
+                Marshal.ReleaseComObject(async);
+            }
         }
 
         public void SetContext(int context)
@@ -338,7 +348,9 @@ namespace DataONTAP.HostUtilities.Vss
             IVssAsync async;
             instance.PreRestore(out async);
             async.Wait(uint.MaxValue);
-            Marshal.ReleaseComObject(async);
+            if (Marshal.IsComObject(async)) {
+                Marshal.ReleaseComObject(async);
+            }
         }
 
         public void PostRestore()
@@ -346,12 +358,14 @@ namespace DataONTAP.HostUtilities.Vss
             IVssAsync async;
             instance.PostRestore(out async);
             async.Wait(uint.MaxValue);
-            Marshal.ReleaseComObject(async);
+            if (Marshal.IsComObject(async)) {
+                Marshal.ReleaseComObject(async);
+            }
         }
 
         public void Dispose()
         {
-            if (instance != null) {
+            if (instance != null && Marshal.IsComObject(instance)) {
                 Marshal.ReleaseComObject(instance);
             }
         }

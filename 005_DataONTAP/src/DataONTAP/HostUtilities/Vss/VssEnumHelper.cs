@@ -53,7 +53,7 @@ namespace DataONTAP.HostUtilities.Vss
 
         public void Dispose()
         {
-            if (Enumeration != null) {
+            if (Enumeration != null && Marshal.IsComObject(Enumeration)) {
                 Marshal.ReleaseComObject(Enumeration);
             }
         }

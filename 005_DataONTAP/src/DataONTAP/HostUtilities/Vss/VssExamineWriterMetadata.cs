@@ -24,7 +24,7 @@ namespace DataONTAP.HostUtilities.Vss
 
         public void Dispose()
         {
-            if (instance != null) {
+            if (instance != null && Marshal.IsComObject(instance)) {
                 Marshal.ReleaseComObject(instance);
             }
         }

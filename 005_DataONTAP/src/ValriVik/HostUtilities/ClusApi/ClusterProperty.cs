@@ -1,4 +1,4 @@
-namespace ValriVik.HostUtilities.ClusApi
+namespace DataONTAP.HostUtilities.ClusApi
 {
     /// <summary>
     /// One named property with its value, format and type. Value holds the boxed type for Format:

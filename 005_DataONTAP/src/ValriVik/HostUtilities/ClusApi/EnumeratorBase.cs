@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 
-namespace ValriVik.HostUtilities.ClusApi
+namespace DataONTAP.HostUtilities.ClusApi
 {
     /// <summary>
     /// Base for cluster enumerators. Subclasses supply the native enumerate, count and close calls

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 
-namespace ValriVik.HostUtilities.ClusApi
+namespace DataONTAP.HostUtilities.ClusApi
 {
     /// <summary>
     /// Wraps an open group handle. The handle is closed on dispose, and property lists are cached

@@ -1,6 +1,6 @@
 using System.Text;
 
-namespace ValriVik.HostUtilities.ClusApi
+namespace DataONTAP.HostUtilities.ClusApi
 {
     /// <summary>
     /// Enumerates the contents of a group, either its resources or its nodes, depending on

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-namespace ValriVik.HostUtilities.ClusApi
+namespace DataONTAP.HostUtilities.ClusApi
 {
     /// <summary>
     /// All four fields overlay one pointer, so moving any of them moves the cursor.

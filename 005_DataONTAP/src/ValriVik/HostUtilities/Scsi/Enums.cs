@@ -1,6 +1,6 @@
 using System;
 
-namespace ValriVik.HostUtilities.Scsi
+namespace DataONTAP.HostUtilities.Scsi
 {
     /// <summary>
     /// Flags which indicate the state of a path to the storage device

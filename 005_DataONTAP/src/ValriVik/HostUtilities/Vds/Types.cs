@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     #region Supporting Structs
     internal struct AttachVDiskParameters
@@ -102,6 +102,13 @@ namespace ValriVik.HostUtilities.Vds
         /// the native size. A name that fills all 36 slots has no terminating null.
         /// </summary>
         internal fixed Char CharName[36];
+
+        /// <summary>CharName as a string, up to its first null; a longer name is cut to 36 chars.</summary>
+        public string Name
+        {
+            get { fixed (char* p = CharName) { int n = 0; while (n < 36 && p[n] != '\0') n++; return new string(p, 0, n); } }
+            set { fixed (char* p = CharName) { for (int i = 0; i < 36; i++) p[i] = i < value.Length ? value[i] : '\0'; } }
+        }
     }
 
     /// <summary>

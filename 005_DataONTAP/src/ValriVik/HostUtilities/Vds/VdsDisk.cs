@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     /// <summary>
     /// Wraps a native VDS disk and caches its properties; every public property reads that cache,

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     /// <summary>
     /// Class to enumerate a list of native VDS objects using the IEnumVdsObject interface returned by the VDS COM API

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
 
     /// <summary>
@@ -160,7 +160,7 @@ namespace ValriVik.HostUtilities.Vds
 
                 // The new volume comes back as an IUnknown pointer in the async output and is
                 // wrapped before Release frees that output.
-                return new VdsVolume((IVdsVolume)System.Runtime.InteropServices.Marshal.GetObjectForIUnknown(asyncOutput.Info.VolumeUnknown));
+                return new VdsVolume((IVdsVolume)VdsServiceLoaderClass.GetObjectForIUnknown(asyncOutput.Info.VolumeUnknown));
             }
             finally
             {

@@ -1,6 +1,6 @@
 using System;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     /// <summary>
     /// Base wrapper for a VDS provider, with properties cached until Refresh is called.

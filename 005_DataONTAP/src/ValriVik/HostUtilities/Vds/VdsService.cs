@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using ValriVik.HostUtilities.File;
+using DataONTAP.HostUtilities.File;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     /// <summary>
     /// Entry point to the Virtual Disk Service; every other wrapper is reached from the IVdsService

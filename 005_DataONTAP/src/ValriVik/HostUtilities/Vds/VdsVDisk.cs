@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     /// <summary>
     /// Wraps a VDS virtual disk, keeping the provider that owns it so the matching disk object can
@@ -173,14 +173,13 @@ namespace ValriVik.HostUtilities.Vds
             }
         }
 
-        [DllImport("VirtDisk.dll")]
-        internal static extern uint OpenVirtualDisk(
+        internal static uint OpenVirtualDisk(
             ref VirtualStorageType VirtualStorageType,
             [MarshalAs(UnmanagedType.LPWStr)] string Path,
             VDiskAccessMask VirtualDiskAccessMask,
             OpenVDiskFlags Flags,
             ref OpenVDiskParameters Parameters,
-            out IntPtr Handle);
+            out IntPtr Handle) => DllImports.OpenVirtualDisk(ref VirtualStorageType, Path, VirtualDiskAccessMask, Flags, ref Parameters, out Handle);
 
         public void Detach()
         {
@@ -208,7 +207,10 @@ namespace ValriVik.HostUtilities.Vds
             {
                 // The COM wrapper is released before detaching, so this object must not be used
                 // afterwards.
-                Marshal.ReleaseComObject(Instance);
+                if (Marshal.IsComObject(Instance))
+                {
+                    Marshal.ReleaseComObject(Instance);
+                }
                 resultCode = DetachVirtualDisk(handle, DetachVDiskFlags.None, 0);
                 if (resultCode != 0)
                 {
@@ -221,19 +223,17 @@ namespace ValriVik.HostUtilities.Vds
             }
         }
 
-        [DllImport("VirtDisk.dll")]
-        internal static extern uint DetachVirtualDisk(
+        internal static uint DetachVirtualDisk(
             IntPtr VirtualDiskHandle,
             DetachVDiskFlags Flags,
-            UInt32 ProviderSpecificFlags);
+            UInt32 ProviderSpecificFlags) => DllImports.DetachVirtualDisk(VirtualDiskHandle, Flags, ProviderSpecificFlags);
 
-        [DllImport("VirtDisk.dll")]
-        internal static extern uint AttachVirtualDisk(
+        internal static uint AttachVirtualDisk(
             IntPtr VirtualDiskHandle,
             IntPtr SecurityDescriptor,
             AttachVDiskFlags Flags,
             UInt32 ProviderFlags,
             ref AttachVDiskParameters Parameters,
-            IntPtr Overlapped);
+            IntPtr Overlapped) => DllImports.AttachVirtualDisk(VirtualDiskHandle, SecurityDescriptor, Flags, ProviderFlags, ref Parameters, Overlapped);
     }
 }

@@ -4,9 +4,9 @@ using System.IO;
 using System.Linq;
 using System.Management;
 using System.Threading;
-using ValriVik.HostUtilities.Wmi;
+using DataONTAP.HostUtilities.Wmi;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     /// <summary>
     /// VDS virtual disk provider: lists virtual disks and attaches them, then waits until they are

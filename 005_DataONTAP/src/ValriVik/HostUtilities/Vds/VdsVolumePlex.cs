@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace ValriVik.HostUtilities.Vds
+namespace DataONTAP.HostUtilities.Vds
 {
     /// <summary>
     /// Wraps a VDS plex COM object. Property getters read a snapshot that only Refresh updates.

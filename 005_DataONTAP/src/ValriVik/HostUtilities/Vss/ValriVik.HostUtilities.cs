@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ValriVik.HostUtilities.Vss
+namespace DataONTAP.HostUtilities.Vss
 {
 	#region Classes
 	/// <summary>
@@ -204,15 +204,45 @@ namespace ValriVik.HostUtilities.Vss
 		/// renaming EntryPoint breaks binding at first call, not at compile time.
 		/// </summary>
 		[DllImport("VssApi.dll", SetLastError = true, EntryPoint = "CreateVssBackupComponentsInternal")]
-		internal extern static UInt32 CreateVssBackupComponents(
+		private extern static UInt32 CreateVssBackupComponentsNative(
 			out IVssBackupComponents ppBackup);
+
+		/// <summary>
+		/// When set, the VSS service of a host that stands in for Windows: it creates the backup
+		/// components and frees the snapshot properties in place of VssApi.dll.
+		/// </summary>
+		internal static IVssApi StandIn;
+
+		internal static UInt32 CreateVssBackupComponents(out IVssBackupComponents ppBackup)
+		{
+			if (StandIn != null) {
+				return StandIn.CreateVssBackupComponents(out ppBackup);
+			}
+			return CreateVssBackupComponentsNative(out ppBackup);
+		}
 
 		/// <summary>
 		/// Frees memory the service allocated inside a snapshot property block; call it once per
 		/// block after its strings are read, and not on one that was never filled.
 		/// </summary>
 		[DllImport("VssApi.dll", SetLastError = true, EntryPoint = "VssFreeSnapshotProperties")]
-		internal extern static UInt32 VssFreeSnapshotProperties(VSS_SNAPSHOT_PROP properties);
+		private extern static UInt32 VssFreeSnapshotPropertiesNative(VSS_SNAPSHOT_PROP properties);
+
+		internal static UInt32 VssFreeSnapshotProperties(VSS_SNAPSHOT_PROP properties)
+		{
+			if (StandIn != null) {
+				return StandIn.VssFreeSnapshotProperties(properties);
+			}
+			return VssFreeSnapshotPropertiesNative(properties);
+		}
+	}
+
+	/// <summary>The two VssApi.dll entry points, for a host that stands in for the VSS service.</summary>
+	internal interface IVssApi
+	{
+		UInt32 CreateVssBackupComponents(out IVssBackupComponents ppBackup);
+
+		UInt32 VssFreeSnapshotProperties(VSS_SNAPSHOT_PROP properties);
 	}
 	#endregion
 	#endregion
