@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DataONTAP.DiskDiscovery.ClusApi;
 using System.Reflection;
+using DataONTAP.HostUtilities.DiskDiscovery;
 
 namespace DataONTAP.DiskDiscovery
 {

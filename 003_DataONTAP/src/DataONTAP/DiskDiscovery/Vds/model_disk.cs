@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using DataONTAP.HostUtilities.Vds;
 using System.Security;
 using log4net;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using DataONTAP.HostUtilities.Vds;
 
 namespace DataONTAP.DiskDiscovery.Vds
 {

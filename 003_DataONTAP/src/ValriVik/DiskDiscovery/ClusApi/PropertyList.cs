@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using DataONTAP.HostUtilities.ClusApi;
 
 namespace DataONTAP.DiskDiscovery.ClusApi
 {
@@ -10,7 +11,7 @@ namespace DataONTAP.DiskDiscovery.ClusApi
     /// cursor. The buffer is freed through the dispose path, so callers should hold it in a using
     /// block.
     /// </summary>
-    public class PropertyList : ClusterBase
+    public class PropertyList : DisposableBase
     {
         /// <summary>
         /// A single cursor aliased as byte, dword, value-header and IntPtr pointers. Every read

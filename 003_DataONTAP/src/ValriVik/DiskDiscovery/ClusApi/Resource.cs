@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using DataONTAP.DiskDiscovery.ClusApi;
+using DataONTAP.HostUtilities.ClusApi;
 
 namespace DataONTAP.DiskDiscovery.ClusApi
 {
@@ -10,7 +11,7 @@ namespace DataONTAP.DiskDiscovery.ClusApi
     /// Wraps an open cluster resource handle, and caches each property set after its first
     /// successful read.
     /// </summary>
-    public class Resource : ClusterBase
+    public class Resource : DisposableBase
     {
         private IntPtr hResource;
         private PropertyBag privateProps;
