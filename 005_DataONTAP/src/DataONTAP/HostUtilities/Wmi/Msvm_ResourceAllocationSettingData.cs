@@ -24,10 +24,10 @@ namespace DataONTAP.HostUtilities.Wmi
 
         protected override void initialize()
         {
-            Connections = (string[])WrappedObject["Connection"];
-            ResourceSubType = (string)WrappedObject["ResourceSubType"];
-            HostResource = (string[])WrappedObject["HostResource"];
-            InstanceId = (string)WrappedObject["InstanceId"];
+            Connections = (string[])this["Connection"];
+            ResourceSubType = (string)this["ResourceSubType"];
+            HostResource = (string[])this["HostResource"];
+            InstanceId = (string)this["InstanceId"];
             var match = VmGuidRegExp.Match(InstanceId);
             if (match.Success) {
                 VmGuid = match.Groups[1].Value.ToUpper();

@@ -24,11 +24,11 @@ namespace DataONTAP.HostUtilities.Wmi
 
         protected override void initialize()
         {
-            DeviceId = (string)WrappedObject["DeviceID"];
-            Index = (uint)WrappedObject["Index"];
-            Size = (ulong?)WrappedObject["Size"];
+            DeviceId = (string)this["DeviceID"];
+            Index = (uint)this["Index"];
+            Size = (ulong?)this["Size"];
             try {
-                SerialNumber = (string)WrappedObject["SerialNumber"];
+                SerialNumber = (string)this["SerialNumber"];
             } catch {
                 // Ignore, because sometimes serial number isn't set.
             }

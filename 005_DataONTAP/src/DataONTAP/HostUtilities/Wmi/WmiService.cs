@@ -12,9 +12,15 @@ namespace DataONTAP.HostUtilities.Wmi
     /// </summary>
     public class WmiService
     {
-        private ManagementScope hypervScope = new ManagementScope(@"\\.\root\virtualization");
-        private ManagementScope win32Scope = new ManagementScope(@"\\.\root\cimv2");
-        private ManagementScope clusterScope = new ManagementScope(@"\\.\root\MSCluster");
+        private ManagementScope hypervScope => new ManagementScope(@"\\.\root\virtualization");
+        private ManagementScope win32Scope => new ManagementScope(@"\\.\root\cimv2");
+        private ManagementScope clusterScope => new ManagementScope(@"\\.\root\MSCluster");
+
+        /// <summary>
+        /// When set, the WMI service of a host that stands in for Windows: the queries below go to it
+        /// instead of System.Management.
+        /// </summary>
+        internal static IWmiHost StandIn;
 
         private static ManagementObject QueryObject(string query, ManagementScope scope)
         {
@@ -36,7 +42,11 @@ namespace DataONTAP.HostUtilities.Wmi
         /// <returns></returns>
         public IEnumerable<Win32_DiskDrive> GetGaldaLorDisks()
         {
-            return Win32_DiskDrive.GetEnumerable(QueryCollection("Select * from Win32_DiskDrive where Caption like '%GALDALOR%'", win32Scope));
+            var query = "Select * from Win32_DiskDrive where Caption like '%GALDALOR%'";
+            if (StandIn != null) {
+                return Win32_DiskDrive.GetEnumerable(StandIn.Query(@"root\cimv2", query));
+            }
+            return Win32_DiskDrive.GetEnumerable(QueryCollection(query, win32Scope));
         }
 
         /// <summary>
@@ -47,7 +57,11 @@ namespace DataONTAP.HostUtilities.Wmi
         public string GetVolNameByDeviceId(string deviceId)
         {
             var escapedDeviceId = deviceId == null ? null : deviceId.Replace("'", "\\'");
-            var volume = QueryObject(String.Format("Select Name from Win32_Volume where DeviceId='{0}'", escapedDeviceId), win32Scope);
+            var query = String.Format("Select Name from Win32_Volume where DeviceId='{0}'", escapedDeviceId);
+            if (StandIn != null) {
+                return StandIn.Query(@"root\cimv2", query).Select(v => (string)v["Name"]).FirstOrDefault();
+            }
+            var volume = QueryObject(query, win32Scope);
             if (volume != null) {
                 return (string)volume["Name"];
             }
@@ -85,8 +99,35 @@ namespace DataONTAP.HostUtilities.Wmi
             if (!String.IsNullOrEmpty(server)) {
                 scopePath = scopePath.Replace(".", server);
             }
+            if (StandIn != null) {
+                return Msvm_ResourceAllocationSettingData.GetEnumerable(StandIn.Query(scopePath, query));
+            }
             var searcher = new ManagementObjectSearcher(scopePath, query);
             return Msvm_ResourceAllocationSettingData.GetEnumerable(searcher.Get());
         }
+
+        /// <summary>The virtual machines of a Hyper-V host (the local one when server is null or empty).</summary>
+        public IEnumerable<Msvm_ComputerSystem> GetVirtualMachines(string server)
+        {
+            var query = @"Select * from Msvm_ComputerSystem where Caption='Virtual Machine'";
+            var scopePath = @"\\.\root\virtualization";
+            if (!String.IsNullOrEmpty(server)) {
+                scopePath = scopePath.Replace(".", server);
+            }
+            if (StandIn != null) {
+                return Msvm_ComputerSystem.GetEnumerable(StandIn.Query(scopePath, query));
+            }
+            var searcher = new ManagementObjectSearcher(scopePath, query);
+            return Msvm_ComputerSystem.GetEnumerable(searcher.Get());
+        }
+    }
+
+    /// <summary>
+    /// The WMI service of a host that stands in for Windows: runs a WQL query in a namespace and gives
+    /// each result object as its property values by name (with __PATH and __RELPATH).
+    /// </summary>
+    internal interface IWmiHost
+    {
+        IEnumerable<IDictionary<string, object>> Query(string scopePath, string query);
     }
 }

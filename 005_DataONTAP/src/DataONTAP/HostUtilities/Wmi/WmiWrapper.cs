@@ -51,6 +51,36 @@ namespace DataONTAP.HostUtilities.Wmi
             return wmiWrapper;
         }
 
+        /// <summary>
+        /// The property values of an object that a stand-in WMI host returned; null for a real
+        /// ManagementObject.
+        /// </summary>
+        internal IDictionary<string, object> StandInObject;
+
+        /// <summary>A property of the wrapped object (or of the stand-in object); null when it has none.</summary>
+        protected object this[string propertyName]
+        {
+            get {
+                if (StandInObject != null) {
+                    object value;
+                    return StandInObject.TryGetValue(propertyName, out value) ? value : null;
+                }
+                return WrappedObject[propertyName];
+            }
+        }
+
+        internal static IEnumerable<T> GetEnumerable(IEnumerable<IDictionary<string, object>> standInObjects)
+        {
+            foreach (var standInObject in standInObjects) {
+                var wmiWrapper = new T();
+                wmiWrapper.StandInObject = standInObject;
+                wmiWrapper.initialize();
+                wmiWrapper.WmiPath = (string)wmiWrapper["__PATH"];
+                wmiWrapper.WmiRelPath = (string)wmiWrapper["__RELPATH"];
+                yield return wmiWrapper;
+            }
+        }
+
         public static T GetFirstInstance(ManagementObjectCollection collection)
         {
             foreach (ManagementObject wmiObject in collection) {
