@@ -131,7 +131,7 @@ namespace DataONTAP.HostUtilities.ClusApi
         /// Used for GetCsvInfo; each entry in its reply is read as a CLUS_CSV_VOLUME_INFO, so the
         /// struct must match the platform layout.
         /// </summary>
-        CLUSCTL_RESOURCE_STORAGE_GET_SHARED_VOLUME_INFO   = (CLUSCTL_RESOURCE_UNKNOWN + 538),
+        CLUSCTL_RESOURCE_STORAGE_GET_SHARED_VOLUME_INFO   = (CLUSCTL_RESOURCE_UNKNOWN + 549),
         CLUSCTL_RESOURCE_SET_CSV_MAINTENANCE_MODE         = 4194966,
         /// <summary>
         /// Enable and disable direct I/O expect the shared volume name as a wide string input
