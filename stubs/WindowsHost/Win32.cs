@@ -94,6 +94,22 @@ namespace WindowsHost
             }
         }
 
+        public bool GetVolumeInformation(string rootPathName, StringBuilder volumeName, uint volumeNameSize, IntPtr serialNumber,
+            IntPtr maximumComponentLength, IntPtr fileSystemFlags, StringBuilder fileSystemName, uint fileSystemNameSize)
+        {
+            lock (_host.Lock)
+            {
+                var volume = _host.FindVolume(rootPathName);
+                if (volume == null)
+                    return Fail(ERROR_FILE_NOT_FOUND);
+                if (volumeName != null)
+                    volumeName.Clear().Append(volume.Label);
+                if (fileSystemName != null)
+                    fileSystemName.Clear().Append(volume.FileSystem.ToString().ToUpperInvariant());
+                return true;
+            }
+        }
+
         /// <summary>Opens a disk device (\\.\PHYSICALDRIVEn); other names are not found.</summary>
         public IntPtr CreateFile(string fileName, uint desiredAccess, uint shareMode, IntPtr securityAttributes, uint creationDisposition, uint flagsAndAttributes, IntPtr templateFile)
         {

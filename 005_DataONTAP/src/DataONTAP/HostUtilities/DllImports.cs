@@ -35,6 +35,11 @@ namespace DataONTAP.HostUtilities
             => StandIn != null ? StandIn.GetVolumeNameForVolumeMountPoint(volumeMountPoint, volumeName, bufferLength)
                                : Native.GetVolumeNameForVolumeMountPoint(volumeMountPoint, volumeName, bufferLength);
 
+        public static bool GetVolumeInformation(string rootPathName, StringBuilder volumeName, uint volumeNameSize, IntPtr serialNumber,
+            IntPtr maximumComponentLength, IntPtr fileSystemFlags, StringBuilder fileSystemName, uint fileSystemNameSize)
+            => StandIn != null ? StandIn.GetVolumeInformation(rootPathName, volumeName, volumeNameSize, serialNumber, maximumComponentLength, fileSystemFlags, fileSystemName, fileSystemNameSize)
+                               : Native.GetVolumeInformation(rootPathName, volumeName, volumeNameSize, serialNumber, maximumComponentLength, fileSystemFlags, fileSystemName, fileSystemNameSize);
+
         public static bool GetVolumePathName(string fileName, StringBuilder volumePathName, uint bufferLength)
             => StandIn != null ? StandIn.GetVolumePathName(fileName, volumePathName, bufferLength)
                                : Native.GetVolumePathName(fileName, volumePathName, bufferLength);
@@ -72,6 +77,11 @@ namespace DataONTAP.HostUtilities
             [return: MarshalAs(UnmanagedType.Bool)]
             internal static extern bool GetVolumeNameForVolumeMountPoint(string volumeMountPoint, StringBuilder volumeName, uint bufferLength);
 
+            [DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true, EntryPoint = "GetVolumeInformationW")]
+            [return: MarshalAs(UnmanagedType.Bool)]
+            internal static extern bool GetVolumeInformation(string rootPathName, StringBuilder volumeName, uint volumeNameSize, IntPtr serialNumber,
+                IntPtr maximumComponentLength, IntPtr fileSystemFlags, StringBuilder fileSystemName, uint fileSystemNameSize);
+
             [DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true, EntryPoint = "GetVolumePathNameW")]
             [return: MarshalAs(UnmanagedType.Bool)]
             internal static extern bool GetVolumePathName(string fileName, StringBuilder volumePathName, uint bufferLength);
@@ -104,6 +114,9 @@ namespace DataONTAP.HostUtilities
         bool GetVolumeNameForVolumeMountPoint(string volumeMountPoint, StringBuilder volumeName, uint bufferLength);
 
         bool GetVolumePathName(string fileName, StringBuilder volumePathName, uint bufferLength);
+
+        bool GetVolumeInformation(string rootPathName, StringBuilder volumeName, uint volumeNameSize, IntPtr serialNumber,
+            IntPtr maximumComponentLength, IntPtr fileSystemFlags, StringBuilder fileSystemName, uint fileSystemNameSize);
 
         uint OpenVirtualDisk(ref VirtualStorageType virtualStorageType, string path, VDiskAccessMask accessMask,
             OpenVDiskFlags flags, ref OpenVDiskParameters parameters, out IntPtr handle);

@@ -9,7 +9,8 @@ namespace DataONTAP.HostUtilities.Scsi
     public static class ScsiService
     {
         internal const uint IOCTL_STORAGE_QUERY_PROPERTY = 0x002D1400;
-        private const int VendorIdOffsetField = 12;   // STORAGE_DEVICE_DESCRIPTOR.VendorIdOffset
+        private const int VendorIdOffsetField = 12;       // STORAGE_DEVICE_DESCRIPTOR.VendorIdOffset
+        private const int SerialNumberOffsetField = 24;   // STORAGE_DEVICE_DESCRIPTOR.SerialNumberOffset
 
         /// <summary>
         /// True when the device (e.g. \\.\PHYSICALDRIVE3) reports the GALDALOR vendor id; false when it
@@ -22,6 +23,19 @@ namespace DataONTAP.HostUtilities.Scsi
         }
 
         internal static string GetVendorId(string deviceName)
+        {
+            return GetDeviceString(deviceName, VendorIdOffsetField);
+        }
+
+        /// <summary>The serial number that the device reports; null when it reports none or cannot be queried.</summary>
+        public static string GetSerialNumber(string deviceName)
+        {
+            string serial = GetDeviceString(deviceName, SerialNumberOffsetField);
+            return serial == null ? null : serial.Trim();
+        }
+
+        /// <summary>A string of the device's STORAGE_DEVICE_DESCRIPTOR, by the field holding its offset.</summary>
+        private static string GetDeviceString(string deviceName, int offsetField)
         {
             IntPtr handle = DllImports.CreateFile(deviceName, 0, DllImports.FILE_SHARE_READ | DllImports.FILE_SHARE_WRITE,
                                                   IntPtr.Zero, DllImports.OPEN_EXISTING, 0, IntPtr.Zero);
@@ -40,16 +54,16 @@ namespace DataONTAP.HostUtilities.Scsi
                 }
                 uint returned;
                 if (!DllImports.DeviceIoControl(handle, IOCTL_STORAGE_QUERY_PROPERTY, query, 12, descriptor, 1024, out returned, IntPtr.Zero)
-                    || returned < VendorIdOffsetField + 4)
+                    || returned < offsetField + 4)
                 {
                     return null;
                 }
-                int vendorOffset = Marshal.ReadInt32(descriptor, VendorIdOffsetField);
-                if (vendorOffset == 0 || vendorOffset >= returned)
+                int offset = Marshal.ReadInt32(descriptor, offsetField);
+                if (offset == 0 || offset >= returned)
                 {
                     return null;
                 }
-                return Marshal.PtrToStringAnsi(descriptor + vendorOffset);
+                return Marshal.PtrToStringAnsi(descriptor + offset);
             }
             finally
             {
