@@ -85,8 +85,15 @@ namespace WindowsHost
             lock (_host.Lock)
             {
                 string mountPoint;
-                if (string.IsNullOrEmpty(fileName) || _host.FindVolumeOfPath(fileName, out mountPoint) == null)
+                if (string.IsNullOrEmpty(fileName))
                     return Fail(ERROR_FILE_NOT_FOUND);
+                // A path on no volume still has its drive root as its volume path, as on Windows.
+                if (_host.FindVolumeOfPath(fileName, out mountPoint) == null)
+                {
+                    if (fileName.Length < 2 || fileName[1] != ':')
+                        return Fail(ERROR_FILE_NOT_FOUND);
+                    mountPoint = fileName.Substring(0, 2) + @"";
+                }
                 if (mountPoint.Length + 1 > bufferLength)
                     return Fail(ERROR_INSUFFICIENT_BUFFER);
                 volumePathName.Clear().Append(mountPoint);
