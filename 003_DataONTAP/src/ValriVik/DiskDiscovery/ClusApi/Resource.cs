@@ -2,15 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using ValriVik.DiskDiscovery.ClusApi;
+using DataONTAP.DiskDiscovery.ClusApi;
+using DataONTAP.HostUtilities.ClusApi;
 
-namespace ValriVik.DiskDiscovery.ClusApi
+namespace DataONTAP.DiskDiscovery.ClusApi
 {
     /// <summary>
     /// Wraps an open cluster resource handle, and caches each property set after its first
     /// successful read.
     /// </summary>
-    public class Resource : ClusterBase
+    public class Resource : DisposableBase
     {
         private IntPtr hResource;
         private PropertyBag privateProps;
