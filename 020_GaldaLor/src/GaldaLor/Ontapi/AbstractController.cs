@@ -58,7 +58,7 @@ namespace GaldaLor.Ontapi
         {
             if (versionSet)
             {
-                throw new System.InvalidOperationException("Ontapi version already set");
+                throw new global::System.InvalidOperationException("Ontapi version already set");
             }
             ontapiMajorVersion = major;
             ontapiMinorVersion = minor;
@@ -111,7 +111,7 @@ namespace GaldaLor.Ontapi
         {
             if (versionSet)
             {
-                throw new System.InvalidOperationException("Ontapi version already set");
+                throw new global::System.InvalidOperationException("Ontapi version already set");
             }
             ontapiMajorVersion = major;
             ontapiMinorVersion = minor;
@@ -246,7 +246,7 @@ namespace GaldaLor.Ontapi
         {
             if (!RequireVersion(major, minor, ontap))
             {
-                throw new System.InvalidOperationException("Ontapi version on this controller doesn't support this API.");
+                throw new global::System.InvalidOperationException("Ontapi version on this controller doesn't support this API.");
             }
         }
 

@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi
 {
-    using GaldaLor.Ontapi.Extensions;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Each member's integer value is the numeric code the management API returns, so lookups must

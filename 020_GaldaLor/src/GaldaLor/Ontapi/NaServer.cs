@@ -651,7 +651,7 @@ namespace GaldaLor.Ontapi
                     if (apiresult.Errno == retryerr)
                     {
                         logger.DebugFormat("Retrying invoke with Errno={0}.", retryerr);
-                        System.Threading.Thread.Sleep(1000);
+                        global::System.Threading.Thread.Sleep(1000);
                         return true;
                     }
                 }
@@ -662,7 +662,7 @@ namespace GaldaLor.Ontapi
                     if (apiresult.FailureReason.Equals(retryError, StringComparison.InvariantCultureIgnoreCase))
                     {
                         logger.DebugFormat("Retrying invoke with FailureReason={0}", retryError);
-                        System.Threading.Thread.Sleep(1000);
+                        global::System.Threading.Thread.Sleep(1000);
                         return true;
                     }
                 }
@@ -700,7 +700,7 @@ namespace GaldaLor.Ontapi
             credentials = (OntapiCredential)info.GetValue("credentials", typeof(OntapiCredential));
         }
 
-        [System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.LinkDemand, Flags = System.Security.Permissions.SecurityPermissionFlag.SerializationFormatter)]
+        [global::System.Security.Permissions.SecurityPermission(global::System.Security.Permissions.SecurityAction.LinkDemand, Flags = global::System.Security.Permissions.SecurityPermissionFlag.SerializationFormatter)]
         public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             info.AddValue("name", name);
@@ -709,7 +709,7 @@ namespace GaldaLor.Ontapi
             {
                 // Skipped when address is null, which the serialization constructor cannot read
                 // back.
-                info.AddValue("address", System.Convert.ToString(address));
+                info.AddValue("address", global::System.Convert.ToString(address));
             }
             info.AddValue("port", port);
             info.AddValue("validateIncoming",ValidateIncoming);

@@ -23,7 +23,7 @@ namespace GaldaLor.Ontapi
             this.Domain = null;
             this.SecurePassword = null;
         }
-        public OntapiCredential(string userName, System.Security.SecureString password) 
+        public OntapiCredential(string userName, global::System.Security.SecureString password) 
         {
             this.UserName = userName;
             this.Password = null;
@@ -46,7 +46,7 @@ namespace GaldaLor.Ontapi
             this.SecurePassword.MakeReadOnly();
         }
 
-        public OntapiCredential(string userName, System.Security.SecureString password, string domain) 
+        public OntapiCredential(string userName, global::System.Security.SecureString password, string domain) 
         {
             this.UserName = userName;
             this.Password = null;
@@ -67,7 +67,7 @@ namespace GaldaLor.Ontapi
             this.SecurePassword.MakeReadOnly();
         }
 
-        public OntapiCredential(System.Net.NetworkCredential cred) 
+        public OntapiCredential(global::System.Net.NetworkCredential cred) 
         {
             this.UserName = cred.UserName;
             this.Password = null;

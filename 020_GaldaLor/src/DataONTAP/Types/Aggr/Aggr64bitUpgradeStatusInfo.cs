@@ -1,6 +1,6 @@
 namespace DataONTAP.Types.Aggr
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
 

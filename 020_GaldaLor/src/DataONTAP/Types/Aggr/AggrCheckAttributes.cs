@@ -1,10 +1,11 @@
 namespace DataONTAP.Types.Aggr
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     /// <summary>
     /// aggr_check_attributes
     ///

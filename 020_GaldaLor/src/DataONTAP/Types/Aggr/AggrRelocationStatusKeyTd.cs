@@ -3,10 +3,6 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Server.FilerXmlStream;
-using GaldaLor.Ontapi.Server.FilerXmlStreamC;
-using GaldaLor.Ontapi.Security;
-using GaldaLor.Ontapi.Utils;
 using GaldaLor.Ontapi.Validate;
 
 #pragma warning disable 1591 // Remove warning CS1591

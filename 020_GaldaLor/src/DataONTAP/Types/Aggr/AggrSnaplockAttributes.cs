@@ -1,8 +1,9 @@
 namespace DataONTAP.Types.Aggr
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// aggr_snaplock_attributes

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.Types.Aggr
 {
+    using System = global::System;
     /// <summary>
     /// Maps the aggr-snapmirror-attributes XML element; each count is optional and paired with a
     /// Specified flag that decides whether it is written.

@@ -2,10 +2,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Utils;
 
 namespace DataONTAP.Types.Aggr
 {
+    using System = global::System;
     ///<summary>
     ///<para>Filter_attrs_info contains several optional field in ontap-api, return all
     ///matching results.</para>

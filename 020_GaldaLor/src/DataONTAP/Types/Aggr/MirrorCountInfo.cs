@@ -3,11 +3,11 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Utils;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.Types.Aggr
 {
+    using System = global::System;
     ///<summary>
     ///<para>Mirror Count Info contains the total count for data protection(SnapMirror,QSM and SV), load sharing and move SnapMirror destinations.</para>
     ///</summary>

@@ -3,11 +3,11 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Utils;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.Types.Aggr
 {
+    using System = global::System;
     ///<summary>
     ///<para>Rentavel information for a single volume.</para>
     ///</summary>

@@ -2,11 +2,11 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Utils;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.Types.Aggr
 {
+    using System = global::System;
     ///<summary>
     ///<para>Volume Count Mirrors returns the total number of data protection,load sharing and move SnapMirror destinations for any given volume.</para>
     ///</summary>

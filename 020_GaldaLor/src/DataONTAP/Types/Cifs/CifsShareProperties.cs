@@ -2,6 +2,7 @@ using System.Xml;
 
 namespace DataONTAP.Types.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Maps the "cifs-share-properties" element; declares no members beyond the NaSerializable
     /// base.

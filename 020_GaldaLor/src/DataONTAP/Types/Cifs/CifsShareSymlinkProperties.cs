@@ -2,6 +2,7 @@ using System.Xml;
 
 namespace DataONTAP.Types.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Binds the "cifs-share-symlink-properties" element; adds nothing beyond the NaSerializable
     /// base.

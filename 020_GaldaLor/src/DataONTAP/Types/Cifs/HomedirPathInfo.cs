@@ -2,6 +2,7 @@ using System.Xml;
 
 namespace DataONTAP.Types.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Maps the "homedir-path-info" XML element; fields come only from the NaSerializable base.
     /// </summary>

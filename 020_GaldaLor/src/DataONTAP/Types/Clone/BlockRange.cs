@@ -1,8 +1,9 @@
 namespace DataONTAP.Types.Clone {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
 #pragma warning disable 1591
 

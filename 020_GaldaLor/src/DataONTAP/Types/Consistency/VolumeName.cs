@@ -1,5 +1,5 @@
 namespace DataONTAP.Types.Consistency {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 

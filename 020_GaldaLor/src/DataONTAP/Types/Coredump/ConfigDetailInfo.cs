@@ -1,8 +1,8 @@
 namespace DataONTAP.Types.Coredump
 {
-    using System;
+    using global::System;
     using Validate = GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace DataONTAP.Types.Coredump
 {
     using Validate = GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
 
     /// <summary>

@@ -1,10 +1,11 @@
 namespace DataONTAP.Types.Fc {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 
     using DataONTAP.Types;
+    using System = global::System;
 
     /// <summary>
     /// State of one Fibre Channel adapter. Every field except the pending type is required.

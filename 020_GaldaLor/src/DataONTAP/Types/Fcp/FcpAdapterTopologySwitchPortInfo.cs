@@ -1,4 +1,5 @@
 namespace DataONTAP.Types.Fcp{
+    using System = global::System;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 namespace DataONTAP.Types.Fcp {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

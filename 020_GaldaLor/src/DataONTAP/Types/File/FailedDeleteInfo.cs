@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi;
 
 namespace DataONTAP.Types.File {
+    using System = global::System;
     /// <summary>
     /// Describes one path that could not be deleted, with its error code and description.
     /// </summary>

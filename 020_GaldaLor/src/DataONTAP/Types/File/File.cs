@@ -1,10 +1,11 @@
 namespace DataONTAP.Types.File {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 
     using DataONTAP.Types;
+    using System = global::System;
 
     /// <summary>
     /// Maps an element whose text content is the scope value itself, so there are no child

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using System;
 
 namespace DataONTAP.Types.File {
+    using System = global::System;
     /// <summary>
     /// Fingerprint record for a single file. Each raw epoch timestamp has a read-only DateTime twin
     /// that is filled by its setter.

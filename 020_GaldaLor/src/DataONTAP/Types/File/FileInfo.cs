@@ -4,6 +4,7 @@ using System;
 using GaldaLor.Ontapi;
 
 namespace DataONTAP.Types.File {
+    using System = global::System;
     /// <summary>
     /// File metadata record. Timestamps arrive as unsigned 32-bit epoch seconds and are exposed
     /// both raw and as DateTime.

@@ -4,6 +4,7 @@ using System;
 using GaldaLor.Ontapi;
 
 namespace DataONTAP.Types.Flash {
+    using System = global::System;
     /// <summary>
     /// Serialized form of one flash device. Required and Range attributes state the expected
     /// bounds; the setters do not check them.

@@ -4,6 +4,7 @@ using System;
 using GaldaLor.Ontapi;
 
 namespace DataONTAP.Types.Flash {
+    using System = global::System;
     /// <summary>
     /// One wear threshold rule. The XML element "metric" maps to ThresholdUnits and "value" to
     /// ThresholdValue.

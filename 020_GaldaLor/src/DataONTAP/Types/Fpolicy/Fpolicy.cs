@@ -1,10 +1,11 @@
 namespace DataONTAP.Types.Fpolicy {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
+    using System = global::System;
     
     
     /// <summary>

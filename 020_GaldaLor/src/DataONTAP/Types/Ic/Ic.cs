@@ -1,10 +1,11 @@
 namespace DataONTAP.Types.Ic {
-    using System;
-    using System.Xml.Serialization;
-    using System.Collections;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Collections;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,8 +1,9 @@
 namespace DataONTAP.Types.Ipspace {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
+    using System = global::System;
     
     
     /// <summary>

@@ -3,7 +3,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types.Vfiler;
-using DataONTAP.Utils.LazyFields;
 
 namespace DataONTAP.Types.Iscsi
 {

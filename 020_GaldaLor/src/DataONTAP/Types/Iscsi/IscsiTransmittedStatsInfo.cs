@@ -1,8 +1,9 @@
 namespace DataONTAP.Types.Iscsi {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
+    using System = global::System;
     
     
     /// <summary>

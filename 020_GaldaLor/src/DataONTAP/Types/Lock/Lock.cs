@@ -6,6 +6,7 @@ using DataONTAP.Types.Vfiler;
 
 namespace DataONTAP.Types.Lock
 {
+    using System = global::System;
     /// <summary>
     /// Wraps a single error string returned for a lock break.
     /// </summary>

@@ -1,9 +1,8 @@
 namespace DataONTAP.Types.Lun
 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
-    using NDesk.Options;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;

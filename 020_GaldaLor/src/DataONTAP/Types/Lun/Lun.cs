@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Describes one LUN as read from or written to a "lun-info" element. [Required] and [Range]
     /// only mark rules for the validator; the setters themselves accept any value, null included.

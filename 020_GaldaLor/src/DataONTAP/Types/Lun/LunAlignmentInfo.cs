@@ -1,10 +1,9 @@
 namespace DataONTAP.Types.Lun
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
-    using NDesk.Options;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;

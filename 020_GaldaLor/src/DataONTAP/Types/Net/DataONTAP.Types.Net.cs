@@ -1,4 +1,5 @@
 namespace DataONTAP.Types.Net {
+	using System = global::System;
 	#pragma warning disable 1591
 
 	[global::System.Xml.Serialization.XmlRootAttribute("config-status-info")]

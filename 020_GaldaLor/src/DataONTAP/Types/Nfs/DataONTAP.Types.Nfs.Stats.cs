@@ -1,4 +1,5 @@
 namespace DataONTAP.Types.Nfs {
+	using System = global::System;
 	#pragma warning disable 1591
 	/// <summary>
 	/// Wraps a single info element, so the XML nests tcp-flowcontrol-stats-info inside

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Nfs
 {
+    using System = global::System;
     
     /// <summary>
     /// One network file-share export rule. It lists which hosts get read-only, read-write and root

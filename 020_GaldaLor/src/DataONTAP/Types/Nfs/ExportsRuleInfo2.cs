@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Nfs
 {
+    using System = global::System;
     
     /// <summary>
     /// The second form of an export rule. The per-host access lists are grouped into security rules

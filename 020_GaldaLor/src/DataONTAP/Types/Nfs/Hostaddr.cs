@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Nfs
 {
+    using System = global::System;
     
     /// <summary>
     /// Wraps an element whose text content is the host address.

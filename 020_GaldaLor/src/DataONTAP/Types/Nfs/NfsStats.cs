@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Nfs
 {
+    using System = global::System;
     
     /// <summary>
     /// Wrapper element around a single nfs-stats-info record.

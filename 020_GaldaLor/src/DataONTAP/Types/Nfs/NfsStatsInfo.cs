@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Nfs
 {
+    using System = global::System;
     
     /// <summary>
     /// Totals for the network file-share service, with per-version client statistics.

@@ -2,10 +2,10 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Security;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.Types.Nfs {
+using System = global::System;
 /// <summary>
 ///Nfsv4 Client Statistic Information
 /// </summary>

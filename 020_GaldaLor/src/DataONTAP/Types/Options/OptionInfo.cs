@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Options
 {
+    using System = global::System;
     
     /// <summary>
     /// One system option, with its value and cluster constraint.

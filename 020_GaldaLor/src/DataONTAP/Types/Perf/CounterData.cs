@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Perf
 {
+    using System = global::System;
     
     /// <summary>
     /// A single name and value pair inside an instance's counters list.

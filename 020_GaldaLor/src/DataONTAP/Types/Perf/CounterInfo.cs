@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Perf
 {
+    using System = global::System;
     
     /// <summary>
     /// Describes one performance counter: what it measures, its unit and its privilege level.

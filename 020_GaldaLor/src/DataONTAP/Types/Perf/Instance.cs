@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Perf
 {
+    using System = global::System;
     
     /// <summary>
     /// Empty mapping for the instance element. Any content is ignored when the XML is read.

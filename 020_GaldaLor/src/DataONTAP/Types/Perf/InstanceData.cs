@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Perf
 {
+    using System = global::System;
     
     /// <summary>
     /// Holds the counter values of one object instance, sampled at one moment.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Perf
 {
+    using System = global::System;
     /// <summary>
     /// Names one instance of a performance object. It has no ToString override, so it prints the
     /// base representation.

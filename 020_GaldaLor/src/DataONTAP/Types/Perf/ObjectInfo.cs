@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Perf
 {
+    using System = global::System;
     
     /// <summary>
     /// Names a performance object and the privilege level needed to read it.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Portset
 {
+    using System = global::System;
     
     /// <summary>
     /// Maps the portset-info element. The initiator groups and ports each come as an XML array

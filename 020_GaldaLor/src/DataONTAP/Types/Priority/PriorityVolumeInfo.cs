@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.Types.Priority
 {
+    using System = global::System;
     
     /// <summary>
     /// Maps the priority-volume-info element. Each setting is marked Required, so the validator is

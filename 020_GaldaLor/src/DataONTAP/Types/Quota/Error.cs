@@ -1,6 +1,7 @@
 namespace DataONTAP.Types.Quota {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
 
 

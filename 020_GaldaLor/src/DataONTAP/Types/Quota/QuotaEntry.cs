@@ -1,5 +1,5 @@
 namespace DataONTAP.Types.Quota {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
 

@@ -1,8 +1,9 @@
 namespace DataONTAP.Types.Radius {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     using DataONTAP.Types.Vfiler;
+    using System = global::System;
 
 
 

@@ -1,8 +1,9 @@
 namespace DataONTAP.Types.Reallocate {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Text.RegularExpressions;
+    using global::System;
+    using global::System.Text.RegularExpressions;
+    using System = global::System;
 
 
 /// <summary>

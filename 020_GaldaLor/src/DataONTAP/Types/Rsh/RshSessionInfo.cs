@@ -1,7 +1,8 @@
 namespace DataONTAP.Types.Rsh {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
+    using System = global::System;
 
 
 /// <summary>

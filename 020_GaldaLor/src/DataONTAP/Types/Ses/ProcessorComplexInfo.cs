@@ -1,8 +1,7 @@
 namespace DataONTAP.Types.Ses
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Parser;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

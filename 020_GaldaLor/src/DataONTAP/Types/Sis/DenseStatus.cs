@@ -1,9 +1,10 @@
 namespace DataONTAP.Types.Sis
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace DataONTAP.Types.Sis
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     

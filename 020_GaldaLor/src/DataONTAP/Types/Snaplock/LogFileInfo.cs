@@ -1,6 +1,6 @@
 namespace DataONTAP.Types.Snaplock
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace DataONTAP.Types.Snaplock
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

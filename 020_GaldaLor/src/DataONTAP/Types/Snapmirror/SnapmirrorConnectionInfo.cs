@@ -1,6 +1,6 @@
 namespace DataONTAP.Types.Snapmirror
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,3 +1,4 @@
+using Validate = GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
-using DataONTAP.Types.NTP;
-using DataONTAP.Types.VolumeNameSpace;
 using DataONTAP.Types.StorageInitiator;
 
 namespace DataONTAP.Types.StorageDisk {

@@ -1,9 +1,10 @@
 namespace DataONTAP.Types.StorageDisk
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
+    using System = global::System;
     
     
     [System.Xml.Serialization.XmlRootAttribute("disk-aggregate-info")]

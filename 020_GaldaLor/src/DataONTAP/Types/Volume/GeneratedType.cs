@@ -1,8 +1,8 @@
 namespace DataONTAP.Types.Volume
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Every size here is a nullable decimal held to the range 0 through about 9.22E18, the span of a
@@ -93,9 +93,9 @@ public class VolFootprintInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Volume
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Space Information
@@ -191,10 +191,10 @@ public class VolSpaceInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Administration host
@@ -243,10 +243,10 @@ public class Adminhost : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Administration host
@@ -294,9 +294,9 @@ public class AdminhostInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Credentials to authentication to RLM or BMC.
@@ -347,9 +347,9 @@ public class AuthenticationInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Holds the nested authentication-info element of AuthenticationInfo; it has no XmlRoot and no
@@ -375,9 +375,9 @@ public class AuthenticationInfoData : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///DNS information See %netapp-home/etc/rc.ont
@@ -419,10 +419,10 @@ public class DnsInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Same element shape as NisserverInfo, but bound to the dnsserver-info root name.
@@ -455,10 +455,10 @@ public class DnsserverInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// No ToString override, so instances print with the base representation.
@@ -484,10 +484,10 @@ public class HostnamePair : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 [XmlRoot("ip-address")]
 public class IpAddress : GaldaLor.Ontapi.NaSerializable
@@ -520,10 +520,10 @@ public class IpAddress : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 [XmlRoot("ipaddr-info")]
 public class IpaddrInfo : GaldaLor.Ontapi.NaSerializable
@@ -569,10 +569,10 @@ public class IpaddrInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///vfiler network interface binding
@@ -621,9 +621,9 @@ public class IpbindingInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///NIS information See %netapp-home/etc/rc.ont
@@ -665,10 +665,10 @@ public class NisInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Same element shape as DnsserverInfo, but bound to the nisserver-info root name.
@@ -701,10 +701,10 @@ public class NisserverInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Protocol information. The only one supported currently is adminhosts.
@@ -740,10 +740,10 @@ public class ProtocolInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Dns or NIS server address for a vfiler context
@@ -778,10 +778,10 @@ public class ServerAddress : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Status and StoragePath are both Required.
@@ -823,10 +823,10 @@ public class StorageDrStatus : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Same shape as StorageDrStatus with an optional ErrorMsg added, since ErrorMsg carries no
@@ -876,10 +876,10 @@ public class StorageMrStatus : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.IO;
-using System.Xml.Serialization;
+using global::System.IO;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// One element per unit, whose whole text content is the Path.
@@ -915,9 +915,9 @@ public class StorageUnit : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Status carries XmlIgnore, so it is never read from or written to XML and is only meaningful if
@@ -1010,9 +1010,9 @@ public class VfilerInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Canonical vfiler context location
@@ -1074,9 +1074,9 @@ public class VfilerLocation : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// Holds the nested vfiler-location element of VfilerLocation; it has no XmlRoot or ToString
@@ -1103,9 +1103,9 @@ public class VfilerLocationData : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 /// The element name matches the XmlArrayItem("vfnet-info") used for VfilerInfo.Vfnets.
@@ -1154,9 +1154,9 @@ public class VfnetInfo : GaldaLor.Ontapi.NaSerializable
 }
 namespace DataONTAP.Types.Vfiler
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using System;
+using global::System;
 
 /// <summary>
 ///Resource information. The only on

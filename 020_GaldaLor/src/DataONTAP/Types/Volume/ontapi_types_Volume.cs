@@ -3,14 +3,8 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Response;
-using GaldaLor.Ontapi.Security;
-using GaldaLor.Ontapi.Subclass;
-using GaldaLor.Ontapi.Util;
 using GaldaLor.Ontapi.Validate;
-using ZAPIModel = global::DataONTAP.MASTER.CodeModel.Impl;
 using Types = global::DataONTAP.Types;
-using TypeExt = global::DataONTAP.Extensions.Internal;
 #pragma warning disable 1591
 
 namespace DataONTAP.Types.Volume {

@@ -1,11 +1,11 @@
 namespace DataONTAP.C.Types.Aggr {
-    using System;
-    using System.Linq;
+    using global::System;
+    using global::System.Linq;
     using DataONTAP.C.Types.Aggr;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Schema;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

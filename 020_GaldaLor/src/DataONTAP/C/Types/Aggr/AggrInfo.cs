@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Aggr {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("aggr-info")]
     public class AggrInfo : NaSerializable {

@@ -1,7 +1,7 @@
 namespace DataONTAP.C.Types.Aggr
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using Microsoft.Win32;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;

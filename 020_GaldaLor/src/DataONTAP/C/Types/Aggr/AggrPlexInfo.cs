@@ -4,9 +4,9 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.File;
 
 namespace DataONTAP.C.Types.Aggr {
+	using System = global::System;
 	#pragma warning disable
 	/// <summary>
 	/// Contains the composing information about a single plex.

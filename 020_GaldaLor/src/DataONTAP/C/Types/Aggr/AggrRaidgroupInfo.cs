@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.File;
 
 namespace DataONTAP.C.Types.Aggr {
 	#pragma warning disable

@@ -1,10 +1,10 @@
+using Validate = GaldaLor.Ontapi.Validate;
 using System;
 using GaldaLor;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.File;
 
 namespace DataONTAP.C.Types.Aggr {
 	#pragma warning disable

@@ -1,9 +1,10 @@
 namespace DataONTAP.C.Types.Aggr {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
 
     /// <summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi;
 
 namespace DataONTAP.C.Types.Aggr
 {
+    using System = global::System;
     /// <summary>
     /// Instances serialize under the XML element name "text-alt-sort", not the class name.
     /// </summary>

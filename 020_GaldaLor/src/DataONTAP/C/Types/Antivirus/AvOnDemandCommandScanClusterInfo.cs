@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Antivirus
 {
+    using System = global::System;
     /// <summary>
     /// <b>Element Version:</b>&#160;1.21<br></br>
     /// <b>Is Element Queryable:</b>&#160;Yes<br></br>

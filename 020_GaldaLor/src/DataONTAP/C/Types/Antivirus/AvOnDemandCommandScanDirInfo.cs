@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Antivirus
 {
+    using System = global::System;
     /// <summary>
     /// This is the directory-level scan record. Unlike the cluster and vserver records it has
     /// ScanPath and Vserver, and it has no directory or vserver pattern and no IncludeDirectories.

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Antivirus
 {
+    using System = global::System;
     /// <summary>
     /// This is the file-level scan record. It has only CommandName, Force, PolicyOwner, ScanPath
     /// and Vserver, with no patterns or recursion settings.

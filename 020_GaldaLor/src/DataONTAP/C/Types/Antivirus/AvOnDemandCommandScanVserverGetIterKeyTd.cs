@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Antivirus
 {
+    using System = global::System;
     /// <summary>
     /// <b>Namespace:</b>&#160;antivirus<br></br>
     /// <br></br> 

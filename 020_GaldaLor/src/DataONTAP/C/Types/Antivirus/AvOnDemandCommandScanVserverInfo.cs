@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Antivirus
 {
+    using System = global::System;
     /// <summary>
     /// This is the vserver-level scan record. It carries the same settings as the cluster record
     /// plus Vserver, but it has no IncludeVservers or VserverPattern.

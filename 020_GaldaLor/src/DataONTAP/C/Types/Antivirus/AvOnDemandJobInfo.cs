@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Antivirus
 {
+    using System = global::System;
     /// <summary>
     /// This record describes one on-demand scan job.
     /// </summary>

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Antivirus
 {
+    using System = global::System;
     /// <summary>
     /// This record holds one report row for an on-demand job. All the counters are Decimal-typed,
     /// and each one carries its own Specified flag that the helper sets.

@@ -1,11 +1,12 @@
 namespace DataONTAP.C.Types.Audit
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
 
     /// <summary>
     /// The actions to be audited.

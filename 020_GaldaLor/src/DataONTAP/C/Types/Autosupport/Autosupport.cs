@@ -1,8 +1,9 @@
+using Validate = GaldaLor.Ontapi.Validate;
 namespace DataONTAP.C.Types.Autosupport
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer.C;

@@ -7,6 +7,7 @@ using DataONTAP.C;
 
 namespace DataONTAP.C.Types.Autosupport
 {
+    using System = global::System;
     /// <summary>
     /// <p>Autosupport history key.</p>
     /// 

@@ -1,6 +1,6 @@
 using System; using System.Linq; using System.Xml.Serialization; using System.Collections.Generic;
-using GaldaLor.Ontapi; using GaldaLor.Ontapi.Filer; using GaldaLor.Ontapi.Filer.C; using GaldaLor.Ontapi.Server.FilerXmlNaElem;
-using DataONTAP.C.Types.Cr; using DataONTAP.C.Types.File; using DataONTAP.C.Types.Fpolicy; using DataONTAP.C.Types.Lock;
+using GaldaLor.Ontapi; using GaldaLor.Ontapi.Filer; using GaldaLor.Ontapi.Filer.C; 
+ using DataONTAP.C.Types.File; using DataONTAP.C.Types.Fpolicy; using DataONTAP.C.Types.Lock;
 using DataONTAP.C.Types.Lun; using DataONTAP.C.Types.Netgroup; using DataONTAP.C.Types.Nfs; using DataONTAP.C.Types.Ems;
 namespace DataONTAP.C.Types.Cf
 {

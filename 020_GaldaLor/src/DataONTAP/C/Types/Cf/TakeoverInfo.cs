@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Cf {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -2,6 +2,7 @@ namespace DataONTAP.C.Types.Cifs
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     
     /// <summary>Key structure for retrieving 'cifs-local-user' objects for cifs-local-user-get-iter</summary>

@@ -1,8 +1,6 @@
 using System;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Security;
-using GaldaLor.Ontapi.Server;
 using System.Xml;
 using System.Xml.Serialization;
 

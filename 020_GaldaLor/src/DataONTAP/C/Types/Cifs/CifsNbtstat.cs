@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Security;
-using GaldaLor.Ontapi.Server;
 using System.Xml;
 using System.Xml.Serialization;
 

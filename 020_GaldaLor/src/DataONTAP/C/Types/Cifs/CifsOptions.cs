@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Cifs {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <remarks/>

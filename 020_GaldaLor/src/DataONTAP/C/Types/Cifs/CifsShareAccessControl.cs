@@ -1,7 +1,7 @@
 namespace DataONTAP.C.Types.Cifs
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;

@@ -1,6 +1,5 @@
 using System;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Xml;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using System.Xml.Serialization;

@@ -1,11 +1,12 @@
 namespace DataONTAP.C.Types.ClusterImage
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
 
     /// <summary>
     ///     Represents cluster update history

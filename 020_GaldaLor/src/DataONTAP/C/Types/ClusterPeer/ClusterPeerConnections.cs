@@ -2,10 +2,11 @@ using System;
 
 namespace DataONTAP.C.Types.ClusterPeer
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,8 +1,9 @@
 namespace DataONTAP.C.Types.ClusterPeer
 {
     
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

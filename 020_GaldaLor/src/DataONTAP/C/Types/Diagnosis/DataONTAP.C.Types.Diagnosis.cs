@@ -1,4 +1,5 @@
 namespace DataONTAP.C.Types.Diagnosis {
+    using System = global::System;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Diagnosis
 {
+	using System = global::System;
 	/// <summary>
 	/// Key values for API response.
 	/// </summary>

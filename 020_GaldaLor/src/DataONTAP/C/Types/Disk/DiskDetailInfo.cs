@@ -4,8 +4,8 @@ namespace DataONTAP.C.Types.Disk
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Record for one "disk-detail-info" element: location, model, RAID role, health and wear of a

@@ -4,8 +4,8 @@ namespace DataONTAP.C.Types.Disk
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Record for one "disk-filesys-usage-detail-info" element: space, inode, file-count and

@@ -1,3 +1,4 @@
+using Validate = GaldaLor.Ontapi.Validate;
 using System;
 using System.ComponentModel;
 using System.Xml.Schema;

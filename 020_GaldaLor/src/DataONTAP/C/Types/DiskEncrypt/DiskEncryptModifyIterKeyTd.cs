@@ -1,18 +1,17 @@
 namespace DataONTAP.C.Types.DiskEncrypt
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Utils;
     using GaldaLor.Ontapi.Validate;
 
     using DataONTAP.C;
-    using DataONTAP.C.Utility;
+    using System = global::System;
 
 
     /// <summary>

@@ -4,11 +4,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Utils;
-using Utils = DataONTAP.C.Utils.Utils;
 
 namespace DataONTAP.C.Types.Fc
 {
+    using System = global::System;
     /// <summary>
     /// Fibre Channel adapter settings record; unlike FcConfigInfo it carries node-name and has no
     /// Required marks.

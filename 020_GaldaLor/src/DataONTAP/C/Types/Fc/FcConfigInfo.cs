@@ -1,14 +1,14 @@
+using Validate = GaldaLor.Ontapi.Validate;
 using System;
 using System.Management.Automation;
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Utils;
-using Utils = DataONTAP.C.Utils.Utils;
 
 namespace DataONTAP.C.Types.Fc
 {
+    using System = global::System;
     /// <summary>
     /// Same adapter fields as FcConfig without node-name; the four adapter fields are marked
     /// Required.

@@ -4,11 +4,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Utils;
-using Utils = DataONTAP.C.Utils.Utils;
 
 namespace DataONTAP.C.Types.Fc
 {
+    using System = global::System;
     /// <summary>
     /// Key record for the FC config list; its two keys are serialized as key-0 and key-1.
     /// </summary>

@@ -1,14 +1,14 @@
+using Validate = GaldaLor.Ontapi.Validate;
 using System;
 using System.Management.Automation;
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Utils;
-using Utils = DataONTAP.C.Utils.Utils;
 
 namespace DataONTAP.C.Types.Fcp
 {
+    using System = global::System;
     /// <summary>
     /// Port alias record pairing an alias with a WWPN.
     /// </summary>

@@ -4,11 +4,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Utils;
-using Utils = DataONTAP.C.Utils.Utils;
 
 namespace DataONTAP.C.Types.Fcp
 {
+    using System = global::System;
     /// <summary>
     /// Key record for adapter listing results, serialized as key-0 and key-1.
     /// </summary>

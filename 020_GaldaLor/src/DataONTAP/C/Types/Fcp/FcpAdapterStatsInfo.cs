@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Fcp {
+    using System = global::System;
     /// <summary>
     /// Record for one "fcp-adapter-stats-info" element, holding per-adapter link counters and
     /// optical transceiver readings. Counters are stored as object so a missing element stays null

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Fcp {
+    using System = global::System;
     /// <summary>
     /// One switch reached through an adapter, with its ports held as a nested array.
     /// </summary>

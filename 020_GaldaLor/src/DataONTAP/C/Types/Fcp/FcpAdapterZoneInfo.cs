@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Fcp {
+    using System = global::System;
     /// <summary>
     /// One zone seen by an adapter, tied to its zone set name.
     /// </summary>

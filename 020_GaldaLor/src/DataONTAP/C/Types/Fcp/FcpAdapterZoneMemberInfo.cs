@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Fcp {
+    using System = global::System;
     /// <summary>
     /// One zoning member. Which of the optional fields are filled depends on the member type, so
     /// most may be null.

@@ -1,5 +1,5 @@
 namespace DataONTAP.C.Types.Fcp {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;

@@ -1,10 +1,10 @@
 namespace DataONTAP.C.Types.Feature
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	using GaldaLor.Ontapi.Filer.C;
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Information about License managment.  License management has its own states; this

@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.File
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
 	[XmlRoot("file-copy-get-iter-key-td")]
     public class FileCopyGetIterKeyTd : GaldaLor.Ontapi.NaSerializable

@@ -1,6 +1,7 @@
 namespace DataONTAP.C.Types.File
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Fingerprint file information<br />

@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.File
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
 	[XmlRoot("signed64")]
     public class Signed64 : GaldaLor.Ontapi.NaSerializable

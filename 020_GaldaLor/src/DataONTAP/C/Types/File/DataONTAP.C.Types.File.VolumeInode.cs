@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.File
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Volume &amp; inode <br />

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.File {
+  using System = global::System;
   /// <summary>
   /// Typedef for element file-fingerprint-get-iter-key-td
   /// </summary>

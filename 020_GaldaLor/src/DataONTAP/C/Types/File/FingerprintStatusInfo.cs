@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.File {
+  using System = global::System;
   /// <summary>
   /// File fingerprint operation status
   /// </summary>

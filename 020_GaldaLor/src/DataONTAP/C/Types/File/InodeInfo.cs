@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.File {
+  using System = global::System;
   /// <summary>
   /// The interface which provides information about inode. Only returned when -type is 'inode'.
   /// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.FileDirectorySecurity {
+  using System = global::System;
   /// <summary>
   /// The set of NTFS security attributes of the files and folders.
   /// </summary>

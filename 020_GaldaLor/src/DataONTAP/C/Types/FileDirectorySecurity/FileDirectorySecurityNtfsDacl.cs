@@ -3,6 +3,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.FileDirectorySecurity {
+  using System = global::System;
   /// <summary>
   /// The set of NTFS discretionary access control list entries for files and folders.
   /// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.FileDirectorySecurity {
+  using System = global::System;
   /// <summary>
   /// Typedef for element file-directory-security-ntfs-dacl-get-iter-key-td
   /// </summary>

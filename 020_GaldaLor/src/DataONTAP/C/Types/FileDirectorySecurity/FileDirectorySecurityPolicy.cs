@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.FileDirectorySecurity {
+  using System = global::System;
   /// <summary>
   /// The set of details of the security policies that are applied to files and folders with the NTFS or UNIX effective
   /// style.

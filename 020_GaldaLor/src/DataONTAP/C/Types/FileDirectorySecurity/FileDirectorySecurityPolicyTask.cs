@@ -4,11 +4,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Utils;
-using Utils = DataONTAP.C.Utils.Utils;
 
 namespace DataONTAP.C.Types.FileDirectorySecurity
 {
+    using System = global::System;
     /// <summary>
     /// Record for one file and folder security policy task, mapped to the controller's XML by the
     /// attribute names below.

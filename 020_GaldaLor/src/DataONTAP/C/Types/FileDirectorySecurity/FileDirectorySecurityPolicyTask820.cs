@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.FileDirectorySecurity {
+  using System = global::System;
   /// <summary>
   /// Error while reverting config from applying the security to files and folders in the NTFS security style and unix
   /// effective style volume.

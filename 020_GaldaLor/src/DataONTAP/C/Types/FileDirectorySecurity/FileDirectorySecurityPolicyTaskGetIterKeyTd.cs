@@ -4,11 +4,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Utils;
-using Utils = DataONTAP.C.Utils.Utils;
 
 namespace DataONTAP.C.Types.FileDirectorySecurity
 {
+    using System = global::System;
     /// <summary>
     /// Key record for listing policy tasks; the four keys are serialized as key-0 through key-3.
     /// </summary>

@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Flash {
+    using System = global::System;
     // TYPE
 
     /// <summary>

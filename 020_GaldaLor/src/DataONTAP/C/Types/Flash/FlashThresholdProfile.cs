@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Flash {
+    using System = global::System;
     // TYPE
 
 

@@ -2,6 +2,7 @@ using System;
 
 namespace DataONTAP.C.Types.Flexcache
 {
+	using System = global::System;
 	/// <summary>
 	/// Record for one cache policy. Each time-to-live and timeout value is kept twice: as the raw
 	/// element value and as a TimeSpan copy that is recomputed whenever the raw value is set.

@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Flexcache
 {
+	using System = global::System;
 	/// <summary>
 	/// flexcache information
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Flexcache
 {
+	using System = global::System;
 	/// <summary>
 	/// Global flexcache options. Each element is written only when its Specified flag is true.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Flexcache
 {
+	using System = global::System;
 	/// <summary>
 	/// Origin-side flexcache settings. The two boolean flags use nullable bools, so unset means the
 	/// element is left out rather than written as false.

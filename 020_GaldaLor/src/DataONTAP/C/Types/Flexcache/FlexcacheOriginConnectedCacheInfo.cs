@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Flexcache
 {
+	using System = global::System;
 	/// <summary>
 	/// Pairs one cache volume with its origin volume. All names are string-tagged and none carry a
 	/// Specified flag.

@@ -1,11 +1,11 @@
 namespace DataONTAP.C.Types.Fpolicy
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	using GaldaLor.Ontapi.Filer.C;
-	using System.Collections.Generic;
-	using System.Xml.Serialization;
+	using global::System.Collections.Generic;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Details about a particular fpolicy server belonging to a policy engine.

@@ -2,6 +2,7 @@ using System;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.C.Types.Fpolicy {
+  using System = global::System;
   ///<summary>
   /// fpolicy-server-status-get-iter key typedef
   ///</summary>

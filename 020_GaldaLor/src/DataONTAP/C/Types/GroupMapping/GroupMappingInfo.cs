@@ -1,6 +1,4 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Configuration;
-using GaldaLor.Ontapi.Configuration.Extensions;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using System;

@@ -2,6 +2,7 @@ namespace DataONTAP.C.Types.HaInterconnect
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     /// <summary>
     /// Information about an HA Interconnect channel.

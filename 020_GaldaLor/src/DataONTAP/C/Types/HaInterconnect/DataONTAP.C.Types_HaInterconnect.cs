@@ -1,4 +1,5 @@
 namespace DataONTAP.C.Types.HaInterconnect {
+    using System = global::System;
     /// <summary>
     /// Configures the resetting of the peer node and firmware download.
     /// </summary>

@@ -1,10 +1,11 @@
 namespace DataONTAP.C.Types.HaInterconnect {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     
     /// <summary>

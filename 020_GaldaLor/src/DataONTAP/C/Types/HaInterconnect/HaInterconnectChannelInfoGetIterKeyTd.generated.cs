@@ -2,6 +2,7 @@ namespace DataONTAP.C.Types.HaInterconnect
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     /// <summary>
     /// Key typedef for table ha_interconnect_channel_info.

@@ -1,8 +1,8 @@
 namespace DataONTAP.C.Types.HaInterconnect
 {
 
-	using System.Xml.Serialization;
-	using System; 
+	using global::System.Xml.Serialization;
+	using global::System; 
 
 	/// <remarks/>
 	[XmlRootAttribute("ha-interconnect-performance-statistics")]

@@ -1,8 +1,9 @@
 namespace DataONTAP.C.Types.HaInterconnect
 {
 
-	using System.Xml.Serialization;
-	using System; 
+	using global::System.Xml.Serialization;
+	using global::System; 
+	using System = global::System;
 
 	/// <remarks/>
 	[XmlRootAttribute("ha-interconnect-port-details")]

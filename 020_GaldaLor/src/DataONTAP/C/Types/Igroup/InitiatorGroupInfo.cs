@@ -1,9 +1,9 @@
 namespace DataONTAP.C.Types.Igroup
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;

@@ -1,8 +1,8 @@
 namespace DataONTAP.C.Types.Iscsi
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;

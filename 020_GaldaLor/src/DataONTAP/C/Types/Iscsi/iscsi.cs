@@ -1,7 +1,7 @@
 namespace DataONTAP.C.Types.Iscsi
 {
-    using System.Data;
-    using System.Xml.Serialization;
+    using global::System.Data;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
 
     /// <summary>

@@ -2,13 +2,13 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using System;
-using GaldaLor.Ontapi.Serializer;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Result of deleting one job: the job's key plus an optional error code and message.
     /// </summary>

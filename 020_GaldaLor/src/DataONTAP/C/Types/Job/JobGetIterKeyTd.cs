@@ -2,13 +2,13 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using System;
-using GaldaLor.Ontapi.Serializer;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Key set for paging through job listings, written as a "job-get-iter-key-td" element.
     /// </summary>

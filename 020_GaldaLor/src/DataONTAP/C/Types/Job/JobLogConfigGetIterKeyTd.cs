@@ -1,13 +1,10 @@
 namespace DataONTAP.C.Types.Job
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C;
     using DataONTAP.C.Types;
-    using DataONTAP.C.Types.Filer;
     using DataONTAP.C.Types.Security;
-    using DataONTAP.C.Types.Security.Vscan;
-    using DataONTAP.C.Types.VServer;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
 

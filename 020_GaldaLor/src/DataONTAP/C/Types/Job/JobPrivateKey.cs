@@ -1,12 +1,9 @@
 namespace DataONTAP.C.Types.Job
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C;
     using DataONTAP.C.Types;
-    using DataONTAP.C.Types.Filer;
     using DataONTAP.C.Types.Security;
-    using DataONTAP.C.Types.Security.Vscan;
-    using DataONTAP.C.Types.VServer;
     using GaldaLor.Ontapi;
 
     /// <summary>

@@ -1,10 +1,10 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Context;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Holds the three string parts of an iteration key for stopping jobs. The element names key-0
     /// to key-2 fix the wire layout, so renaming or reordering them breaks round-tripping with the

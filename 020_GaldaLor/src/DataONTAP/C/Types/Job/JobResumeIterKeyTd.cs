@@ -1,10 +1,10 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Context;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Two-part string key for continuing a bulk job resume. Element names must stay key-0 and
     /// key-1.

@@ -1,10 +1,10 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Context;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Five-part key for iterating schedule consumers. This is the widest key in this set, and all
     /// five parts are strings passed back as received.

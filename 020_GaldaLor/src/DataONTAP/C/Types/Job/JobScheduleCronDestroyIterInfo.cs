@@ -1,10 +1,10 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Context;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Per-item outcome of a bulk cron schedule delete. The error fields are present only for items
     /// that failed.

@@ -1,9 +1,9 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Context;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Wraps a full JobScheduleCronInfo and uses it as the identity of a cron schedule.
     /// </summary>

@@ -1,10 +1,10 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Context;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace DataONTAP.C.Types.Job
 {
+    using System = global::System;
     /// <summary>
     /// Type-independent summary of a schedule. JobScheduleType is kept as a string and is not
     /// checked here.

@@ -2,10 +2,10 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.APIs;
 
 namespace DataONTAP.C.Types.LicenseV2
 {
+    using System = global::System;
     /// <remarks/>
     [XmlRoot("license-v2-result")]
     public class LicenseV2Result : NaSerializable

@@ -1,8 +1,9 @@
 namespace DataONTAP.C.Types.Lock {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     
     /// <summary>

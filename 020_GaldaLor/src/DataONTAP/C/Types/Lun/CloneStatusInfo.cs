@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the clone-status-info element. Both block counts are Int64 and Required;
     /// nothing here checks that completed stays at or below the total.

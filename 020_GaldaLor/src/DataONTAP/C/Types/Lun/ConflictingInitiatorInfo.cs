@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the conflicting-initiator-info element. It pairs one initiator name with its
     /// local and partner OS types, and all three properties are Required strings.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the conflicting-luns-list element. Despite the name, each instance holds a
     /// single conflicting path, not a list.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the conflicting-map-info element. It pairs an initiator with a LUN ID, and
     /// both properties are Required.

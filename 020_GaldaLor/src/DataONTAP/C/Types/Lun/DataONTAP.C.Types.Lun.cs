@@ -5,6 +5,7 @@ using GaldaLor.Ontapi;
 
 namespace DataONTAP.C.Types.Lun
 {
+  using System = global::System;
   ///<summary>
   ///
   ///Describes a LUN.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the fcp-down-hba-info element. Both the adapter and its state are Required
     /// strings.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the fcp-pr-nexus element. Only InitiatorPort is Required; the target port and
     /// third-party port are optional.

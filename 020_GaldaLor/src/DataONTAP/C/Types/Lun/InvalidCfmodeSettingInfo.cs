@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the invalid-cfmode-setting-info element. It pairs the local and partner cfmode
     /// values, and both are Required strings.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the invalid-nodename-setting-info element. It pairs the local and partner node
     /// names, and both are Required strings.

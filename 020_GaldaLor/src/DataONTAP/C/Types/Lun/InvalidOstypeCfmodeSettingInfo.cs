@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the invalid-ostype-cfmode-setting-info element. It holds an initiator group
     /// name and its OS type, and both are Required strings.

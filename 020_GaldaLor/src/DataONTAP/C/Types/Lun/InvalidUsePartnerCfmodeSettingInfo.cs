@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Lun
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the invalid-use-partner-cfmode-setting-info element. It holds a group name and
     /// a Required nullable flag.

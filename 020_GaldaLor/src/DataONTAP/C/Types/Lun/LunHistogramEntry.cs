@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Lun {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	
 	
 	/// <summary>

@@ -1,5 +1,5 @@
 namespace DataONTAP.C.Types.Lun {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer.C;

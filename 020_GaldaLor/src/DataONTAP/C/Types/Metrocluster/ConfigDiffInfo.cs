@@ -1,11 +1,12 @@
 namespace DataONTAP.C.Types.Metrocluster
 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
 
     /// <summary>
     /// This specifies the diff output for metrocluster related

@@ -1,9 +1,9 @@
 using System;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.OO.Tdef;
 
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// One attribute compared between a source and a destination cluster, with both values kept as
     /// strings.
@@ -71,6 +71,7 @@ namespace DataONTAP.C.Types.Metrocluster
 }
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// The same three fields as AttributeInfo under a different XML root. This is the type used for
     /// items in ConfigClusterDiffInfo.AttributeDiffList.
@@ -136,6 +137,7 @@ namespace DataONTAP.C.Types.Metrocluster
 }
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// One configuration object that differs between two clusters, identified by object name,
     /// instance and keys, with the attributes that differ.

@@ -1,4 +1,5 @@
 namespace DataONTAP.C.Types.Metrocluster {
+    using System = global::System;
     /// <summary>
     /// Input key to get-iter API.
     /// </summary>

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {    
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-check-cluster-get-iter-key-td element. It holds up to five
     /// positional keys, key-0 through key-4, and the element names rely on that order.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-check-cluster-info element. Only Timestamp keeps a Specified
     /// flag; the other properties are plain strings.

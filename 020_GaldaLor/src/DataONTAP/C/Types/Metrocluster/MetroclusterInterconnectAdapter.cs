@@ -1,9 +1,9 @@
 namespace DataONTAP.C.Types.Metrocluster
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using DaTum = System.DateTime;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using DaTum = global::System.DateTime;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.C.Types.Quota;
     

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-interconnect-ipfo element. Each optional value has a matching
     /// Specified flag that is hidden from XML.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {    
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-interconnect-ipfo-get-iter-key-td element. It carries a
     /// single positional key, key-0, with no Specified flag.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {    
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-operation-statistics-get-iter-key-td element, with one
     /// positional string key.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-operation-statistics-info element. The three counts are
     /// Decimal with Specified flags, while Operation is a plain string.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-show-lif-placement-failures element; each property maps to
     /// one child element named in its attribute.

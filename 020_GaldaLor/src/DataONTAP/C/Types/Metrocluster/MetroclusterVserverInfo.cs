@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Metrocluster
 {
+    using System = global::System;
     /// <summary>
     /// Serializes as the metrocluster-vserver-info element. All six properties are strings stored
     /// through UpdateOntapiValueField, and none of them keeps a Specified flag.

@@ -1,9 +1,9 @@
 using System;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.OO.Tdef;
 
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// Lookup key for a paged name-mapping get-iter query. The order of key-0, key-1 and key-2 is
     /// part of the XML shape the API expects.
@@ -74,6 +74,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// One name-mapping rule as the API reports it or accepts it, with its pattern, replacement,
     /// direction and position.
@@ -222,6 +223,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// Two-part lookup key for paged queries of Unix-group name mappings.
     /// </summary>
@@ -270,6 +272,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// Two-part lookup key for paged queries of Unix-user name mappings, with the same shape as the
     /// group key.
@@ -319,6 +322,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// A Unix group entry with its id, name, member list and owning vserver.
     /// </summary>
@@ -429,6 +433,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// A Unix user entry with its name, numeric ids, full name and vserver.
     /// </summary>
@@ -556,6 +561,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// The item type used in UnixGroupInfo.Users, holding one user name per element.
     /// </summary>

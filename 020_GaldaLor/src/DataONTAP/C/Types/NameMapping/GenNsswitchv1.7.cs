@@ -1,9 +1,9 @@
 using System;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.OO.Tdef;
 
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// Count and limit of Unix groups as reported by the API.
     /// </summary>
@@ -64,6 +64,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// Two-part lookup key for paged queries of file-based Unix users.
     /// </summary>
@@ -112,6 +113,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// A file-based Unix user entry, with the same fields as UnixUserInfo except
     /// skip-name-validation.
@@ -219,6 +221,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// Holds a single nullable switch. When it is null, is-enabled is left out of the XML.
     /// </summary>
@@ -249,6 +252,7 @@ namespace DataONTAP.C.Types.NameMapping
 }
 namespace DataONTAP.C.Types.NameMapping
 {
+    using System = global::System;
     /// <summary>
     /// Count and limit of Unix users, with the same shape as the group limits record.
     /// </summary>

@@ -1,9 +1,9 @@
 using System;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.OO.Tdef;
 
 namespace DataONTAP.C.Types.Nameservice
 {
+    using System = global::System;
     /// <summary>
     /// Record for the name-service cache settings that apply to Unix users, read from and written
     /// to the XML element named here.

@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Nameservice
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Tag descriptor for name-service-nis-binding-detail-get-iter

@@ -1,7 +1,7 @@
 namespace DataONTAP.C.Types.Nameservice
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Designates NIS Binding Details.

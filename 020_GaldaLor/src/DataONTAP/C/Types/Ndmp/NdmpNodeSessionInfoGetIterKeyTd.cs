@@ -2,9 +2,9 @@ namespace DataONTAP.C.Types.Ndmp
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Lookup key for paging through node session records. It has three string parts, key-0 to

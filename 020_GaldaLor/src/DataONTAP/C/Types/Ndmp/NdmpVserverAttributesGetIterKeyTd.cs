@@ -2,9 +2,9 @@ namespace DataONTAP.C.Types.Ndmp
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Single-part lookup key for paging through per-server attribute records. The key-0 element is

@@ -2,9 +2,9 @@ namespace DataONTAP.C.Types.Ndmp
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Backup settings of one virtual server, mapped to "ndmp-vserver-attributes-info". Booleans

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Serialized as detect-switchless-cluster-info with one optional enabled flag.
     /// </summary>

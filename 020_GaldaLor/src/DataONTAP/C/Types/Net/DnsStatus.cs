@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Name-server status record serialized as dns-status. None of its four string fields is
     /// Required, so any of them may be absent.

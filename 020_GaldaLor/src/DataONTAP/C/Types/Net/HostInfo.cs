@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Host lookup record serialized as host-info. Hints nests a NetAddressInfo element, which is
     /// assigned as is without conversion.

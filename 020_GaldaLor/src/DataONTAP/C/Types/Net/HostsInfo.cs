@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Static host entry serialized as hosts-info. Aliases is a wrapped array, so it appears as an
     /// aliases element containing one string element per alias.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Interface group record serialized as ifgrp-info. Only ifgrp-type and interface-name are
     /// Required; favored, nofavored, policy and links may be omitted.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Interface configuration record serialized as interface-config-info. Only interface-name and
     /// ipspace-name are Required; every other element is optional.

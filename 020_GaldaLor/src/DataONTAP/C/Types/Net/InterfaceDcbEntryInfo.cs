@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Per-priority-group DCB entry serialized as interface-dcb-entry-info. All four data elements
     /// are Required.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// DCB priority mapping serialized as interface-dcb-priority-entry-info. All four elements are
     /// Required.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Address record serialized as ip-address-info. Address, addr-family and creator are Required.
     /// </summary>

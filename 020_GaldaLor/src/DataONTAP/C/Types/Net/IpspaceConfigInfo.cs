@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// IP space record serialized as ipspace-config-info. Only ipspace-name is Required.
     /// </summary>

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Net;using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 
 namespace DataONTAP.C.Types.Net {
+	using System = global::System;
 	/// <summary>
 	/// Also see DataONTAP.C.Types.Net.NetOptions.
 	/// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Net
 {
+    using System = global::System;
     /// <summary>
     /// Address-resolution record serialized as net-address-info. Only ip-address is Required; the
     /// family, socket type, protocol, flags and canonical name are optional.

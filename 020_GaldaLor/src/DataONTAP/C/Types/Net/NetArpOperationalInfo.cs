@@ -4,13 +4,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Versions.C;
-using GaldaLor.Ontapi.Versions;
-using GaldaLor.Ontapi.Services.C;
-using GaldaLor.Ontapi.Services;
-using GaldaLor.Ontapi.FilerConnection;
-using GaldaLor.Ontapi.Events;
-using GaldaLor.Ontapi.Tags;
 namespace DataONTAP.C.Types.Net
 {
 	/// <summary>

@@ -1,13 +1,12 @@
 namespace DataONTAP.C.Types.Net
 {
-    using System.Xml;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Filer.C.Validation;
     using log4net;
 
 

@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Net
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Represents a policy that defines valid services for an interface<br></br>

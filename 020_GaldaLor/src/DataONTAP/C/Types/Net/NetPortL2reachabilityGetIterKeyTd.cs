@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Net
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Key typedef for table port_l2reachability<br></br>

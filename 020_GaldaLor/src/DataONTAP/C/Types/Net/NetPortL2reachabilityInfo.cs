@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Net
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Represents the Layer 2 reachability information for the port<br></br>

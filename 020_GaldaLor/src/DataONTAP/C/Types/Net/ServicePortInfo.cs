@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Net
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Represents port and protocol info for network services<br></br>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Net {
+	using System = global::System;
 	/// <summary>
 	/// Also see DataONTAP.C.Types.Net.NetVlanCreateIterRequest.
 	/// Also see DataONTAP.C.Types.Net.NetVlanModifyIterRequest.

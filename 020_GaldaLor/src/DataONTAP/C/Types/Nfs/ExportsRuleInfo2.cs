@@ -2,11 +2,11 @@ namespace DataONTAP.C.Types.Nfs
 {
 #pragma warning disable
 
-using System;
+using global::System;
 
-using System.Xml;
+using global::System.Xml;
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;

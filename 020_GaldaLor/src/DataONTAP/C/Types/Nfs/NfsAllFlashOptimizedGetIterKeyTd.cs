@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Nfs
 {
+    using System = global::System;
     /// <summary>
     /// Key record for the nfs-all-flash-optimized-get-iter call, serialized as
     /// nfs-all-flash-optimized-get-iter-key-td with a single key-0 element.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Nfs
 {
+    using System = global::System;
     /// <summary>
     /// Per-node flag record serialized as nfs-all-flash-optimized-info.
     /// </summary>

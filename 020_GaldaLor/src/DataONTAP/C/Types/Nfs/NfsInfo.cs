@@ -1,9 +1,10 @@
 namespace DataONTAP.C.Types.Nfs
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
+    using System = global::System;
     
     /// NfsInfo is a structure to represent a nfs-info ZAPI object
     [XmlRoot("nfs-info")]

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Nfs
 {
+    using System = global::System;
     /// <summary>
     /// Key record for the nfs-service-get-iter call, serialized as nfs-service-get-iter-key-td with
     /// a single key-0 element.

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Nfs
 {
+    using System = global::System;
 
     /// <summary>
     /// Serialized as the "nfs-stats-info" element. Each total is stored untyped and converted on

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Nfs
 {
+    using System = global::System;
 
     /// <summary>
     /// Serialized as "nfs-top-info". One record per client: ClientInfo identifies the client and

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Nfs
 {
+    using System = global::System;
 
     /// <summary>
     /// Serialized as "nfsv3-client-stats-info". Holds one count per NFS version 3 procedure,

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Nfs
 {
+    using System = global::System;
     /// <summary>
     /// Serialized as the tcp-flowcontrol-stats-info element. All four counters are marked Required
     /// and are stored as Int64 ontapi values, so each element is expected on every record.

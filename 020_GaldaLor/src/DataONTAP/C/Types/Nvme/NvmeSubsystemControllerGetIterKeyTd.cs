@@ -2,7 +2,7 @@ namespace DataONTAP.C.Types.Nvme
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Controller iterator key. It has three string keys, one more than the subsystem key record,

@@ -2,7 +2,7 @@ namespace DataONTAP.C.Types.Nvme
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Subsystem iterator key with two string-coerced keys. The controller is attached outside

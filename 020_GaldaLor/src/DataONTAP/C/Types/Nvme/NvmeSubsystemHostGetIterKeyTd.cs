@@ -2,7 +2,7 @@ namespace DataONTAP.C.Types.Nvme
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Host iterator key with three keys. All of them pass through the helper as strings, whatever

@@ -2,7 +2,7 @@ namespace DataONTAP.C.Types.Nvme
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Map iterator key with three keys, each coerced to string by the helper.

@@ -2,7 +2,7 @@ namespace DataONTAP.C.Types.Nvme
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Host record. Here io-queue-depth is a single Int32 scalar, unlike the array on the

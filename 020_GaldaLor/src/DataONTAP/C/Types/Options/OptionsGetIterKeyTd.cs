@@ -2,12 +2,12 @@ namespace DataONTAP.C.Types.Options
 {
 #pragma warning disable
 
-using System;
-using System.Linq;
+using global::System;
+using global::System.Linq;
 
-using System.Xml;
+using global::System.Xml;
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;

@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using NetApp.Ontapi;
-using NetApp.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Perf {
+    using System = global::System;
     /// <summary>
     /// Archive settings; each numeric setter sets its Specified flag so that only the values
     /// actually assigned are sent.
@@ -143,7 +144,7 @@ namespace DataONTAP.C.Types.Perf {
             set;
         }
         [System.Xml.Serialization.XmlElementAttribute("opm-file-rotation")]
-        [NetApp.Ontapi.Validate.RangeAttribute(1, 120)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 120)]
         public object OpmFileRotation {
             get {
                 return this.OpmFileRotationField;

@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using NetApp.Ontapi;
-using NetApp.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Perf {
+    using System = global::System;
     /// <summary>
     /// Maps one counter-info element; string values go through OntapiUtils so each field holds the
     /// API's typed form rather than the raw object passed in.
@@ -61,7 +62,7 @@ namespace DataONTAP.C.Types.Perf {
         /// fields do.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("desc")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object Desc {
             get {
                 return this.DescField;
@@ -107,7 +108,7 @@ namespace DataONTAP.C.Types.Perf {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("name")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object Name {
             get {
                 return this.NameField;
@@ -126,7 +127,7 @@ namespace DataONTAP.C.Types.Perf {
             set;
         }
         [System.Xml.Serialization.XmlElementAttribute("privilege-level")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object PrivilegeLevel {
             get {
                 return this.PrivilegeLevelField;

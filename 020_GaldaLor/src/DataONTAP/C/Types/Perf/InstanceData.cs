@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using NetApp.Ontapi;
-using NetApp.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Perf {
+    using System = global::System;
     /// <summary>
     /// One instance's counter values together with its identity and sort position.
     /// </summary>
@@ -27,7 +28,7 @@ namespace DataONTAP.C.Types.Perf {
         }
         [System.Xml.Serialization.XmlArrayAttribute("counters")]
         [System.Xml.Serialization.XmlArrayItemAttribute("counter-data")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public CounterData[] Counters {
             get {
                 return this.CountersField;
@@ -37,7 +38,7 @@ namespace DataONTAP.C.Types.Perf {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("name")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object Name {
             get {
                 return this.NameField;
@@ -52,7 +53,7 @@ namespace DataONTAP.C.Types.Perf {
             set;
         }
         [System.Xml.Serialization.XmlElementAttribute("sort-id")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object SortId {
             get {
                 return this.SortIdField;
@@ -94,7 +95,7 @@ namespace DataONTAP.C.Types.Perf {
             set;
         }
         [System.Xml.Serialization.XmlElementAttribute("uuid")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object Uuid {
             get {
                 return this.UuidField;

@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using NetApp.Ontapi;
-using NetApp.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Perf {
+    using System = global::System;
     /// <summary>
     /// Describes one performance object, including whether it is deprecated and what replaces it.
     /// </summary>
@@ -53,7 +54,7 @@ namespace DataONTAP.C.Types.Perf {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("name")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object Name {
             get {
                 return this.NameField;
@@ -68,7 +69,7 @@ namespace DataONTAP.C.Types.Perf {
             set;
         }
         [System.Xml.Serialization.XmlElementAttribute("privilege-level")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object PrivilegeLevel {
             get {
                 return this.PrivilegeLevelField;

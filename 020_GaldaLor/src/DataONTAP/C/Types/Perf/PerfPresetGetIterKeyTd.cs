@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using NetApp.Ontapi;
-using NetApp.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Perf {
+    using System = global::System;
     /// <summary>
     /// Two-slot iterator key for paging preset queries.
     /// </summary>

@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using NetApp.Ontapi;
-using NetApp.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Perf {
+    using System = global::System;
     /// <summary>
     /// Per-object collection settings within a preset.
     /// </summary>
@@ -24,7 +25,7 @@ namespace DataONTAP.C.Types.Perf {
         }
         [System.Xml.Serialization.XmlArrayAttribute("counter-set")]
         [System.Xml.Serialization.XmlArrayItemAttribute("counter")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public string[] CounterSet {
             get {
                 return this.CounterSetField;
@@ -61,7 +62,7 @@ namespace DataONTAP.C.Types.Perf {
             set;
         }
         [System.Xml.Serialization.XmlElementAttribute("object")]
-        [NetApp.Ontapi.Validate.RequiredAttribute()]
+        [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public object Object {
             get {
                 return this.ObjectField;

@@ -1,9 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using NetApp.Ontapi;
-using NetApp.Ontapi.Filer.C;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Perf {
+    using System = global::System;
     /// <summary>
     /// Preset settings; flags such as read-only and archive-enabled are nullable so that leaving
     /// them unset omits them.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// Wire record for one read-ahead policy. Each value-typed element has a public XxxSpecified
     /// flag, which XmlSerializer uses to decide whether that element is written, so an unset field

@@ -1,8 +1,9 @@
 namespace DataONTAP.C.Types.Qos {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     
     [System.Xml.Serialization.XmlRootAttribute("qos-workload-delete-iter-info")]

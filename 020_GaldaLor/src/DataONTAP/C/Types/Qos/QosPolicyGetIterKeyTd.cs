@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer;
-using EA = GaldaLor.Ontapi.EA;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Qos

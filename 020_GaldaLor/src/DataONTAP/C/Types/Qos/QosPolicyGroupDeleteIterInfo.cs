@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// One entry of a bulk policy-group delete result: the group key with its own error code and
     /// message.

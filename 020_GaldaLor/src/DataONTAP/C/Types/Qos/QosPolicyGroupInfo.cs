@@ -6,6 +6,7 @@ using System;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors one policy-group element. Nullable and Int64 members carry Specified flags, and
     /// string members are omitted when null.

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// One entry of a bulk policy-group modify result: the group key, plus an error code and
     /// message for that item.

@@ -6,6 +6,7 @@ using System;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// System setting for archived workloads. It carries one numeric limit that is sent only when
     /// set.

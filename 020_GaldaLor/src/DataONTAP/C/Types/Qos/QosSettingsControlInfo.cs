@@ -6,6 +6,7 @@ using System;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// System QoS control switches. Each is a nullable bool, so an unset switch is left out, not
     /// sent as false.

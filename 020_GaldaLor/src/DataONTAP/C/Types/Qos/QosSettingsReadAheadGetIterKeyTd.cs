@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// The indexing information for QosSettingsReadAheadGetIter.
     /// </summary>

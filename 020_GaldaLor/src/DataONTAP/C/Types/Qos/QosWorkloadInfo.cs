@@ -7,6 +7,7 @@ using System.ComponentModel;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors one workload element. Every property maps to a child element, and the XmlIgnore
     /// members stay out of the payload.

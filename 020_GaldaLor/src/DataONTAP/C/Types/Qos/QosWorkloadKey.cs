@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// The indexing information for QosWorkloadInfo.
     /// </summary>

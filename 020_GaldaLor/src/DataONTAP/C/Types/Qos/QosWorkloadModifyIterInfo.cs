@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Qos
 {
+    using System = global::System;
     /// <summary>
     /// One entry of a bulk workload modify result. It pairs the key of the item with that item's
     /// error code and message.

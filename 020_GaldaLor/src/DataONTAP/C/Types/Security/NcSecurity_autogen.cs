@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Security
 {
+    using System = global::System;
     
     
     /// <remarks/>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Security {
+using System = global::System;
 /// <summary>
 /// Wraps one account record so it can be used as the key of a per-item bulk result.
 /// </summary>

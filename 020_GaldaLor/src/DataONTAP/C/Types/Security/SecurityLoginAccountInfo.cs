@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Security {
+using System = global::System;
 /// <summary>
 /// Maps to the "security-login-account-info" XML element; every field is optional.
 /// </summary>

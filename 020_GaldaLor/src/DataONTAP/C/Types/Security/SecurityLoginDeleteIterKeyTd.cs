@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Security {
+using System = global::System;
 /// <summary>
 /// Positional key for a bulk delete; key-0 to key-4 are emitted as separate elements in that order.
 /// </summary>

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Security {
+using System = global::System;
 /// <summary>
 /// Positional key for a get-iter query, with the same five string parts as the delete key.
 /// </summary>

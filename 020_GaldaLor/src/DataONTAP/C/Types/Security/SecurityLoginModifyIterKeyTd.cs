@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Security {
+using System = global::System;
 /// <summary>
 /// Positional key for a bulk modify; five optional string parts, key-0 to key-4.
 /// </summary>

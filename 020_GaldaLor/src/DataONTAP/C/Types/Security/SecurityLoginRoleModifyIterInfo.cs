@@ -1,11 +1,12 @@
 namespace DataONTAP.C.Types.Security
 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
 
 
     /// <summary>

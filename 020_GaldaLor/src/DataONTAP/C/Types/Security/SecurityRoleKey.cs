@@ -1,7 +1,7 @@
 namespace DataONTAP.C.Types.Security
 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
 
     /// <summary>

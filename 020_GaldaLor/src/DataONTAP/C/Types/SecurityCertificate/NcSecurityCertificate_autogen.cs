@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.SecurityCertificate
 {
+    using System = global::System;
     
     
     /// <remarks/>

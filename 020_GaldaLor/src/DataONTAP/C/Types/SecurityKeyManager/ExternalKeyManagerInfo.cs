@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.SecurityKeyManager
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
 
     /// <summary>

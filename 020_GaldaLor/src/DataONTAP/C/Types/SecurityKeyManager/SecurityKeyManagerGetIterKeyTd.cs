@@ -2,8 +2,8 @@ namespace DataONTAP.C.Types.SecurityKeyManager {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
 
 

@@ -3,6 +3,7 @@ namespace DataONTAP.C.Types.SecuritySession
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Information about security-session-kill-cli-iter API.

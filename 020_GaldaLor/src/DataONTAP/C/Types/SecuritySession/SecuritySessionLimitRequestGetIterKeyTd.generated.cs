@@ -2,6 +2,7 @@ namespace DataONTAP.C.Types.SecuritySession
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     /// <summary>
     /// Key typedef for table security_session_limit_request.

@@ -2,6 +2,7 @@ namespace DataONTAP.C.Types.SecuritySession
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     /// <summary>
     /// Session limit for an application. Can be used to query and modify the session limit for a specific/default application.

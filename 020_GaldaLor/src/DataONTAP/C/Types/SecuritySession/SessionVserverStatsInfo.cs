@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using DataONTAP.C.Types.SecuritySession;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.XmlSerializers;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer;

@@ -9,7 +9,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.NonIter;
 #pragma warning disable 0618, 1591
 
 namespace DataONTAP.C.Types.Ses {

@@ -1,12 +1,12 @@
 namespace DataONTAP.C.Types.Ses
 {
-    using System;
-    using System.Linq;
+    using global::System;
+    using global::System.Linq;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.XmlSerialization;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     ///<summary>

@@ -1,11 +1,11 @@
 namespace DataONTAP.C.Types.Ses
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.XmlSerialization;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     ///<summary>

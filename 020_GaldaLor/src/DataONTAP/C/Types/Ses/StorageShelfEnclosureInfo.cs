@@ -1,10 +1,9 @@
 namespace DataONTAP.C.Types.Ses
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
-    using GaldaLor.Utils;
     using GaldaLor.Ontapi;
 
     /// <summary>

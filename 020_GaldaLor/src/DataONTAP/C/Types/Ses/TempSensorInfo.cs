@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Ses {
+using System = global::System;
 /// <summary>
 /// Maps to the "temp-sensor-info" XML element; each property holds one child element's value.
 /// </summary>

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.Ses {
+using System = global::System;
 /// <summary>
 /// Maps to the "xyratex-specific-info" XML element.
 /// </summary>

@@ -2,8 +2,8 @@ namespace DataONTAP.C.Types.Snaplock {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
 
 
@@ -292,8 +292,8 @@ namespace DataONTAP.C.Types.Snaplock {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
 
 
@@ -359,8 +359,8 @@ namespace DataONTAP.C.Types.Snaplock {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
 
 

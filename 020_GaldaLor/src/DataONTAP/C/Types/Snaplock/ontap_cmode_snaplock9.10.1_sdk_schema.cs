@@ -1,4 +1,5 @@
 namespace DataONTAP.C.Types.Snaplock {
+    using System = global::System;
     /// <summary>File-Retention Info.</summary>
     [System.Xml.Serialization.XmlRootAttribute("file-retention-info")]
     public class FileRetentionInfo : GaldaLor.Ontapi.NaSerializable {

@@ -1,10 +1,10 @@
 namespace DataONTAP.C.Types.Snmp
 {
-    using DataONTAP.C.WSETypes;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// An SNMP community entry; both of its fields are [Required] strings.

@@ -1,8 +1,8 @@
 namespace DataONTAP.C.Types.Snmp
 {
-    using DataONTAP.C.WSETypes;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     /// <summary>
     /// Carries no data of its own beyond the controller reference, so it serializes to an empty oid

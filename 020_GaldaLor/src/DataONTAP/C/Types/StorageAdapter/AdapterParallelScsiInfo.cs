@@ -1,11 +1,10 @@
 namespace DataONTAP.C.Types.StorageAdapter
 {
-    using DataONTAP.C.WSETypes;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.Web;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Web;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

@@ -1,10 +1,10 @@
 namespace DataONTAP.C.Types.StorageAdapter
 {
-    using DataONTAP.C.WSETypes;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Item type of SasAdapterExpanderPhyStateInfo.ExpanderPhyStates; the root name must match the

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Impl;
 using GaldaLor.Ontapi.Validate;
 
 #region AdapterBarInfo

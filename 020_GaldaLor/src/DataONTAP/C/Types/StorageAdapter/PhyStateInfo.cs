@@ -1,10 +1,10 @@
 namespace DataONTAP.C.Types.StorageAdapter
 {
-    using DataONTAP.C.WSETypes;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// One entry of AdapterSasInfo.SasPhy; the element name must stay phy-state-info to match the

@@ -1,8 +1,8 @@
 namespace DataONTAP.C.Types.StorageAdapter
 {
-    using DataONTAP.C.WSETypes;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     
     /// <summary>
     /// A wrapper that holds only sas-qsfp-cable-info, matching the nesting of the reply.

@@ -1,9 +1,9 @@
 namespace DataONTAP.C.Types.StorageAdapter
 {
-    using DataONTAP.C.WSETypes;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
+    using global::System;
+    using System = global::System;
     
     /// <summary>
     /// None of these properties carries [Required], so any of them may be missing from a reply.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageBridge;
 namespace DataONTAP.C.Types.StorageBridge 
 {
+using System = global::System;
 /// <summary>
 /// Record describing a bridge's connectivity between an initiator and a target, with the switch
 /// ports on each side and the node it belongs to. Every value here is checked as a string.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageBridge;
 namespace DataONTAP.C.Types.StorageBridge 
 {
+using System = global::System;
 /// <summary>
 /// Bridge temperature sensor record. The numeric limits and the reading carry Specified flags so
 /// that absent values are left out when serializing.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageBridge;
 namespace DataONTAP.C.Types.StorageBridge 
 {
+using System = global::System;
 /// <summary>
 /// Record for one error reported by a bridge component. Only the component id is numeric, and it
 /// has a Specified flag.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageBridge;
 namespace DataONTAP.C.Types.StorageBridge 
 {
+using System = global::System;
 /// <summary>
 /// Transceiver record for one bridge FC port. Only the port index is numeric; the rest are strings.
 /// </summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageBridge;
 namespace DataONTAP.C.Types.StorageBridge 
 {
+using System = global::System;
 /// <summary>
 /// Counter record for one bridge FC port. Every counter is checked as Int64 and has its own
 /// Specified flag, so a counter that was not reported is left out rather than written as zero.

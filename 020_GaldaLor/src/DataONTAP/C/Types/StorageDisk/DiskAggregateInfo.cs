@@ -1,6 +1,7 @@
 namespace DataONTAP.C.Types.StorageDisk
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

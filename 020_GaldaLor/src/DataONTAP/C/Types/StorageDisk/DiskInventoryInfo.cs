@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.StorageDisk
 {
+    using System = global::System;
     /// <summary>
     /// The information that pertains to the characteristics of disks
     /// </summary>

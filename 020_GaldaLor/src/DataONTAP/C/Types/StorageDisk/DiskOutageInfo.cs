@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace DataONTAP.C.Types.StorageDisk
 {
+    using System = global::System;
     /// <summary>
     /// Information used to record a disk outage
     /// </summary>

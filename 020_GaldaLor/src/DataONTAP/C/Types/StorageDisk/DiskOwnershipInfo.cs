@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.StorageDisk
 {
+    using System = global::System;
     /// <summary>
     /// The result set structure for ownership information for a disk
     /// </summary>

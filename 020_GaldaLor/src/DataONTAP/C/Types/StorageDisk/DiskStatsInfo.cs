@@ -3,6 +3,7 @@ using GaldaLor.Ontapi;
 
 namespace DataONTAP.C.Types.StorageDisk
 {
+	using System = global::System;
 	/// <summary><para>XML class for "<literal>disk-stats-info</literal>".</para>
 	/// </summary>
 	[System.Xml.Serialization.XmlRoot("disk-stats-info")]

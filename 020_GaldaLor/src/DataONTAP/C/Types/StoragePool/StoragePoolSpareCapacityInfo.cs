@@ -1,8 +1,9 @@
 namespace DataONTAP.C.Types.StoragePool {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Filer.C;
 	using GaldaLor.Ontapi;
+	using System = global::System;
 	
 	
 	/// <summary>

@@ -2,8 +2,9 @@ namespace DataONTAP.C.Types.StorageShelf
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Maps one management-channel module to the "storage-shelf-acp-module" element. It mixes three

@@ -1,7 +1,6 @@
 namespace DataONTAP.C.Types.StorageShelf {
     using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using DataONTAP.C.Types.C;
 
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace DataONTAP.C.Types.StorageShelf {
     using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using DataONTAP.C.Types.C;
+    using System = global::System;
 
 
     /// <summary>

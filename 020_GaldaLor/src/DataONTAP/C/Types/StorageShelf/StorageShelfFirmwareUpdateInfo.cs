@@ -2,8 +2,9 @@ namespace DataONTAP.C.Types.StorageShelf
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Firmware update progress for one node, mapped to the "storage-shelf-firmware-update-info"

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageShelf;
 namespace DataONTAP.C.Types.StorageShelf 
 {
+using System = global::System;
 /// <summary>
 /// Iterator key record for storage shelf ports. Each key part is checked as a string before it is
 /// stored, and the three parts keep their element names key-0, key-1 and key-2.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageShelf;
 namespace DataONTAP.C.Types.StorageShelf 
 {
+using System = global::System;
 /// <summary>
 /// Record for one storage shelf port and its cable. Most values are checked as strings, Id and
 /// SwapCount as 64-bit integers, and the three flags are nullable booleans.

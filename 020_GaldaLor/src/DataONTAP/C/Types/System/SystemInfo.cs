@@ -1,3 +1,4 @@
+using Validate = GaldaLor.Ontapi.Validate;
 using System;
 using GaldaLor.Ontapi.Filer.C;
 using System.Xml.Serialization;

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Volume {
+    using System = global::System;
     #pragma warning disable 108, 114
     /// <summary>
     /// Maps raidgroup-size-info, the size limits for one RAID type.

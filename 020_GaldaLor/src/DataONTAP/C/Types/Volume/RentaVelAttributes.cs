@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.Types.Volume
 {
+    using System = global::System;
     /// <summary>
     /// Space figures and settings of one volume, mapped to the "rentavel-attributes" XML
     /// element. Each value comes in a pair: a backing field, and in most cases a public bool ending

@@ -1,7 +1,7 @@
 namespace DataONTAP.C.Types.Volume {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
     
     
     /// <summary>

@@ -1,12 +1,12 @@
 using System;
 using System.Xml.Serialization;   // Serialized to XML
 using GaldaLor.Ontapi;  // NaElement, NaServer etc..
-using AttributeAddInfo = GaldaLor.Ontapi.OntapiAttributeTagInfo;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
  
 namespace DataONTAP.C.Types.Volume
 {
+	using System = global::System;
 	/// <summary>
 	/// One allowed value of an API enum, with its description; both are strings.
 	/// </summary>

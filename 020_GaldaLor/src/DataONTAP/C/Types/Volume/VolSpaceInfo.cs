@@ -1,13 +1,13 @@
 using System;
 using System.Xml.Serialization;   // Serialized to XML
 using GaldaLor.Ontapi;  // NaElement, NaServer etc..
-using AttributeAddInfo = GaldaLor.Ontapi.OntapiAttributeTagInfo;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 // DataONTAP.C.Types.Volume.VolSpaceInfo
  
 namespace DataONTAP.C.Types.Volume
 {
+	using System = global::System;
 	/// <summary>
 	/// Serialized as the vol-space-info element. Every value field except the name is typed as
 	/// Decimal, so byte counts wider than Int64 can be carried.

@@ -6,6 +6,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Volume {
+	using System = global::System;
 	/// <summary>
 	/// The /check/ element.
 	/// </summary>

@@ -5,6 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Volume {
+	using System = global::System;
 	/// <summary>
 	/// Information about 64-bit upgrade and 64-bit upgrade check
 	/// of traditional volume.

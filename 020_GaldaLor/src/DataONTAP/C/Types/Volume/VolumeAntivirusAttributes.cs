@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace DataONTAP.C.Types.Volume
 {
+    using System = global::System;
     /// <summary>
     /// The /volume-antivirus-attributes/ element.
     /// </summary>

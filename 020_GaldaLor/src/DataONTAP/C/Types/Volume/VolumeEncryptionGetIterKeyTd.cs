@@ -1,13 +1,13 @@
 using System;
 using System.Xml.Serialization;   // Serialized to XML
 using GaldaLor.Ontapi;  // NaElement, NaServer etc..
-using AttributeAddInfo = GaldaLor.Ontapi.OntapiAttributeTagInfo;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 // DataONTAP.C.Types.Volume.VolumeEncryptionGetIterKeyTd
  
 namespace DataONTAP.C.Types.Volume
 {
+	using System = global::System;
 	/// <summary>
 	/// Two-part paging key for encryption listings.
 	/// </summary>

@@ -1,12 +1,12 @@
 namespace DataONTAP.C.Types.Volume 
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
-    using System.Xml;
-    using GaldaLor.Ontapi.HttpManagement;
+    using global::System.Xml;
     using GaldaLor.Ontapi;  
     using GaldaLor.Ontapi.Filer.C;  
+    using System = global::System;
 
     
     /// <remarks/>

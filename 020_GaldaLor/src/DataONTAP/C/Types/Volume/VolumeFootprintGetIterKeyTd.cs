@@ -1,13 +1,13 @@
 using System;
 using System.Xml.Serialization;   // Serialized to XML
 using GaldaLor.Ontapi;  // NaElement, NaServer etc..
-using AttributeAddInfo = GaldaLor.Ontapi.OntapiAttributeTagInfo;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 // DataONTAP.C.Types.Volume.VolumeFootprintGetIterKeyTd
  
 namespace DataONTAP.C.Types.Volume
 {
+	using System = global::System;
 	/// <summary>
 	/// Paging key for footprint listings; it holds the key-0 and key-1 values that are passed back
 	/// to continue a result list.

@@ -1,4 +1,5 @@
 namespace DataONTAP.C.Types.Volume {
+    using System = global::System;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("volume-info")]

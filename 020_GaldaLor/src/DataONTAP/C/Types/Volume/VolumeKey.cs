@@ -1,9 +1,10 @@
 namespace DataONTAP.C.Types.Volume {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Wraps a single VolumeAttributes under the volume-key element.

@@ -1,9 +1,10 @@
 namespace DataONTAP.C.Types.Volume {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Maps to volume-mirror-attributes. Six bool? flags and one Int32 id each keep a Specified

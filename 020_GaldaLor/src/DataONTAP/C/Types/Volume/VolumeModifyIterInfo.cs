@@ -1,10 +1,11 @@
 namespace DataONTAP.C.Types.Volume {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Per-volume result row of a modify-iter call. It pairs the affected key with an optional

@@ -1,6 +1,7 @@
 namespace DataONTAP.C.Types.Volume
 {
-    using System;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// <b>VolumeMoveInfo</b> is a class which is a GaldaLor attribute and/or command complex type.

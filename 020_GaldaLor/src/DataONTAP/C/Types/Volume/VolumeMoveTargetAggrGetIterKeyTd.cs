@@ -1,9 +1,10 @@
 namespace DataONTAP.C.Types.Volume {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Three-part positional string key, key-0 to key-2, for the move-target aggregate iteration.

@@ -1,13 +1,13 @@
 using System;
 using System.Xml.Serialization;   // Serialized to XML
 using GaldaLor.Ontapi;  // NaElement, NaServer etc..
-using AttributeAddInfo = GaldaLor.Ontapi.OntapiAttributeTagInfo;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.C;
 // DataONTAP.C.Types.Volume.VolumeStorageServiceGetIterKeyTd
  
 namespace DataONTAP.C.Types.Volume
 {
+	using System = global::System;
 	/// <summary>
 	/// Paging key with three parts; key-0, key-1 and key-2 together mark the point at which listing
 	/// resumes.

@@ -1,5 +1,6 @@
 namespace DataONTAP.C.Types.Volume
 {
+    using System = global::System;
     /// <summary>
     /// <b>VolumeVmAlignAttributes</b> is a class which is a GaldaLor attribute and/or command complex type.
     /// This element describes various attributes associated with volume VM align setting.

@@ -17,8 +17,8 @@
 /// </summary>
 
 namespace DataONTAP.C.Types.Vserver {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer.C;

@@ -2,11 +2,8 @@ using System.Xml.Serialization;
 using System;
 using System.Xml.Schema;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Error;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tunneling;
-using GaldaLor.Ontapi.InternalUtils;
 namespace DataONTAP.C.Types.VserverHttp {
     /// <summary>
     /// Defines the key attributes for "http-alias-get-iter"API

@@ -2,10 +2,11 @@ namespace DataONTAP.C.Types.VserverPeer
 {
     #pragma warning disable 1591
     #pragma warning disable 1584, 1711, 1572, 1581, 1580
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
+    using System = global::System;
     /// <summary>
     /// <para>More Information: <a href="na_ontapi.htm#VserverPeerPermissionGetIterKeyTdType">VserverPeerPermissionGetIterKeyTdType</a>.</para>
     /// </summary>

@@ -1,10 +1,10 @@
 namespace DataONTAP.C.Types.Wafl
 {
-    using System;
+    using global::System;
 
 
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
 
     using GaldaLor.Ontapi;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using GaldaLor.Ontapi.Handler;
 
 namespace GaldaLor.Ontapi.Filer.Aggr
 {

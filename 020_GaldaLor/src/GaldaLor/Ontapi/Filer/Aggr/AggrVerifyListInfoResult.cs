@@ -2,7 +2,6 @@ using DataONTAP.Types.Aggr;
 
 using System.Xml.Serialization;
 
-using GaldaLor.Ontapi.Handler;
 
 namespace GaldaLor.Ontapi.Filer.Aggr
 {

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.XPath;
 
-using GaldaLor.Ontapi.Handler;
 
 namespace GaldaLor.Ontapi.Filer.Aggr
 {

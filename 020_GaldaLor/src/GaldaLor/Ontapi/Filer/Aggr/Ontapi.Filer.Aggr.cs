@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Aggr {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.Types.Volume;
+    using System = global::System;
 	
     
     ///<summary>

@@ -1,5 +1,4 @@
 using System;
-using GaldaLor.Ontapi.Base.Types;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Aggr73

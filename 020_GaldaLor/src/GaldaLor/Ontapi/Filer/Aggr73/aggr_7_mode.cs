@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Aggr73
 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml.Schema;
-    using System.Collections.Generic;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Schema;
+    using global::System.Collections.Generic;
     using DataONTAP.Types.Volume;
-    using System.Management.Automation;
+    using global::System.Management.Automation;
+    using System = global::System;
     
     
     /// <summary>

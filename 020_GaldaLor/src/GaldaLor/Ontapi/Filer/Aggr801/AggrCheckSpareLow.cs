@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml.XPath;
 
-using GaldaLor.Ontapi.Handler;
 
 namespace GaldaLor.Ontapi.Filer.Aggr801
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using GaldaLor.Ontapi.Handler;
 
 namespace GaldaLor.Ontapi.Filer.Aggr801
 {

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Aggr801
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Aggr801
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
 
 
     /// <summary>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Aggr801 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,8 @@
 #pragma warning disable 1591
 
 namespace GaldaLor.Ontapi.Filer.Aggr801 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Aggr811
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 

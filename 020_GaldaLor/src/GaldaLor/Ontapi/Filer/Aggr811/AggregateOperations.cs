@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using DataONTAP.Types.Aggr;
 using DataONTAP.Types.Volume;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Error;
 
 namespace GaldaLor.Ontapi.Filer.Aggr811
 {

@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Aggr811 {
-	using System.Xml;
-	using System.Xml.Serialization;
+	using global::System.Xml;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
-	using GaldaLor.Ontapi.Parser;
 	using GaldaLor.Ontapi.Validate;
 
 	/// <summary>

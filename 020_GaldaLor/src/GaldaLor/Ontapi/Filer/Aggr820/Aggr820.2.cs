@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Aggr820 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
-    using System.Management.Automation;
+    using global::System.Management.Automation;
     using GaldaLor.Ontapi.Filer;
     using Validate = GaldaLor.Ontapi.Validate;
     using Server = GaldaLor.Ontapi.Filer;

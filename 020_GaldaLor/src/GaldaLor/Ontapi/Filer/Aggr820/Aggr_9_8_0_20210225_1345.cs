@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Aggr820 {
+using System = global::System;
 /// <summary>
 /// Request for reviewing wafliron output of one aggregate. Output can arrive in pieces: pass the
 /// NextCookie of one result as Cookie in the next request to continue where the last one stopped.

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C.Vserver810;
 
 namespace GaldaLor.Ontapi.Filer.C
 {
+    using System = global::System;
     /// <summary>
     /// Connection settings for a cluster-mode endpoint, with an optional vserver target; the
     /// vserver name and page size are added to the serialized state.

@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Cf {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP;
-    using DataONTAP.Types.Cf;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using DataONTAP.Types.Cf;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Cf
 {
+    using System = global::System;
     /// <summary>
     /// The file lives under Nfs but the namespace is Cf. The namespace, not the folder, sets the
     /// type name.

@@ -1,11 +1,11 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using DataONTAP.Types.Cf;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Cf
 {
+    using System = global::System;
     /// <summary>
     /// Giveback request. The only argument is an optional force flag.
     /// </summary>

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Xml;
-using DataONTAP.Types.Cf;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Cf

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Cf
 {
+    using System = global::System;
     /// <summary>
     /// The namespace is the full type name, so this "results" root is not confused with other
     /// replies.

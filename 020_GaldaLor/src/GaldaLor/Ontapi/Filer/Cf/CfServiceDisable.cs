@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DataONTAP.Types.Cf;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Cf

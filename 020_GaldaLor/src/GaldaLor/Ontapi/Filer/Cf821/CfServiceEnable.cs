@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Cf821 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     ///Enables negotiated failover on the system.

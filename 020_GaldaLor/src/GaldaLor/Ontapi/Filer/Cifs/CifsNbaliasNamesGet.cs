@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   using DataONTAP;
-  using DataONTAP.CmdletExtensions;
   using DataONTAP.Types;
   using GaldaLor.Ontapi.Filer;
   

@@ -1,12 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
-  using System.Linq;
-  using System.Xml;
-  using System.Xml.Serialization;
-  using System.Collections.Generic;
+  using global::System.Linq;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
+  using global::System.Collections.Generic;
 
   using DataONTAP;
-  using DataONTAP.CmdletExtensions;
   using DataONTAP.Types;
   using GaldaLor.Ontapi.Validate;
   using GaldaLor.Ontapi.Filer;

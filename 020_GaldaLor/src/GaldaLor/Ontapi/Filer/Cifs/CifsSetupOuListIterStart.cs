@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
 
   using DataONTAP;
-  using DataONTAP.CmdletExtensions;
   using DataONTAP.Types;
   using GaldaLor.Ontapi.Validate;
   using GaldaLor.Ontapi.Filer;

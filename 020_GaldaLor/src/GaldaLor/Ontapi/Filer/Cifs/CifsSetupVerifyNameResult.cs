@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Reply to the name check. The XML namespace is the full type name, which keeps this "results"
     /// root apart from every other reply type.

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Reply to the password and group file check. The namespace equals the type name, so each
     /// "results" root maps to exactly one type.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Request to change a share. It has the same optional fields as the add request but no path,
     /// so only fields that are set get changed.

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// One batch of a share listing. Records gives the count for this batch.
     /// </summary>

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Reply to the start call. Its tag drives every later next and end call.
     /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Cifs
 {
+    using System = global::System;
     /// <summary>
     /// Fetches the next batch of top-client entries for the given tag.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Cifs733 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Record for one entry of share-activity statistics; ToString shows the user info so a list of

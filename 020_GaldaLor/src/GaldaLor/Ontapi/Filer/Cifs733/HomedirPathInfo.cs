@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Cifs733 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Carries no members, so deserializing it keeps nothing from the element's content.

@@ -3,18 +3,14 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types;
-using DataONTAP.Types.AntiVirus;
 using DataONTAP.Types.Cifs;
 using DataONTAP.Types.File;
-using DataONTAP.Types.FilerLib;
-using DataONTAP.Types.Igroup;
 using DataONTAP.Types.Iscsi;
 using DataONTAP.Types.Lun;
-using DataONTAP.Types.ProductInfo;
-using DataONTAP.Types.Vldb;
 using DataONTAP.Types.Volume;
 namespace GaldaLor.Ontapi.Filer.Cifs733
 {
+	using System = global::System;
 ///Gets homedir path list for specified user name.
 	[System.Xml.Serialization.XmlRoot("cifs-homedir-path-get-for-user")]
     public class CifsHomedirPathGetForUser : NaApi<CifsHomedirPathGetForUserResult> {

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Cifs733 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// The alias name is the element's own text rather than a child element.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Cifs733 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Pairs a path that failed with its description; ToString shows the path.

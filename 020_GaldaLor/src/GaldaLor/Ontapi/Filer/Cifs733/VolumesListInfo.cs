@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Cifs733 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// One volume name from a list reply; ToString shows the name or falls back to the base text

@@ -1,6 +1,5 @@
 using DataONTAP.Types.Cifs;
 using log4net;
-using GaldaLor.Ontapi.Types;
 using GaldaLor.Ontapi.Validate;
 using System;
 using System.Xml.Serialization;

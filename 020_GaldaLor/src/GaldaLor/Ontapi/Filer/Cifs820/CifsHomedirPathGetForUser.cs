@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Cifs820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Looks up the home directory path for the named user.

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Cifs820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// The set request exposes no members of its own. Its result returns the alias list in the same

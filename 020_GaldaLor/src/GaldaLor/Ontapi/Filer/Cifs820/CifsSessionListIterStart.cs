@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Cifs820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Opens a session listing. Host, protocol and user are optional filters, and an empty request

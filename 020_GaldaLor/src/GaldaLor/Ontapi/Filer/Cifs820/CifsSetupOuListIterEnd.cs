@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Cifs820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Ends an OU listing. The tag must come from the OU start call, not from a session or site

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Cifs820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Opens an OU listing against a domain. Domain name, login user and login password are all

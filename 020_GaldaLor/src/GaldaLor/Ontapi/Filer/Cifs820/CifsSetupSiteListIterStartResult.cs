@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Cifs820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Reply to the iteration start. Tag identifies the iteration for later calls, and Records

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Cifs820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Fetches the next batch for an iteration opened by the start call.

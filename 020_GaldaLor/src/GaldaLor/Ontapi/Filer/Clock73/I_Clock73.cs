@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types;
 namespace GaldaLor.Ontapi.Filer.Clock73
 {
+	using System = global::System;
 ///
 	///API to get the file server clock
 	///

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Clone73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// One run of blocks to copy from source to destination, all three values held within the

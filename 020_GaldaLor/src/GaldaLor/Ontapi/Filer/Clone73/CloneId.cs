@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Clone73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Wrapper that holds one clone id info element, as in the reply layout.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Clone73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Identifies a clone operation by its numeric id together with the volume's UUID.

@@ -6,6 +6,7 @@ using DataONTAP.Types;
 using DataONTAP.Types.Clone;
 namespace GaldaLor.Ontapi.Filer.Clone73
 {
+    using System = global::System;
     /// <summary>
     /// Removes the record of a clone operation, named by the id returned from clone-start.
     /// </summary>

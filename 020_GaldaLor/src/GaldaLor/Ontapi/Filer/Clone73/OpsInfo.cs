@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Clone73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Progress record for one clone operation; the Specified flags tell the serializer whether

@@ -4,21 +4,12 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types;
 using DataONTAP.Types.Clone;
-using DataONTAP.Types.Cr;
 using DataONTAP.Types.Ems;
 using DataONTAP.Types.Ipspace;
 using DataONTAP.Types.Quota;
-using DataONTAP.Types.Rt;
-using DataONTAP.Types.Snap;
-using DataONTAP.Types.Sof;
-using DataONTAP.Types.Use;
-using DataONTAP.Types.Vf;
-using DataONTAP.Types.Vif;
-using DataONTAP.Types.Vldb;
-using DataONTAP.Types.Vol;
-using DataONTAP.Types.Vscan;
 namespace GaldaLor.Ontapi.Filer.Clone810
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to clone-list-status. The XML namespace carries the full type name so this result
 	/// stays distinct from the same-named class in the Clone73 namespace.

@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Consistency
 {
-  using System.Linq;
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System.Linq;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
 
   using DataONTAP;
-  using DataONTAP.CmdletExtensions;
   using DataONTAP.Types;
   using GaldaLor.Ontapi.Filer;
   

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Copyoffload735 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Status of one copy-offload job; the byte values are decimal within the non-negative long

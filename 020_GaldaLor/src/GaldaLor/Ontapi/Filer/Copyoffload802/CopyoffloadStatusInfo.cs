@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Copyoffload802 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Same layout as the other copy-offload status record, but the error flag follows whether a

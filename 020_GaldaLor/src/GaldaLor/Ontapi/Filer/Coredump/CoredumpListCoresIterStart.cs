@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Coredump {
     using DataONTAP.Types.Coredump; 
+    using System = global::System;
     
     /// <summary>
     /// List core dump records from the filer. This API is the core dump

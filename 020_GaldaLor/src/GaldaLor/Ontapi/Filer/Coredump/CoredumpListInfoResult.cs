@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Coredump {
     using DataONTAP.Types.Coredump; 
+    using System = global::System;
     
     /// <summary>
     /// API results

@@ -1,12 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.Coredump
 {
-  using System;
-  using System.Linq;
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Linq;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
 
   using DataONTAP;
-  using DataONTAP.CmdletExtensions;
   using DataONTAP.Types;
   using GaldaLor.Ontapi.Filer;
   

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Disk {
     using DataONTAP.Types.Disk; 
+    using System = global::System;
     
     /// <summary>
     /// API results

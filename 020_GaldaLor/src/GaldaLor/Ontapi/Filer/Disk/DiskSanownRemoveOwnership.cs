@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Disk {
     using DataONTAP.Types.Disk; 
+    using System = global::System;
     
     /// <summary>
     /// C# wrapper for the 'disk-sanown-remove-ownership' API.

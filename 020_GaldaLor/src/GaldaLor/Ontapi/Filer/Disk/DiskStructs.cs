@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Disk
 {
+    using System = global::System;
     //--------------- DiskDetailInfo -----------------
     /// <summary>Information about an individual disk</summary>
     [System.Xml.Serialization.XmlRootAttribute("disk-detail-info")]

@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Disk811
 {
+	using System = global::System;
 	/// <summary>
 	/// Fails a disk. The disk is required, and the immediate flag is optional.
 	/// </summary>
 	[XmlRoot("disk-fail")]
-	public class DiskFail : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Disk811.DiskFailResult>
+	public class DiskFail : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Disk811.DiskFailResult>
 	{
 		[XmlElement("disk")]
 		[Required]

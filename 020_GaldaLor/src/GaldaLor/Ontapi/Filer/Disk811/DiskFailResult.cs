@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Disk811
 {
@@ -8,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.Disk811
 	/// Volume811 one.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Disk811.DiskFailResult")]
-	public class DiskFailResult : GaldaLor.Ontapi.Filer.Disk811.ApiResult
+	public class DiskFailResult : GaldaLor.Ontapi.ApiResult
 	{
 	} // end of class DiskFailResult
 } // end of namespace

@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Disk811
 {
+	using System = global::System;
 	/// <summary>
 	/// Lists disk filesystem usage. All three filters are optional.
 	/// </summary>
 	[XmlRoot("disk-filesys-usage-list-info")]
-	public class DiskFilesysUsageListInfo : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Disk811.DiskFilesysUsageListInfoResult>
+	public class DiskFilesysUsageListInfo : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Disk811.DiskFilesysUsageListInfoResult>
 	{
 		/// <summary>
 		/// The aggregate uuid and the volume dsid are strings with no Specified flag. A null value

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Disk811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Disk811
 	/// Reply to a disk filesystem usage request.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Disk811.DiskFilesysUsageListInfoResult")]
-	public class DiskFilesysUsageListInfoResult : GaldaLor.Ontapi.Filer.Disk811.ApiResult
+	public class DiskFilesysUsageListInfoResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The entries are wrapped in "disk-filesys-usage-details", and each one is a

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Disk811
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Disk820 {
-    using System;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Disk820 {
     using DataONTAP.Types.Disk;
+    using System = global::System;
     
     
     /// <summary>

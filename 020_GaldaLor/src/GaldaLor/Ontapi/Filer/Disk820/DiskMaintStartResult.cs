@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Disk820 {
-    using System;
+    using global::System;
     using DataONTAP.Types.Disk;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Disk820 {
+    using System = global::System;
     /// <summary>
     /// Takes no parameters. The call is identified only by its root element.
     /// </summary>

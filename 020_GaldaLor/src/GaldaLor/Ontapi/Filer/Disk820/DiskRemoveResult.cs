@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Disk820 {
+    using System = global::System;
     /// <summary>
     /// Removes one disk, named by the required Disk element.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Disk820 {
+    using System = global::System;
     /// <summary>
     /// Stops a replacement in progress on the disk named by the required Disk element.
     /// </summary>

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
     
 namespace GaldaLor.Ontapi.Filer.Disk820
 {
+    using System = global::System;
     #region Api DiskSanownAssign
 
     /// <summary>

@@ -2,7 +2,8 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Fc
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Ends an iteration begun by FcConfigListIterStart; the tag must be the one that start

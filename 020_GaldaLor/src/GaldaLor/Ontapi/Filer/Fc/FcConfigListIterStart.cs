@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Fc
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Opens an iteration with no inputs; the result's tag drives the Next and End calls that

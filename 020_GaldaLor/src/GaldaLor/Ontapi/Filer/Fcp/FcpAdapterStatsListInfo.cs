@@ -2,7 +2,8 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Fcp
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// The adapter is optional; when it is null, no adapter filter is sent.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Fcp
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Takes no inputs; the mode comes back in FcpGetCfmodeResult.

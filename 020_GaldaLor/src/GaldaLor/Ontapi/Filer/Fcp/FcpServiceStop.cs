@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Fcp
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("fcp-service-stop")]
     public class FcpServiceStop : NaApi<FcpServiceStopResult>

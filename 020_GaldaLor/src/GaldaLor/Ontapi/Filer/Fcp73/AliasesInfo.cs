@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Fcp73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Maps one alias name to a port name; both elements are required.

@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Fcp73
 {
-    using System;
+    using global::System;
     using DataONTAP.Types.Fcp;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Invokes the fcp-adapter-clear-partner ONTAPI API

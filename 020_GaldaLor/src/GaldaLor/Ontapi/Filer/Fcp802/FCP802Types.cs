@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C73;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Fcp802 {
     // fcp-adapter-clear-partner

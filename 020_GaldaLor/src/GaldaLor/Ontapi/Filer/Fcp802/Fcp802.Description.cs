@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Fcp802
 {
-    using System;
+    using global::System;
     using DataONTAP.Types.Fcp;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Invokes the fcp-adapter-zone-list-iter-end ONTAPI API

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.Fcp802;
 using GaldaLor.Ontapi.Filer.File73;
 namespace GaldaLor.Ontapi.Filer.Fcp802 {
+    using System = global::System;
     ///<summary>
     /// Description details for adapter.</summary>
     [XmlRoot("fcp-config-adapter-info")]

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Fault;
 namespace GaldaLor.Ontapi.Filer.Fcp802 {
 	/// <summary>
 	/// Maps one fcp-adapter-stats-info element from the controller's XML management interface. The

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Fault;
 namespace GaldaLor.Ontapi.Filer.Fcp802 {
 	/// <summary>
 	/// A port the switch sees behind one of its own ports. It is nested inside

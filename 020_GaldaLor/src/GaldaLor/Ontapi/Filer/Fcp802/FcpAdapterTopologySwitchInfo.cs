@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Fault;
 namespace GaldaLor.Ontapi.Filer.Fcp802 {
 	/// <summary>
 	/// The switch an adapter is attached to, together with its ports. The hierarchy is adapter,

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Fault;
 namespace GaldaLor.Ontapi.Filer.Fcp802 {
 	[XmlRoot("fcp-adapter-topology-switch-port-info")]
 	public class FcpAdapterTopologySwitchPortInfo : NaSerializable {

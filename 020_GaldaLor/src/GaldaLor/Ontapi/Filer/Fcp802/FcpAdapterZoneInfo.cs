@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Fault;
 namespace GaldaLor.Ontapi.Filer.Fcp802 {
 	[XmlRoot("fcp-adapter-zone-info")]
 	public class FcpAdapterZoneInfo : NaSerializable {

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Fiji
 {
+    using System = global::System;
     [XmlRoot("fiji-filter-clear")] 
     public partial class FijiFilterClear : NaApi<FijiFilterClearResult>
     {    

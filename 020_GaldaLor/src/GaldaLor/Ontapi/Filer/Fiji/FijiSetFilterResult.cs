@@ -3,7 +3,8 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Fiji
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Fiji.FijiSetFilterResult")]
     public class FijiSetFilterResult : ApiResult

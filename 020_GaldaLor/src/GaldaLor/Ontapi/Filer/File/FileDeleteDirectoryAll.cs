@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.File
 {
+    using System = global::System;
     [XmlRoot("file-delete-directory-all")] 
     public partial class FileDeleteDirectoryAll : NaApi<FileDeleteDirectoryAllResult>
     {    

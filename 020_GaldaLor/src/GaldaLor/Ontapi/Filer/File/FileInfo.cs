@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.File {
+    using System = global::System;
     
     
     /// <summary>

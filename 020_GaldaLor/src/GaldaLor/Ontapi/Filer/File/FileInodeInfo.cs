@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.File
 {
+    using System = global::System;
     [XmlRoot("file-inode-info")] 
     public partial class FileInodeInfo : NaApi<FileInodeInfoResult>
     {    

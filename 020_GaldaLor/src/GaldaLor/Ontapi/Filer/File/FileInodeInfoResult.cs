@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.File
 {
+    using System = global::System;
     [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.File.FileInodeInfoResult")] 
     public partial class FileInodeInfoResult : ApiResult
     {    

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.File
 {
+    using System = global::System;
     [XmlRoot("file-write-file")] 
     public partial class FileWriteFile : NaApi<FileWriteFileResult>
     {    

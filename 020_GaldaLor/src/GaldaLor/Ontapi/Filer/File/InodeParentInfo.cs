@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.File {
+    using System = global::System;
     /// <summary>
     /// Maps one "inode-parent-info" reply element. Its two numeric members carry Specified flags
     /// because they are optional.

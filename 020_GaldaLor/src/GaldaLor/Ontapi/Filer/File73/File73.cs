@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer.File73;
 namespace GaldaLor.Ontapi.Filer.File73 {
+    using System = global::System;
     ///<summary>Information about an available digest algorithm on the
     /// filer</summary>
     [XmlRoot("digest-algorithm")]

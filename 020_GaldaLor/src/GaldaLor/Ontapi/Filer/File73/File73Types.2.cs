@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.File73
 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Text;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Text;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -101,7 +101,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -159,7 +159,8 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -237,7 +238,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -263,7 +264,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -341,7 +342,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -366,7 +367,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -413,7 +414,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -438,7 +439,8 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -521,7 +523,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 namespace GaldaLor.Ontapi.Filer.File812 
 {
     using DataONTAP.Types.File;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -580,7 +582,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -627,7 +629,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -652,7 +654,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -700,7 +702,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 namespace GaldaLor.Ontapi.Filer.File812 
 {
     using DataONTAP.Types.File;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -763,7 +765,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -869,7 +871,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 namespace GaldaLor.Ontapi.Filer.File812 
 {
     using DataONTAP.Types.File;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -933,7 +935,7 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -979,7 +981,8 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -1074,7 +1077,8 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -1185,7 +1189,8 @@ namespace GaldaLor.Ontapi.Filer.File812
 
 namespace GaldaLor.Ontapi.Filer.File812 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.File812 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
     using DataONTAP.Types.File;
 
 

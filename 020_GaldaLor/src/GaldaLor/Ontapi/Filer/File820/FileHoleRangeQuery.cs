@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.File820
 {
+         using System = global::System;
         /// <remarks>
         /// Does a "punch hole" query on a file.  The specified file
         /// must be a regular file with NT streams enabled. A "punch

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Flash801
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     [XmlRootAttribute("flash-device-info")]

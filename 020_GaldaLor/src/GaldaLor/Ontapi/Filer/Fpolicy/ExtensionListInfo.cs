@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Fpolicy {
+    using System = global::System;
     /// <summary>
     /// Maps one "extension-list-info" element, which holds a single file-name pattern.
     /// </summary>

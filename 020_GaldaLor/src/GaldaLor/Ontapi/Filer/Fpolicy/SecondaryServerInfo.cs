@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Fpolicy {
+    using System = global::System;
     /// <summary>
     /// Maps one "secondary-server-info" element, identified only by its server IP.
     /// </summary>

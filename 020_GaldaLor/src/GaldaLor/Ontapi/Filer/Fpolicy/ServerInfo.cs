@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Fpolicy {
+    using System = global::System;
     /// <summary>
     /// Maps one "server-info" element. Only IsAsynchronous is optional and carries a Specified
     /// flag.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Fpolicy733
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 

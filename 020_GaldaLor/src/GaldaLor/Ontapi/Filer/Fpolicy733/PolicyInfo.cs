@@ -5,10 +5,10 @@ using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using log4net;
 using log4net.Config;
-using GaldaLor.Ontapi.Connector;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Fpolicy733 {
+  using System = global::System;
   ///<summary>Container for Stats Information Returned on fpolicy API</summary>
   [XmlRoot("policy-info")]
   public class PolicyInfo : NaSerializable {

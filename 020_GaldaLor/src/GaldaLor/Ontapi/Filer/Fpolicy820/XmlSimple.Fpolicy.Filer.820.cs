@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
     
 namespace GaldaLor.Ontapi.Filer.Fpolicy820
 {
+    using System = global::System;
     #region Api FpolicyCreatePolicy
 
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Ic {
+    using System = global::System;
     /// <summary>
     /// Maps one "ic-counter" element as a name and value pair.
     /// </summary>

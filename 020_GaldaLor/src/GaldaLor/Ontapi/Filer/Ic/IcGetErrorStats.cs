@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System;
 
 namespace GaldaLor.Ontapi.Filer.Ic {
+    using System = global::System;
     /// <summary>
     /// ZAPI request for the method "ic-get-error-stats"
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Ic {
+    using System = global::System;
     /// <summary>
     /// Maps one "nvram-per-port-counters-info" element, which lists counters for one port.
     /// </summary>

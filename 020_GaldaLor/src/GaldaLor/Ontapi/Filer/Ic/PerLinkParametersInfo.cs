@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Ic {
+    using System = global::System;
     /// <summary>
     /// Maps one "per-link-parameters-info" element. Every numeric member is a long, so unsigned
     /// 32-bit values up to 4294967295 fit.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Ic {
+    using System = global::System;
     /// <summary>
     /// Maps one "queue-info" element. All three ids are unsigned 64-bit values, held as decimals.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Ic {
+    using System = global::System;
     /// <summary>
     /// Maps one "virtual-interface-socket-stat-info" element, which holds the counters for one
     /// channel.

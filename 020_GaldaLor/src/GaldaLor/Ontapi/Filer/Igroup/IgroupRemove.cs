@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.Igroup {
+    using System = global::System;
     /// <summary>
     /// ZAPI request for the method "igroup-remove"
     /// </summary>

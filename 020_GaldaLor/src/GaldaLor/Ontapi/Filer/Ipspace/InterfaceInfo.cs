@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Ipspace {
+    using System = global::System;
     /// <summary>
     /// Maps one "interface-info" element holding a single interface name.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Ipspace {
+    using System = global::System;
     /// <summary>
     /// Maps one "ipspace-info" element, which is a name plus its member interfaces.
     /// </summary>

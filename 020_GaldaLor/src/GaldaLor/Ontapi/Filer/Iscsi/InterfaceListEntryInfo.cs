@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
+    using System = global::System;
     /// <summary>
     /// Maps one "interface-list-entry-info" element.
     /// </summary>

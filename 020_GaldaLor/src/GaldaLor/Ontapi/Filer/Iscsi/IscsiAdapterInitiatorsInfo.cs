@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
+    using System = global::System;
     /// <summary>
     /// Maps one "iscsi-adapter-initiators-info" element, which pairs an adapter name with its
     /// connected initiators.

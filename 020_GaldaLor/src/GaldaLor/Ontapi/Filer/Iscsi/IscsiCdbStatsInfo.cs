@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
+    using System = global::System;
     /// <summary>
     /// Maps one "iscsi-cdb-stats-info" element. None of its counters carries a range hint, unlike
     /// the other counter classes here.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
+    using System = global::System;
     /// <summary>
     /// Maps one "iscsi-config-adapter-info" element. Status is the only member without a Required
     /// hint.

@@ -1,13 +1,14 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi
 {
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi;
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using DataONTAP;
     using DataONTAP.Types.Iscsi;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.Iscsi.IscsiConnectionListInfoResult")]

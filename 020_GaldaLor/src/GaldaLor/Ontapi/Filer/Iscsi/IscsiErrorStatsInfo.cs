@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Error counters from the statistics reply. Each element is Required and nullable, so a

@@ -1,15 +1,16 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi
 {
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.Iscsi;
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using DataONTAP;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("iscsi-initiator-get-auth")]

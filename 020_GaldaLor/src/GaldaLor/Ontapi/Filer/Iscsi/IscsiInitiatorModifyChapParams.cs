@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <para type="synopsis">
     /// Use this command to modify the configured authentication type, the outbound password and the password. The outbound password is used for two-way authentication, i.e. authentication from target to initiator. The password is used for two-way and one-way authentication. Both outbound password and password should have more than 0 and less than 256 characters.
     /// </para>

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <summary>
     /// Reply with iSNS state: enabled flag, entity id and server address.
     /// </summary>

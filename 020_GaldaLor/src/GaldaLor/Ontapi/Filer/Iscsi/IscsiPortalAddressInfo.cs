@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.Vfiler;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// A portal address whose InetAddress is the IpAddress type from the Vfiler namespace, not a

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// One portal: an interface, its address as a plain string, the port and the group tag linking

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using log4net;
 using log4net.Config;
-using GaldaLor.Ontapi.Connector;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi {

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Received-message counters from the statistics reply; all are Required, and each is null when

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <summary>
     /// Reply telling whether the iSCSI service is available.
     /// </summary>

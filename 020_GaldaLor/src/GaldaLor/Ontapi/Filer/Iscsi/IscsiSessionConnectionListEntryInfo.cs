@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// One connection inside a session, with the digest and segment-length settings in effect for

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <para type="synopsis">
     /// Use this command to display information about open iSCSI sessions in the iSCSI target.
     /// </para>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi
 {
-	using System.Xml.Serialization;
-	using GaldaLor.Ontapi.Metadata;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Serialized as the iscsi-stats-info element; each of the four child blocks is marked required

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <para type="synopsis">
     /// Use this command to configure ALUA for a given tpgroup.
     /// </para>

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <para type="synopsis">
     /// Use this command to create a new tpgroup with a specified or a random tag.
     /// </para>

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <summary>
     /// Reply carrying the tag of the created group, including a server-generated one.
     /// </summary>

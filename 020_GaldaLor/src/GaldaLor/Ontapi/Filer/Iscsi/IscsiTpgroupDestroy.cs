@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <para type="synopsis">
     /// Use this command to destroy the specified tpgroup and all the portal mappings to it.  The interfaces in the tpgroup move to default tpgroup.
     /// </para>

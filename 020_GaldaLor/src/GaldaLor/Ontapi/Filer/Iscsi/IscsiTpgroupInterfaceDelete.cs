@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <para type="synopsis">
     /// Use this command to remove an interface from a tpgroup.
     /// </para>

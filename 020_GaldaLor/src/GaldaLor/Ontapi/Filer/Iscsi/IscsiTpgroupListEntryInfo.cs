@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi
 {
-	using System;
-	using System.Xml.Serialization;
-	using GaldaLor.Ontapi.Metadata;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// One target portal group entry, with its member interfaces, ALUA preference and state, name

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Iscsi 
 {
+    using System = global::System;
     /// <para type="synopsis">
     /// Use this command to list all the tpgroups in the existing vfiler context on the filer or in the entire filer (only in the case of vfiler0), or only the specified tpgroup.
     /// </para>

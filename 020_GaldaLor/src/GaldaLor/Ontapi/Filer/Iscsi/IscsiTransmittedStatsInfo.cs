@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Iscsi
 {
-	using System;
-	using System.Xml.Serialization;
-	using GaldaLor.Ontapi.Metadata;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Transmitted iSCSI PDU counters, one per response type plus a total; all are required 64-bit

@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.License
 {
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi;
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using DataONTAP;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.License.LicenseDeleteResult")]

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.License
 {
-	using System;
-	using System.Xml.Serialization;
-	using GaldaLor.Ontapi.Metadata;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// One installed license; timestamp and length setters also fill derived DateTime and TimeSpan

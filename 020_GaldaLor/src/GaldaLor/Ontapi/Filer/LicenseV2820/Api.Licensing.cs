@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -52,7 +52,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
     using DataONTAP.Types.LicenseV2;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -104,7 +104,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -125,7 +125,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
     using DataONTAP.Types.LicenseV2;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -173,7 +173,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -222,7 +222,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -243,7 +243,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -263,7 +263,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -282,7 +282,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -302,7 +302,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -321,7 +321,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -342,7 +342,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
     using DataONTAP.Types.LicenseV2;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -391,7 +391,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -412,7 +412,7 @@ namespace GaldaLor.Ontapi.Filer.LicenseV2820
 namespace GaldaLor.Ontapi.Filer.LicenseV2820 
 {
     using DataONTAP.Types.LicenseV2;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Lock
 {
-	using System;
-	using System.Xml.Serialization;
-	using GaldaLor.Ontapi.Metadata;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Carries the error text returned when breaking a lock fails.

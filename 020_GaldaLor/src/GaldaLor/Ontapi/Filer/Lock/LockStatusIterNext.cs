@@ -1,16 +1,17 @@
 namespace GaldaLor.Ontapi.Filer.Lock
 {
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.Lock;
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using DataONTAP;
     using DataONTAP.Types.Lock;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("lock-status-iter-next")]

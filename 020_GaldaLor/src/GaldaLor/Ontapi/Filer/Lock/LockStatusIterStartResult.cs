@@ -1,14 +1,15 @@
 namespace GaldaLor.Ontapi.Filer.Lock
 {
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using DataONTAP;
     using DataONTAP.Types.Lock;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.Lock.LockStatusIterStartResult")]

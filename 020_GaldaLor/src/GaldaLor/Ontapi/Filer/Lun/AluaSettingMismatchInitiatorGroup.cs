@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Lun
 {
-	using System;
-	using System.Xml.Serialization;
-	using GaldaLor.Ontapi.Metadata;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// An initiator group whose ALUA setting differs between the local node and its partner; all

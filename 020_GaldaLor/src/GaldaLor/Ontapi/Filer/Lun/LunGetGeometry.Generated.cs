@@ -5,6 +5,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun {
+    using System = global::System;
     /// <summary>
     /// <para>Return the geometry information for a LUN</para>
     /// </summary>

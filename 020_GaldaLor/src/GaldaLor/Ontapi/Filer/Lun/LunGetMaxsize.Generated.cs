@@ -5,6 +5,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun {
+    using System = global::System;
     /// <summary>
     /// <para>Return the maximum size, in bytes, to which this LUN can grow</para>
     /// </summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun {
+    using System = global::System;
     /// <summary>
     /// <para>Create or modify a LUN map for the specified LUN.</para>
     /// </summary>

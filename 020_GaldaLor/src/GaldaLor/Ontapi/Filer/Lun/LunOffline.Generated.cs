@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun {
+    using System = global::System;
     /// <summary>
     /// <para>Make a LUN unavailable for read or write operations.  NOTE:
     /// After a LUN is offlined, it should be destroyed with

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun {
+    using System = global::System;
     /// <summary>
     /// <para>Return whether there are any persistent SCSI reservations
     /// held by the target-port portname on the LUN.</para>

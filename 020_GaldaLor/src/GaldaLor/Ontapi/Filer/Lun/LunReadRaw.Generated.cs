@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun {
+    using System = global::System;
     /// <summary>
     /// <para>Returns a segment, of the specified size in base64 encoding, at
     /// the specified offset from the start of the LUN's data.</para>

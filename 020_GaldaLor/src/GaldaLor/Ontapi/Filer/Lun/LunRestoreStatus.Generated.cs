@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun {
+    using System = global::System;
     /// <summary>
     /// <para>Return true if the specified LUN is in the process of being
     /// restored, false otherwise.</para>

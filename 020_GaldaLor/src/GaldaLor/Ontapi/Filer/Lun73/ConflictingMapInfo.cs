@@ -5,10 +5,10 @@ using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using log4net;
 using log4net.Config;
-using GaldaLor.Ontapi.Connector;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Lun73 {
+  using System = global::System;
   ///<summary>Container for Lun Information Returned on lun API</summary>
   [XmlRoot("conflicting-map-info")]
   public class ConflictingMapInfo : NaSerializable {

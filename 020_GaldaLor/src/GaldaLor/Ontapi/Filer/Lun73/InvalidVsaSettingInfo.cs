@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// Record for an initiator group whose VSA setting is reported as invalid. The XML element
     /// names below must match the controller's reply, or the values stay null after reading.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// Identifies the iSCSI side of a persistent reservation: the initiator, its session id and the
     /// portal group tag.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// One entry in a list of LUN clone paths.
     /// </summary>

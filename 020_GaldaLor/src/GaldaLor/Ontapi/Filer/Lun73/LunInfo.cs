@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// Details of one LUN as read from the controller's XML. Elements without Required may be
     /// missing from a reply and then stay null.

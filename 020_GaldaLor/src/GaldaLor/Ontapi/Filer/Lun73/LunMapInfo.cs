@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// One mapping of a LUN path to an initiator group under a LUN id.
     /// </summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// I/O counters for one LUN. ReadBytes and WriteBytes are never read from XML. They are rebuilt
     /// from the block counts and the block size.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// An initiator found in two initiator groups whose OS types differ. Suffixes 1 and 2 pair each
     /// group name with its own OS type.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// An initiator found in two initiator groups whose VSA settings differ. Suffixes 1 and 2 tie
     /// each group name to its own flag.

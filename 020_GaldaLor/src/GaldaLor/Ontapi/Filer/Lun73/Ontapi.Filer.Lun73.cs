@@ -6,6 +6,7 @@ using System.IO;
 
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// Every reply class uses the root element name "results", so the namespace is what tells the
     /// serializer which reply type a given XML document maps to. Keep each namespace unique when

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun73
 {
+    using System = global::System;
     /// <summary>
     /// One persistent reservation on a LUN. The nexus elements are optional, since a reply carries
     /// the FCP nexus or the iSCSI one depending on the transport.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
+    using System = global::System;
     /// <summary>
     /// An initiator group whose ALUA setting differs between the local controller and its partner.
     /// </summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
+    using System = global::System;
     /// <summary>
     /// An initiator whose group's ALUA setting conflicts. Nullable flag so that an absent value
     /// stays distinct from false.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
+    using System = global::System;
     /// <summary>
     /// Clone progress. The byte figures have no setter or XmlElement and are kept in step by the
     /// block setters.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
+    using System = global::System;
     /// <summary>
     /// An initiator and LUN id pair that clashes with an existing mapping.
     /// </summary>

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
+    using System = global::System;
     /// <summary>
     /// Identifies the FCP side of a persistent reservation by its initiator and target ports.
     /// </summary>

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using log4net;
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi.Validate;
     		

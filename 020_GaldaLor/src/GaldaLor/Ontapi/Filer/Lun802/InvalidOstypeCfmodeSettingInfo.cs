@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using log4net;
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi.Validate;
     		

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using log4net;
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     		
     /// <summary>
     ///This is a synthesized data structure meant to give detailed error messages.

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using log4net;
-    using System.Xml;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     		
     /// <summary>
     ///An LBA hole is a range of LBAs ($LEB_{start} to $LBA_{end}) that is completely unmapped which results in trapping any read or write requests to regions of the file within that range.

@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using log4net;
-    using System.IO;
-    using System.Xml;
+    using global::System.IO;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     		
     /// <summary>
     ///Data structure that encapsulates information about the alignment of luns.

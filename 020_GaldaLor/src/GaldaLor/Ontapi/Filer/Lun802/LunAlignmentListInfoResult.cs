@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Lun;
 
     /// <summary>
@@ -53,7 +53,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
         /// nothing here ties them to one another.
         /// </summary>
         [XmlElement("scsi-aligned-writes-percentage")]
-        [Range(minInclusive: 0, maxInclusive: 100)]
+        [Range(0, 100)]
         public int? ScsiAlignedWritesPercentage
         {
             get { return this.ScsiAlignedWritesPercentageField; }
@@ -74,7 +74,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
         public bool ScsiAlignedWritesPercentageSpecified;
 
         [XmlElement("scsi-misaligned-writes-percentage")]
-        [Range(minInclusive: 0, maxInclusive: 100)]
+        [Range(0, 100)]
         public int? ScsiMisalignedWritesPercentage
         {
             get { return this.ScsiMisalignedWritesPercentageField; }
@@ -89,7 +89,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
         public bool ScsiMisalignedWritesPercentageSpecified;
 
         [XmlElement("scsi-partial-writes-percentage")]
-        [Range(minInclusive: 0, maxInclusive: 100)]
+        [Range(0, 100)]
         public int? ScsiPartialWritesPercentage
         {
             get { return this.ScsiPartialWritesPercentageField; }
@@ -104,7 +104,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
         public bool ScsiPartialWritesPercentageSpecified;
 
         [XmlElement("scsi-writes-percentage")]
-        [Range(minInclusive: 0, maxInclusive: 100)]
+        [Range(0, 100)]
         public int? ScsiWritesPercentage
         {
             get { return this.ScsiWritesPercentageField; }

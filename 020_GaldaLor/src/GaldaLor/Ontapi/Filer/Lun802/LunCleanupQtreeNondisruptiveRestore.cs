@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Lun;
 
     /// <summary>
@@ -34,7 +34,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
         /// </summary>
         [XmlElement("transaction-id")]
         [Required]
-        [Range(minInclusive: 0, maxInclusive: 18446744073709551615D)]
+        [Range(0, 18446744073709551615D)]
         public decimal? TransactionId
         {
             get { return this.TransactionIdField; }

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Lun;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Lun;
 
     /// <summary>
@@ -43,7 +43,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
         /// </summary>
         [XmlElement("size")]
         [Required]
-        [Range(minInclusive: 0, maxInclusive: (double)long.MaxValue)]
+        [Range(0, (double)long.MaxValue)]
         public decimal? Size
         {
             get { return this.SizeField; }

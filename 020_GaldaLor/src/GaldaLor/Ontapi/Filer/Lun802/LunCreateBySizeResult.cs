@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Lun;
 
     /// <summary>
@@ -21,7 +21,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
         /// </summary>
         [XmlElement("actual-size")]
         [Required]
-        [Range(minInclusive: 0, maxInclusive: (double)long.MaxValue)]
+        [Range(0, (double)long.MaxValue)]
         public decimal? ActualSize
         {
             get { return this.ActualSizeField; }

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using log4net;
-    using System.IO;
-    using System.Xml;
+    using global::System.IO;
+    using global::System.Xml;
 
     using GaldaLor.Ontapi.Validate;
     		

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.Types.Lun;
     
@@ -26,7 +26,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
 }
 namespace GaldaLor.Ontapi.Filer.Lun802
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.Types.Lun;
     

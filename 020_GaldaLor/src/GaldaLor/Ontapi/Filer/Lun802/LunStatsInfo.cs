@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Lun802 {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
 
 	/// <summary>
@@ -77,7 +77,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802 {
 			// value is passed straight to the converter.
 			set {
 				LastZeroedField = value;
-				LastZeroedTSField = GaldaLor.Ontapi.Filer.OntapiUtils.ConvertSecondsToTimeSpan(value);
+				LastZeroedTSField = GaldaLor.Ontapi.OntapiUtils.ConvertSecondsToTimeSpan(value);
 			}
 		}
 		

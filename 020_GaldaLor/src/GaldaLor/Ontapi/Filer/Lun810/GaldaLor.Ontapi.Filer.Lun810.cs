@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Lun810 {
-    using System.Diagnostics;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Diagnostics;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <remarks/>

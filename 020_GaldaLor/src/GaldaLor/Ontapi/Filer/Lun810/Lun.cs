@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Lun810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Lun;
+    using System = global::System;
 
     /// <summary>
     /// XmlSerializer reads the response body only when its root is "results" in this exact

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Lun810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.Types.Lun;
+    using System = global::System;
     
     /// <summary>
     /// lun-alignment-list-info

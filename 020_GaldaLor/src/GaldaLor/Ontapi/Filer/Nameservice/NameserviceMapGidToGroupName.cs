@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using DataONTAP.Types.Nameservice;
 
 namespace GaldaLor.Ontapi.Filer.Nameservice
 {

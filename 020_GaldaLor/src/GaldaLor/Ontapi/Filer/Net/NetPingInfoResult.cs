@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Net
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
 
     /// <summary>
     /// Ping statistics. Every field is optional, and each has a Specified flag that the setter

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Net733
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.Types.Net;
+    using System = global::System;
     
     /// <summary>
     /// net-config-get-active

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Net802
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.Types.Net;
+    using System = global::System;
     
     /// <summary>
     /// net-ping-info

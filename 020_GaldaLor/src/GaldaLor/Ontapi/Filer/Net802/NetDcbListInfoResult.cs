@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Net802
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
 
     /// <summary>
     /// Bridging entries that match the filters.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Net802
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
 
 

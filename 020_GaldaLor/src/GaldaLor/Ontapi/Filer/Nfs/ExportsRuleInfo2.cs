@@ -1,9 +1,3 @@
-using GaldaLor.Ontapi.Flags;
-using GaldaLor.Ontapi.Model.Attributes;
-using GaldaLor.Ontapi.NA.Transport;
-using GaldaLor.Ontapi.NA.Types;
-using GaldaLor.Ontapi.Security;
-using GaldaLor.Ontapi.Util;
 using GaldaLor.Ontapi.Validate;
 using System.Xml;
 using System.Xml.Schema;

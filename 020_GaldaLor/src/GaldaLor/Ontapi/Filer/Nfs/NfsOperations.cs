@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Nfs
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 	/// <summary>
 	/// One record of per-client NFSv4 operation counts; every member is optional and travels as its

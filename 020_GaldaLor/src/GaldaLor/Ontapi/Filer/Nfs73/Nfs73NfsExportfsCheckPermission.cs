@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Nfs73 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 
 	/// <summary>

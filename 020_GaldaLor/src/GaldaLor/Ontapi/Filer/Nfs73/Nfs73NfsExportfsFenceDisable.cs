@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Nfs73 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
-	using System;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
+	using global::System;
 	using DataONTAP.Types.Nfs;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 
 	/// <summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Nfs73 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
 	using DataONTAP.Types.Nfs;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 
 	/// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Nfs73
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 
     #pragma warning disable 1591

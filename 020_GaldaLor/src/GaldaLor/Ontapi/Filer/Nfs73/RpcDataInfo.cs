@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Nfs73
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
 
 
     /// <summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Qtree73 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.Types.Qtree;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -3,12 +3,13 @@ using System.Xml.Serialization;
 using System.Management.Automation;
 
 namespace GaldaLor.Ontapi.Filer.Quota {
+  using System = global::System;
   /// <summary>
   /// All limits are strings, so values with units pass through unparsed. The optional limits have
   /// no Specified flags and are omitted only when null.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("quota-add-entry")]
-  public class QuotaAddEntry : GaldaLor.Ontapi.Filer.NaApi<QuotaAddEntryResult> {
+  public class QuotaAddEntry : GaldaLor.Ontapi.NaApi<QuotaAddEntryResult> {
     
     private string DiskLimitField;
     private string FileLimitField;
@@ -112,11 +113,11 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Quota.QuotaAddEntryResult")]
-  public class QuotaAddEntryResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class QuotaAddEntryResult : GaldaLor.Ontapi.ApiResult {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("quota-delete-entry")]
-  public class QuotaDeleteEntry : GaldaLor.Ontapi.Filer.NaApi<QuotaDeleteEntryResult> {
+  public class QuotaDeleteEntry : GaldaLor.Ontapi.NaApi<QuotaDeleteEntryResult> {
     
     private string QtreeField;
     private string QuotaTargetField;
@@ -166,11 +167,11 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Quota.QuotaDeleteEntryResult")]
-  public class QuotaDeleteEntryResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class QuotaDeleteEntryResult : GaldaLor.Ontapi.ApiResult {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("quota-get-entry")]
-  public class QuotaGetEntry : GaldaLor.Ontapi.Filer.NaApi<QuotaGetEntryResult> {
+  public class QuotaGetEntry : GaldaLor.Ontapi.NaApi<QuotaGetEntryResult> {
     
     private string QtreeField;
     private string QuotaTargetField;
@@ -224,7 +225,7 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   /// limits included.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Quota.QuotaGetEntryResult")]
-  public class QuotaGetEntryResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class QuotaGetEntryResult : GaldaLor.Ontapi.ApiResult {
     
     private string DiskLimitField;
     private string FileLimitField;
@@ -314,7 +315,7 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   /// Lists all entries in one call. IncludeOutputEntry is sent only after its setter has run.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("quota-list-entries")]
-  public class QuotaListEntries : GaldaLor.Ontapi.Filer.NaApi<QuotaListEntriesResult> {
+  public class QuotaListEntries : GaldaLor.Ontapi.NaApi<QuotaListEntriesResult> {
     
     private bool? IncludeOutputEntryField;
     [System.Xml.Serialization.XmlIgnore]
@@ -333,7 +334,7 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Quota.QuotaListEntriesResult")]
-  public class QuotaListEntriesResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class QuotaListEntriesResult : GaldaLor.Ontapi.ApiResult {
     
     private DataONTAP.Types.Quota.QuotaEntry[] QuotaEntriesField;
 
@@ -355,7 +356,7 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   /// it is passed on without checks.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("quota-list-entries-iter-end")]
-  public class QuotaListEntriesIterEnd : GaldaLor.Ontapi.Filer.NaApi<QuotaListEntriesIterEndResult> {
+  public class QuotaListEntriesIterEnd : GaldaLor.Ontapi.NaApi<QuotaListEntriesIterEndResult> {
     
     private string TagField;
 
@@ -372,7 +373,7 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Quota.QuotaListEntriesIterEndResult")]
-  public class QuotaListEntriesIterEndResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class QuotaListEntriesIterEndResult : GaldaLor.Ontapi.ApiResult {
   }
 
   /// <summary>
@@ -380,7 +381,7 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   /// is sent as given.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("quota-list-entries-iter-next")]
-  public class QuotaListEntriesIterNext : GaldaLor.Ontapi.Filer.NaApi<QuotaListEntriesIterNextResult> {
+  public class QuotaListEntriesIterNext : GaldaLor.Ontapi.NaApi<QuotaListEntriesIterNextResult> {
     
     private long? MaximumField;
     private string TagField;
@@ -408,7 +409,7 @@ namespace GaldaLor.Ontapi.Filer.Quota {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Quota.QuotaListEntriesIterNextResult")]
-  public class QuotaListEntriesIterNextResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class QuotaListEntriesIterNextResult : GaldaLor.Ontapi.ApiResult {
     
     private DataONTAP.Types.Quota.QuotaEntry[] QuotaEntriesField;
     private long? RecordsField;

@@ -3,12 +3,13 @@ using System.Xml.Serialization;
 using System.Management.Automation;
 
 namespace GaldaLor.Ontapi.Filer.Reallocate {
+  using System = global::System;
   /// <summary>
   /// Reallocation calls follow one pattern. A request root is named after the API, and its result
   /// always has root "results" with a namespace unique to its type.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("reallocate-delete-schedule")]
-  public class ReallocateDeleteSchedule : GaldaLor.Ontapi.Filer.NaApi<ReallocateDeleteScheduleResult> {
+  public class ReallocateDeleteSchedule : GaldaLor.Ontapi.NaApi<ReallocateDeleteScheduleResult> {
     
     private string PathField;
 
@@ -25,7 +26,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateDeleteScheduleResult")]
-  public class ReallocateDeleteScheduleResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateDeleteScheduleResult : GaldaLor.Ontapi.ApiResult {
   }
 
   /// <summary>
@@ -33,7 +34,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   /// is left out by XmlSerializer.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("reallocate-list-info")]
-  public class ReallocateListInfo : GaldaLor.Ontapi.Filer.NaApi<ReallocateListInfoResult> {
+  public class ReallocateListInfo : GaldaLor.Ontapi.NaApi<ReallocateListInfoResult> {
     
     private string PathField;
     private bool? VerboseField;
@@ -66,7 +67,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateListInfoResult")]
-  public class ReallocateListInfoResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateListInfoResult : GaldaLor.Ontapi.ApiResult {
     
     private string GlobalStatusField;
     private DataONTAP.Types.Reallocate.ReallocateJobInfo[] ReallocateJobsField;
@@ -103,11 +104,11 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   /// carries detail-status.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("reallocate-off")]
-  public class ReallocateOff : GaldaLor.Ontapi.Filer.NaApi<ReallocateOffResult> {
+  public class ReallocateOff : GaldaLor.Ontapi.NaApi<ReallocateOffResult> {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateOffResult")]
-  public class ReallocateOffResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateOffResult : GaldaLor.Ontapi.ApiResult {
     
     private string DetailStatusField;
 
@@ -124,11 +125,11 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("reallocate-on")]
-  public class ReallocateOn : GaldaLor.Ontapi.Filer.NaApi<ReallocateOnResult> {
+  public class ReallocateOn : GaldaLor.Ontapi.NaApi<ReallocateOnResult> {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateOnResult")]
-  public class ReallocateOnResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateOnResult : GaldaLor.Ontapi.ApiResult {
     
     private string DetailStatusField;
 
@@ -145,7 +146,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("reallocate-quiesce")]
-  public class ReallocateQuiesce : GaldaLor.Ontapi.Filer.NaApi<ReallocateQuiesceResult> {
+  public class ReallocateQuiesce : GaldaLor.Ontapi.NaApi<ReallocateQuiesceResult> {
     
     private string PathField;
 
@@ -162,11 +163,11 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateQuiesceResult")]
-  public class ReallocateQuiesceResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateQuiesceResult : GaldaLor.Ontapi.ApiResult {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("reallocate-restart")]
-  public class ReallocateRestart : GaldaLor.Ontapi.Filer.NaApi<ReallocateRestartResult> {
+  public class ReallocateRestart : GaldaLor.Ontapi.NaApi<ReallocateRestartResult> {
     
     private string PathField;
 
@@ -183,7 +184,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateRestartResult")]
-  public class ReallocateRestartResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateRestartResult : GaldaLor.Ontapi.ApiResult {
   }
 
   /// <summary>
@@ -191,7 +192,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   /// here.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("reallocate-set-schedule")]
-  public class ReallocateSetSchedule : GaldaLor.Ontapi.Filer.NaApi<ReallocateSetScheduleResult> {
+  public class ReallocateSetSchedule : GaldaLor.Ontapi.NaApi<ReallocateSetScheduleResult> {
     
     private string PathField;
     private string ScheduleField;
@@ -219,7 +220,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateSetScheduleResult")]
-  public class ReallocateSetScheduleResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateSetScheduleResult : GaldaLor.Ontapi.ApiResult {
   }
 
   /// <summary>
@@ -227,7 +228,7 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   /// options never assigned are left out of the XML and the appliance applies its own defaults.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("reallocate-start")]
-  public class ReallocateStart : GaldaLor.Ontapi.Filer.NaApi<ReallocateStartResult> {
+  public class ReallocateStart : GaldaLor.Ontapi.NaApi<ReallocateStartResult> {
     
     private bool? FullField;
     [System.Xml.Serialization.XmlIgnore]
@@ -340,11 +341,11 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateStartResult")]
-  public class ReallocateStartResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateStartResult : GaldaLor.Ontapi.ApiResult {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("reallocate-stop")]
-  public class ReallocateStop : GaldaLor.Ontapi.Filer.NaApi<ReallocateStopResult> {
+  public class ReallocateStop : GaldaLor.Ontapi.NaApi<ReallocateStopResult> {
     
     private string PathField;
 
@@ -361,6 +362,6 @@ namespace GaldaLor.Ontapi.Filer.Reallocate {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Reallocate.ReallocateStopResult")]
-  public class ReallocateStopResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class ReallocateStopResult : GaldaLor.Ontapi.ApiResult {
   }
 }

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.Rsh733 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP;
     using DataONTAP.Types.Rsh;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

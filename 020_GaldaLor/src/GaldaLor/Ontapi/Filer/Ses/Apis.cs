@@ -4,13 +4,14 @@ using System.Xml.Serialization;
 using System.Management.Automation;
 
 namespace GaldaLor.Ontapi.Filer.Ses {
+  using System = global::System;
 
   /// <summary>
   /// Result of a disk lookup by name. The root is always "results", so the XML namespace is what
   /// tells the result types apart when deserializing.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ses.StorageShelfGetDiskInfoByNameResult")]
-  public class StorageShelfGetDiskInfoByNameResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class StorageShelfGetDiskInfoByNameResult : GaldaLor.Ontapi.ApiResult {
     
     private string ChannelNameField;
     private int? LunField;
@@ -81,7 +82,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   /// shelf id alone does not pick out a shelf.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("storage-shelf-get-shelf-info")]
-  public class StorageShelfGetShelfInfo : GaldaLor.Ontapi.Filer.NaApi<StorageShelfGetShelfInfoResult> {
+  public class StorageShelfGetShelfInfo : GaldaLor.Ontapi.NaApi<StorageShelfGetShelfInfoResult> {
     
     private string ChannelNameField;
     private int? ShelfIdField;
@@ -110,7 +111,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ses.StorageShelfGetShelfInfoResult")]
-  public class StorageShelfGetShelfInfoResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class StorageShelfGetShelfInfoResult : GaldaLor.Ontapi.ApiResult {
     
     private int? BayCountField;
     private DataONTAP.Types.Ses.BayInfo[] BayListField;
@@ -155,7 +156,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("storage-shelf-get-shelf-list")]
-  public class StorageShelfGetShelfList : GaldaLor.Ontapi.Filer.NaApi<StorageShelfGetShelfListResult> {
+  public class StorageShelfGetShelfList : GaldaLor.Ontapi.NaApi<StorageShelfGetShelfListResult> {
     
     private string ChannelNameField;
 
@@ -172,7 +173,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ses.StorageShelfGetShelfListResult")]
-  public class StorageShelfGetShelfListResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class StorageShelfGetShelfListResult : GaldaLor.Ontapi.ApiResult {
     
     private DataONTAP.Types.Ses.ShelfInfo[] ShelfListField;
 
@@ -194,7 +195,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   /// setters are sent, and unset ones are left out rather than sent empty.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("storage-shelf-set-led-state")]
-  public class StorageShelfSetLedState : GaldaLor.Ontapi.Filer.NaApi<StorageShelfSetLedStateResult> {
+  public class StorageShelfSetLedState : GaldaLor.Ontapi.NaApi<StorageShelfSetLedStateResult> {
     
     private string ActionField;
     private string ChannelNameField;
@@ -299,7 +300,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ses.StorageShelfSetLedStateResult")]
-  public class StorageShelfSetLedStateResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class StorageShelfSetLedStateResult : GaldaLor.Ontapi.ApiResult {
   }
 
   /// <summary>
@@ -307,7 +308,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   /// elsewhere. Any text, null included, passes through unchecked.
   /// </summary>
   [System.Xml.Serialization.XmlRootAttribute("storage-shelf-update-fw")]
-  public class StorageShelfUpdateFw : GaldaLor.Ontapi.Filer.NaApi<StorageShelfUpdateFwResult> {
+  public class StorageShelfUpdateFw : GaldaLor.Ontapi.NaApi<StorageShelfUpdateFwResult> {
     
     private string ChannelNameField;
     private string ShelfIdField;
@@ -333,6 +334,6 @@ namespace GaldaLor.Ontapi.Filer.Ses {
   }
 
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ses.StorageShelfUpdateFwResult")]
-  public class StorageShelfUpdateFwResult : GaldaLor.Ontapi.Filer.ApiResult {
+  public class StorageShelfUpdateFwResult : GaldaLor.Ontapi.ApiResult {
   }
 }

@@ -1,5 +1,6 @@
 using DataONTAP.Types.Ses;
 namespace GaldaLor.Ontapi.Filer.Ses {
+    using System = global::System;
     
     
     /// <summary>
@@ -7,7 +8,7 @@ namespace GaldaLor.Ontapi.Filer.Ses {
     /// others.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Ses.StorageShelfGetChannelListResult")]
-    public class StorageShelfGetChannelListResult : ONTAPI.ApiResult {
+    public class StorageShelfGetChannelListResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.Types.Ses.ChannelInfo[] ChannelListField;
         

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.Ses {
+    using System = global::System;
     /// <summary>
     /// Request for "storage-shelf-get-disk-info-by-name". It has a single required disk-name
     /// parameter.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("storage-shelf-get-disk-info-by-name")]
-    public class StorageShelfGetDiskInfoByName : ONTAPI.NaApi<StorageShelfGetDiskInfoByNameResult> {
+    public class StorageShelfGetDiskInfoByName : GaldaLor.Ontapi.NaApi<StorageShelfGetDiskInfoByNameResult> {
 
         private string DiskNameField;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using GaldaLor.Ontapi.XmlCore;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types.Ses;
 

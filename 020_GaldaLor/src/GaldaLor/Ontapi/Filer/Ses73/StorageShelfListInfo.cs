@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.XmlCore;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types.Ses;
 

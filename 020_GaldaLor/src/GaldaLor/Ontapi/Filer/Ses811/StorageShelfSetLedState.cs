@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Ses811 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis {
+    using System = global::System;
     
     
     /// <summary>
     /// "sis-disable" request for this version. Its only parameter is the required path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-disable")]
-    public class SisDisable : ONTAPI.NaApi<SisDisableResult> {
+    public class SisDisable : GaldaLor.Ontapi.NaApi<SisDisableResult> {
 
         private string PathField;
         

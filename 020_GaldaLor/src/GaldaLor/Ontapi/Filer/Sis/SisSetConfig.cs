@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Sis {
+    using System = global::System;
     
     
     /// <summary>
@@ -6,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.Sis {
     /// schedule optional.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-set-config")]
-    public class SisSetConfig : ONTAPI.NaApi<SisSetConfigResult> {
+    public class SisSetConfig : GaldaLor.Ontapi.NaApi<SisSetConfigResult> {
 
         private string PathField;
         

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis {
+    using System = global::System;
 
     /// <summary>
     /// "sis-start" request for this version. It carries the required path and an optional scan
     /// flag.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-start")]
-    public class SisStart : ONTAPI.NaApi<SisStartResult> {
+    public class SisStart : GaldaLor.Ontapi.NaApi<SisStartResult> {
         
         private string PathField;
         

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis {
+    using System = global::System;
     
     
     /// <summary>
     /// "sis-stop" request for this version. Its only parameter is the required path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-stop")]
-    public class SisStop : ONTAPI.NaApi<SisStopResult> {
+    public class SisStop : GaldaLor.Ontapi.NaApi<SisStopResult> {
 
         private string PathField;
         

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Sis73{
+	using System = global::System;
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.4952")]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("dense-status", Namespace="", IsNullable=false)]

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis73 {
+    using System = global::System;
     
     
     /// <summary>
     /// Both path and schedule are marked Required in this version.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-set-config")]
-    public class SisSetConfig : ONTAPI.NaApi<SisSetConfigResult> {
+    public class SisSetConfig : GaldaLor.Ontapi.NaApi<SisSetConfigResult> {
         
         private string PathField;
         

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis73 {
+    using System = global::System;
     
     
     /// <summary>
     /// Sis73 "sis-start" has the same members as the Sis801 type.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-start")]
-    public class SisStart : ONTAPI.NaApi<SisStartResult> {
+    public class SisStart : GaldaLor.Ontapi.NaApi<SisStartResult> {
         
         private System.Nullable<bool> DeleteCheckpointField;
         

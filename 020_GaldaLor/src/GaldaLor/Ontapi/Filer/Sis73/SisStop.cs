@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis73 {
+    using System = global::System;
     
     
     /// <summary>
     /// Sis73 "sis-stop" has only the required path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-stop")]
-    public class SisStop : ONTAPI.NaApi<SisStopResult> {
+    public class SisStop : GaldaLor.Ontapi.NaApi<SisStopResult> {
 
         private string PathField;
         

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Sis801 {
+    using System = global::System;
     /// <summary>
     /// Empty reply type, with the namespace matching its full type name.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Sis801.SisSetConfigResult")]
-    public class SisSetConfigResult : ONTAPI.ApiResult {
+    public class SisSetConfigResult : GaldaLor.Ontapi.ApiResult {
     }
 }

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis801 {
+    using System = global::System;
     
     
     /// <summary>
     /// Sis801 "sis-start" has checkpoint and scan flags but no "queue-operation".
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-start")]
-    public class SisStart : ONTAPI.NaApi<SisStartResult> {
+    public class SisStart : GaldaLor.Ontapi.NaApi<SisStartResult> {
         
         private System.Nullable<bool> DeleteCheckpointField;
         

@@ -1,12 +1,13 @@
 using DataONTAP.Types.Sis;
 namespace GaldaLor.Ontapi.Filer.Sis801 {
+    using System = global::System;
     
     
     /// <summary>
     /// "sis-status" request. Path is optional here.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-status")]
-    public class SisStatus : ONTAPI.NaApi<SisStatusResult> {
+    public class SisStatus : GaldaLor.Ontapi.NaApi<SisStatusResult> {
         
         private string PathField;
         

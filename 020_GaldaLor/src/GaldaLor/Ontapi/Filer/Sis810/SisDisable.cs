@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis810 {
+    using System = global::System;
     
     
     /// <summary>
     /// "sis-disable" request in the Sis810 namespace. Its only parameter is the required path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-disable")]
-    public class SisDisable : ONTAPI.NaApi<SisDisableResult> {
+    public class SisDisable : GaldaLor.Ontapi.NaApi<SisDisableResult> {
         
         private string PathField;
         

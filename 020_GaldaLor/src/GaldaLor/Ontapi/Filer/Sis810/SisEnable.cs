@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis810 {
+    using System = global::System;
     
     
     /// <summary>
     /// "sis-enable" request in the Sis810 namespace. Its only parameter is the required path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-enable")]
-    public class SisEnable : ONTAPI.NaApi<SisEnableResult> {
+    public class SisEnable : GaldaLor.Ontapi.NaApi<SisEnableResult> {
         
         private string PathField;
         

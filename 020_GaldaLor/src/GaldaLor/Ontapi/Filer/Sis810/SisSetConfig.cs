@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Sis810 {
+    using System = global::System;
     
     
     /// <summary>
@@ -6,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
     /// here; only path is Required.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-set-config")]
-    public class SisSetConfig : ONTAPI.NaApi<SisSetConfigResult> {
+    public class SisSetConfig : GaldaLor.Ontapi.NaApi<SisSetConfigResult> {
         
         private System.Nullable<bool> EnableCompressionField;
         

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Sis810 {
+    using System = global::System;
     
     
     /// <summary>
@@ -6,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
     /// sent only while its Specified field is true.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-start")]
-    public class SisStart : ONTAPI.NaApi<SisStartResult> {
+    public class SisStart : GaldaLor.Ontapi.NaApi<SisStartResult> {
         
         private System.Nullable<bool> DeleteCheckpointField;
         

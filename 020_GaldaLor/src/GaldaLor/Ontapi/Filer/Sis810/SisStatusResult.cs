@@ -1,13 +1,13 @@
-using ONTAPI;
 using System.Xml;
 using System.Xml.Serialization;
 using DataONTAP.Types.Sis;
 namespace GaldaLor.Ontapi.Filer.Sis810 {
+    using System = global::System;
     /// <summary>
     /// The reply carries the status entries.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Sis810.SisStatusResult")]
-    public class SisStatusResult : ONTAPI.ApiResult {
+    public class SisStatusResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.Types.Sis.DenseStatus[] SisObjectField;
         

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.Sis810 {
+    using System = global::System;
     
     
     /// <summary>
     /// Sis810 "sis-stop" adds an optional "all-operations" flag next to the required path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("sis-stop")]
-    public class SisStop : ONTAPI.NaApi<SisStopResult> {
+    public class SisStop : GaldaLor.Ontapi.NaApi<SisStopResult> {
 
         private System.Nullable<bool> AllOperationsField;
 

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Sis820 {
-  using System.Xml.Serialization;
-  using System;
+  using global::System.Xml.Serialization;
+  using global::System;
 
   /// <summary>
   /// Iterate over a list of existing SIS policies on the target filer.

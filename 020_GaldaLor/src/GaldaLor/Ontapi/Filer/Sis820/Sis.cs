@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.Sis820 {
     using DataONTAP.Types.Sis;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <remarks/>

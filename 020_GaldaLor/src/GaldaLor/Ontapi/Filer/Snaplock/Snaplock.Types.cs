@@ -1,13 +1,14 @@
 namespace GaldaLor.Ontapi.Filer.Snaplock {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>
     /// Request that asks for the retention time of a single file given by Path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-get-snaplock-retention-time")]
-    public class FileGetSnaplockRetentionTime : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileGetSnaplockRetentionTimeResult> {
+    public class FileGetSnaplockRetentionTime : GaldaLor.Ontapi.NaApi<FileGetSnaplockRetentionTimeResult> {
         
         private string PathField;
         
@@ -27,7 +28,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock {
     /// Reply that carries the file's retention time.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock.FileGetSnaplockRetentionTimeResult")]
-    public class FileGetSnaplockRetentionTimeResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileGetSnaplockRetentionTimeResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Decimal, not long, because the allowed range below goes up to the unsigned 64-bit
@@ -53,11 +54,11 @@ namespace GaldaLor.Ontapi.Filer.Snaplock {
     /// may handle.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-get-snaplock-retention-time-list-info-max")]
-    public class FileGetSnaplockRetentionTimeListInfoMax : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileGetSnaplockRetentionTimeListInfoMaxResult> {
+    public class FileGetSnaplockRetentionTimeListInfoMax : GaldaLor.Ontapi.NaApi<FileGetSnaplockRetentionTimeListInfoMaxResult> {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock.FileGetSnaplockRetentionTimeListInfoMaxResult")]
-    public class FileGetSnaplockRetentionTimeListInfoMaxResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileGetSnaplockRetentionTimeListInfoMaxResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Decimal so that the full unsigned 64-bit range declared below fits.
@@ -82,7 +83,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock {
     /// when flagged as Specified.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-set-snaplock-retention-time")]
-    public class FileSetSnaplockRetentionTime : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileSetSnaplockRetentionTimeResult> {
+    public class FileSetSnaplockRetentionTime : GaldaLor.Ontapi.NaApi<FileSetSnaplockRetentionTimeResult> {
         
         private string PathField;
         
@@ -122,7 +123,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock.FileSetSnaplockRetentionTimeResult")]
-    public class FileSetSnaplockRetentionTimeResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileSetSnaplockRetentionTimeResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
@@ -130,7 +131,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock {
     /// item. A null array omits the wrapper, and an empty array writes it with no items.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-snaplock-retention-time-list-info")]
-    public class FileSnaplockRetentionTimeListInfo : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileSnaplockRetentionTimeListInfoResult> {
+    public class FileSnaplockRetentionTimeListInfo : GaldaLor.Ontapi.NaApi<FileSnaplockRetentionTimeListInfoResult> {
         
         private DataONTAP.Types.Snaplock.PathnameInfo[] PathnamesField;
         
@@ -148,7 +149,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock.FileSnaplockRetentionTimeListInfoResult")]
-    public class FileSnaplockRetentionTimeListInfoResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileSnaplockRetentionTimeListInfoResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.Types.Snaplock.FileRetentionInfo[] FileRetentionDetailsField;
         

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Snaplock810 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>
@@ -8,7 +9,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// namespaces below keep the two sets apart.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-get-snaplock-retention-time")]
-    public class FileGetSnaplockRetentionTime : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileGetSnaplockRetentionTimeResult> {
+    public class FileGetSnaplockRetentionTime : GaldaLor.Ontapi.NaApi<FileGetSnaplockRetentionTimeResult> {
         
         private string PathField;
         
@@ -25,7 +26,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.FileGetSnaplockRetentionTimeResult")]
-    public class FileGetSnaplockRetentionTimeResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileGetSnaplockRetentionTimeResult : GaldaLor.Ontapi.ApiResult {
         
         private decimal? RetentionTimeField;
         
@@ -43,11 +44,11 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("file-get-snaplock-retention-time-list-info-max")]
-    public class FileGetSnaplockRetentionTimeListInfoMax : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileGetSnaplockRetentionTimeListInfoMaxResult> {
+    public class FileGetSnaplockRetentionTimeListInfoMax : GaldaLor.Ontapi.NaApi<FileGetSnaplockRetentionTimeListInfoMaxResult> {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.FileGetSnaplockRetentionTimeListInfoMaxResult")]
-    public class FileGetSnaplockRetentionTimeListInfoMaxResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileGetSnaplockRetentionTimeListInfoMaxResult : GaldaLor.Ontapi.ApiResult {
         
         private decimal? MaxListEntriesField;
         
@@ -69,7 +70,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// only when its Specified flag is true.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-set-snaplock-retention-time")]
-    public class FileSetSnaplockRetentionTime : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileSetSnaplockRetentionTimeResult> {
+    public class FileSetSnaplockRetentionTime : GaldaLor.Ontapi.NaApi<FileSetSnaplockRetentionTimeResult> {
         
         private string PathField;
         
@@ -130,11 +131,11 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.FileSetSnaplockRetentionTimeResult")]
-    public class FileSetSnaplockRetentionTimeResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileSetSnaplockRetentionTimeResult : GaldaLor.Ontapi.ApiResult {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("file-snaplock-retention-time-list-info")]
-    public class FileSnaplockRetentionTimeListInfo : GaldaLor.Ontapi.Filer.C.Cli.NaApi<FileSnaplockRetentionTimeListInfoResult> {
+    public class FileSnaplockRetentionTimeListInfo : GaldaLor.Ontapi.NaApi<FileSnaplockRetentionTimeListInfoResult> {
         
         private DataONTAP.Types.Snaplock.PathnameInfo[] PathnamesField;
         
@@ -152,7 +153,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.FileSnaplockRetentionTimeListInfoResult")]
-    public class FileSnaplockRetentionTimeListInfoResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class FileSnaplockRetentionTimeListInfoResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.Types.Snaplock.FileRetentionInfo[] FileRetentionDetailsField;
         
@@ -174,7 +175,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// optional.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-download-check")]
-    public class SnaplockDownloadCheck : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockDownloadCheckResult> {
+    public class SnaplockDownloadCheck : GaldaLor.Ontapi.NaApi<SnaplockDownloadCheckResult> {
         
         private string BackupField;
         
@@ -219,14 +220,14 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// This reply type has no fields.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockDownloadCheckResult")]
-    public class SnaplockDownloadCheckResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockDownloadCheckResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
     /// Request that takes only a Required Version string, passed through unparsed.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-download-check-version")]
-    public class SnaplockDownloadCheckVersion : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockDownloadCheckVersionResult> {
+    public class SnaplockDownloadCheckVersion : GaldaLor.Ontapi.NaApi<SnaplockDownloadCheckVersionResult> {
         
         private string VersionField;
         
@@ -243,7 +244,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockDownloadCheckVersionResult")]
-    public class SnaplockDownloadCheckVersionResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockDownloadCheckVersionResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
@@ -251,11 +252,11 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// formatted form.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-get-compliance-clock")]
-    public class SnaplockGetComplianceClock : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockGetComplianceClockResult> {
+    public class SnaplockGetComplianceClock : GaldaLor.Ontapi.NaApi<SnaplockGetComplianceClockResult> {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockGetComplianceClockResult")]
-    public class SnaplockGetComplianceClockResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockGetComplianceClockResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Backing field for the raw clock value. The reply leaves it nullable and not Required.
@@ -290,11 +291,11 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// Request with no parameters. The reply names the log volume.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-get-log-volume")]
-    public class SnaplockGetLogVolume : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockGetLogVolumeResult> {
+    public class SnaplockGetLogVolume : GaldaLor.Ontapi.NaApi<SnaplockGetLogVolumeResult> {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockGetLogVolumeResult")]
-    public class SnaplockGetLogVolumeResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockGetLogVolumeResult : GaldaLor.Ontapi.ApiResult {
         
         private string LogVolumeField;
         
@@ -317,7 +318,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// string.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-get-options")]
-    public class SnaplockGetOptions : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockGetOptionsResult> {
+    public class SnaplockGetOptions : GaldaLor.Ontapi.NaApi<SnaplockGetOptionsResult> {
         
         private string OptionField;
         
@@ -347,7 +348,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockGetOptionsResult")]
-    public class SnaplockGetOptionsResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockGetOptionsResult : GaldaLor.Ontapi.ApiResult {
         
         private string OptionValueField;
         
@@ -367,11 +368,11 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// Request with no parameters. The reply holds a Required system clock record.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-get-system-compliance-clock")]
-    public class SnaplockGetSystemComplianceClock : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockGetSystemComplianceClockResult> {
+    public class SnaplockGetSystemComplianceClock : GaldaLor.Ontapi.NaApi<SnaplockGetSystemComplianceClockResult> {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockGetSystemComplianceClockResult")]
-    public class SnaplockGetSystemComplianceClockResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockGetSystemComplianceClockResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.Types.Snaplock.ComplianceClockInfo SystemComplianceClockField;
         
@@ -392,7 +393,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// clock.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-get-volume-compliance-clock")]
-    public class SnaplockGetVolumeComplianceClock : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockGetVolumeComplianceClockResult> {
+    public class SnaplockGetVolumeComplianceClock : GaldaLor.Ontapi.NaApi<SnaplockGetVolumeComplianceClockResult> {
         
         private string VolumeField;
         
@@ -409,7 +410,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockGetVolumeComplianceClockResult")]
-    public class SnaplockGetVolumeComplianceClockResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockGetVolumeComplianceClockResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.Types.Snaplock.ComplianceClockInfo SystemComplianceClockField;
         
@@ -442,7 +443,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// Both parameters are optional. When one is null, its element is not written.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-log-archive")]
-    public class SnaplockLogArchive : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockLogArchiveResult> {
+    public class SnaplockLogArchive : GaldaLor.Ontapi.NaApi<SnaplockLogArchiveResult> {
         
         private string LogBasenameField;
         
@@ -470,14 +471,14 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockLogArchiveResult")]
-    public class SnaplockLogArchiveResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockLogArchiveResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
     /// Both filters are optional and have the same element names as the archive request.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-log-status-list-info")]
-    public class SnaplockLogStatusListInfo : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnaplockLogStatusListInfoResult> {
+    public class SnaplockLogStatusListInfo : GaldaLor.Ontapi.NaApi<SnaplockLogStatusListInfoResult> {
         
         private string LogBasenameField;
         
@@ -505,7 +506,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snaplock810.SnaplockLogStatusListInfoResult")]
-    public class SnaplockLogStatusListInfoResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnaplockLogStatusListInfoResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Required count, read alongside the details array. Nothing here checks that the count

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Snaplock810 {
+    using System = global::System;
     
     
     /// <summary>
@@ -6,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// SnaplockPrivilegedDeleteFileResult, the type argument of NaApi.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-privileged-delete-file")]
-    public class SnaplockPrivilegedDeleteFile : ONTAPI.NaApi<SnaplockPrivilegedDeleteFileResult> {
+    public class SnaplockPrivilegedDeleteFile : GaldaLor.Ontapi.NaApi<SnaplockPrivilegedDeleteFileResult> {
         
         private System.Nullable<bool> DoItField;
         

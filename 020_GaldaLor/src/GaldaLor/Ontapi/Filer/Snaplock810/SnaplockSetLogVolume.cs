@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Snaplock810 {
+    using System = global::System;
     
     
     /// <summary>
@@ -6,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// optional.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-set-log-volume")]
-    public class SnaplockSetLogVolume : ONTAPI.NaApi<SnaplockSetLogVolumeResult> {
+    public class SnaplockSetLogVolume : GaldaLor.Ontapi.NaApi<SnaplockSetLogVolumeResult> {
         
         private System.Nullable<bool> IsForceField;
         

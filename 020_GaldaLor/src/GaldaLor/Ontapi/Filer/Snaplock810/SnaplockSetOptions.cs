@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Snaplock810 {
+    using System = global::System;
     
     
     /// <summary>
@@ -6,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
     /// "do-it" is optional.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snaplock-set-options")]
-    public class SnaplockSetOptions : ONTAPI.NaApi<SnaplockSetOptionsResult> {
+    public class SnaplockSetOptions : GaldaLor.Ontapi.NaApi<SnaplockSetOptionsResult> {
         
         private System.Nullable<bool> DoItField;
         

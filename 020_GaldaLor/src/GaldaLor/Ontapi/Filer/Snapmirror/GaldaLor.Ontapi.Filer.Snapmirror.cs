@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     
     
     [XmlRoot("address-pair")]

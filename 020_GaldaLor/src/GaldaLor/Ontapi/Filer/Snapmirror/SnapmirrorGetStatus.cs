@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Get SnapMirror status of  given snapmirror location.</para>
     ///</summary>

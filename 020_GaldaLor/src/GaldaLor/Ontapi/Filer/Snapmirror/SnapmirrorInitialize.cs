@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Initialize a SnapMirror "mirror" relationship by transferring initial base copy of the source to the destination.</para>
     ///</summary>

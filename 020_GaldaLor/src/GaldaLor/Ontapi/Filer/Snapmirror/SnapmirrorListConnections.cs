@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapmirror;
     /// <summary>
     ///<para>Lookup IPspace name, if any, for the specified source filer.</para>

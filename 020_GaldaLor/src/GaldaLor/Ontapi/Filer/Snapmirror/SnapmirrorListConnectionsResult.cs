@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror
 {
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
     using DataONTAP.Types.Snapmirror;
     /// <summary>
     ///<para>Lookup IPspace name, if any, for the specified source filer.</para>

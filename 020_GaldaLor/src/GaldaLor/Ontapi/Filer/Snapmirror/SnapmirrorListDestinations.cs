@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapmirror;
     /// <summary>
     ///<para>This API obtains a list of destinations for the given SnapMirror source. If a source is not given then it returns destinations from all the sources in the filer.</para>

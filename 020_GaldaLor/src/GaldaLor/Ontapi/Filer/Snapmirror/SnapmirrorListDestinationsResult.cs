@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror
 {
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
     using DataONTAP.Types.Snapmirror;
     /// <summary>
     ///<para>This API obtains a list of destinations for the given SnapMirror source. If a source is not given then it returns destinations from all the sources in the filer.</para>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Release (remove) all the snapshots, which were created by SnapMirror, when a source volume is deleted and leaves unwanted snapshot locks on the destination volume. This API is deprecated for ONTAP release greater than 6.5.1.</para>
     ///</summary>

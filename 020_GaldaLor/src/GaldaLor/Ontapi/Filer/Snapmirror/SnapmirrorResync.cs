@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror {
+    using System = global::System;
     /// <summary>
     /// Request for the snapmirror-resync call. The same root element is also used by the class of
     /// the same name in the Snapmirror73 namespace, so callers must pick the namespace that matches

@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror {
+    using System = global::System;
     /// <summary>
     /// Request for snapmirror-set-connection. The first address pair and the connection name must
     /// be set; the second pair and the mode are optional.

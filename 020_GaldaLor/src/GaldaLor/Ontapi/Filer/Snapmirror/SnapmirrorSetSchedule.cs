@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror {
+    using System = global::System;
     /// <summary>
     /// Request for snapmirror-set-schedule. Every schedule field and both locations are required.
     /// Only the transfer rate is optional.

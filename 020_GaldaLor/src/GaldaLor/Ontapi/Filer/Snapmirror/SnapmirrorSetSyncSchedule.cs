@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror {
+    using System = global::System;
     /// <summary>
     /// Request for snapmirror-set-sync-schedule. Both locations and the visibility frequency are
     /// required; the ops throttle is optional.

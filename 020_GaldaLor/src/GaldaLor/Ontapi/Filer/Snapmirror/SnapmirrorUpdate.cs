@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror {
+    using System = global::System;
     /// <summary>
     /// Request for snapmirror-update. It has the same field set as resync: only the destination is
     /// required.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -7,7 +8,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     /// the result type that its reply is read into.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-set-connection")]
-    public class SnapmirrorSetConnection : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnapmirrorSetConnectionResult> {
+    public class SnapmirrorSetConnection : GaldaLor.Ontapi.NaApi<SnapmirrorSetConnectionResult> {
         
         /// <summary>
         /// Serialized as the "address-pair1" element. It is the only address pair marked Required.
@@ -78,7 +79,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     /// root mapping distinct for the serializer.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetConnectionResult")]
-    public class SnapmirrorSetConnectionResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnapmirrorSetConnectionResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
@@ -86,7 +87,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     /// through unparsed.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-set-schedule")]
-    public class SnapmirrorSetSchedule : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnapmirrorSetScheduleResult> {
+    public class SnapmirrorSetSchedule : GaldaLor.Ontapi.NaApi<SnapmirrorSetScheduleResult> {
         
         private string ConnectionModeField;
         
@@ -225,7 +226,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetScheduleResult")]
-    public class SnapmirrorSetScheduleResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnapmirrorSetScheduleResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
@@ -233,7 +234,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     /// VisibilityFrequency has no Specified companion.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-set-sync-schedule")]
-    public class SnapmirrorSetSyncSchedule : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnapmirrorSetSyncScheduleResult> {
+    public class SnapmirrorSetSyncSchedule : GaldaLor.Ontapi.NaApi<SnapmirrorSetSyncScheduleResult> {
         
         private string DestinationLocationField;
         
@@ -310,7 +311,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetSyncScheduleResult")]
-    public class SnapmirrorSetSyncScheduleResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnapmirrorSetSyncScheduleResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
@@ -318,7 +319,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     /// flag, unlike the set-schedule and update requests.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-throttle")]
-    public class SnapmirrorThrottle : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnapmirrorThrottleResult> {
+    public class SnapmirrorThrottle : GaldaLor.Ontapi.NaApi<SnapmirrorThrottleResult> {
         
         private string DestinationLocationField;
         
@@ -351,7 +352,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorThrottleResult")]
-    public class SnapmirrorThrottleResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnapmirrorThrottleResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
@@ -359,7 +360,7 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     /// and both snapshot names are optional.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-update")]
-    public class SnapmirrorUpdate : GaldaLor.Ontapi.Filer.C.Cli.NaApi<SnapmirrorUpdateResult> {
+    public class SnapmirrorUpdate : GaldaLor.Ontapi.NaApi<SnapmirrorUpdateResult> {
         
         private string DestinationLocationField;
         
@@ -441,6 +442,6 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorUpdateResult")]
-    public class SnapmirrorUpdateResult : GaldaLor.Ontapi.Filer.C.Cli.ApiResult {
+    public class SnapmirrorUpdateResult : GaldaLor.Ontapi.ApiResult {
     }
 }

@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Break request. The destination location is its single required field.
     /// </summary>

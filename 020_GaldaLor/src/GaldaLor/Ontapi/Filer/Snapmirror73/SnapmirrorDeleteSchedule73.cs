@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Deletes the schedule chosen by the destination location, which is required.
     /// </summary>

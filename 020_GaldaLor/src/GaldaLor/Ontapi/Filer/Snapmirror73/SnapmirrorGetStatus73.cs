@@ -1,6 +1,7 @@
 using DataONTAP.Types.Snapmirror;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Status query. The location is optional; it has no Required mark and may be left null.
     /// </summary>

@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Volume status query. The volume name is required.
     /// </summary>

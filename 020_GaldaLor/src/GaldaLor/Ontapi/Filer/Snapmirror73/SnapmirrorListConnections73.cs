@@ -1,6 +1,7 @@
 using DataONTAP.Types.Snapmirror;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Lists connections. The name filter is optional and may be left null.
     /// </summary>

@@ -1,6 +1,7 @@
 using DataONTAP.Types.Snapmirror;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Lists sync schedules. The destination filter is optional.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Has no parameters; the request is just the empty root element.
     /// </summary>

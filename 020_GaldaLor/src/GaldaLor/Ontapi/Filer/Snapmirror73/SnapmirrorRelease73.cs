@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Release request. Unlike most calls here, both the source and destination locations are
     /// required.

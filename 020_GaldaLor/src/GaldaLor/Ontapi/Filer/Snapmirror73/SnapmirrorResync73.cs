@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
+    using System = global::System;
     /// <summary>
     /// Snapmirror73 version of resync, sharing its root element with the class of the same name in
     /// the Snapmirror namespace. Pick the one that matches the target.

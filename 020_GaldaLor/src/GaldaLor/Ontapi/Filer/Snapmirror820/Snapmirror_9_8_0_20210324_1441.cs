@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Snapmirror820 {
+using System = global::System;
 /// <summary>
 /// Abort request. Every field is optional, and without a destination the abort applies to all
 /// destination volumes, so an unset DestinationLocation widens the effect.

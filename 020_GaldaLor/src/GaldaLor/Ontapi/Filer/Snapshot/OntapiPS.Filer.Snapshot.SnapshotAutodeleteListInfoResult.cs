@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Settings come back as an array of per-option entries, not as typed fields.

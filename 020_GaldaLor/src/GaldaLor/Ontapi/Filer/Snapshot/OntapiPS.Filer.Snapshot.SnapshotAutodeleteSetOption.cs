@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Sets one autodelete option per call; name and value are both plain strings.

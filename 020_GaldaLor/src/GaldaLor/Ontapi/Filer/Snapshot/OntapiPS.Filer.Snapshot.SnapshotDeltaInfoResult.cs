@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Both values are Required numbers and are held as long? so that an absent value reads as

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// The reserve is reported both as a block count and as a percentage.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Restores a byte range of a file from a snapshot; all four inputs are Required.

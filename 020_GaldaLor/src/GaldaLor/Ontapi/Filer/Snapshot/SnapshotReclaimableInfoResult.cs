@@ -1,6 +1,7 @@
 using System;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot{
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot.SnapshotReclaimableInfoResult")]
   public partial class SnapshotReclaimableInfoResult : ApiResult {
     

@@ -1,6 +1,7 @@
 using DataONTAP.Types.Snapshot;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot{
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot.SnapshotReserveListInfoResult")]
   public partial class SnapshotReserveListInfoResult : ApiResult {
     

@@ -1,6 +1,6 @@
-using GaldaLor.Ontapi.Filer.Xml;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-restore-volume")]
   public partial class SnapshotRestoreVolume : NaApi<SnapshotRestoreVolumeResult> {
 

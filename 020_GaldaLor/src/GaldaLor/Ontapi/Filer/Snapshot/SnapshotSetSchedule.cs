@@ -1,7 +1,7 @@
 using System;
-using GaldaLor.Ontapi.Filer.Xml;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-set-schedule")]
   public partial class SnapshotSetSchedule : NaApi<SnapshotSetScheduleResult> {
     

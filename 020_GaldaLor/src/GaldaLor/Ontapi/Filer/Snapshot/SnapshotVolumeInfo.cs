@@ -1,6 +1,6 @@
-using GaldaLor.Ontapi.Filer.Xml;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-volume-info")]
   public partial class SnapshotVolumeInfo : NaApi<SnapshotVolumeInfoResult> {
 

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 using System;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot{
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot.SnapshotVolumeInfoResult")]
   public partial class SnapshotVolumeInfoResult : ApiResult {
     

@@ -1,6 +1,6 @@
-using GaldaLor.Ontapi.Filer.Xml;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73 {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-autodelete-list-info")]
   public partial class SnapshotAutodeleteListInfo : NaApi<SnapshotAutodeleteListInfoResult> {
 

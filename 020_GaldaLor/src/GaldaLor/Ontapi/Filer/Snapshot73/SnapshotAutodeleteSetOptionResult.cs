@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73{
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot73.SnapshotAutodeleteSetOptionResult")]
   public partial class SnapshotAutodeleteSetOptionResult : ApiResult {
     }

@@ -1,7 +1,7 @@
 using System;
-using GaldaLor.Ontapi.Filer.Xml;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73 {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-create")]
   public partial class SnapshotCreate : NaApi<SnapshotCreateResult> {
 

@@ -1,6 +1,6 @@
-using GaldaLor.Ontapi.Filer.Xml;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73 {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-delete")]
   public partial class SnapshotDelete : NaApi<SnapshotDeleteResult> {
 

@@ -1,6 +1,7 @@
 using System;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73{
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot73.SnapshotGetReserveResult")]
   public partial class SnapshotGetReserveResult : ApiResult {
     

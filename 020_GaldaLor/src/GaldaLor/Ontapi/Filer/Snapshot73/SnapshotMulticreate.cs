@@ -1,8 +1,8 @@
 using System;
-using GaldaLor.Ontapi.Filer.Xml;
 using DataONTAP.Types.Snapshot;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73 {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-multicreate")]
   public partial class SnapshotMulticreate : NaApi<SnapshotMulticreateResult> {
 

@@ -1,7 +1,7 @@
-using GaldaLor.Ontapi.Filer.Xml;
 using DataONTAP.Types.Snapshot;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73 {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-multicreate-validate")]
   public partial class SnapshotMulticreateValidate : NaApi<SnapshotMulticreateValidateResult> {
 

@@ -1,6 +1,7 @@
 using DataONTAP.Types.Snapshot;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73{
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapshot73.SnapshotMulticreateValidateResult")]
   public partial class SnapshotMulticreateValidateResult : ApiResult {
     

@@ -1,7 +1,7 @@
 using GaldaLor.Ontapi.Filer.Snapshot;
-using GaldaLor.Ontapi.Filer.Xml;
 
 namespace GaldaLor.Ontapi.Filer.Snapshot73 {
+  using System = global::System;
   [System.Xml.Serialization.XmlRootAttribute("snapshot-reclaimable-info")]
   public partial class SnapshotReclaimableInfo : NaApi<SnapshotReclaimableInfoResult> {
 

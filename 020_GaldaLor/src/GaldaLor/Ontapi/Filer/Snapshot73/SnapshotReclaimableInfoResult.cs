@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Reclaimable space (in bytes) of the given snapshots. Volume FlexClone internal snapshots are not allowed.</para>
     ///</summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Rename an existing snapshot.</para>
     ///</summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapshot;
     /// <summary>
     ///<para>The snapshot-reserve-list-info ZAPI obtains snapshot reserve information for all the volumes specified with the parameter - volume.</para>

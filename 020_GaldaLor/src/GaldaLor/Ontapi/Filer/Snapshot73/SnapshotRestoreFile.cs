@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Given the name of a file in the active file system, restore to the named snapshot.</para>
     ///</summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Restores the filer to a previous state described by the named snapshot. Only the contents of volume named are overwritten.</para>
     ///</summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73
 {
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
     /// <summary>
     ///<para>Instructs the filer to create regular snapshots or change the existing snapshot creation schedule for a specific volume.</para>
     ///</summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapshot73
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     ///<para>Instructs the filer to create regular snapshots or change the existing snapshot creation schedule for a specific volume.</para>
     ///</summary>

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -39,10 +39,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -54,10 +54,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -107,10 +107,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -122,10 +122,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -161,10 +161,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -176,10 +176,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -203,10 +203,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -234,10 +234,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -262,10 +262,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -292,10 +292,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -382,10 +382,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -397,10 +397,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -436,10 +436,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -451,10 +451,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -479,10 +479,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -494,10 +494,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -539,10 +539,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -584,10 +584,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -603,10 +603,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -646,10 +646,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -697,10 +697,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -712,10 +712,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -741,10 +741,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -756,10 +756,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -783,10 +783,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -812,10 +812,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -839,10 +839,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -869,10 +869,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -908,10 +908,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -923,10 +923,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -973,10 +973,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -988,10 +988,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -1006,10 +1006,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -1035,10 +1035,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -1064,10 +1064,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -1079,10 +1079,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 
@@ -1107,10 +1107,10 @@ namespace GaldaLor.Ontapi.Filer.Snapvault
 
 namespace GaldaLor.Ontapi.Filer.Snapvault
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snapvault;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapvault73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request for the snapshot-create call on a vault secondary; the root element name is the call

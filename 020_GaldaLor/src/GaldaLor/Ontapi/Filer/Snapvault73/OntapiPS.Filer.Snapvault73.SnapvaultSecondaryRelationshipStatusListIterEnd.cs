@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapvault73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Closes a status iteration opened by the iter-start call; call it once the paging is

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapvault73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Records is the total available for this iteration; Tag must be passed to iter-next and

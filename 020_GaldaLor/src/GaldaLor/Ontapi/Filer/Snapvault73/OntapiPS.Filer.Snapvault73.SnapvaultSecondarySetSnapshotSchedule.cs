@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapvault73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Sets a snapshot schedule on the secondary; the schedule object carries every setting.

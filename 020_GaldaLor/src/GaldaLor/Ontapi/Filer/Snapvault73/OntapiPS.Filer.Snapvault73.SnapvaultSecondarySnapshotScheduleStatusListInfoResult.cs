@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Snapvault73 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Unlike the schedule list, this status array is marked Required.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -70,9 +70,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -88,9 +88,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -174,9 +174,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -192,9 +192,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -206,9 +206,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -224,9 +224,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -238,9 +238,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -265,9 +265,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -279,9 +279,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 
@@ -306,9 +306,9 @@ namespace GaldaLor.Ontapi.Filer.Snmp
 
 namespace GaldaLor.Ontapi.Filer.Snmp
 {
-    using System.Management.Automation;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.Types.Snmp;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using GaldaLor.Ontapi.XmlCore;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types.Software;
 

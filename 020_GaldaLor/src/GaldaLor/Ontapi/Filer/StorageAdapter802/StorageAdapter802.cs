@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Maps one Fibre Channel adapter to an "adapter-fc-info" element. Properties with a public
@@ -132,7 +133,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
         /// null therefore also drops the element from output.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("cache-line-sz", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=256)]
+        [GaldaLor.Ontapi.Validate.Range(0, 256)]
         public int? CacheLineSz {
             get {
                 return this.CacheLineSzField;
@@ -151,7 +152,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
         /// </summary>
         [GaldaLor.Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("fc-link-rate", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=65535)]
+        [GaldaLor.Ontapi.Validate.Range(0, 65535)]
         public int? FcLinkRate {
             get {
                 return this.FcLinkRateField;
@@ -178,7 +179,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
         /// </summary>
         [GaldaLor.Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("fc-packet-size", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? FcPacketSize {
             get {
                 return this.FcPacketSizeField;
@@ -215,7 +216,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
         /// present, because the Specified flag drops a null value from the XML.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("host-loop-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=125)]
+        [GaldaLor.Ontapi.Validate.Range(0, 125)]
         public int? HostLoopId {
             get {
                 return this.HostLoopIdField;
@@ -228,7 +229,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("host-port-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=125)]
+        [GaldaLor.Ontapi.Validate.Range(0, 125)]
         public string HostPortId {
             get {
                 return this.HostPortIdField;
@@ -706,7 +707,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
         /// </summary>
         [GaldaLor.Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("phy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=3)]
+        [GaldaLor.Ontapi.Validate.Range(0, 3)]
         public int? Phy {
             get {
                 return this.PhyField;

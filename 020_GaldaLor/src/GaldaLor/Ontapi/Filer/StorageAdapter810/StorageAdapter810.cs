@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Describes one adapter BAR entry. Base and size are long because both may reach 4294967295,
@@ -20,7 +21,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
         /// </summary>
         [GaldaLor.Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("bar-base", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? BarBase {
             get {
                 return this.BarBaseField;
@@ -32,7 +33,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
 
         [GaldaLor.Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("bar-size", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? BarSize {
             get {
                 return this.BarSizeField;
@@ -284,7 +285,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
         /// though the int holds it.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("cache-line-sz", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=255)]
+        [GaldaLor.Ontapi.Validate.Range(0, 255)]
         public int? CacheLineSz {
             get {
                 return this.CacheLineSzField;
@@ -299,7 +300,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
 
         [GaldaLor.Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("fc-link-rate", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=65535)]
+        [GaldaLor.Ontapi.Validate.Range(0, 65535)]
         public int? FcLinkRate {
             get {
                 return this.FcLinkRateField;
@@ -325,7 +326,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
         /// </summary>
         [GaldaLor.Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("fc-packet-size", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? FcPacketSize {
             get {
                 return this.FcPacketSizeField;
@@ -361,7 +362,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
         /// Valid loop IDs are 0..125 inclusive, which is 126 values.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("host-loop-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=125)]
+        [GaldaLor.Ontapi.Validate.Range(0, 125)]
         public int? HostLoopId {
             get {
                 return this.HostLoopIdField;
@@ -373,7 +374,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("host-port-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [GaldaLor.Ontapi.Validate.Range(Minimum=0, Maximum=125)]
+        [GaldaLor.Ontapi.Validate.Range(0, 125)]
         public int? HostPortId {
             get {
                 return this.HostPortIdField;

@@ -23,7 +23,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810
 		private string AdapterNameField;
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.StorageAdapter810.StorageAdapterEnableAdapterResult")]
-	public partial class StorageAdapterEnableAdapterResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class StorageAdapterEnableAdapterResult : global::GaldaLor.Ontapi.ApiResult
 	{
 	}
 }

@@ -22,7 +22,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810
 		private string AdapterNameField;
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.StorageAdapter810.StorageAdapterGetAdapterInfoResult")]
-	public partial class StorageAdapterGetAdapterInfoResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class StorageAdapterGetAdapterInfoResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// A single nested object for the named adapter. It is null when "adapter-details" is

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter810
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.StorageAdapter810.StorageAdapterGetAdapterListResult")]
-	public partial class StorageAdapterGetAdapterListResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class StorageAdapterGetAdapterListResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Each "adapter-name-elem" becomes one array element. A wrong item name yields an empty

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System.SystemGetOntapiVersionResult")]
-	public partial class SystemGetOntapiVersionResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetOntapiVersionResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The element name must stay "major-version" to match the reply. The value is nullable so

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System.SystemGetVendorInfoResult")]
-	public partial class SystemGetVendorInfoResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetVendorInfoResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Every vendor field maps one-to-one to a child element of "results" by the exact

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System.SystemGetVersionResult")]
-	public partial class SystemGetVersionResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetVersionResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The single field of this result. It is null if the reply had no "version" element. The

@@ -24,7 +24,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 		private global::DataONTAP.Types.System.ApiListInfo[] ApiListField;
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemApiGetElementsResult")]
-	public partial class SystemApiGetElementsResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemApiGetElementsResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Items are "system-api-entry-info" inside "api-entries". Both names must match the reply

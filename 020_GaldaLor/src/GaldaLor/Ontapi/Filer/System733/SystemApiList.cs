@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemApiListResult")]
-	public partial class SystemApiListResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemApiListResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Each API is a "system-api-info" inside "apis". A wrong name leaves the array empty

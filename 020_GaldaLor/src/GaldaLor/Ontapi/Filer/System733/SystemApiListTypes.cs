@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemApiListTypesResult")]
-	public partial class SystemApiListTypesResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemApiListTypesResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// A mismatched item name skips entries silently.

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemAvailableReplicationTransfersResult")]
-	public partial class SystemAvailableReplicationTransfersResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemAvailableReplicationTransfersResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Each "replication-transfer-info" becomes one array element.

@@ -39,7 +39,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 		private string PrivField;
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemCliResult")]
-	public partial class SystemCliResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemCliResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The raw text of the output.

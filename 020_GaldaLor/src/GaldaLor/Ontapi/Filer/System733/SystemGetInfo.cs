@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemGetInfoResult")]
-	public partial class SystemGetInfoResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetInfoResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// A single nested object, null if "system-info" is absent.

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemGetOntapiVersionResult")]
-	public partial class SystemGetOntapiVersionResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetOntapiVersionResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Nullable so a missing element reads as null, not zero.

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemGetVendorInfoResult")]
-	public partial class SystemGetVendorInfoResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetVendorInfoResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The element names must match the reply exactly. A mismatch leaves the property null.

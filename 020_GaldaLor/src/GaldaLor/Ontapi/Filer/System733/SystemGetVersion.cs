@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemGetVersionResult")]
-	public partial class SystemGetVersionResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetVersionResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Null if "version" is missing. The text is not parsed.

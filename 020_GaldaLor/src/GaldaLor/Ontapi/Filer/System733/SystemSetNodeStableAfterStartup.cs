@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System733
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System733.SystemSetNodeStableAfterStartupResult")]
-	public partial class SystemSetNodeStableAfterStartupResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemSetNodeStableAfterStartupResult : global::GaldaLor.Ontapi.ApiResult
 	{
 	}
 }

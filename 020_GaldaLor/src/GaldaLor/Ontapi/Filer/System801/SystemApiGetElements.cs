@@ -24,7 +24,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 		private global::DataONTAP.Types.System.ApiListInfo[] ApiListField;
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemApiGetElementsResult")]
-	public partial class SystemApiGetElementsResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemApiGetElementsResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The result wrapper is "api-entries" and each item is "system-api-entry-info". With an

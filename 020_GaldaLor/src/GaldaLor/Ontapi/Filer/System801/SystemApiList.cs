@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemApiListResult")]
-	public partial class SystemApiListResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemApiListResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Each API appears as a "system-api-info" inside "apis". Changing either name leaves the

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemApiListTypesResult")]
-	public partial class SystemApiListTypesResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemApiListTypesResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The item name "system-api-type-entry-info" must match the reply, or the entries are

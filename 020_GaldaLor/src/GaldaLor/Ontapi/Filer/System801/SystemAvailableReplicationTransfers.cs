@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemAvailableReplicationTransfersResult")]
-	public partial class SystemAvailableReplicationTransfersResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemAvailableReplicationTransfersResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The wrapper and item names together define the table. One element per

@@ -40,7 +40,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 		private string PrivField;
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemCliResult")]
-	public partial class SystemCliResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemCliResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The raw text of the output, exactly as returned.

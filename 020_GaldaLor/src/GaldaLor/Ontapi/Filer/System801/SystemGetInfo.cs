@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemGetInfoResult")]
-	public partial class SystemGetInfoResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetInfoResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// A single nested object, not an array. It is null if the "system-info" element is absent.

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemGetOntapiVersionResult")]
-	public partial class SystemGetOntapiVersionResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetOntapiVersionResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Nullable so that an absent element gives null instead of zero.

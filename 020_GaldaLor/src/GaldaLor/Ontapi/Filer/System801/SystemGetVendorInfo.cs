@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemGetVendorInfoResult")]
-	public partial class SystemGetVendorInfoResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetVendorInfoResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Each property maps to the child element whose name is in the attribute. A name mismatch

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.System801
 	{
 	}
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.System801.SystemGetVersionResult")]
-	public partial class SystemGetVersionResult : global::GaldaLor.Ontapi.Filer.ApiResult
+	public partial class SystemGetVersionResult : global::GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The only result field. It is null when "version" is missing, and the text is never split

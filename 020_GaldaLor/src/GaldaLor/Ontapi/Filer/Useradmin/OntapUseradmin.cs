@@ -2,7 +2,8 @@ namespace GaldaLor.Ontapi.Filer.Useradmin{
 
 #pragma warning disable CS1591
 
-using System;
+using global::System;
+using System = global::System;
 
     /// <remarks/>
     [global::System.Xml.Serialization.XmlRootAttribute("useradmin-group-info")]

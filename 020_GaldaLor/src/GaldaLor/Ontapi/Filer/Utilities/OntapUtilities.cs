@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Utilities{
+    using System = global::System;
 
 #pragma warning disable CS1591
     /// <remarks/>

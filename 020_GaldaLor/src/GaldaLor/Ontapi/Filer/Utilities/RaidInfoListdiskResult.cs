@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Utilities
 {
+	using System = global::System;
 	/// <summary>
 	/// Every result root is named "results"; the namespace alone tells this type apart from the
 	/// other result classes.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Utilities
 {
+	using System = global::System;
 	/// <summary>
 	/// Takes no input.
 	/// </summary>

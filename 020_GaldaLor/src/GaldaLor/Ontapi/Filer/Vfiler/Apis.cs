@@ -1,7 +1,8 @@
 using GaldaLor.Ontapi.Validate;
 namespace  GaldaLor.Ontapi.Filer.Vfiler
 {
-   using System.Xml.Serialization;
+   using global::System.Xml.Serialization;
+   using System = global::System;
 
    // VfilerGetStatus
    [System.Xml.Serialization.XmlRootAttribute("vfiler-get-status")]

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Both fields are required, and the protocol is a free string with no check against a set of

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// The vfiler is named only by its remote location, not by a plain vfiler string.

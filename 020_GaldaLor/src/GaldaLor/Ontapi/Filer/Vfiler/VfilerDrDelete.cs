@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Both the forced flag and the remote location are required.

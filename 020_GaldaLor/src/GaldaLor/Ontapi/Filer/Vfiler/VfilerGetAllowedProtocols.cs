@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Only the required vfiler name is sent.

@@ -1,7 +1,8 @@
 using GaldaLor.Ontapi.Validate;
 namespace  GaldaLor.Ontapi.Filer.Vfiler73
 {
-   using System.Xml.Serialization;
+   using global::System.Xml.Serialization;
+   using System = global::System;
    
    // VfilerAddIpaddress
    [System.Xml.Serialization.XmlRootAttribute("vfiler-add-ipaddress")]

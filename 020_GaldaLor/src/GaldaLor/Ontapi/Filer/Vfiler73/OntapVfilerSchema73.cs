@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.Vfiler73{
 
 #pragma warning disable CS1591
 
-using System;
+using global::System;
 
     /// <remarks/>
     [global::System.Xml.Serialization.XmlRootAttribute("adminhost")]

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Returns a list of all vfilers on this filer.
 	/// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Takes the authentication username/password and the
 	/// migration method as inputs; then migrates the vfiler.

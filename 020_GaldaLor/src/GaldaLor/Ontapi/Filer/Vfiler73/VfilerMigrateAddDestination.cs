@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Adds the destination information to the /etc/migrate.conf file.  Currently
 	/// FlexClone volumes are not supported in a vfiler migrate operation.

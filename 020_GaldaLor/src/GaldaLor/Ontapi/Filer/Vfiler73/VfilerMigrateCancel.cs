@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Clean-up the changes that have happened on the source and
 	/// destination systems during vfiler migration.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Checks various conditions to see whether the destination
 	/// filer is ready for vfiler migrate. Also checks the snapmover licensing and wafl version on both source and

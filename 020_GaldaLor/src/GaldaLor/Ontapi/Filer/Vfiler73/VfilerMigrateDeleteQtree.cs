@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Deletes the qtree on which the vfiler root volume resides. Use this API when
 	/// 'use-traditional-root-vfiler' option is in the /etc/rc file. This API operation

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Removes a destination filer from the /etc/migrate.conf file.
 	/// </summary>

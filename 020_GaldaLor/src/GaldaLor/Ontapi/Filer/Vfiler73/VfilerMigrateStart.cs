@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Start the vfiler migration.  Can only be run on the destination filer.
 	/// This API will do the following

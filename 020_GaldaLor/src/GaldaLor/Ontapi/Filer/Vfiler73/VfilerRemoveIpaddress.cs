@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Release the Ip address from the vfiler.
 	/// </summary>

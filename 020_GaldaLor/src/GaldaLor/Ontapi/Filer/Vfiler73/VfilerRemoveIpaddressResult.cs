@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Carries no fields; success is signalled only by the call returning without error.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Modifies an existing vfiler (except for the ipaddress and storage resources).
 	/// The ipaddress and storage resources can be changed using the API ' vfiler-add-ipaddress/vfiler-remove-ipaddress and the API ' vfiler-add-storage/vfiler-remove-storage.

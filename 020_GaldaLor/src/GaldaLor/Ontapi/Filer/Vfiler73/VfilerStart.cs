@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Starts a stopped vfiler.
 	/// </summary>

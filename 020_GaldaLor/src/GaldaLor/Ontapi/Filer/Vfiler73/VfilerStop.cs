@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Vfiler73
 {
+	using System = global::System;
 	/// <summary>
 	/// Stops a running vfiler.
 	/// </summary>

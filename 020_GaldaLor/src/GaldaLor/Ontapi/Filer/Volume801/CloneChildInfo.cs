@@ -2,7 +2,8 @@
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     /// Terminate the volume information iteration. Use this API to terminate the volume information iteration started
     /// by ManageOntapi.PerformNaApi.Invoke(new VolumeListInfoIterStart

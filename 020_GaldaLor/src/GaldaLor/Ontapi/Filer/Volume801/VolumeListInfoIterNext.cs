@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     /// Iterate through the volume-list-info-iter. Use this API to iterate through the volume information iteration started
     /// by ManageOntapi.PerformNaApi.Invoke(new VolumeListInfoIterStart

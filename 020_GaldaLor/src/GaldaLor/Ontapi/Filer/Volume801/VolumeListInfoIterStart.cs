@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     ///Create an iterator for the volume information objects. Use this API to create an iterator for the volume information objects.
     /// </summary>

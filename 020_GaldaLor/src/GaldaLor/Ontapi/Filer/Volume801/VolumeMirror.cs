@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary> Mirrors a volume.
     ///This API mirrors a volume. If a file system plex has been taken offline, this API updates and 
     ///brings the file system plex back into mirror consistency.

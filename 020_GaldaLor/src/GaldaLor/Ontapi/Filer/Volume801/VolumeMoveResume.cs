@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     ///Use this API to resume a move operation for a paused flexible volume. To pause the volume move 
     ///operation, call the ManageOntapi.PerformNaApi.Invoke(new VolumeMovePause

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     ///Returns information about the status of one or more volume move operations to allow you 
     ///to monitor a volume move operation for a flexible volume that was started with

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     /// Takes a volume offline, making it unavailable for access.
     /// Use this API to take a volume offline, making it unavailable for access.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     ///Restricts a volume, making it unavailable for access.
     ///Use this API to restrict a volume, making it unavailable for access.

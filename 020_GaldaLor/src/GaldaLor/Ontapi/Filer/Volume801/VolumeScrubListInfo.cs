@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
+    using System = global::System;
     /// <summary>
     /// Returns information about the progress of chkvol scrubbing currently in progress on the specified volume.
     /// </summary> <remarks>Returns information about the progress of chkvol scrubbing currently

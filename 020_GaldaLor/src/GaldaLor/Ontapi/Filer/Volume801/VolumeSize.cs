@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Volume801 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Volume management APIs

@@ -2,8 +2,8 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 {
     using DataONTAP.Types.Volume;
 
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.Volume811 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     // clone-create

@@ -1,15 +1,15 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to the asynchronous rename request. The root element is "results", and each reply type
 	/// gets its own XML namespace so that the serializers for the reply types do not clash.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeRenameAsyncResult")]
-	public class VolumeRenameAsyncResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeRenameAsyncResult : GaldaLor.Ontapi.ApiResult
 	{
 		[XmlElement("result-error-code")]
 		[Range(0, 4294967295) ]

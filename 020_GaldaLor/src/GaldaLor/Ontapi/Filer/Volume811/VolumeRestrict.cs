@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that restricts the volume named by Name. The reply is a VolumeRestrictResult.
 	/// </summary>
 	[XmlRoot("volume-restrict")]
-	public class VolumeRestrict : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeRestrictResult>
+	public class VolumeRestrict : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeRestrictResult>
 	{
 		[XmlElement("cifs-delay")]
 		public System.Nullable<long> CifsDelay

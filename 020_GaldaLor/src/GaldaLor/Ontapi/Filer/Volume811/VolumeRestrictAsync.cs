@@ -1,15 +1,15 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Asynchronous restrict. Unlike VolumeRestrict, it takes "volume-name" rather than "name" and
 	/// has no CIFS delay.
 	/// </summary>
 	[XmlRoot("volume-restrict-async")]
-	public class VolumeRestrictAsync : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeRestrictAsyncResult>
+	public class VolumeRestrictAsync : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeRestrictAsyncResult>
 	{
 		[XmlElement("volume-name")]
 		[Required]

@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to the asynchronous restrict. Its members match the rename reply member for member.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeRestrictAsyncResult")]
-	public class VolumeRestrictAsyncResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeRestrictAsyncResult : GaldaLor.Ontapi.ApiResult
 	{
 		[XmlElement("result-error-code")]
 		[Range(0, 4294967295) ]

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Empty reply for a restrict request. Only the members inherited from ApiResult are carried.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeRestrictResult")]
-	public class VolumeRestrictResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeRestrictResult : GaldaLor.Ontapi.ApiResult
 	{
 	} // end of class VolumeRestrictResult
 } // end of namespace

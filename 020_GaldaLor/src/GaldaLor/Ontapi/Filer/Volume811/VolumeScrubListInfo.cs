@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Lists scrub status. Name is optional, and no Required attribute is shown on it.
 	/// </summary>
 	[XmlRoot("volume-scrub-list-info")]
-	public class VolumeScrubListInfo : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeScrubListInfoResult>
+	public class VolumeScrubListInfo : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeScrubListInfoResult>
 	{
 		[XmlElement("name")]
 		public System.String Name

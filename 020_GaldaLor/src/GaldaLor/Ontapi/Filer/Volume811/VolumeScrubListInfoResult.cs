@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Reply to the scrub list request.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeScrubListInfoResult")]
-	public class VolumeScrubListInfoResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeScrubListInfoResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The details come wrapped in "scrub-details", and each entry is a "scrub-detail-info"

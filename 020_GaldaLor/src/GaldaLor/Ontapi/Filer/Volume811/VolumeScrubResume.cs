@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Resumes a scrub. Name is optional, as no Required attribute is shown on it.
 	/// </summary>
 	[XmlRoot("volume-scrub-resume")]
-	public class VolumeScrubResume : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeScrubResumeResult>
+	public class VolumeScrubResume : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeScrubResumeResult>
 	{
 		[XmlElement("name")]
 		public System.String Name

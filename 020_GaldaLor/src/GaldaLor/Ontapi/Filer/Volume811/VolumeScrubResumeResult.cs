@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Empty reply to a scrub resume request. It carries only the ApiResult members.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeScrubResumeResult")]
-	public class VolumeScrubResumeResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeScrubResumeResult : GaldaLor.Ontapi.ApiResult
 	{
 	} // end of class VolumeScrubResumeResult
 } // end of namespace

@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Starts a scrub. Name is not marked as required.
 	/// </summary>
 	[XmlRoot("volume-scrub-start")]
-	public class VolumeScrubStart : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeScrubStartResult>
+	public class VolumeScrubStart : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeScrubStartResult>
 	{
 		[XmlElement("name")]
 		public System.String Name

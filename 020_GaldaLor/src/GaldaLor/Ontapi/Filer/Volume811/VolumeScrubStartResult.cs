@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Empty reply to a scrub start request. It carries only the ApiResult members.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeScrubStartResult")]
-	public class VolumeScrubStartResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeScrubStartResult : GaldaLor.Ontapi.ApiResult
 	{
 	} // end of class VolumeScrubStartResult
 } // end of namespace

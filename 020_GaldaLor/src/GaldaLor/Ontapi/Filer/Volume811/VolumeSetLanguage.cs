@@ -1,15 +1,15 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Sets a volume's language. Both the language code and the volume are required. Neither has a
 	/// Specified flag, so a null string is simply left out of the XML.
 	/// </summary>
 	[XmlRoot("volume-set-language")]
-	public class VolumeSetLanguage : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSetLanguageResult>
+	public class VolumeSetLanguage : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSetLanguageResult>
 	{
 		[XmlElement("language-code")]
 		[Required]

@@ -1,15 +1,15 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Sets one option on one volume. The name, the value and the volume are all required strings.
 	/// The value is passed as text whatever type the option has.
 	/// </summary>
 	[XmlRoot("volume-set-option")]
-	public class VolumeSetOption : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSetOptionResult>
+	public class VolumeSetOption : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSetOptionResult>
 	{
 		[XmlElement("option-name")]
 		[Required]

@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Sets the file count limit on a volume.
 	/// </summary>
 	[XmlRoot("volume-set-total-files")]
-	public class VolumeSetTotalFiles : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSetTotalFilesResult>
+	public class VolumeSetTotalFiles : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSetTotalFilesResult>
 	{
 		[XmlElement("force")]
 		public System.Nullable<bool> Force

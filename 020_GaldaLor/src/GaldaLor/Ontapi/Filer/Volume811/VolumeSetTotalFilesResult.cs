@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a set-total-files request.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeSetTotalFilesResult")]
-	public class VolumeSetTotalFilesResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeSetTotalFilesResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// This is the total that results, which may differ from the total asked for. It is

@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Resizes a volume. NewSize is an optional string. Only the volume name is required.
 	/// </summary>
 	[XmlRoot("volume-size")]
-	public class VolumeSize : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSizeResult>
+	public class VolumeSize : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSizeResult>
 	{
 		[XmlElement("new-size")]
 		public System.String NewSize

@@ -1,15 +1,15 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Asynchronous resize. It takes "volume-name" where the synchronous form takes "volume".
 	/// NewSize remains optional.
 	/// </summary>
 	[XmlRoot("volume-size-async")]
-	public class VolumeSizeAsync : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSizeAsyncResult>
+	public class VolumeSizeAsync : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSizeAsyncResult>
 	{
 		[XmlElement("new-size")]
 		public System.String NewSize

@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a resize request.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeSizeResult")]
-	public class VolumeSizeResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeSizeResult : GaldaLor.Ontapi.ApiResult
 	{
 		[XmlElement("is-fixed-size-flex-volume")]
 		public System.Nullable<bool> IsFixedSizeFlexVolume

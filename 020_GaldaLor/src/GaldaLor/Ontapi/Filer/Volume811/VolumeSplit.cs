@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Splits a plex off into a new volume. Both the plex and the new volume name are required.
 	/// </summary>
 	[XmlRoot("volume-split")]
-	public class VolumeSplit : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSplitResult>
+	public class VolumeSplit : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeSplitResult>
 	{
 		[XmlElement("new-volume-name")]
 		[Required]

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Empty reply to a split request. It carries only the ApiResult members.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeSplitResult")]
-	public class VolumeSplitResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeSplitResult : GaldaLor.Ontapi.ApiResult
 	{
 	} // end of class VolumeSplitResult
 } // end of namespace

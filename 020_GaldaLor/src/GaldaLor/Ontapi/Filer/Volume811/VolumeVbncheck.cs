@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Requests a block check on a volume.
 	/// </summary>
 	[XmlRoot("volume-vbncheck")]
-	public class VolumeVbncheck : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVbncheckResult>
+	public class VolumeVbncheck : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVbncheckResult>
 	{
 		/// <summary>
 		/// The numbers are wrapped in "vbns", and each item is a "vbn" element. The array is

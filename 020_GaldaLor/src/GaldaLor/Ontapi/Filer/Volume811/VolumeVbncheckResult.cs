@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a block check request.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeVbncheckResult")]
-	public class VolumeVbncheckResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeVbncheckResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The required output-file element holds the result as a file name.

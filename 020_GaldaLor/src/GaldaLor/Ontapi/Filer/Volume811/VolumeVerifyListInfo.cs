@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Lists verify status. The volume is optional, as no Required attribute is shown on it.
 	/// </summary>
 	[XmlRoot("volume-verify-list-info")]
-	public class VolumeVerifyListInfo : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyListInfoResult>
+	public class VolumeVerifyListInfo : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyListInfoResult>
 	{
 		[XmlElement("volume")]
 		public System.String Volume

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Reply to a verify list request.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyListInfoResult")]
-	public class VolumeVerifyListInfoResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeVerifyListInfoResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The entries are wrapped in "verify-details", and each one is a "verify-detail-info"

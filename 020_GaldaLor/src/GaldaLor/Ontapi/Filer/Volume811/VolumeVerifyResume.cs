@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Resumes a verify. The volume is not marked as required.
 	/// </summary>
 	[XmlRoot("volume-verify-resume")]
-	public class VolumeVerifyResume : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyResumeResult>
+	public class VolumeVerifyResume : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyResumeResult>
 	{
 		[XmlElement("volume")]
 		public System.String Volume

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Empty reply to a verify resume request. It carries only the ApiResult members.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyResumeResult")]
-	public class VolumeVerifyResumeResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeVerifyResumeResult : GaldaLor.Ontapi.ApiResult
 	{
 	} // end of class VolumeVerifyResumeResult
 } // end of namespace

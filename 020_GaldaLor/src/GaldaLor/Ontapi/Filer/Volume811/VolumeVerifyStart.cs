@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Starts a verify. Every member is optional.
 	/// </summary>
 	[XmlRoot("volume-verify-start")]
-	public class VolumeVerifyStart : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyStartResult>
+	public class VolumeVerifyStart : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifyStartResult>
 	{
 		[XmlElement("fix-plex")]
 		public System.Nullable<long> FixPlex

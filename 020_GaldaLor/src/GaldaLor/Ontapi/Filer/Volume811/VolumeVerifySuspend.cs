@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Suspends a verify. The volume is not marked as required.
 	/// </summary>
 	[XmlRoot("volume-verify-suspend")]
-	public class VolumeVerifySuspend : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifySuspendResult>
+	public class VolumeVerifySuspend : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeVerifySuspendResult>
 	{
 		[XmlElement("volume")]
 		public System.String Volume

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Empty reply to a verify suspend request. It carries only the ApiResult members.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeVerifySuspendResult")]
-	public class VolumeVerifySuspendResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeVerifySuspendResult : GaldaLor.Ontapi.ApiResult
 	{
 	} // end of class VolumeVerifySuspendResult
 } // end of namespace

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
@@ -7,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.Volume811
 	/// Filesystem info request. It takes no parameters, so the root element is sent empty.
 	/// </summary>
 	[XmlRoot("volume-wafl-info")]
-	public class VolumeWaflInfo : GaldaLor.Ontapi.Transport.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeWaflInfoResult>
+	public class VolumeWaflInfo : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.Volume811.VolumeWaflInfoResult>
 	{
 	} // end of class VolumeWaflInfo
 } // end of namespace

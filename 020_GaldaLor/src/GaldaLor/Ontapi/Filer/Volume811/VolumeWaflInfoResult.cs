@@ -1,14 +1,14 @@
 using System ;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Transport;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Volume811
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a filesystem info request. All four members are required.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.Volume811.VolumeWaflInfoResult")]
-	public class VolumeWaflInfoResult : GaldaLor.Ontapi.Filer.Volume811.ApiResult
+	public class VolumeWaflInfoResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// The checksum types and disk types each arrive as a single string, not as a list.

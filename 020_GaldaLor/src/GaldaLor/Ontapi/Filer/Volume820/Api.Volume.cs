@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -38,7 +38,8 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -121,7 +122,8 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
     using DataONTAP.Types.Volume;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -194,7 +196,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -240,7 +242,8 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -341,7 +344,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -432,7 +435,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -459,7 +462,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
     using DataONTAP.Types.Volume;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -539,7 +542,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -605,7 +608,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -659,7 +662,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
     using DataONTAP.Types.Volume;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -723,7 +726,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -769,7 +772,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -785,7 +788,8 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>
@@ -917,7 +921,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -933,7 +937,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -990,7 +994,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -1021,7 +1025,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -1066,7 +1070,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -1082,7 +1086,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>
@@ -1102,7 +1106,8 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 
 namespace GaldaLor.Ontapi.Filer.Volume820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Volume820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reply root for the clone-split-stop call. It has no members, so nothing beyond what

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Volume820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reply to volume-create. Its namespace is the full class name, like the other result roots.

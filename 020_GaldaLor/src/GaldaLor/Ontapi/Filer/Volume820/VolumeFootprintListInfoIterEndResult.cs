@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Volume820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Empty reply root for iter-end.

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using GaldaLor.Common;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Consistency;
 

@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.Wafl802 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
-	using GaldaLor.Ontapi.Parser;
 	using GaldaLor.Ontapi.Validate;
 
 	/// <summary>

@@ -1,14 +1,15 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// Request that turns automatic deletion of one clone on or off.
     /// </summary>
     [XmlRoot("clone-autodelete")]
-    public class CloneAutodelete : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneAutodeleteResult> {
+    public class CloneAutodelete : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneAutodeleteResult> {
         
         private string ClonePathField;
         
@@ -35,7 +36,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("clone-path")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string ClonePath {
             get {
                 return this.ClonePathField;
@@ -49,7 +50,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("enable")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public System.Nullable<bool> Enable {
             get {
                 return this.EnableField;
@@ -89,16 +90,16 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply: success carries no data beyond the base result.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneAutodeleteResult")]
-    public class CloneAutodeleteResult : GaldaLor.Lordador.ApiResult {
+    public class CloneAutodeleteResult : GaldaLor.Ontapi.ApiResult {
     }
 }

@@ -1,14 +1,15 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// Request to create a clone from a source path inside a required volume.
     /// </summary>
     [XmlRoot("clone-create")]
-    public class CloneCreate : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneCreateResult> {
+    public class CloneCreate : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneCreateResult> {
         
         /// <summary>
         /// Each nullable flag below has a Specified partner set in its setter, so only values
@@ -26,7 +27,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         /// Optional list of block ranges; each range is written as a block-range element under
         /// block-ranges.
         /// </summary>
-        private ValriVik.C.Types.Clone.BlockRange[] BlockRangesField;
+        private DataONTAP.C.Types.Clone.BlockRange[] BlockRangesField;
         
         private System.Nullable<bool> DestinationExistsField;
         
@@ -116,7 +117,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("block-ranges")]
         [XmlArrayItem("block-range")]
-        public ValriVik.C.Types.Clone.BlockRange[] BlockRanges {
+        public DataONTAP.C.Types.Clone.BlockRange[] BlockRanges {
             get {
                 return this.BlockRangesField;
             }
@@ -224,7 +225,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("source-path")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string SourcePath {
             get {
                 return this.SourcePathField;
@@ -265,7 +266,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("volume")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Volume {
             get {
                 return this.VolumeField;
@@ -276,16 +277,16 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply: creation returns no data of its own.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneCreateResult")]
-    public class CloneCreateResult : GaldaLor.Lordador.ApiResult {
+    public class CloneCreateResult : GaldaLor.Ontapi.ApiResult {
     }
 }

@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request to add file extensions to a volume's clone deletion settings.
     /// </summary>
     [XmlRoot("clone-deletion-add-extension")]
-    public class CloneDeletionAddExtension : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionAddExtensionResult> {
+    public class CloneDeletionAddExtension : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneDeletionAddExtensionResult> {
         
         /// <summary>
         /// Required; sent as a single string, not an array.
@@ -20,7 +20,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("extensions")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Extensions {
             get {
                 return this.ExtensionsField;
@@ -34,7 +34,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("volume")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Volume {
             get {
                 return this.VolumeField;
@@ -45,15 +45,15 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply with no payload.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionAddExtensionResult")]
-    public class CloneDeletionAddExtensionResult : GaldaLor.Lordador.ApiResult {
+    public class CloneDeletionAddExtensionResult : GaldaLor.Ontapi.ApiResult {
     }
 }

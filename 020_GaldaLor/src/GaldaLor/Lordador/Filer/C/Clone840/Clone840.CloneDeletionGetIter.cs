@@ -1,7 +1,8 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
@@ -9,12 +10,12 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
     /// the other get-iter requests.
     /// </summary>
     [XmlRoot("clone-deletion-get-iter")]
-    public class CloneDeletionGetIter : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionGetIterResult> {
+    public class CloneDeletionGetIter : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneDeletionGetIterResult> {
         
         /// <summary>
         /// Attribute template; only the fields present are asked for in each record.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneDeletionInfo[] DesiredAttributesField;
+        private DataONTAP.C.Types.Clone.CloneDeletionInfo[] DesiredAttributesField;
         
         /// <summary>
         /// At least 1 and at most 4294967295 when set; null omits the element.
@@ -30,7 +31,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         /// <summary>
         /// Filter template matched against deletion records.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneDeletionInfo[] QueryField;
+        private DataONTAP.C.Types.Clone.CloneDeletionInfo[] QueryField;
         
         /// <summary>
         /// Cursor from the prior page's NextTag; null starts from the first page.
@@ -42,7 +43,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("desired-attributes")]
         [XmlArrayItem("clone-deletion-info")]
-        public ValriVik.C.Types.Clone.CloneDeletionInfo[] DesiredAttributes {
+        public DataONTAP.C.Types.Clone.CloneDeletionInfo[] DesiredAttributes {
             get {
                 return this.DesiredAttributesField;
             }
@@ -55,7 +56,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("max-records")]
-        [GaldaLor.Lordador.Validate.Range(1, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public System.Nullable<long> MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -72,7 +73,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("query")]
         [XmlArrayItem("clone-deletion-info")]
-        public ValriVik.C.Types.Clone.CloneDeletionInfo[] Query {
+        public DataONTAP.C.Types.Clone.CloneDeletionInfo[] Query {
             get {
                 return this.QueryField;
             }
@@ -95,19 +96,20 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// One page of clone deletion records.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionGetIterResult")]
-    public class CloneDeletionGetIterResult : GaldaLor.Lordador.ApiResult {
+    public class CloneDeletionGetIterResult : GaldaLor.Ontapi.ApiResult {
         
-        private ValriVik.C.Types.Clone.CloneDeletionInfo[] AttributesListField;
+        private DataONTAP.C.Types.Clone.CloneDeletionInfo[] AttributesListField;
         
         /// <summary>
         /// Continuation cursor; its absence marks the last page.
@@ -124,7 +126,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("attributes-list")]
         [XmlArrayItem("clone-deletion-info")]
-        public ValriVik.C.Types.Clone.CloneDeletionInfo[] AttributesList {
+        public DataONTAP.C.Types.Clone.CloneDeletionInfo[] AttributesList {
             get {
                 return this.AttributesListField;
             }
@@ -150,8 +152,8 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("num-records")]
-        [GaldaLor.Lordador.Validate.Required()]
-        [GaldaLor.Lordador.Validate.Range(0, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> NumRecords {
             get {
                 return this.NumRecordsField;

@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request setting the minimum size for clone deletion on a volume.
     /// </summary>
     [XmlRoot("clone-deletion-minimum-size")]
-    public class CloneDeletionMinimumSize : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionMinimumSizeResult> {
+    public class CloneDeletionMinimumSize : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneDeletionMinimumSizeResult> {
         
         /// <summary>
         /// Required and held as a string, so it is passed through as written without numeric checks
@@ -21,7 +21,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("minimum-size")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string MinimumSize {
             get {
                 return this.MinimumSizeField;
@@ -35,7 +35,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("volume")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Volume {
             get {
                 return this.VolumeField;
@@ -46,15 +46,15 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionMinimumSizeResult")]
-    public class CloneDeletionMinimumSizeResult : GaldaLor.Lordador.ApiResult {
+    public class CloneDeletionMinimumSizeResult : GaldaLor.Ontapi.ApiResult {
     }
 }

@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request to remove extensions from a volume's clone deletion settings.
     /// </summary>
     [XmlRoot("clone-deletion-remove-extension")]
-    public class CloneDeletionRemoveExtension : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionRemoveExtensionResult> {
+    public class CloneDeletionRemoveExtension : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneDeletionRemoveExtensionResult> {
         
         /// <summary>
         /// Optional here, unlike the add request where extensions are required.
@@ -33,7 +33,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("volume")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Volume {
             get {
                 return this.VolumeField;
@@ -44,15 +44,15 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneDeletionRemoveExtensionResult")]
-    public class CloneDeletionRemoveExtensionResult : GaldaLor.Lordador.ApiResult {
+    public class CloneDeletionRemoveExtensionResult : GaldaLor.Ontapi.ApiResult {
     }
 }

@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request to enable splitting for the clone at the given path.
     /// </summary>
     [XmlRoot("clone-split-enable")]
-    public class CloneSplitEnable : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneSplitEnableResult> {
+    public class CloneSplitEnable : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneSplitEnableResult> {
         
         private string ClonePathField;
 
@@ -15,7 +15,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("clone-path")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string ClonePath {
             get {
                 return this.ClonePathField;
@@ -26,15 +26,15 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply with no payload.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneSplitEnableResult")]
-    public class CloneSplitEnableResult : GaldaLor.Lordador.ApiResult {
+    public class CloneSplitEnableResult : GaldaLor.Ontapi.ApiResult {
     }
 }

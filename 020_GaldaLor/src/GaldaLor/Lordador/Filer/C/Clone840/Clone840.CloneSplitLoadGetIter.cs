@@ -1,19 +1,20 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// Paged read of split load data per record.
     /// </summary>
     [XmlRoot("clone-split-load-get-iter")]
-    public class CloneSplitLoadGetIter : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneSplitLoadGetIterResult> {
+    public class CloneSplitLoadGetIter : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneSplitLoadGetIterResult> {
         
         /// <summary>
         /// Attribute template limiting the fields returned.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneSplitLoadInfo[] DesiredAttributesField;
+        private DataONTAP.C.Types.Clone.CloneSplitLoadInfo[] DesiredAttributesField;
         
         /// <summary>
         /// When set, 1 to 4294967295.
@@ -29,7 +30,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         /// <summary>
         /// Filter records matched on the other side.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneSplitLoadInfo[] QueryField;
+        private DataONTAP.C.Types.Clone.CloneSplitLoadInfo[] QueryField;
         
         /// <summary>
         /// Paging cursor from the previous NextTag.
@@ -41,7 +42,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("desired-attributes")]
         [XmlArrayItem("clone-split-load-info")]
-        public ValriVik.C.Types.Clone.CloneSplitLoadInfo[] DesiredAttributes {
+        public DataONTAP.C.Types.Clone.CloneSplitLoadInfo[] DesiredAttributes {
             get {
                 return this.DesiredAttributesField;
             }
@@ -54,7 +55,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("max-records")]
-        [GaldaLor.Lordador.Validate.Range(1, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public System.Nullable<long> MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -71,7 +72,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("query")]
         [XmlArrayItem("clone-split-load-info")]
-        public ValriVik.C.Types.Clone.CloneSplitLoadInfo[] Query {
+        public DataONTAP.C.Types.Clone.CloneSplitLoadInfo[] Query {
             get {
                 return this.QueryField;
             }
@@ -94,19 +95,20 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// One page of split load records.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneSplitLoadGetIterResult")]
-    public class CloneSplitLoadGetIterResult : GaldaLor.Lordador.ApiResult {
+    public class CloneSplitLoadGetIterResult : GaldaLor.Ontapi.ApiResult {
         
-        private ValriVik.C.Types.Clone.CloneSplitLoadInfo[] AttributesListField;
+        private DataONTAP.C.Types.Clone.CloneSplitLoadInfo[] AttributesListField;
         
         /// <summary>
         /// Cursor for the next page; absent on the final page.
@@ -123,7 +125,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("attributes-list")]
         [XmlArrayItem("clone-split-load-info")]
-        public ValriVik.C.Types.Clone.CloneSplitLoadInfo[] AttributesList {
+        public DataONTAP.C.Types.Clone.CloneSplitLoadInfo[] AttributesList {
             get {
                 return this.AttributesListField;
             }
@@ -149,8 +151,8 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("num-records")]
-        [GaldaLor.Lordador.Validate.Required()]
-        [GaldaLor.Lordador.Validate.Range(0, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> NumRecords {
             get {
                 return this.NumRecordsField;

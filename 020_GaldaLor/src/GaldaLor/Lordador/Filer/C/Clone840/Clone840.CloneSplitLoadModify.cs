@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request that sets the split load limit of one node.
     /// </summary>
     [XmlRoot("clone-split-load-modify")]
-    public class CloneSplitLoadModify : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneSplitLoadModifyResult> {
+    public class CloneSplitLoadModify : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneSplitLoadModifyResult> {
         
         /// <summary>
         /// Plain long with no Specified flag, so it is always sent; an unset value goes out as 0.
@@ -20,7 +20,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("max-split-load")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public long MaxSplitLoad {
             get {
                 return this.MaxSplitLoadField;
@@ -34,7 +34,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("node")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Node {
             get {
                 return this.NodeField;
@@ -45,15 +45,15 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneSplitLoadModifyResult")]
-    public class CloneSplitLoadModifyResult : GaldaLor.Lordador.ApiResult {
+    public class CloneSplitLoadModifyResult : GaldaLor.Ontapi.ApiResult {
     }
 }

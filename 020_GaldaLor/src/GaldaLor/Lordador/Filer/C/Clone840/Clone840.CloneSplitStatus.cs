@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request for the split status of a volume.
     /// </summary>
     [XmlRoot("clone-split-status")]
-    public class CloneSplitStatus : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneSplitStatusResult> {
+    public class CloneSplitStatus : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneSplitStatusResult> {
         
         private string VolumeNameField;
 
@@ -15,7 +15,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("volume-name")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string VolumeName {
             get {
                 return this.VolumeNameField;
@@ -26,28 +26,28 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Reply holding the split details.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneSplitStatusResult")]
-    public class CloneSplitStatusResult : GaldaLor.Lordador.ApiResult {
+    public class CloneSplitStatusResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Required in the reply.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneSplitInfo CloneSplitInfoField;
+        private DataONTAP.C.Types.Clone.CloneSplitInfo CloneSplitInfoField;
 
         /// <summary>
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("clone-split-info")]
-        [GaldaLor.Lordador.Validate.Required()]
-        public ValriVik.C.Types.Clone.CloneSplitInfo CloneSplitInfo {
+        [GaldaLor.Ontapi.Validate.Required()]
+        public DataONTAP.C.Types.Clone.CloneSplitInfo CloneSplitInfo {
             get {
                 return this.CloneSplitInfoField;
             }

@@ -1,14 +1,15 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// Request to create a clone token on a node.
     /// </summary>
     [XmlRoot("clone-token-create")]
-    public class CloneTokenCreate : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneTokenCreateResult> {
+    public class CloneTokenCreate : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneTokenCreateResult> {
         
         /// <summary>
         /// Optional; it has a Specified partner, so null omits expiry-limit.
@@ -47,7 +48,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("node")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Node {
             get {
                 return this.NodeField;
@@ -61,7 +62,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("reserve-size")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public long ReserveSize {
             get {
                 return this.ReserveSizeField;
@@ -72,17 +73,17 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Reply carrying the new token identifier.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneTokenCreateResult")]
-    public class CloneTokenCreateResult : GaldaLor.Lordador.ApiResult {
+    public class CloneTokenCreateResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Required; this value can be passed as TokenUuid in clone create, get and delete
@@ -94,7 +95,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("token-uuid")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string TokenUuid {
             get {
                 return this.TokenUuidField;

@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request to delete a clone token on a node.
     /// </summary>
     [XmlRoot("clone-token-delete")]
-    public class CloneTokenDelete : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneTokenDeleteResult> {
+    public class CloneTokenDelete : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneTokenDeleteResult> {
         
         private string NodeField;
         
@@ -20,7 +20,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("node")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Node {
             get {
                 return this.NodeField;
@@ -44,15 +44,15 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Empty reply.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneTokenDeleteResult")]
-    public class CloneTokenDeleteResult : GaldaLor.Lordador.ApiResult {
+    public class CloneTokenDeleteResult : GaldaLor.Ontapi.ApiResult {
     }
 }

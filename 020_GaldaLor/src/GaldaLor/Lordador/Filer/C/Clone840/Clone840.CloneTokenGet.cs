@@ -1,13 +1,13 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Request for one token's details; both node and token are required.
     /// </summary>
     [XmlRoot("clone-token-get")]
-    public class CloneTokenGet : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneTokenGetResult> {
+    public class CloneTokenGet : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneTokenGetResult> {
         
         private string NodeField;
         
@@ -17,7 +17,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("node")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Node {
             get {
                 return this.NodeField;
@@ -31,7 +31,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("token-uuid")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string TokenUuid {
             get {
                 return this.TokenUuidField;
@@ -42,28 +42,28 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     
     
     /// <summary>
     /// Reply holding the token details.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneTokenGetResult")]
-    public class CloneTokenGetResult : GaldaLor.Lordador.ApiResult {
+    public class CloneTokenGetResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Required in every reply.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneTokenInfo CloneTokenInfoField;
+        private DataONTAP.C.Types.Clone.CloneTokenInfo CloneTokenInfoField;
 
         /// <summary>
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("clone-token-info")]
-        [GaldaLor.Lordador.Validate.Required()]
-        public ValriVik.C.Types.Clone.CloneTokenInfo CloneTokenInfo {
+        [GaldaLor.Ontapi.Validate.Required()]
+        public DataONTAP.C.Types.Clone.CloneTokenInfo CloneTokenInfo {
             get {
                 return this.CloneTokenInfoField;
             }

@@ -1,19 +1,20 @@
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// Paged read of clone tokens; unlike the other get-iter requests it also needs a node.
     /// </summary>
     [XmlRoot("clone-token-get-iter")]
-    public class CloneTokenGetIter : NaApi<GaldaLor.Lordador.Filer.C.Clone840.CloneTokenGetIterResult> {
+    public class CloneTokenGetIter : NaApi<GaldaLor.Ontapi.Filer.C.Clone840.CloneTokenGetIterResult> {
         
         /// <summary>
         /// Attribute template for the returned token records.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneTokenInfo[] DesiredAttributesField;
+        private DataONTAP.C.Types.Clone.CloneTokenInfo[] DesiredAttributesField;
         
         /// <summary>
         /// 1 to 4294967295 when set; null drops it.
@@ -34,7 +35,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         /// <summary>
         /// Filter template for tokens.
         /// </summary>
-        private ValriVik.C.Types.Clone.CloneTokenInfo[] QueryField;
+        private DataONTAP.C.Types.Clone.CloneTokenInfo[] QueryField;
         
         /// <summary>
         /// Cursor taken from the previous NextTag.
@@ -46,7 +47,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("desired-attributes")]
         [XmlArrayItem("clone-token-info")]
-        public ValriVik.C.Types.Clone.CloneTokenInfo[] DesiredAttributes {
+        public DataONTAP.C.Types.Clone.CloneTokenInfo[] DesiredAttributes {
             get {
                 return this.DesiredAttributesField;
             }
@@ -59,7 +60,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("max-records")]
-        [GaldaLor.Lordador.Validate.Range(1, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public System.Nullable<long> MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -75,7 +76,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("node")]
-        [GaldaLor.Lordador.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Required()]
         public string Node {
             get {
                 return this.NodeField;
@@ -90,7 +91,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("query")]
         [XmlArrayItem("clone-token-info")]
-        public ValriVik.C.Types.Clone.CloneTokenInfo[] Query {
+        public DataONTAP.C.Types.Clone.CloneTokenInfo[] Query {
             get {
                 return this.QueryField;
             }
@@ -113,19 +114,20 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.Clone840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.Clone840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
     /// One page of token records.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.Clone840.CloneTokenGetIterResult")]
-    public class CloneTokenGetIterResult : GaldaLor.Lordador.ApiResult {
+    public class CloneTokenGetIterResult : GaldaLor.Ontapi.ApiResult {
         
-        private ValriVik.C.Types.Clone.CloneTokenInfo[] AttributesListField;
+        private DataONTAP.C.Types.Clone.CloneTokenInfo[] AttributesListField;
         
         /// <summary>
         /// Cursor for the following page; absent at the end.
@@ -142,7 +144,7 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///</summary>
         [XmlArray("attributes-list")]
         [XmlArrayItem("clone-token-info")]
-        public ValriVik.C.Types.Clone.CloneTokenInfo[] AttributesList {
+        public DataONTAP.C.Types.Clone.CloneTokenInfo[] AttributesList {
             get {
                 return this.AttributesListField;
             }
@@ -168,8 +170,8 @@ namespace GaldaLor.Lordador.Filer.C.Clone840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("num-records")]
-        [GaldaLor.Lordador.Validate.Required()]
-        [GaldaLor.Lordador.Validate.Range(0, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> NumRecords {
             get {
                 return this.NumRecordsField;

@@ -1,7 +1,8 @@
-namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
@@ -9,13 +10,13 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
     /// deserialized into the matching result class named as the type argument.
     /// </summary>
     [XmlRoot("ha-interconnect-viif-channel-memory-statistics-get-iter")]
-    public class HaInterconnectViifChannelMemoryStatisticsGetIter : NaApi<GaldaLor.Lordador.Filer.C.HaInterconnect840.HaInterconnectViifChannelMemoryStatisticsGetIterResult> {
+    public class HaInterconnectViifChannelMemoryStatisticsGetIter : NaApi<GaldaLor.Ontapi.Filer.C.HaInterconnect840.HaInterconnectViifChannelMemoryStatisticsGetIterResult> {
         
         /// <summary>
         /// Template of fields to return; each array item is written as its own element under
         /// desired-attributes.
         /// </summary>
-        private ValriVik.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] DesiredAttributesField;
+        private DataONTAP.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] DesiredAttributesField;
         
         /// <summary>
         /// Nullable so an unset limit can be told apart from a real value and left out of the
@@ -32,7 +33,7 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
         /// <summary>
         /// Filter records; left null, the query element is not written at all.
         /// </summary>
-        private ValriVik.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] QueryField;
+        private DataONTAP.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] QueryField;
         
         /// <summary>
         /// Paging cursor: pass the NextTag of the previous result to fetch the following page.
@@ -44,7 +45,7 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
         ///</summary>
         [XmlArray("desired-attributes")]
         [XmlArrayItem("ha-interconnect-viif-channel-memory-statistics")]
-        public ValriVik.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] DesiredAttributes {
+        public DataONTAP.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] DesiredAttributes {
             get {
                 return this.DesiredAttributesField;
             }
@@ -57,7 +58,7 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("max-records")]
-        [GaldaLor.Lordador.Validate.Range(1, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public System.Nullable<long> MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -75,7 +76,7 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
         ///</summary>
         [XmlArray("query")]
         [XmlArrayItem("ha-interconnect-viif-channel-memory-statistics")]
-        public ValriVik.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] Query {
+        public DataONTAP.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] Query {
             get {
                 return this.QueryField;
             }
@@ -98,10 +99,11 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
         }
     }
 }
-namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840 {
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
     
     
     /// <summary>
@@ -109,12 +111,12 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
     /// is told apart even though all share the "results" root.
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Lordador.Filer.C.HaInterconnect840.HaInterconnectViifChannelMemoryStatisticsGetIterResult")]
-    public class HaInterconnectViifChannelMemoryStatisticsGetIterResult : GaldaLor.Lordador.ApiResult {
+    public class HaInterconnectViifChannelMemoryStatisticsGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// One page of records; may be null when the page holds none.
         /// </summary>
-        private ValriVik.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] AttributesListField;
+        private DataONTAP.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] AttributesListField;
         
         /// <summary>
         /// Cursor for the next page; absence ends the paging loop.
@@ -132,7 +134,7 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
         ///</summary>
         [XmlArray("attributes-list")]
         [XmlArrayItem("ha-interconnect-viif-channel-memory-statistics")]
-        public ValriVik.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] AttributesList {
+        public DataONTAP.C.Types.HaInterconnect.HaInterconnectViifChannelMemoryStatistics[] AttributesList {
             get {
                 return this.AttributesListField;
             }
@@ -158,8 +160,8 @@ namespace GaldaLor.Lordador.Filer.C.HaInterconnect840 {
         ///The System.Xml.Serialization.XmlElementAttribute property
         ///</summary>
         [XmlElement("num-records")]
-        [GaldaLor.Lordador.Validate.Required()]
-        [GaldaLor.Lordador.Validate.Range(0, 4294967295)]
+        [GaldaLor.Ontapi.Validate.Required()]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> NumRecords {
             get {
                 return this.NumRecordsField;

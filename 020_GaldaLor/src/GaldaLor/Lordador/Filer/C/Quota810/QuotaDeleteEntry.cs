@@ -1,9 +1,9 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using GaldaLor.Lordador;
-using GaldaLor.Lordador.Validate;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
 
-namespace GaldaLor.Lordador.Filer.C.Quota810 {
+namespace GaldaLor.Ontapi.Filer.C.Quota810 {
     /// <summary>
     /// Request that deletes the quota entry matched by the same four required keys used when adding
     /// it.

@@ -1,11 +1,11 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using GaldaLor.Lordador;
-using GaldaLor.Lordador.Validate;
-using ValriVik.C.Types.Quota;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Quota;
 
-namespace GaldaLor.Lordador.Filer.C.Quota810 {
+namespace GaldaLor.Ontapi.Filer.C.Quota810 {
     /// <summary>
     /// Fetches one page of quota entries. Pass the NextTag from the previous result in Tag to
     /// continue; leave Tag null for the first page.

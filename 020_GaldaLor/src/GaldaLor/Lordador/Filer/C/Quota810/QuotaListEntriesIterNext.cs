@@ -1,11 +1,11 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using GaldaLor.Lordador;
-using GaldaLor.Lordador.Validate;
-using ValriVik.C.Types.Quota;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Quota;
 
-namespace GaldaLor.Lordador.Filer.C.Quota810 {
+namespace GaldaLor.Ontapi.Filer.C.Quota810 {
     /// <summary>
     /// Pulls the next batch from a session opened by the start call. Both the tag and Maximum are
     /// required.

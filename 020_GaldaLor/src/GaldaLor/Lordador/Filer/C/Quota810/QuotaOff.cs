@@ -1,10 +1,10 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using GaldaLor.Lordador;
-using GaldaLor.Lordador.Validate;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
 
-namespace GaldaLor.Lordador.Filer.C.Quota810 {
+namespace GaldaLor.Ontapi.Filer.C.Quota810 {
     /// <summary>
     /// Turns quotas off for one volume. The volume is required.
     /// </summary>

@@ -1,10 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using GaldaLor.Lordador;
-using GaldaLor.Lordador.Validate;
-using ValriVik.C.Types.Quota;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Quota;
 
-namespace GaldaLor.Lordador.Filer.C.Quota810 {
+namespace GaldaLor.Ontapi.Filer.C.Quota810 {
     /// <summary>
     /// Single-call usage report. Path and volume are both optional and are omitted when null.
     /// </summary>

@@ -1,10 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using GaldaLor.Lordador;
-using GaldaLor.Lordador.Validate;
-using ValriVik.C.Types.Quota;
+using GaldaLor.Ontapi;
+using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Quota;
 
-namespace GaldaLor.Lordador.Filer.C.Quota810 {
+namespace GaldaLor.Ontapi.Filer.C.Quota810 {
     /// <summary>
     /// Ends a report session. The tag is required.
     /// </summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.Alternate.Net733
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.Types.Net;
+    using System = global::System;
     
     
     /// <summary>

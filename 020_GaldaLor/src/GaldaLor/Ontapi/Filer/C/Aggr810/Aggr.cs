@@ -1,11 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Provisioning;
-    using GaldaLor.Ontapi.Replication;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.ServiceTuple;
 
 
     /// <summary>

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr810
 {
-    using System.Net;
-    using System.Security;
-    using System.Xml.Serialization;
+    using global::System.Net;
+    using global::System.Security;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi.Validate;
 

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     
     
     /// <summary>

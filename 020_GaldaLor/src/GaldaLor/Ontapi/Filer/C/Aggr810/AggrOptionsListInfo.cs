@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     
     
     /// <summary>

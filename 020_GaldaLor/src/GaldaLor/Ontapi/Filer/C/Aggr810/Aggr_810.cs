@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Aggr810{
+	using System = global::System;
 	/// <summary>
 	/// Indicates the last error received during the WAFL iron scan in the 
 	/// preceding restart.  If no errors have been seen, this element will not be included.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr810
 {
-    using System.Security;
-    using System.Xml.Serialization;
+    using global::System.Security;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi.Validate;
 

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr810
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
     
     
     /// <summary>

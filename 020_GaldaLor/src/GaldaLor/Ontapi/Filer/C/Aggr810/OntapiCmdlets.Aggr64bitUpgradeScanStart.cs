@@ -3,6 +3,7 @@ using DataONTAP.C;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Initiates a scanner to check if logical volumes in the specified aggregate
 	//  can be sized above 16TB. This API will take some time (about 90 seconds)
 	//  to return e.g., the API caller will wait for that long. The caller should
@@ -36,6 +37,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Initiates a scanner to check if logical volumes in the specified aggregate
 	//  can be sized above 16TB. This API will take some time (about 90 seconds)
 	//  to return e.g., the API caller will wait for that long. The caller should

@@ -3,6 +3,7 @@ using DataONTAP.C;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Stops the probe check that was initiated via '29aggr-64bit-upgrade-scan-start29'
 	//  operation. This API will cause the downgrade counter to reflect a change
 	//  in count if the counter was less than 0 before calling this api. If the
@@ -32,6 +33,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Stops the probe check that was initiated via '29aggr-64bit-upgrade-scan-start29'
 	//  operation. This API will cause the downgrade counter to reflect a change
 	//  in count if the counter was less than 0 before calling this api. If the

@@ -6,6 +6,7 @@ using DataONTAP.C;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Start/Stop upgrading an aggregate from 32bit toa 64bit aggregate.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("aggr-64bit-upgrade-start")]
@@ -43,6 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Start/Stop upgrading an aggregate from 32bit toa 64bit aggregate.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr810.Aggr64bitUpgradeStartResult")]

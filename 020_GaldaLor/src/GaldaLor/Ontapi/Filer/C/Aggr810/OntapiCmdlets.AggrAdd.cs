@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Volume;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Add disks to an aggregate.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("aggr-add")]
@@ -181,6 +182,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Add disks to an aggregate.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr810.AggrAddResult")]

@@ -4,6 +4,7 @@ using DataONTAP.C;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Returns info about spare aggregate disks. Used by 'aggr check spare low'
 	//  CLI command.
 	// version: 8.1.0
@@ -28,6 +29,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr810 {
+	using System = global::System;
 	// Returns info about spare aggregate disks. Used by 'aggr check spare low'
 	//  CLI command.
 	// version: 8.1.0

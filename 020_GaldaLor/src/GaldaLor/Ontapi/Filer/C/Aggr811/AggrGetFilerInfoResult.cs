@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr811 {
+    using System = global::System;
 
     /// <summary>
     /// Represents the result of the <c>aggr-get-filer-info</c> API.

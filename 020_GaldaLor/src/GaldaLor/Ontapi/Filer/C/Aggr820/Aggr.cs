@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr820
 {
-	using System;
-	using System.Xml.Serialization;
-	using System.Collections.Generic;
-	using System.Linq;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using global::System.Collections.Generic;
+	using global::System.Linq;
 	using DataONTAP.C.Types.Aggr;
 	using DataONTAP.C.Types.Volume;
 	using GaldaLor.Ontapi;

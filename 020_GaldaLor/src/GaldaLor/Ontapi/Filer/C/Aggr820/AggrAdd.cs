@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr820
 {
+    using System = global::System;
     
     /// <summary>
     /// Request for the "aggr-add" call, which adds disks to an existing aggregate. The XML root

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr820
 {
+    using System = global::System;
     
     /// <summary>
     /// Request for "aggr-check-spare-low". NodeName is optional here, unlike in

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr820
 {
+    using System = global::System;
     
     /// <summary>
     /// Request for "aggr-create". Unlike AggrAdd, DiskCount here is a long with no range check.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr820
 {
+    using System = global::System;
     
     /// <summary>
     /// Request for "aggr-get-iter", which returns paged results. To fetch the next page, put

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Aggr;
 namespace GaldaLor.Ontapi.Filer.C.Aggr820 { 
     /// <summary>
     /// Response to aggr-verify-start's sibling call; it carries no fields, so success is all it

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Aggr;
 namespace GaldaLor.Ontapi.Filer.C.Aggr820 { 
     /// <summary>
     /// Commits wafliron changes on the aggregate named by its UUID, not by its name.

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Aggr;
 namespace GaldaLor.Ontapi.Filer.C.Aggr820 { 
     /// <summary>
     /// Empty result for aggr-wafliron-reject; success is its only content.

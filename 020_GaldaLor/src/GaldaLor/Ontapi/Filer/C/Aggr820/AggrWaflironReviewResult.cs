@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Aggr;
 namespace GaldaLor.Ontapi.Filer.C.Aggr820 { 
     /// <summary>
     /// One page of review output plus the cookie for the next request.

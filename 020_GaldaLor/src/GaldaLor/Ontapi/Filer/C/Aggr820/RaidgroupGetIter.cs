@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Aggr;
 namespace GaldaLor.Ontapi.Filer.C.Aggr820 { 
     /// <summary>
     /// Lists RAID groups one page at a time; repeat with Tag set to the last NextTag until it comes

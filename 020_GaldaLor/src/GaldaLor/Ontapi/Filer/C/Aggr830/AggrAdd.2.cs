@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr830 {
     using DataONTAP.C.Types.Aggr;
     using DataONTAP.C.Types.Volume;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

@@ -1,18 +1,18 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr830 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Aggr;
     using DataONTAP.C.Types.Disk;
-    using DataONTAP.C.Types.FabricPool;
     using DataONTAP.C.Types.SecurityCertificate;
     using DataONTAP.C.Types.Volume;
     using DataONTAP.C.Types.Vserver;
     using GaldaLor.Ontapi.Filer.C.Aggr830;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     
     [XmlRoot("aggr-add")]

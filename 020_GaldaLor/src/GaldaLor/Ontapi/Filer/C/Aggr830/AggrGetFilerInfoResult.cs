@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr830
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using DataONTAP.C.Types.Aggr;
   using DataONTAP.C.Types.Volume;
   using GaldaLor.Ontapi.Validate;

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr830
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   /// This call returns no fields. Only the base ApiResult data applies.

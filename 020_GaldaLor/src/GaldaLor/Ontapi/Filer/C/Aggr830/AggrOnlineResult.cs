@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr830
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   /// Carries no fields beyond ApiResult.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr830
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   /// Scrub status query. Aggregate is not required here, and a null value omits the element.

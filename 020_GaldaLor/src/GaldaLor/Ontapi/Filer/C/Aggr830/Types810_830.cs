@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr830
 {
+    using System = global::System;
     /// <summary>
     /// Every reply type uses the root name "results", so each gets its own XML namespace. This
     /// keeps XmlSerializer from treating two reply types as the same root when both are registered.
@@ -690,6 +691,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr830
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer830
 {
+    using System = global::System;
     /// <summary>
     /// ClusterName is Required. DesiredAttributes is optional and is omitted when null.
     /// </summary>

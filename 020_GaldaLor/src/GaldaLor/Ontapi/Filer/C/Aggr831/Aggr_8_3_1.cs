@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr831 {
-  using System.Xml.Serialization;
-  using System;
+  using global::System.Xml.Serialization;
+  using global::System;
+  using System = global::System;
 
   /// <summary>
   /// Iterating query over layout recommendations. Query filters which records match, and

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr831 {
-    using System;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr840
 {
+    using System = global::System;
     /// <summary>
     /// Response body for the aggregate mirror call, read from a "results" root; every array stays
     /// null when its wrapper element is absent from the reply.

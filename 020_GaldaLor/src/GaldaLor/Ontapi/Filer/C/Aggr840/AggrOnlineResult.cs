@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr840
 {
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// The online call returns no fields beyond those of ApiResult.

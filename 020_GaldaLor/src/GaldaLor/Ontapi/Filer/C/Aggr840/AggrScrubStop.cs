@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr840
 {
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr840
 {
-    using System;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr840
 {
-    using System;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// One page of space records plus the tag for the next page.

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr920 {
+  using System = global::System;
   /// <summary>
   /// Request that changes the RAID type of an aggregate; XmlSerializer writes it under the root
   /// element "aggr-modify-raid-type".

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr920 {
+  using System = global::System;
   /// <summary>
   /// Request that attaches a named object store to an aggregate; both Aggregate and ObjectStoreName
   /// are required.

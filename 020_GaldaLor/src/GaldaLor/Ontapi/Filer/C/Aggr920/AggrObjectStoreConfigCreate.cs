@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr920 {
+  using System = global::System;
   /// <summary>
   /// Request that creates an object-store configuration. ObjectStoreName, ProviderType, S3Name and
   /// Server are required, the rest optional.

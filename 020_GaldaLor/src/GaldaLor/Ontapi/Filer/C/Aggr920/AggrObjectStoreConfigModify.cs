@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr920 {
+  using System = global::System;
   /// <summary>
   /// Request that changes an existing object-store configuration. Only ObjectStoreName is required;
   /// unset optional fields are not sent.

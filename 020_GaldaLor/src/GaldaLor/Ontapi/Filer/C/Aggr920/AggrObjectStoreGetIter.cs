@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr920 {
+  using System = global::System;
   /// <summary>
   /// Paged query over object stores; pass NextTag from a reply back in Tag to continue.
   /// </summary>

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr920 {
+  using System = global::System;
   /// <summary>
   /// Request for the object-store tiering settings; only an optional desired-attributes filter is
   /// sent.

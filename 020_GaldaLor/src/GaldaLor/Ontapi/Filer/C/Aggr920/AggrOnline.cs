@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Aggr920 {
+  using System = global::System;
   /// <summary>
   /// Request that brings an aggregate online, or only the plex named in Plex when that is set.
   /// </summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr920
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Assign disks that are in spare state for the specified node(s) and returns the configuration recommended by the system for creating aggregates using these disks. Eligible disks that are in

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr930 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     ///Results for the invocation of the aggr-resync-options-get-iter API.    ///

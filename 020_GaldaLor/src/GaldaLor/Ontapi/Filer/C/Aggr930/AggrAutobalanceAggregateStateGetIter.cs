@@ -2,10 +2,11 @@
 // Ontap Version: GaldaLorCDOT9.2.0.prod
 // API Version: V1_30
 namespace GaldaLor.Ontapi.Filer.C.Aggr930 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     
     
     /// <summary>

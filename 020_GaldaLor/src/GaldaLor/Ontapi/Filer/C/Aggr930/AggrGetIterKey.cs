@@ -4,25 +4,12 @@ using DataONTAP.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Aggr;
 using DataONTAP.C.Types.Cifs;
-using DataONTAP.C.Types.Comm;
-using DataONTAP.C.Types.Events;
-using DataONTAP.C.Types.Ic;
-using DataONTAP.C.Types.Ims;
-using DataONTAP.C.Types.License;
 using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.Nfs;
 using DataONTAP.C.Types.Options;
-using DataONTAP.C.Types.Platform;
-using DataONTAP.C.Types.Pm;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.Storage;
-using DataONTAP.C.Types.VFiler;
 using DataONTAP.C.Types.Volume;
-using DataONTAP.C.Types.VServer;
-using DataONTAP.C.Types.Clustering;
-using DataONTAP.C.Types.WAFL;
-using GaldaLor.Ontapi.Server;
 using GaldaLor.Ontapi.Validate;
 
 // ReSharper disable ConvertPropertyToExpressionBody

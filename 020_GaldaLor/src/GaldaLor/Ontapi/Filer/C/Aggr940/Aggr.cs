@@ -1,12 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940 {
-    using GaldaLor.Ontapi.Filer.C.Aggr;
-    using GaldaLor.Ontapi.Filer.C.Volume;
 
-    using System.Xml.Serialization;
-    using System.Linq;
-    using System;
-    using System.Security.Cryptography.X509Certificates;
-    using System.Management.Automation;
+    using global::System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System;
+    using global::System.Security.Cryptography.X509Certificates;
+    using global::System.Management.Automation;
     using ONTAP = DataONTAP.C.Types;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Request class for the aggr-mirror call. Each optional flag below is a nullable bool paired
     /// with a public Specified field that the XmlSerializer reads to decide whether to write the

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Request class for aggr-modify-raid-type. Aggregate and RaidType carry Required validation.
     /// DiskType is a plain string and is omitted when null.

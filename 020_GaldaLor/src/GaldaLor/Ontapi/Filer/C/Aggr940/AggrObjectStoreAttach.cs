@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// ONTAP_DETAILED_DESCRIPTION_START
     /// aggr-object-store-attach command attaches an existing source aggregate with the named object store as the primary object storage. 

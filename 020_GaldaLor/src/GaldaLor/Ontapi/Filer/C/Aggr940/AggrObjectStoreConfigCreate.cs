@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// ONTAP_DETAILED_DESCRIPTION_START
     /// aggr-object-store-config-create command creates the configuration database entry for the object store. The configuration should contain all the server information, access key-id, secret key and container information. It should also include the IP space name or virtual storage server name to uniquely identify the object store server.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// ONTAP_DETAILED_DESCRIPTION_START
     /// fails if object store is in use by some aggregate.

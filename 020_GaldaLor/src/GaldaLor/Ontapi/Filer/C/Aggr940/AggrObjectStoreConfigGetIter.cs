@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// ONTAP_DETAILED_DESCRIPTION_START
     /// Return a list of key information about objectstore config usage for this system.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// ONTAP_DETAILED_DESCRIPTION_START
     /// The aggr-object-store-config-modify API can be used to modify the object store server info, access key-id/secret key pair or the container name.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// ONTAP_DETAILED_DESCRIPTION_START
     /// Returns the lists of provider types supported and available.  The status of each of the available provider is returned in the available list.

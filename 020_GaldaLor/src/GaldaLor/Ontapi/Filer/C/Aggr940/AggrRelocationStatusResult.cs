@@ -5,6 +5,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Result of the aggr relocation status call. The XML root is "results" in a namespace unique
     /// to this type, so the serializer can tell it apart from the other result classes that share

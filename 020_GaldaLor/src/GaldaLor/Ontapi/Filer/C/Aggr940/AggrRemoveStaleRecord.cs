@@ -4,6 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Request for the aggr-remove-stale-record call. Both fields are required, so validation fails
     /// if either one is left null.

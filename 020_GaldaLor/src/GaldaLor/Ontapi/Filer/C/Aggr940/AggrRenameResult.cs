@@ -4,6 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Empty result type. Its unique namespace separates it from the other classes that use the
     /// "results" root.

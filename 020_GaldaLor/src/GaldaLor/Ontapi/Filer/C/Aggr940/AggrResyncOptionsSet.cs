@@ -5,6 +5,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Request for the aggr-resync-options-set call. Node is required, and the concurrency limit is
     /// optional.

@@ -4,6 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Request for the aggr-scrub-resume call. Aggregate, node, plex and raidgroup are all optional
     /// and carry no validation attributes, so a request with every field null passes the attribute

@@ -4,6 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Request for the aggr-scrub-start call. All four fields are optional, with no Required or
     /// Range attributes, and a null field is omitted from the XML.

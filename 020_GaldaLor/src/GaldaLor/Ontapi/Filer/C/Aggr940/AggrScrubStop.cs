@@ -4,6 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Request for the aggr-scrub-stop call. All four fields are optional and carry no validation
     /// attributes, and a null field sends no element.

@@ -5,6 +5,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Paged request for aggr space information. Pass the previous NextTag as Tag, and limit the
     /// page size with MaxRecords.

@@ -5,6 +5,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// One page of spare requirements. A non-null NextTag means more pages remain.
     /// </summary>

@@ -5,6 +5,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr940
 {
     using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     /// <summary>
     /// Paged request for aggr status, using the same tag and max-records paging as the other
     /// get-iter calls.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
     using DataONTAP.C.Types.Volume;
     using DataONTAP.C.Types.Aggr;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Linq;
+    using global::System;
+    using global::System.Linq;
+    using System = global::System;
     
     
     /// <summary>

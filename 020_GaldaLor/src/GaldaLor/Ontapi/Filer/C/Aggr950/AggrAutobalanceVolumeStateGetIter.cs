@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
-    using System.Xml;
-    using System;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     [System.Xml.Serialization.XmlRootAttribute("aggr-autobalance-volume-state-get-iter")]

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Aggr950.AggrObjectStoreConfigProviderListResult")]

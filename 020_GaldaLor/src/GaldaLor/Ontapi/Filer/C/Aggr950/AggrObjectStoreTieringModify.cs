@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
-	using System.Xml.Serialization;
-	using System;
-	using System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Schema;
 	
 	
 	/// <summary>

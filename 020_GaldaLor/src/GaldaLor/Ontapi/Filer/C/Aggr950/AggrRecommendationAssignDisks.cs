@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
 	
 	
 	/// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950
 {
+    using System = global::System;
     /// <summary>
     /// 
     /// Set aggregate resync parameters to a specified node.

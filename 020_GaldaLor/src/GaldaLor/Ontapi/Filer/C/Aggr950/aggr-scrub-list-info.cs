@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950
 {
+    using System = global::System;
     /// <summary>
     /// 
     /// Returns information indicating whether an aggregate or a node has an active,

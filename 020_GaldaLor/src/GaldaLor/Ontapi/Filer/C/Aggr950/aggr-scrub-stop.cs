@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950
 {
+    using System = global::System;
     /// <summary>
     /// 
     /// Stops the scrub operation on the specified aggregate, node, plex of the aggregate

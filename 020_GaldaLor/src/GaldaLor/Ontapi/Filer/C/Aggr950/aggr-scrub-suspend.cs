@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950
 {
+    using System = global::System;
     /// <summary>
     /// 
     /// Suspends the active scrub operation on the specified aggregate, node, plex or the

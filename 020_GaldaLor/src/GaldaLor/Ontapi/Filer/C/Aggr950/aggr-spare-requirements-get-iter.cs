@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950
 {
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     /// <summary>
     /// 
     /// Gets the spare requirements list for different types of the spare disks.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Aggr950
 {
+    using System = global::System;
     /// <summary>
     /// 
     /// Resume the verify operation on the specified aggregate.

@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.AggrObjectStore940 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
-    using DataONTAP.C.Types.AggrObjectStore;
+    using DataONTAP.C.Types.Aggr;
     
     
     ///<summary>

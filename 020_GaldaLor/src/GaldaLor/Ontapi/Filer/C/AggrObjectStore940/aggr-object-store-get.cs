@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.AggrObjectStore940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
-    using DataONTAP.C.Types.AggrObjectStore;
+    using DataONTAP.C.Types.Aggr;
     
     
     ///<summary>

@@ -2,13 +2,12 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810
 {
-    using System;
-using System.CodeDom.Compiler;
-using System.Management.Automation;
-    using System.Xml.Serialization;
+    using global::System;
+using global::System.CodeDom.Compiler;
+using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
 using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Command;
 using DataONTAP.C.Types.Antivirus;
     using DataONTAP.C.Types;
 

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Antivirus;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Gets information about the version of antivirus off-box agent
 	//  software currently running on the storage system.
 	// version: 8.1.0
@@ -89,6 +90,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Gets information about the av-log-info struct starting from the
 	//  tag specified or the oldest entry in the log. The maximum number of |
 	//  records that can be specified in each iteration is 100 and the actual number
@@ -183,6 +185,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Gets information about the av-log-info struct starting from the
 	//  tag specified or the oldest entry in the log. The maximum number of |
 	//  records that can be specified in each iteration is 100 and the actual number
@@ -255,6 +258,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the parameters of av off-box engine software.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("av-set-engine-info")]
@@ -381,6 +385,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the parameters of av off-box engine software.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus810.AvSetEngineInfoResult")]
@@ -389,6 +394,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the engine options for av.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("av-set-engine-options")]
@@ -576,6 +582,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the engine options for av.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus810.AvSetEngineOptionsResult")]
@@ -584,6 +591,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Add an entry in the av log file.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("av-set-log")]
@@ -660,6 +668,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Add an entry in the av log file.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus810.AvSetLogResult")]
@@ -685,6 +694,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the remedy option for infected files in the directory.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("av-set-remedy-info")]
@@ -756,6 +766,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the remedy option for infected files in the directory.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus810.AvSetRemedyInfoResult")]
@@ -764,6 +775,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the av version information.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("av-set-version-info")]
@@ -849,6 +861,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the av version information.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus810.AvSetVersionInfoResult")]
@@ -857,6 +870,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the state of an av-update.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("av-start-update")]
@@ -882,6 +896,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Antivirus810 {
+	using System = global::System;
 	// Sets the state of an av-update.
 	// version: 8.1.0
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus810.AvStartUpdateResult")]

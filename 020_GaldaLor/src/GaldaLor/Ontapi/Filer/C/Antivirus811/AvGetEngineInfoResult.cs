@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Antivirus;
-    using DataONTAP.Utility.Serialization;
     using Validate = GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Engine licence and state. Every field is marked required for the Validate checks.

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
     using DataONTAP.C.Types.Antivirus;
-    using DataONTAP.Utility.Serialization;
     using Validate = GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Antivirus811.AvGetLogResult")]
     public class AvGetLogResult : ApiResult

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request for the av-log-iter call, paged. Leave Tag unset on the first call, then set it to

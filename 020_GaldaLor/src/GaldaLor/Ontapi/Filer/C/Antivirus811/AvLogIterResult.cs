@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Each result type gets its own XML namespace, so result roots that all share the name

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Sets antivirus engine and license details. Every field is optional, and a null string or an

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Sets engine scan options. Each nullable setting has an XmlIgnore "Specified" flag, so only

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Sets remedy settings. All five fields are free-form strings with no validation here, and

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("av-start-update")]
     public class AvStartUpdate : NaApi<AvStartUpdateResult> {

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Antivirus820 {
-	using System;
-	using System.Xml;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml;
+	using global::System.Xml.Schema;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Antivirus;
+	using System = global::System;
 	
 	
 	/// <summary>The AvOnDemandCommandScanDirGet API obtains information about directories that are scanned by an on-demand scan in a Cluster-Mode Vserver context.</summary>

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using DataONTAP.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Antivirus;
-using DataONTAP.EX;
 namespace GaldaLor.Ontapi.Filer.C.Antivirus820
 {
     /// <summary>Get list of matching on-demand report.</summary>

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using DataONTAP.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Antivirus;
-using DataONTAP.EX;
 namespace GaldaLor.Ontapi.Filer.C.Antivirus820
 {
     /// <summary>Sets an app specific log entry for the specified vendor.</summary>

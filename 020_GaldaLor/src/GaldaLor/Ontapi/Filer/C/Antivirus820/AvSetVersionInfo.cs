@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 #pragma warning disable 1591
 using DataONTAP.C;
 using DataONTAP.C.Types;
-using DataONTAP.EX;
 namespace GaldaLor.Ontapi.Filer.C.Antivirus820
 {
     /// <summary>API to set version info for a vscan server.</summary>

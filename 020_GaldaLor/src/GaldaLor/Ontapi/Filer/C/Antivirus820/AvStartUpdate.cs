@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 #pragma warning disable 1591
 using DataONTAP.C;
 using DataONTAP.C.Types;
-using DataONTAP.EX;
 namespace GaldaLor.Ontapi.Filer.C.Antivirus820
 {
     /// <summary>API to start an update request on the vscan server.</summary>

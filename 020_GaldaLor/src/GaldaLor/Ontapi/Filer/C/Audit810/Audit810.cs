@@ -2,12 +2,11 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Audit810
 {
-using System.CodeDom.Compiler;
-using System.Management.Automation;
-    using System.Xml.Serialization;
+using global::System.CodeDom.Compiler;
+using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
 using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Command;
 using DataONTAP.C.Types.Audit;
     using DataONTAP.C.Types;
 

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Audit840 {
+    using System = global::System;
     /// <summary>
     ///<p>Return the audit log configuration information.
     ///</p>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Audit840 {
+    using System = global::System;
     /// <summary>
     ///<p>If logging is enabled, Data ONTAP writes an entry to the derivative
     ///log file for each get request and each successful set request received

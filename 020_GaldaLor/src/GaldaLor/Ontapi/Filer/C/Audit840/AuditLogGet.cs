@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Audit840 {
+    using System = global::System;
     /// <summary>
     ///<p>This ontapi API displays the Audit Entry for the passed in argument.</p>
     ///</summary>

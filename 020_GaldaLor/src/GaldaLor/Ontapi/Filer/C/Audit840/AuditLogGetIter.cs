@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Audit840 {
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     /// <summary>
     ///<p>Get a list of the items in the audit logs subject to the
     ///specified query.</p>

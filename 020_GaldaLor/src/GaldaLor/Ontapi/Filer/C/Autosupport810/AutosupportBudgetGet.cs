@@ -2,7 +2,7 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reads the diagnostic-report budget for one subsystem on one node.

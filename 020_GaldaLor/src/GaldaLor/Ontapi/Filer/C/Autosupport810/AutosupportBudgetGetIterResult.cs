@@ -2,8 +2,9 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// One page of budget records from the iterating query.

@@ -2,7 +2,7 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     [XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Autosupport810.AutosupportBudgetGetResult")]
     public class AutosupportBudgetGetResult : ApiResult

@@ -2,7 +2,7 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// A request with no parameters; it only asks how many budget records there are.

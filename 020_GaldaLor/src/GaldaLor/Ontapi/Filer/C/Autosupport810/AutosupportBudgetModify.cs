@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types;
+    using System = global::System;
     
     
     /// <summary>

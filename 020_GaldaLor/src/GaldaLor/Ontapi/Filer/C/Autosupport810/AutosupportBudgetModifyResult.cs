@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types;
+    using System = global::System;
     
     
     /// <summary>

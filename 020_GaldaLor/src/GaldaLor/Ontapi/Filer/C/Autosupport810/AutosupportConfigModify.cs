@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Autosupport;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Autosupport;
+    using System = global::System;
     
     
     /// <summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport820
 {
+    using System = global::System;
     /// <summary>
     /// autosupport-manifest-get-iter request
     /// </summary>

@@ -1,6 +1,7 @@
 using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("autosupport-budget-get")]
 
 	public class AutosupportBudgetGet : NaApi<AutosupportBudgetGetResult> {

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
+    using System = global::System;
     /// <summary>
     /// <para>This API modifies the autosupport configuration attributes based on the media type given. It also sets the values of individual attributes within a media type. Valid media-type keywords are: "mail-hosts", "remote-support", "noteto", "certificates", "delivery", "destinations", "response" and  "all". Each media-type keyword modifies or sets the values of attributes that are applicable to its media type. The valid hidden str-options-strict parameters are: "remove-private-data", and "perf-data-collection".</para>
     /// </summary>

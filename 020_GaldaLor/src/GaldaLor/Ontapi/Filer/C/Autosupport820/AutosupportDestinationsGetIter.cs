@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
+    using System = global::System;
     /// <summary>
     /// <para>Returns a list the destinations as defined in system configuration.This API is used to find out where the AutoSupport messages are getting delivered when user is using delivery-service to publish or get notifications of messages being published into AutoSupport system.</para>
     /// </summary>

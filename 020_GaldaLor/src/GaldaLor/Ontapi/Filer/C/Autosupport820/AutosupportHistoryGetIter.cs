@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
+    using System = global::System;
     /// <summary>
     /// <para>Lists the information about recently transmitted AutoSupport messages that this node has been asked to send recently. This API currently only operates on the local HA-partner node. If the attributes specified in desired attributes list are invalid, they are ignored and valid attributes are returned.</para>
     /// </summary>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
+    using System = global::System;
     /// <summary>
     /// <para>Retransmit the AutoSupport message that this node has been asked to send recently. This API retransmits a queued AutoSupport message that was already sent. This API currently only operates on the local HA-partner node.</para>
     /// </summary>

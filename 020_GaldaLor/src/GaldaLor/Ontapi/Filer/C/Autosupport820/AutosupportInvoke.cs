@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
+    using System = global::System;
     /// <summary>
     /// <para>Causes the system to generate an AutoSupport message, and possibly to send it. This API operates only on the local node.</para>
     /// </summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport830
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using DataONTAP.C.Types.Autosupport;
   using GaldaLor.Ontapi.Validate;
 

@@ -3,7 +3,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Linq;
-using GaldaLor.Ontapi.Cluster;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;

@@ -1,7 +1,6 @@
 #pragma warning disable 1591 // disable warning for no xml documentation
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using GaldaLor.Ontapi.Cluster;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;

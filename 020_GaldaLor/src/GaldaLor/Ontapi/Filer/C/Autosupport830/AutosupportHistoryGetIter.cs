@@ -2,7 +2,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using GaldaLor.Ontapi.Cluster;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;

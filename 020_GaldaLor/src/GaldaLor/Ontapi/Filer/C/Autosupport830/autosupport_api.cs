@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport830 {
+    using System = global::System;
     
     /// <summary>
     /// This is the result of a paged history query. Callers loop on NextTag until it comes back

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport831 {
     #pragma warning disable 1591
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     
     /// <summary>

@@ -1,12 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport831
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Autosupport;
-    using GaldaLor.Ontapi.Utilities;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

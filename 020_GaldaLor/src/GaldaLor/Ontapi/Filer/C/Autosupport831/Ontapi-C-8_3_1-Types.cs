@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Reads the budget for one subsystem on one node. Both names are required, while

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Fetches one download record, identified by both node and id.

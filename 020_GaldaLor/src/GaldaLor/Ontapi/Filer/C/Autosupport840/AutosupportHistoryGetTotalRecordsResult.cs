@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// The total is held as a decimal to cover counts up to 2^64.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Triggers a message on one node. Node name and type must be set.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// The seq-num in this reply is optional and covers the unsigned 64-bit range.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930 {
-	using System;
-	using System.Linq;
-	using System.Xml;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Linq;
+	using global::System.Xml;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Filer.C;
 	using GaldaLor.Ontapi.Validate;
 	using Types = DataONTAP.C.Types;

@@ -2,10 +2,11 @@ namespace GaldaLor.Ontapi.Filer.C.Autosupport930
 {
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Autosupport;
-	using System;
-	using System.Xml;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml;
+	using global::System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 
 	/// <summary>
 	/// Non-iterating lookup for a single node; NodeName is required and there is no paging.

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.XmlConvert;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Autosupport;
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.XmlConvert;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Autosupport;
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930

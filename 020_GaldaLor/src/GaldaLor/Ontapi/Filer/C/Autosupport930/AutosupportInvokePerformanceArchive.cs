@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930
 {
+    using System = global::System;
     /// <summary>
     /// Asynchronously invokes an AutoSupport message. If no subsystem is specified, the AutoSupport message will contain the performance archive subsystem, by default.
     /// <p>

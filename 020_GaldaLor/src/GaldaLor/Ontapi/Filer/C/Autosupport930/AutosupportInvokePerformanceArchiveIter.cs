@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930
 {
+    using System = global::System;
     /// <summary>
     /// Asynchronously invokes an AutoSupport message. If no AutoSupport subsystem is specified, the AutoSupport message will contain the performance archive subsystem, by default. If query is specified, then whether or not an AutoSupport message is generated or sent to the HTTP and Mail destinations depends on the query's values and how the AutoSupport destination's values are configured. If the query does not match the destination configuration, then only the local AutoSupport log will be generated and not sent to any destination.
     /// <p>

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930
 {
+    using System = global::System;
     /// <summary>
     /// Results for the <see cref="AutosupportInvokePerformanceArchiveIter" />.
     /// </summary>

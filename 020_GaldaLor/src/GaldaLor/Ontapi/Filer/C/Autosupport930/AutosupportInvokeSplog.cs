@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930
 {
+    using System = global::System;
     /// <summary>
     /// Synchronously invokes an AutoSupport message with the storage log subsystem.
     /// <p>

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Autosupport930
 {
+    using System = global::System;
     /// <summary>
     /// Modify AutoSupport attributes of a given trigger event.
     /// <p>

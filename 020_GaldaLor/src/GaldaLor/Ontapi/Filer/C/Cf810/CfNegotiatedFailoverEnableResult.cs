@@ -2,7 +2,7 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Cf810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Carries no fields; a reply that parses without error counts as success.

@@ -2,8 +2,9 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Cf810
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Reply to a negotiated failover status query for one module.

@@ -2,7 +2,7 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Cf810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Disables the failover service; node may be left null, and then no node element is sent.

@@ -2,8 +2,9 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Cf810
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Full failover status of a node and its partner, including mailbox disks, the resource table,

@@ -2,8 +2,9 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Cf810
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Asks a node to take over its partner; every optional switch is written only when it has been

@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf811
 {
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Cf;
-    using DataONTAP.Utility.Serialization;
     using Validate = GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Result of the cluster failover status call, filled by XmlSerializer from the reply's results

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf811
 {
-    using System;
+    using global::System;
     using Validate = GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Request to take over the partner node. Every option is optional, and each one is sent only

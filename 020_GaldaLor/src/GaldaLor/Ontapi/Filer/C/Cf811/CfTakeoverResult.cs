@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf811
 {
     using DataONTAP.C.Types.Cf;
-    using DataONTAP.Utility.Serialization;
     using Validate = GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Carries no fields; only success or failure, handled in ApiResult, matters here.

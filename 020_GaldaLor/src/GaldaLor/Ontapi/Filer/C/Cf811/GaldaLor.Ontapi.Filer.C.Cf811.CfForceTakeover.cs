@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf811
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Disaster is sent only when set, through DisasterSpecified.

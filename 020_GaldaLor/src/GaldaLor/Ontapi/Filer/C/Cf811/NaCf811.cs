@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf811 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Filer.C.Cat;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
 
     /// <summary>

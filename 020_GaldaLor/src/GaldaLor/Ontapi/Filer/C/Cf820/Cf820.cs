@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     using DataONTAP.C.Types.Cf;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     #region CfNegotiatedFailoverEnable
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Cf820 {
+	using System = global::System;
 	/// <summary>
 	/// Every result type shares the root element name "results", so the namespace is set per type
 	/// to tell the response shapes apart.

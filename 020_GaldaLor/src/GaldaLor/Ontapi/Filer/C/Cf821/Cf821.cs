@@ -1,7 +1,8 @@
 #pragma warning disable 1591
 
 namespace GaldaLor.Ontapi.Filer.C.Cf821 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
 
     [System.Xml.Serialization.XmlRootAttribute("cf-aggregate-giveback-status")]

@@ -2,7 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Cf821
 {
     using GaldaLor;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <include file="Cf/xDoc/821/cf-takeover.xml" path="results/*" />
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cf821.CfTakeoverResult")]

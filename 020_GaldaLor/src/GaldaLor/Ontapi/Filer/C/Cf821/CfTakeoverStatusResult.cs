@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf821
 {
     using GaldaLor;
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <include file="Cf/xDoc/821/cf-takeover-status.xml" path="results/*" />
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cf821.CfTakeoverStatusResult")]

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using System.Management.Automation;
-using GaldaLor.Powershell.C.Toolkit;
 
 using GaldaLor.Ontapi.Validate;
 

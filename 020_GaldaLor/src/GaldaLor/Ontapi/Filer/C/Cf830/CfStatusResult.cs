@@ -2,11 +2,11 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types;
 using DataONTAP.C.Types.Cf;
 
 namespace GaldaLor.Ontapi.Filer.C.Cf830
 {
+    using System = global::System;
     /// <summary>
     /// Detailed failover state of one node. Every "results" root has its own namespace so that
     /// several reply types with the same root name can share one serializer setup.

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types;
 using DataONTAP.C.Types.Cf;
 
 namespace GaldaLor.Ontapi.Filer.C.Cf830

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cf830
 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
   using DataONTAP.C.Types.Cf;
   using GaldaLor.Ontapi.Validate;
 

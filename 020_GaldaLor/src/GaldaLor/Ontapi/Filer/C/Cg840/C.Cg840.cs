@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cg840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Second step of a consistency-group snapshot. CgId must be the value returned by CgStart.

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Schema;
     using DataONTAP.C;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
     
     
     /// <remarks/>

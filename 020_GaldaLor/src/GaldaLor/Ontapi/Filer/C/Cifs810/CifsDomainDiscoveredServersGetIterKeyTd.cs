@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Key record used to page through the discovered-servers list; each key is sent back as a
     /// string element named key-0 to key-4.

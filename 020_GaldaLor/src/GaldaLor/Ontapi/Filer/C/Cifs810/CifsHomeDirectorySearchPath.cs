@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// One entry in the home directory search path list, with its place in the order.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// NetBIOS name status as reported for one name, with its registered addresses and WINS
     /// entries.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Kerberos timing settings; each value is sent only when its Specified flag is set.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Share name with the list of per-user access rights; both are Required.
     /// </summary>

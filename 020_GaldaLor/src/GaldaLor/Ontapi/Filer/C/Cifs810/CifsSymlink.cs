@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Maps one cifs-symlink record; all five fields are strings converted through OntapiUtils.

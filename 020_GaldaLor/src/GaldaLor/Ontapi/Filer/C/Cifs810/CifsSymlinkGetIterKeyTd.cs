@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Key record for cifs-symlink iteration: key-0 and key-1 are kept as strings and sent back

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Maps one cifs-top-info record; every field is Required for the toolkit's validation.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Maps connection-info; each address list is an XML array of address-info items.

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 	/// <summary>
 	/// Adds preferred domain controllers for one domain; both the domain and the list are required.

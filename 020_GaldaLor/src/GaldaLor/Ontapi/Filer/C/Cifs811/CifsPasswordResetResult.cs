@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
 
     /// <summary>

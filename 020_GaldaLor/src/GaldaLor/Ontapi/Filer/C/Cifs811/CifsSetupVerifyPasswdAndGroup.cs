@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Cli;
-    using System.Management.Automation;
+    using global::System.Management.Automation;
     using DataONTAP.C.Types.Cifs;
     
     

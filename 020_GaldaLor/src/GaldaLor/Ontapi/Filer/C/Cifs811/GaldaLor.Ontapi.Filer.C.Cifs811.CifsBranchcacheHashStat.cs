@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request for BranchCache hash statistics; both flags are optional and are left out of the XML

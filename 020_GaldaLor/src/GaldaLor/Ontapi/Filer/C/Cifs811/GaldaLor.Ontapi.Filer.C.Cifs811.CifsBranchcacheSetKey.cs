@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request that sets the BranchCache server key; its single field is required.

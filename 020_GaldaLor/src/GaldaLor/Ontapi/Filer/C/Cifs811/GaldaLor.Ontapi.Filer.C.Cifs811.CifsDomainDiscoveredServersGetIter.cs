@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Cifs;
+	using System = global::System;
 	
 	/// <summary>
 	/// Paged listing of discovered domain servers; pass NextTag back as Tag until it is null.

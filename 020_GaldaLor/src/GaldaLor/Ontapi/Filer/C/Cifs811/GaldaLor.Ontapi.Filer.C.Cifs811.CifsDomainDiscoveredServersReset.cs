@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 	/// <summary>
 	/// Takes no parameters; the request is just the empty root element.

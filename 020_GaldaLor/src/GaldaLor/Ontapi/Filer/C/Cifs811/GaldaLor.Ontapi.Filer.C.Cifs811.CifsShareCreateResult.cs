@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Each result class carries its own namespace on the shared "results" root, which keeps the

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Same tag paging as CifsShareGetIter: pass NextTag back as Tag until it comes back null.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Only UnixPath is required; it selects the link, and null fields are omitted.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Closes the tag returned by CifsTopIterStart.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs811
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// All fields are optional; only Maxclients has a Specified flag, and the string fields are

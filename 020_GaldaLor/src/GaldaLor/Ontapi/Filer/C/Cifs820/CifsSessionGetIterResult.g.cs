@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     using Result = GaldaLor.Ontapi.Filer.C.Cifs820.CifsSessionGetIterResult;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs820.CifsSessionGetIterResult")]
     public class CifsSessionGetIterResult : ApiResult

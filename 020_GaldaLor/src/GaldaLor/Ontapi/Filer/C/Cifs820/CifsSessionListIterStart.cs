@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Opens a session listing; the reply gives the Tag for the next and end calls. Host, Protocol

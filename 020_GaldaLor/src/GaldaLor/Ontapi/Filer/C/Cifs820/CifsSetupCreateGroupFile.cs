@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request with no parameters; the root element name alone selects the call.

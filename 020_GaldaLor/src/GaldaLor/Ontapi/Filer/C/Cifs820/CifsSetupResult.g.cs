@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using Result = GaldaLor.Ontapi.Filer.C.Cifs820.CifsSetupResult;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Cifs820.CifsSetupResult")]
     public class CifsSetupResult : ApiResult

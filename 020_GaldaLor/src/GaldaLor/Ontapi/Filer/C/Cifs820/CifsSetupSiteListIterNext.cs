@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Fetches the next batch of site names for a listing opened by

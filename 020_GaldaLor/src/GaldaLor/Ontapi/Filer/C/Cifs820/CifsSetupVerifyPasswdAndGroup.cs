@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request with no parameters; the reply reports whether the passwd and group files exist.

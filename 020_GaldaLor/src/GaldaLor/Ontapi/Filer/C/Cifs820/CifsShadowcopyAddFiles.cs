@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request for cifs-shadowcopy-add-files; both the client shadow copy id and the file list are

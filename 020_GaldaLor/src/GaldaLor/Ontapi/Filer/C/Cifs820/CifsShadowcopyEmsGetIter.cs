@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request for cifs-shadowcopy-ems-get-iter, filtering ems-message-info records by the same

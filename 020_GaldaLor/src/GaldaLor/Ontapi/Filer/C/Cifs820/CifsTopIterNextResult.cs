@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
     /// <summary>
     /// Convenience class for Result.
     /// </summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// The root element is always named "results", so the namespace is what tells one result type

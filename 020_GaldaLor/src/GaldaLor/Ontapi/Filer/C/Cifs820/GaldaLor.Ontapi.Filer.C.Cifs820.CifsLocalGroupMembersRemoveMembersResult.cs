@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Removing members returns no fields; the type exists so the reply can be deserialized.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// An empty result. Success is shown by the reply arriving without an error.

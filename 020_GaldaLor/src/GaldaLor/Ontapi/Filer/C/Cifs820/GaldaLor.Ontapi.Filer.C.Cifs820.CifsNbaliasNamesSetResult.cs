@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// This reply echoes an nbalias-names list in the same shape as the get result.

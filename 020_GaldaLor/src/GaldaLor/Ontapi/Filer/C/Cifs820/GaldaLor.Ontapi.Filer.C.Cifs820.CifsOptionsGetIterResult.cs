@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// A distinct namespace on the shared "results" root keeps this reply type separate.

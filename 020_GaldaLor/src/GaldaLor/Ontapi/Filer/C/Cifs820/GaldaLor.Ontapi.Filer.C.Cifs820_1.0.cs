@@ -1,19 +1,17 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs820
 {
-	using System;
-	using System.ComponentModel;
-	using System.Management.Automation;
-	using System.Xml;
-	using System.Xml.Serialization;
-	using GaldaLor.Ontapi.Function;
+	using global::System;
+	using global::System.ComponentModel;
+	using global::System.Management.Automation;
+	using global::System.Xml;
+	using global::System.Xml.Serialization;
 	using log4net;
-	using GaldaLor.Ontapi.Internal;
 	using GaldaLor.Ontapi.Validate;
 
 	using DataONTAP.C.Types.Cifs;
 	using GaldaLor.Ontapi;
-	using GaldaLor.Ontapi.Transport;
 	using GaldaLor.Ontapi.Filer.C;
+	using System = global::System;
 
 	/// <summary>
 	/// Request for one page of discovered domain servers. The result type in NaApi ties this

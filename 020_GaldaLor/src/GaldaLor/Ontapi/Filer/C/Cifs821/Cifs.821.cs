@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs821
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs821.CifsShadowcopyAddFilesResult")]
 	public  partial class CifsShadowcopyAddFilesResult : ApiResult 
 	{

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs821 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
     
     
     /// <summary>

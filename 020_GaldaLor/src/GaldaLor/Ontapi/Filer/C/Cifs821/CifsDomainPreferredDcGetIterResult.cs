@@ -1,15 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs821
 {
-    using System;
-    using System.Net.Security;
-    using System.Security.Cryptography.X509Certificates;
-    using System.Xml;
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Filer.Security;
+    using global::System;
+    using global::System.Net.Security;
+    using global::System.Security.Cryptography.X509Certificates;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filer.Filters;
-    using GaldaLor.Ontapi.Utils;
     using GaldaLor.Ontapi.Filer.C.Cifs821;
+    using System = global::System;
 
     
     /// <summary>

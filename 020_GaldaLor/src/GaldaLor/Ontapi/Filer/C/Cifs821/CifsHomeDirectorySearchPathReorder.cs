@@ -1,17 +1,15 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs821
 {
-    using System.Net.Security;
-    using System.Security.Cryptography.X509Certificates;
-    using System.IO;
-    using System.Xml;
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Filer.Security;
+    using global::System.Net.Security;
+    using global::System.Security.Cryptography.X509Certificates;
+    using global::System.IO;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filer.Filters;
-    using GaldaLor.Ontapi.Utils;
     using GaldaLor.Ontapi.Filer.C.Cifs821;
 
     using Validate = GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     
     /// <summary>

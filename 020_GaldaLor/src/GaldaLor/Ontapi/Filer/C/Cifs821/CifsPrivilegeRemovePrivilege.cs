@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821
 {
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types;
+    using System = global::System;
     
     
     /// <summary>

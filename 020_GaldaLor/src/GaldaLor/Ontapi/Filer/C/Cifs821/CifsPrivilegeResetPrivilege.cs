@@ -3,6 +3,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Cifs;
     using DataONTAP.C.Types;
+    using System = global::System;
     
     
     /// <summary>

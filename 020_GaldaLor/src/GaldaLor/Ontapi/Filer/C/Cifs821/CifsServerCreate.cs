@@ -3,7 +3,8 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821
     using DataONTAP.C.Types.Cifs;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types;
-    using System;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

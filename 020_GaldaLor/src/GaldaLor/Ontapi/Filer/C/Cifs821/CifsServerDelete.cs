@@ -3,6 +3,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821
     using DataONTAP.C.Types.Cifs;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types;
+    using System = global::System;
     
     
     /// <summary>

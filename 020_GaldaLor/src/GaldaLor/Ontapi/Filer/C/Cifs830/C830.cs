@@ -4,28 +4,21 @@ using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
-	using System;
-	using System.Xml.Serialization;
-	using System.Xml;
-    using DataONTAP.C.Types.Network;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using global::System.Xml;
     using DataONTAP.C.Types.System;
     using DataONTAP.C.Types.Clone;
-    using DataONTAP.C.Types.Storage;
     using DataONTAP.C.Types.Security;
     using DataONTAP.C.Types.Nfs;
     using DataONTAP.C.Types.Vscan;
-    using DataONTAP.C.Types.Bmc;
     using DataONTAP.C.Types.Snapshot;
     using DataONTAP.C.Types.Quota;
-    using DataONTAP.C.Types.Device;
     using DataONTAP.C.Types.Fcp;
     using DataONTAP.C.Types.Snmp;
-    using DataONTAP.C.Types.Vol;
     using DataONTAP.C.Types.Ems;
-    using DataONTAP.C.Types.Shelf;
-    using GaldaLor.Ontapi.Debug;
-    using GaldaLor.Ontapi.Remote;
     using GaldaLor.Ontapi.Validate;
+	using System = global::System;
     
     
     #region Action

@@ -3,11 +3,11 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
+    using System = global::System;
     /// <summary>
     /// Holds the created record, which is present only when the request asked for it to be
     /// returned.

@@ -4,11 +4,11 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
+    using System = global::System;
     /// <summary>
     /// Paged query. Send the NextTag from the previous response as Tag to continue, and leave it
     /// null on the first call.

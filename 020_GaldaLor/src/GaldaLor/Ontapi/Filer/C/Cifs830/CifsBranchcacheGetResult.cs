@@ -3,11 +3,11 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
+    using System = global::System;
     /// <summary>
     /// Attributes is required. It is declared as an array even though the get returns a single
     /// configuration.

@@ -4,11 +4,11 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
+    using System = global::System;
     /// <summary>
     /// Creates character mappings for a volume. Each mapping is sent as a string element inside a
     /// mapping wrapper.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Deserialized reply to the home-directory search path iterator; the namespace keeps this
     /// "results" root distinct from the other result types.

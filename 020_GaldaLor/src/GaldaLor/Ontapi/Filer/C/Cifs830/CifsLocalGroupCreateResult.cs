@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Reply to group creation; Result holds group records, and may be empty when none were asked
     /// for.

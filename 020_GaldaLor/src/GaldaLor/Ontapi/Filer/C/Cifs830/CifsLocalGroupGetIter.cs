@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing of local groups; Query filters the groups and DesiredAttributes limits which
     /// fields come back.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Adds the given names to a local group.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Removes the given names from a local group.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing of local users; Query filters the users and DesiredAttributes limits which
     /// fields come back.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing of which groups local users belong to; Query filters the records and
     /// DesiredAttributes limits which fields come back.

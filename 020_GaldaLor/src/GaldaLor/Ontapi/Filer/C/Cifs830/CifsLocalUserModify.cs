@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Changes a local user's attributes, picking the user by UserName; there is no password field
     /// here, since that goes through CifsLocalUserSetPassword.

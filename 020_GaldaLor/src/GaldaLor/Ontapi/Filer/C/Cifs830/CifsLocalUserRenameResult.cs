@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Empty reply; success or failure comes from the ApiResult base alone.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Sets a new password for an existing local user; both fields are required.
     /// </summary>

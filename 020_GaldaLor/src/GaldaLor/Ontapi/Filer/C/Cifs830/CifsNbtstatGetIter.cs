@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+    using System = global::System;
     /// <summary>
     /// Paged query of NetBIOS name status; Query filters the records and DesiredAttributes limits
     /// which fields come back.

@@ -1,15 +1,13 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.C.Security.Certificate;
 using GaldaLor.Ontapi.Filer.C.Cifs830;
-using GaldaLor.Ontapi.Filer.C.Net;
 using Task = System.Threading.Tasks.Task;
 using DataONTAP.C.Types.Ems;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for the cifs-shadowcopy-ems-get-iter call; the XML root name must match the remote
 	/// API name exactly, and the response deserializes into CifsShadowcopyEmsGetIterResult.

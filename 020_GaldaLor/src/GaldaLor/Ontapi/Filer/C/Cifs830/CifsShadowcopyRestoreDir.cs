@@ -1,14 +1,12 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.C.Security.Certificate;
 using GaldaLor.Ontapi.Filer.C.Cifs830;
-using GaldaLor.Ontapi.Filer.C.Net;
 using Task = System.Threading.Tasks.Task;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for cifs-shadowcopy-restore-dir; all four fields are marked required.
 	/// </summary>

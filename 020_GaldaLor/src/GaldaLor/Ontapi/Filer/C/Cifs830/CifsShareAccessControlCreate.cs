@@ -1,15 +1,13 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.C.Security.Certificate;
 using GaldaLor.Ontapi.Filer.C.Cifs830;
-using GaldaLor.Ontapi.Filer.C.Net;
 using Task = System.Threading.Tasks.Task;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for cifs-share-access-control-create; Permission, Share and UserOrGroup are
 	/// required, UserGroupType is optional.

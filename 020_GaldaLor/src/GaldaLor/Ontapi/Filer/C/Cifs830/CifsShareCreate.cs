@@ -1,16 +1,14 @@
 using System;
 using System.IO;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.C.Security.Certificate;
 using GaldaLor.Ontapi.Filer.C.Cifs830;
-using GaldaLor.Ontapi.Filer.C.Net;
 using Task = System.Threading.Tasks.Task;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for cifs-share-create; only Path and ShareName are required, and every nullable
 	/// value type has a Specified flag so an unset value is omitted rather than sent as a default.

@@ -1,13 +1,11 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.C.Security.Certificate;
 using GaldaLor.Ontapi.Filer.C.Cifs830;
-using GaldaLor.Ontapi.Filer.C.Net;
 using Task = System.Threading.Tasks.Task;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for cifs-share-delete; the share is named only by ShareName.
 	/// </summary>

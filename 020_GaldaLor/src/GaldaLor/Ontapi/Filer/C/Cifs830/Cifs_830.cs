@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
-    using System.Management.Automation;
-    using System.Xml.Serialization;
+    using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

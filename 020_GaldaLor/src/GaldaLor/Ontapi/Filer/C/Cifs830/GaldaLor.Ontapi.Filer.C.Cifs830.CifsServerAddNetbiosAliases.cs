@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Adds NetBIOS aliases for the CIFS server in a specified Vserver. 
 	///   Category: Cifs
@@ -37,6 +38,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsServerAddNetbiosAliases</summary>
 /// <hidden>The set of results of executing the CifsServerAddNetbiosAliases method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsServerAddNetbiosAliasesResult")]

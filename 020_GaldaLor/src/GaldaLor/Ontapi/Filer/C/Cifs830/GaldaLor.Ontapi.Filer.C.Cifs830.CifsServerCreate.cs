@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Creates and starts a Common Internet File, System (CIFS) server on the Vserver (SVM). The &lt;code&gt;cifs-server-create&lt;/code&gt; command prompts for the administrative password. The password is then used in the creation of a machine account on either on an Active Directory (AD) domain controller or in DC emulation mode. The command will fail if the admin password is not provided, either interactively or via the &lt;code&gt;admin-password&lt;/code&gt; parameter. This is true even if the admin password is provided on the command-line using the &lt;code&gt;admin-password parameter&lt;/code&gt;. The &lt;code&gt;domain&lt;/code&gt; parameter is mandatory while the remaining parameters are optional when configuring CIFS server. Use the &lt;code&gt;force-account-overwrite&lt;/code&gt; parameter to overwrite and use an existing CIFS server account from the AD server. 
 	///   Category: Cifs
@@ -341,6 +342,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsServerCreate</summary>
 /// <hidden>The set of results of executing the CifsServerCreate method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsServerCreateResult")]

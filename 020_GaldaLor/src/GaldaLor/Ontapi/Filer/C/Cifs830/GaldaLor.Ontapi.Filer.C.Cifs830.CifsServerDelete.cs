@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Deletes a Common Internet File, System (CIFS) server from its Active Directory domain. You must have cluster scope when using this API. The &lt;code&gt;cifs-server-delete&lt;/code&gt; command prompts for the administrative password. The password is then used in the deletion of a machine account on an Active Directory (AD) domain controller. Even after &lt;code&gt;admin-username&lt;/code&gt; is provided via the &lt;code&gt;admin-username&lt;/code&gt; parameter. For &lt;code&gt;admin-username&lt;/code&gt; in form domain username, you are required to provide the password.
 	///   Category: Cifs
@@ -136,6 +137,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsServerDelete</summary>
 /// <hidden>The set of results of executing the CifsServerDelete method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsServerDeleteResult")]

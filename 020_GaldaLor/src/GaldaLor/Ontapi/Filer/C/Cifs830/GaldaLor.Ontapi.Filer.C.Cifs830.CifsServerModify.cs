@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: For a specified CIFS server on a Vserver, change the administrative state of the server or the domain this server is connected to. This is a cluster-level operation. Before deleting a Vserver, the Vserver&apos;s CIFS service needs to be administratively disabled. The &lt;code&gt;domain&lt;/code&gt; and &lt;code&gt;administrative-status&lt;/code&gt; parameters are optional when modifying a CIFS server.
 	///   Category: Cifs
@@ -242,6 +243,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsServerModify</summary>
 /// <hidden>The set of results of executing the CifsServerModify method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsServerModifyResult")]

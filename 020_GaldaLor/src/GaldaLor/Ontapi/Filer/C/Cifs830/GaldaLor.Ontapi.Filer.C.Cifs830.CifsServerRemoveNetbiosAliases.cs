@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Removes NetBIOS aliases for the CIFS server at a specified Vserver. 
 	///   Category: Cifs
@@ -35,6 +36,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsServerRemoveNetbiosAliases</summary>
 /// <hidden>The set of results of executing the CifsServerRemoveNetbiosAliases method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsServerRemoveNetbiosAliasesResult")]

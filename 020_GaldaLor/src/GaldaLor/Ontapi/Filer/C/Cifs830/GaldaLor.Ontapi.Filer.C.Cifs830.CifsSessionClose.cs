@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Closes one Common Internet File System (CIFS) session. The session closure is initiated by the given node; the CIFS server with which the session is associated can be running on a different node. The session can be specified either by using all pertinent parameters with their respective values or by specifying the session-id parameter. The booting process requires a period6 to close sessions from another node so that a cluster switchover time can be minimized. It usually takes 75 seconds for the process to complete. Sometimes when transactions are in progress at the end of a session, an auto-domain controller rescan can occur during this booting process. This rescan may degrade performance for other nodes. Administrators can avoid this delay by rebooting the node with the option enabled: &lt;code&gt;-skip-closing-cifs-sessions true&lt;/code&gt;. The &lt;code&gt;-skip-closing-cifs-sessions true&lt;/code&gt; option prohibits the auto-domain controller rescan from being triggered, at the expense of CIFS session communication breakage. Use this command with caution.
 	///   Category: Cifs
@@ -222,6 +223,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsSessionClose</summary>
 /// <hidden>The set of results of executing the CifsSessionClose method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsSessionCloseResult")]

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Closes a Common Internet File System(CIFS) session file. The session file is closed from the given node and because a session can span multiple nodes the session itself may be running on a different node than the node specified by the &lt;code&gt;-node&lt;/code&gt; parameter. The file can be specified either by using all pertinent parameters with their respective values or by specifying the &lt;code&gt;file-id&lt;/code&gt; parameter. Closing a locked file could result into data loss. It is recommended that the clients are informed before &lt;code&gt;cifs session file close &lt;/code&gt; operation is performed.
 	///   Category: Cifs
@@ -103,6 +104,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsSessionFileClose</summary>
 /// <hidden>The set of results of executing the CifsSessionFileClose method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsSessionFileCloseResult")]

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Get the list of Common Internet File System(CIFS) sessions for the CIFS Vserver (SVM). Use &lt;code&gt;cifs-session-get-iter&lt;/code&gt; to return a list of all CIFS sessions against a specific node. The following is a session with all the fields shown: 
 	/// &lt;pre&gt;
@@ -158,6 +159,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsSessionGetIter</summary>
 /// <hidden>The set of results of executing the CifsSessionGetIter method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsSessionGetIterResult")]

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 	/// <summary>
 	///   Full Description: Adds files and directories to ONTAP Snapshot copy sets. This API allows muliple files and directories to be copied as part of ONTAP Snapshot copy. All the objects that are part of shadow copy set must reside on the same SVM as the client  shadow copy set.
 	///   Category: Cifs
@@ -55,6 +56,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs830
 {
+	using System = global::System;
 /// <summary>Results of executing: CifsShadowcopyAddFiles</summary>
 /// <hidden>The set of results of executing the CifsShadowcopyAddFiles method.</hidden>
 	[System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs830.CifsShadowcopyAddFilesResult")]

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml;
     using DataONTAP.C.Types.Cifs;
     using DataONTAP.C.Types.Ems;
     using DataONTAP.C;

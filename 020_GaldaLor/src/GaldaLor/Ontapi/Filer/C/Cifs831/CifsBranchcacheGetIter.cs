@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831{
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
     
     
     /// <summary>

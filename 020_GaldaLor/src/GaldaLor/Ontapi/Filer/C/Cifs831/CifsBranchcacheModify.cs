@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsBranchcacheModifyResult" /> for the output of this API.<br />
 	/// <br />The hash store parameters that can be modified are "hash-store-path" and "hash-store-max-size". The branchcache versions that can be modified are "v1", "v2" and "v3".
@@ -66,7 +66,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsBranchcacheModify" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsBranchcacheModifyResult") ] 
-	public class CifsBranchcacheModifyResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsBranchcacheModifyResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// Default constructor
 		/// </summary>

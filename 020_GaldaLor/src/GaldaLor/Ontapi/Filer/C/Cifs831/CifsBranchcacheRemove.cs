@@ -2,10 +2,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsBranchcacheRemoveResult" /> for the output of this API.<br />
 	/// <br />Flushes the hash store of all hashes before removing.
@@ -30,7 +30,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsBranchcacheRemove" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsBranchcacheRemoveResult") ] 
-	public class CifsBranchcacheRemoveResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsBranchcacheRemoveResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// Default constructor
 		/// </summary>

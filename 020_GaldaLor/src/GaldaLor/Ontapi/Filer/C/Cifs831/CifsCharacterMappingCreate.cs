@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsCharacterMappingCreateResult" /> for the output of this API.<br />
 	/// <br />Takes one argument that creates a volume's character mappings. The first character in the string must be a valid separator character. The separator
@@ -65,7 +65,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsCharacterMappingCreate" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsCharacterMappingCreateResult") ] 
-	public class CifsCharacterMappingCreateResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsCharacterMappingCreateResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// Filled from the reply's result wrapper, one cifs-character-mapping per item. It stays
 		/// null when the reply carries no result element.

@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsCharacterMappingGetIterResult" /> for the output of this API.<br />
 	/// <br />Retrieve a list of volume character mappings.
@@ -61,7 +61,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsCharacterMappingGetIter" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsCharacterMappingGetIterResult") ] 
-	public class CifsCharacterMappingGetIterResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsCharacterMappingGetIterResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// The records on this page. This can be null when the page holds no items.
 		/// </summary>

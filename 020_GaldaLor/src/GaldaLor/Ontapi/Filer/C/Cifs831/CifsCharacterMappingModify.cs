@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsCharacterMappingModifyResult" /> for the output of this API.<br />
 	/// <br />Takes two string arguments. The first argument identifies the volume and the second argument modifies the character mappings for that volume. The first character in the string must be a valid separator character. The separator
@@ -49,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsCharacterMappingModify" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsCharacterMappingModifyResult") ] 
-	public class CifsCharacterMappingModifyResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsCharacterMappingModifyResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// Default constructor
 		/// </summary>

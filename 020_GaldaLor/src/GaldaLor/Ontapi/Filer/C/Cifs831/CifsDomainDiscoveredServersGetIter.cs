@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsDomainDiscoveredServersGetIterResult" /> for the output of this API.<br />
 	/// <br />Retrieve a list of discovered servers for a domain. This API does not trigger a server discovery event.
@@ -59,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsDomainDiscoveredServersGetIter" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsDomainDiscoveredServersGetIterResult") ] 
-	public class CifsDomainDiscoveredServersGetIterResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsDomainDiscoveredServersGetIterResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// The discovered servers on this page. This may be null for an empty page.
 		/// </summary>

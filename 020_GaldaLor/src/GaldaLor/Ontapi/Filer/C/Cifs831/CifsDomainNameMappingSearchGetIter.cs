@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsDomainNameMappingSearchGetIterResult" /> for the output of this API.<br />
 	/// <br />Use this API to view a list of trusted domains.
@@ -58,7 +58,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsDomainNameMappingSearchGetIter" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsDomainNameMappingSearchGetIterResult") ] 
-	public class CifsDomainNameMappingSearchGetIterResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsDomainNameMappingSearchGetIterResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// The entries on this page. This may be null when the page is empty.
 		/// </summary>

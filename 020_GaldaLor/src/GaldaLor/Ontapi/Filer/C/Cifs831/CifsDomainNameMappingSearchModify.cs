@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsDomainNameMappingSearchModifyResult" /> for the output of this API.<br />
 	/// <br />
@@ -32,7 +32,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsDomainNameMappingSearchModify" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsDomainNameMappingSearchModifyResult") ] 
-	public class CifsDomainNameMappingSearchModifyResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsDomainNameMappingSearchModifyResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// Default constructor
 		/// </summary>

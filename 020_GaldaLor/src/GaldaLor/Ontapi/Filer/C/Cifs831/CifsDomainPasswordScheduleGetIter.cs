@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsDomainPasswordScheduleGetIterResult" /> for the output of this API.<br />
 	/// <br />&lt;Use this API to view the attributes used for the schedule of automatic password changes.
@@ -58,7 +58,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsDomainPasswordScheduleGetIter" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsDomainPasswordScheduleGetIterResult") ] 
-	public class CifsDomainPasswordScheduleGetIterResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsDomainPasswordScheduleGetIterResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// The schedules on this page. This may be null when the page is empty.
 		/// </summary>

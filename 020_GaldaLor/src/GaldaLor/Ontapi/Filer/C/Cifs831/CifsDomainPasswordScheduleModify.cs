@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsDomainPasswordScheduleModifyResult" /> for the output of this API.<br />
 	/// <br />&lt;Use this API to modify the attributes used for the schedule of automatic password changes.
@@ -89,7 +89,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsDomainPasswordScheduleModify" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsDomainPasswordScheduleModifyResult") ] 
-	public class CifsDomainPasswordScheduleModifyResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsDomainPasswordScheduleModifyResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// Default constructor
 		/// </summary>

@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsDomainPreferredDcAddResult" /> for the output of this API.<br />
 	/// <br />Use this API to add entries to the preferred list of domain controllers (DCs) that the CIFS server uses to join or update the Windows domain.
@@ -36,7 +36,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 	/// Please see <see cref="CifsDomainPreferredDcAdd" /> for the input of this API.<br/>
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs831.CifsDomainPreferredDcAddResult") ] 
-	public class CifsDomainPreferredDcAddResult : DataONTAP.C.Types.Cifs.ApiResult {
+	public class CifsDomainPreferredDcAddResult : GaldaLor.Ontapi.ApiResult {
 		/// <summary>
 		/// Default constructor
 		/// </summary>

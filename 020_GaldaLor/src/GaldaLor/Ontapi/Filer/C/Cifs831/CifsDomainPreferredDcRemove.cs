@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.JsonWS;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Please see <see cref="CifsDomainPreferredDcRemoveResult" /> for the output of this API.<br />
 	/// <br />Use this API to remove one or more entries from the preferred list of domain controllers (DCs) that the CIFS server uses to join or update the Windows domain.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result for removing a preferred domain controller; any outcome is carried by the
 	/// ApiResult base.

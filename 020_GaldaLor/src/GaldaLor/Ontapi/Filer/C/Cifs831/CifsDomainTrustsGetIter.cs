@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query for domain trusts; the response carries the next tag to pass back as Tag.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of domain trusts; the namespace is unique per result type so roots named results do
 	/// not clash.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Asks the server to rediscover domain trusts; takes no parameters.
 	/// </summary>

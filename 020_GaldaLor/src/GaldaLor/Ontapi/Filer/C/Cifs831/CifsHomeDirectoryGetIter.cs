@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query for home-directory settings, following the same tag and next-tag cycle.
 	/// </summary>

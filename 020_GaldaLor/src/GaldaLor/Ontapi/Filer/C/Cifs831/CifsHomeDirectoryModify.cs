@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Changes home-directory access flags; a null flag is left out of the XML, so the server
 	/// leaves it unchanged.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Deletes a home-directory search path; Path is required and must be set before sending.
 	/// </summary>

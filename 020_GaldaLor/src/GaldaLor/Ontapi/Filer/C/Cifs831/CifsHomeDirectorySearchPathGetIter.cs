@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query for home-directory search paths, using the tag and next-tag cycle like the other
 	/// iterators.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Moves a search path to a new place in the ordered list; both fields are required.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Holds the created group only when ReturnRecord was requested; otherwise Result may be null.
 	/// </summary>

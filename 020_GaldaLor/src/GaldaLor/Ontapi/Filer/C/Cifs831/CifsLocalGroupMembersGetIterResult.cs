@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of membership records; keep requesting while NextTag is non-null.
 	/// </summary>

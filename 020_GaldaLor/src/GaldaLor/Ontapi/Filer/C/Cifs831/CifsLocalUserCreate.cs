@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
 	/// <summary>
 	/// Creates a local user; UserName and UserPassword are required, the rest are optional.
 	/// </summary>

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
     /// <remarks/>
 	[System.Xml.Serialization.XmlRootAttribute("cifs-options-modify")]
 	public class CifsOptionsModify : NaApi<CifsOptionsModifyResult>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
+	using System = global::System;
     /// <remarks/>
 	[System.Xml.Serialization.XmlRootAttribute("cifs-password-change")]
 	public class CifsPasswordChange : NaApi<CifsPasswordChangeResult> { }

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Cifs;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <remarks/>
 	[System.Xml.Serialization.XmlRootAttribute("cifs-privilege-get-iter")]

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using Validate = GaldaLor.Ontapi.Validate;
 
     ///<summary>    

@@ -1,8 +1,9 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Cifs831 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
 
     /// <summary>
     ///    Used to delete a CIFS local user.

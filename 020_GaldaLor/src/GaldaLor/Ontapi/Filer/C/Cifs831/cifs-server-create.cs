@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
-	using System.Collections.Generic;
-	using System.Xml.Serialization;
+	using global::System.Collections.Generic;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	

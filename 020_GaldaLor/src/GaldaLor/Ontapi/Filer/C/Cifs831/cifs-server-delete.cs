@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs831
 {
-	using System.Linq;
-	using System.Xml.Serialization;
+	using global::System.Linq;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	

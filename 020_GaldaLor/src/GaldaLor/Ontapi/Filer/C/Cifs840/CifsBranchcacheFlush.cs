@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
-  using System.Xml.Serialization;
-  using GaldaLor.Ontapi.Utils;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
 
 

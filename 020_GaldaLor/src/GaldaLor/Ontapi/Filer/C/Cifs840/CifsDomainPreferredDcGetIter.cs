@@ -2,9 +2,10 @@ using System;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
     
     /// <summary>
     /// Paged listing query. Send Tag back from the previous NextTag to fetch the next page, and

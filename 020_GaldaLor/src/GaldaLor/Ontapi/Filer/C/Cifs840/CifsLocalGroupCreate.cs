@@ -2,9 +2,10 @@ using System;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
     
     /// <summary>
     /// Creates a local group. Only GroupName is Required.

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.Transport;
 using GaldaLor.Ontapi.Validate;
 
 

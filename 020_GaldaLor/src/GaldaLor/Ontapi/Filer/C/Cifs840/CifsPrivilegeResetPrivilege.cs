@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Transport;
 using GaldaLor.Ontapi.Validate;
 
 

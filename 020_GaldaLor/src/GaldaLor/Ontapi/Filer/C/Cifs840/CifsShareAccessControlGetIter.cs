@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.C.Types.Node;
 using DataONTAP.C.Types.Cifs;
 using DataONTAP.C.Types.Ems;
 

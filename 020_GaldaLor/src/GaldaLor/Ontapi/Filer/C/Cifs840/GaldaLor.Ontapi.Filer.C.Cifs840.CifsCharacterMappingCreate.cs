@@ -1,11 +1,11 @@
 using System;
 using System.Xml.Serialization;
 
-using GaldaLor.Ontapi.XmlSerialization;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+    using System = global::System;
 		    /// <summary>
     /// Request to create a new character mapping of Unicode characters into a
     /// FlexVol volume so that newly created files will be able to have names

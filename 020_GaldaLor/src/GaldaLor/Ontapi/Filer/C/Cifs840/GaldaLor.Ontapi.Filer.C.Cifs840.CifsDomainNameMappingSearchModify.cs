@@ -1,8 +1,8 @@
-using GaldaLor.Ontapi.XmlSerialization;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+    using System = global::System;
 
 		    /// <summary>
     /// Request to Modify CifsDomainNameMappingSearch entries

@@ -1,10 +1,10 @@
 using System.Xml.Serialization;
 
-using GaldaLor.Ontapi.XmlSerialization;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+    using System = global::System;
 		    /// <summary>
     /// Request to Remove CifsDomainNameMappingSearch entries
     /// Group: cifs

@@ -1,11 +1,11 @@
 using System;
 using System.Xml.Serialization;
 
-using GaldaLor.Ontapi.XmlSerialization;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
+    using System = global::System;
 
 		    /// <summary>
     /// Request to Modify a CifsDomainPasswordSchedule

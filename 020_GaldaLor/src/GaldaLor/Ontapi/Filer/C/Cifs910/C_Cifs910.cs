@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Api;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs910
 {
+    using System = global::System;
     /// <summary>
     /// This is a modify request, and only the options the caller sets are sent. Every option
     /// defaults to unset, so a new instance serializes to an empty cifs-options-modify element and

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs910 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Cifs;
     

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs910
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// The request object for the CifsLocalGroupCreate-Api Api.<para/>

@@ -2,7 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs910
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// The response to the CifsLocalGroupMembersGetIter-Api Api.<para/>

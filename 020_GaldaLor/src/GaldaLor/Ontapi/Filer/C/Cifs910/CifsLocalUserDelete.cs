@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs910
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// The request object for the CifsLocalUserDelete-Api Api.<para/>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs910 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
-	using System;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
+	using global::System;
+	using System = global::System;
 	
 	
 	/// <remarks/>

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs910
 {
+	using System = global::System;
 	//*** NaElement class name: cifs-server-stop
 	//      Definition of class outputs of cifs-server-stop
 

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs910 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
+	using System = global::System;
 	
 	
 	/// <remarks/>

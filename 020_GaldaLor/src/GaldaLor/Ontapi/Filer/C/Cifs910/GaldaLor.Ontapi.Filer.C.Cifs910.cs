@@ -1,10 +1,11 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Cifs910
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
     
     /// <summary>
     ///ZAPI result definition

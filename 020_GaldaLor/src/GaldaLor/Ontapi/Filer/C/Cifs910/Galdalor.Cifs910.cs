@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs910
 {
+	using System = global::System;
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs910.CifsNbtstatGetIterResult")]
 	public partial class CifsNbtstatGetIterResult : ApiResult
 	{

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs9101
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Result of the CIFS options modify call; it adds no members, so any outcome is whatever

@@ -4,6 +4,7 @@
 //  </auto-generated>
 // ------------------------------------------------------------------------------
 namespace GaldaLor.Ontapi.Filer.C.Cifs9101 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("cifs-options-modify")]
     public class CifsOptionsModify : NaApi<CifsOptionsModifyResult> {

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
 
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Request for one page of name-service status records. Query filters which records come back,

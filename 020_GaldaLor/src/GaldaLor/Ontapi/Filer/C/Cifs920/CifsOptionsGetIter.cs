@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
 
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Same paging shape as the name-service status request, but over the options records.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
 
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// The distinct namespace keeps this "results" root separate from the other result types.

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Carries no parameters, so it serializes as an empty root element.

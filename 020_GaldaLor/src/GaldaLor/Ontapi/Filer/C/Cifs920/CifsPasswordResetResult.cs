@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// No payload beyond the base result.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
 
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Paged request over security settings, using the same paging rules as the other get-iter

@@ -2,9 +2,9 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

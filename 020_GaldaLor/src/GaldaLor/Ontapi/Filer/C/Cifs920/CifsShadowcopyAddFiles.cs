@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

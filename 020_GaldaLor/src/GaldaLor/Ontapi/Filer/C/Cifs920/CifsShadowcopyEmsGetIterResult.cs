@@ -2,8 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C.Cifs920;
-    using System;
+    using global::System;
     
     
     /// <summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
     using DataONTAP.C.Types.Cifs;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920 {
     using DataONTAP.C.Types.Cifs;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C.Cifs920;
-    using System;
+    using global::System;
     
     
     /// <summary>

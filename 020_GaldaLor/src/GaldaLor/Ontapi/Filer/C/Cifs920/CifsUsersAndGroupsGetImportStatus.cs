@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Returns the status of the current/last asynchronous load of a CIFS users-and-groups properties file. This API monitors the job created by the load.

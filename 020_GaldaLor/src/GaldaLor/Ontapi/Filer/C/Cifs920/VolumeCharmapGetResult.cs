@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Results for the &lt;volume-charmap-get&gt; ZAPI call.

@@ -4,10 +4,10 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Cifs;
-using DataONTAP.C.ZAPIModel;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
+    using System = global::System;
     ///<summary>
     ///   Reorders a home-directory-search path in the home-directory-search path list to a new position.
     /// Caution: reordering the search path list in certain ways can cause a situation in which users will be

@@ -4,10 +4,10 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Cifs;
-using DataONTAP.C.ZAPIModel;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
+    using System = global::System;
     ///<summary>
     ///   Creates a local group.
     /// Note: To create a local group with members use  'local-group-add-members' API.

@@ -4,10 +4,10 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Cifs;
-using DataONTAP.C.ZAPIModel;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {
+    using System = global::System;
     ///<summary>
     ///   Get local-group information.
     ///</summary>

@@ -3,7 +3,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Cifs;
-using DataONTAP.C.ZAPIModel;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs920
 {

@@ -1,6 +1,5 @@
 using DataONTAP.C.Types.Cifs;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Networkoptions;
 using GaldaLor.Ontapi.Validate;
 using System;
 using System.Xml;

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Networkoptions;
 using GaldaLor.Ontapi.Validate;
 using System;
 using System.Xml;

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     ///  
     /// Enables or disables access to another user's home directory. <p> 

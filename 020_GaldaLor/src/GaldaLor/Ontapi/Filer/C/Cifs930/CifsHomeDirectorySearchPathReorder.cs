@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// 
     /// Reorders the specified path in the list of search paths used to locate user home directories. <p> 

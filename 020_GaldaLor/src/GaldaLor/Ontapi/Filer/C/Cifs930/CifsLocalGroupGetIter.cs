@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// 
     /// Obtains a list of complete information on all the local CIFS groups on a storage system. <p> 

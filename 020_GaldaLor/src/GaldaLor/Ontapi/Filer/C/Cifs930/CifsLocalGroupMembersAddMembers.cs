@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     ///  
     /// Adds one or more new members to an existing local group. <p> 

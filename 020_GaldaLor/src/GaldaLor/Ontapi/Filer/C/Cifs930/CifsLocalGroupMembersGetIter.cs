@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     ///  
     /// Returns a list of members of a local group. <p> 

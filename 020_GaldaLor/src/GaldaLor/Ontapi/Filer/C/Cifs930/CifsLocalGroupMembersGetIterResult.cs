@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Result of a paged group-membership listing. The serializer reads the "results" element in
     /// this class-specific namespace, so renaming the class without updating the namespace string

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request that removes the listed names from one local group; the serializer writes each name
     /// as a "cifs-name" item under "member-names".

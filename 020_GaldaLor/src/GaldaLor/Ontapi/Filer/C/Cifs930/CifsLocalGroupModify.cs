@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request that changes a local group's description; the group is identified by GroupName and
     /// cannot be renamed here.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request that renames a local group from GroupName to NewGroupName; both values are required.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request that creates a local user. Only UserName and UserPassword are required; the other
     /// fields are left out of the XML when null.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request that deletes the local user named by UserName.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request for one page of local users. Query filters the records, DesiredAttributes limits the
     /// returned fields, and Tag continues from a previous NextTag.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Result of a paged local-user listing, deserialized from "results" in this class-specific
     /// namespace.

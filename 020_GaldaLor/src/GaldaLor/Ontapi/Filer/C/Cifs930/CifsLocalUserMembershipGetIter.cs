@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request for one page of local user memberships; it pages the same way as the other get-iter
     /// requests, using Tag and MaxRecords.

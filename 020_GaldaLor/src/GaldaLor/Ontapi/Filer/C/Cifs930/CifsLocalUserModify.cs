@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request that updates a local user. Unlike create it has no password field, so passwords are
     /// changed through CifsLocalUserSetPassword.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request that sets the password of an existing local user; both fields are required.
     /// </summary>

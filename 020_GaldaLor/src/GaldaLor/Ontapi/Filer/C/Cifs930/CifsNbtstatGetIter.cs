@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request for one page of name-service status records, paged through Tag and MaxRecords.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
+    using System = global::System;
     /// <summary>
     /// Request for one page of sharing-option records, paged through Tag and MaxRecords.
     /// </summary>

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs930;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     /// <summary>
     /// Empty result, so a successful reply carries nothing beyond what ApiResult already reads.
     /// </summary>

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs930;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cifs930.CifsSessionCloseResult")]
     public class CifsSessionCloseResult : ApiResult {
     }

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     /// <summary>
     /// Adds files to a shadow copy identified by its client-side id; both fields are required.
     /// </summary>

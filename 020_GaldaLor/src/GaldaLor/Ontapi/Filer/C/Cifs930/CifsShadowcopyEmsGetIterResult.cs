@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs930;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     
     
     /// <summary>

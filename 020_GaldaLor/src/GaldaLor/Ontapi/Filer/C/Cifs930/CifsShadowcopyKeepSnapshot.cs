@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     /// <summary>
     /// Takes the set id returned by CifsShadowcopyAddFilesResult.
     /// </summary>

@@ -1,6 +1,7 @@
 using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     
     
     /// <summary>

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs930;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     /// <summary>
     /// Deletes one access rule, matched by share and user or group; Share and UserOrGroup are
     /// required.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs930;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+    using System = global::System;
     /// <summary>
     /// Changes the permission of an existing rule found by Share and UserOrGroup.
     /// </summary>

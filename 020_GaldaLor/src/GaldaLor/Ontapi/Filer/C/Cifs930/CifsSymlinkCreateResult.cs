@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs930
 {
   using DataONTAP.C.Types.Cifs;
   using Ontapi.Validate;
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   /// <para>The type of output returned by an &lt;<see cref="CifsSymlinkCreate"/>&gt; NaElement representing

@@ -2,9 +2,10 @@
 // Ontap Version: GaldaLorCDOT9.2.0.prod
 // API Version: V1_30
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

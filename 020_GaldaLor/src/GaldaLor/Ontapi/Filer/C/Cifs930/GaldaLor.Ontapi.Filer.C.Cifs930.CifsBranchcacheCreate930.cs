@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+	using System = global::System;
 	/// <summary>
 	/// Creates the branch cache settings; only HashStorePath is marked required.
 	/// </summary>

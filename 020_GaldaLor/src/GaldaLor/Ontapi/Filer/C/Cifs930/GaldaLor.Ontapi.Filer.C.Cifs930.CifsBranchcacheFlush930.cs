@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+	using System = global::System;
 	/// <summary>
 	/// This request has no parameters, so it serializes to just the root element.
 	/// </summary>

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+	using System = global::System;
 	/// <summary>
 	/// Reads the single branch cache configuration, optionally limited to the attributes in
 	/// DesiredAttributes.

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+	using System = global::System;
 	/// <summary>
 	/// Paged branch cache listing; pass the NextTag back as Tag to get the next page.
 	/// </summary>

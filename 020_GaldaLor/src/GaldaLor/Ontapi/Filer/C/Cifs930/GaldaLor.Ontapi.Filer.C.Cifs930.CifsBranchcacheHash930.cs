@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+	using System = global::System;
 	/// <summary>
 	/// Requests hash generation for the given path.
 	/// </summary>

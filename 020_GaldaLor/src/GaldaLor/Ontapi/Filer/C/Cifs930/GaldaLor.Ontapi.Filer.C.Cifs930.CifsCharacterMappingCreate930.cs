@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cifs;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
+	using System = global::System;
 	/// <summary>
 	/// Creates character mappings on a volume; Mapping and Volume are both required.
 	/// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
-using GaldaLor.Ontapi.Filer.C.Cifs;
 using DataONTAP.C.Types.Cifs;
 using GaldaLor.Ontapi.Validate;
 

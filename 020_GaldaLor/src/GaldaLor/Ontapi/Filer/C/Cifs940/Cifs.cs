@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Ems;
 namespace GaldaLor.Ontapi.Filer.C.Cifs940
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// The <strong>cifs-server-remove-netbios-aliases</strong> API removes a list

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     ///  cifs-local-group-rename

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs940 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     ///  results

@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs940
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Filer.C.Vfiler;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Cifs;
     

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs940 {
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
-    using System.Xml.XPath;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.XPath;
     using DataONTAP.C.Types.Cifs;
+    using System = global::System;
 
 
     /// <summary>

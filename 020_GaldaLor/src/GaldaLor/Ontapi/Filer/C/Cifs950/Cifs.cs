@@ -2,9 +2,9 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
     using DataONTAP.C.Types.Cifs;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Request root for listing local groups. Every get-iter request in this file has the same four

@@ -1,11 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filer.C.Target;
-    using GaldaLor.Ontapi.Filer.Vfm.Target;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Cifs;
 

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Results class for the 'cifs-domain-preferred-dc-get-iter' ONTAPI API fanction
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Request class for the 'cifs-domain-server-discovery-mode-get' ONTAPI API fanction
     /// </summary>

@@ -1,6 +1,7 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Results class for the 'cifs-domain-server-discovery-mode-modify' ONTAPI API fanction
     /// </summary>

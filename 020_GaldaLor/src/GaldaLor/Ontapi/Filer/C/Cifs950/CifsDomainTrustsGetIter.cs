@@ -1,6 +1,7 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Request class for the 'cifs-domain-trusts-get-iter' ONTAPI API fanction
     /// </summary>

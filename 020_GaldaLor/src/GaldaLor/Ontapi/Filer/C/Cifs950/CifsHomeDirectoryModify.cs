@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Request class for the 'cifs-home-directory-modify' ONTAPI API fanction
     /// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Results class for the 'cifs-home-directory-search-path-add' ONTAPI API fanction
     /// </summary>

@@ -1,6 +1,7 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Results class for the 'cifs-home-directory-search-path-get-iter' ONTAPI API fanction
     /// </summary>

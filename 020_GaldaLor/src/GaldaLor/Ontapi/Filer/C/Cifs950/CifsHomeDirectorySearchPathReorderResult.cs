@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /// <summary>
     /// Results class for the 'cifs-home-directory-search-path-reorder' ONTAPI API fanction
     /// </summary>

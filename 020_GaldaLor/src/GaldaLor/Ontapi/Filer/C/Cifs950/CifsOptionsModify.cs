@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.CommonTypes950;
 using GaldaLor.Ontapi.Filer.C.Cifs950;
 using System.Xml;
 using System.Xml.Serialization;

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /**
      * Returns all security configurations in the CIFS configuration database.
      */

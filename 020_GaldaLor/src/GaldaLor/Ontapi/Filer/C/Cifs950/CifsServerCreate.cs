@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
+    using System = global::System;
     /**
      * The cifs-server-create API adds a CIFS server to the specified Vserver.
      * It instantiates CIFS functionality on a Vserver instance.

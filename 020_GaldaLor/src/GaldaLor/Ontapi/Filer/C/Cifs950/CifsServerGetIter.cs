@@ -1,4 +1,4 @@
-using DataONTAP.C.Ontapi;using DataONTAP.C;
+using DataONTAP.C;
 using System.Xml;
 using System.Xml.Serialization;
 using System;
@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Cifs950 {
+    using System = global::System;
     /// <summary>
     /// Request for cifs-server-get-iter. The XmlRoot name is the API call name sent on the wire, so
     /// renaming it changes which call the server receives.

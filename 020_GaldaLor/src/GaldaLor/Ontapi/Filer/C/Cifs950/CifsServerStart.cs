@@ -1,10 +1,10 @@
-using DataONTAP.C.Ontapi;
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Cifs950 {
+    using System = global::System;
     /// <summary>
     /// A parameterless call that starts the CIFS server.
     /// </summary>

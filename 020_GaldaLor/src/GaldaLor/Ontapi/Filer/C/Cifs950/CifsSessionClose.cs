@@ -1,4 +1,3 @@
-using DataONTAP.C.Ontapi;
 using System.Xml;
 using System.Xml.Serialization;
 using System;
@@ -6,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Cifs950 {
+    using System = global::System;
     /// <summary>
     /// Request for cifs-session-close. Node is the only required field. The other fields are
     /// optional match criteria sent when they are set.

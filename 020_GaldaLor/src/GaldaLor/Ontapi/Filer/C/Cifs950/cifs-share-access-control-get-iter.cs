@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
-	using System;
+	using global::System;
 	using DataONTAP.C.Types.Cifs;
+	using System = global::System;
 	
 	/// <summary>
 	/// Return a list of cifs share control entries for one share or all shares.  If needed, objects can be filtered by the share name or user name and also can be sorted by the SID.

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
-	using System;
+	using global::System;
 	using DataONTAP.C.Types.Cifs;
+	using System = global::System;
 	
 	/// <summary>
 	/// Create a new CIFS/UNIX symbolic link.

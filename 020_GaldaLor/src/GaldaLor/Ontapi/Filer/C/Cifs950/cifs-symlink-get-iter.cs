@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Cifs950
 {
-	using System;
+	using global::System;
 	using DataONTAP.C.Types.Cifs;
+	using System = global::System;
 	
 	/// <summary>
 	/// Displays the returned information based on the query.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Clock810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     ///<summary>
     ///clock-get-clock##Get the current time and identify the type of clock.

@@ -1,5 +1,3 @@
-using DataONTAP.C.Types.Clock;
-using DataONTAP.C.Types.Time;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Maps one block-range of a clone request; all three fields are Required.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     ///<summary>
     ///clone-clear##This API is for cleaning up a clone record after cloning is finished. It also stops the clone if it is still in progress.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Identifies one clone operation by op id and volume uuid together.

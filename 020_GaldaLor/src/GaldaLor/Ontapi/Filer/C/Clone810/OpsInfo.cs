@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Maps ops-info, the status of one clone job; only clone-state is Required.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone920
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Iterating query. Query filters the records, DesiredAttributes limits which fields come back,

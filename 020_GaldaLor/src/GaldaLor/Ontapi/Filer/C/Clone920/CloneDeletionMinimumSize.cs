@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone920
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Sets the minimum size for clone deletion on a volume. MinimumSize is passed on as an

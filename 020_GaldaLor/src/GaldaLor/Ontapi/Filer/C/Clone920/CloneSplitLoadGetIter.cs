@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone920
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Paged query over clone-split-load records. It works like the other get-iter requests: Query

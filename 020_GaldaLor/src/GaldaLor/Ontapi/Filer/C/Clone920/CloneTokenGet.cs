@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone920
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Fetches one token. Node and TokenUuid are both Required.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Clone920
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Paged token listing. Unlike the other get-iter requests, it also requires Node.

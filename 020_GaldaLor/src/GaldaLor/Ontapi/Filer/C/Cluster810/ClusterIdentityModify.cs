@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Required = GaldaLor.Ontapi.Validate.Required;
 namespace GaldaLor.Ontapi.Filer.C.Cluster810
 {
   /// <summary>

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Cluster820 {
-    using System; using System.Xml.Serialization; using GaldaLor.Ontapi.Validate; using DataONTAP.C.Types.Cluster;
+    using global::System; using global::System.Xml.Serialization; using GaldaLor.Ontapi.Validate; using DataONTAP.C.Types.Cluster;
     /// <summary>
     /// Input arguments for the cluster-application-record-create ONTAPI.
     /// </summary>

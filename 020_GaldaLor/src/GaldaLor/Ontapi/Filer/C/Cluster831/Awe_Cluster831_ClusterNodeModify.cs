@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Cluster;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster831
 {
+	using System = global::System;
 	#region cluster-node-modify
 	///
 	/// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Cluster831
 {
+	using System = global::System;
 	#region cluster-unjoin
 	///
 	/// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cluster831 {
     #pragma warning disable 1591
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     
     [System.Xml.Serialization.XmlRootAttribute("cluster-application-record-create")]

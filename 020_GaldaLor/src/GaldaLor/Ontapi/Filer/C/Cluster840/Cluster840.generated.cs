@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using GaldaLor.Ontapi.Filer.C.Cluster840.Types;
-using GaldaLor.Ontapi.Filer.C.Cluster840.SubsystemTypes;
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;

@@ -5,7 +5,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Errors;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster840{
     /// <summary>

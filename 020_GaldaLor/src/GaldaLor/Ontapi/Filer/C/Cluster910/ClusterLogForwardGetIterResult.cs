@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Cluster910 
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using DataONTAP.C.Types.Cluster;
     
     

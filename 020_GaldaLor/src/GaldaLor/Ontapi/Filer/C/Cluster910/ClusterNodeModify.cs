@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Cluster910 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Modifies the cluster quorum attributes of the node. <br/> This operation is rejected if it causes loss of quorum.

@@ -5,7 +5,8 @@ using System.Security.Cryptography;
 using GaldaLor.Ontapi.Filer.C.Cluster930;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Both fields are optional. NodeIp is left out when it is null, and NodeCount is left out until it
@@ -43,7 +44,8 @@ public class ClusterAddNode : NaApi<ClusterAddNodeResult> {
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// The job ids are decimal because their range reaches 18446744073709551615, the full unsigned
@@ -127,7 +129,8 @@ public class ClusterAddNodeResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// When Vserver is null it is omitted from the request. ReturnRecord asks for the created record to
@@ -189,7 +192,8 @@ public class ClusterApplicationRecordCreate : NaApi<ClusterApplicationRecordCrea
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Result is filled only when the request set ReturnRecord, and otherwise it can be null.
@@ -212,7 +216,8 @@ public class ClusterApplicationRecordCreateResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 [System.Xml.Serialization.XmlRootAttribute("cluster-application-record-delete")]
 public class ClusterApplicationRecordDelete : NaApi<ClusterApplicationRecordDeleteResult> {
@@ -243,7 +248,8 @@ public class ClusterApplicationRecordDelete : NaApi<ClusterApplicationRecordDele
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cluster930.ClusterApplicationRecordDeleteResult")]
 public class ClusterApplicationRecordDeleteResult : ApiResult {
@@ -252,7 +258,8 @@ public class ClusterApplicationRecordDeleteResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Bulk delete of every record that matches Query. Query is Required here, unlike in the get-iter
@@ -373,7 +380,8 @@ public class ClusterApplicationRecordDeleteIter : NaApi<ClusterApplicationRecord
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// NumFailed and NumSucceeded are optional, so check their Specified flags before reading them. A
@@ -452,7 +460,8 @@ public class ClusterApplicationRecordDeleteIterResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// This request works the same way as the VLAN get-iter: page with Tag/NextTag. Query is optional
@@ -515,7 +524,8 @@ public class ClusterApplicationRecordGetIter : NaApi<ClusterApplicationRecordGet
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cluster930.ClusterApplicationRecordGetIterResult")]
 public class ClusterApplicationRecordGetIterResult : ApiResult {
@@ -559,7 +569,8 @@ public class ClusterApplicationRecordGetIterResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// RecordValue is optional. When it is null it is omitted rather than sent as an empty string, so a
@@ -605,7 +616,8 @@ public class ClusterApplicationRecordModify : NaApi<ClusterApplicationRecordModi
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Cluster930.ClusterApplicationRecordModifyResult")]
 public class ClusterApplicationRecordModifyResult : ApiResult {
@@ -614,7 +626,8 @@ public class ClusterApplicationRecordModifyResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Bulk modify. Query selects the records and Attributes holds the new values, and both are

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cluster;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
+	using System = global::System;
 	/// <summary>
 	/// Request for the paged log-forwarding statistics listing; the reply type is
 	/// ClusterLogForwardStatisticsGetIterResult.

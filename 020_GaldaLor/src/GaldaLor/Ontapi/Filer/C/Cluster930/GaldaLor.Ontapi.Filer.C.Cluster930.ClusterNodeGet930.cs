@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cluster;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
+	using System = global::System;
 	/// <summary>
 	/// Fetches a single node by name, unlike the paged ClusterNodeGetIter.
 	/// </summary>

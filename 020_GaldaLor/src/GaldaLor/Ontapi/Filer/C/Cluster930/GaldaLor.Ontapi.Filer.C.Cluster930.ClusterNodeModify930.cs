@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cluster;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
+	using System = global::System;
 	/// <summary>
 	/// Only the options that are set are sent; each nullable bool leaves its element out while it
 	/// is null.

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
+	using System = global::System;
 	/// <summary>
 	/// Request that removes a node from the cluster; the result carries a job id.
 	/// </summary>

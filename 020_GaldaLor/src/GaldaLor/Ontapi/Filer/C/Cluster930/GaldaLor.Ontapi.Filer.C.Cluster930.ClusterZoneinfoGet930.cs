@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Cluster;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
+	using System = global::System;
 	/// <summary>
 	/// Time zone query with no key fields; only the attribute selection can be set.
 	/// </summary>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Cluster930 {
+	using System = global::System;
 	/// <summary>
 	/// Asks the cluster to load time zone data from the given URI.
 	/// </summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Cluster940 {
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

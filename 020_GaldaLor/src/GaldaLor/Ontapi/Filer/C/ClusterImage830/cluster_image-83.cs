@@ -2,50 +2,22 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Aggregate830;
-using GaldaLor.Ontapi.Filer.C.Auditlog830;
-using GaldaLor.Ontapi.Filer.C.Broadcast830;
-using GaldaLor.Ontapi.Filer.C.CfOem820;
-using GaldaLor.Ontapi.Filer.C.Cifs_Share830;
 using GaldaLor.Ontapi.Filer.C.Cifs830;
 using GaldaLor.Ontapi.Filer.C.Cluster830;
 using GaldaLor.Ontapi.Filer.C.ClusterImage830;
-using GaldaLor.Ontapi.Filer.C.ClusterIpinfo830;
-using GaldaLor.Ontapi.Filer.C.Command830;
-using GaldaLor.Ontapi.Filer.C.DiskAsup830;
 using GaldaLor.Ontapi.Filer.C.DiskEncrypt830;
-using GaldaLor.Ontapi.Filer.C.ExportRuleInfo830;
-using GaldaLor.Ontapi.Filer.C.Favorites830;
-using GaldaLor.Ontapi.Filer.C.ForceUnmount830;
-using GaldaLor.Ontapi.Filer.C.GlobalStub830;
-using GaldaLor.Ontapi.Filer.C.Interface830;
-using GaldaLor.Ontapi.Filer.C.Ipspace830;
-using GaldaLor.Ontapi.Filer.C.KernelService830;
 using GaldaLor.Ontapi.Filer.C.Lun830;
-using GaldaLor.Ontapi.Filer.C.Lunpath831;
-using GaldaLor.Ontapi.Filer.C.Networking830;
 using GaldaLor.Ontapi.Filer.C.Nfs830;
-using GaldaLor.Ontapi.Filer.C.Nfsv340;
 using GaldaLor.Ontapi.Filer.C.Quota810;
-using GaldaLor.Ontapi.Filer.C.SecurityAudit800;
-using GaldaLor.Ontapi.Filer.C.Server830;
-using GaldaLor.Ontapi.Filer.C.Service830;
-using GaldaLor.Ontapi.Filer.C.SnapComponent820;
 using GaldaLor.Ontapi.Filer.C.Snapmirror840;
 using GaldaLor.Ontapi.Filer.C.Snapshot830;
-using GaldaLor.Ontapi.Filer.C.Snmp830;
-using GaldaLor.Ontapi.Filer.C.Storage830;
-using GaldaLor.Ontapi.Filer.C.Sv830;
-using GaldaLor.Ontapi.Filer.C.Sys830;
-using GaldaLor.Ontapi.Filer.C.SystemInfo830;
-using GaldaLor.Ontapi.Filer.C.Vfiler830;
 using GaldaLor.Ontapi.Filer.C.Vserver830;
 using GaldaLor.Ontapi.Filer.C.Vserver840;
-using GaldaLor.Ontapi.Filer.C.Wafl830;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.ClusterImage;
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterImage830 {
+    using System = global::System;
     /// <summary>
     /// Retrieves information about locally stored firmware ...
     /// </summary>

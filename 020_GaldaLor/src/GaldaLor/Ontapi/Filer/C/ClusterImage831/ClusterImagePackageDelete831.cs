@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterImage831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>Delete the package whose version is equal to <i>package-version</i>. The
     /// package cannot be deleted if it is under download or if it is set as the

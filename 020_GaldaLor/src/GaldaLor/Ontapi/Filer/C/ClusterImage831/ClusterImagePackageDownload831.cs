@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterImage831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>Triggers a download for the package fetching it from the given
     /// <i>package-url</i> and adding to the cluster's list of known packages. The

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterImage831 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Returns the package metadata known to the cluster. If an

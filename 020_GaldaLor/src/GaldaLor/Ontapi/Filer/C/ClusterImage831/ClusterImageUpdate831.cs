@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterImage831 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     /// <summary>Starts the update process. Node IDs can be specified to update specific
     /// nodes. If <i>nodes</i> is not provided, all nodes in the cluster will be

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterImage831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Get information about the update process.

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterImage840
 {
-    using System.Linq;
-    using System.Xml;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Linq;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Starts the download of a new cluster image package from the specified location.

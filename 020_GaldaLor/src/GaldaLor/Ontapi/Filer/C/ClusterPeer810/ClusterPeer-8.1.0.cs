@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer810
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Filer;
 
     /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Maps cluster-peer-active-address: a cluster name and its remote-inet-address list.

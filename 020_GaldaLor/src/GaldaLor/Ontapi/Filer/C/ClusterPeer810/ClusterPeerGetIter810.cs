@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     ///<summary>
     ///cluster-peer-get-iter##Returns all the cluster peers in the cluster.

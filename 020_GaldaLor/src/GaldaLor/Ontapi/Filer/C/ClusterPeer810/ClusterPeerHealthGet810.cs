@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     ///<summary>
     ///cluster-peer-health-info-get##Get cluster-peer-health-info for the specified cluster pair via a given originating and destination node and cluster

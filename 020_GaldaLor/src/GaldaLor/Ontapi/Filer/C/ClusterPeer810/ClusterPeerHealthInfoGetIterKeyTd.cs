@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	/// <summary>
 	/// Key record for cluster-peer-health-info iteration: three string keys sent back unchanged to

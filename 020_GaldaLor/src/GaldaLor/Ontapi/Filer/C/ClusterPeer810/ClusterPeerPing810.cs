@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// cluster-peer-ping-iter##Get information about the (intercluster) connection from one node in the local cluster to another node in a remote cluster

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// cluster-peer-stable-addresses-register##API used to register one or more stable addresses to be used for peer communication.

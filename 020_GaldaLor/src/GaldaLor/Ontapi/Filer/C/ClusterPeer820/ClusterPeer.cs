@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer820 {
-    using System; using System.Xml.Serialization; using GaldaLor.Ontapi.Validate; using DataONTAP.C.Types.ClusterPeer;
+    using global::System; using global::System.Xml.Serialization; using GaldaLor.Ontapi.Validate; using DataONTAP.C.Types.ClusterPeer;
     /// <summary>
     /// Input arguments for the cluster-peer-ping-iter ONTAPI.
     /// </summary>

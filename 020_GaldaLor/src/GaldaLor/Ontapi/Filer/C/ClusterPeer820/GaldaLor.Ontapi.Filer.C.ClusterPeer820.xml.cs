@@ -1,6 +1,7 @@
 #pragma warning disable
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

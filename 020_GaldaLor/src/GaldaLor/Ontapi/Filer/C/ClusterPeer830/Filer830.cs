@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer830 {
-    using System.Xml.Serialization; 
+    using global::System.Xml.Serialization; 
     using GaldaLor.Ontapi.Validate; 
-    using System.Xml; 
-    using System.Management.Automation;
+    using global::System.Xml; 
+    using global::System.Management.Automation;
 
     /// <summary>
     /// Request for the cluster peer policy. The XmlRoot name is the API call name and must match it
@@ -188,10 +188,10 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer830 {
 
 
 namespace GaldaLor.Ontapi.Filer.C.StorageInitiator830 {
-    using System.Xml.Serialization; 
+    using global::System.Xml.Serialization; 
     using GaldaLor.Ontapi.Validate; 
-    using System.Xml; 
-    using System.Management.Automation;
+    using global::System.Xml; 
+    using global::System.Management.Automation;
 
     /// <summary>
     /// Requests path balancing for one storage initiator node; Node is required.
@@ -551,10 +551,10 @@ namespace GaldaLor.Ontapi.Filer.C.StorageInitiator830 {
 
 
 namespace GaldaLor.Ontapi.Filer.C.StorageDisk830 {
-    using System.Xml.Serialization; 
+    using global::System.Xml.Serialization; 
     using GaldaLor.Ontapi.Validate; 
-    using System.Xml; 
-    using System.Management.Automation;
+    using global::System.Xml; 
+    using global::System.Management.Automation;
 
     [XmlRoot ("storage-disk-get-iter")]
     public class StorageDiskGetIter : NaApi<StorageDiskGetIterResult> {
@@ -774,10 +774,10 @@ namespace GaldaLor.Ontapi.Filer.C.StorageDisk830 {
 
 
 namespace GaldaLor.Ontapi.Filer.C.StorageAdapter830 {
-    using System.Xml.Serialization; 
+    using global::System.Xml.Serialization; 
     using GaldaLor.Ontapi.Validate; 
-    using System.Xml; 
-    using System.Management.Automation;
+    using global::System.Xml; 
+    using global::System.Management.Automation;
 
     /// <summary>
     /// Both the adapter name and the node name are required, so an adapter is picked out on a given
@@ -921,10 +921,10 @@ namespace GaldaLor.Ontapi.Filer.C.StorageAdapter830 {
 
 
 namespace GaldaLor.Ontapi.Filer.C.StorageSwitch830 {
-    using System.Xml.Serialization; 
+    using global::System.Xml.Serialization; 
     using GaldaLor.Ontapi.Validate; 
-    using System.Xml; 
-    using System.Management.Automation;
+    using global::System.Xml; 
+    using global::System.Management.Automation;
 
     /// <summary>
     /// A non-iterating get for a single switch, named by the required Name.
@@ -1096,10 +1096,10 @@ namespace GaldaLor.Ontapi.Filer.C.StorageSwitch830 {
 
 
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf830 {
-    using System.Xml.Serialization; 
+    using global::System.Xml.Serialization; 
     using GaldaLor.Ontapi.Validate; 
-    using System.Xml; 
-    using System.Management.Automation;
+    using global::System.Xml; 
+    using global::System.Management.Automation;
 
     /// <summary>
     /// A null ShelfName leaves the filter out.

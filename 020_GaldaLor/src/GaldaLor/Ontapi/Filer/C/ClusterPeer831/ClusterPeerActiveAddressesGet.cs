@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
-	using System.Xml;
+	using global::System.Xml;
 
 	/// <summary>
 	/// list active network addresses by merging network links

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
-	using System.Xml;
+	using global::System.Xml;
 
 	/// <summary>
 	/// Get authentication offer to remote cluster with matching remote cluster

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
-	using System;
-	using System.Xml;
+	using global::System;
+	using global::System.Xml;
 
 	/// <summary>
 	/// Get all authorization offers to remote clusters

@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
-	using System;
-	using System.Collections.Generic;
-	using System.Xml;
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.Xml;
 
 	/// <summary>
 	/// Cluster Peer management - Creates an intercluster peer relationship

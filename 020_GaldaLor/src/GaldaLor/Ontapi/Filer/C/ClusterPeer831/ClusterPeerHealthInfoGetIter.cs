@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer831{
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.ClusterPeer;
+    using System = global::System;
     
     
     /// <summary>

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using System;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
+	using System = global::System;
 	/// <summary>
 	/// <para>
 	/// Allows or creates a new peer relationship between the local and remote clusters.

@@ -1,6 +1,7 @@
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
+	using System = global::System;
 	/// <summary>
 	/// <para>
 	/// Modifies an existing cluster peer.

@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
-    using System;
-    using System.Management.Automation.Runspaces;
-    using System.Xml;
-    using System.Xml.Serialization;
-    using Runtime = System.Management.Automation;
-    using System.Management.Automation.Host;
+    using global::System;
+    using global::System.Management.Automation.Runspaces;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
+    using Runtime = global::System.Management.Automation;
+    using global::System.Management.Automation.Host;
     using DataONTAP.C.Types.ClusterPeer;
-    using System.Xml.Schema;
+    using global::System.Xml.Schema;
+    using System = global::System;
 
 
     #region Results

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.ClusterPeer;
-    using System.Xml.Schema;
+    using global::System.Xml.Schema;
 
 
     #region Results

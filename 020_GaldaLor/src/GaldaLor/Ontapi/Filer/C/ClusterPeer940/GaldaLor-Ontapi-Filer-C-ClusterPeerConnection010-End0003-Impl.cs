@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.ClusterPeer;
-    using System.Xml.Schema;
+    using global::System.Xml.Schema;
+    using System = global::System;
 
 
     #region Results

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Each result class has its own XML namespace, so the serializer can tell result types apart

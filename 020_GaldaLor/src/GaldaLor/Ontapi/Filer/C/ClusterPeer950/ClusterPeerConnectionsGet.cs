@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Gets one connection, named by the same four values that ClusterPeerConnectionDestroy uses.

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Creates a peer relationship. Only PeerAddresses is [Required]. Every other element is

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Paged health listing. Send back NextTag as Tag until NextTag comes back null.

@@ -4,6 +4,7 @@ using System.Xml;
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
+    using System = global::System;
 	/// <summary>
 	/// Renames the remote cluster name reference specified on the local 
 	/// cluster. The remote cluster name is specified through '-cluster-name' 

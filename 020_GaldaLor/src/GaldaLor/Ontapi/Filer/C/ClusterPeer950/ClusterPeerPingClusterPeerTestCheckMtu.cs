@@ -5,6 +5,7 @@ using System.Xml;
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
+    using System = global::System;
 	/// <summary>
 	/// Ping the remote cluster with larger and larger MTU configurations. It 
 	/// will begin with MTU of '<b>1500</b>' and iterate in increments of '<b>500</b>' 

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
+    using System = global::System;
 	/// <summary>
 	/// Pings a remote cluster through the specified peer relationship.
 	/// <p>

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
+    using System = global::System;
 	/// <summary>
 	/// Gets the properties of the peer acceptance policy.
 	/// <p>

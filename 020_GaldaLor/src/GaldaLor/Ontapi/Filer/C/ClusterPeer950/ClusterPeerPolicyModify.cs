@@ -4,6 +4,7 @@ using System.Xml;
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
+    using System = global::System;
 	/// <summary>
 	/// Modifies the peer acceptance policy.
 	/// <p>

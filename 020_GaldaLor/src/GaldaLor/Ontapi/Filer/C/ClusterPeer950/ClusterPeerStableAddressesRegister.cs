@@ -4,6 +4,7 @@ using System.Xml;
 
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
 {
+    using System = global::System;
 	/// <summary>
 	/// Registers the cluster peer stable addresses.
 	/// <p>

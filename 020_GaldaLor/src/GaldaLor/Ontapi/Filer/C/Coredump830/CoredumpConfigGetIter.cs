@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Coredump830
 {
-  using System;
-  using System.Xml.Serialization;
-  using System.Xml;
+  using global::System;
+  using global::System.Xml.Serialization;
+  using global::System.Xml;
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Validate;
   using DataONTAP.C.Types.Coredump;

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Coredump830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using DataONTAP.C.Errors;
     using DataONTAP.C.Types;
 
     /// <summary>Represents the result of the coredump-delete-all API.</summary>

@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Coredump830
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using DataONTAP.C.Errors;
     using DataONTAP.C.Types;
 
     /// <summary>Represents the parameters of the coredump-upload-core API.</summary>

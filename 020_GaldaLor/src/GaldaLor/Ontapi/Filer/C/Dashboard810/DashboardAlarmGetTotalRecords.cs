@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Dashboard810
 {
-	using System.CodeDom.Compiler;
-	using System.Xml.Serialization;
+	using global::System.CodeDom.Compiler;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Dashboard;

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Returns information about an alert.
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml galdalor_api <diagnosis-alert-get> element.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Modifies the specified alert
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml galdalor_api <diagnosis-alert-modify> element.

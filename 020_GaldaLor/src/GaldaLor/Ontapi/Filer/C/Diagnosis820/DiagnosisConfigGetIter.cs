@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Retrieves the diagnosis subsystem configuration(s) which match the given
     /// selection criteria.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Results from the DiagnosisConfigGet API.
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml filer_api <diagnosis-config-get> element.

@@ -2,7 +2,8 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Self test subsystem config iterator API.

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Reads one alert definition, chosen by alert id, monitor and node together, all three of which

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// The namespace includes the full type name so each reply type keeps its own XML root, even

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Reads one alert, chosen by alert id, alerting resource, monitor and node; all four are

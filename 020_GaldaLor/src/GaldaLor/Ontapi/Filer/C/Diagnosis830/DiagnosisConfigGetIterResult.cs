@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Reply to one page of the configuration query.

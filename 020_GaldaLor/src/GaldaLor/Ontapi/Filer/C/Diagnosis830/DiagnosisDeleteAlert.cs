@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Deletes one alert, named by all four key fields; all are required, so no deletion can be made

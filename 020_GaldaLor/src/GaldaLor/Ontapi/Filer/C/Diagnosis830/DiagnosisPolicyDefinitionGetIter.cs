@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Paged policy-definition query; pass each NextTag back as Tag.

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Reply holding the requested policy definition.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Changes one policy, named by monitor, node and policy id; the two flags are optional.

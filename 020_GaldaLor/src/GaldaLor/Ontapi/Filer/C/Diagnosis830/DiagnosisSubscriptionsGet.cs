@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830
 {
+    using System = global::System;
     /// <summary>
     /// <para>
     ///   This API is used to return subscription attributes based on

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830
 {
+    using System = global::System;
     /// <summary>
     /// <para>
     ///   This API updates the values in an existing subscription. Since

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830
 {
+    using System = global::System;
     /// <summary>
     /// <para>
     ///   This API gets the configuration information about subsystems.

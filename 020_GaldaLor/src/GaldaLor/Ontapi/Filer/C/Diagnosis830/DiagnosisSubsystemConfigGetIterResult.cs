@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis830
 {
+    using System = global::System;
     /// <summary>
     /// <para>
     ///   The result from a [DataONTAP.C.API.Diagnosis830.DiagnosisSubsystemConfigGetIter.DiagnosisSubsystemConfigGetIter]

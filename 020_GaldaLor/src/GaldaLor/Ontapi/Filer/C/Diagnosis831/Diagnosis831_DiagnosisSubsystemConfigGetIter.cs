@@ -1,12 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis831 {
-  using System.Linq;
-  using System.Xml.Serialization;
-  using System;
+  using global::System.Linq;
+  using global::System.Xml.Serialization;
+  using global::System;
   using Validate = GaldaLor.Ontapi.Validate;
-  using AT = System.Xml.Serialization.XmlAttributeAttribute;
-  using CH = System.Xml.Serialization.XmlChoiceIdentifierAttribute;
-  using ET = System.Xml.Serialization.XmlElementAttribute;
-  using IG = System.Xml.Serialization.XmlIgnoreAttribute;
+  using AT = global::System.Xml.Serialization.XmlAttributeAttribute;
+  using CH = global::System.Xml.Serialization.XmlChoiceIdentifierAttribute;
+  using ET = global::System.Xml.Serialization.XmlElementAttribute;
+  using IG = global::System.Xml.Serialization.XmlIgnoreAttribute;
   /// <summary>
   /// <pre>
   /// Returns the refresh intervals of matching subsystems.

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Diagnosis831 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// The input for the diagnosis-alert-modify API.

@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Diagnosis831 {
     using DataONTAP.C.Types.Diagnosis;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// The input for the diagnosis-config-get API.

@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Required = GaldaLor.Ontapi.Validate.Required;
 using DataONTAP.C.Types.Disk;
 namespace GaldaLor.Ontapi.Filer.C.Disk810
 {
+  using System = global::System;
   /// <summary>
   ///
   /// <para>Starts or schedules the specified background disk maintenance tests

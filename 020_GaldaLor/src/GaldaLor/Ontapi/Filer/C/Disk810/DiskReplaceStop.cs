@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Required = GaldaLor.Ontapi.Validate.Required;
 namespace GaldaLor.Ontapi.Filer.C.Disk810
 {
   /// <summary>

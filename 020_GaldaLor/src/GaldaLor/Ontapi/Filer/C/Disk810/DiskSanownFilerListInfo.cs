@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Required = GaldaLor.Ontapi.Validate.Required;
 using DataONTAP.C.Types.Disk;
 namespace GaldaLor.Ontapi.Filer.C.Disk810
 {

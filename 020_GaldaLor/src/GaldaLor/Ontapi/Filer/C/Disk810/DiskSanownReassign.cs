@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Required = GaldaLor.Ontapi.Validate.Required;
 namespace GaldaLor.Ontapi.Filer.C.Disk810
 {
+  using System = global::System;
   /// <summary>
   ///
   /// <para> Reassign disk(s) </para>

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Disk;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Requests that a named disk be failed. Disk is required. IsImmediate is sent only when it has

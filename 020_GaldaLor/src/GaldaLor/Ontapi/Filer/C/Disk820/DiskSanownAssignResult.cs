@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Results from the DiskSanownAssign API.
     /// underlying XSD information: le.nar/f/apis/xml/...b4686c....xml filer_api <disk-sanown-assign> element.

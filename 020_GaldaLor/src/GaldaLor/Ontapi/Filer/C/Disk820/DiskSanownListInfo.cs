@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Return the configuration for a group of disks (disk ownership).
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml galdalor_api <disk-sanown-list-info> element.

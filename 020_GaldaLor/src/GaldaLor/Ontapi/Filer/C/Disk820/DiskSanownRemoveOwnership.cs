@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// This API is used to remove comoletely the disk ownership.If some is
     /// specified then the disks specified in disk-list will be eliminated otherwise all the disks

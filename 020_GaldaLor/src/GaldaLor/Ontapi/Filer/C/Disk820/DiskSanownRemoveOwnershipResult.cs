@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Results from the DiskSanownRemoveOwnership API.
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml filer_api <disk-sanown-remove-ownership> element.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Set one or a group of disk LEDs to a particular state.
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml galdalor_api <disk-set-led> element.

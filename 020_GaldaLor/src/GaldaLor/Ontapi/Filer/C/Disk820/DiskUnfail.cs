@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Instruct Data ONTAP to try to make the specified failed disk a spare.
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml galdalor_api <disk-unfail> element.

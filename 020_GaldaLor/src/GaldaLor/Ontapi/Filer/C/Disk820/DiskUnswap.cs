@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// This API is DEPRECATED and no longer valid as of 7.0. Cancel an
     /// uncompleted disk swap operation.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Update disk firmware without a non-disruptive upgrade (NDU) or
     /// outside of a boot environment.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Used to instruct Data ONTAP to initialize spare disks.
     /// underlying XSD information: le.nar/f/apis/xml/...b7be31....xml galdalor_api <disk-zero-spares> element.

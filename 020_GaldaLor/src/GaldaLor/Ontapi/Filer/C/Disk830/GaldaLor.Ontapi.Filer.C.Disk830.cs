@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk830 {
-    using System.Management.Automation;
+    using global::System.Management.Automation;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Disk;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     ///<summary>
     ///NET-CMD

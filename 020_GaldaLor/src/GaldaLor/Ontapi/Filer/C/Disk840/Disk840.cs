@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk840 {
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Disk;
 
     /// <summary>

@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using DataONTAP.C.Types.Server;
     using DataONTAP.C.Types;
     using GaldaLor.Ontapi.Validate;
     

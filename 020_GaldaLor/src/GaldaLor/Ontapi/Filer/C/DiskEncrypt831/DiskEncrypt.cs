@@ -88,7 +88,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// The maximum number of records to return in this call.
         /// </summary>
         [XmlElement("max-records")]
-        [Range(minRange: 1, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(1, 4294967295)]  // 2^32 - 1
         public long? MaxRecords {
             get => MaxRecordsField;
             // Setting the value also sets MaxRecordsSpecified, so null means "leave max-records
@@ -176,7 +176,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// </summary>
         [XmlElement("num-records")]
         [Required]
-        [Range(minRange: 0, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(0, 4294967295)]  // 2^32 - 1
         public long? NumRecords {
             get => NumRecordsField;
             set => NumRecordsField = value;
@@ -287,7 +287,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// Upper bound for the number of failures before processing ends.
         /// </summary>
         [XmlElement("max-failure-count")]
-        [Range(minRange: 1, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(1, 4294967295)]  // 2^32 - 1
         public long? MaxFailureCount {
             get => MaxFailureCountField;
             set {
@@ -305,7 +305,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// operate on.
         /// </summary>
         [XmlElement("max-records")]
-        [Range(minRange: 1, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(1, 4294967295)]  // 2^32 - 1
         public long? MaxRecords {
             get => MaxRecordsField;
             set {
@@ -418,7 +418,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// Total number of failed operations.
         /// </summary>
         [XmlElement("num-failed")]
-        [Range(minRange: 0, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(0, 4294967295)]  // 2^32 - 1
         public long? NumFailed {
             get => NumFailedField;
             set {
@@ -435,7 +435,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// Total number of successful operations.
         /// </summary>
         [XmlElement("num-succeeded")]
-        [Range(minRange: 0, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(0, 4294967295)]  // 2^32 - 1
         public long? NumSucceeded {
             get => NumSucceededField;
             set {
@@ -536,7 +536,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// processing in the iterator. </br> <br> Range : [1..2^32-1] </br>
         /// </summary>
         [XmlElement("max-failure-count")]
-        [Range(minRange: 1, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(1, 4294967295)]  // 2^32 - 1
         public long? MaxFailureCount {
             get => MaxFailureCountField;
             set {
@@ -559,7 +559,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// entries is greater*/<br>* than max-records, the call will fail.*/
         /// </summary>
         [XmlElement("max-records")]
-        [Range(minRange: 1, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(1, 4294967295)]  // 2^32 - 1
         public long? MaxRecords {
             get => MaxRecordsField;
             set {
@@ -699,7 +699,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// Total number of failed operations.
         /// </summary>
         [XmlElement("num-failed")]
-        [Range(minRange: 0, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(0, 4294967295)]  // 2^32 - 1
         public long? NumFailed {
             // A reply without num-failed leaves both the value null and NumFailedSpecified false.
             get => NumFailedField;
@@ -717,7 +717,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// in this iteration.
         /// </summary>
         [XmlElement("num-succeeded")]
-        [Range(minRange: 0, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(0, 4294967295)]  // 2^32 - 1
         public long? NumSucceeded {
             get => NumSucceededField;
             set {
@@ -825,7 +825,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// The maximum number of records to return in this call.
         /// </summary>
         [XmlElement("max-records")]
-        [Range(minRange: 1, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(1, 4294967295)]  // 2^32 - 1
         public long? MaxRecords {
             get => MaxRecordsField;
             set {
@@ -894,7 +894,7 @@ namespace GaldaLor.Ontapi.Filer.C.DiskEncrypt831
         /// </summary>
         [XmlElement("num-records")]
         [Required]
-        [Range(minRange: 0, maxRange: 4294967295)]  // 2^32 - 1
+        [Range(0, 4294967295)]  // 2^32 - 1
         public long? NumRecords {
             get => NumRecordsField;
             set => NumRecordsField = value;

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using log4net;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Event-system settings. Every element is optional. Numeric sizes are Int32 with Specified

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using log4net;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// One event destination, which may list mail, SNMP and syslog targets. Each list is its own

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using DataONTAP.C.Types.Ems;
     using GaldaLor.Ontapi.Validate;
     

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Ems;
     using GaldaLor.Ontapi.Validate;
     

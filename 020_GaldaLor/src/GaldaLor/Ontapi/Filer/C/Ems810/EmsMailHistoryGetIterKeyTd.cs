@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// Paging key for mail-history queries: up to three string parts, each checked as an
     /// OntapiType.String when set.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// One mail-notification history record. Time values are kept as raw Unix seconds, with a
     /// DateTime copy beside them.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// Paging key for event-message queries: three string parts, each type-checked when set.
     /// </summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// One event message. KernelGen and KernelSeqNum are held as Decimal, while the other counters
     /// are Int64.

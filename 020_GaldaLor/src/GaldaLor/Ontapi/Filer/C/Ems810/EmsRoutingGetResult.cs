@@ -1,7 +1,7 @@
 // ReSharper disable All
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Ems;
     using GaldaLor.Ontapi.Validate;
     

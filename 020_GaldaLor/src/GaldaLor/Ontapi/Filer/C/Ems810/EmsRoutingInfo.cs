@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// One event routing rule. Thresholds are Int64 values, and snmp-support is an optional bool.
     /// </summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// Paging key for modify-iter over routing rules: a single string part.
     /// </summary>

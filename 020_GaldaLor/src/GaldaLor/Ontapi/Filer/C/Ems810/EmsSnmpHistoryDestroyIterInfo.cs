@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// Result for one SNMP history entry in a destroy-iter call: the entry key together with an
     /// error code and message.

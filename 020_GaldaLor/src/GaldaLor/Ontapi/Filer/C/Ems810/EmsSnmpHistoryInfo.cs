@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// One SNMP-notification history record, built the same way as EmsMailHistoryInfo apart from
     /// its address list.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems810
 {
+    using System = global::System;
     /// <summary>
     /// Record of event-message status as returned in the "ems-status-info" element. Each typed
     /// value sits in an object field set through OntapiUtils.UpdateOntapiValueField, so it can hold

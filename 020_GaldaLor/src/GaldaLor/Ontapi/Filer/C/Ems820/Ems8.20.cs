@@ -1,14 +1,15 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Ems820
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.Management.Automation;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Ems;
+    using System = global::System;
 
     /// <summary>
     /// Returns the history information for EMS messages sent to destinations whose <code>&lt;mail-addrs&gt;</code> attribute is enabled, such as sender, recipient, mail body, time stamp, and more. 

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems820
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Ems;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Result of the SNMP history query. The XML namespace is the full type name, so each result

@@ -1,16 +1,15 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems840 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer;
-    using Command;
-    using System.Management.Automation;
-    using GaldaLor.Ontapi.Filer.C.EMS830;
+    using global::System.Management.Automation;
     using GaldaLor.Ontapi.Filer.C.Ems840;
+    using System = global::System;
 
     
     

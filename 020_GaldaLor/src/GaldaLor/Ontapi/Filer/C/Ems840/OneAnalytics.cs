@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Ems840 {
-  using System.Xml.Serialization;
-  using System;
-  using System.Xml;
-  using GaldaLor.Ontapi.Utils;
+  using global::System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml;
   using GaldaLor.Ontapi.Validate;
     
 

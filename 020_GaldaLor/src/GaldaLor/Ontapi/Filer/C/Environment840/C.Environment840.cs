@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Environment840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Paged sensor query. Pass the NextTag from the previous reply back in Tag to continue, and

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Exports820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Exports;
     
     

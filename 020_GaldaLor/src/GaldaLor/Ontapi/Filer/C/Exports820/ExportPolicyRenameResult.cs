@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Exports820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Exports831
 {
+    using System = global::System;
     /// <summary>
     /// Creates an export policy with the given name.
     /// </summary>

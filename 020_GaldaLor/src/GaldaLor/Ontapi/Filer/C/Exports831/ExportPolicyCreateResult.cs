@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Exports831
 {
+    using System = global::System;
     /// <summary>
     /// Distinct namespace keeps this "results" root apart from the others.
     /// </summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fc810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Result of the next batch in a config listing; the "results" root is shared by every result

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fc810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Opens a config listing and takes no parameters; the reply carries the tag that later batch

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fc810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Reply to starting a config listing, giving the record count and the tag.

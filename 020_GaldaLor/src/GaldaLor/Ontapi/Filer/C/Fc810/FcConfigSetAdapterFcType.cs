@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fc810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Sets the Fibre Channel type of one adapter; the adapter name and the type are required and

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fc810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Empty result: success or failure is carried only by the base result type.

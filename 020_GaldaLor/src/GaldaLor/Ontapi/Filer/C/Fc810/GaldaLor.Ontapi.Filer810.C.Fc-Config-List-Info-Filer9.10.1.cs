@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Fc810 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

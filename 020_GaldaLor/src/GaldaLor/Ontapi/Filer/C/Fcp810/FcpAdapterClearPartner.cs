@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fcp810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Clears the partner setting of one adapter, which must be named.

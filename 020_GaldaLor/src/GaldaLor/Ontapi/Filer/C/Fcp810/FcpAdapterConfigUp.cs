@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fcp810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Brings an adapter up on a given node and mirrors the config-down request field for field.

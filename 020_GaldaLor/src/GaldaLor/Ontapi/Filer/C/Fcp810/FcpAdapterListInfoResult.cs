@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fcp810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// The "fcp-config-adapters" wrapper is required, and each entry uses the same info type as the

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fcp810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// One page of statistics; NextTag drives the next call.

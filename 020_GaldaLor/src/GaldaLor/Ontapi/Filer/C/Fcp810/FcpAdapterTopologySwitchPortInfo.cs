@@ -1,15 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Fcp810
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml;
     using log4net;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Security;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.XmlTags;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Filer.Ipc;
 
     /// <summary>
     /// One port on a switch, holding the ports attached to it in the

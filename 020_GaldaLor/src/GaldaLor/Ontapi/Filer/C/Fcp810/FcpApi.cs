@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Management.Base;
 using DataONTAP.C.Types.Fcp;
 
 namespace GaldaLor.Ontapi.Filer.C.Fcp810

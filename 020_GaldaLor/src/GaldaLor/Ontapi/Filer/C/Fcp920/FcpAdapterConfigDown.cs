@@ -6,6 +6,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Fcp920 {
+    using System = global::System;
     /// <summary>
     // Disables an FCP adapter.<p></p>
     //Disables an FCP adapter. The cluster-scoped form of this API is only available in version 1.7 or later.

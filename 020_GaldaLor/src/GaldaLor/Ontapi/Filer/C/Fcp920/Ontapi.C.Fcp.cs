@@ -6,7 +6,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpPortNameGetIter API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpPortNameGetIterResult")]
-    public class FcpPortNameGetIterResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpPortNameGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>Properties of each portname</para>
@@ -40,7 +40,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// reboots.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-port-name-set")]
-    public class FcpPortNameSet : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpPortNameSetResult>
+    public class FcpPortNameSet : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpPortNameSetResult>
     {
         /// <summary>
         /// <para>The Fibre Channel Protocol (FCP) adapter for which the port name is set.</para>
@@ -61,7 +61,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpPortNameSet API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpPortNameSetResult")]
-    public class FcpPortNameSetResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpPortNameSetResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -70,7 +70,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// node name. The operation fails if the service is already created.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-service-create")]
-    public class FcpServiceCreate : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceCreateResult>
+    public class FcpServiceCreate : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceCreateResult>
     {
         /// <summary>
         /// Backing store for ForceNodeName. It stays null until a caller assigns a value, and the
@@ -157,7 +157,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpServiceCreate API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceCreateResult")]
-    public class FcpServiceCreateResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpServiceCreateResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>The configured node name</para>
@@ -171,7 +171,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>The 'fcp-service-destroy' operation destroys the FC service.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-service-destroy")]
-    public class FcpServiceDestroy : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceDestroyResult>
+    public class FcpServiceDestroy : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceDestroyResult>
     {
     }
     
@@ -179,7 +179,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpServiceDestroy API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceDestroyResult")]
-    public class FcpServiceDestroyResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpServiceDestroyResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -189,7 +189,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// processing.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-service-get-iter")]
-    public class FcpServiceGetIter : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceGetIterResult>
+    public class FcpServiceGetIter : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceGetIterResult>
     {
         /// <summary>
         /// <para>The attributes that should be returned in the output</para>
@@ -252,7 +252,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpServiceGetIter API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceGetIterResult")]
-    public class FcpServiceGetIterResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpServiceGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>A list of attributes that matched</para>
@@ -286,7 +286,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// been created.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-service-start")]
-    public class FcpServiceStart : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStartResult>
+    public class FcpServiceStart : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStartResult>
     {
     }
     
@@ -294,7 +294,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpServiceStart API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStartResult")]
-    public class FcpServiceStartResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpServiceStartResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -302,7 +302,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>The 'fcp-service-status' operation returns the status of the FC service.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-service-status")]
-    public class FcpServiceStatus : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStatusResult>
+    public class FcpServiceStatus : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStatusResult>
     {
     }
     
@@ -310,7 +310,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpServiceStatus API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStatusResult")]
-    public class FcpServiceStatusResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpServiceStatusResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>'true' if FC service is available</para>
@@ -324,7 +324,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// before destroying the FC service from a cluster.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-service-stop")]
-    public class FcpServiceStop : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStopResult>
+    public class FcpServiceStop : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStopResult>
     {
     }
     
@@ -332,7 +332,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpServiceStop API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpServiceStopResult")]
-    public class FcpServiceStopResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpServiceStopResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -341,7 +341,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// the fabric.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-topology-get-iter")]
-    public class FcpTopologyGetIter : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpTopologyGetIterResult>
+    public class FcpTopologyGetIter : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpTopologyGetIterResult>
     {
         /// <summary>
         /// <para>The attributes that should be returned in the output</para>
@@ -404,7 +404,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpTopologyGetIter API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpTopologyGetIterResult")]
-    public class FcpTopologyGetIterResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpTopologyGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>A list of attributes that matched</para>
@@ -438,7 +438,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// all the fc ports known to the switch.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-topology-port-get-iter")]
-    public class FcpTopologyPortGetIter : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpTopologyPortGetIterResult>
+    public class FcpTopologyPortGetIter : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpTopologyPortGetIterResult>
     {
         /// <summary>
         /// <para>The attributes that should be returned in the output</para>
@@ -501,7 +501,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpTopologyPortGetIter API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpTopologyPortGetIterResult")]
-    public class FcpTopologyPortGetIterResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpTopologyPortGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>A list of attributes that matched</para>
@@ -534,7 +534,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>The 'fcp-wwpnalias-get-iter' operation gets the WWPN aliases iteratively.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-wwpnalias-get-iter")]
-    public class FcpWwpnaliasGetIter : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasGetIterResult>
+    public class FcpWwpnaliasGetIter : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasGetIterResult>
     {
         /// <summary>
         /// <para>The attributes that should be returned in the output</para>
@@ -595,7 +595,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpWwpnaliasGetIter API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasGetIterResult")]
-    public class FcpWwpnaliasGetIterResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpWwpnaliasGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>A list of matching attribute values</para>
@@ -627,7 +627,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>WWPN aliases can be removed either by using alias or by wwpn.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-wwpnalias-remove")]
-    public class FcpWwpnaliasRemove : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasRemoveResult>
+    public class FcpWwpnaliasRemove : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasRemoveResult>
     {
         /// <summary>
         /// <para>WWPN alias to be removed.</para>
@@ -646,7 +646,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpWwpnaliasRemove API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasRemoveResult")]
-    public class FcpWwpnaliasRemoveResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpWwpnaliasRemoveResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -660,7 +660,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// management interface.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-wwpnalias-set")]
-    public class FcpWwpnaliasSet : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasSetResult>
+    public class FcpWwpnaliasSet : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasSetResult>
     {
         /// <summary>
         /// <para>The World Wide Port Name alias to be associated with the WWPN.</para>
@@ -720,7 +720,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpWwpnaliasSet API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpWwpnaliasSetResult")]
-    public class FcpWwpnaliasSetResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpWwpnaliasSetResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -728,7 +728,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>The 'fcp-zone-get-iter' operation gets the FC zones iteratively.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("fcp-zone-get-iter")]
-    public class FcpZoneGetIter : GaldaLor.Ontapi.Filer.C.Fcp920.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpZoneGetIterResult>
+    public class FcpZoneGetIter : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.Fcp920.FcpZoneGetIterResult>
     {
         /// <summary>
         /// <para>The attributes that should be returned in the output</para>
@@ -789,7 +789,7 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp920
     /// <para>Results for the FcpZoneGetIter API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Fcp920.FcpZoneGetIterResult")]
-    public class FcpZoneGetIterResult : GaldaLor.Ontapi.Filer.C.Fcp920.ApiResult
+    public class FcpZoneGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>A list of matching attribute values</para>

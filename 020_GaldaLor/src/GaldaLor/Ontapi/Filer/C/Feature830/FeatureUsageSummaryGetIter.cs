@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Feature830
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Gets a list of usage status summary of all features.

@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File810 {
+    using System = global::System;
     /// <summary>
     /// Invokes Data ONTAP API file-create-symlink
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.File810 {
+    using System = global::System;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 using DataONTAP.C.Types.File;
 namespace GaldaLor.Ontapi.Filer.C.File810 {
+    using System = global::System;
     
     
     /// <summary>

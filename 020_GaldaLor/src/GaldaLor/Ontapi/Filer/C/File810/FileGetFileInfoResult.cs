@@ -1,6 +1,7 @@
 using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File810 {
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File810 {
+    using System = global::System;
     /// <summary>
     /// Invokes Data ONTAP API file-hole-range-query-iter
     /// </summary>

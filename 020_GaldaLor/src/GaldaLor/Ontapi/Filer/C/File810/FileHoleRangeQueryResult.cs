@@ -2,6 +2,7 @@ using System;
 using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File810 {
+    using System = global::System;
     
     
     /// <summary>

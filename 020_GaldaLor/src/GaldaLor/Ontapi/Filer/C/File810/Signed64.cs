@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Security;
 using GaldaLor.Ontapi.Filer;
 using Type = GaldaLor.Ontapi.OntapiType;
 

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C.File820;
 using DataONTAP.C.Types.File;
 
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+  using System = global::System;
   /// <summary>
   /// Request for file-check. No element is marked Required, so any combination of FilePath,
   /// Snapshot and VolumeInode serializes as given.

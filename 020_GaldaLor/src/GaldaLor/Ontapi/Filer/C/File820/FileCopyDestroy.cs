@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C.File820;
 using DataONTAP.C.Types.File;
 
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+  using System = global::System;
   /// <summary>
   /// Request for file-copy-destroy. JobUuid, as returned by FileCopyStartResult, together with
   /// FileIndex picks the entry.

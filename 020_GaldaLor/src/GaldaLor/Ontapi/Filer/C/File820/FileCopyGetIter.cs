@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C.File820;
 using DataONTAP.C.Types.File;
 
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+  using System = global::System;
   /// <summary>
   /// Request for file-copy-get-iter. Unlike the qtree listing, Query and DesiredAttributes here are
   /// a single FileCopyInfo element, not arrays.

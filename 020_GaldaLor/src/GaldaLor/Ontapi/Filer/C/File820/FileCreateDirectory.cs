@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C.File820;
 using DataONTAP.C.Types.File;
 
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+  using System = global::System;
   /// <summary>
   /// Request for file-create-directory. Path and Perm are both Required strings.
   /// </summary>

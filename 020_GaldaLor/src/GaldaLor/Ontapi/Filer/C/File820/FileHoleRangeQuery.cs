@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C.File820;
 using DataONTAP.C.Types.File;
 
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+  using System = global::System;
   /// <summary>
   /// Request for file-hole-range-query. Offset and Length are Required; each is a decimal kept
   /// within 0 to the long maximum.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C.File820;
 using DataONTAP.C.Types.File;
 
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+  using System = global::System;
   /// <summary>
   /// Request for file-hole-range-query-iter. It combines Offset and Length with Tag/MaxRecords
   /// paging.

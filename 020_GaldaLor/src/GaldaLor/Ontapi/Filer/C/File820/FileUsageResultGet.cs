@@ -4,6 +4,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	A representation of the file-usage-result-get API.
     ///	</summary>

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	A representation of the file-inode-info API. Gets all the paths pointing
     ///	to an inode in a volume in all snapshots. For inodes which have more

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	This routine releases any resources in the filer that was allocated
     ///	if the client decides to skip additional file-list-directory-iter-next

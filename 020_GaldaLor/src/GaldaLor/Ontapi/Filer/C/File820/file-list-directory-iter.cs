@@ -5,6 +5,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	The file-list-directory-iter API returns the file information
     ///	attribute data for zero or more strings entries within the directory

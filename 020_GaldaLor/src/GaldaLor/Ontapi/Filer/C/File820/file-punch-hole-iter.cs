@@ -4,6 +4,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	The file-punch-hole-iter frees the specified ranges of disk blocks
     ///	that are attached to the file specified by the Path parameter. This

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	The file-punch-hole frees the specified disk blocks that back the
     ///	file specified by the Path parameter.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	The file-read-file API returns a specified amount of data from
     ///	a disk file.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	The file-truncate-file API allows the client to truncate a file to
     ///	an exact size.  This allows files to be truncated down to a smaller

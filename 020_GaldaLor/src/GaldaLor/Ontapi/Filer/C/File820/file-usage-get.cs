@@ -5,6 +5,7 @@ using DataONTAP.C.Types.File;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.File820 {
+    using System = global::System;
     ///	<summary>
     ///	This API returns two numbers -- UniqueBytes and TotalBytes
     ///	for the range of bytes from StartOffset thru Length

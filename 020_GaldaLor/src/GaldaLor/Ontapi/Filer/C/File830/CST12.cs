@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.File830
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Net;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Net;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// This API gets the result of a file usage request previously started with file-usage-start.

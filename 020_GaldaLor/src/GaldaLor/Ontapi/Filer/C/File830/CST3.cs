@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.File830
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// This API gets information about all the file relocation jobs.

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.File830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// This API reads the symlink.

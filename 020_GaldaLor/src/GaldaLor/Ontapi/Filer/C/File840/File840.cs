@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.File840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request to compact data in one file. File, node, snapshot, volume and vserver are all marked

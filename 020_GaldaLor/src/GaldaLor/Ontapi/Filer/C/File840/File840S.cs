@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.File840
 {
-    using GaldaLor.Ontapi.NetBase;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.File;
 
     /// <summary>

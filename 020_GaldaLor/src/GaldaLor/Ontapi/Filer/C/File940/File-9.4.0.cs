@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.File940
 {
     using DataONTAP.C.Types.File;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,15 +1,15 @@
 namespace GaldaLor.Ontapi.Filer.C.File940 {
-using System;
-using System.Xml;
-using System.Xml.Serialization;
+using global::System;
+using global::System.Xml;
+using global::System.Xml.Serialization;
 
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
 
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 using DataONTAP.C.Types.File;
-using DateTime = System.DateTime;
+using DateTime = global::System.DateTime;
 
 
 

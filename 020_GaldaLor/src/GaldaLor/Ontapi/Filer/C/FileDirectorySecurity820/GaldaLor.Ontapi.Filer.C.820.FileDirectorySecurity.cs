@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity820
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

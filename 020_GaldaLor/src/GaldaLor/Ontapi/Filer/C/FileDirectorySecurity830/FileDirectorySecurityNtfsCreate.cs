@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity830
 {
-    using System.Text.RegularExpressions;
+    using global::System.Text.RegularExpressions;
 
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Diagnostics.CodeAnalysis;
 
     using GaldaLor.Ontapi.Validate;
 

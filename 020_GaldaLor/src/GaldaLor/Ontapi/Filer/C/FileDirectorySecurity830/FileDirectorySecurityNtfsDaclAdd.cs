@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity830
 {
-    using System;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.InteropServices;
 
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Diagnostics.CodeAnalysis;
 
     using GaldaLor.Ontapi.Validate;
 

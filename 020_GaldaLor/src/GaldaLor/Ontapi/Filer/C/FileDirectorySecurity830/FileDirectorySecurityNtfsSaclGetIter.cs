@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity830
 {
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Diagnostics.CodeAnalysis;
 
     using GaldaLor.Ontapi.Validate;
 

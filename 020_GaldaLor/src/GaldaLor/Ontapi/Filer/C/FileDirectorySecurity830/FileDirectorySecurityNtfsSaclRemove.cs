@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity830
 {
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Diagnostics.CodeAnalysis;
 
     using GaldaLor.Ontapi.Validate;
 

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity830
 {
-  using System.Xml.Serialization;
-  using System.Xml;
+  using global::System.Xml.Serialization;
+  using global::System.Xml;
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Validate;
   using DataONTAP.C.Types.FileDirectorySecurity;

@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity831 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Utils;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.FileDirectorySecurity;
 
     /// <summary>

@@ -1,7 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity831 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Security;
-    using GaldaLor.Ontapi.Utils;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Add a new task to the policy with the specified security descriptor information.

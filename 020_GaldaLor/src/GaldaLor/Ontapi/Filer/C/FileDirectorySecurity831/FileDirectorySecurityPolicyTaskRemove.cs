@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity831 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Utils;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Remove a task from a policy.

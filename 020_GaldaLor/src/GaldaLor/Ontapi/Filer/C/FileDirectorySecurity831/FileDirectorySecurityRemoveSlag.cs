@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity831 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Utils;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Remove the system access control entries (SACL) from a specified file or directory and its child files and subdirectories.

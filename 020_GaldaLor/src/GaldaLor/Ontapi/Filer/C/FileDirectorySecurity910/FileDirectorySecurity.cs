@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity910 {
+    using System = global::System;
     /// <summary>
     /// Request that changes one audit entry in the system access list of a named NTFS security
     /// descriptor. Account, AuditAccessType and NtfsSd are marked required; the other fields are

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     using DataONTAP.C.Types.FileDirectorySecurity;
+    using System = global::System;
     
     
     /// <summary>
@@ -8,7 +9,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// request.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-create")]
-    public class FileDirectorySecurityNtfsCreate : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsCreateResult> {
+    public class FileDirectorySecurityNtfsCreate : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsCreateResult> {
         
         private System.Nullable<long> ControlFlagsRawField;
 
@@ -107,7 +108,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsCre" +
         "ateResult")]
-    public class FileDirectorySecurityNtfsCreateResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsCreateResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityNtfs[] ResultField;
 
@@ -133,7 +134,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// AccessType are required. Rights, RightsRaw and AdvancedRights are each optional here.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-dacl-add")]
-    public class FileDirectorySecurityNtfsDaclAdd : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsDaclAddResult> {
+    public class FileDirectorySecurityNtfsDaclAdd : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsDaclAddResult> {
         
         private string AccessTypeField;
 
@@ -248,7 +249,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsDac" +
         "lAddResult")]
-    public class FileDirectorySecurityNtfsDaclAddResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsDaclAddResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -256,7 +257,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// DesiredAttributes limits which fields come back, and Tag names the page to continue from.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-dacl-get-iter")]
-    public class FileDirectorySecurityNtfsDaclGetIter : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsDaclGetIterResult> {
+    public class FileDirectorySecurityNtfsDaclGetIter : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsDaclGetIterResult> {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityNtfsDacl[] DesiredAttributesField;
 
@@ -334,7 +335,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsDac" +
         "lGetIterResult")]
-    public class FileDirectorySecurityNtfsDaclGetIterResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsDaclGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityNtfsDacl[] AttributesListField;
 
@@ -391,7 +392,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// change, and the same optional fields are accepted.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-dacl-modify")]
-    public class FileDirectorySecurityNtfsDaclModify : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsDaclModifyResult> {
+    public class FileDirectorySecurityNtfsDaclModify : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsDaclModifyResult> {
         
         private string AccessTypeField;
 
@@ -491,7 +492,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsDac" +
         "lModifyResult")]
-    public class FileDirectorySecurityNtfsDaclModifyResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsDaclModifyResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -499,7 +500,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// required.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-dacl-remove")]
-    public class FileDirectorySecurityNtfsDaclRemove : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsDaclRemoveResult> {
+    public class FileDirectorySecurityNtfsDaclRemove : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsDaclRemoveResult> {
         
         private string AccessTypeField;
 
@@ -543,14 +544,14 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsDac" +
         "lRemoveResult")]
-    public class FileDirectorySecurityNtfsDaclRemoveResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsDaclRemoveResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
     /// Request that deletes a whole security descriptor, identified by its name alone.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-delete")]
-    public class FileDirectorySecurityNtfsDelete : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsDeleteResult> {
+    public class FileDirectorySecurityNtfsDelete : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsDeleteResult> {
         
         private string NtfsSdField;
 
@@ -568,7 +569,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsDel" +
         "eteResult")]
-    public class FileDirectorySecurityNtfsDeleteResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsDeleteResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -576,7 +577,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// listing.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-get-iter")]
-    public class FileDirectorySecurityNtfsGetIter : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsGetIterResult> {
+    public class FileDirectorySecurityNtfsGetIter : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsGetIterResult> {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityNtfs[] DesiredAttributesField;
 
@@ -639,7 +640,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsGet" +
         "IterResult")]
-    public class FileDirectorySecurityNtfsGetIterResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityNtfs[] AttributesListField;
 
@@ -689,7 +690,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// return-record option.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-modify")]
-    public class FileDirectorySecurityNtfsModify : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsModifyResult> {
+    public class FileDirectorySecurityNtfsModify : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsModifyResult> {
         
         private System.Nullable<long> ControlFlagsRawField;
 
@@ -749,7 +750,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsMod" +
         "ifyResult")]
-    public class FileDirectorySecurityNtfsModifyResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsModifyResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -757,7 +758,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// use AccessType. Account, AuditAccessType and NtfsSd are required.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-sacl-add")]
-    public class FileDirectorySecurityNtfsSaclAdd : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsSaclAddResult> {
+    public class FileDirectorySecurityNtfsSaclAdd : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsSaclAddResult> {
         
         private string AccountField;
 
@@ -857,7 +858,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsSac" +
         "lAddResult")]
-    public class FileDirectorySecurityNtfsSaclAddResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsSaclAddResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -865,7 +866,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// listings.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-sacl-get-iter")]
-    public class FileDirectorySecurityNtfsSaclGetIter : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsSaclGetIterResult> {
+    public class FileDirectorySecurityNtfsSaclGetIter : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsSaclGetIterResult> {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityNtfsSacl[] DesiredAttributesField;
 
@@ -926,7 +927,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsSac" +
         "lGetIterResult")]
-    public class FileDirectorySecurityNtfsSaclGetIterResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsSaclGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityNtfsSacl[] AttributesListField;
 
@@ -976,7 +977,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     /// rules match the audit add request.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-sacl-modify")]
-    public class FileDirectorySecurityNtfsSaclModify : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsSaclModifyResult> {
+    public class FileDirectorySecurityNtfsSaclModify : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsSaclModifyResult> {
         
         private string AccountField;
 
@@ -1076,14 +1077,14 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsSac" +
         "lModifyResult")]
-    public class FileDirectorySecurityNtfsSaclModifyResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsSaclModifyResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
     /// Removes an audit entry. The three key fields are all required.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-ntfs-sacl-remove")]
-    public class FileDirectorySecurityNtfsSaclRemove : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityNtfsSaclRemoveResult> {
+    public class FileDirectorySecurityNtfsSaclRemove : GaldaLor.Ontapi.NaApi<FileDirectorySecurityNtfsSaclRemoveResult> {
         
         private string AccountField;
 
@@ -1127,14 +1128,14 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityNtfsSac" +
         "lRemoveResult")]
-    public class FileDirectorySecurityNtfsSaclRemoveResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityNtfsSaclRemoveResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
     /// Creates a security policy by name, optionally asking for the created record back.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("file-directory-security-policy-create")]
-    public class FileDirectorySecurityPolicyCreate : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.NaApi<FileDirectorySecurityPolicyCreateResult> {
+    public class FileDirectorySecurityPolicyCreate : GaldaLor.Ontapi.NaApi<FileDirectorySecurityPolicyCreateResult> {
         
         private string PolicyNameField;
 
@@ -1169,7 +1170,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.FileDirectorySecurityPolicy" +
         "CreateResult")]
-    public class FileDirectorySecurityPolicyCreateResult : GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920.ApiResult {
+    public class FileDirectorySecurityPolicyCreateResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.FileDirectorySecurity.FileDirectorySecurityPolicy[] ResultField;
 

@@ -4,10 +4,10 @@ using System.Xml.Serialization;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
-using ONTAPI.Context;
 using DataONTAP.C.Types.FileDirectorySecurity;
 
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
+    using System = global::System;
 
     #region Req Classes
 

@@ -4,9 +4,9 @@ using System.Xml.Serialization;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
-using ONTAPI.Context;
 
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
+    using System = global::System;
 
     #region Req Classes
 

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
-using ONTAPI.Context;
 
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920 {
     #region Req Classes

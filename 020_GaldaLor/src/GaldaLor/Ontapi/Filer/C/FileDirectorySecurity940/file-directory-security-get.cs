@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity940 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Reads the security descriptor of a file or directory. Every boolean option is tri-state:

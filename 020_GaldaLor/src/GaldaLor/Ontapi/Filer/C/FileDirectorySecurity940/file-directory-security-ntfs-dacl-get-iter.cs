@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity940 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Paged query over DACL entries. Pass the NextTag from each result as the next Tag until

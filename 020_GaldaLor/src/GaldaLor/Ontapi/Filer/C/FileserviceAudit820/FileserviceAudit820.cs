@@ -8,6 +8,7 @@ using DataONTAP.C.Types.FileserviceAudit;
 using System.Management.Automation;
 
 namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit820 {
+    using System = global::System;
     /// <summary>
     /// Creates the audit configuration. Destination is required, and each schedule array becomes a
     /// list of cron items, one element per value.

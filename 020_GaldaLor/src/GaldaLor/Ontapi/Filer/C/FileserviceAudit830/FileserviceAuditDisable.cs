@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit830
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	///	Disable protocol auditing

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
     using DataONTAP.C.Types.FileserviceAudit;
+    using System = global::System;
     
     
     /// <summary>

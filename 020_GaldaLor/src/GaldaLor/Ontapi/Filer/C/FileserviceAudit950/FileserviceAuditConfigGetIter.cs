@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
     using DataONTAP.C.Types.FileserviceAudit;
     using GaldaLor.Ontapi.Validate;
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
     using DataONTAP.C.Types.FileserviceAudit;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
+    using System = global::System;
     /// <summary>
     /// Rotates the audit log data .
     /// </summary>

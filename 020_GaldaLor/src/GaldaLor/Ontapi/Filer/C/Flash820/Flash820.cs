@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Flash;
 using System.Management.Automation;
 
 namespace GaldaLor.Ontapi.Filer.C.Flash820 {
+    using System = global::System;
     /// <remarks/>
     [XmlRoot("flash-device-get-iter")]
     public class FlashDeviceGetIter : NaApi<FlashDeviceGetIterResult> {

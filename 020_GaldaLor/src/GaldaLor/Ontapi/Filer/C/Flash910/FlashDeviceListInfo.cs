@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Flash910 {
+    using System = global::System;
     /// <summary>
     /// Results element name: results
     /// Results namespace: GaldaLor.Ontapi.Filer.C.Flash910.FlashDeviceListInfoResult 

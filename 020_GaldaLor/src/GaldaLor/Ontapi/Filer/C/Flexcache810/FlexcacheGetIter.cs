@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Optimize;
-using GaldaLor.Ontapi.Transport;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Flexcache810

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Flexcache810 {
-	using System.Xml.Serialization;
-	using System;
+	using global::System.Xml.Serialization;
+	using global::System;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 

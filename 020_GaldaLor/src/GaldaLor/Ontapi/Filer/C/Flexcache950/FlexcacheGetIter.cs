@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Flexcache950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

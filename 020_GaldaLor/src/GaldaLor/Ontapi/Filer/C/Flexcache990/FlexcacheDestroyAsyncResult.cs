@@ -1,13 +1,14 @@
 namespace GaldaLor.Ontapi.Filer.C.Flexcache990
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Flexcache;
     using DataONTAP.C.Types.Perf;
     using DataONTAP.C.Types.Snapmirror;
     using DataONTAP.C.Types.Vserver;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Destroy a FlexCache cache relationship.<br>

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// Every result type uses the root name "results" with a namespace unique to the class, so each
     /// type gets its own XML root. Keep the namespace in step with the class name.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// Each response page holds records, a count and an optional tag for fetching the next page.
     /// </summary>

@@ -3,6 +3,7 @@ using System.Management.Automation.Runspaces;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// This is an empty result. Its unique namespace keeps the "results" root separate for this
     /// operation.

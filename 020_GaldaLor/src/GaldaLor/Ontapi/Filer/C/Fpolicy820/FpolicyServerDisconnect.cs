@@ -3,6 +3,7 @@ using System.Management.Automation.Runspaces;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// Disconnects the specified server on the specified node
     /// </summary>

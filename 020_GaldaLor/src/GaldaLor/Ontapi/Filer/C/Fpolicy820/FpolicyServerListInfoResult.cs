@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// The server list comes back as a "servers" wrapper that holds "server-info" items.
     /// </summary>

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// This is a server-status page made up of records, a required count and an optional tag.
     /// </summary>

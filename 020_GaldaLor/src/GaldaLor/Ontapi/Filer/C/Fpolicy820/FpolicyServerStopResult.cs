@@ -3,6 +3,7 @@ using System.Management.Automation.Runspaces;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// This is an empty result with a unique namespace for its "results" root.
     /// </summary>

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// Sets per-policy options
     /// </summary>

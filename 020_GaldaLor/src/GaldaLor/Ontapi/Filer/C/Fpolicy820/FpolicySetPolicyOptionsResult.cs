@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// This is an empty result. Its unique namespace distinguishes its "results" root.
     /// </summary>

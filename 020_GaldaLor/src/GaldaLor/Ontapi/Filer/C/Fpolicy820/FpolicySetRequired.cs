@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// Sets the required flag on a policy
     /// </summary>

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// Include and exclude lists come back as separate wrappers that share the same item type.
     /// </summary>

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy820
 {
+    using System = global::System;
     /// <summary>
     /// Apply the policy on specified volumes updating the configuration appropriately
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// [WORKING] Create a policy on an Vserver.

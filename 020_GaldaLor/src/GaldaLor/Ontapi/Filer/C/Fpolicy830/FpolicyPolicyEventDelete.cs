@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// [WORKING] Delete an FPolicy event. When deleting event, please

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;

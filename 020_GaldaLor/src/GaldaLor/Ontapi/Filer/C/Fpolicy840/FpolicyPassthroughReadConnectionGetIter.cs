@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy840 {
-    using System;
+    using global::System;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy840 {
-    using System;
-    using System.Linq;
+    using global::System;
+    using global::System.Linq;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy840 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy840 {
+    using System = global::System;
     /// <summary>
     ///Result type for FpolicyPolicyExternalEngineCreate.
     ///</summary>

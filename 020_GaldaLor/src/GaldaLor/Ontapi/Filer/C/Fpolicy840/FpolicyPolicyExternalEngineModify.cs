@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy840
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("fpolicy-policy-external-engine-modify")]

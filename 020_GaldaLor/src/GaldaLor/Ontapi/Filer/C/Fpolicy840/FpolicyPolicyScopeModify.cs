@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy840
 {
 	using DataONTAP.C.Types.Fpolicy;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
-	using System.Xml;
+	using global::System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System.Xml;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Fpolicy840
 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>Disables an already enabled policy on the given Vserver. Once the policy is disabled, all related notifications to FPolicy servers stop. <p>This is an asynchronous API to avoid any timeouts. If disable policy is successful, all the corresponding notification engines are terminated using one DMS bus message. After sending this request, the status of the policy will be changed to 'disable-in-progress'. The user need to use the API <code>fpolicy-enable-disable-done-iter</code> to get the final (disabled) state of the policy.<p> <br>The following table enumerates errors that could be returned:<table align="top"><tr align=left><th>Errno</th><th>Description</th></tr><tr align=left><td>EFPOLICYUNAVAILABLE</td><td>Fpolicy counters are unavailable.</td></tr><tr align=left><td>EONTAPI_DISABLE_INPROGRESS</td><td>Fpolicy is already in disable-in-progress state.</td></tr><tr align=left><td>EAPIERROR</td><td>Internal error during disable in progress.</td></tr><tr align=left><td>EINTERNALERROR</td><td>Internal errors.</td></tr><tr align=left><td>EDB_ERROR</td><td>Unknown database errors.</td></tr></table> <p> This is a Cluster-Mode API.</summary>

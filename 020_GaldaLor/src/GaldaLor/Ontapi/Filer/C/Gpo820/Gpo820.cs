@@ -1,6 +1,7 @@
 using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Gpo820 {
+	using System = global::System;
 	/// <summary>
 	/// This is a paged request. Tag carries the NextTag from the previous result to fetch the next
 	/// page. A null Tag is not written, so the listing starts from the beginning.

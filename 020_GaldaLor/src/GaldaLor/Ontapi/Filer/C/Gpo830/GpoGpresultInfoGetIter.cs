@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Gpo830 {
 
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// [Iterator][GPO] GPO information that is relevant to the gpresult

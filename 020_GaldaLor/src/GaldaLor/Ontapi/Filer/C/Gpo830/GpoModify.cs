@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Gpo830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// [GPO] Modify global policy attributes

@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
-    using Net = System.Net;
-    using System.Net.Http;
-    using GaldaLor.Ontapi.Transport;
+    using Net = global::System.Net;
+    using global::System.Net.Http;
+    using System = global::System;
     
     
     [System.Xml.Serialization.XmlRootAttribute("ha-interconnect-get-completion-queue-statistics")]

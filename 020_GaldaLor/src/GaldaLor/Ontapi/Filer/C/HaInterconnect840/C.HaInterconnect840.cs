@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Paged query of interconnect auto-reset settings. It follows the same Tag and NextTag pattern

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("ha-interconnect-get-auto-reset-configuration")]

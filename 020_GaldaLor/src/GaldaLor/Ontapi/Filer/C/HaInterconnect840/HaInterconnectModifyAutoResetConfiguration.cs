@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for the ha-interconnect-modify-auto-reset-configuration call; only NodeName is
 	/// required, and the other settings go out only when they have a value.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty reply of the auto-reset change; success or failure comes from ApiResult.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for ha-interconnect-modify-timeout-values; each timeout is sent only when set, so
 	/// one can change without the other.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Asks the node given by NodeName to reset its interconnect NIC.
 	/// </summary>

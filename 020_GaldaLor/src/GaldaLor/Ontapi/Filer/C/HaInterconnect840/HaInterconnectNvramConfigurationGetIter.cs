@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged NVRAM query; pass the NextTag of the last reply as Tag to get the following page.
 	/// </summary>

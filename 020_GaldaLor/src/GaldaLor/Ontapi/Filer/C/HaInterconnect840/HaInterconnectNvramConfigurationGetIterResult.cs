@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of NVRAM records; an empty or null NextTag marks the last page.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty reply of turning optimization off; only ApiResult status is carried.
 	/// </summary>

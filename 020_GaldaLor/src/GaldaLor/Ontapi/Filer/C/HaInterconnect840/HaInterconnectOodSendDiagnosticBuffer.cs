@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Asks the named node to send its out-of-order delivery diagnostic buffer.
 	/// </summary>

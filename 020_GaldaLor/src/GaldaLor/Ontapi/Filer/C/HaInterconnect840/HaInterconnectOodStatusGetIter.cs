@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of out-of-order delivery status; feed each reply's NextTag back as Tag until it
 	/// comes back empty.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of interconnect port details; pass the last NextTag as Tag for the next page.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of scatter-gather list statistics; loop on NextTag as Tag until it is empty.
 	/// </summary>

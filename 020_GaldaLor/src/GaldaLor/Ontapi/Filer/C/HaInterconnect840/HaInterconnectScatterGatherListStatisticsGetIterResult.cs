@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of scatter-gather statistics; an empty NextTag ends the paging.
 	/// </summary>

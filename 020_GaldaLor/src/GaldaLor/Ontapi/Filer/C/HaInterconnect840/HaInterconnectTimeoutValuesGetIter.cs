@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of interconnect timeout values, driven by Tag and NextTag.
 	/// </summary>

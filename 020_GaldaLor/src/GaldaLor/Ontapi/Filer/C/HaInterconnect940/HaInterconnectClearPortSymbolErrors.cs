@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
     using GaldaLor.Ontapi.Validate;
     

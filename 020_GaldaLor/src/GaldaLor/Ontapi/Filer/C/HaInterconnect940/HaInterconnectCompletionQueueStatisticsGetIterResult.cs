@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Collections;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Collections;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.HaInterconnect;
+    using System = global::System;
     
     
     /// <summary>

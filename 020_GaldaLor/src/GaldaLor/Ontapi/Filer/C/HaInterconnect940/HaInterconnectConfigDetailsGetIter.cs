@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types.HaInterconnect;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,10 +1,9 @@
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for the ha-interconnect-link-off call. The root element name is the call name on the
 	/// wire, so renaming it changes which call is made. Both link number and node name are marked

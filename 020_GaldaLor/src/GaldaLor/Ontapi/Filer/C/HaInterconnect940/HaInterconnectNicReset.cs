@@ -1,10 +1,9 @@
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for ha-interconnect-nic-reset. It takes only the required node name and returns an
 	/// empty result, so success shows only through ApiResult.

@@ -1,11 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of HA interconnect NVRAM configuration. The first call is sent without a tag;
 	/// each later call passes the previous result's next-tag to continue.

@@ -1,10 +1,9 @@
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for ha-interconnect-ood-clear-performance-statistics. The node name is required, and
 	/// the empty result carries only the success or failure reported by ApiResult.

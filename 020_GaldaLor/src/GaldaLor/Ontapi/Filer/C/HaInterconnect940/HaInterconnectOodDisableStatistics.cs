@@ -1,10 +1,9 @@
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for ha-interconnect-ood-disable-statistics, the counterpart of enable-statistics.
 	/// Its single required field is the node name, and it returns an empty result.

@@ -1,10 +1,9 @@
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for ha-interconnect-ood-send-diagnostic-buffer. The node name is required, and the
 	/// call returns no data beyond the success or failure held by ApiResult.

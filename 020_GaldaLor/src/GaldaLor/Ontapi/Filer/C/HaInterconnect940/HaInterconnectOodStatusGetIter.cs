@@ -1,11 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of out-of-order delivery status. Tag, max-records, query and desired-attributes
 	/// follow the same paging rules as the other get-iter calls.

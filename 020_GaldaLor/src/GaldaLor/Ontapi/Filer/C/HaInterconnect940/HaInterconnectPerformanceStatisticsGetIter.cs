@@ -1,11 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of interconnect performance statistics. The first call omits the tag, and each
 	/// following call sends the NextTag returned by the previous result until that value is null.

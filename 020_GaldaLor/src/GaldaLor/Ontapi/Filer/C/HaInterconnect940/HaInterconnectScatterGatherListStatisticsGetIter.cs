@@ -1,11 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP.Api;
-using DataONTAP.C.Api;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query of scatter-gather list statistics. Tag, max-records, query and
 	/// desired-attributes behave here as they do in the other get-iter requests.

@@ -1,11 +1,12 @@
 #pragma warning disable 1591
 
 namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.HaInterconnect;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     ///Proxy for API call "HaInterconnectViifChannelMemoryStatisticsGetIter"

@@ -1,5 +1,6 @@
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Igroup810 {
+    using System = global::System;
     /// <summary>
     /// Invokes Data ONTAP API igroup-rename
     /// </summary>

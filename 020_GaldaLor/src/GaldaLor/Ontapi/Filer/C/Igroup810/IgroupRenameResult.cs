@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Igroup810 {
+    using System = global::System;
     
     
     /// <summary>

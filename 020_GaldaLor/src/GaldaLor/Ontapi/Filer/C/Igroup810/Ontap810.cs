@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Igroup810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Adds one initiator to the named group. Both Initiator and InitiatorGroupName are required,

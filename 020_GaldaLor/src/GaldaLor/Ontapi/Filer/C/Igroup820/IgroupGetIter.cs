@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Igroup820 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Igroup;
+    using System = global::System;
     
     
     /// <summary>

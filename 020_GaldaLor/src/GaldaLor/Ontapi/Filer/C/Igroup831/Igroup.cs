@@ -3,7 +3,8 @@ namespace GaldaLor.Ontapi.Filer.C.Igroup831 {
     using DataONTAP.C.Types.Lun;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// The input for the igroup-create API.

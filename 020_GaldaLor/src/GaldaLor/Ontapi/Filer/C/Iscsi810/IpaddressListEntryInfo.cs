@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Security;
 using GaldaLor.Ontapi.Filer;
 using Type = GaldaLor.Ontapi.OntapiType;
 

@@ -2,7 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi810
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
    
     
     /// <summary>

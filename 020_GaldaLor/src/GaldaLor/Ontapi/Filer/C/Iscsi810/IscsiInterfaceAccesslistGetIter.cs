@@ -2,8 +2,9 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi810
 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Iscsi;
+    using System = global::System;
    
     
     /// <summary>

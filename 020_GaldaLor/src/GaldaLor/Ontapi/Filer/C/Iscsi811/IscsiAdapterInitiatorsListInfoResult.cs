@@ -2,6 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Every reply root is named results, so the namespace, unique per result class, is what keeps
 /// these types apart for the XML serializer.

@@ -2,6 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Request whose root element is iscsi-adapter-stats-list-info; the reply is read into
 /// IscsiAdapterStatsListInfoResult.

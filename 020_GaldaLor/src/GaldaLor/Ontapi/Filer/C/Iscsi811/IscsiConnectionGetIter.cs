@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Paged request: the first call omits Tag, and each later call passes back NextTag from the
 /// previous result.

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// One page of connection records, together with the tag for fetching the next page.
 /// </summary>

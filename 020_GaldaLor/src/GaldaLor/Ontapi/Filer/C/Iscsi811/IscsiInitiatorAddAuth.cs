@@ -2,6 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Adds authentication settings for a single initiator; AuthType and Initiator are required, and
 /// everything else is optional.

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Paged request over initiator security entries; it is driven by Tag and NextTag in the same way
 /// as the connection iterator.

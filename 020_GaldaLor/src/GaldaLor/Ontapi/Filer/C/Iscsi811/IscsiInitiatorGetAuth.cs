@@ -2,6 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Reads the authentication settings of a single initiator, which must be given.
 /// </summary>

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Paged initiator listing; the first call omits Tag, and later calls pass back NextTag.
 /// </summary>

@@ -2,6 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Modifies the CHAP settings of an existing initiator; only Initiator is required.
 /// </summary>

@@ -2,6 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811 {
+using System = global::System;
 /// <summary>
 /// Adds an initiator to the access list of an interface; both the initiator and the interface name
 /// are required.

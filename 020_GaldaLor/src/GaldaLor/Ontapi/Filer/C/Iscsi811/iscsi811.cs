@@ -1,13 +1,14 @@
 namespace GaldaLor.Ontapi.Filer.C.Iscsi811
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     using DataONTAP.C;
     using DataONTAP.C.Types.Iscsi;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request for one page of interface access-list entries. The reply type comes from the NaApi

@@ -1,14 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Iscsi830
 {
-	using System;
-	using System.Xml.Serialization;
-	using Xml = System.Xml.Serialization;
-	using GaldaLor.Ontapi.Xml;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using Xml = global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
 	using GaldaLor.Ontapi.Filer.C;
 	using DataONTAP.C.Types.Iscsi;
-	using System.Management.Automation;
-	using DataONTAP.C.Implements;
+	using global::System.Management.Automation;
 	/////////////////////////////////////
 	#region/*=================iscsi-initiator-get-iter====================*/
 	//API-CLASSES ApiClasses

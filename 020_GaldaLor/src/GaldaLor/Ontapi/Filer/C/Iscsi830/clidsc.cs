@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Iscsi830
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Iscsi;
+    using System = global::System;
 /// <remarks/>
 [System.Xml.Serialization.XmlRootAttribute("iscsi-remove")]
 public partial class IscsiRemove : NaApi<IscsiRemoveResult>

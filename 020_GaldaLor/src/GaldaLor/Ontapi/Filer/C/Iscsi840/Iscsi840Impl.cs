@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Iscsi840 {
+    using System = global::System;
     /// <summary>
     /// Request for iscsi-add, which adds interfaces to a target portal group; Lif and TpgroupName
     /// are both required.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Iscsi840 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Iscsi;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Iscsi840
 {
+    using System = global::System;
     #pragma warning disable 108, 1591
 
     /// <summary>

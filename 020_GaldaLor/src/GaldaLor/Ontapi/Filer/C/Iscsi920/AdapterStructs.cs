@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Iscsi920
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
 
     [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiInitiatorGetAuthResult")]

@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
 using System.Security.Policy;
 using System.Security.Permissions;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi920
 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("iscsi-auth-generate-chap-password")]
     public partial class IscsiAuthGenerateChapPassword : NaApi<GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiAuthGenerateChapPasswordResult>

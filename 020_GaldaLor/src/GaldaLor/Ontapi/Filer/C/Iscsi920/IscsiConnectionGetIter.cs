@@ -2,13 +2,12 @@ using System;
 using System.Xml.Serialization;
 using System.Security.Policy;
 using System.Security.Permissions;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 using DataONTAP.C.Types.Iscsi;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi920
 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("iscsi-connection-get-iter")]
     public partial class IscsiConnectionGetIter : NaApi<GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiConnectionGetIterResult>

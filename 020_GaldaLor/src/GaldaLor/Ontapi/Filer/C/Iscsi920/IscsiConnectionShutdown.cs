@@ -2,11 +2,10 @@ using System;
 using System.Xml.Serialization;
 using System.Security.Policy;
 using System.Security.Permissions;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi920
 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("iscsi-connection-shutdown")]
     public partial class IscsiConnectionShutdown : NaApi<GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiConnectionShutdownResult>

@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
 using System.Security.Policy;
 using System.Security.Permissions;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 namespace GaldaLor.Ontapi.Filer.C.Iscsi920
 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("iscsi-initiator-get-auth")]
     public partial class IscsiInitiatorGetAuth : NaApi<GaldaLor.Ontapi.Filer.C.Iscsi920.IscsiInitiatorGetAuthResult>

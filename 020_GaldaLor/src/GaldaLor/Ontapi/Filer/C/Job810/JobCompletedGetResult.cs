@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using DataONTAP.C.Types.Job;
 
   /// <remarks>Response class for job-completed-get API.</remarks>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
 
   /// <remarks>Argument class for job-delete API.</remarks>
   [XmlRoot("job-delete")]

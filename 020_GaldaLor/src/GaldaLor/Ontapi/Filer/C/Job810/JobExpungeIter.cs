@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-  using System;
-  using System.Linq;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Linq;
+  using global::System.Xml.Serialization;
   using DataONTAP.C.Types.Job;
 
   /// <remarks>Argument class for job-expunge-iter API.</remarks>

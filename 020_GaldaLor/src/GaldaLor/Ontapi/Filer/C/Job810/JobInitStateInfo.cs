@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810 {
+    using System = global::System;
     /// <summary>
     ///Type declaration for table jobis.
     ///This table is used to record initial states of the Job Manager.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810 {
+    using System = global::System;
     /// <summary>
     ///Type declaration for job configuration for logging purposes.
     /// The job log configuration is created from when data in replicated database is loaded or when

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

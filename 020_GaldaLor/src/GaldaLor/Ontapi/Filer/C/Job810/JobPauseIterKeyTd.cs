@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810 {
+    using System = global::System;
     /// <summary>
     /// This element is a list of all of the key fields that pertain to the job-pause API.  It is
     /// used to group these fields together for convienience when using an iterator.

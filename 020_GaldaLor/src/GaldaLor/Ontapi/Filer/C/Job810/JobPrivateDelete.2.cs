@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810 {
+    using System = global::System;
     /// <summary>
     /// Deletes one job, named by both its id and its node.
     /// </summary>

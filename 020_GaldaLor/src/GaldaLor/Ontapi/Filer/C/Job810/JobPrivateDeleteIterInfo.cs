@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810 {
+    using System = global::System;
     /// <summary>
     /// This element holds modified information about a specific job entry
     ///</summary>

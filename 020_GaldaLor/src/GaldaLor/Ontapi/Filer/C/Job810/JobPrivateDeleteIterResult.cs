@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
+    using System = global::System;
     /// <summary>
     /// Result of a bulk delete over jobs matched by a query, with per-job success and failure
     /// entries and a tag for continuing.

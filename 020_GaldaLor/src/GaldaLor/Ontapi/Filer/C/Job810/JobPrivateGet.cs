@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
+    using System = global::System;
     /// <summary>
     /// Fetches one job; both JobId and JobNode are required.
     /// </summary>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
+    using System = global::System;
     /// <summary>
     /// Lists jobs a page at a time, optionally filtered by Query.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
+    using System = global::System;
     /// <summary>
     /// One page of jobs; follow NextTag to read the rest.
     /// </summary>

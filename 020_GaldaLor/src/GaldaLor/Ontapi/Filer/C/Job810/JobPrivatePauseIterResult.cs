@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
+    using System = global::System;
     /// <summary>
     /// Result of a bulk pause, with counts and per-job lists.
     /// </summary>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
+    using System = global::System;
     /// <summary>
     /// Resumes every job matched by Query, up to MaxRecords per call, resuming from Tag.
     /// </summary>

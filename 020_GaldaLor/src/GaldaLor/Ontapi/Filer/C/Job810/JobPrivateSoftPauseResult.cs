@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
+    using System = global::System;
     /// <summary>
     /// Empty body: success is carried only by the ApiResult base.
     /// </summary>

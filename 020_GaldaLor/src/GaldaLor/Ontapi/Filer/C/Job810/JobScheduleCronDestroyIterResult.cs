@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Job;	
 

@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.Auth84;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -63,9 +62,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -111,9 +110,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -181,9 +180,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -229,9 +228,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -295,9 +294,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -343,9 +342,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -405,9 +404,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -453,9 +452,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -515,9 +514,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -563,9 +562,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -605,9 +604,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -698,9 +697,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -762,9 +761,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -804,9 +803,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -876,9 +875,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -972,9 +971,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1040,9 +1039,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1071,9 +1070,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1099,9 +1098,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1250,9 +1249,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1278,9 +1277,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1345,9 +1344,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1412,9 +1411,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>
@@ -1443,9 +1442,9 @@ namespace GaldaLor.Ontapi.Filer.C.Job810
  
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-   using System;
-   using System.Xml.Serialization;
-   using System.Xml.Schema;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using global::System.Xml.Schema;
    using GaldaLor.Ontapi;
 
  /// <summary>

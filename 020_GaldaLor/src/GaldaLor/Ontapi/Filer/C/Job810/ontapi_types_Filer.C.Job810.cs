@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Job810
 {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	
 	using GaldaLor.Ontapi.Validate;
 	using GaldaLor.Ontapi;
+	using System = global::System;
 
 	#region job-bad-get-iter-key-td
 

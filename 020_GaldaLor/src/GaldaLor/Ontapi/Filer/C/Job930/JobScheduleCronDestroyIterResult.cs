@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Every response is rooted at "results"; the distinct namespace per result type keeps
     /// XmlSerializer from mixing up types that share that root name.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Returns the information pertaining to a single cron-style job schedule
     /// as specified in the input.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Returns information for a subset of cron-style job schedules. If there are
     /// no entries that match, an empty list is returned. In the interest of improving

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Separate namespace for the shared "results" root, as with the other result types.
     /// </summary>

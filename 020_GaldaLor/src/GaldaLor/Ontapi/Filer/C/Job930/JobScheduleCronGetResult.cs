@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Unlike the interval get result, attributes is an array here, so expect a list wrapper with
     /// the single schedule inside.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Modify job schedule attributes. cluster help helps in label and id management
     /// across cluster members.

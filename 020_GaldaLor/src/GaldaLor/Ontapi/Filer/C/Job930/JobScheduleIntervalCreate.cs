@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Create a new interval-style job schedule with the given attributes. cluster
     /// element helps in label and id management across cluster members.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Delete all or a subset of interval job schedules. It accepts a query and
     /// deletes entries that match it. If no query is supplied it deletes

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Job930 {
+    using System = global::System;
     /// <summary>
     /// Own namespace for the shared "results" root.
     /// </summary>

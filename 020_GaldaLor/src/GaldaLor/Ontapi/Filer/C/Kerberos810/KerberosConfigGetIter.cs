@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 
     /// <summary>
@@ -70,7 +71,8 @@ namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 
     /// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 
     /// <summary>
@@ -24,7 +25,8 @@ namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Kerberos810.KerberosRealmDeleteResult")]

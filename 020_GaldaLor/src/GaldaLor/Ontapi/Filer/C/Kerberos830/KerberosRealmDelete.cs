@@ -1,9 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Kerberos830 {
-  using System.Xml.Serialization;
-  using GaldaLor.Ontapi.Schema;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Filer;
-  using GaldaLor.Ontapi.Priv.Utils;
-  using GaldaLor.Ontapi.Transport;
   using GaldaLor.Ontapi.Validate;
   
   

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Kerberos950 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Kerberos;
+    using System = global::System;
 
     
     

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 
     /// <summary>
@@ -75,7 +76,8 @@ namespace GaldaLor.Ontapi.Filer.C.Ldap810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 
     /// <summary>

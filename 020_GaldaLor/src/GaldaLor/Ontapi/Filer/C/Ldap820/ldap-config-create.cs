@@ -1,16 +1,14 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Attributes;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Impl;
 using System.Security.Cryptography;
 using DataONTAP.C.Types.Ldap;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.FileSystem;
 using DataONTAP.C.Types.File;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap820 {
+	using System = global::System;
 	#region LdapConfigCreate
 
 	/// <summary>

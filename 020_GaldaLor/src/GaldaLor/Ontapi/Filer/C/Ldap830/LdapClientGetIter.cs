@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Ldap830
 {
     using DataONTAP.C.Types.Ldap;
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using Validate = GaldaLor.Ontapi.Validate;
 
     ///<summary>    

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap840 {
+    using System = global::System;
     /// <summary>
     /// The root name "results" is shared by every reply, so each result type gets its own XML
     /// namespace to keep XmlSerializer mappings for the different replies apart.

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Ldap;
+    using System = global::System;
 
     /// <summary>
     /// Paged LDAP connectivity check. Its items are LdapStatus records, not LdapClient records.

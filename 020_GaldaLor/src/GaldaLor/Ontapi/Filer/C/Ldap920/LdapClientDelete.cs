@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Ldap;
+    using System = global::System;
 
 
     /// <summary>

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// Serialized as the "ldap-client-modify" request. It is tied to LdapClientModifyResult through
     /// NaApi, so the reply is read back as that type.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// Copies a schema under a new name. Both the source and the new name are Required.
     /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// Deletes one schema, named by the Required Schema element.
     /// </summary>

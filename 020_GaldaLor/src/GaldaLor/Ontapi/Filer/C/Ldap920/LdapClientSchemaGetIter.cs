@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// A paged listing request. Pass the NextTag from the previous result back as Tag to get the
     /// next page.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// Only the Schema name is Required. Every other attribute mapping is optional and is sent only
     /// when not null.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// Takes no parameters. The request is just the empty root element.
     /// </summary>

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// Paged listing, like the schema listing: pass NextTag back as Tag to continue.
     /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Ldap920 {
+    using System = global::System;
     /// <summary>
     /// Unlike the create request, nothing is Required here. Any subset of the fields may be sent.
     /// </summary>

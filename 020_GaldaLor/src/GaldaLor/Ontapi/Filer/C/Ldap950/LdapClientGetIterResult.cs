@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap950 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Ldap;
     using GaldaLor.Ontapi;

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap990
 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request that copies the schema named by Schema into a new schema called NewSchemaName.

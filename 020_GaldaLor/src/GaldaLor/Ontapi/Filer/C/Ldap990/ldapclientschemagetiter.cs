@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap990
 {
-	using System;
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
+	using System = global::System;
 	
 	/// <summary>
 	/// Paged listing of LDAP client schemas. Pass the NextTag from each response back as Tag until

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Ldap990
 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
+	using System = global::System;
 	
 	/// <summary>
 	/// This has no fields, so the request is just the empty root element "ldap-config-delete".

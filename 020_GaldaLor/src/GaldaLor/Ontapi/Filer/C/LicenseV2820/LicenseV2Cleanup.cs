@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 #pragma warning disable 1591
 using DataONTAP.C;
-using DataONTAP.C.Types.Error;
-using DataONTAP.EX;
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2820
 {
     /// <summary>

@@ -2,8 +2,9 @@ using GaldaLor.Ontapi.Filer.C.LicenseV2820;
 
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2820 
 {  
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Filer.C.LicenseV2820;
+    using System = global::System;
 
     /// <summary>
     /// XML record for one license entry. Element names must match the storage system's reply, or

@@ -2,8 +2,9 @@ using GaldaLor.Ontapi.Filer.C.LicenseV2820;
 
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2820 
 {  
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Filer.C.LicenseV2820;
+    using System = global::System;
 
     /// <summary>
     /// XML record for the outcome of one license operation. Element names must match the system's

@@ -2,6 +2,7 @@ using DataONTAP.C.Types.LicenseV2;
 
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
 {
+    using System = global::System;
     /// <summary>
     /// Request to add licences; every code goes into the request as a license-code-v2 item inside
     /// codes.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
 {
+    using System = global::System;
     /// <summary>
     /// Asks which licences can be cleaned up; the request carries no parameters.
     /// </summary>

@@ -2,6 +2,7 @@ using DataONTAP.C.Types.LicenseV2;
 
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
 {
+    using System = global::System;
     /// <summary>
     /// Reply listing the licences that can be cleaned up.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
 {
+    using System = global::System;
     /// <summary>
     /// Request to remove one licence package.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
 {
+    using System = global::System;
     /// <summary>
     /// Removes every expired licence; the request carries no parameters.
     /// </summary>

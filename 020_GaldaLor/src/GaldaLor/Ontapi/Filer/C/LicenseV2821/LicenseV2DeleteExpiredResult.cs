@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2821
 {
+    using System = global::System;
     /// <summary>
     /// Reply to removing expired licences; it has no members.
     /// </summary>

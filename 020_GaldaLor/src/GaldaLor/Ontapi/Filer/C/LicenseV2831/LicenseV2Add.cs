@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// This API enrolls the license codes with ONTAP and installs them.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2920
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that lists license subscriptions one page at a time; the result's NextTag is passed
 	/// back in Tag to fetch the following page.
@@ -22,7 +23,7 @@ namespace GaldaLor.Ontapi.Filer.C.LicenseV2920
 		}
 
 		[System.Xml.Serialization.XmlElement("max-records")]
-		[Range(minimum: 1, maximum: 4294967295L)]
+		[Range(1, 4294967295L)]
 		public long? MaxRecords
 		{
 			get { return this.MaxRecordsField; }
@@ -100,7 +101,7 @@ namespace GaldaLor.Ontapi.Filer.C.LicenseV2920
 
 		[System.Xml.Serialization.XmlElement("num-records")]
 		[Required]
-		[Range(minimum: 0, maximum: 4294967295L)]
+		[Range(0, 4294967295L)]
 		public long NumRecords
 		{
 			get { return this.NumRecordsField; }

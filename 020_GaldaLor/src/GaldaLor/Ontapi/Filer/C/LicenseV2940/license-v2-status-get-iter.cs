@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2940 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Request that lists licence info records one page at a time. Paging is driven by Tag on the

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Request with no parameters. It serializes as an empty root element.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2940 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Paged query over subscription info. It follows the same tag and max-records rules as the

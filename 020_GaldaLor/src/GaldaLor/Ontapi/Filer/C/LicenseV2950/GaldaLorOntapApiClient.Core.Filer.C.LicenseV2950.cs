@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.LicenseV2950 {
 	using DataONTAP.C.Types.LicenseV2;
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	

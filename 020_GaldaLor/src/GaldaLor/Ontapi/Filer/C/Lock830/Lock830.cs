@@ -4,8 +4,8 @@ namespace GaldaLor.Ontapi.Filer.C.Lock830
     using DataONTAP.C.Types.Lock;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Results of <see cref="LockBreakIter" />.

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun810
 {
+    using System = global::System;
     ///<summary>
     /// Detailed lun statistics.
     /// </summary>

@@ -2,8 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Lun810
 {
     #region Using Directives
 
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C.Interfaces;
     using GaldaLor.Ontapi.Validate;
 

@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun810
 {
     #region Using Directives
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     #endregion
 

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun811
 {
+using System = global::System;
     
 
 /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun811 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Same shape as the other iterator results. A null NextTag ends paging.

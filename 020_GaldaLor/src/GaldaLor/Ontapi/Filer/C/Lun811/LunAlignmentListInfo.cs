@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Non-paged alignment listing. LunPath and VolumeName are optional filters and are sent only

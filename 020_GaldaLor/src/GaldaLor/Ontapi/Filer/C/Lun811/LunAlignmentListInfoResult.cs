@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// The SCSI percentages are optional and each may be absent on its own, so check HasValue or

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Both fields are required, so the request cannot be sent with either one missing.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// An empty result, used only to confirm that the cleanup call succeeded.

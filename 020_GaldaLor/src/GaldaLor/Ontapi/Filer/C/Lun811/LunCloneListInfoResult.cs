@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// reply type's root distinct.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunCloneListInfoResult")]
-    public class LunCloneListInfoResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult
+    public class LunCloneListInfoResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.Lun.LunCloneListsInfo[] lunCloneListField;

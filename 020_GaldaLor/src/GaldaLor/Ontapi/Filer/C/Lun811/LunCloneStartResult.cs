@@ -4,5 +4,5 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Reply with no payload beyond the base result.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunCloneStartResult")]
-    public class LunCloneStartResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult { }
+    public class LunCloneStartResult : GaldaLor.Ontapi.ApiResult { }
 }

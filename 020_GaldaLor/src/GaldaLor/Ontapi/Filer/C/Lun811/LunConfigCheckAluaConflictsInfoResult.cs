@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Reply root uses this type's full name as its namespace.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunConfigCheckAluaConflictsInfoResult")]
-    public class LunConfigCheckAluaConflictsInfoResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunConfigCheckAluaConflictsInfoResult : GaldaLor.Ontapi.ApiResult {
 
         private DataONTAP.C.Types.Lun.ConflictingLunsList[] conflictingLunsField;
 

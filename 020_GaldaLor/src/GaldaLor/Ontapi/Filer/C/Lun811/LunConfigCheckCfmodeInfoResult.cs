@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Every member of this reply is optional, so any of them may be null after deserialization.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunConfigCheckCfmodeInfoResult")]
-    public class LunConfigCheckCfmodeInfoResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunConfigCheckCfmodeInfoResult : GaldaLor.Ontapi.ApiResult {
 
         private string fcpCfmodeField;
 

@@ -5,7 +5,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// so callers must check for null before iterating.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunConfigCheckInfoResult")]
-    public class LunConfigCheckInfoResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunConfigCheckInfoResult : GaldaLor.Ontapi.ApiResult {
 
         private DataONTAP.C.Types.Lun.AluaSettingMismatchInitiatorGroup[] aluaSettingMismatchInfoField;
 

@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Two optional lists and one optional single element; any may be null.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunConfigCheckSingleImageInfoResult")]
-    public class LunConfigCheckSingleImageInfoResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunConfigCheckSingleImageInfoResult : GaldaLor.Ontapi.ApiResult {
 
         private DataONTAP.C.Types.Lun.ConflictingInitiatorInfo[] conflictingInitiatorsField;
 

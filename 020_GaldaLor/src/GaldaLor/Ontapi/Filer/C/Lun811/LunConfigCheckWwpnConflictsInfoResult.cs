@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Reply root uses this type's full name as its namespace.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunConfigCheckWwpnConflictsInfoResult")]
-    public class LunConfigCheckWwpnConflictsInfoResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunConfigCheckWwpnConflictsInfoResult : GaldaLor.Ontapi.ApiResult {
 
         private string[] conflictingWwpnsField;
 

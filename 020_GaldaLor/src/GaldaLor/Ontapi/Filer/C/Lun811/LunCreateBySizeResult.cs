@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Reply reports the size actually allocated, which may differ from the requested size.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunCreateBySizeResult")]
-    public class LunCreateBySizeResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunCreateBySizeResult : GaldaLor.Ontapi.ApiResult {
 
         private global::System.Nullable<decimal> actualSizeField;
 

@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Reply returns the allocated size.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunCreateFromFileResult")]
-    public class LunCreateFromFileResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunCreateFromFileResult : GaldaLor.Ontapi.ApiResult {
 
         private global::System.Nullable<decimal> actualSizeField;
 

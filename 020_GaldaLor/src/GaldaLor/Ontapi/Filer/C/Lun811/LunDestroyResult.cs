@@ -4,5 +4,5 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Reply with no payload beyond the base result.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunDestroyResult")]
-    public class LunDestroyResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult { }
+    public class LunDestroyResult : GaldaLor.Ontapi.ApiResult { }
 }

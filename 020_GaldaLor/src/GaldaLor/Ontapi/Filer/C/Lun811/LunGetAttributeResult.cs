@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Returns the attribute value as a string.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunGetAttributeResult")]
-    public class LunGetAttributeResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunGetAttributeResult : GaldaLor.Ontapi.ApiResult {
 
         private string valueField;
 

@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
     /// Returns the comment text.
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Lun811.LunGetCommentResult")]
-    public class LunGetCommentResult : GaldaLor.Ontapi.Filer.C.Lun811.ApiResult {
+    public class LunGetCommentResult : GaldaLor.Ontapi.ApiResult {
 
         private string commentField;
 

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-      using GaldaLor.Ontapi.Server;
       using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 namespace GaldaLor.Ontapi.Filer.C.Lun811 {

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Creates a new LUN at the specific storage system path identified

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    using System = global::System;
     /// <summary>
     /// Paged query of LUN alignment, used with LunAlignmentGetIterResult.
     /// </summary>

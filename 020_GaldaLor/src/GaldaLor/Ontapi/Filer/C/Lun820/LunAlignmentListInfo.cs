@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    using System = global::System;
     /// <summary>
     /// Alignment listing. None of the fields is marked required, so all three may be left null.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    using System = global::System;
     /// <summary>
     /// Alignment summary. The four percentage fields each range from 0 to 100.
     /// </summary>

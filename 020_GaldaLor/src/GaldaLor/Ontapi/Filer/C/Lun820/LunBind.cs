@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    using System = global::System;
     /// <summary>
     /// Binds a vvol to a protocol endpoint. Both paths are required.
     /// </summary>

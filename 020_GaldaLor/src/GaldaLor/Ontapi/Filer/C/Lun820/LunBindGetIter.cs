@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    using System = global::System;
     /// <summary>
     /// Unlike the other iterators, desired-attributes and query here are single elements, not
     /// arrays.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun820 {
+    using System = global::System;
     /// <summary>
     /// Required. A reply without lun-clone-list fails validation.
     /// </summary>

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun820
 {
+    using System = global::System;
     /// <summary>
     /// This request asks for the clone-split status of one path. The reply returns that status as
     /// an array of CloneStatusInfo.

@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun830
 {
     using log4net;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Result;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
+    using System = global::System;
 
     /// <remarks/>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("codemaid", "Format document", Justification = "<Pending>")]

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun830 
 {
+    using System = global::System;
     [global::System.Xml.Serialization.XmlRootAttribute("lun-lun-rescan")]
     public partial class LunLunRescan : NaApi<LunLunRescanResult>
     {

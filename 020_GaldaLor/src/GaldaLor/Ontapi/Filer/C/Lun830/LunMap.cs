@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun830 
 {
+    using System = global::System;
     [global::System.Xml.Serialization.XmlRootAttribute("lun-map")]
     public partial class LunMap : NaApi<LunMapResult>
     {

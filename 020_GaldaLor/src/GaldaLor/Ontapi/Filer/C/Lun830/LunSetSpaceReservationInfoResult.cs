@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

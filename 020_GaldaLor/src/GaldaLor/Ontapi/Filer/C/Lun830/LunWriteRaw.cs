@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun830
 {
-	using System;
-	using System.Xml;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	///	Write the raw bytes represented by the input to the LUN.

@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	#region lun-bind-get-iter
 	///
 	/// <summary>

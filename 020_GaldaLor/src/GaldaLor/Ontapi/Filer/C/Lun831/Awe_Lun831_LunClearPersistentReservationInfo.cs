@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	#region lun-clear-persistent-reservation-info
 	///
 	/// <summary>

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
-    using System;
-    using System.Linq;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Lun;
+    using System = global::System;
     
     /// <summary>
     /// Null Result: A list of records of luns using the cg-copy.

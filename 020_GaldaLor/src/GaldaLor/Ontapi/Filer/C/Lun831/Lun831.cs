@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("lun-get-persistent-reservation-info", Namespace = "", IsNullable = false)]
     public partial class LunGetPersistentReservationInfo : NaApi<LunGetPersistentReservationInfoResult>

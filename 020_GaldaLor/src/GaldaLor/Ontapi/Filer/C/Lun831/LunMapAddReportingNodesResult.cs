@@ -3,12 +3,11 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Lun;
-using GaldaLor.Ontapi.Parse;
 using DataONTAP.C.Types.Igroup;
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
 	[XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun831.LunMapAddReportingNodesResult")]
-	public partial class LunMapAddReportingNodesResult : GaldaLor.Ontapi.Filer.C.ApiResult
+	public partial class LunMapAddReportingNodesResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 }

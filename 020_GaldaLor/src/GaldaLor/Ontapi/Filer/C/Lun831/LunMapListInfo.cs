@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Lun;
-using GaldaLor.Ontapi.Parse;
 using DataONTAP.C.Types.Igroup;
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {

@@ -4,12 +4,11 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Lun;
-using GaldaLor.Ontapi.Parse;
 using DataONTAP.C.Types.Igroup;
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
 	[XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun831.LunMapResult")]
-	public partial class LunMapResult : GaldaLor.Ontapi.Filer.C.ApiResult
+	public partial class LunMapResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// Declared required and limited to the same 0..4095 range as LunMap.LunId. Null means the

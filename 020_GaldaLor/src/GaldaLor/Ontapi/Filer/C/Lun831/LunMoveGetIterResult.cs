@@ -4,12 +4,11 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Lun;
-using GaldaLor.Ontapi.Parse;
 using DataONTAP.C.Types.Igroup;
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
 	[XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun831.LunMoveGetIterResult")]
-	public partial class LunMoveGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+	public partial class LunMoveGetIterResult : GaldaLor.Ontapi.ApiResult
 	{
 		private LunMoveInfo[] AttributesListField;
 

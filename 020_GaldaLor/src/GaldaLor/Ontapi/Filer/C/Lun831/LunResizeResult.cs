@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// Response to a resize. The namespace on the root is the full type name, so each result type
 	/// has its own XML namespace even though every one uses the root element name "results".

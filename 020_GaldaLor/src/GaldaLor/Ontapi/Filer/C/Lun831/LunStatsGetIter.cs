@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of an iterative statistics query. Pass the NextTag from the previous result as Tag
 	/// to get the following page.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of statistics results. A null or absent NextTag marks the last page.
 	/// </summary>

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that tests a mapping. Igroup, Rowcount and Usenextref are required, while the other
 	/// fields are optional and left out when null.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// Iterative query request. Feed each result's NextTag back in as Tag until it comes back
 	/// empty.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of results. NumRecords counts only this page.
 	/// </summary>

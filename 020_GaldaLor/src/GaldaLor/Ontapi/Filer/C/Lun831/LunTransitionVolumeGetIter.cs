@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged query. It follows the same Tag and NextTag pattern as the other get-iter requests.
 	/// </summary>

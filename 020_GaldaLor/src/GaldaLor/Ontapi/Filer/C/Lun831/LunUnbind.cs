@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that unbinds one path from a protocol endpoint. Both paths are required, while Force
 	/// is optional.

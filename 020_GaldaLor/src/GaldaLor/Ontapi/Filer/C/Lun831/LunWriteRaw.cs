@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun831
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that writes data to the unit at Path, starting at Offset.
 	/// </summary>

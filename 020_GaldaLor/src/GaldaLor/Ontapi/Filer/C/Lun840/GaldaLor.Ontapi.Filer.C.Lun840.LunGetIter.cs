@@ -4,7 +4,6 @@ using log4net;
 using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Snapshot;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Utils;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using log4net;
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Utils;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using log4net;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Utils;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Lun;

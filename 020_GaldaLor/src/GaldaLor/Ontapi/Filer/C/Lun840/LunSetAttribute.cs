@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Utilities;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun840

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Utilities;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun840
 {

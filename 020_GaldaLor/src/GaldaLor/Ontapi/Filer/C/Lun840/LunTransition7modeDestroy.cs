@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
+    using System = global::System;
     /// <summary>
     ///Destroys a transitioned 7-Mode LUN.
     ///</summary>

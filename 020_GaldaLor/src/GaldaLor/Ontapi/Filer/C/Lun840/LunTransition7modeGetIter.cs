@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     /// <summary>
     ///Returns information about 7-Mode LUNs found on the clustered Data ONTAP
     ///system.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
+    using System = global::System;
     /// <summary>
     ///Starts the transition of 7Mode LUNs.
     ///</summary>

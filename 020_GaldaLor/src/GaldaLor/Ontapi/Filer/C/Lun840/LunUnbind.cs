@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     
     /// <summary>
     ///Disassociates a LUN from a protocol endpoint.

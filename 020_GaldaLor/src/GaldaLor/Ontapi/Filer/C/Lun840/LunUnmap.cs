@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     
     /// <summary>
     ///Unmaps the LUN from an initiator group and from all portsets.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
+    using System = global::System;
     /// <summary>
     ///<p>
     ///Removes the attribute specified by <code>name</code>. If <code>name</code> is not specified.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
+    using System = global::System;
     /// <summary>
     ///Unset one or all device id of a LUN
     ///</summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun840 {
+    using System = global::System;
     /// <summary>
     ///Issue a write I/O to a specified LUN, that completely bypasses
     ///the cache, thus ensuring that there is no mixing of cached/non-cached data,

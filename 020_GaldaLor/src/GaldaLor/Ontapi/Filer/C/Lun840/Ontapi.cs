@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Lun840
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     
     /// <remarks/>
     [global::System.Xml.Serialization.XmlRootAttribute("lun-import-get-iter")]

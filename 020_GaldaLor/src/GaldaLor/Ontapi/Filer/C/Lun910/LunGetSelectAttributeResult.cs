@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Response for a select-attribute query. The root stays "results" and the namespace tells it
     /// apart from the other result types.

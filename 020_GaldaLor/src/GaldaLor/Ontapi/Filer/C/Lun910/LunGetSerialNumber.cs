@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Request keyed by LUN path. A null Path fails the Required check before the call is sent.
     /// </summary>

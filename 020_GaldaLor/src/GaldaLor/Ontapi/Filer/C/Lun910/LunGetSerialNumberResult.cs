@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// The serial number comes back as an opaque string. Keep it as returned and do not parse it.
     /// </summary>

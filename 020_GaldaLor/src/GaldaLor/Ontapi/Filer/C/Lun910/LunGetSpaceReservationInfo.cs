@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Asks whether space reservation is on for the LUN at Path.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// The lookup goes the other way from LunGetSerialNumber: it takes a serial number and returns
     /// the filer name and path.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// None of the three fields is Required, so validation accepts an empty request. Which
     /// combination the server needs is decided by the server.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Asks whether any SCSI reservation is currently held on the LUN at Path.
     /// </summary>

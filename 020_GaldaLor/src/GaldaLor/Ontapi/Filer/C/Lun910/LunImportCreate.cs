@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Creates an import relationship. The foreign disk, LUN path and vserver are all required.
     /// </summary>

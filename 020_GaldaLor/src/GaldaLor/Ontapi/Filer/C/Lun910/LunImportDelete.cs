@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRoot("lun-import-delete")]
     public class LunImportDelete : NaApi<LunImportDeleteResult>
     {

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing. Pass the previous result's NextTag in Tag to get the next page.
     /// </summary>

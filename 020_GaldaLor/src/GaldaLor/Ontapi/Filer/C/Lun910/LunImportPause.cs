@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Pauses the import for the LUN at Path in the given vserver. Both fields are Required.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Empty result. Success or failure comes only through the ApiResult base.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Sets a throughput limit on an import. The limit, path and vserver are all Required.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Stops verification of the import for the LUN at Path. Both fields are Required.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Lists the LUN maps for one initiator. Initiator is Required.
     /// </summary>

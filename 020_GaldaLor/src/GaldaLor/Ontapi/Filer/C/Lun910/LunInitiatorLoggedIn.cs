@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Asks whether the given initiator is logged in. Initiator is Required.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Range query for holes between StartLba and EndLba. Nothing here checks that the start is not
     /// past the end.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Only Volume and Vserver are Required. Every flag is optional and is sent only when it is
     /// non-null.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Maps the LUN at Path to an initiator group. LunId is optional, and LunMapResult returns the
     /// ID actually assigned.

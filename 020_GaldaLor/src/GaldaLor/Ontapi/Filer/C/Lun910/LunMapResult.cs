@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
+    using System = global::System;
     /// <summary>
     /// Returns the LUN ID that was used. It is Required and shares the request's 0 through 4095
     /// range.

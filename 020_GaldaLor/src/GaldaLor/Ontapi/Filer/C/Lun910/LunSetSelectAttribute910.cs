@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Request serialized as the lun-set-select-attribute element; both Path and SelectValue carry
 	/// Required, so validation rejects the call when either is unset.
@@ -35,6 +36,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// The result carries no fields of its own; the per-type namespace keeps each results root
 	/// distinct for the serializer.

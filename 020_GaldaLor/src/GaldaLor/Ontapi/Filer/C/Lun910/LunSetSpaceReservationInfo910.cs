@@ -3,6 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Request for lun-set-space-reservation-info; Enable is nullable so Required can tell unset
 	/// from false, and Path is also Required.
@@ -36,6 +37,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result; the per-type namespace keeps this results root distinct for the serializer.
 	/// </summary>

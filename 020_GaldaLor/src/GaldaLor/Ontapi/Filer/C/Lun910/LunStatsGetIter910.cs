@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Paged request for lun-stats-get-iter; Query filters records, DesiredAttributes limits
 	/// returned fields, and Tag resumes from a previous NextTag.
@@ -69,6 +70,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Result of one page; NextTag feeds the next request's Tag, and NumRecords counts the entries
 	/// in this page.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Request for lun-test-vdisk-size; Size is a plain long, so it defaults to 0 and Required
 	/// cannot tell an unset value from zero.
@@ -23,6 +24,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result; the per-type namespace keeps this results root distinct for the serializer.
 	/// </summary>

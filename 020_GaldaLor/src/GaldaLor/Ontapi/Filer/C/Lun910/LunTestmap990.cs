@@ -3,6 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Request for lun-testmap; Igroup, Rowcount and Usenextref are Required, while Path, Qtree,
 	/// Volume and LunId are optional.
@@ -101,6 +102,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result; the per-type namespace keeps this results root distinct for the serializer.
 	/// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Request for lun-transition-7mode-destroy; both Path and Vserver are Required and sent as
 	/// plain strings.
@@ -35,6 +36,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result; the per-type namespace keeps this results root distinct for the serializer.
 	/// </summary>

@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Paged request for lun-transition-7mode-get-iter; Query filters, DesiredAttributes limits
 	/// fields, and Tag set to a prior NextTag continues the listing.
@@ -69,6 +70,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// One page of results; a non-null NextTag is passed back as Tag to fetch the following page.
 	/// </summary>

@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Paged request for lun-transition-volume-get-iter; Query filters, DesiredAttributes limits
 	/// fields, and Tag set from a previous NextTag resumes.
@@ -69,6 +70,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// One page of results; NextTag goes back as the next request's Tag.
 	/// </summary>

@@ -3,6 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Request for lun-write-raw; all four fields are Required, and EncodedData is passed through
 	/// as an already encoded string.
@@ -66,6 +67,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.Lun910 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result; the per-type namespace keeps this results root distinct for the serializer.
 	/// </summary>

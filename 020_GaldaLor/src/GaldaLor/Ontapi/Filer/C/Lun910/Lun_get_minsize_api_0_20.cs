@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun910
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
 

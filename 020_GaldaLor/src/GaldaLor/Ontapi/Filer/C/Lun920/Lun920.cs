@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP.C.ZAPI;
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
     #region lun-alignment-reset-statistics

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
+    using System = global::System;
     #region LunMoveResume
 
     /// <summary>
@@ -97,7 +98,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         /// so any value in that range can be held without losing precision.
         /// </summary>
         [System.Xml.Serialization.XmlElement("max-throughput")]
-        [Range(minValue:0d, maxValue:9223372036854775807d)]
+        [Range(0d, 9223372036854775807d)]
         public decimal? MaxThroughput
         {
             get
@@ -388,7 +389,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         
         [System.Xml.Serialization.XmlElement("length")]
         [RequiredAttribute()]
-        [Range(minValue:0d, maxValue:9223372036854775807d)]
+        [Range(0d, 9223372036854775807d)]
         public decimal? Length {
             get {
                 return this.LengthField;
@@ -400,7 +401,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         
         [System.Xml.Serialization.XmlElement("offset")]
         [RequiredAttribute()]
-        [Range(minValue:0d, maxValue:9223372036854775807d)]
+        [Range(0d, 9223372036854775807d)]
         public decimal? Offset {
             get {
                 return this.OffsetField;
@@ -484,7 +485,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
 
         [System.Xml.Serialization.XmlElement("size")]
         [RequiredAttribute()]
-        [Range(minValue:0d, maxValue:9223372036854775807d)]
+        [Range(0d, 9223372036854775807d)]
         public decimal? Size {
             get {
                 return this.SizeField;
@@ -507,7 +508,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         
         [System.Xml.Serialization.XmlElement("actual-size")]
         [RequiredAttribute()]
-        [Range(minValue:0d, maxValue:9223372036854775807d)]
+        [Range(0d, 9223372036854775807d)]
         public decimal? ActualSize {
             get {
                 return this.ActualSizeField;
@@ -902,7 +903,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         /// because int cannot hold the top of that range. A value of zero is outside the hint.
         /// </summary>
         [System.Xml.Serialization.XmlElement("max-records")]
-        [Range(minValue:1, maxValue:4294967295)]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -979,7 +980,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         
         [System.Xml.Serialization.XmlElement("num-records")]
         [RequiredAttribute()]
-        [Range(minValue:0, maxValue:4294967295)]
+        [Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;
@@ -1030,7 +1031,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         /// element is written.
         /// </summary>
         [System.Xml.Serialization.XmlElement("lun-id")]
-        [Range(minValue:0, maxValue:4095)]
+        [Range(0, 4095)]
         public int? LunId {
             get {
                 return this.LunIdField;
@@ -1071,7 +1072,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         /// </summary>
         [System.Xml.Serialization.XmlElement("rowcount")]
         [RequiredAttribute()]
-        [Range(minValue:0, maxValue:4294967295)]
+        [Range(0, 4294967295)]
         public long? Rowcount {
             get {
                 return this.RowcountField;
@@ -1213,7 +1214,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         /// type is long. The element is written only when the value is non-null.
         /// </summary>
         [System.Xml.Serialization.XmlElement("max-records")]
-        [Range(minValue:1, maxValue:4294967295)]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -1285,7 +1286,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         
         [System.Xml.Serialization.XmlElement("num-records")]
         [RequiredAttribute()]
-        [Range(minValue:0, maxValue:4294967295)]
+        [Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;

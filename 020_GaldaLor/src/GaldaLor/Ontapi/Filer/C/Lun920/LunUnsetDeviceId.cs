@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     /// <summary>
     /// Clear device identifiers configured for a LUN.<br>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Write encoded-data to the LUN specified at the requested offset and size.

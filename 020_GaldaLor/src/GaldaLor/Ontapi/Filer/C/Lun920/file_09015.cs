@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920 {
+    using System = global::System;
     
     
     /// <summary>
@@ -7,7 +8,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// name changes the wire format.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-import-stop")]
-    public class LunImportStop : GaldaLor.Ontapi.APIs.NaApi<LunImportStopResult> {
+    public class LunImportStop : GaldaLor.Ontapi.NaApi<LunImportStopResult> {
         
         /// <summary>
         /// A null string is left out of the XML by XmlSerializer. Required() is the only thing here
@@ -46,14 +47,14 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// class has no members, so only success or failure of the call carries information.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunImportStopResult")]
-    public class LunImportStopResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunImportStopResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
     /// Request for the lun-import-throttle call.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-import-throttle")]
-    public class LunImportThrottle : GaldaLor.Ontapi.APIs.NaApi<LunImportThrottleResult> {
+    public class LunImportThrottle : GaldaLor.Ontapi.NaApi<LunImportThrottleResult> {
         
         /// <summary>
         /// This field is a plain long, not long?, and it has no Specified flag. It is therefore
@@ -101,7 +102,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunImportThrottleResult")]
-    public class LunImportThrottleResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunImportThrottleResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -109,7 +110,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// stop call, and both are required.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-import-verify-start")]
-    public class LunImportVerifyStart : GaldaLor.Ontapi.APIs.NaApi<LunImportVerifyStartResult> {
+    public class LunImportVerifyStart : GaldaLor.Ontapi.NaApi<LunImportVerifyStartResult> {
         
         private string PathField;
         
@@ -139,7 +140,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunImportVerifyStartResult")]
-    public class LunImportVerifyStartResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunImportVerifyStartResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -147,7 +148,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// used to start verification.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-import-verify-stop")]
-    public class LunImportVerifyStop : GaldaLor.Ontapi.APIs.NaApi<LunImportVerifyStopResult> {
+    public class LunImportVerifyStop : GaldaLor.Ontapi.NaApi<LunImportVerifyStopResult> {
         
         private string PathField;
         
@@ -177,14 +178,14 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunImportVerifyStopResult")]
-    public class LunImportVerifyStopResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunImportVerifyStopResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
     /// Request for the lun-initiator-list-map-info call. It has a single required initiator name.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-initiator-list-map-info")]
-    public class LunInitiatorListMapInfo : GaldaLor.Ontapi.APIs.NaApi<LunInitiatorListMapInfoResult> {
+    public class LunInitiatorListMapInfo : GaldaLor.Ontapi.NaApi<LunInitiatorListMapInfoResult> {
         
         private string InitiatorField;
         
@@ -204,7 +205,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Reply listing the maps for the initiator.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunInitiatorListMapInfoResult")]
-    public class LunInitiatorListMapInfoResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunInitiatorListMapInfoResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// The list is wrapped in "lun-maps", with one "lun-map-info" per entry. When the reply has
@@ -229,7 +230,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Request for the lun-initiator-logged-in call.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-initiator-logged-in")]
-    public class LunInitiatorLoggedIn : GaldaLor.Ontapi.APIs.NaApi<LunInitiatorLoggedInResult> {
+    public class LunInitiatorLoggedIn : GaldaLor.Ontapi.NaApi<LunInitiatorLoggedInResult> {
         
         private string InitiatorField;
         
@@ -249,7 +250,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Reply type for the lun-initiator-logged-in call.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunInitiatorLoggedInResult")]
-    public class LunInitiatorLoggedInResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunInitiatorLoggedInResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// This is nullable so that a reply missing the element shows up as null rather than false.
@@ -274,7 +275,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// EndLba on one volume path.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-lba-hole-range-query")]
-    public class LunLbaHoleRangeQuery : GaldaLor.Ontapi.APIs.NaApi<LunLbaHoleRangeQueryResult> {
+    public class LunLbaHoleRangeQuery : GaldaLor.Ontapi.NaApi<LunLbaHoleRangeQueryResult> {
         
         /// <summary>
         /// LBAs are held as decimal because the allowed range reaches 18446744073709551615, which
@@ -335,7 +336,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Reply with the unused (hole) ranges found in the queried span.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunLbaHoleRangeQueryResult")]
-    public class LunLbaHoleRangeQueryResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunLbaHoleRangeQueryResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// This is null when the reply has no "holes" wrapper and empty when the wrapper has no
@@ -359,7 +360,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Request for the lun-lba-is-hole call. It checks a single block address rather than a range.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-lba-is-hole")]
-    public class LunLbaIsHole : GaldaLor.Ontapi.APIs.NaApi<LunLbaIsHoleResult> {
+    public class LunLbaIsHole : GaldaLor.Ontapi.NaApi<LunLbaIsHoleResult> {
         
         /// <summary>
         /// Same 0 to 2^64 - 1 range and decimal storage as the range query's bounds.
@@ -393,7 +394,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunLbaIsHoleResult")]
-    public class LunLbaIsHoleResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunLbaIsHoleResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// This is nullable so that a missing element stays distinguishable from false.
@@ -417,7 +418,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// flag is sent only when it has been set.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-lun-rescan")]
-    public class LunLunRescan : GaldaLor.Ontapi.APIs.NaApi<LunLunRescanResult> {
+    public class LunLunRescan : GaldaLor.Ontapi.NaApi<LunLunRescanResult> {
         
         /// <summary>
         /// Each optional bool? here is paired with a public XxxSpecified field. XmlSerializer reads
@@ -546,7 +547,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunLunRescanResult")]
-    public class LunLunRescanResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunLunRescanResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -554,7 +555,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// chosen LUN id.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-map")]
-    public class LunMap : GaldaLor.Ontapi.APIs.NaApi<LunMapResult> {
+    public class LunMap : GaldaLor.Ontapi.NaApi<LunMapResult> {
         
         /// <summary>
         /// This optional string has no Specified flag. XmlSerializer omits null strings on its own,
@@ -650,7 +651,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Reply type for the lun-map call.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMapResult")]
-    public class LunMapResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMapResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// This holds the id actually used, whether requested or chosen by the server. It keeps the
@@ -676,7 +677,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// from path to igroup.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-map-add-reporting-nodes")]
-    public class LunMapAddReportingNodes : GaldaLor.Ontapi.APIs.NaApi<LunMapAddReportingNodesResult> {
+    public class LunMapAddReportingNodes : GaldaLor.Ontapi.NaApi<LunMapAddReportingNodesResult> {
         
         /// <summary>
         /// This is sent only when set. A null value omits the element. The serializer does not
@@ -774,14 +775,14 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// This reply has no members, so completing without an error is the only result.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMapAddReportingNodesResult")]
-    public class LunMapAddReportingNodesResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMapAddReportingNodesResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
     /// Request for the lun-map-get-iter call. It is one page of a paged listing of maps.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-map-get-iter")]
-    public class LunMapGetIter : GaldaLor.Ontapi.APIs.NaApi<LunMapGetIterResult> {
+    public class LunMapGetIter : GaldaLor.Ontapi.NaApi<LunMapGetIterResult> {
         
         /// <summary>
         /// The query and desired-attributes arrays hold templates that use the same item type as
@@ -855,7 +856,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Reply for one page of the map listing.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMapGetIterResult")]
-    public class LunMapGetIterResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMapGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.Lun.LunMapInfo[] AttributesListField;
         
@@ -928,7 +929,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// mapped to.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-map-list-info")]
-    public class LunMapListInfo : GaldaLor.Ontapi.APIs.NaApi<LunMapListInfoResult> {
+    public class LunMapListInfo : GaldaLor.Ontapi.NaApi<LunMapListInfoResult> {
         
         private string PathField;
         
@@ -948,7 +949,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Reply type for the lun-map-list-info call.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMapListInfoResult")]
-    public class LunMapListInfoResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMapListInfoResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// This is null when the reply has no "initiator-groups" wrapper.
@@ -972,7 +973,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// LunMapAddReportingNodes and has no "all" or destination options.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-map-remove-reporting-nodes")]
-    public class LunMapRemoveReportingNodes : GaldaLor.Ontapi.APIs.NaApi<LunMapRemoveReportingNodesResult> {
+    public class LunMapRemoveReportingNodes : GaldaLor.Ontapi.NaApi<LunMapRemoveReportingNodesResult> {
         
         private string IgroupField;
         
@@ -1019,7 +1020,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMapRemoveReportingNodesResult")]
-    public class LunMapRemoveReportingNodesResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMapRemoveReportingNodesResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -1027,7 +1028,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// both paths are required.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-move")]
-    public class LunMove : GaldaLor.Ontapi.APIs.NaApi<LunMoveResult> {
+    public class LunMove : GaldaLor.Ontapi.NaApi<LunMoveResult> {
         
         private string NewPathField;
         
@@ -1057,14 +1058,14 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMoveResult")]
-    public class LunMoveResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMoveResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
     /// Request for the lun-move-cancel call. It targets a move job by its id.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-move-cancel")]
-    public class LunMoveCancel : GaldaLor.Ontapi.APIs.NaApi<LunMoveCancelResult> {
+    public class LunMoveCancel : GaldaLor.Ontapi.NaApi<LunMoveCancelResult> {
         
         private string JobUuidField;
         
@@ -1100,7 +1101,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMoveCancelResult")]
-    public class LunMoveCancelResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMoveCancelResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -1108,7 +1109,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// protocol as LunMapGetIter.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-move-get-iter")]
-    public class LunMoveGetIter : GaldaLor.Ontapi.APIs.NaApi<LunMoveGetIterResult> {
+    public class LunMoveGetIter : GaldaLor.Ontapi.NaApi<LunMoveGetIterResult> {
         
         private DataONTAP.C.Types.Lun.LunMoveInfo[] DesiredAttributesField;
         
@@ -1177,7 +1178,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// list.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMoveGetIterResult")]
-    public class LunMoveGetIterResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMoveGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.Lun.LunMoveInfo[] AttributesListField;
         
@@ -1229,7 +1230,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// Request for the lun-move-modify call. It changes the throughput limit of a running move job.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-move-modify")]
-    public class LunMoveModify : GaldaLor.Ontapi.APIs.NaApi<LunMoveModifyResult> {
+    public class LunMoveModify : GaldaLor.Ontapi.NaApi<LunMoveModifyResult> {
         
         private string JobUuidField;
         
@@ -1283,7 +1284,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMoveModifyResult")]
-    public class LunMoveModifyResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMoveModifyResult : GaldaLor.Ontapi.ApiResult {
     }
     
     /// <summary>
@@ -1291,7 +1292,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     /// cancel call.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("lun-move-pause")]
-    public class LunMovePause : GaldaLor.Ontapi.APIs.NaApi<LunMovePauseResult> {
+    public class LunMovePause : GaldaLor.Ontapi.NaApi<LunMovePauseResult> {
         
         private string JobUuidField;
         
@@ -1327,6 +1328,6 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920 {
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Lun920.LunMovePauseResult")]
-    public class LunMovePauseResult : GaldaLor.Ontapi.APIs.ApiResult {
+    public class LunMovePauseResult : GaldaLor.Ontapi.ApiResult {
     }
 }

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   ///		Get lun attributes for all luns that match the query parameters.

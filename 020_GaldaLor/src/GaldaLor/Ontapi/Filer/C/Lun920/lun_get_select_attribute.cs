@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
+  using System = global::System;
 
   /// <summary>
   ///		Returns the LUN select attribute and the creation time stamp of the 

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   ///		Returns the serial number of the LUN in the specified path.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   ///		This ONTAPI returns the space reservation information for the 

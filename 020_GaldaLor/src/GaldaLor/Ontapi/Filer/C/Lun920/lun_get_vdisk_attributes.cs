@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   ///		This ONTAPI returns information about a LUN or Vdisk device.

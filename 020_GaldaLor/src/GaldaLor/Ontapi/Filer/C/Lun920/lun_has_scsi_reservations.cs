@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   ///		Checks if there are any persistent reservations associated 

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun920
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   ///		This operation allows traffic to foreign disk for the giving 

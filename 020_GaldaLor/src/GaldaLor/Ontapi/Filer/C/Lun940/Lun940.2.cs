@@ -2,8 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Lun940
 {
     using DataONTAP.C.Types.Lun;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     #region LunMoveStart
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using GaldaLor.Ontapi.Xml;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using DataONTAP.C.Types.Lun;

@@ -1,5 +1,4 @@
 using System;
-using GaldaLor.Ontapi.Xml;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using DataONTAP.C.Types.Lun;

@@ -1,4 +1,3 @@
-using GaldaLor.Ontapi.Xml;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using DataONTAP.C.Types.Lun;

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun940
 {
+    using System = global::System;
 #pragma warning disable 1591
 
     /// <summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
+    using System = global::System;
     
     
     /// <summary>

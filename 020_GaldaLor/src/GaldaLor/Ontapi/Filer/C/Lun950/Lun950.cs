@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Only Path is required; Qtree and Volume are optional and omitted when null.

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// JobUuid is required; LunIndex is optional and sent only when set.

@@ -1,7 +1,8 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Iterating copy listing; Query and DesiredAttributes both take LunCopyInfo templates.

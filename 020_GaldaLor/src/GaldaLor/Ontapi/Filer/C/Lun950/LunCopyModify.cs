@@ -1,9 +1,8 @@
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+    using System = global::System;
     /// <summary>
     /// The root is always named "results"; the namespace keeps each command's result root distinct
     /// from the others that share that element name.

@@ -1,9 +1,8 @@
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+    using System = global::System;
     /// <summary>
     /// This result has no fields, so a call that returns without error is the only outcome to
     /// check.

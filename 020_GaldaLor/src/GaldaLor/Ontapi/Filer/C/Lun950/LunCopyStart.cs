@@ -1,9 +1,8 @@
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+	 using System = global::System;
     ///<Summary>
     ///You use this API to initiate a LUN copy operation. Using this API might report an error even when the LUN copy is successful. Hence, considering usage of "lun-copy-get-iter" following the issue of lun-copy-start is suggested.
     ///</Summary>

@@ -1,9 +1,8 @@
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+	 using System = global::System;
     ///<Summary>
     ///You use this API to create a LUN.
     ///For the new LUN to serve as target for EvteTo VAAI copy offload operations, the LUN creation must include either the <space-reservation-enabled> parameter or the <space-allocation-enabled> parameter set to " true" (or both).

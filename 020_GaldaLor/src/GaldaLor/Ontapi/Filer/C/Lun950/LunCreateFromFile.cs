@@ -1,9 +1,8 @@
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+	 using System = global::System;
     ///<Summary>
     ///You use this API to create a LUN from a file located within the storage system. You can provide an optional comment to be saved within the LUN meta-data. You can also have the LUN initialized with format for foreign disk or a specific on-disk format, specified as an OSTYPE string.
     ///For the new LUN to serve as target for EvteTo VAAI copy offload operations, the LUN creation must include either the <space-reservation-enabled> parameter or the <space-allocation-enabled> parameter set to " true" (or both).

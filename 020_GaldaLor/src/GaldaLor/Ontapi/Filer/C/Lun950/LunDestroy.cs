@@ -1,9 +1,8 @@
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+    using System = global::System;
     /// <summary>
     /// This has no payload; success is the absence of an error.
     /// </summary>

@@ -1,9 +1,8 @@
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+	 using System = global::System;
     ///<Summary>
     ///You use this API to generate LUN serial number based on the LUN creation time.
     ///You can use this serial number to create an LUN with a specific serial.

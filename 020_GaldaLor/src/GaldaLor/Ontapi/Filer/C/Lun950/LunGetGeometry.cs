@@ -1,10 +1,9 @@
 using System;
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+	 using System = global::System;
     ///<Summary>
     ///You use this API to read the geometry of the LUN on the disk. All the quantities returned are based on a simplified version of the geometry (cylinders, tracks and sectors) apt for the use of the QA group.
     ///</Summary>

@@ -1,10 +1,9 @@
 using System;
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tools;
-using GaldaLor.Ontapi.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Lun950 {
+	 using System = global::System;
     ///<Summary>
     ///You use this API to retrieve the array of lun-info for all luns matching the query.
     ///</Summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types;
     

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 	using GaldaLor.Ontapi;
-	using System.Collections.Generic;
+	using global::System.Collections.Generic;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 	/// <summary>
 	/// This licensed API modifies configuration information about

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
-	using System;
+	using global::System;
+	using System = global::System;
 	
 	
 	/// <summary>

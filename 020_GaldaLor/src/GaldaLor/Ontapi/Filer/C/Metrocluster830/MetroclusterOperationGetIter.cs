@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
 {
     using DataONTAP.C.Types.Metrocluster;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Results for the metrocluster-operation-get-iter API.

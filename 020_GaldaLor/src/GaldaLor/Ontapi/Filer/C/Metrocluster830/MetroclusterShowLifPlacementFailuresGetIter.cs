@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Metrocluster;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Results for the metrocluster-show-lif-placement-failures-get-iter API.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Results for the metrocluster-show-lif-placement-failures-get-total-records API.

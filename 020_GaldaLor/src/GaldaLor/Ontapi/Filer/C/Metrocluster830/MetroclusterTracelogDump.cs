@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Results for the metrocluster-tracelog-dump API.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Results for the metrocluster-unconfigure API.

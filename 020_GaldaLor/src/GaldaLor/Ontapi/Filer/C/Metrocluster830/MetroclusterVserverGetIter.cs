@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830
 {
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Metrocluster;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Results for the metrocluster-vserver-get-iter API.

@@ -42,7 +42,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
         //  within the caller contraints. </br>
         /// </summary>
         [XmlElement("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(minRange: 1, maxRange: 4294967295)]  // 2^32 - 1
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]  // 2^32 - 1
         public long? MaxRecords {
             // Leaving this null leaves max-records out, and the server then picks the page size.
             get => MaxRecordsField;
@@ -148,7 +148,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
         /// </summary>
         [XmlElement("num-records")]
         [GaldaLor.Ontapi.Validate.Required]
-        [GaldaLor.Ontapi.Validate.Range(minRange: 0, maxRange: 4294967295)]  // 2^32 - 1
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]  // 2^32 - 1
         public long? NumRecords {
             get => NumRecordsField;
             set => NumRecordsField = value;

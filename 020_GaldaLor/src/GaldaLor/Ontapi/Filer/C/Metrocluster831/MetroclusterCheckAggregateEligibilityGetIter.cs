@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
+	using System = global::System;
 	/// <summary>
 	/// Check for any specific aggregate related issues that could cause 
 	/// MetroCluster switchover to fail.

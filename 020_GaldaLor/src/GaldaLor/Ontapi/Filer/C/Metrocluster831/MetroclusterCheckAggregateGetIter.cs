@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
+	using System = global::System;
 	/// <summary>
 	/// Check for aggregates on the local cluster matching the logical role of
 	/// the local node in the DR pair and behaving as a disaster recovery aggregate.

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
+	using System = global::System;
 	/// <summary>
 	/// Get the result of the most recent validation done as part of the daily cron 
 	/// job or metrocluster check run command.

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged result of the most recent check run.
 	/// </summary>

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
+	using System = global::System;
 	/// <summary>
 	/// Validates some of the node specific parameters and identifies 
 	/// any potential configuration issues that could cause the MetroCluster 

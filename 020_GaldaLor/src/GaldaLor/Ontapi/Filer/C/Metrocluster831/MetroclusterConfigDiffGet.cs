@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
+	using System = global::System;
 	/// <summary>
 	/// Compare fields that should be the same across all clusters within a metrocluster.
 	/// Values that are not equal are logged.

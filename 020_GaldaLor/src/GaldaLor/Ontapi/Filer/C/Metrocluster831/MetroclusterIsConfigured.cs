@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request with no parameters that asks whether the setup is configured.

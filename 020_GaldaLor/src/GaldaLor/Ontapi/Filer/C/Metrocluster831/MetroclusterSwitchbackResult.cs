@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Switch back all cluster peers in a MetroCluster configuration.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Switch over all cluster peers in a MetroCluster configuration

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Interface to dump metrocluster tracelog data into file which can be used for diagnostic and troubleshooting purposes.This API is only for internal use.

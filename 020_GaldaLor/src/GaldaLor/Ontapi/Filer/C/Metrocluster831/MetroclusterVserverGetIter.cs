@@ -2,8 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster831
 {
     using DataONTAP.C.Types.Metrocluster;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reports detailed status on all MetroCluster DR group peer Vservers.

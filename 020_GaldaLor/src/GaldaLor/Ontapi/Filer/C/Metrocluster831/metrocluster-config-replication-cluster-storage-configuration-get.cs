@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request that reads the replication cluster storage configuration. It takes no query and no

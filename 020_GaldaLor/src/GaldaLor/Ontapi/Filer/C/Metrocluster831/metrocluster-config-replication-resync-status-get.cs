@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request that reads the replication resync status. Only the desired-attributes filter can be

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Configures the two-site setup. The reply may report a job id, so the result can stand for a

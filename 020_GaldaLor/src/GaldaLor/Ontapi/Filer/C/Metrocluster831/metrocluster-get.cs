@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Reads the overall setup information. Only a desired-attributes filter can be set.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
+    using System = global::System;
 
     /// <summary>
     /// Turns auto-reset on error on or off for one adapter type on one node. All three fields are

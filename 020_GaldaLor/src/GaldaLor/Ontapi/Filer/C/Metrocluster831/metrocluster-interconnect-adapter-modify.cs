@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster831 {
+    using System = global::System;
 
     /// <summary>
     /// Turns the is-ood-enabled setting on or off for one adapter port on one node. All fields are

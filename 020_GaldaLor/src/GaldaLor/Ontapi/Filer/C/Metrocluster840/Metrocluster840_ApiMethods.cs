@@ -50,7 +50,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Metrocluster840.MetroclusterCheckAggregateEligibilityGetRes" +
         "ult")]
-    public class MetroclusterCheckAggregateEligibilityGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class MetroclusterCheckAggregateEligibilityGetResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.Metrocluster.MetroclusterCheckAggregateEligibilityInfo[] AttributesField;
@@ -163,7 +163,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Metrocluster840.MetroclusterCheckAggregateEligibilityGetIt" +
         "erResult")]
-    public class MetroclusterCheckAggregateEligibilityGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class MetroclusterCheckAggregateEligibilityGetIterResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.Metrocluster.MetroclusterCheckAggregateEligibilityInfo[] AttributesListField;
@@ -307,7 +307,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Metrocluster840.MetroclusterCheckAggregateGetIterResult" +
         "")]
-    public class MetroclusterCheckAggregateGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class MetroclusterCheckAggregateGetIterResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.Metrocluster.MetroclusterCheckAggregateInfo[] AttributesListField;

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
+using System = global::System;
     /// <summary>
     /// ZAPI equivalent: metrocluster-check-capture-status-get. Gets the status
     ///  information about checks being captured.

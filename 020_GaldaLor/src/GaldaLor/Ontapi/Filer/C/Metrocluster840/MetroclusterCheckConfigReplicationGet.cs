@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
+using System = global::System;
     /// <summary>
     /// ZAPI equivalent: metrocluster-check-config-replication-get. Verifies whether the
     ///  system is configured for SVM disaster recovery in a MetroCluster

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
+using System = global::System;
     /// <summary>
     /// ZAPI equivalent: metrocluster-check-get-iter:
     /// Contains information about individual metrocluster check configure job.

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
+using System = global::System;
     /// <summary>
     /// ZAPI equivalent: metrocluster-check-run. Triggers metrocluster configuration check
     ///  

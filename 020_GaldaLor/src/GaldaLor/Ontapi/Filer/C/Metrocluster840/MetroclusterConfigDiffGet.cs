@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
+using System = global::System;
     /// <summary>
     /// ZAPI equivalent: metrocluster-config-diff-get. Gets the differences between the
     ///  contents of a volume or qtree across two MetroCluster clusters.

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
+using System = global::System;
     /// <summary>
     /// ZAPI equivalent: metrocluster-config-replication-cluster-storage-configuration-get.
     ///  This operation returns cluster storage configuration (includes DR cluster

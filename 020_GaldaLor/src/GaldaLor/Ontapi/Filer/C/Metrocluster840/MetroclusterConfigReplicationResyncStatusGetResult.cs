@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
+using System = global::System;
     /// <summary>
     /// ZAPI equivalent: metrocluster-config-replication-resync-status-get:
     /// Contains the resync status of an SVM DR relationship.

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Management.Automation;
 
-using DataONTAP.Providers;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;

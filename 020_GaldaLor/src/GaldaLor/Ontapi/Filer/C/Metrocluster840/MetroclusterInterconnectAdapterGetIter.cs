@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Management.Automation;
 
-using DataONTAP.Providers;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
-    using System.ComponentModel;
-    using System.Xml.Serialization;
+    using global::System.ComponentModel;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Metrocluster;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Configuration;
     using log4net;
     
     

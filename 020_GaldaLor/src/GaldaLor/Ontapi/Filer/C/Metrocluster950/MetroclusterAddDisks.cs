@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Security.Cryptography.X509Certificates;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Request that serializes to the "metrocluster-add-disks" element, and whose reply is read as
     /// MetroclusterAddDisksResult.

@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using DataONTAP.C.Types.Metrocluster;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Eligibility lookup for one named aggregate.
     /// </summary>

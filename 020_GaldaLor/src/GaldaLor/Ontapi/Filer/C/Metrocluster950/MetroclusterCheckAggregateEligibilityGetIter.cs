@@ -6,6 +6,7 @@ using System.Security.Cryptography.X509Certificates;
 using DataONTAP.C.Types.Metrocluster;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing. Send the first call without Tag, then repeat with the NextTag from each
     /// result until no tag comes back.

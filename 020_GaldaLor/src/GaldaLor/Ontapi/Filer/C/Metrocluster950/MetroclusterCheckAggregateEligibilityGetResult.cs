@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using DataONTAP.C.Types.Metrocluster;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Root is "results", and the namespace names this type. This keeps its serializer mapping
     /// apart from the many other result classes that share the root name.

@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using DataONTAP.C.Types.Metrocluster;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Reads the capture status. There is no key field, so the request carries only the optional
     /// field selection.

@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using DataONTAP.C.Types.Metrocluster;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Result page of the overall check listing, under a type-specific namespace.
     /// </summary>

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Security.Cryptography.X509Certificates;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Repairs interface placement within one vserver, optionally narrowed to a single named lif.
     /// </summary>

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Security.Cryptography.X509Certificates;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// No fields beyond ApiResult. The namespace is unique to this type.
     /// </summary>

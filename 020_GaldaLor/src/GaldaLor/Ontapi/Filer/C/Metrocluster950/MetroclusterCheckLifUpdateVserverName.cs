@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Security.Cryptography.X509Certificates;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Updates vserver names for lif checks, either for one vserver UUID or, through All, across
     /// the board.

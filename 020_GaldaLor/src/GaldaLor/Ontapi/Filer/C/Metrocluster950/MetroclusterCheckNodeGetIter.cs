@@ -6,6 +6,7 @@ using System.Security.Cryptography.X509Certificates;
 using DataONTAP.C.Types.Metrocluster;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing of node check results. Pass NextTag back as Tag until none is returned.
     /// </summary>

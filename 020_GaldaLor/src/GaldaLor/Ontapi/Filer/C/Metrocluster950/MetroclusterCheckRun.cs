@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Security.Cryptography.X509Certificates;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Starts a check run. Both options are optional and are omitted when null.
     /// </summary>

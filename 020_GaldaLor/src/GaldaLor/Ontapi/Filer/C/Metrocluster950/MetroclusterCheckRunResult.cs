@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Security.Cryptography.X509Certificates;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Reply to a check run. The fields are all optional except ResultStatus.
     /// </summary>

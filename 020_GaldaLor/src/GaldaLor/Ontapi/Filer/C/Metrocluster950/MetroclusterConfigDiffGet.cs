@@ -6,6 +6,7 @@ using System.Security.Cryptography.X509Certificates;
 using DataONTAP.C.Types.Metrocluster;
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
+    using System = global::System;
     /// <summary>
     /// Fetches the configuration differences of one object instance between a source cluster and a
     /// destination cluster. Everything except DesiredAttributes is Required.

@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-    using System;
-    using System.Linq;
-    using System.Xml;
-    using System.Xml.Serialization;
-    using System.Management.Automation;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System.Management.Automation;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Metrocluster;
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-    using System.Xml.Serialization;
-    using System.Management.Automation;
+    using global::System.Xml.Serialization;
+    using global::System.Management.Automation;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Metrocluster;
     /// <summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-   using System.Xml.Serialization;
+   using global::System.Xml.Serialization;
 
    //Model: Metrocluster_950
    /// <summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-   using System.Xml.Serialization;
+   using global::System.Xml.Serialization;
 
    /// <summary>
    /// Sets up various metrocluster interconnect mirror parameters and objects (like:

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-   using System.Xml.Serialization;
+   using global::System.Xml.Serialization;
 
    /// <summary>
    /// This NMDA API checks if the MetroCluster has been configured. In

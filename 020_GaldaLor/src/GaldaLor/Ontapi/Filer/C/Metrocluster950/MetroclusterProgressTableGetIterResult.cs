@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-   using System;
-   using System.Xml.Serialization;
+   using global::System;
+   using global::System.Xml.Serialization;
 
    /// <summary>
    /// Displays the progress of the MetroCluster resync and aggregate healing
@@ -28,7 +28,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
       /// </summary>
       [XmlElement("num-records")]
       [GaldaLor.Ontapi.Validate.Required]
-      [GaldaLor.Ontapi.Validate.Range(minValue: 0, maxValue: 4294967295L)]
+      [GaldaLor.Ontapi.Validate.Range(0, 4294967295L)]
       public long NumRecords { get; set; }
 
 

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-   using System;
-   using System.Xml.Serialization;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using System = global::System;
 
    /// <summary>
    /// Displays the LIFs that could not be automatically placed on a node or
@@ -31,7 +32,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
       /// The max-records
       /// </summary>
       [XmlElement("max-records")]
-      [GaldaLor.Ontapi.Validate.Range(minValue: 1, maxValue: 4294967295L)]
+      [GaldaLor.Ontapi.Validate.Range(1, 4294967295L)]
       public System.Nullable<long> MaxRecords
       {
          // Null until assigned.

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
 {
-   using System;
-   using System.Xml.Serialization;
+   using global::System;
+   using global::System.Xml.Serialization;
+   using System = global::System;
 
    //Model: Metrocluster_950
    /// <summary>
@@ -22,7 +23,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
       /// The job-id
       /// </summary>
       [XmlElement("job-id")]
-      [GaldaLor.Ontapi.Validate.Range(minValue: 0d, maxValue: 1.8446744073709552e+19)]
+      [GaldaLor.Ontapi.Validate.Range(0d, 1.8446744073709552e+19)]
       public System.Nullable<long> JobId
       {
          // Null when the reply carried no job-id.
@@ -45,7 +46,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
       /// The result-error-code
       /// </summary>
       [XmlElement("result-error-code")]
-      [GaldaLor.Ontapi.Validate.Range(minValue: 0, maxValue: 4294967295L)]
+      [GaldaLor.Ontapi.Validate.Range(0, 4294967295L)]
       public System.Nullable<long> ResultErrorCode
       {
          // Null when no result-error-code was returned; otherwise 0 to 4294967295.
@@ -74,7 +75,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster950
       /// The result-jobid
       /// </summary>
       [XmlElement("result-jobid")]
-      [GaldaLor.Ontapi.Validate.Range(minValue: 0d, maxValue: 1.8446744073709552e+19)]
+      [GaldaLor.Ontapi.Validate.Range(0d, 1.8446744073709552e+19)]
       public System.Nullable<decimal> ResultJobid
       {
          // Decimal holds the whole 0 to 1.8446744073709552e+19 range without rounding; null when

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.NameMapping810
 {
+	using System = global::System;
 	/// <summary>
 	///
 	/// Stores the key information for an nm-get-iter

@@ -7,6 +7,7 @@ using DataONTAP.C.Types.NameMapping;
 
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.NameMapping810 {
+using System = global::System;
 [XmlRoot("name-mapping-swap")]
 public partial class NameMappingSwap
 :

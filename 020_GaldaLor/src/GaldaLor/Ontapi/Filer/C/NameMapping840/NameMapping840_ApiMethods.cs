@@ -54,7 +54,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// every one is named "results".
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixGroupGetResult")]
-    public class NameMappingUnixGroupGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixGroupGetResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.NameMapping.UnixGroupInfo[] AttributesField;
@@ -185,7 +185,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// Result of one page of a group iteration.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixGroupGetIterResult")]
-    public class NameMappingUnixGroupGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixGroupGetIterResult : GaldaLor.Ontapi.ApiResult
     {
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// An empty body means success is signalled only by the ApiResult base.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixGroupModifyResult")]
-    public class NameMappingUnixGroupModifyResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixGroupModifyResult : GaldaLor.Ontapi.ApiResult
     {
     }
 
@@ -447,7 +447,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// requested.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixUserCreateResult")]
-    public class NameMappingUnixUserCreateResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixUserCreateResult : GaldaLor.Ontapi.ApiResult
     {
 
         /// <summary>
@@ -498,7 +498,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// The empty body is deliberate, because the call returns only success or failure.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixUserDestroyResult")]
-    public class NameMappingUnixUserDestroyResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixUserDestroyResult : GaldaLor.Ontapi.ApiResult
     {
     }
 
@@ -546,7 +546,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// Namespace set to the full type name, as with the other results.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixUserGetResult")]
-    public class NameMappingUnixUserGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixUserGetResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.NameMapping.UnixUserInfo[] AttributesField;
@@ -659,7 +659,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// One page of a user iteration. An absent NextTag means no further pages.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixUserGetIterResult")]
-    public class NameMappingUnixUserGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixUserGetIterResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.NameMapping.UnixUserInfo[] AttributesListField;
@@ -806,7 +806,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     }
 
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameMappingUnixUserModifyResult")]
-    public class NameMappingUnixUserModifyResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameMappingUnixUserModifyResult : GaldaLor.Ontapi.ApiResult
     {
     }
 
@@ -838,7 +838,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// Attributes is Required, so a limits reply is expected to contain the element.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameServiceUnixGroupLimitsGetResult")]
-    public class NameServiceUnixGroupLimitsGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameServiceUnixGroupLimitsGetResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.NameMapping.NameServiceUnixGroupLimitsInfo[] AttributesField;
@@ -884,7 +884,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     }
 
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameServiceUnixUserFileonlyGetResult")]
-    public class NameServiceUnixUserFileonlyGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameServiceUnixUserFileonlyGetResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.NameMapping.NameServiceUnixUserFileonlyInfo[] AttributesField;
@@ -939,7 +939,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     }
 
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameServiceUnixUserFileonlyModifyResult")]
-    public class NameServiceUnixUserFileonlyModifyResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameServiceUnixUserFileonlyModifyResult : GaldaLor.Ontapi.ApiResult
     {
     }
 
@@ -971,7 +971,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
     /// Result holding the user limits records. Attributes is marked Required.
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.NameMapping840.NameServiceUnixUserLimitsGetResult")]
-    public class NameServiceUnixUserLimitsGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NameServiceUnixUserLimitsGetResult : GaldaLor.Ontapi.ApiResult
     {
 
         private DataONTAP.C.Types.NameMapping.NameServiceUnixUserLimitsInfo[] AttributesField;

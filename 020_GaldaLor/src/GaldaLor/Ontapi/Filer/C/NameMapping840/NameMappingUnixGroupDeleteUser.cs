@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Linq;
 using GaldaLor.Ontapi.Validate;
-using DataONTAP.C.Types.Events;
 using GaldaLor.Ontapi.Filer.C.NameMapping840;
 namespace GaldaLor.Ontapi.Filer.C.NameMapping840
 {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Result of a DNS statistics iteration call. Each response carries one page of records, and
     /// NextTag links the pages together.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// A paged query over NIS statistics. Tag, MaxRecords and Query narrow or continue the listing.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Resolves an IPv4 address to a hostname, in the context of the given node and vserver.
     /// </summary>

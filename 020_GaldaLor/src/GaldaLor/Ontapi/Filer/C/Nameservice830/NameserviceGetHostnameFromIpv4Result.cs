@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// The Namespace is unique per result type, so the XML root "results" does not collide between
     /// calls.

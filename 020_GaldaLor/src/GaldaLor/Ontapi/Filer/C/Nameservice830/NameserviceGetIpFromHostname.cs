@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Resolves a hostname to its addresses. The result is an array because one name can map to
     /// several addresses.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Result of the general lookup. Each address is serialized as an ip-address item inside the
     /// ipaddress element.

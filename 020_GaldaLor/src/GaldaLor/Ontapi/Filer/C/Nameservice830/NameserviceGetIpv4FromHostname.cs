@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// The IPv4-only form of the hostname lookup. It has the same required fields as the general
     /// lookup.

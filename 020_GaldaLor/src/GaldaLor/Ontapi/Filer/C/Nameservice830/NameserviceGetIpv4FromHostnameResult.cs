@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Result of the IPv4-only lookup. Its wire shape matches the general lookup result.
     /// </summary>

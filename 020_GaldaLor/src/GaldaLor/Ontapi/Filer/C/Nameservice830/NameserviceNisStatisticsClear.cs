@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Clears NIS statistics for one server, as seen from the given node and vserver.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Clearing returns no data, so the result carries only the base status.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Creates a name-service switch entry that maps a database to an ordered list of sources.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// A paged listing of switch entries, using the same Tag and NextTag pattern as the other iter
     /// calls.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     /// <summary>
     /// Changes the sources for an existing database entry. Only the database name is required.
     /// </summary>

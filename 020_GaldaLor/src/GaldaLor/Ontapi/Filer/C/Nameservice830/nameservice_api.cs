@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice830 {
+    using System = global::System;
     
     /// <summary>
     /// All three of NameServer, Node and Vserver are required, so the clear applies to one server

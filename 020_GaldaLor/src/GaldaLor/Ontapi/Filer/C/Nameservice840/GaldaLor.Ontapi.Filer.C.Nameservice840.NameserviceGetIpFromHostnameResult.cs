@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice840
 {
+    using System = global::System;
     #pragma warning disable 108, 1591
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using DataONTAP.C.Types.Events;
 using GaldaLor.Ontapi.Filer.C.Nameservice840;
 namespace GaldaLor.Ontapi.Filer.C.Nameservice840
 {

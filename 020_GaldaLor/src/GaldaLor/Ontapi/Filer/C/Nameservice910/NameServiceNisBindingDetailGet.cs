@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Nameservice910
 {
     using DataONTAP.C.Types.Nameservice;
+    using System = global::System;
     
     
     /// <summary>

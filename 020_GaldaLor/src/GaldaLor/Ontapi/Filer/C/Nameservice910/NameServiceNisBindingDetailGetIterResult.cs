@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Nameservice910 {
+    using System = global::System;
     /// <summary>
     /// Results element name: results
     /// Results namespace: GaldaLor.Ontapi.Filer.C.Nameservice910.NameServiceNisBindingDetailGetIterResult 

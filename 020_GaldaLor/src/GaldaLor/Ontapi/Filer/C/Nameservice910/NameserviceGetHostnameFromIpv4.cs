@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nameservice910
 {
+    using System = global::System;
     /// <summary>
     /// Request to look up a host name from an IPv4 address. IpAddress, Node and Vserver are all
     /// marked required.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nameservice910
 {
+    using System = global::System;
     /// <summary>
     /// Request to look up IP addresses from a host name. Unlike the IPv4-only lookup, it also takes
     /// an AddressFamily option.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nameservice910
 {
+    using System = global::System;
     /// <summary>
     /// IPv4-only lookup of addresses from a host name. It takes no AddressFamily member.
     /// </summary>

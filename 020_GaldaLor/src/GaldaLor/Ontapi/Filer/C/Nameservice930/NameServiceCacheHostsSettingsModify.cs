@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice930
 {
-using System.Xml.Serialization;
-using System.Xml.Schema;
+using global::System.Xml.Serialization;
+using global::System.Xml.Schema;
 using DataONTAP.C.Types.Nameservice;
 using DataONTAP.C.Types;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
+using System = global::System;
 
 
 

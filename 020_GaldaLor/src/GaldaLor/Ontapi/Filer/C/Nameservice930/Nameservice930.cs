@@ -3,6 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nameservice930 {
+    using System = global::System;
     
     /// <summary>
     /// Reads the group-membership cache settings. Leave DesiredAttributes null to get every

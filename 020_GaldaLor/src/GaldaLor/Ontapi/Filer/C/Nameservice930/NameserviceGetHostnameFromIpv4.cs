@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Nameservice930
 {
-using System.Xml.Serialization;
-using System.Xml.Schema;
+using global::System.Xml.Serialization;
+using global::System.Xml.Schema;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types;
 using GaldaLor.Ontapi;
+using System = global::System;
 
 
 

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     #region NetPingInfo API class
     /// <summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net810
 {
+    using System = global::System;
     /// <summary>
     /// This is marked required. The whole NetConfigInfo record is sent as the persistent
     /// configuration.

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Net810
 {
+    using System = global::System;
     /// <summary>
     ///
     /// Typedef for config-status-info.

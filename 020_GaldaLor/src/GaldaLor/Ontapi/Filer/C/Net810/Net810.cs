@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net810 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Util;
 using GaldaLor.Ontapi.Validate;
 
 using GaldaLor.Ontapi.Filer.C.Net810;

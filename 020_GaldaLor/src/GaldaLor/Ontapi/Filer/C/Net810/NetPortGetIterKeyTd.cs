@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net810
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     ///
@@ -18,7 +18,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net810
         /// Internal use only
         /// </summary>
         [XmlIgnore]
-        public GaldaLor.Ontapi.NcController NcController { get; set; }
+        public GaldaLor.Ontapi.Filer.C.NcController NcController { get; set; }
 
         /// <summary>
         /// The two key parts are kept apart as key-0 and key-1 and must be given in the order the

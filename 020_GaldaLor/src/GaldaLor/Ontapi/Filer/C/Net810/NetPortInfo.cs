@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net810
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     ///
@@ -43,7 +43,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net810
         /// Internal use only
         /// </summary>
         [XmlIgnore]
-        public GaldaLor.Ontapi.NcController NcController { get; set; }
+        public GaldaLor.Ontapi.Filer.C.NcController NcController { get; set; }
 
         /// <summary>
         /// The Int64 tags on autorevert-delay, mtu and vlan-id mark the numeric fields, and exactly

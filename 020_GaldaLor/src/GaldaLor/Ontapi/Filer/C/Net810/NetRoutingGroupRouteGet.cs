@@ -7,6 +7,7 @@ using DataONTAP.C.Types.Net;
 
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Net810 {
+using System = global::System;
 [XmlRoot("net-routing-group-route-get")]
 public partial class NetRoutingGroupRouteGet
 :

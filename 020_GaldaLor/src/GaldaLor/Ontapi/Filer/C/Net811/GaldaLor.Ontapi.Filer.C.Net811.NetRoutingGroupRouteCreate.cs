@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Net;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request for the net-routing-group-route-create call; the XmlRoot name is the element the

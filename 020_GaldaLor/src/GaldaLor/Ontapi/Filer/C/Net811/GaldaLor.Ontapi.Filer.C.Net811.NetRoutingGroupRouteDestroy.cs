@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request for net-routing-group-route-destroy; the route is identified by destination, routing

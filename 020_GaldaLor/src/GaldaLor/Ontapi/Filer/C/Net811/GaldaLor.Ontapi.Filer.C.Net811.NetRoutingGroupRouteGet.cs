@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Net;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request for net-routing-group-route-get, which fetches a single route by destination and

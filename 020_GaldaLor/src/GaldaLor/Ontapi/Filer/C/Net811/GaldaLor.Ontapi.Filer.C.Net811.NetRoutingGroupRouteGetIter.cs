@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-	using System;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Net;
+	using System = global::System;
 	
 	/// <summary>
 	/// Paged listing request; repeat the call passing the previous NextTag as Tag until NextTag

@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net811
 {
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Net;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request for net-vlan-create; only node, vlanid and base-interface inside VlanInfo are used,

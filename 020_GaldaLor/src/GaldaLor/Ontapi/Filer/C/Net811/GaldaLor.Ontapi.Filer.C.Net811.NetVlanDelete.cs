@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net811
 {
 	using GaldaLor.Ontapi.Validate;
 	using DataONTAP.C.Types.Net;
+	using System = global::System;
 	
 	/// <summary>
 	/// Request for net-vlan-delete; only node and vlanid inside VlanInfo are used to pick the VLAN.

@@ -4,7 +4,6 @@ using System.Management.Automation.Runspaces;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Criteria;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types;

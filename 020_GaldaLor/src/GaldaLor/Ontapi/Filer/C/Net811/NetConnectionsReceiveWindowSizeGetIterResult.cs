@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-  using System;
-  using System.Xml;
-  using System.Xml.Serialization;
-  using System.Xml.Schema;
+  using global::System;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
+  using global::System.Xml.Schema;
 
   using GaldaLor.Ontapi.Validate;
   using DataONTAP.C.Types.Net;

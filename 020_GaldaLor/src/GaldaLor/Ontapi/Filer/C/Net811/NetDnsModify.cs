@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-  using System;
-  using System.Xml;
-  using System.Xml.Serialization;
-  using System.Xml.Schema;
-  using System.Collections.Generic;
+  using global::System;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
+  using global::System.Xml.Schema;
+  using global::System.Collections.Generic;
 
   using GaldaLor.Ontapi.Validate;
   using DataONTAP.C.Types.Net;

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-  using System.Xml.Serialization;
-  using System.Xml.Schema;
+  using global::System.Xml.Serialization;
+  using global::System.Xml.Schema;
 
   using GaldaLor.Ontapi.Validate;
 

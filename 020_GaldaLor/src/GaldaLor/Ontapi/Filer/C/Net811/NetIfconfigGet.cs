@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Request for net-ifconfig-get; its reply is read into NetIfconfigGetResult.

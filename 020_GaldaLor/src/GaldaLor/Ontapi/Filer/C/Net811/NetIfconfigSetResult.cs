@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reply to net-ifconfig-set with no fields of its own beyond those of ApiResult.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reply to net-interface-create; Result is not Required and stays null when the reply has no

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Net811.NetInterfaceModifyResult")]
     public class NetInterfaceModifyResult : ApiResult

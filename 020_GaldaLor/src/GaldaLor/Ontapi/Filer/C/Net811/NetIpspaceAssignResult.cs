@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reply to net-ipspace-assign with nothing beyond the ApiResult fields.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetPortGet</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-get")]
     public class NetPortGet : NaApi<NetPortGetResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetPortGetIter</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-get-iter")]
     public class NetPortGetIter : NaApi<NetPortGetIterResult> {

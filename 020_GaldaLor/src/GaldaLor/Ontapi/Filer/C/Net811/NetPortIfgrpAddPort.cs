@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetPortIfgrpAddPort</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-ifgrp-add-port")]
     public class NetPortIfgrpAddPort : NaApi<NetPortIfgrpAddPortResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetPortIfgrpDestroy</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-ifgrp-destroy")]
     public class NetPortIfgrpDestroy : NaApi<NetPortIfgrpDestroyResult> {

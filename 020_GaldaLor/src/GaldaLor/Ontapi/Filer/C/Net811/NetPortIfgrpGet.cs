@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetPortIfgrpGet</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-ifgrp-get")]
     public class NetPortIfgrpGet : NaApi<NetPortIfgrpGetResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetPortIfgrpRemovePort</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-ifgrp-remove-port")]
     public class NetPortIfgrpRemovePort : NaApi<NetPortIfgrpRemovePortResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetPortModify</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-modify")]
     public class NetPortModify : NaApi<NetPortModifyResult> {

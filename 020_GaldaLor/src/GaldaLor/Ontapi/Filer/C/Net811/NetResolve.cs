@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetResolve</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-resolve")]
     public class NetResolve : NaApi<NetResolveResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetReverseResolve</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-reverse-resolve")]
     public class NetReverseResolve : NaApi<NetReverseResolveResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetRouteAdd</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-route-add")]
     public class NetRouteAdd : NaApi<NetRouteAddResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net811 {
+    using System = global::System;
     /// <summary>api class NetRouteDelete</summary>
     [System.Xml.Serialization.XmlRootAttribute("net-route-delete")]
     public class NetRouteDelete : NaApi<NetRouteDeleteResult> {

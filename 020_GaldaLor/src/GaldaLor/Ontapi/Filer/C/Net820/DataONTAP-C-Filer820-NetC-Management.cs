@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Net820 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.IO;
+    using global::System.IO;
+    using System = global::System;
     
     
     /// <summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net820 {
+   using System = global::System;
    [System.CodeDom.Compiler.GeneratedCodeAttribute("Manage Ontapi", "4.1")]
    [System.Diagnostics.DebuggerStepThroughAttribute()]
    [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     

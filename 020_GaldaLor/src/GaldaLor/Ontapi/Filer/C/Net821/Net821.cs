@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 using DataONTAP.C.Types;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Utility;
-using GaldaLor.Ontapi.Error;
 using GaldaLor.Ontapi.Validate;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Error;
 namespace GaldaLor.Ontapi.Filer.C.Net821 {
     /// <summary>
     /// Lists placement cache records a page at a time, paged through Tag and NextTag.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net821
 {
-	using System;
-	using System.Xml;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	///	Get Receive buffer size for the command run

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net821
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     
     

@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net821 {
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Net;
+    using System = global::System;
     
     
     /// <summary>

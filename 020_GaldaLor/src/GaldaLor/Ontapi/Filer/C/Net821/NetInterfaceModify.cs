@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net821 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Net;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net821 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Net;
+    using System = global::System;
     
     
     /// <summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net830
 {
+    using System = global::System;
     /// <summary>
     /// Request for a bulk interface change. The generic argument names the type that the reply is
     /// deserialized into, so the pairing with NetInterfaceModifyIterResult must stay in step with

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net830
 {
+    using System = global::System;
     #pragma warning disable 1591
     
     // Return value from net-port-broadcast-domain-get-iter

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Net;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net830
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Net;
     using GaldaLor.Ontapi.Validate;
 

@@ -10,17 +10,17 @@ using DataONTAP.C; using DataONTAP.C.Types.Aggr;
 
 using DataONTAP.C; using DataONTAP.C.Types.Net;
 
-using DataONTAP.C; using DataONTAP.C.Types.Security.Certificate;
+using DataONTAP.C; 
 
-using DataONTAP.C; using DataONTAP.C.Types.Security.Key;
+using DataONTAP.C; 
 
-using DataONTAP.C; using DataONTAP.C.Types.Security.Ssl;
+using DataONTAP.C; 
 
 using DataONTAP.C; using DataONTAP.C.Types.Sis;
 
 using DataONTAP.C; using DataONTAP.C.Types.Snapmirror;
 
-using DataONTAP.C; using DataONTAP.C.Types.Unix.Nfs;
+using DataONTAP.C; 
 
 using DataONTAP.C; using DataONTAP.C.Types.Volume;
 

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Net;
     using GaldaLor.Ontapi.Validate;
     

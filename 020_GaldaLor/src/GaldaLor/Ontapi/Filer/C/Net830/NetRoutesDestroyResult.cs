@@ -1,7 +1,4 @@
-using DataONTAP.C.WebClient;
 using DataONTAP.C.Types;
-using DataONTAP.C.Types.Filer.C.Net830;
-using DataONTAP.C.Errors;
 using log4net;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;

@@ -1,7 +1,4 @@
-using DataONTAP.C.WebClient;
 using DataONTAP.C.Types;
-using DataONTAP.C.Types.Filer.C.Net830;
-using DataONTAP.C.Errors;
 using log4net;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
@@ -9,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net830 {
+ using System = global::System;
  [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Net830.NetRoutesLifsGetResult")]
     public partial class NetRoutesLifsGetResult : ApiResult
     {

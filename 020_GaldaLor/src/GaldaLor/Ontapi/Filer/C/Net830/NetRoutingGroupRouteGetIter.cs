@@ -1,7 +1,4 @@
-using DataONTAP.C.WebClient;
 using DataONTAP.C.Types;
-using DataONTAP.C.Types.Filer.C.Net830;
-using DataONTAP.C.Errors;
 using log4net;
 using System;
 using System.Xml.Serialization;
@@ -10,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net830 {
+ using System = global::System;
  [XmlRoot("net-routing-group-route-get-iter")]
     public partial class NetRoutingGroupRouteGetIter : NaApi<NetRoutingGroupRouteGetIterResult>
     {

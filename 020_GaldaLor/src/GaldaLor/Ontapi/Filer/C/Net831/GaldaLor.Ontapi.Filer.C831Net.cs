@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net831 {
+    using System = global::System;
     
     
     /// <summary>

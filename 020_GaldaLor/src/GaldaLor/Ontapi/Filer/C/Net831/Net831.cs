@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     using DataONTAP.C.Types.Net;
+    using System = global::System;
     
     
     /// <remarks/>

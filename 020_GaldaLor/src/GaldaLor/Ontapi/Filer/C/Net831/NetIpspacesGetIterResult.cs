@@ -5,7 +5,6 @@ using DataONTAP.C.Types.Net;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Util;
 using GaldaLor.Ontapi.Validate;
 
 

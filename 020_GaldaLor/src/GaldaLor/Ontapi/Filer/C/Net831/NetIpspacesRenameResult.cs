@@ -4,7 +4,6 @@ using DataONTAP.C.Types.Net;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Util;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Net831 {

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+    using System = global::System;
     /// <summary>
     /// Paged query; a reply's NextTag is passed back as Tag to fetch the following page.
     /// </summary>

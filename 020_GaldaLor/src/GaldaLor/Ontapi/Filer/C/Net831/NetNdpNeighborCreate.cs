@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+    using System = global::System;
     /// <summary>
     /// Adds a static neighbor entry; both addresses are Required.
     /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+    using System = global::System;
     /// <summary>
     /// Paged neighbor query; feed NextTag back through Tag for each further page.
     /// </summary>

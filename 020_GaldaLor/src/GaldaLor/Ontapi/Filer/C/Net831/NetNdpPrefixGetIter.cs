@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+    using System = global::System;
     /// <summary>
     /// Paged prefix query driven by Tag and NextTag.
     /// </summary>

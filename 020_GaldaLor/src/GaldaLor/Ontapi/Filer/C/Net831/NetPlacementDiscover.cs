@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+    using System = global::System;
     /// <summary>
     /// Address, NetmaskLength and Vserver are Required; Mac is optional and is left out when null.
     /// </summary>

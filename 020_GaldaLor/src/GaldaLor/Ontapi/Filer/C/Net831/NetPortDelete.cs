@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net831 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types.Net;
+    using System = global::System;
 
     /// <summary>
     /// Request to delete one port. The port is identified by both node and port name.

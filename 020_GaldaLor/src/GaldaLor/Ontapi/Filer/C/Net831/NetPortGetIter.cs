@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net831 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types.Net;
+    using System = global::System;
 
     /// <summary>
     /// Paged port listing. Start with a null Tag, then pass back each result's NextTag.

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net831 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types.Net;
+    using System = global::System;
 
     /// <summary>
     /// Request to create an interface group on a node. Only ReturnRecord is optional.

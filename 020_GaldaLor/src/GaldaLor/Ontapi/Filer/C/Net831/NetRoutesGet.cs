@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using GaldaLor.Net.Requests;
 using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using GaldaLor.Net.Requests;
 using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {	
+	using System = global::System;
 	
 	
 	/// <summary>

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Net;
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	/// <summary>
 	/// Each result type has its own namespace string, so the serializer can tell result roots apart
 	/// even though they share the "results" element name.

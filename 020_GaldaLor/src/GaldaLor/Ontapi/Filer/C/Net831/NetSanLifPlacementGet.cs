@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for SAN interface placement; adapter type, protocol and interfaces per node must all
 	/// be set before the request is valid.

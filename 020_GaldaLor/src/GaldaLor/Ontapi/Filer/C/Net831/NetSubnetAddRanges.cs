@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	
 	/// <summary>
 	/// Adds address ranges to an existing subnet, identified by name and, optionally, by ipspace.

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Net;
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	/// <summary>
 	/// Carries the created subnet record in the result element.
 	/// </summary>

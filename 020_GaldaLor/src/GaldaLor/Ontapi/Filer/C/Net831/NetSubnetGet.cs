@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	/// <summary>
 	/// Fetches one subnet; unlike the other subnet calls, ipspace is required here.
 	/// </summary>

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	
 	/// <summary>
 	/// Request for the subnet iterator, with the same paging rules as the route iterator.

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	
 	/// <summary>
 	/// Modifies a subnet; only the subnet name is required, and unset values are left out of the

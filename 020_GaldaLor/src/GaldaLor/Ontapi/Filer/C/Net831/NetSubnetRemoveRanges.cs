@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	
 	/// <summary>
 	/// Removes address ranges from a subnet; both the range list and the subnet name are required.

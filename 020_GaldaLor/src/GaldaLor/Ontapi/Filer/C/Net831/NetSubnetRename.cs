@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	
 	/// <summary>
 	/// Renames a subnet; both the current name and the new name are required.

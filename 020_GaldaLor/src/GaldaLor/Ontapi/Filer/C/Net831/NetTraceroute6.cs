@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	/// <summary>
 	/// IPv6 traceroute request. Only the destination is required, and every nullable option has a
 	/// Specified flag that the serializer checks before writing it.

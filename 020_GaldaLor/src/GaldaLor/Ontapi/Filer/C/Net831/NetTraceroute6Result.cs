@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	/// <summary>
 	/// The result carries only the raw text output and no parsed hop data.
 	/// </summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
+	using System = global::System;
 	/// <summary>
 	/// Deletes the VLAN described by the required vlan-info element.
 	/// </summary>

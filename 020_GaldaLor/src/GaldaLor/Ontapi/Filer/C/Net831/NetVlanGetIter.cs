@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
-	using System;
-	using System.Xml;
+	using global::System;
+	using global::System.Xml;
 
 	/// <summary>
 	/// Return the list of vlan interfaces.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
 /// API to get the capacity details for the requested IPSpaces, nodes, and Vservers, including the address families for which LIFs can be configured and LIF count details by protocol.<p>

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-    using System.Xml;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Returns the IP routes that are currently active on this cluster.

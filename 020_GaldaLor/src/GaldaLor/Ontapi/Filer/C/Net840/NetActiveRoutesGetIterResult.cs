@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     // C.Net.Net840.NetActiveRoutesGetIterResult//results
     /// <summary>

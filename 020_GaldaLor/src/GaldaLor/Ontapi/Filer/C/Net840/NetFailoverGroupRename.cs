@@ -6,16 +6,10 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP;
 using DataONTAP.C;
-using DataONTAP.C.AbstractTypes;
-using DataONTAP.C.Errors;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Iscsi;
-using DataONTAP.C.Types.License;
-using DataONTAP.C.Types.Vfiler;
-using DataONTAP.C.Types.Aggregate;
 using DataONTAP.C.Types.Perf;
 using DataONTAP.C.Types.Net;
-using GaldaLor.Ontapi.Filer.FC.Net640;
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
 	/// <summary>

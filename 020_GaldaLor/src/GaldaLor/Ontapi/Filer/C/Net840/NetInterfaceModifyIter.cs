@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-	using System;
-	using System.Xml.XPath;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.XPath;
+	using global::System.Xml.Serialization;
 	using log4net;
-	using GaldaLor.Ontapi.Server;
 
 	/// <summary>
 	/// Bulk modify: Query selects the interfaces and Attributes holds the new values. Both are

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-	using System.Xml.XPath;
-	using System.Xml.Serialization;
+	using global::System.Xml.XPath;
+	using global::System.Xml.Serialization;
 	using log4net;
-	using GaldaLor.Ontapi.Server;
 
 	/// <summary>
 	/// Holds the created record as a "result" array of "net-ipspaces-info" items. It may be null

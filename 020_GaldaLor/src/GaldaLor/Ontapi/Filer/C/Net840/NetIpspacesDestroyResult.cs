@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-	using System.Xml.XPath;
-	using System.Xml.Serialization;
+	using global::System.Xml.XPath;
+	using global::System.Xml.Serialization;
 	using log4net;
-	using GaldaLor.Ontapi.Server;
 
 	/// <summary>
 	/// Empty reply: a successful call returns no fields beyond the ApiResult base.

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-	using System.Xml.XPath;
-	using System.Xml.Serialization;
+	using global::System.Xml.XPath;
+	using global::System.Xml.Serialization;
 	using log4net;
-	using GaldaLor.Ontapi.Server;
 
 	/// <summary>
 	/// Reply to a single get. The arrays come wrapped in container elements, one string per item

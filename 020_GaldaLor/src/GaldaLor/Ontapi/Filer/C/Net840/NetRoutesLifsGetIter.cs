@@ -3,7 +3,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net840
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Net;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Get routes and list of interfaces using them matching the query (or all

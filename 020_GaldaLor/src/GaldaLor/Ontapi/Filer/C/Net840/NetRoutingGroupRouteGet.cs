@@ -3,7 +3,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net840
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Net;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// This API gets a static route for a routing group.

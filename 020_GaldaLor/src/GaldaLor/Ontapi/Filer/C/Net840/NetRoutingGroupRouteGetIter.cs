@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     /// <summary>
     /// Request for the net-routing-group-route-get-iter call, paired with
     /// NetRoutingGroupRouteGetIterResult through NaApi. Null members are left out of the XML.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     /// <summary>
     /// Request for net-san-lif-placement-get. AdapterType, LifsPerNode and Protocol are marked
     /// required. The other members are omitted from the XML when null.

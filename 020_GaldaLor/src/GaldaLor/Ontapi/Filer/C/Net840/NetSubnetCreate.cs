@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     /// <summary>
     /// Request for net-subnet-create. BroadcastDomain, Subnet and SubnetName are marked required.
     /// Gateway, IpRanges and Ipspace are optional and omitted when null.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Request for net-subnet-get, which addresses one subnet. Unlike the other subnet calls,
     /// Ipspace is marked required here, together with SubnetName.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     /// <summary>
     /// Request for net-subnet-get-iter. No member is marked required, and null members are omitted.
     /// </summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     /// <summary>
     /// Request for net-subnet-modify. Only SubnetName is marked required. Subnet, which
     /// NetSubnetCreate requires, is optional here.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Declares no members beyond ApiResult. The namespace keeps it distinct.
     /// </summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     /// <summary>
     /// Request for net-subnet-remove-ranges. It matches NetSubnetAddRanges member for member, with
     /// IpRanges required in both.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Request for net-subnet-rename. SubnetName and NewName are both marked required; Ipspace is
     /// optional and omitted when null.

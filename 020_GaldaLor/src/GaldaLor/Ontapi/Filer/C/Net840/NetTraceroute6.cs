@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     /// <summary>
     /// Request for net-traceroute6. Only DestinationAddress is marked required. Every optional
     /// value type has a matching Specified flag set by its property setter, and XmlSerializer

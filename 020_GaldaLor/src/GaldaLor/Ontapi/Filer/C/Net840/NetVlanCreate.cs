@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     /// <summary>
     /// Takes a single VlanInfo, not an array. It is marked required and written as vlan-info.
     /// </summary>

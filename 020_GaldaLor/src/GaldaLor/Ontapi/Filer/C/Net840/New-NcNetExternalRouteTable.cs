@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
 /// API to create a route table entity with the given route table ID.<p>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
 /// API to get the attributes of a VLAN on a network port or interface group

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
 /// API to enable or disable selective QoS marking over network for a given ipspace and

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
 
     /// <summary>

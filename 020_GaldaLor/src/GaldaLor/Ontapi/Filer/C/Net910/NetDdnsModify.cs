@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+    using System = global::System;
     /// <summary>
     /// <p>Modifies the DDNS state of the system. </p>
     /// <p>You can use this API to modify Dynamic DNS configuration of the system. For this API to function properly, you should have valid DNS configuration on the system.</p>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+    using System = global::System;
     /// <summary>
     /// <p>Iterator-based API to retrieve device discovery information for the specified interfaces.The information includes the device name, device type, node name, and interface name.</p>
     /// </summary>

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+    using System = global::System;
     /// <summary>
     /// <p>This API creates DNS configuration for the cluster with given name servers and resolver parameters. If DNS is already configured, this API updates the DNS configuration with the provided options which are specified in the API.</p>
     /// </summary>

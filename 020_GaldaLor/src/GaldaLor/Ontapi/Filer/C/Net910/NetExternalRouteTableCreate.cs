@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+    using System = global::System;
     /// <summary>
     /// <p>This API creates an external route table.</p>
     /// </summary>

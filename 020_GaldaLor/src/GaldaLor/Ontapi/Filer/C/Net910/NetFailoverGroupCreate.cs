@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+    using System = global::System;
     /// <summary>
     /// <p>This API creates a failover group targets, adding specified node network ports or Vserver LIF. All target ports in a failover group must belong to the same Vserver.</p>
     /// </summary>

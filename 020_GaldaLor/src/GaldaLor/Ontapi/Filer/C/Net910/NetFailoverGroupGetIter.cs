@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Request for one page of failover groups; the reply type is NetFailoverGroupGetIterResult,
     /// bound through the NaApi type argument.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Changes the targets of one failover group in one vserver. FailoverGroup and Vserver together
     /// name the group.

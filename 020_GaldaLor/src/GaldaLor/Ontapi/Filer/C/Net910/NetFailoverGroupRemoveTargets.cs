@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Removes the listed ports from a failover group. FailoverGroup, Targets and Vserver are all
     /// Required.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Renames a failover group. The old name and vserver pick the group, and NewFailoverGroupName
     /// is what it becomes.

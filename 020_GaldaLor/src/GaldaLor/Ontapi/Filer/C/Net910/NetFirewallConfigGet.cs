@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Reads the firewall settings of a single node, picked by NodeName. Unlike the iter request,
     /// there is no paging.

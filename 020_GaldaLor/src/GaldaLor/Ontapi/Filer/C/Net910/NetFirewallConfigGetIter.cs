@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing of firewall settings across nodes, with the same Tag and NextTag cursor as the
     /// other iter requests.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Changes firewall settings on one node. Both booleans are optional, so a request can change
     /// just one of them.

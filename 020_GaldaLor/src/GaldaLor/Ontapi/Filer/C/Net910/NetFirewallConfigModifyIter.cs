@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Applies Attributes to every record that matches Query, one page at a time. Both are Required
     /// so that an update cannot go out without a filter.

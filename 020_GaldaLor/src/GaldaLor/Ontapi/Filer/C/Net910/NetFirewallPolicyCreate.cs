@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Creates a firewall policy for one service in one vserver. AllowList, Policy, Service and
     /// Vserver are Required.

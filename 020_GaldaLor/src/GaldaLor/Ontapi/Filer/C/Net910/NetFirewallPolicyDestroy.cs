@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Deletes the policy entry that Policy, Service and Vserver identify; all three are Required.
     /// </summary>

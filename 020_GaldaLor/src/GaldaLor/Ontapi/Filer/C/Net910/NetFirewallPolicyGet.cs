@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Reads one policy entry by Policy and Service. This request has no Vserver field.
     /// </summary>

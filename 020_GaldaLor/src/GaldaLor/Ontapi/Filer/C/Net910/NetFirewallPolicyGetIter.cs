@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing of firewall policies, with the same Tag and NextTag paging as the other iter
     /// requests.

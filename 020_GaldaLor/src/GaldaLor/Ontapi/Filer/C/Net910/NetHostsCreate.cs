@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Adds a host name entry. HostIpAddress and Hostname are Required; Aliases and ReturnRecord
     /// are optional.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Request for the net-interface-modify-iter call. The query selects the interfaces, and the
 /// attributes hold the values to apply to every match.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Every reply root is named "results", so each result class has its own namespace to keep the
 /// XmlSerializer mappings apart.

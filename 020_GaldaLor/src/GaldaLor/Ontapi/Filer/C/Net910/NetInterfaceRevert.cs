@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Reverts one named interface within the given vserver. Both values are required.
 /// </summary>

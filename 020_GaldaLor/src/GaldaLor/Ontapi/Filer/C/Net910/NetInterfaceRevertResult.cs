@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// The reply has no fields. A successful parse is the only outcome it carries.
 /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Assigns the named vserver to the named IP space. Both values are required.
 /// </summary>

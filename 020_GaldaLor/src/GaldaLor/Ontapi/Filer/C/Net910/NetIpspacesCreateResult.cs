@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Result stays null unless the request asked for the record.
 /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Paged listing of IP spaces. Query filters the results and DesiredAttributes limits the returned
 /// fields.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Renames the IP space Ipspace to NewName. Both values are required.
 /// </summary>

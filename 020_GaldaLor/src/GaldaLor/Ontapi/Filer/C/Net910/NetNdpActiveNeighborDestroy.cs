@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Removes one IPv6 neighbor entry. All five keys are required, so it is scoped to one node, port,
 /// vserver and subnet group.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Reads one neighbor entry by its full five-part key. DesiredAttributes is the only optional
 /// member.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Clears all default router entries in one IP space. Ipspace is the only, and required, scope.
 /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910 {
+using System = global::System;
 /// <summary>
 /// Reads one default router entry, keyed by IP space, node, port and router address.
 /// </summary>

@@ -1,4 +1,3 @@
-using com.galdalor.ontapi;
 using System.Xml.Serialization;
 using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Validate;

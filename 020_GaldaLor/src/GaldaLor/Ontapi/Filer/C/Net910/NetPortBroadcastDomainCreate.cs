@@ -1,4 +1,3 @@
-using com.galdalor.ontapi;
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
-    using System.Xml.Serialization;
-    using System.Linq;
+    using global::System.Xml.Serialization;
+    using global::System.Linq;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Request to enable port health monitors. It mirrors NetPortHealthMonitorDisable except for
     /// the root element name.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Linq;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Linq;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Request for the bulk port modify call. Query selects the ports and Attributes holds the new
     /// values; both are marked required. The optional scalars are written only when their matching

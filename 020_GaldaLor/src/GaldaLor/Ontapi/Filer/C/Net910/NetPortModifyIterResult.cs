@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Each result type has its own namespace, so the shared "results" root element does not clash
     /// between result classes.

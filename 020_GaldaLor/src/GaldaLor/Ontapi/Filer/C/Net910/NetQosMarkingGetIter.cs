@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Paged query for QoS marking entries. Query filters the entries and DesiredAttributes limits
     /// which fields come back.

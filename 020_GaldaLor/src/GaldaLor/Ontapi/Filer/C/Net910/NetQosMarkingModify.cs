@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Changes one QoS marking entry. The entry is picked by Ipspace together with Protocol, which
     /// are the two required fields.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Creates a route. Destination and gateway are both required.
     /// </summary>

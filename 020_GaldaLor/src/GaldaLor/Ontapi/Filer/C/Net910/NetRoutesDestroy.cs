@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Deletes a route. The route is named by the required pair of destination and gateway.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Fetches a single route by destination and gateway. DesiredAttributes narrows the fields that
     /// are returned.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Paged route query. The Query elements filter the routes, and Tag continues a previous page.
     /// </summary>

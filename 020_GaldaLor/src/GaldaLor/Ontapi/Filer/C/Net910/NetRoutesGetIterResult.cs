@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// One page of routes. Pass NextTag back as Tag to read the next page.
     /// </summary>

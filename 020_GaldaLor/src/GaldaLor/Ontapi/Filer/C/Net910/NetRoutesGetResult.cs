@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Attributes is marked required, so a reply without it fails validation.
     /// </summary>

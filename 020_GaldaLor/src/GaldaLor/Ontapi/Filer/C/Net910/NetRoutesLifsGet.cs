@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Lists the entries tied to the route named by destination and gateway. Both are required.
     /// </summary>

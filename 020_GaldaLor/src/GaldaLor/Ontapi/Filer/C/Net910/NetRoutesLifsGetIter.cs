@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Paged form of the lifs query. It filters by Query instead of by a destination and gateway
     /// pair.

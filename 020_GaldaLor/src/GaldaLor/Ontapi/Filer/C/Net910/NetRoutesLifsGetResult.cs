@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Attributes is required and holds the net-vs-routes-lif-info entries.
     /// </summary>

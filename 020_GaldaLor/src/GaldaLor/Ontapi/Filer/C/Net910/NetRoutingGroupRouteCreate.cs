@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Creates a route within a routing group. DestinationAddress, GatewayAddress, RoutingGroup and
     /// Vserver are all required; Metric and ReturnRecord are optional.

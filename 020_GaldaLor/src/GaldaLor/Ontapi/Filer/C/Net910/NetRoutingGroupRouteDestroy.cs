@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Deletes a routing-group route by DestinationAddress, RoutingGroup and Vserver. All three are
     /// required, and no gateway is asked for.

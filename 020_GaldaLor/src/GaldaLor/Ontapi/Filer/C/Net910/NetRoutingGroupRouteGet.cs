@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Fetches a route by DestinationAddress and RoutingGroup. No vserver field is sent.
     /// </summary>

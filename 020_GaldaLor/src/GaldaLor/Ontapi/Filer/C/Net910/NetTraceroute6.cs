@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
+    using System = global::System;
     /// <summary>
     /// Request for IPv6 route tracing, serialized with the root element "net-traceroute6". Only
     /// DestinationAddress is marked required; every other member is optional and is left out of the

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Net910
 {
     using DataONTAP.C.Types.Net;
+    using System = global::System;
     
     
     /// <summary>

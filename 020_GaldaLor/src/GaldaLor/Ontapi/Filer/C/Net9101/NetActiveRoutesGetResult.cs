@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net9101
 {
+    using System = global::System;
     /// <summary>
     /// Returns information about active routes that have been automatically
     /// or manually assigned.

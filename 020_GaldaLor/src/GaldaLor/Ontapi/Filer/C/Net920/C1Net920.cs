@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net920 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// This result has no fields. Success or failure is carried by ApiResult itself.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net920
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Queries data LIF capacity. The only input is DesiredAttributes, which trims the returned

@@ -4,19 +4,16 @@ using System.Threading;
 using System.Security.Cryptography.X509Certificates;
 
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Server;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.V1_180;
 using GaldaLor.Ontapi.Filer.C.Net920;
-using GaldaLor.Ontapi.Filer.C.nfs;
 
-using DataONTAP.Win.Helper;
 
 using System.Security.Authentication;
 using DataONTAP.C.Types.Net;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Net920 {
+	using System = global::System;
 	/// <summary>
 	/// Every result type shares the root name "results". Each gets its own namespace so the
 	/// serializer can tell the types apart. Changing the namespace changes which XML this type

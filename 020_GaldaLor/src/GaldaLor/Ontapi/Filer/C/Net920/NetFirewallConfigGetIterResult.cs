@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net920 {
+    using System = global::System;
     
     
     /// <param name="attributes_list">

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net920
 {
+    using System = global::System;
     /// <summary>
     /// Get a list of SAN LIF placement best fit
     /// recommendations.<para/>

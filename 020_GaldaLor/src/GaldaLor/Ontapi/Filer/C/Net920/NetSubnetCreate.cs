@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net920
 {
+    using System = global::System;
     /// <summary>
     /// Additional information<para/>
     /// Use this API to create a subnet within an IPspace. The subnetwork

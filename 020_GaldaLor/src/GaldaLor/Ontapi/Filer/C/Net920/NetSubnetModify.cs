@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net920
 {
+    using System = global::System;
     /// <summary>
     /// Additional information<para/>
     /// Use this API to modify the default gateway, IP address ranges,

@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-using DataONTAP.C.Types.Fabric;
-using DataONTAP.C.Types.LightwieghtDirAccProto;
 using DataONTAP.C.Types.Net;
-using DataONTAP.C.Types.NfsDelegExportPol;
 
 using GaldaLor.Ontapi.Filer.C.Net920;
 using GaldaLor.Ontapi.Validate;

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
+    using System = global::System;
 
     /// <summary>
     /// Request for the receive-window-size modify command. Network, Protocol and Service carry

@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Filer.C;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using DataONTAP.C.Types.Net;
     using DataONTAP.C.Types;
+    using System = global::System;
     
     
     /// <summary>

@@ -5,7 +5,8 @@ using System.Security.Cryptography;
 using GaldaLor.Ontapi.Filer.C.Net930;
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Request that changes TCP settings on one node. Each optional setting stays off the wire until it
@@ -121,7 +122,8 @@ public class NetTuningTcpModify : NaApi<NetTuningTcpModifyResult> {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// The results namespace is the full name of this type, which gives every reply type its own root
@@ -135,7 +137,8 @@ public class NetTuningTcpModifyResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Create and delete both send a single vlan-info element. That element is Required, so a null
@@ -159,7 +162,8 @@ public class NetVlanCreate : NaApi<NetVlanCreateResult> {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetVlanCreateResult")]
 public class NetVlanCreateResult : ApiResult {
@@ -168,7 +172,8 @@ public class NetVlanCreateResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 [System.Xml.Serialization.XmlRootAttribute("net-vlan-delete")]
 public class NetVlanDelete : NaApi<NetVlanDeleteResult> {
@@ -188,7 +193,8 @@ public class NetVlanDelete : NaApi<NetVlanDeleteResult> {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetVlanDeleteResult")]
 public class NetVlanDeleteResult : ApiResult {
@@ -197,7 +203,8 @@ public class NetVlanDeleteResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Lookup of a single VLAN, keyed by node and interface name, and both keys are Required.
@@ -246,7 +253,8 @@ public class NetVlanGet : NaApi<NetVlanGetResult> {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Attributes is Required, yet an array that arrives as null or empty must still be handled by
@@ -271,7 +279,8 @@ public class NetVlanGetResult : ApiResult {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// Paged listing. Send Tag back as the NextTag from the previous reply to get the next page, and
@@ -337,7 +346,8 @@ public class NetVlanGetIter : NaApi<NetVlanGetIterResult> {
 
 namespace GaldaLor.Ontapi.Filer.C.Net930 {
 
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
+using System = global::System;
 
 /// <summary>
 /// When NextTag is null there are no more pages. NumRecords counts the entries on this page only,

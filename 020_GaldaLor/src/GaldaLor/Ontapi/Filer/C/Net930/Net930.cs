@@ -7,6 +7,7 @@ using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+	using System = global::System;
 	/// <summary>
 	/// API to get the port health monitor information.
 	/// The return status does not include healthy/unhealthy status in the API's response.

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
-	using DataONTAP.C.Types.Filer;
 	using DataONTAP.C.Types.Net;
 
 	/// <summary>

@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Request for one page of placement-cache records. Pass the NextTag from the previous result
@@ -9,7 +10,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// filtering is done through Query.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-placement-cache-get-iter")]
-    public class NetPlacementCacheGetIter : GaldaLor.Ontapi.Filer.C.NaApi<NetPlacementCacheGetIterResult>
+    public class NetPlacementCacheGetIter : GaldaLor.Ontapi.NaApi<NetPlacementCacheGetIterResult>
     {
         /// <summary>
         /// Backing field for MaxRecords, so the setter can keep MaxRecordsSpecified in step with
@@ -72,7 +73,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// missing one ends the paging loop; AttributesList may be null when zero records come back.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPlacementCacheGetIterResult")]
-    public class NetPlacementCacheGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPlacementCacheGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  net-placement-cache

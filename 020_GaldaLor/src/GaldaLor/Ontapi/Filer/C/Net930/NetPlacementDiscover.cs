@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Request to discover placement for one address. Address, NetmaskLength and Vserver are
     /// required; Mac is optional and is omitted from the XML when it is null.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-placement-discover")]
-    public class NetPlacementDiscover : GaldaLor.Ontapi.Filer.C.NaApi<NetPlacementDiscoverResult>
+    public class NetPlacementDiscover : GaldaLor.Ontapi.NaApi<NetPlacementDiscoverResult>
     {
         /// <summary>
         ///  IP address
@@ -44,7 +45,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPlacementDiscoverResult")]
-    public class NetPlacementDiscoverResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPlacementDiscoverResult : GaldaLor.Ontapi.ApiResult
     {
     }
     #endregion

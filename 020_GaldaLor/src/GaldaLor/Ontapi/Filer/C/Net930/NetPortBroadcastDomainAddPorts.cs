@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Adds node-qualified ports to an existing broadcast domain. Ports is required, and Ipspace
     /// falls back to "Default" when it is left null.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-add-ports")]
-    public class NetPortBroadcastDomainAddPorts : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainAddPortsResult>
+    public class NetPortBroadcastDomainAddPorts : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainAddPortsResult>
     {
         /// <summary>
         ///  The name of the broadcast domain to which the ports will be added.
@@ -45,7 +46,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainAddPortsResult")]
-    public class NetPortBroadcastDomainAddPortsResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainAddPortsResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  Update status for each of the physical ports in the request. The current set

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Creates a broadcast domain. Mtu is marked required here, even though the server doc says a
@@ -8,7 +9,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// example "clus32-01:e0a".
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-create")]
-    public class NetPortBroadcastDomainCreate : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainCreateResult>
+    public class NetPortBroadcastDomainCreate : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainCreateResult>
     {
         /// <summary>
         ///  The name of the broadcast domain being created.
@@ -81,7 +82,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainCreateResult")]
-    public class NetPortBroadcastDomainCreateResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainCreateResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  Update status for each of the physical ports in the request. The current set

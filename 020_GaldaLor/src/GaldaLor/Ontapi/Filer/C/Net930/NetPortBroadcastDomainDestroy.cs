@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Destroys a broadcast domain by name within an IPspace, which defaults to "Default" when
     /// null. The reply's PortUpdateStatusCombined is not marked required and may be absent.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-destroy")]
-    public class NetPortBroadcastDomainDestroy : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainDestroyResult>
+    public class NetPortBroadcastDomainDestroy : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainDestroyResult>
     {
         /// <summary>
         ///  Name of the broadcast domain being destroyed
@@ -36,7 +37,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainDestroyResult")]
-    public class NetPortBroadcastDomainDestroyResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainDestroyResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  Update status for each of the physical in the old broadcast domain

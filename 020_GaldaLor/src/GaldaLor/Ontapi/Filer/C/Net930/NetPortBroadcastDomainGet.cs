@@ -2,13 +2,14 @@ using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Fetches one broadcast domain. Unlike most requests in this namespace, Ipspace is marked
     /// required here, so leaving it null fails validation rather than falling back to "Default".
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-get")]
-    public class NetPortBroadcastDomainGet : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainGetResult>
+    public class NetPortBroadcastDomainGet : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainGetResult>
     {
         /// <summary>
         ///  Name of the broadcast domain
@@ -47,7 +48,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainGetResult")]
-    public class NetPortBroadcastDomainGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainGetResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  Attributes of requested broadcast domain.

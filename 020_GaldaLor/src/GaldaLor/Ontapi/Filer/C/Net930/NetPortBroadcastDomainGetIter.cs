@@ -2,13 +2,14 @@ using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Request for one page of broadcast domains. Pass the NextTag from the previous result as Tag
     /// to continue; a null Query returns all domains visible to the caller, subject to MaxRecords.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-get-iter")]
-    public class NetPortBroadcastDomainGetIter : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainGetIterResult>
+    public class NetPortBroadcastDomainGetIter : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainGetIterResult>
     {
         /// <summary>
         /// Backing field for MaxRecords, kept in step with MaxRecordsSpecified by the setter.
@@ -70,7 +71,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// requesting until NextTag comes back empty or missing.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainGetIterResult")]
-    public class NetPortBroadcastDomainGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  net-port-broadcast-domain-info

@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Merges BroadcastDomain into IntoBroadcastDomain. Both names are required and belong to the
     /// same Ipspace; the reply carries no fields.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-merge")]
-    public class NetPortBroadcastDomainMerge : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainMergeResult>
+    public class NetPortBroadcastDomainMerge : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainMergeResult>
     {
         /// <summary>
         ///  The name of the broadcast domain being merged from.
@@ -43,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainMergeResult")]
-    public class NetPortBroadcastDomainMergeResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainMergeResult : GaldaLor.Ontapi.ApiResult
     {
     }
     #endregion

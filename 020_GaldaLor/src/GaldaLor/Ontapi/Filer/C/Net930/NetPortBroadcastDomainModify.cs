@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Changes the MTU of a broadcast domain. Mtu is required and checked against the range 0 to
     /// 4294967295 only; any tighter limit is left to the server.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-modify")]
-    public class NetPortBroadcastDomainModify : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainModifyResult>
+    public class NetPortBroadcastDomainModify : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainModifyResult>
     {
         /// <summary>
         ///  The name of the broadcast domain being modified.
@@ -48,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainModifyResult")]
-    public class NetPortBroadcastDomainModifyResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainModifyResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  Update status for each of the physical ports. The current set

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Removes ports from a broadcast domain. Ports is required, and each entry must match a
@@ -7,7 +8,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// required, unlike the create, destroy and modify replies.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-remove-ports")]
-    public class NetPortBroadcastDomainRemovePorts : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainRemovePortsResult>
+    public class NetPortBroadcastDomainRemovePorts : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainRemovePortsResult>
     {
         /// <summary>
         ///  The name (UID) of the broadcast domain from which the ports will be
@@ -62,7 +63,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainRemovePortsResult")]
-    public class NetPortBroadcastDomainRemovePortsResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainRemovePortsResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  Update status for each of the physical ports in the request. The current set

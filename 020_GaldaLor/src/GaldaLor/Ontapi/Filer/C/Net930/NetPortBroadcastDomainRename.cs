@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Renames a broadcast domain to NewName. Both the old and new names are required, and Ipspace
     /// defaults to "Default" when null.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-rename")]
-    public class NetPortBroadcastDomainRename : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainRenameResult>
+    public class NetPortBroadcastDomainRename : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainRenameResult>
     {
         /// <summary>
         ///  The name of the broadcast domain being renamed.
@@ -43,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainRenameResult")]
-    public class NetPortBroadcastDomainRenameResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainRenameResult : GaldaLor.Ontapi.ApiResult
     {
     }
     #endregion

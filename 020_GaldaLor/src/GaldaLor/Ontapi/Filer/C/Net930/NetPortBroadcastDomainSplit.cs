@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Moves the listed Ports out of BroadcastDomain into a newly created NewBroadcastDomain. All
     /// three fields are required; Ipspace applies to both domains.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-broadcast-domain-split")]
-    public class NetPortBroadcastDomainSplit : GaldaLor.Ontapi.Filer.C.NaApi<NetPortBroadcastDomainSplitResult>
+    public class NetPortBroadcastDomainSplit : GaldaLor.Ontapi.NaApi<NetPortBroadcastDomainSplitResult>
     {
         /// <summary>
         ///  The name of the broadcast domain being split from.
@@ -52,7 +53,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortBroadcastDomainSplitResult")]
-    public class NetPortBroadcastDomainSplitResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortBroadcastDomainSplitResult : GaldaLor.Ontapi.ApiResult
     {
     }
     #endregion

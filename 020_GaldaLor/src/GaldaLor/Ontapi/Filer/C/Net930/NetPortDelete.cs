@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Deletes one port, identified by the Node and Port pair; both are required.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-delete")]
-    public class NetPortDelete : GaldaLor.Ontapi.Filer.C.NaApi<NetPortDeleteResult>
+    public class NetPortDelete : GaldaLor.Ontapi.NaApi<NetPortDeleteResult>
     {
         /// <summary>
         ///  node
@@ -29,7 +30,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortDeleteResult")]
-    public class NetPortDeleteResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortDeleteResult : GaldaLor.Ontapi.ApiResult
     {
     }
     #endregion

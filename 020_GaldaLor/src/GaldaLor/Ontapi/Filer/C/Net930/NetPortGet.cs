@@ -2,13 +2,14 @@ using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Fetches one port by Node and Port. A null DesiredAttributes asks the server for every
     /// attribute.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-get")]
-    public class NetPortGet : GaldaLor.Ontapi.Filer.C.NaApi<NetPortGetResult>
+    public class NetPortGet : GaldaLor.Ontapi.NaApi<NetPortGetResult>
     {
         /// <summary>
         ///  List of desired attributes to be returned for the interface.  If unspecified,
@@ -40,7 +41,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortGetResult")]
-    public class NetPortGetResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortGetResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  attributes of port information

@@ -2,12 +2,13 @@ using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Request for one page of ports. Pass the NextTag from the previous result as Tag to continue.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-get-iter")]
-    public class NetPortGetIter : GaldaLor.Ontapi.Filer.C.NaApi<NetPortGetIterResult>
+    public class NetPortGetIter : GaldaLor.Ontapi.NaApi<NetPortGetIterResult>
     {
         /// <summary>
         /// Backing field for MaxRecords; the setter keeps MaxRecordsSpecified in step with it.
@@ -68,7 +69,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// NextTag means no more pages.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortGetIterResult")]
-    public class NetPortGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         ///  net-port-info

@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Turns off the listed health monitors for an IPspace. Both HealthMonitors and Ipspace are
     /// required here, so "Default" is not applied automatically.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-health-monitor-disable")]
-    public class NetPortHealthMonitorDisable : GaldaLor.Ontapi.Filer.C.NaApi<NetPortHealthMonitorDisableResult>
+    public class NetPortHealthMonitorDisable : GaldaLor.Ontapi.NaApi<NetPortHealthMonitorDisableResult>
     {
         /// <summary>
         ///  Set of Health Monitors
@@ -38,7 +39,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortHealthMonitorDisableResult")]
-    public class NetPortHealthMonitorDisableResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortHealthMonitorDisableResult : GaldaLor.Ontapi.ApiResult
     {
     }
     #endregion

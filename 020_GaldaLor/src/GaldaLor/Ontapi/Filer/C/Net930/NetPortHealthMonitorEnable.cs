@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Net930
 {
+    using System = global::System;
     #region Request
     /// <summary>
     /// Turns on the listed health monitors for an IPspace. Both fields are required, with no
     /// implicit "Default" IPspace.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("net-port-health-monitor-enable")]
-    public class NetPortHealthMonitorEnable : GaldaLor.Ontapi.Filer.C.NaApi<NetPortHealthMonitorEnableResult>
+    public class NetPortHealthMonitorEnable : GaldaLor.Ontapi.NaApi<NetPortHealthMonitorEnableResult>
     {
         /// <summary>
         ///  Set of Health Monitors
@@ -38,7 +39,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net930
     /// Output
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Net930.NetPortHealthMonitorEnableResult")]
-    public class NetPortHealthMonitorEnableResult : GaldaLor.Ontapi.Filer.C.ApiResult
+    public class NetPortHealthMonitorEnableResult : GaldaLor.Ontapi.ApiResult
     {
     }
     #endregion

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// Response body for a paged broadcast-domain listing. The root is named "results" and the
     /// namespace keeps it apart from the other result types that share that root name.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// Request that changes the MTU of a broadcast domain. The domain name and the MTU are both
     /// required.

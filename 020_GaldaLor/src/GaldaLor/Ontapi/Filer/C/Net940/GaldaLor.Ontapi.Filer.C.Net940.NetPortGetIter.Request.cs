@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// Request for one page of ports. Query filters the records, desired attributes select the
     /// fields, and tag resumes from an earlier page.

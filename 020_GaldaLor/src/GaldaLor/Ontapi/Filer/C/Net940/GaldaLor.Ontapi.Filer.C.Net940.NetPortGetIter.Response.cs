@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// Response body for one page of ports.
     /// </summary>

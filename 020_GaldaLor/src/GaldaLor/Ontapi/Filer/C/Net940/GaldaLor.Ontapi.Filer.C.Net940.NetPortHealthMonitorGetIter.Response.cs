@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// One page of health-monitor records.
     /// </summary>

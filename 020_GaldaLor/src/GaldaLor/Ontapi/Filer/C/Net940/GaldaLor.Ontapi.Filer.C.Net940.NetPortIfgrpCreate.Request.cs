@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// Request that creates an interface group. Distribution function, name, mode and node are all
     /// required. ReturnRecord is optional.

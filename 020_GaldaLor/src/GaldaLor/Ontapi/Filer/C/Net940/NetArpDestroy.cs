@@ -2,8 +2,7 @@ using System.Management.Automation;
 using System.Xml.Serialization;
 
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.PSQuery.Attributes;
-using GaldaLor.DataONTAP.C.Types.Net;
+using DataONTAP.C.Types.Net;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {

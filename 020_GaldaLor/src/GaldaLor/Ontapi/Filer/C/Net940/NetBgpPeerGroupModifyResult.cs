@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Validate;
 using System.Management.Automation;
 

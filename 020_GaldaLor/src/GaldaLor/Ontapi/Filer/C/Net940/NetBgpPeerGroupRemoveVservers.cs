@@ -2,7 +2,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Validate;
 using System.Management.Automation;
 

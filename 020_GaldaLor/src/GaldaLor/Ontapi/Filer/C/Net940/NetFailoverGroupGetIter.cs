@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
     using log4net;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Iterator API to create a slice of the net-failover-group structures from failover-groups limited by the query.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
     using log4net;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Updates existing Firewall Configuration(whether Firewall is or not and logging is enabled or not).

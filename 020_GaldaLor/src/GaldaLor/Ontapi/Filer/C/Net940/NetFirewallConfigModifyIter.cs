@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
     using log4net;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Iterator API to modify the list of Firewall Configurations as limited by the query.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
     using log4net;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Destroys a network firewall policy

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
+	using System = global::System;
 	/// <summary>
 	///  <para>
 	///  Create a new ipspace, which is an IP address space that has no Vservers.  Once an ipspace is created, you can use the net-ipspaces-assign-vserver API to assign a Vserver to it.

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
+	using System = global::System;
 	/// <summary>
 	///  <para>
 	///  First creates a list of ipspaces that match a specified ipspace wildcard. If no list is provided, a list of all ipspaces is created. The list is then traversed, and information pertaining to each ipspace is returned.  This API will replace the existing net-ipspaces-get API.

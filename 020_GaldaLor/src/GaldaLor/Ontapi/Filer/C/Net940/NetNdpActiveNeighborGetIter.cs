@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
+	using System = global::System;
 	/// <summary>
 	///  <para>
 	///  Get all active neighbors discovered through the Neighbor Discovery Protocol (NDP) information matching the specified selector.

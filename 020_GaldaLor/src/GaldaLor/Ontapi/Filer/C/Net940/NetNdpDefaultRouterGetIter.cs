@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
+	using System = global::System;
 	/// <summary>
 	///  <para>
 	///  Get all NDP default router information matching the specified selector.

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
+	using System = global::System;
 	/// <summary>
 	///  <para>
 	///  Create a new neighbor for discovery via the <p1 reserved_weak=""NDP</p1> in the neighbor cache. The neighbor is part of the subnets of every interface. So, the <p1 reserved_weak=""mac-address</p1>/<p1 reserved_weak=""neighbor-address</p1> combination is discovered on all subnets.  If the <p1 reserved_weak=""mac-address</p1> is all zeroes, the specified NDP will be rejected.

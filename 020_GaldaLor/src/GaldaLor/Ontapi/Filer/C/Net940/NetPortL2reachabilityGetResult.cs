@@ -2,7 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   /// Root element is "results", and the namespace is unique to this type so it cannot clash with

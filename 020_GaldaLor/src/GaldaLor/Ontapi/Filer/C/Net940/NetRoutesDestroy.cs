@@ -2,7 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   /// Both fields are marked required. The result type carries no fields.

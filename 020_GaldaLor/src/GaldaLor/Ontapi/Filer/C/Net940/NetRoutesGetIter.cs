@@ -4,7 +4,8 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
+  using System = global::System;
 
   /// <summary>
   /// Request for the iterated form of the route query. It has the same paging shape as the other

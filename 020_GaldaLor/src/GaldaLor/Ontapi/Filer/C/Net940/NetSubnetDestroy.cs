@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// &lt;p&gt;Destroys the specified subnet.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
-    using System;
+    using global::System;
+    using System = global::System;
     
     /// <summary>
     /// Represent the ONTAPI &lt;net-tuning-icmp-modify>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// Represent the ONTAPI &lt;net-tuning-tcp-get>
     /// </summary>

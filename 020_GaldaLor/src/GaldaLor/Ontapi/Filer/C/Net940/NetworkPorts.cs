@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940 {
+    using System = global::System;
     /// <summary>
     /// Request for net-cluster-ping6. Only DestinationAddress is marked required; every other
     /// element is sent only when it has a value.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Net940
 {
+	using System = global::System;
 	#region nb_netInterfaceServicePolicyGet
 
 	/// <summary>

@@ -4,8 +4,8 @@ namespace GaldaLor.Ontapi.Filer.C.Netgroup830
     using DataONTAP.C.Types.Netgroup;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Deletes the netgroup configuration file on a specified vserver.

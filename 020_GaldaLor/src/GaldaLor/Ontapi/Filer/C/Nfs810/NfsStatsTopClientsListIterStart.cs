@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs810
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;

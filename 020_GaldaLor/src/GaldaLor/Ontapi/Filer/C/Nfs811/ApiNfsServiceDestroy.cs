@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs811 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Destroy an NFS service on a vserver<br><br>THIS API WILL FAIL IF THE VSERVER HAS

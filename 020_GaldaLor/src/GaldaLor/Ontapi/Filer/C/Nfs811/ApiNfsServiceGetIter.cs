@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs811 {
-    using System.Xml.Serialization;
-    using System.Linq;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

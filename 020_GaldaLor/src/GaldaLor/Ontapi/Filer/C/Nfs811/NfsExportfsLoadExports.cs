@@ -1,11 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs811
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Filer.C;
   using GaldaLor.Ontapi.Validate;
   using GaldaLor.Ontapi.Filer.C.Nfs811;
-  using GaldaLor.Ontapi.Filer.C.Cluster81;
-  using GaldaLor.Ontapi.Filer.C.Vif80;
   
   
   /// <summary>

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Criteria;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types;

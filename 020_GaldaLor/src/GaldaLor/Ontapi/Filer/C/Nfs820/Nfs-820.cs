@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using DataONTAP.C.Types.Nfs;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     /// <summary>
     /// RESULT for the "nfs-disable" API
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     /// <summary>
     /// The request for the API "nfs-enable".<p>
     /// Enable NFS service on this Vserver.<p>

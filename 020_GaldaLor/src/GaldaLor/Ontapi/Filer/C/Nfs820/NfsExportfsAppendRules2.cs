@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     /// <summary>
     /// The request for the API "nfs-exportfs-append-rules-2".<p>
     /// This API expects a Vserver context.<p>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs820
 {
-  using System.Security.Permissions;
-  using System.Xml.Serialization;
+  using global::System.Security.Permissions;
+  using global::System.Xml.Serialization;
   using DataONTAP.C.Types.Nfs;
 
   /// <summary>

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs820
 {
-  using System.Security.Permissions;
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System.Security.Permissions;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
   using DataONTAP.C.Types.Nfs;
+  using System = global::System;
 
   /// <summary>
   ///  Gets the NFS configuration information in a Vserver.

@@ -5,6 +5,7 @@ using System.Net.Security;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     ///<summary>Modifies an NFS Service
     ///
     ///

@@ -4,6 +4,7 @@ using System.Net.Security;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     ///<summary>Gets client statistics</summary>
     [System.Xml.Serialization.XmlRootAttribute("nfs-stats-get-client-stats")]
     public class NfsStatsGetClientStats : NaApi<NfsStatsGetClientStatsResult> {

@@ -4,6 +4,7 @@ using System.Net.Security;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     ///<summary>
     /// Finish iterating over the ordered list of top clients from over all stats
     /// collected since last zero-stats call. This API should be used when there are

@@ -5,6 +5,7 @@ using System.Net.Security;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     ///<summary>Get next set of maximum records from the top clients iterator</summary>
     [System.Xml.Serialization.XmlRootAttribute("nfs-stats-top-clients-list-iter-next")]
     public class NfsStatsTopClientsListIterNext : NaApi<NfsStatsTopClientsListIterNextResult> {

@@ -5,6 +5,7 @@ using System.Net.Security;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs820 {
+    using System = global::System;
     ///<summary>
     /// Initialize an iterator for top NAS clients that have used the NFS server.
     /// The ordered list is constructed based on all the nfs client stats collected

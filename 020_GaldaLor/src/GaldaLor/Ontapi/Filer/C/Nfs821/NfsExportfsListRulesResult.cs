@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 /// <remarks/>
 [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs821.NfsExportfsListRulesResult")]
 public class NfsExportfsListRulesResult : ApiResult

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 
 /// <summary>
 /// The input for nfs-exportfs-modify-rule.

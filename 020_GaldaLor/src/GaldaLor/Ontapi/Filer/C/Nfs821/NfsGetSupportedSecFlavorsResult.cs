@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
-using System.Xml.Serialization;
+using global::System.Xml.Serialization;
 /// <remarks/>
 [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs821.NfsGetSupportedSecFlavorsResult")]
 public class NfsGetSupportedSecFlavorsResult : ApiResult

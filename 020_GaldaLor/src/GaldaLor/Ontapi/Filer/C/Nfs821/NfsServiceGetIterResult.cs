@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Nfs;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
+    using System = global::System;
     /// <summary>
     /// Reply to an NFS settings listing request; the namespace keeps this "results" root distinct
     /// from the other result types that share that element name.

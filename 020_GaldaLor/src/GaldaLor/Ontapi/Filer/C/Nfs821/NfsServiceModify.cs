@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Nfs;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
+    using System = global::System;
     /// <summary>
     /// Request to change NFS service settings; only members that are set are written into the
     /// request.

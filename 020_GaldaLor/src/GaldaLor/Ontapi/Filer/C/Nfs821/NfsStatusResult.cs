@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
+    using System = global::System;
     /// <summary>
     /// Reply to the status check; both flags are required in the reply.
     /// </summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs830 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using System = global::System;
 
     /// <summary>
     ///NfsDisable is a strongly typed class that is

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs830 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Nfs;
+    using System = global::System;
     
     
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using GaldaLor.Ontapi.Validate;
 using System.Management.Automation;
 using System.Xml.Serialization;
-using _vserver=GaldaLor.Ontapi.Filer.C.Vserver800;
 using DataONTAP.C.Types.Nfs;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs830

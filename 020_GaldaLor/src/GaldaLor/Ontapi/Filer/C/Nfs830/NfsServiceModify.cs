@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs830 {
 	using GaldaLor.Ontapi.Validate;
-	using System.Xml;
-	using System.Xml.Serialization;
+	using global::System.Xml;
+	using global::System.Xml.Serialization;
 	
 	/// <summary>
 	/// Request body for nfs-service-modify. Each nullable setting has a matching public "Specified"

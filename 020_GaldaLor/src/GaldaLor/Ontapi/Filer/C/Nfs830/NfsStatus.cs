@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs830 {	
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	
 	/// <summary>
 	/// Status request has no parameters, so it serializes as an empty nfs-status element.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs830 {
 	using GaldaLor.Ontapi.Validate;
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	
 
 	/// <summary>

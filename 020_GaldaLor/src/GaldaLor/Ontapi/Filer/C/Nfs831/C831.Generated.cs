@@ -1,17 +1,12 @@
 using System;
 using DataONTAP.C.Types;
-using DataONTAP.C.Types.Aggregate;
 using DataONTAP.C.Types.Cifs;
 using DataONTAP.C.Types.Disk;
 using DataONTAP.C.Types.Iscsi;
-using DataONTAP.C.Types.License;
 using DataONTAP.C.Types.Lun;
-using DataONTAP.C.Types.LunMap;
 using DataONTAP.C.Types.Nfs;
 using DataONTAP.C.Types.Qtree;
 using DataONTAP.C.Types.StorageShelf;
-using DataONTAP.C.Types.Sysconfig;
-using DataONTAP.C.Types.Vf;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Vscan;
 using GaldaLor.Ontapi;

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs831 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Gets information about the NFS configuration for a particular Vserver, or for all Vservers in a cluster.

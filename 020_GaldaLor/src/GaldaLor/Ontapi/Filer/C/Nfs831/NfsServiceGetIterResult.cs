@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs831 
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Result object for NfsServiceGetIter

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs831 
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Result object for NfsServiceGet

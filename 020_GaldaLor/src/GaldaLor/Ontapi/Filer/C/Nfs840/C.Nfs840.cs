@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request for the NFS status call. It has no request fields, so the serialized body is just

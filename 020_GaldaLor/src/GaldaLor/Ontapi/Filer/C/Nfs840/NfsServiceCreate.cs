@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Request for nfs-service-create. Every option starts unset, and only the options given a

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs840 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     

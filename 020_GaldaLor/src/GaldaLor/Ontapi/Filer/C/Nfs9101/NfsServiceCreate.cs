@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 #pragma warning disable SYSLIB0020
 namespace GaldaLor.Ontapi.Filer.C.Nfs9101
 {
+using System = global::System;
 /// <summary>
 /// Request body for creating the NFS service. XmlSerializer writes it under the root element
 /// nfs-service-create. Every value-type setting is a nullable paired with a public XxxSpecified

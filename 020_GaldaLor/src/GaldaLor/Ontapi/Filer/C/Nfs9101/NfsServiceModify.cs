@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs9101
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 

@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs920 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Nfs920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using Validator = GaldaLor.Ontapi.Validate;
 
     /// <summary>

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     [XmlRootAttribute("nfs-service-destroy")]

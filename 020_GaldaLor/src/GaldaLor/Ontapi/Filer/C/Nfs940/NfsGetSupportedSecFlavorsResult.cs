@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs940
 {
-	using System.Xml.Serialization; 
-	using System.Xml.Schema; 
-	using GaldaLor.Ontapi.Parser; 
+	using global::System.Xml.Serialization; 
+	using global::System.Xml.Schema; 
 	using GaldaLor.Ontapi.Validate; 
 	using GaldaLor.Ontapi; 
+	using System = global::System;
 	/// <summary>
 	/// Wrapper class for the output of the NfsGetSupportedSecFlavors API
 	/// </summary>

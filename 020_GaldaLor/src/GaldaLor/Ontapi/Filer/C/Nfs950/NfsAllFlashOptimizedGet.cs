@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs950
 {
+    using System = global::System;
 	/// <summary>
 	/// Provides an interface to query the NFSv4.1 all flash optimized options 
 	/// for a node.

@@ -4,6 +4,7 @@ using System.Xml;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs950
 {
+    using System = global::System;
 	/// <summary>
 	/// Stops and disables the NFS server. Disables NFS access, on all data 
 	/// LIFs, to all clients and users except the root user on the NFS authorized 

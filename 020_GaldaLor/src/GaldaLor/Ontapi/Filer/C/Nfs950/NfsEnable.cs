@@ -4,6 +4,7 @@ using System.Xml;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs950
 {
+    using System = global::System;
 	/// <summary>
 	/// Starts and enables the NFS server. Enables NFS access, on all data 
 	/// LIFs, to all clients and users.

@@ -4,6 +4,7 @@ using System.Xml;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs950
 {
+    using System = global::System;
 	/// <summary>
 	/// <none-documented>
 	/// <p>

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs950
 {
+    using System = global::System;
 	/// <summary>
 	/// <none-documented>
 	/// <p>

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs950 {
-    using System;
-    using System.Diagnostics;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Nfs;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs960
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nfs960.NfsDisableResult")]
 	public partial class NfsDisableResult : ApiResult
 	{

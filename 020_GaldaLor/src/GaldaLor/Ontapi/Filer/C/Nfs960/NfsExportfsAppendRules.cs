@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs960
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("nfs-exportfs-append-rules")]
 	public partial class NfsExportfsAppendRules : NaApi<NfsExportfsAppendRulesResult>
 	{

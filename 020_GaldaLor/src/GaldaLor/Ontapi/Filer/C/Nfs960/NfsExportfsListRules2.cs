@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs960
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("nfs-exportfs-list-rules-2")]
 	public partial class NfsExportfsListRules2 : NaApi<NfsExportfsListRules2Result>
 	{

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs960
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("nfs-get-supported-sec-flavors")]
 	public partial class NfsGetSupportedSecFlavors : NaApi<NfsGetSupportedSecFlavorsResult>
 	{

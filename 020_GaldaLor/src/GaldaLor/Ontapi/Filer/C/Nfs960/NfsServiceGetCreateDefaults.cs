@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs960 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     [System.Xml.Serialization.XmlRootAttribute("nfs-service-get-create-defaults")]

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs960 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     [System.Xml.Serialization.XmlRootAttribute("nfs-service-get-iter")]

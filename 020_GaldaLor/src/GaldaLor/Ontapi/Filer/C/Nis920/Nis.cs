@@ -2,10 +2,11 @@
 #pragma warning disable CA1707
 
 namespace GaldaLor.Ontapi.Filer.C.Nis920 {
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Nis;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C.Nis920;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Nis920
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     ///Modify an NIS client configuration.

@@ -4,8 +4,8 @@ namespace GaldaLor.Ontapi.Filer.C.NtpServer830
     using DataONTAP.C.Types.NtpServer;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Results of <see cref="NtpServerGet" />.

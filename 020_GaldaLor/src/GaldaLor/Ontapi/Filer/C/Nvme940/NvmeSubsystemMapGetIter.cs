@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Nvme940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Nvme;
 
 

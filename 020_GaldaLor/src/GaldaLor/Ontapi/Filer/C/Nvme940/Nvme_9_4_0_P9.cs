@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Nvme940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Nvme;
     using GaldaLor.Ontapi.Validate;
 
-    using System;
-    using System.Xml;
+    using global::System;
+    using global::System.Xml;
 
     /// <summary>
     /// Both flags are optional; with neither set, the request body is empty.

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Nvme950
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     
     /// <summary>

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Nvme;
 using DataONTAP.C.Types.Snapshot;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Returns detailed information about each namespace in the cluster.<br>
     /// <b>Transport input:</b>

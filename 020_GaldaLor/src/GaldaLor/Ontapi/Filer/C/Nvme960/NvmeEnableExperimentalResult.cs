@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+using System = global::System;
 /// <summary>
 /// Empty result for enabling a feature.
 /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+using System = global::System;
 /// <summary>
 /// Feature names and limits. The two nullable limits each have a Specified flag.
 /// </summary>

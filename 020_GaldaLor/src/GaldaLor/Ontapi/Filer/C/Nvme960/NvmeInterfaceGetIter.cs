@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+using System = global::System;
 /// <summary>
 /// Requests one page of NVMe interfaces. It follows the same paging rules as NvmeGetIter.
 /// </summary>

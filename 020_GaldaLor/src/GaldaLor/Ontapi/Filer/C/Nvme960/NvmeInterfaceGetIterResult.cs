@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+using System = global::System;
 /// <summary>
 /// One page of NVMe interface records.
 /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+using System = global::System;
 /// <summary>
 /// Changes the availability of the NVMe service. A null IsAvailable sends an empty modify.
 /// </summary>

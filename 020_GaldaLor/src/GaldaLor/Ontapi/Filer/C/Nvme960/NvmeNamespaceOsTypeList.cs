@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Nvme;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Returns a list of supported ostype by the filer.<br>
     /// <b>Transport input:</b>

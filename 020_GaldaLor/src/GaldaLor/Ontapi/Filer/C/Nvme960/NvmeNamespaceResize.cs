@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Extends or shrinks the file size associated with a given namespace.<br>
     /// <b>Transport input:</b>

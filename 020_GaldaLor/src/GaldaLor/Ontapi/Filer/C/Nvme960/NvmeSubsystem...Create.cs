@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Nvme;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Creates a new subsystem using given subsystem, architecture type. Comment for this subsystem can be provided optionally.<br>
     /// <b>Transport input:</b>

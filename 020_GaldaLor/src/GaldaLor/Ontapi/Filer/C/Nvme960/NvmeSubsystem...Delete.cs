@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Deletes a subsystem.<br>
     /// <b>Transport input:</b>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Nvme;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Returns detailed information about subsystems in all Vservers in the cluster
     /// <b>Transport input:</b>

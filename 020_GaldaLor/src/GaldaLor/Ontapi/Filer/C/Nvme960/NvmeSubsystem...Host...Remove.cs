@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Removes host associated with given subsystem.
     /// <b>Transport input:</b>

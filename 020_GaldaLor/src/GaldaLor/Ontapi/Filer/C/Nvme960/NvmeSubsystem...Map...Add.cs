@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Adds namespace with given namespace path to the subsystem<br>
     /// <b>Transport input:</b>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Nvme;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Returns listof all attachedcontrollers of an NVMe target before 9.8, in ONTAP 9.8 and later it returns subsystem controllers
     /// <b>Transport input:</b>

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// Remove an association between subsystem and controller<br>
     /// <b>Transport input:</b>

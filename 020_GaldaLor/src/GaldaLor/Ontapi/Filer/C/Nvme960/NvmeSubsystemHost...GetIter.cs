@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Nvme;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
+    using System = global::System;
     /// <summary>
     /// List all hosts with whom the subsystem has an association
     /// <b>Transport input:</b>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("nvme-subsystem-os-type-list")]
 	public partial class NvmeSubsystemOsTypeList : NaApi<NvmeSubsystemOsTypeListResult>
 	{

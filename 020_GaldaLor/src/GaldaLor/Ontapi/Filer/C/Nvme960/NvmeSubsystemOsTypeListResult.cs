@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Nvme960
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nvme960.NvmeSubsystemOsTypeListResult")]
 	public partial class NvmeSubsystemOsTypeListResult : ApiResult
 	{

@@ -1,7 +1,7 @@
 #pragma warning disable 0108
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Options810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf810
 {
-    using System.Xml.Serialization;
-    using System.Linq;
+    using global::System.Xml.Serialization;
+    using global::System.Linq;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Qos;

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Xml;
 using DataONTAP.C;
-using DataONTAP.C.Utility;
-using DataONTAP.C.Utility.Interfaces;
 using DataONTAP.C.Types.Perf;
 using GaldaLor.Ontapi.Validate;
 

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -115,9 +116,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -149,10 +150,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -230,10 +232,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -322,10 +325,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -384,9 +388,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -438,9 +442,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -453,9 +457,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -494,9 +498,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -525,9 +529,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -630,9 +634,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -676,10 +680,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -783,10 +788,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -841,9 +847,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -869,9 +875,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -899,10 +905,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -1018,9 +1025,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -1033,9 +1040,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -1062,9 +1069,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -1077,9 +1084,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -1106,10 +1113,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -1288,10 +1296,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -1368,10 +1377,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -1426,10 +1436,11 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>
@@ -1514,9 +1525,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Perf821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -1529,9 +1540,9 @@ namespace GaldaLor.Ontapi.Filer.C.Perf821
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -1544,9 +1555,9 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs821
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -1559,9 +1570,9 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs821
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>
@@ -1574,9 +1585,9 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs821
 
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf821 {	// C.Perf.PerfArchiveConfigModify
+	using System = global::System;
 	/// <summary>
 	/// Result class for request class PerfArchiveConfigModify
 	/// </summary>

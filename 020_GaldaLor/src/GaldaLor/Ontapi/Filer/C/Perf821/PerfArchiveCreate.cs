@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf821 {	// C.Perf.PerfArchiveCreate
+	using System = global::System;
 	/// <summary>
 	/// ONTAPI request class "perf-archive-create"
 	/// </summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf830
 {
-    using System.Xml.Serialization; //required for API serializer
-    using System;
+    using global::System.Xml.Serialization; //required for API serializer
+    using global::System;
     using DataONTAP.C.Types.Perf; //for type references in the request/response objects
     
     

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf831 {
     using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Perf;

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf831
 {
+    using System = global::System;
     /// <summary>
     /// Request for the archive iterator; the root element name is the API call name, so renaming it
     /// changes which call the server runs.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf831
 {
+    using System = global::System;
     /// <summary>
     /// Responses share the "results" root, so a distinct namespace per result type keeps their
     /// serializers apart.

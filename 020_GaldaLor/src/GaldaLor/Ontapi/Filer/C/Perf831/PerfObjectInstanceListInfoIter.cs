@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf831
 {
+    using System = global::System;
     /// <summary>
     /// Paged listing of the instances of one performance object.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf831
 {
+    using System = global::System;
     /// <summary>
     /// Distinct namespace per result type; the root name "results" is shared.
     /// </summary>

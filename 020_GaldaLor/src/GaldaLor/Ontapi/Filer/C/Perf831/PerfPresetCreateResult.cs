@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf831
 {
+    using System = global::System;
     /// <summary>
     /// Empty result; success comes from ApiResult.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf831
 {
+    using System = global::System;
     /// <summary>
     /// Imports a preset from SourceUri; unlike create, Preset is optional here.
     /// </summary>

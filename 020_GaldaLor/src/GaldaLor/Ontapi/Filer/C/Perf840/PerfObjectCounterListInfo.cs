@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Lists all the counters for a setable perf object (For internal use only.)

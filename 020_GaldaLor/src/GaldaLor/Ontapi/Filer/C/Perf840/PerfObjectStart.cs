@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Starts a continuous collection of a counter data, which is then available via the "perf-object-get-instances"

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Stops the previously configured "always collection" and/or "sample-based collection" of data

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// This API fetches the list of preset and corresponding details

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Result of the "perf-preset-modify" ONTAPI (not officially released) command

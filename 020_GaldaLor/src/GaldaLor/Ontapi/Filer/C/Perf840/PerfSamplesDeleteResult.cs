@@ -1,8 +1,8 @@
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf840
 {
+	using System = global::System;
 	#region Request Class
 
 	#endregion

@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 using System.Linq.Expressions;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf840
 {
+	using System = global::System;
 	#region Request Class
 	[XmlRoot("perf-samples-get-iter")]
 	public class PerfSamplesGetIter : NaApi<PerfSamplesGetIterResult>

@@ -1,13 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf910 {
-    using System;
-    using System.Diagnostics;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
 
     using DataONTAP.C;
     using DataONTAP.C.Types;
-    using GaldaLor.Ontapi.Transport;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

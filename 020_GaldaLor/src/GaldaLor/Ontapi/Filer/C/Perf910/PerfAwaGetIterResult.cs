@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DataONTAP;
 using DataONTAP.C;
-using DataONTAP.C.Errors;
 using DataONTAP.C.Types.Perf;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf910 {

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that reads the single performance archive configuration; it takes no filter or
 	/// paging.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that changes archive settings; only values that were given are written, so the other
 	/// settings are left out of the message.
@@ -10,7 +11,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 	public class PerfArchiveConfigModify : NaApi<PerfArchiveConfigModifyResult>
 	{
 		[System.Xml.Serialization.XmlElement("asup-file-rotation")]
-		[Range(minimum: 1, maximum: 1440)]
+		[Range(1, 1440)]
 		public int? AsupFileRotation
 		{
 			get { return this.AsupFileRotationField; }
@@ -22,7 +23,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("asup-max-retention")]
-		[Range(minimum: 1, maximum: 365)]
+		[Range(1, 365)]
 		public int? AsupMaxRetention
 		{
 			get { return this.AsupMaxRetentionField; }
@@ -34,7 +35,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("datastore-file-rotation")]
-		[Range(minimum: 1, maximum: 120)]
+		[Range(1, 120)]
 		public int? DatastoreFileRotation
 		{
 			get { return this.DatastoreFileRotationField; }
@@ -46,7 +47,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("datastore-max-percent")]
-		[Range(minimum: 0, maximum: 100)]
+		[Range(0, 100)]
 		public int? DatastoreMaxPercent
 		{
 			get { return this.DatastoreMaxPercentField; }
@@ -58,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("datastore-max-retention")]
-		[Range(minimum: 1, maximum: 365)]
+		[Range(1, 365)]
 		public int? DatastoreMaxRetention
 		{
 			get { return this.DatastoreMaxRetentionField; }
@@ -81,7 +82,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("opm-file-rotation")]
-		[Range(minimum: 1, maximum: 120)]
+		[Range(1, 120)]
 		public int? OpmFileRotation
 		{
 			get { return this.OpmFileRotationField; }
@@ -93,7 +94,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("perfstat-duration")]
-		[Range(minimum: 0, maximum: 168)]
+		[Range(0, 168)]
 		public int? PerfstatDuration
 		{
 			get { return this.PerfstatDurationField; }
@@ -105,7 +106,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("perfstat-sampling-period")]
-		[Range(minimum: 0, maximum: 60)]
+		[Range(0, 60)]
 		public int? PerfstatSamplingPeriod
 		{
 			get { return this.PerfstatSamplingPeriodField; }

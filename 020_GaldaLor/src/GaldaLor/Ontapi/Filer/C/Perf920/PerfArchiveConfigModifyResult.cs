@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// The modify reply has no fields; success is judged by ApiResult alone.
 	/// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Lists archive datastore entries one page at a time, following the same Tag and NextTag
 	/// pattern as the other GetIter requests.
@@ -39,7 +40,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		}
 
 		[System.Xml.Serialization.XmlElement("max-records")]
-		[Range(minimum: 1, maximum: 4294967295L)]
+		[Range(1, 4294967295L)]
 		public long? MaxRecords
 		{
 			get { return this.MaxRecordsField; }
@@ -115,7 +116,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 
 		[System.Xml.Serialization.XmlElement("num-records")]
 		[Required]
-		[Range(minimum: 0, maximum: 4294967295L)]
+		[Range(0, 4294967295L)]
 		public long? NumRecords
 		{
 			get { return this.NumRecordsField; }

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Result of the single-aggregate read, which must include attributes.
 	/// </summary>

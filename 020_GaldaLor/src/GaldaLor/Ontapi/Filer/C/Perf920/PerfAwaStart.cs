@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Starts workload analysis on a node; only Node is required, and every other value is sent
 	/// only when set.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// The start reply has no fields.
 	/// </summary>

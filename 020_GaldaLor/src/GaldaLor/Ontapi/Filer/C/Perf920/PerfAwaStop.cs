@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Stops workload analysis on a node; only Node is required.
 	/// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Reads workload analysis data for one volume; FlashCache, Node and VolUuid are all required.
 	/// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Lists workload analysis volume entries page by page.
 	/// </summary>
@@ -20,7 +21,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 		/// Page size from 1 to 4294967295; null leaves the element out.
 		/// </summary>
 		[System.Xml.Serialization.XmlElement("max-records")]
-		[Range(minimum: 1, maximum: 4294967295L)]
+		[Range(1, 4294967295L)]
 		public long? MaxRecords
 		{
 			get { return this.MaxRecordsField; }
@@ -89,7 +90,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf920
 
 		[System.Xml.Serialization.XmlElement("num-records")]
 		[Required]
-		[Range(minimum: 0, maximum: 4294967295L)]
+		[Range(0, 4294967295L)]
 		public long? NumRecords
 		{
 			get { return this.NumRecordsField; }

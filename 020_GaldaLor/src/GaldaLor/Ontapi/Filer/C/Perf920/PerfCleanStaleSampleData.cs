@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Perf920
 {
+	using System = global::System;
 	/// <summary>
 	/// Request with no parameters; the root element alone names the call.
 	/// </summary>

@@ -3,10 +3,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using log4net;
-using GaldaLor.Ontapi.XmlSerializer;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Transport;
-using GaldaLor.Ontapi.Configuration;
 using GaldaLor.Ontapi.Filer.C.Perf920;
 #pragma warning disable 618
 #pragma warning disable 612

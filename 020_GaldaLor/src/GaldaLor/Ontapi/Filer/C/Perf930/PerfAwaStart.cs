@@ -2,7 +2,7 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Perf930
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Perf;
     using GaldaLor.Ontapi.Validate;
 

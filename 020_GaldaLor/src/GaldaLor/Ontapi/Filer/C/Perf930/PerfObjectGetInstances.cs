@@ -2,8 +2,8 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Perf930
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Perf;
     using GaldaLor.Ontapi.Validate;
 

@@ -3,6 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Perf930 {
+    using System = global::System;
     
     
     /// <summary>

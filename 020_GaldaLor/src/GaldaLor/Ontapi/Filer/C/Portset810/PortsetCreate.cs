@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Portset810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Qos;

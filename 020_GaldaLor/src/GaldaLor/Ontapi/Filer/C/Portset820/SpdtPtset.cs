@@ -1,7 +1,3 @@
-using DataONTAP.C.APIInfo;
-using DataONTAP.C.Utils;
-using DataONTAP.C.CIM;
-using DataONTAP.C.Types.CIFS;
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;

@@ -2,7 +2,8 @@
 
 namespace GaldaLor.Ontapi.Filer.C.Qos810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("qos-policy-modify-iter")]

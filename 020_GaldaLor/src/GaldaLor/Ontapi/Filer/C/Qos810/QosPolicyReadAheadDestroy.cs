@@ -1,12 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos810
 {
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
-  using System.Management.Automation;
+  using global::System.Management.Automation;
   using DataONTAP.C.Types.Qos;
-  using System.CodeDom.Compiler;
-  using System.Diagnostics.CodeAnalysis;
+  using global::System.CodeDom.Compiler;
+  using global::System.Diagnostics.CodeAnalysis;
 
   /// <summary>
   /// Request for destroying one read-ahead policy, serialized with "qos-policy-read-ahead-destroy"

@@ -1,13 +1,14 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos810
 {
-  using System;
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
-  using System.Management.Automation;
+  using global::System.Management.Automation;
   using DataONTAP.C.Types.Qos;
-  using System.CodeDom.Compiler;
-  using System.Diagnostics.CodeAnalysis;
+  using global::System.CodeDom.Compiler;
+  using global::System.Diagnostics.CodeAnalysis;
+  using System = global::System;
 
   /// <summary>
   /// Paged read over read-ahead policies; unlike bulk destroy and modify, Query is optional here.

@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos810
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
-  using System.Management.Automation;
+  using global::System.Management.Automation;
   using DataONTAP.C.Types.Qos;
-  using System.CodeDom.Compiler;
-  using System.Diagnostics.CodeAnalysis;
+  using global::System.CodeDom.Compiler;
+  using global::System.Diagnostics.CodeAnalysis;
 
   /// <summary>
   /// Result of the single get, holding the fetched policy.

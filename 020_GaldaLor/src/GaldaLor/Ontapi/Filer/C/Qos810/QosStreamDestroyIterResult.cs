@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos810
 {
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Qos;
-    using GaldaLor.Ontapi.Filer.C.Cm;
     using GaldaLor.Ontapi.Validate;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
+    using System = global::System;
     
     
     /// <summary>

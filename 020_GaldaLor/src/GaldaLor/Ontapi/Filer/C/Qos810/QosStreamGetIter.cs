@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos810
 {
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Qos;
-    using GaldaLor.Ontapi.Filer.C.Cm;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

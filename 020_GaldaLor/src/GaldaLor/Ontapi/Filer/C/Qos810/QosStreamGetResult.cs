@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos810
 {
     using DataONTAP.C.Types.Qos;
-    using GaldaLor.Ontapi.Filer.C.Cm;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

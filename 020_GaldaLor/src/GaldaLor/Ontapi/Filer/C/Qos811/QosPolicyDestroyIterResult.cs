@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Qos;
 namespace GaldaLor.Ontapi.Filer.C.Qos811 { 
     /// <summary>
     /// Outcome of one destroy batch: counts, optional per-policy lists and the tag for the next

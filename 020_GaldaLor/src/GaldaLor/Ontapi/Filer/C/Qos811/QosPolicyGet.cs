@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Qos;
 namespace GaldaLor.Ontapi.Filer.C.Qos811 { 
     /// <summary>
     /// Reads one QoS policy by UUID.

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Qos;
 namespace GaldaLor.Ontapi.Filer.C.Qos811 { 
     /// <summary>
     /// Lists QoS policies a page at a time, following NextTag until it is null.

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Filer.C.Types.Qos;
 namespace GaldaLor.Ontapi.Filer.C.Qos811 { 
     /// <summary>
     /// One page of policies plus the tag for the next.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos811
 {
-    using System.Linq;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
+    using global::System;
 
     /// <summary>
     /// Iterator API for modifying Quality of Service policy group objects.<br>

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos811
 {
-    using System.Linq;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
+    using global::System;
 
     /// <summary>
     /// Create a new read-ahead policy, whose name is specified by the mandatory read-ahead-policy-name element. Once a read-ahead-policy is created, it can be associated to one or more qos-policy-groups recognized by the filer. Upon creation, the read-ahead-policy is uniquely identified by its read-ahead-policy-name. A qos-policy-group can be created with a specific read-ahead-policy-name by using the qos-policy-group-create API. Any of the optional parameters prefixed with 'align', 'max', 'min', 'read', 'force', 'early', 'overshoot', 'jitter', 'disk', 'metadata', 'interarrival', and 'smallfile' may be used to override default read-ahead settings. Currently, the minimum supported value for the max-deadline parameter is 100000 (nanoseconds), and the maximum supported value for the min-deadline element is 5000000 (nanoseconds).<br>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Destroy an existing read-ahead policy. The read-ahead-policy-name element identifies the read-ahead policy to destroy.<br>

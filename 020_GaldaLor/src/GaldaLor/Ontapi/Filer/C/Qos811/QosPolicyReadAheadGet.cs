@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos811
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// The qos-policy-read-ahead-get API retrieves a given read-ahead policy.<br>

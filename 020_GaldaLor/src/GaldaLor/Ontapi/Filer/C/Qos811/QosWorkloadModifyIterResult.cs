@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos811
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Linq;
+    using global::System.Linq;
     
     
     /// <summary>

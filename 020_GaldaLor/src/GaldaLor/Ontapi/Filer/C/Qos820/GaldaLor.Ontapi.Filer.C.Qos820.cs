@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <commandName>qos-settings-read-ahead-get-iter</commandName>

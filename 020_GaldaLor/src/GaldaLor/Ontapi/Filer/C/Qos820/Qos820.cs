@@ -1,12 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820
 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.NaType;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Qos;
+    using System = global::System;
     
     /// <summary>
     /// Parameters for the read-ahead policy settings associated to a node.

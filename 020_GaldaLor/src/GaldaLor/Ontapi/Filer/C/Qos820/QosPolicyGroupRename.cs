@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
 

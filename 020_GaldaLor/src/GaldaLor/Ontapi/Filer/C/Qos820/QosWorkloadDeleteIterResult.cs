@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    using System = global::System;
     /// <summary>
     /// Reply to a bulk workload delete. Each results class sets its own XML namespace on the root
     /// so that replies sharing the element name "results" still map to distinct types.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    using System = global::System;
     /// <summary>
     /// Request for one workload by name, answered by QosWorkloadGetResult.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    using System = global::System;
     /// <summary>
     /// Paged query. Send the NextTag from the previous reply as Tag to fetch the next page.
     /// </summary>

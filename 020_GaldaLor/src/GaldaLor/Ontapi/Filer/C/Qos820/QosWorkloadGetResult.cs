@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    using System = global::System;
     /// <summary>
     /// The attributes array is marked required, so a reply without it fails validation.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    using System = global::System;
     /// <summary>
     /// Bulk modify. Query selects the workloads and Attributes gives the new values, and both are
     /// required.

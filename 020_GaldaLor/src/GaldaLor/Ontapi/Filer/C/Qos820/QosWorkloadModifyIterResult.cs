@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    using System = global::System;
     /// <summary>
     /// Counts and optional per-item lists for a bulk modify.
     /// </summary>

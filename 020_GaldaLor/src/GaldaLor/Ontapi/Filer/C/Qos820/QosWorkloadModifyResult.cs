@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820 {
+    using System = global::System;
     /// <summary>
     /// Carries no fields, so success is shown only by a reply without an error.
     /// </summary>

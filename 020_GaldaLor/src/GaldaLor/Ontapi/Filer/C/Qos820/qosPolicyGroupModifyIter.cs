@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820
 {
-    using System.Linq;
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
     using GaldaLor.Ontapi.Validate;
 
 

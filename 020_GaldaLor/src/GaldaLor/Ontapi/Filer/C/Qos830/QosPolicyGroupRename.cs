@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.XmlAgent;
 
     /// <summary>
     /// Renames one policy group. Both names are required, and the group is identified by

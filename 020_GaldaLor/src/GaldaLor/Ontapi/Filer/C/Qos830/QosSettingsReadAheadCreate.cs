@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.XmlAgent;
+    using System = global::System;
 
     /// <summary>
     /// Creates a named read-ahead setting. Only ReadAheadSettingName is required, and each tuning

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
 
     /// <summary>

@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.XmlAgent;
 
     /// <summary>
     /// Deletes one read-ahead setting by its required name.

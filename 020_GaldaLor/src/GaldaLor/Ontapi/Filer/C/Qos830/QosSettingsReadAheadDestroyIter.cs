@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.XmlAgent;
+    using System = global::System;
 
     /// <summary>
     /// Bulk delete of the settings that match Query. This call has the same paging and failure-list

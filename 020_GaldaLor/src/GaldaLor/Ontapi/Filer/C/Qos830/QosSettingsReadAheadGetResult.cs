@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830
 {
+    using System = global::System;
 
     #region qos-settings-read-ahead-get results class
 

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos830
 {
+    using System = global::System;
 
     #region qos-settings-read-ahead-modify-iter api class
 

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830
 {
+    using System = global::System;
 
     #region qos-test-smf-zapi-error results class
 

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos830 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Qos;
+    using System = global::System;
     
     
     /// <summary>

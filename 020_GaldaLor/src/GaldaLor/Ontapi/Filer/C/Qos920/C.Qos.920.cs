@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Apply the details of a qos settings read-ahead to disk.  The

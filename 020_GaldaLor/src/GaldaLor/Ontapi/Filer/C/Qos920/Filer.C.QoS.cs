@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos920 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml.Serialization;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
     using DataONTAP.C.Types.Qos;
-    using J = System.Management.Automation.ParameterAttribute;
+    using J = global::System.Management.Automation.ParameterAttribute;
 
     
     /// <summary>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos920
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
     /// <summary>
     /// Modify the configured parameters for a particular read-ahead setting. Parameters that are specified are
     /// updated. <br><b> Required access: advanced</b><p>

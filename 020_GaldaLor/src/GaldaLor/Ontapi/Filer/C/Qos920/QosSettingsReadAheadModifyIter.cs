@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos920
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
+    using System = global::System;
     /// <summary>
     /// Iteratively modify the configured parameters for a particular read-ahead setting.<br>
     /// <b> Required access: advanced</b><p>

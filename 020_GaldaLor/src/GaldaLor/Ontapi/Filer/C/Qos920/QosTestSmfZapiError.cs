@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos920
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
+    using System = global::System;
     /// <summary>
     /// Returns the error code returned by the specified SMF Zapi. This is used by SMF integration tests to test SMF
     /// Zapi error handling. One of the inclusion requirements is error-op-code.<br>

@@ -4,7 +4,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos920 {
     
-    using System.Xml;
+    using global::System.Xml;
     using DataONTAP.C.Types.Qos;
     
     /// <summary>
@@ -127,9 +127,9 @@ namespace GaldaLor.Ontapi.Filer.C.Qos920 {
 }
 namespace GaldaLor.Ontapi.Filer.C.Qos920 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Qos;
 
     /// <remarks/>

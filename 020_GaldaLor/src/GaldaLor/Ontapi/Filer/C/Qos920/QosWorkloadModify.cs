@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos920 {
-    using System.Xml;
+    using global::System.Xml;
     
     /// <summary>
     /// Modifies a QoS workload object, if the user has the rights required to use this API.
@@ -64,7 +64,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos920 {
 }
 namespace GaldaLor.Ontapi.Filer.C.Qos920 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <remarks/>

@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
 #pragma warning disable
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Qos;
 
     /// <summary>

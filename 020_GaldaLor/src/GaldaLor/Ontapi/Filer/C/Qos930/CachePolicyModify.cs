@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
 #pragma warning disable
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Changes one named cache policy; only is-default can be altered here.

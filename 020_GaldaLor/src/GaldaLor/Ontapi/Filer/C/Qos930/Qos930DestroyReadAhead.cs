@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
-	using System.Xml.Serialization;
-	using System.Management.Automation;
+	using global::System.Xml.Serialization;
+	using global::System.Management.Automation;
 	using Validate = GaldaLor.Ontapi.Validate;
 	using Data = DataONTAP.C.Types.Qos;
 	
@@ -31,7 +31,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 #pragma warning disable CS1591, CS0075, CS0108, CS0114, CS0108, CS0114, CS0109
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
     /// <summary>
     /// This result type has no fields. Success or failure is carried by the ApiResult base class.

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
-	using System;
-	using System.Xml.Serialization;
-	using System.Management.Automation;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using global::System.Management.Automation;
 	using Validate = GaldaLor.Ontapi.Validate;
 	using Data = DataONTAP.C.Types.Qos;
 	
@@ -87,7 +87,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 #pragma warning disable CS1591, CS0075, CS0108, CS0114, CS0108, CS0114, CS0109
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
     [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Qos930.QosSettingsReadAheadGetIterResult")]
     public class QosSettingsReadAheadGetIterResult : ApiResult

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 	using DataONTAP.C.Types.Qos;
 	using GaldaLor.Ontapi.Validate;
 

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	using DataONTAP.C.Types.Qos;
 	using GaldaLor.Ontapi.Validate;
 

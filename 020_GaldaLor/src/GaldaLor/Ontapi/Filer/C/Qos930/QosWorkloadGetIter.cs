@@ -2,13 +2,12 @@ using System;
 using System.Xml.Serialization;
 using System.Security.Policy;
 using System.Security.Permissions;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 using DataONTAP.C.Types.Qos;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("qos-workload-get-iter")]
     public partial class QosWorkloadGetIter : NaApi<GaldaLor.Ontapi.Filer.C.Qos930.QosWorkloadGetIterResult>

@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
 using System.Security.Policy;
 using System.Security.Permissions;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos930
 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("qos-workload-modify")]
     public partial class QosWorkloadModify : NaApi<GaldaLor.Ontapi.Filer.C.Qos930.QosWorkloadModifyResult>

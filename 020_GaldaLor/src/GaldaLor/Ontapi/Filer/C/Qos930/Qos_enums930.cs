@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Management.Automation;
-using GaldaLor.Ontapi.Filer.C.CInterfaces;
 using DataONTAP.C.Types.Qos;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos930

@@ -6,6 +6,7 @@ using DataONTAP.C.Types.Qos;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940 {
+    using System = global::System;
     /// <summary>
     /// Request for qos-adaptive-policy-group-delete-iter; the response is parsed into
     /// QosAdaptivePolicyGroupDeleteIterResult through the NaApi type argument.

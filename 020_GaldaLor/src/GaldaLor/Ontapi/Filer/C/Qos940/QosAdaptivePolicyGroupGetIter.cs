@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Qos;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940 {
+    using System = global::System;
     /// <summary>
     /// Request for qos-adaptive-policy-group-get-iter, which lists adaptive groups page by page.
     /// </summary>

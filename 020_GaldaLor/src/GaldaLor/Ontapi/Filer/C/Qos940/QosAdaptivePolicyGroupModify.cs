@@ -3,6 +3,7 @@ using DataONTAP.C.Types.Qos;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940 {
+    using System = global::System;
     /// <summary>
     /// Request for qos-adaptive-policy-group-modify; only the properties that are set are changed.
     /// </summary>

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.Qos;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940 {
+    using System = global::System;
     /// <summary>
     /// Request for qos-policy-group-create, which makes a non-adaptive group.
     /// </summary>

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Qos;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940 {
+    using System = global::System;
     /// <summary>
     /// Non-adaptive counterpart of the adaptive delete-iter; its query items are
     /// qos-policy-group-info.

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a bulk delete of policy groups; each group lands in either the success list or the
 	/// failure list, with counts alongside.

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for one policy group by name; the reply type is fixed by the generic argument.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("qos-policy-group-get")]
-	public class QosPolicyGroupGet : GaldaLor.Ontapi.Filer.C.Qos940.NaApi<QosPolicyGroupGetResult>
+	public class QosPolicyGroupGet : GaldaLor.Ontapi.NaApi<QosPolicyGroupGetResult>
 	{
 		private DataONTAP.C.Types.Qos.QosPolicyGroupInfo DesiredAttributesField;
 

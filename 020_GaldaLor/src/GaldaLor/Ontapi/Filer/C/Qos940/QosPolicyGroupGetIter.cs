@@ -2,11 +2,12 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged listing request; send Tag from the previous reply's NextTag to fetch the next page.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("qos-policy-group-get-iter")]
-	public class QosPolicyGroupGetIter : GaldaLor.Ontapi.Filer.C.Qos940.NaApi<QosPolicyGroupGetIterResult>
+	public class QosPolicyGroupGetIter : GaldaLor.Ontapi.NaApi<QosPolicyGroupGetIterResult>
 	{
 		private DataONTAP.C.Types.Qos.QosPolicyGroupInfo[] DesiredAttributesField;
 

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a single get; each result type has its own XML namespace so roots named "results"
 	/// do not clash.

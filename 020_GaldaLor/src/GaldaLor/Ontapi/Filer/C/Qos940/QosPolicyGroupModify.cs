@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Changes one named group's throughput limits.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("qos-policy-group-modify")]
-	public class QosPolicyGroupModify : GaldaLor.Ontapi.Filer.C.Qos940.NaApi<QosPolicyGroupModifyResult>
+	public class QosPolicyGroupModify : GaldaLor.Ontapi.NaApi<QosPolicyGroupModifyResult>
 	{
 		/// <summary>
 		/// Limits are strings so the value can carry its own unit; null leaves the element out.

@@ -2,11 +2,12 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Bulk change: every group matching Query gets the values in Attributes, one page per call.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("qos-policy-group-modify-iter")]
-	public class QosPolicyGroupModifyIter : GaldaLor.Ontapi.Filer.C.Qos940.NaApi<QosPolicyGroupModifyIterResult>
+	public class QosPolicyGroupModifyIter : GaldaLor.Ontapi.NaApi<QosPolicyGroupModifyIterResult>
 	{
 		/// <summary>
 		/// Required values to apply to each matched group.

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a bulk modify: counts plus optional per-group lists, and a tag if more pages
 	/// remain.

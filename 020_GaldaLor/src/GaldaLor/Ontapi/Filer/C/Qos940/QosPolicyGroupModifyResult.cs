@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty reply: success carries no fields beyond those of ApiResult.
 	/// </summary>

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Renames a policy group; both names are required.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("qos-policy-group-rename")]
-	public class QosPolicyGroupRename : GaldaLor.Ontapi.Filer.C.Qos940.NaApi<QosPolicyGroupRenameResult>
+	public class QosPolicyGroupRename : GaldaLor.Ontapi.NaApi<QosPolicyGroupRenameResult>
 	{
 		private string NewNameField;
 

@@ -2,11 +2,12 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos940
 {
+	using System = global::System;
 	/// <summary>
 	/// Creates a named read-ahead setting; every tuning value is optional and only sent when set.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("qos-settings-read-ahead-create")]
-	public class QosSettingsReadAheadCreate : GaldaLor.Ontapi.Filer.C.Qos940.NaApi<QosSettingsReadAheadCreateResult>
+	public class QosSettingsReadAheadCreate : GaldaLor.Ontapi.NaApi<QosSettingsReadAheadCreateResult>
 	{
 		/// <summary>
 		/// Each nullable field has a matching Specified flag; XmlSerializer writes the element only

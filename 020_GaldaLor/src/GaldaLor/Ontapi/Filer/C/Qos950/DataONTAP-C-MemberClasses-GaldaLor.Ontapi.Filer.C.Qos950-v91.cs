@@ -1,6 +1,7 @@
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Qos950 {
+		using System = global::System;
 		[System.Xml.Serialization.XmlRootAttribute("qos-adaptive-policy-group-create")]
     public class QosAdaptivePolicyGroupCreate : NaApi<QosAdaptivePolicyGroupCreateResult> {
         /// <summary>

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.XmlUtils;
 using GaldaLor.Ontapi.Filer.C.Qos950;
 
 

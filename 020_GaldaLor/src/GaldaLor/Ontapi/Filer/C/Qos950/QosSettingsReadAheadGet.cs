@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using DataONTAP.C.Types.Qos;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.XmlUtils;
 using GaldaLor.Ontapi.Filer.C.Qos950;
 
 

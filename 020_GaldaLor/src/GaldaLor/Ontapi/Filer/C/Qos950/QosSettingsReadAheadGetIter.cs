@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DataONTAP.C.Types.Qos;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.XmlUtils;
 using GaldaLor.Ontapi.Filer.C.Qos950;
 
 

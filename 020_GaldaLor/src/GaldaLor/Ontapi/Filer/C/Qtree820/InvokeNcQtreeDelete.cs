@@ -2,12 +2,10 @@ using System.Management.Automation;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Types.Nas;
-using Oncommand.DfmApi.Common.Client;
-using Oncommand.DfmApi.Model.Client;
 using DataONTAP;
 namespace GaldaLor.Ontapi.Filer.C.Qtree820
 {
+	using System = global::System;
 	/// <summary>
 	/// The "qtree-delete" request. Only Qtree is required, and Force is sent only when non-null.
 	/// </summary>

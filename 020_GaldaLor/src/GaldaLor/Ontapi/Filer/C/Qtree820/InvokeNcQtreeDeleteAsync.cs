@@ -3,12 +3,10 @@ using System.Management.Automation;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Types.Nas;
-using Oncommand.DfmApi.Common.Client;
-using Oncommand.DfmApi.Model.Client;
 using DataONTAP;
 namespace GaldaLor.Ontapi.Filer.C.Qtree820
 {
+	using System = global::System;
 	/// <summary>
 	/// The asynchronous form of qtree-delete. It takes the same inputs and returns a job reference.
 	/// </summary>

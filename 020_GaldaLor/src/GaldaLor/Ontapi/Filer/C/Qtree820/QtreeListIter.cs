@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Qtree820
 {
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
 

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C.Qtree821;
 using DataONTAP.C.Types.Qtree;
 
 namespace GaldaLor.Ontapi.Filer.C.Qtree821 {
+  using System = global::System;
   /// <summary>
   /// Request for the qtree-list-iter call, answered by QtreeListIterResult. Each property maps to
   /// one child element of the request root.

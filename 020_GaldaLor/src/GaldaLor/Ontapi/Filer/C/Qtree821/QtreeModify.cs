@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C.Qtree821;
 using DataONTAP.C.Types.Qtree;
 
 namespace GaldaLor.Ontapi.Filer.C.Qtree821 {
+  using System = global::System;
   /// <summary>
   /// Request for qtree-modify. Volume and Qtree identify the target and are Required. The other
   /// string elements are optional.

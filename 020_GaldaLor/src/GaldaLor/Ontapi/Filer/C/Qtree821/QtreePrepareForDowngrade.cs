@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C.Qtree821;
 using DataONTAP.C.Types.Qtree;
 
 namespace GaldaLor.Ontapi.Filer.C.Qtree821 {
+  using System = global::System;
   /// <summary>
   /// Request for qtree-prepare-for-downgrade. It has no elements, so it serializes to an empty
   /// root.

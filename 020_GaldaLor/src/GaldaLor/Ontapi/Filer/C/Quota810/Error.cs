@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Quota810
 {
-  using System;
-  using System.ComponentModel;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.ComponentModel;
+  using global::System.Xml.Serialization;
   
   ///<summary>
   ///<b>Attributes</b><br>

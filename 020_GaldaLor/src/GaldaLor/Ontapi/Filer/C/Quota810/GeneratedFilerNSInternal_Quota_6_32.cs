@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Quota810 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate; // autogen-include
 
     // ------------------- class quota -------------------

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Quota810 {
+    using System = global::System;
 
     /// <summary>
     /// Reply to quota-report-iter-next. Records is required; Quotas may be null when the reply

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Quota820
 {
+    using System = global::System;
     /// <summary>
     /// quota-add-entry request
     /// </summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Quota840
 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>To start deleting quota policies, perform the following:<ol><li>If there are quota policies to be deleted, the API returns a tag and the number of policies that are actually deleted in the backend in one shot.</li><li>If there are no quota policies, the API returns an empty tag with zero number of quota policies deleted in the backend.</li></ol>To continue deleting quota policies, perform the following:<ol><li>If there are quota policies to be deleted, the API returns the next tag and the number of policies that are actually deleted in the backend. The caller can use this next tag to make further iterations of the API until all the requested policies are deleted.</li><li>If there are no quota policies to be deleted, the API returns an empty tag with zero number of quota policies deleted in the backend. This indicates that all the quota policies are deleted in the previous iteration and there are no further tags for more iteration.</li></ol>The maximum number of quota policy entries successfully deleted is returned only in the last iteration.<p>Attributes marked as key are supported to be used as a query parameter.</p></summary>

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Secd940
 {
-    using System.Linq;
-    using System;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Secd;
     using GaldaLor.Ontapi.Validate;
     /// <summary>

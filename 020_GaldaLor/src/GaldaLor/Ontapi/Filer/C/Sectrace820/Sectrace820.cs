@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Sectrace;
 using System.Management.Automation;
 
 namespace GaldaLor.Ontapi.Filer.C.Sectrace820 {
+    using System = global::System;
     /// <summary>
     /// Request for one page of security trace results. The query array filters the matches,
     /// desired-attributes limits the fields returned, and the tag continues a walk started by an

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Sectrace820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Gets a list of security trace filters.

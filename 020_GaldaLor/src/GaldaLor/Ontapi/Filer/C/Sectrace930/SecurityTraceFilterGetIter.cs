@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Sectrace930 {
     using DataONTAP.C.Types.Sectrace;
-    using System.Xml.Serialization;
-    using System;
-    using System.Collections.Generic;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Sectrace930 {
     using DataONTAP.C.Types.Sectrace;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

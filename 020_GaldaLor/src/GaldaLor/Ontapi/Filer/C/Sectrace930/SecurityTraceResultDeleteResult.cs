@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Sectrace930 {
     using DataONTAP.C.Types.Sectrace;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

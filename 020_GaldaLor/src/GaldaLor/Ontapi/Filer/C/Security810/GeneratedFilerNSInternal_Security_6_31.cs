@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Security810 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate; // autogen-include
 
     // ------------------- class securityLoginAccountInfo -------------------

@@ -3,6 +3,7 @@ using System.Management.Automation;
 
 namespace GaldaLor.Ontapi.Filer.C.Security810
 {
+using System = global::System;
 /// <summary>
 /// Ontapi output-only non-iterable class representing information about what can be used to access ONTAPI, either the API or
 /// command directory interface.   The information returned defines how ONTAPI should be accessed: what role account is used to

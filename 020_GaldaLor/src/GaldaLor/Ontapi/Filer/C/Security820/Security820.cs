@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Security820
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// One bulk delete request: it removes every login that matches Query and reports per-record

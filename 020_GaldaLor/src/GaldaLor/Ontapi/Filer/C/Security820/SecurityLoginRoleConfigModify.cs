@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Security820 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Security820 {
     using DataONTAP.C.Types.Security;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Creates one role entry for a command directory name under the given vserver. RoleName,

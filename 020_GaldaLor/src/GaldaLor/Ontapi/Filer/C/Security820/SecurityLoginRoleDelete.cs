@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Security820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Deletes the single entry identified by vserver, role name and command directory name. All

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Security820 {
     using DataONTAP.C.Types.Security;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Deletes every role entry that matches Query. Query is required, so a call with no filter

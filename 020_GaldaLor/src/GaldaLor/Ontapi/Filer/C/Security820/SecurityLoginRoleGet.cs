@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Security820 {
     using DataONTAP.C.Types.Security;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Reads one role entry, identified by vserver, role name and command directory name.

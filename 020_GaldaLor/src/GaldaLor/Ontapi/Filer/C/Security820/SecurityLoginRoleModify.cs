@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Security820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
 
     /// <summary>
     /// Changes AccessLevel or RoleQuery on one existing entry identified by vserver, role name and

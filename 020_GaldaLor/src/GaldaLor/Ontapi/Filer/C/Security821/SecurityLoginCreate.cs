@@ -2,7 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Security821
 {
     using GaldaLor;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <include file="Security/xDoc/821/security-login-create.xml" path="galdalor/*" />
     [System.Xml.Serialization.XmlRootAttribute("security-login-create")]

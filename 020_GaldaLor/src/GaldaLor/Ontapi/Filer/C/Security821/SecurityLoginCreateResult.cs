@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Security821
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result type: this call returns nothing beyond the common result fields.
 	/// </summary>

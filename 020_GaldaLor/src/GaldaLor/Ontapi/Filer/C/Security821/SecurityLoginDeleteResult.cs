@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Security821
 {
+	using System = global::System;
 	/// <summary>
 	/// No payload; success or failure comes only through the common result fields.
 	/// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Security821
 {
+	using System = global::System;
 	/// <summary>
 	/// Outcome of one bulk modify page.
 	/// </summary>

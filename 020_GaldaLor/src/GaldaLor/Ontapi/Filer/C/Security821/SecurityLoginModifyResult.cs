@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Security821
 {
+	using System = global::System;
 	/// <summary>
 	/// No payload beyond the common result fields.
 	/// </summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Security821
 {
+	using System = global::System;
 	/// <summary>
 	/// Single role config returned by SecurityLoginRoleConfigGet.
 	/// </summary>

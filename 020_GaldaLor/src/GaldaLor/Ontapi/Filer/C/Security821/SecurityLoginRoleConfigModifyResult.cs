@@ -2,8 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.Security821
 {
     #pragma warning disable 1591
 
-    using System.Xml.Serialization;
-    using System.ComponentModel;
+    using global::System.Xml.Serialization;
+    using global::System.ComponentModel;
 
 
     /// <summary>

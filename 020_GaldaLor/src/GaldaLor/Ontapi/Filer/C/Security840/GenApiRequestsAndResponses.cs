@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Security840 {
-    using System;
-    using System.Management.Automation;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Security;
+    using System = global::System;
 
     /// <summary>
     ///   <para>

@@ -6,6 +6,7 @@ using System.ComponentModel.Design;
 
 
 namespace GaldaLor.Ontapi.Filer.C.Security840 {
+    using System = global::System;
     /// <summary>
     /// Reads the security settings for one named interface. Interface is the only required input.
     /// </summary>

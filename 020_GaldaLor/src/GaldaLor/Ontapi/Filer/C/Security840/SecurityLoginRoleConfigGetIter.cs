@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Security840 {
-    using GaldaLor.Ontapi.Core.Base;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
 	/// <summary>
 	/// <para>Get the role config information of a vserver.</para>

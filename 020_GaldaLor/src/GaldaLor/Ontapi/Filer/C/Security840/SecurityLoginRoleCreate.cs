@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Core;
-using GaldaLor.Ontapi.Core.Base;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Security840

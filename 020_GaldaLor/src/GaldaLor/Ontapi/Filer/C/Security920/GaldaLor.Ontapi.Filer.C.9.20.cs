@@ -1,5 +1,4 @@
 using DataONTAP.C.Types.Security;
-using GaldaLor.Ontapi.Filer.C.Types;
 using GaldaLor.Ontapi.Validate;
 using System;
 using System.Xml.Serialization;

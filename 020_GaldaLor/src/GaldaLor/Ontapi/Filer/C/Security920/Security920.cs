@@ -3,6 +3,7 @@ using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Security920
 {
+	using System = global::System;
 	/// <summary>
 	/// This request reads a single login entry, which is identified by the application, the
 	/// authentication method, the user name and the vserver. All four are Required.

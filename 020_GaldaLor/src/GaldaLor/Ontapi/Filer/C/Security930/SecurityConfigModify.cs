@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Security930 {
     using DataONTAP.C.Types.Security;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

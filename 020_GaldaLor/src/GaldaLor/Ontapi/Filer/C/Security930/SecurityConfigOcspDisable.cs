@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Security930 {
     using DataONTAP.C.Types.Security;
-    using System.Xml.Serialization;
-    using System;
-    using System.Collections.Generic;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Security930 {
     using DataONTAP.C.Types.Security;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

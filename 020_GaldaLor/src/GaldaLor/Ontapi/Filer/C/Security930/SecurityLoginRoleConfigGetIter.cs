@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
 using System.Linq;
-using GaldaLor.Ontapi.Transport;
 using DataONTAP.C.Types.Security;
 using System;
 using DataONTAP.C.Types.Security;
@@ -9,6 +8,7 @@ using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+    using System = global::System;
     /// <summary>
     /// Paged read of role configs. The base type ties this request to its result record, so each
     /// call yields a SecurityLoginRoleConfigGetIterResult.

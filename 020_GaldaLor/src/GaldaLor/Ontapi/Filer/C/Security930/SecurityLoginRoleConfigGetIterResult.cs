@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+    using System = global::System;
 
     /// <summary>
     /// Result of one page. Each result class uses its own namespace string so the shared "results"

@@ -1,12 +1,12 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Transport;
 using DataONTAP.C.Types.Security;
 using DataONTAP.C.Types.Security;
 using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+using System = global::System;
 /// <summary>
 /// Reply record for reading one role's config. The root is the generic "results" element; the
 /// namespace string is what tells this result type apart from the other "results" records.

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Transport;
 using DataONTAP.C.Types.Security;
 using System;
 using DataONTAP.C.Types.Security;
@@ -8,6 +7,7 @@ using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+    using System = global::System;
     /// <summary>
     /// Bulk modify: the Query selects the roles, and Attributes holds the new values applied to
     /// each match.

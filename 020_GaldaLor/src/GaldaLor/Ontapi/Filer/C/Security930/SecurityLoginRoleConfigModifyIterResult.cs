@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+    using System = global::System;
     /// <summary>
     /// Outcome of one bulk-modify call.
     /// </summary>

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+    using System = global::System;
     /// <summary>
     /// Empty reply. Success or failure is carried by the ApiResult base.
     /// </summary>

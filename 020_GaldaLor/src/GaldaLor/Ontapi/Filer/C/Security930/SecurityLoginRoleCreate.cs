@@ -1,13 +1,13 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
 using System.Linq;
-using GaldaLor.Ontapi.Transport;
 using DataONTAP.C.Types.Security;
 using DataONTAP.C.Types.Security;
 using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+using System = global::System;
 /// <summary>
 /// Creates a role entry that grants access to a single command or command directory.
 /// </summary>

@@ -1,12 +1,12 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Transport;
 using DataONTAP.C.Types.Security;
 using DataONTAP.C.Types.Security;
 using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+using System = global::System;
 /// <summary>
 /// Deletes a single role entry. All three keys are required to identify it.
 /// </summary>

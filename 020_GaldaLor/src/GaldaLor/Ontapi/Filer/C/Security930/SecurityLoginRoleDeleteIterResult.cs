@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Security;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.Security930
 {
+    using System = global::System;
 
 
     /// <summary>

@@ -1,11 +1,12 @@
 #pragma warning disable 108, 109
 namespace GaldaLor.Ontapi.Filer.C.Security930 {
-    using System;
-    using System.Xml;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Security;
     using global::GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     #region Class SecurityLoginRoleGetIter
     /// <summary>

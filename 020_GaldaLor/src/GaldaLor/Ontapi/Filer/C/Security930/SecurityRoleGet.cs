@@ -1,8 +1,8 @@
 #pragma warning disable 108, 109
 namespace GaldaLor.Ontapi.Filer.C.Security930 {
-    using System.Xml;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Security;
     using global::GaldaLor.Ontapi.Validate;
     

@@ -1,7 +1,7 @@
 #pragma warning disable 108, 109
 namespace GaldaLor.Ontapi.Filer.C.Security930 {
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Security;
     using global::GaldaLor.Ontapi.Validate;
     

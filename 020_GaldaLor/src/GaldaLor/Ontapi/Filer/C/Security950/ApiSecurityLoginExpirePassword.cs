@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Security950
 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Util.XML;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Security950
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Security;
-    using GaldaLor.Ontapi.Util.XML;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Security950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Security;
-    using GaldaLor.Ontapi.Util.XML;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

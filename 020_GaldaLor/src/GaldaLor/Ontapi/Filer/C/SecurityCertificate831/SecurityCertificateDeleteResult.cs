@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate831
 {
+    using System = global::System;
 	/// <summary>
 	/// Result of SecurityCertificateDelete API
 	///

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.SecurityCertificate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate831
 {
+    using System = global::System;
 	/// <summary>
 	/// Input arguments of SecurityCertificateGetIter API
 	/// <para>

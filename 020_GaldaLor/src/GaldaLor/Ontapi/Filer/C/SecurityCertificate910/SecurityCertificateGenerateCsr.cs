@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate910
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.SecurityCertificate;
     using GaldaLor.Ontapi.Validate;
     

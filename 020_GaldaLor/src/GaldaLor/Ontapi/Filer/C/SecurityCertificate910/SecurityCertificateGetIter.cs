@@ -1,10 +1,11 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate910
 {
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.SecurityCertificate;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// API to retrieve the attributes of all certificates.<br>

@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate910
 {
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Validate;
-  using GaldaLor.Ontapi.Utilities;
   using DataONTAP.C.Types.SecurityCertificate;
+  using System = global::System;
   
   
   /// <remarks/>

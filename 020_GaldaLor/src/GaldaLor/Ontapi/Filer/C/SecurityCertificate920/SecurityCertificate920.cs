@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate920
 {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     ///Given the serial number of the CA certificate and the serial number of issued certificate, it gets the certificate issued by CA certificate.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate940 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	
 	///Retrieves information about installed digital certificates.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate940 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using DataONTAP.C.Types.SecurityCertificate;

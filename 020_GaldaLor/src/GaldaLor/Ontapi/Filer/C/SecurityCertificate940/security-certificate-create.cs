@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate940 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using DataONTAP.C.Types.SecurityCertificate;

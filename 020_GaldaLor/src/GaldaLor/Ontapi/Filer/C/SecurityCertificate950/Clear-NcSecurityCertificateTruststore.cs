@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate950 {
-	using System.Xml.Serialization;
-	using DataONTAP.C.Exceptions;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	

@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate950 {
-	using System.Xml.Serialization;
-	using System.Xml;
-	using DataONTAP.C.Exceptions;
+	using global::System.Xml.Serialization;
+	using global::System.Xml;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	

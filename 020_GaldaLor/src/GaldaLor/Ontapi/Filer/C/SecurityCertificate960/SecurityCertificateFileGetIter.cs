@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using Validate = GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.SecurityCertificate;
 

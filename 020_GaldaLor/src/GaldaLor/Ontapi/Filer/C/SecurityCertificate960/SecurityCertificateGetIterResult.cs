@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960 {
+using System = global::System;
 /// <summary>
 /// Response to a certificate iterator request, with the XML root "results" kept apart by a
 /// namespace that is unique to this result type.

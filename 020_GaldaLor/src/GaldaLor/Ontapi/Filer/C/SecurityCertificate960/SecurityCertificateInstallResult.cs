@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960 {
+using System = global::System;
 /// <summary>
 /// Result of an install, carrying the CA and serial strings as the device returns them.
 /// </summary>

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960 {
+using System = global::System;
 /// <summary>
 /// Revokes a certificate that is identified by its serial and by its issuing CA with that CA's
 /// serial.

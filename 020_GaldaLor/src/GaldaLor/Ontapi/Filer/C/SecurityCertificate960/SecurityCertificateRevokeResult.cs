@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960 {
+using System = global::System;
 /// <summary>
 /// Empty result that confirms the revoke.
 /// </summary>

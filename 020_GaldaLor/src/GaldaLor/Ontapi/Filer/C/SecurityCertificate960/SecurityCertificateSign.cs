@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityCertificate960 {
+using System = global::System;
 /// <summary>
 /// Signs a CSR with a CA that is identified by name and serial number. Only CaSerialNumber,
 /// CertificateAuthority and Csr are required.

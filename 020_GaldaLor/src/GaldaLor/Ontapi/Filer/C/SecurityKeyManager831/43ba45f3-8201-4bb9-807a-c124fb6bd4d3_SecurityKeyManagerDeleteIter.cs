@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager831 {
-    using System;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// An API for querying and removing key managers. The

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager831 {
+    using System = global::System;
 
     /// <summary>
     /// An API for restoring keys stored on key-servers. This API

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager831 {
+    using System = global::System;
 
     /// <summary>
     /// (Intended to be used internally by system-setup only) An API for

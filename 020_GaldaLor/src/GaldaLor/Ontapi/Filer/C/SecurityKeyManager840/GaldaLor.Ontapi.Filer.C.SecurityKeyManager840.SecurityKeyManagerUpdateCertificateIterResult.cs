@@ -1,14 +1,15 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
 {
-    using System;
-    using System.Xml;
+    using global::System;
+    using global::System.Xml;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.C.Types;
+    using System = global::System;
     
     
     /// <summary>

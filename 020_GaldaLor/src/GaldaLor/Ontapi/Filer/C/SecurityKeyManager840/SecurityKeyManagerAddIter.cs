@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request for the security-key-manager-add-iter call; the root element name is what the server

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request for security-key-manager-create-key; both fields are optional and are left out of

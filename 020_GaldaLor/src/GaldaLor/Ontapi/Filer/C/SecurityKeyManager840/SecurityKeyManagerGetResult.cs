@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Reply to the get call; Attributes is required, so a reply without it fails validation.

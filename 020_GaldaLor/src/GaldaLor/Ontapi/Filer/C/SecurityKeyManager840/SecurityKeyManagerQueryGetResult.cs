@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Reply to query-get; a missing attributes element fails the Required check.

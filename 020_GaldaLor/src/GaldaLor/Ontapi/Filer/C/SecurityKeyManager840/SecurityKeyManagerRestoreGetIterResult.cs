@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager840
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Reply to restore-get-iter, with its own namespace on "results".

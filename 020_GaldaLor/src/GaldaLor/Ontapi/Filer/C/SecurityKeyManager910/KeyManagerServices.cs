@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager910
 {
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Validate;
-  using GaldaLor.Ontapi.Utilities;
   using DataONTAP.C.Types.SecurityKeyManager;
+  using System = global::System;
   
   
   /// <summary>

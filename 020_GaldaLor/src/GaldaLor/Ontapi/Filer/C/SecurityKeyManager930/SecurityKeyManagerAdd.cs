@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager930 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
   ///<summary>
   ///Add new key manager server for security-key-manager. UCS node uses Thales's Key Management Server.<br>

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager930 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
   ///<summary>
   ///Removes a key management server setup for security-key-manager.<br>

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager930 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
   ///<summary>
   ///Disables KMIP service on all nodes in the cluster.

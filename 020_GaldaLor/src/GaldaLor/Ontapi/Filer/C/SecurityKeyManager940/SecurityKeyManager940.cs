@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager940 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 	
 	
 	///Add this external key management server <br><br>This Zephyr Application Programming Interface (ZAPI) is used by the secd process when an external key management server is added. Apart from external encryption servers; this API will also be used by secd when KMIP service is enabled on a node.  This ZAPI adds external encryption servers to the key management servers database.<br><br>This ZAPI must be issued for each server that should be added to the secd

@@ -1,9 +1,9 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.CQ;
 using System;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager940
 {
+    using System = global::System;
     /// <summary>
     /// Modifies the key manager configuration.
     /// </summary>

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.CQ;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager940
 {

@@ -1,10 +1,10 @@
 using System.Xml.Serialization;
 using System;
-using GaldaLor.Ontapi.Filer.C.CQ;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager940
 {
+    using System = global::System;
     /// <summary>
     /// Results for the <see cref="SecurityKeyManagerQueryGetIter" /> GaldaLor.Ontapi.Filer.C.API.
     /// </summary>

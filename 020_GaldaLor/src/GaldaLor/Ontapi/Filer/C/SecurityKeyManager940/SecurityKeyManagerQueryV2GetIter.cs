@@ -1,10 +1,10 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.C.CQ;
 using System;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager940
 {
+    using System = global::System;
     /// <summary>
     /// Return all the Storage Encryption key managers on the local
     /// cluster.

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager950 {
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
+    using System = global::System;
     
     
     /// <summary>

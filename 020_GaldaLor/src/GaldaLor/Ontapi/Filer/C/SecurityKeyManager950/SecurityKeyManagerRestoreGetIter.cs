@@ -1,7 +1,8 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager950 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Request for the security-key-manager-restore-get-iter call; the reply deserializes into

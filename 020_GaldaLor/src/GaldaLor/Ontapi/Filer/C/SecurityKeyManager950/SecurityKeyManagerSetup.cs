@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager950 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Setup request; every field is optional, and each nullable value type has a Specified flag so

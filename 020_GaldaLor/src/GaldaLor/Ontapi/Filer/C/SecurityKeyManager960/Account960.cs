@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960 {
+    using System = global::System;
     /// <summary>
 	///Retrieves information about the corresponding instances of the key manager
     ///queries performed using the "key-query-start" command..

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960 {
+    using System = global::System;
     /// <summary>
 	///Adds the key manager to the cluster and stores it in the kmip-config
     ///configuration.

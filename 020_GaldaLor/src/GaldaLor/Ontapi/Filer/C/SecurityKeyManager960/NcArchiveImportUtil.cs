@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960 {
+    using System = global::System;
     /// <summary>
 	///Retrieves information about the ope-rations performed using the "external-restore-start" command.
 		///<p>

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Transport;
+    using System = global::System;
 
     /// <summary>
     /// No results are returned by this API.

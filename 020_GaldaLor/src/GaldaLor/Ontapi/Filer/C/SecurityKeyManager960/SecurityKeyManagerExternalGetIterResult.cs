@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Transport;
+    using System = global::System;
 
     /// <summary>
     /// The results returned by this API.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
+	using System = global::System;
 	/// <summary>
 	/// Every result root is named "results", so each result type carries its own namespace to keep
 	/// its XmlRoot distinct from the others in the serializer.

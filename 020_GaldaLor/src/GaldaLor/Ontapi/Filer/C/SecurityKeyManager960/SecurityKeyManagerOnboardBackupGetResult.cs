@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
+	using System = global::System;
 	/// <summary>
 	/// KeyBackup is the backup of the cluster passphrase, which is sent without encryption. It is
 	/// marked Required in the response.

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
+	using System = global::System;
 	/// <summary>
 	/// Carries no fields of its own. The per-type namespace keeps this "results" root distinct from
 	/// the other result types.

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
+	using System = global::System;
 	/// <summary>
 	/// Returns one page of query records. NumRecords counts only this page, and it ranges from 0 to
 	/// the unsigned 32-bit maximum.

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
+	using System = global::System;
 	/// <summary>
 	/// Returns one page of V2 query records. NumRecords counts only this page.
 	/// </summary>

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
+	using System = global::System;
 	/// <summary>
 	/// Returns one page of restore records. NumRecords counts only this page, and NextTag is
 	/// present only when more records remain.

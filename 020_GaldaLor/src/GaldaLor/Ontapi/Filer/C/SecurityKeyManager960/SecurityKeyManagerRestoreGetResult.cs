@@ -3,6 +3,7 @@ using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace GaldaLor.Ontapi.Filer.C.SecurityKeyManager960
 {
+	using System = global::System;
 	/// <summary>
 	/// Attributes is marked Required and holds key-manager-restore-info items for the restored
 	/// keys.

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840
 {
-    using System;
-    using System.CodeDom.Compiler;
-    using System.ComponentModel;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.ComponentModel;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     ///This API call creates a new location key entry. The only key is the

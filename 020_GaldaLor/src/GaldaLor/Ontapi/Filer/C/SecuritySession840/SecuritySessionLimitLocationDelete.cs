@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840
 {
-    using System.CodeDom.Compiler;
-    using System.ComponentModel;
-    using System.Xml.Serialization;
+    using global::System.CodeDom.Compiler;
+    using global::System.ComponentModel;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     
     ///<summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
     using DataONTAP.C.Types.SecuritySession;
+    using System = global::System;
     /// <summary>
     /// Request body for the location-scoped limit modify call; the XML root name is the API verb
     /// sent on the wire. Interface and Location pick the limit to change, and only MaxActiveLimit

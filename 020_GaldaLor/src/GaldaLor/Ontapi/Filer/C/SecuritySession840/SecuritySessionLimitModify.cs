@@ -7,6 +7,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
     using DataONTAP.C.Types.SecuritySession;
+    using System = global::System;
     /// <summary>
     /// Modify for a category-scoped limit. Category and Interface both must be set, since together
     /// they name the limit row.

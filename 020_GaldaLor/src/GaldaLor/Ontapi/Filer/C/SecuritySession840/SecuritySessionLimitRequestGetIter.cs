@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
     using DataONTAP.C.Types.SecuritySession;
+    using System = global::System;
     /// <summary>
     /// Paged listing of request limits. Pass the NextTag from the previous result as Tag to
     /// continue; leave Tag null for the first page.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
     using DataONTAP.C.Types.SecuritySession;
+    using System = global::System;
     /// <summary>
     /// Modifies a user limit; Interface, Vserver and Username locate it.
     /// </summary>

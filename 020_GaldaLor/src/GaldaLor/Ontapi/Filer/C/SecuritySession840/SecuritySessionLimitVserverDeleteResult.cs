@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
     using DataONTAP.C.Types.SecuritySession;
+    using System = global::System;
     /// <summary>
     /// Delete returns status only.
     /// </summary>

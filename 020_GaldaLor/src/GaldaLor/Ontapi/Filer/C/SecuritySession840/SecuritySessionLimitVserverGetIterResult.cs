@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
     using DataONTAP.C.Types.SecuritySession;
+    using System = global::System;
     /// <summary>
     /// One page of vserver-limit records.
     /// </summary>

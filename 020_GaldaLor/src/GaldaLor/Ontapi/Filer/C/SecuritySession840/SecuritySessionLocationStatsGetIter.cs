@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.SecuritySession840 {
     using DataONTAP.C.Types.SecuritySession;
+    using System = global::System;
     /// <summary>
     /// Paged read of per-location session statistics. There are no required inputs; Tag continues
     /// from a prior page's NextTag.

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using DataONTAP.C.Errors;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.ServiceProcessor;
 

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Enables or disables Autosupport reporting.<br>&nbsp;<br>The is-enabled parameter is a switch that can be set to true to enable Autosupport reporting by the Service Processor or set to false to disable Autosupport reporting. When Autosupport reporting is enabled, the Service Processor uses the Autosupport mechanism to send Autosupport message containing Service Processor information to technical support. Autosupport reporting is optional; all other Service Processor features and/or commands continue to work when Autosupport reporting is disabled.<br>&nbsp;<br>To configure Autosupport reporting, use the options system.autosupport.to and system.autosupport.support.url.
     ///</summary>

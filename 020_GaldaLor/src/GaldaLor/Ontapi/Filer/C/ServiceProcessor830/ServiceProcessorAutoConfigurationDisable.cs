@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Removes a subnet file that was just deleted. This function takes two arguments: the address-family and subnet-name and removes the subnet file if all criteria is met: 1. The subnet file was just deleted 2. No service processors are present in the subnet 3. address-family and subnet-name are valid Note: the <b>subnet-name</b> is determined at the time of network interface creation in the target system. Please look at the results of a <b>network-interface-get</b> to understand the name of the subnet and to supply it correctly to <b>service-processor-auto-configuration-disable</b>. 
     ///</summary>

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Displays information about the Service Processor on a particular node.<br>&nbsp;<br>The node parameter identifies the node for which service-processor information is being displayed.<br>&nbsp;<br>The Service Processor must be connected to the system for the information to be returned. If a node has a Service Processor but the Service Processor is not connected to the system, an error is returned.<br>&nbsp;<br>If the node does not have a Service Processor installed, an error is returned.<br>&nbsp;<br>Displays information about the Service Processor on all nodes in the cluster depending on privilege level.<br>&nbsp;<br>If desired-attributes is specified, only those fields mentioned will be returned.<br>&nbsp;<br>Possible Error Codes include:<br>ESERVICEPROCESSOR_NOT_INIT: The service processor in question is not initialized.<br>ESERVICEPROCESSOR_CONTACT: Failure in contacting the service processor.<br>ESERVICEPROCESSOR_NO_SYSTEM: Service processor info requested for a system that does not support this feature.<br>ESERVICEPROCESSOR_NOT_FOUND: Service processor configuration is not found, just warning.<br>ESERVICEPROCESSOR_LESS_MEMORY: Less memory available for service processor.<br>ESHUTDOWN: This node is being shut down. Operation unavailable.
     ///</summary>

@@ -4,6 +4,7 @@ using System;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Displays information about the Service Processor on all nodes in the cluster depending on privilege level.<br>&nbsp;<br>If desired-attributes is specified, only those fields mentioned will be returned.<br>&nbsp;<br>Possible Error Codes include:<br>ESERVICEPROCESSOR_NOT_INIT: The service processor in question is not initialized.<br>ESERVICEPROCESSOR_CONTACT: Failure in contacting the service processor.<br>ESERVICEPROCESSOR_NO_SYSTEM: Service processor info requested for a system that does not support this feature.<br>ESERVICEPROCESSOR_NOT_FOUND: Service processor configuration is not found, just warning.<br>ESERVICEPROCESSOR_LESS_MEMORY: Less memory available for service processor.<br>ESHUTDOWN: This node is being shut down. Operation unavailable.
     ///</summary>

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Displays image information about the Service Processor on the specified node.<br>&nbsp;<br>The node parameter identifies the node for which service processor image information is being displayed.<br>&nbsp;<br>The Service Processor must be connected to the system for the information to be returned. If a node has a Service Processor but the Service Processor is not connected to the system, an error is returned.<br>&nbsp;<br>If the node does not have a Service Processor installed, an error is returned.
     ///</summary>

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Modifies information about the Service Processor firmware.<br>&nbsp;<br>The node parameter identifies the node on which the firmware image is to be modified.<br>&nbsp;<br>The is-autoupdate-enabled parameter specifies whether the Service Processor firmware can be automatically updated.<br>&nbsp;<br>The Service Processor must be connected to the filer for this procedure to succeed. An error is returned if the Service Processor is not connected to the filer.
     ///</summary>

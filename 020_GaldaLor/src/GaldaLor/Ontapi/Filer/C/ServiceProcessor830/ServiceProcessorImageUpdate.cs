@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Upgrade or update Service Processor firmware and/or drivers.<br>&nbsp;<br>The node parameter identifies the node on which the firmware image is to be updated.<br>&nbsp;<br>The package parameter specifies the Service Processor firmware package to use. The package is the complete pathname on the root volume of an unused node. The package file is copied to restricted space on the root volume of the node identified by the node parameter. If the package parameter is not specified, options system.sp.autoupdate.package is used.<br>&nbsp;<br>The update-type parameter specifies the scope of the firmware update. Choices include: full, firmware, or driver.<br>&nbsp;<br>The update-type parameter must be set to full when the install-baseline-image parameter is set; otherwise, an error is returned.<br>&nbsp;<br>The install-baseline-image parameter specifies whether the Service Processor should reinstall the baseline firmware.<br>&nbsp;<br>The clear-logs parameter specifies whether to clear logs on the processor upon firmware updates.
     ///</summary>

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Gets the progress of the Service Processor firmware image update on a specified node.<br>&nbsp;<br>The node parameter identifies the node for which information is being displayed.<br>&nbsp;<br>The Service Processor must be connected to the filer for the information to be returned. An error is returned if the Service Processor is not connected to the filer.
     ///</summary>

@@ -4,6 +4,7 @@ using System;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Gets the log collection allocation between the local and the remote node.<br>&nbsp;<br>The [-node] parameter identifies the node for which SP information is being displayed.<br>&nbsp;<br>The [-remote-node] parameter specifies the remote node name in the HA pair.<br>&nbsp;<br>The Service Processors must be connected to the filer for this procedure to succeed. An error is returned if the Service Processor is not connected to the filer.
     ///</summary>

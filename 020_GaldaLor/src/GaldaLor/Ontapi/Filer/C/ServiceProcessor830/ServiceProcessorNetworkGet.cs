@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Displays network information about the Service Processor on a specific node.<br>&nbsp;<br>Address type identifies the type of network protocol used and must be either ipv4 or ipv6. The node parameter identifies the node for which Service Processor information is being displayed.<br>&nbsp;<br>The Service Processor must be connected to the filer for the information to be returned. If a node has a Service Processor but the Service Processor is not connected to the filer, an error is returned.<br>&nbsp;<br>If the node does not have a Service Processor installed, an error is returned.
     ///</summary>

@@ -4,6 +4,7 @@ using System;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Iterator API for <see cref="ServiceProcessorNetworkGet"/>
     ///</summary>

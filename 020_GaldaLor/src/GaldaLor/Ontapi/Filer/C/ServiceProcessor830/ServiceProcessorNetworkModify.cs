@@ -4,6 +4,7 @@ using System;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ServiceProcessor830 {
+    using System = global::System;
     ///<summary>
     ///Specifies whether network configuration used for the ipv4 or ipv6 address should be set up using Dynamic Host Configuration Protocol (DHCP) or manually.<p>If DHCP is chosen, any network configuration parameters that are specified manually are ignored and an error is returned.</p><p>If DHCP is not chosen, IP address, Gateway IP address, and netmask/prefix-length need to be specified. If manual configuration is chosen and any or all of these options are missing or malformed, an error is returned.</p><p>The node parameter identifies the node we are configuring the Service Processor network settings.</p><p>This procedure will fail if the Service Processor is not connected to the filer.</p>
     ///</summary>

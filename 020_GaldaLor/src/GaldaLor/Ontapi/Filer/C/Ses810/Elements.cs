@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Ses810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("dongle-info")]
     public class DongleInfo : NaSerializable {
         

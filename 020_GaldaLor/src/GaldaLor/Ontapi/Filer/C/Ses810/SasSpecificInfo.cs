@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Ses810
 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

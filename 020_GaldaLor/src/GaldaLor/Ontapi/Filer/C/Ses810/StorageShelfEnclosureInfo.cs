@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Ses810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     /// <summary>Provides all the information known to the driver about an enclosure.
     /// The enclosure is identified by the value of <code>&lt;enclosure-number&gt;</code>.</summary>

@@ -4,11 +4,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Sis;
-using Oncommand.DfmApi.Common.Client;
-using Oncommand.DfmApi.Model.Client;
 using DataONTAP;
 namespace GaldaLor.Ontapi.Filer.C.Sis820
 {
+	using System = global::System;
 	/// <summary>
 	/// Request whose XML root is "sis-revert-to". None of its members are marked required, so an
 	/// empty request still serializes to just the root element.

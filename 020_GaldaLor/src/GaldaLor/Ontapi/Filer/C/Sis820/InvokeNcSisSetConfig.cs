@@ -4,11 +4,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Sis;
-using Oncommand.DfmApi.Common.Client;
-using Oncommand.DfmApi.Model.Client;
 using DataONTAP;
 namespace GaldaLor.Ontapi.Filer.C.Sis820
 {
+	using System = global::System;
 	/// <summary>
 	/// The "sis-set-config" request, keyed by the required Path. All the other settings are
 	/// optional and are sent only when set.

@@ -3,11 +3,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Sis;
-using Oncommand.DfmApi.Common.Client;
-using Oncommand.DfmApi.Model.Client;
 using DataONTAP;
 namespace GaldaLor.Ontapi.Filer.C.Sis820
 {
+	using System = global::System;
 	/// <summary>
 	/// The "sis-stop" request. Path is required, and AllOperations is sent only when non-null.
 	/// </summary>

@@ -4,11 +4,10 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Sis;
-using Oncommand.DfmApi.Common.Client;
-using Oncommand.DfmApi.Model.Client;
 using DataONTAP;
 namespace GaldaLor.Ontapi.Filer.C.Sis820
 {
+	using System = global::System;
 	/// <summary>
 	/// The asynchronous form of sis-stop, keyed by the required VolumeName. The reply carries a job
 	/// reference.

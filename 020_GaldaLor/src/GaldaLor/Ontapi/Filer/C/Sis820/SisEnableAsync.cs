@@ -1,12 +1,13 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis820
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
-    using System.Security.Permissions;
+    using global::System.Security.Permissions;
 
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     
     /// <remarks/>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Sis830 {
+    using System = global::System;
     [XmlRoot("sis-policy-get")]
     public class SisPolicyGet : NaApi<SisPolicyGetResult> {
         [XmlElement("desired-attributes")]

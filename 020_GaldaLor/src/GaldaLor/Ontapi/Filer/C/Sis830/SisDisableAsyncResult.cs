@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis830 {
-  using System;
-  using System.Xml.Serialization;
-  using GaldaLor.Ontapi.Schema;
+  using global::System;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Filer;
-  using GaldaLor.Ontapi.Priv.Utils;
   using GaldaLor.Ontapi.Validate;
+  using System = global::System;
   
   
   /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis831
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Sis;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;

@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis831 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Utils;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Check deduplicated data in a volume, in a path or in the entire file system.

@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis831 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Utils;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Disable deduplication operations on a file or a whole volume. Operations is performed asynchronously.

@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C;
-    using Types;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis910
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Sis;
+    using System = global::System;
 
 
     /// <summary>

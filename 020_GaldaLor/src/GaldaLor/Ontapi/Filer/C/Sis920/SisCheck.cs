@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Verifies that data blocks on disk match the fingerprint database.

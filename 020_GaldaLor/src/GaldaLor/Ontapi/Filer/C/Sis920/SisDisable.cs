@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Turn off Advanced Single Instance Storage (A-SIS) for a flexible volume or one of its qtrees or sub-qtree directories. This command can run for an indetermined amount of time and times out eventually. It is the responsiblity of the client of this API to use ems-event-subscribe and sis-get-status-iter to poll for data. 

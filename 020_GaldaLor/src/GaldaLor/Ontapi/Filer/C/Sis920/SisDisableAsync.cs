@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis920 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     /// <summary>
     /// The sis-disable-async API turns off Advanced Single Instance Storage (A-SIS) for all sub directories inside a volume. This API does not work for volume clones or flexible clones.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Turn on Advanced Single Instance Storage (A-SIS) for an external qtree or a sub-qtree directory, as well as for a flexible volume or qtree in a SnapMirror destination volume or volume clone. This command will return success after *partially* enabling the volume for sis (the consumption of free space will happend asynchronously), and A-SIS will not actually be operational until the command has completed. Due to the potential for restarts, a SIS-provisioning operation may not be complete immediately after this call returns. The client can use the 'sis get-status iter' or 'ems event subscribe' APIs to check the progress of the operation. Sis operation may not succeed if enough space is not available.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis920 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
     
     /// <summary>
     /// The sis-enable-async API turns on Advanced Single Instance Storage (A-SIS) for all sub directories inside a volume. This API does not work for volume clones or flexible clones. The dedup re-enable operation will move to an error state if the A-SIS license is incorrect or not available. The sis-enable-async API will not return an error in the above states, instead the client has to monitor SIS status from sis-get-status. Please use this API only if you are sure about the status of A-SIS on the volume.

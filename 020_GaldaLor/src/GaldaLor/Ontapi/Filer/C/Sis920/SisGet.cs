@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Gets status of Advanced Single Instance Storage (A-SIS) on a flexible volume or one of its contained qtrees or sub-qtree directories. NOTE: This API is deprecated. Use the sis-get-status-iter API. 

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis930 {
-    using System;
-    using System.IO;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.IO;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using C = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Request for the "sis-revert-to" API. Every nullable flag here follows one pattern: setting a

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis930 {
-    using System.IO;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.IO;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using C = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Request for the "sis-stop" API, addressed by path; the reply carries no data beyond what

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis930 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using C = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Request for the "sis-stop-async" API, addressed by volume-name instead of path.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Sis930
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("sis-undo")]
     public partial class SisUndo : NaApi<SisUndoResult>

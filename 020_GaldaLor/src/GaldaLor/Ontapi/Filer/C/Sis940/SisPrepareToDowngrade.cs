@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Request sent under the sis-prepare-to-downgrade root; its reply deserializes into
 	/// SisPrepareToDowngradeResult through the NaApi type argument.
@@ -43,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// The reply carries no fields of its own beyond ApiResult.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisPrepareToDowngradeResult")]
-	public class SisPrepareToDowngradeResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisPrepareToDowngradeResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 	#endregion
 	}

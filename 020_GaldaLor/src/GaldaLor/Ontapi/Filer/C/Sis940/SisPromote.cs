@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Neither Path nor Volume is marked Required, so both may be left null and omitted.
 	/// </summary>
@@ -24,7 +25,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// The reply carries nothing beyond ApiResult.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisPromoteResult")]
-	public class SisPromoteResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisPromoteResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 	#endregion
 	}

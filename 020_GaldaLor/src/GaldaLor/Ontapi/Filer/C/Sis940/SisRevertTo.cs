@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// None of the members are marked Required; every element is optional and omitted when null.
 	/// </summary>
@@ -90,7 +91,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// The reply carries nothing beyond ApiResult.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisRevertToResult")]
-	public class SisRevertToResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisRevertToResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 	#endregion
 	}

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Synchronous configuration request addressed by Path; the async variant addresses by
 	/// volume-name instead.
@@ -169,7 +170,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// The reply carries nothing beyond ApiResult.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisSetConfigResult")]
-	public class SisSetConfigResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisSetConfigResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 	#endregion
 	}

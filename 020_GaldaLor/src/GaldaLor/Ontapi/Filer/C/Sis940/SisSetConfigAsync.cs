@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Same settings as SisSetConfig but addressed by VolumeName, and the reply reports a job
 	/// rather than finishing inline.
@@ -167,7 +168,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// relevant.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisSetConfigAsyncResult")]
-	public class SisSetConfigAsyncResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisSetConfigAsyncResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 		/// <summary>
 		/// Int64 covers the 0 to 4294967295 range, e.g. 4294967295 fits where Int32 would overflow.

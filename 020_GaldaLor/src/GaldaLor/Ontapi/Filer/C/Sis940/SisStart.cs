@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Synchronous start addressed by Path; SisStartAsync addresses by volume-name.
 	/// </summary>
@@ -124,7 +125,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// The reply carries nothing beyond ApiResult.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisStartResult")]
-	public class SisStartResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisStartResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 	#endregion
 	}

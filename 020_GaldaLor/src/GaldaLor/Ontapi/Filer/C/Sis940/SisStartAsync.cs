@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Same options as SisStart except Path, replaced by the required VolumeName; the reply reports
 	/// a job.
@@ -129,7 +130,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// received.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisStartAsyncResult")]
-	public class SisStartAsyncResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisStartAsyncResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 		/// <summary>
 		/// Int64 fits the unsigned 32-bit range, up to 4294967295.

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Path is optional here, so a request may omit it entirely.
 	/// </summary>
@@ -32,7 +33,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// The dense-status entries arrive wrapped in a sis-object element.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisStatusResult")]
-	public class SisStatusResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisStatusResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 		/// <summary>
 		/// Required, so a reply lacking the sis-object wrapper fails validation even when it would

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+	using System = global::System;
 	/// <summary>
 	/// Path is required; AllOperations is sent only when given a value.
 	/// </summary>
@@ -34,7 +35,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis940 {
 	/// The reply carries nothing beyond ApiResult.
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisStopResult")]
-	public class SisStopResult:GaldaLor.Ontapi.Filer.C.Sis940.ApiResult {
+	public class SisStopResult:GaldaLor.Ontapi.ApiResult {
 	#region Properties
 	#endregion
 	}

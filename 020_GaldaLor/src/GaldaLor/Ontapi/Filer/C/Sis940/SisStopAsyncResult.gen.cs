@@ -9,6 +9,7 @@ using DataONTAP;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis940.SisStopAsyncResult")]
     public partial class SisStopAsyncResult : ApiResult {
         

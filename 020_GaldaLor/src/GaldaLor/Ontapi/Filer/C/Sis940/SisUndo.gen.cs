@@ -9,6 +9,7 @@ using DataONTAP;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Sis940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("sis-undo")]
     public partial class SisUndo : NaApi<GaldaLor.Ontapi.Filer.C.Sis940.SisUndoResult> {
         

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
 
@@ -31,9 +31,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -131,9 +131,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
     /// <summary>
@@ -203,9 +203,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -321,9 +321,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
     /// <summary>
     /// The input for snaplock-destroy-vserver-log.
@@ -334,9 +334,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
     /// <summary>
     /// The output of snaplock-destroy-vserver-log.
@@ -347,9 +347,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
 
@@ -379,9 +379,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -474,9 +474,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
 
@@ -525,9 +525,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -557,9 +557,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
 
@@ -589,9 +589,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -620,9 +620,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
     /// <summary>
@@ -714,9 +714,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -782,9 +782,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
     /// <summary>
@@ -874,9 +874,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -946,9 +946,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 
 }namespace GaldaLor.Ontapi.Filer.C.Snaplock840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snaplock930
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
 	
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Snaplock930.SnaplockEventRetentionApplyStartResult")]

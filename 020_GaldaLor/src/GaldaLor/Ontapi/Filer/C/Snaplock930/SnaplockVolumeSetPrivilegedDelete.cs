@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.ComponentModel;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
 using System.Xml;

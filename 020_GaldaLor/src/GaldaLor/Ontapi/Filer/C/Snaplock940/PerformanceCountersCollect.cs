@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snaplock940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filter;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>

@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snaplock940
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filter;
 
     /// <summary>
     /// This API can return log entries that are expected to be written to WORM retention volume

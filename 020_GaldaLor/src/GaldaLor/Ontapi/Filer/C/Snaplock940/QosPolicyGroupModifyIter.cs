@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Snaplock940
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filter;
-    using System.IO;
+    using global::System.IO;
 
     /// <summary>
     /// This API will abort an on-going volume event-based retention operations by id.

@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Snaplock940
 {
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filter;
-    using System.IO;
+    using global::System.IO;
 
     /// <summary>
     /// This API removes a WORM file's privileged delete flag.

@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Snaplock940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Snaplock;
     using GaldaLor.Ontapi.Validate;
 
-    using System;
-    using System.Xml;
+    using global::System;
+    using global::System.Xml;
 
     /// <summary>
     /// Every result class uses the root name "results", so each gets its own namespace to keep the

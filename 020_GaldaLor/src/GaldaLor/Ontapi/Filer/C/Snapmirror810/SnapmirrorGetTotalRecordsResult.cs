@@ -4,10 +4,10 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Snapmirror800;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
+    using System = global::System;
     /// <summary>
     /// Responses all share the root name "results", so each result class gets its own XML namespace
     /// to keep the XmlSerializer type mappings from colliding.

@@ -3,10 +3,10 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Snapmirror800;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
+    using System = global::System;
     /// <summary>
     /// Request that asks for one volume's replication status. The element name is the API call name
     /// sent on the wire.

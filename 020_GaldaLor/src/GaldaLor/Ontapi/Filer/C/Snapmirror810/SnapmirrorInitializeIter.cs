@@ -4,10 +4,10 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Snapmirror800;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
+    using System = global::System;
     /// <summary>
     /// Batch form of initialize. It acts on every relationship matched by Query, a page of records
     /// at a time, and Tag continues from a previous reply's NextTag.

@@ -4,10 +4,10 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Snapmirror800;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
+    using System = global::System;
     /// <summary>
     /// Result of a batch initialize. The counts and optional per-record lists describe one page.
     /// </summary>

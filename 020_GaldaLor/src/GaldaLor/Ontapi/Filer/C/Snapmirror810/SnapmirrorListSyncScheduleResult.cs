@@ -3,10 +3,10 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Snapmirror800;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror810.SnapmirrorListSyncScheduleResult")]
     public class SnapmirrorListSyncScheduleResult : ApiResult {
         private DataONTAP.C.Types.Snapmirror.SnapmirrorSyncScheduleInfo[] SnapmirrorSyncSchedulesField;

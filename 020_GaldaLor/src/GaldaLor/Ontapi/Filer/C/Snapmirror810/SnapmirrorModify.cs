@@ -4,10 +4,10 @@ using System.Xml.Schema;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Snapmirror800;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
+    using System = global::System;
     /// <summary>
     /// Changes one relationship. Every field is optional, and the reference types are simply
     /// omitted when null, so only the values set are sent.

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
+	using System = global::System;
 	/// <summary>
 	/// The response for the 'snapmirror-modify-iter' API.
 	/// </summary>

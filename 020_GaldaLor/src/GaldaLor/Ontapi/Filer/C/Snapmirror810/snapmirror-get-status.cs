@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror810
 {
 	using DataONTAP.C.Types.Snapmirror;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Validate;

@@ -6,6 +6,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {
+	using System = global::System;
 	#region snapmirror-release
 	/// <summary>
 	/// Releases information that Data ONTAP maintains about the 

@@ -5,10 +5,10 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Snapmirror820;
-using GaldaLor.Ontapi.Security;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {
+	using System = global::System;
 	/// <remarks/>
 	[System.Xml.Serialization.XmlRoot("snapmirror-get-destination")]
 	public class SnapmirrorGetDestination : NaApi<SnapmirrorGetDestinationResult>

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Connections;
 using System;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Snapmirror;

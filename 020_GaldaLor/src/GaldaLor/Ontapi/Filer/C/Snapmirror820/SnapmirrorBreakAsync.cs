@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System;
-using GaldaLor.Ontapi.Connections;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Connections;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {

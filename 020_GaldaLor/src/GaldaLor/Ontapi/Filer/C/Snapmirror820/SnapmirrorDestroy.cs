@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {
-	using System.Xml.Serialization;
-	using System.Xml.Schema;
-	using System;
+	using global::System.Xml.Serialization;
+	using global::System.Xml.Schema;
+	using global::System;
 	using Validate;
 	using Validate = GaldaLor.Ontapi.Validate;
 

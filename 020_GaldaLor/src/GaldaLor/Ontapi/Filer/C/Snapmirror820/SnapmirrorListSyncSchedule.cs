@@ -1,10 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.CApi;
-using GaldaLor.Security.Cryptography;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {
+	using System = global::System;
 	/// <summary>
 	/// Request element for listing synchronous schedules. It takes a volume-level destination
 	/// without a qtree, unlike the plain schedule list.

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.CApi;
-using GaldaLor.Security.Cryptography;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {

@@ -1,11 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.CApi;
-using GaldaLor.Security.Cryptography;
 using System.Collections.Generic;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {
+	using System = global::System;
 	/// <summary>
 	/// Modifies every relationship that matches Query, in batches. The new settings in this class
 	/// apply to all the matches.

@@ -1,10 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Filer.CApi;
-using GaldaLor.Security.Cryptography;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {
+	using System = global::System;
 	/// <summary>
 	/// Promotes one relationship. It is identified either by cluster, vserver and volume names or
 	/// by location strings. Null fields are not sent.

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Request for resyncing every relationship that matches Query. It is sent as the

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Request for the snapmirror-set-connection call. AddressPair1 and Connection are required,

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Request to remove a snapshot owner. It takes the same fields and required set as

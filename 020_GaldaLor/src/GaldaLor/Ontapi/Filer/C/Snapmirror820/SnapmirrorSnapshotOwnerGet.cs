@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// Request listing the owners of one snapshot, which is identified by Vserver, Volume and

@@ -2,9 +2,10 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Snapmirror;
+    using System = global::System;
     
     
     /// <summary>
@@ -93,7 +94,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// classes stay apart when serialized.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorGetDestinationIterResult")]
-    public class SnapmirrorGetDestinationIterResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorGetDestinationIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.Snapmirror.SnapmirrorDestinationInfo[] AttributesListField;
         
@@ -211,7 +212,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// NumRecords is present.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorGetIterResult")]
-    public class SnapmirrorGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] AttributesListField;
         
@@ -265,7 +266,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     }
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorGetTotalRecordsResult")]
-    public class SnapmirrorGetTotalRecordsResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorGetTotalRecordsResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// Decimal because the count may go up to the unsigned 64-bit maximum, which does not fit
@@ -312,7 +313,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// a flag the reply leaves out stays null instead of reading as false.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorGetVolumeStatusResult")]
-    public class SnapmirrorGetVolumeStatusResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorGetVolumeStatusResult : GaldaLor.Ontapi.ApiResult {
         
         /// <summary>
         /// The backing field and its Specified switch must change together. Go through the
@@ -460,7 +461,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// snapmirror-history-info.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorHistoryGetResult")]
-    public class SnapmirrorHistoryGetResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorHistoryGetResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.Snapmirror.SnapmirrorHistoryInfo[] AttributesField;
         
@@ -545,7 +546,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// replies.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorHistoryGetIterResult")]
-    public class SnapmirrorHistoryGetIterResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorHistoryGetIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.Snapmirror.SnapmirrorHistoryInfo[] AttributesListField;
         
@@ -700,7 +701,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorInfiniteVolumeValidateDpLayoutResult" +
         "")]
-    public class SnapmirrorInfiniteVolumeValidateDpLayoutResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorInfiniteVolumeValidateDpLayoutResult : GaldaLor.Ontapi.ApiResult {
     }
 
     /// <summary>
@@ -856,7 +857,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// nulls in both the status text and the numeric fields.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorInitializeResult")]
-    public class SnapmirrorInitializeResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorInitializeResult : GaldaLor.Ontapi.ApiResult {
         
         private global::System.Nullable<long> ResultErrorCodeField;
         
@@ -1118,7 +1119,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
     /// back null when the reply has no such element.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror830.SnapmirrorInitializeIterResult")]
-    public class SnapmirrorInitializeIterResult : GaldaLor.Ontapi.Filer.C.ApiResult {
+    public class SnapmirrorInitializeIterResult : GaldaLor.Ontapi.ApiResult {
         
         private DataONTAP.C.Types.Snapmirror.SnapmirrorInitializeIterInfo[] FailureListField;
         

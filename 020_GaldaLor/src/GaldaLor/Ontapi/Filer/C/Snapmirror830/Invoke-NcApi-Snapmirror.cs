@@ -13,17 +13,18 @@ using DataONTAP.C; using DataONTAP.C.Types.Aggr;
 
 using DataONTAP.C; using DataONTAP.C.Types.Net;
 
-using DataONTAP.C; using DataONTAP.C.Types.Security.Certificate;
+using DataONTAP.C; 
 
-using DataONTAP.C; using DataONTAP.C.Types.Security.Key;
+using DataONTAP.C; 
 
-using DataONTAP.C; using DataONTAP.C.Types.Security.Ssl;
+using DataONTAP.C; 
 
 using DataONTAP.C; using DataONTAP.C.Types.Sis;
 
 using DataONTAP.C; using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
+using System = global::System;
 /// <summary>
 /// Request for a batch resync over every relationship matched by Query. The element names here must
 /// match the server's input names exactly, because XmlSerializer writes them as they are.

@@ -1,7 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Types;
     using GaldaLor.Ontapi.Filer;
 
 

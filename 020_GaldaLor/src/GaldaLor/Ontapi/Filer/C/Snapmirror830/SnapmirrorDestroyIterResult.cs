@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Snapmirror;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Types;
     using GaldaLor.Ontapi.Filer;
 
 

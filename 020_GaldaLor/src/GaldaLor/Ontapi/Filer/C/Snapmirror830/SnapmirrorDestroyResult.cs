@@ -1,6 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror830 {
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Types;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer;
 
 

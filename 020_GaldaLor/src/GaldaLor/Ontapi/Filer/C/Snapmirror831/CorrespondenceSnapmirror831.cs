@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
+	using System = global::System;
 	/// <summary>
 	/// DesiredAttributes restricts which fields the reply fills in; leaving it null leaves that
 	/// choice to the system.

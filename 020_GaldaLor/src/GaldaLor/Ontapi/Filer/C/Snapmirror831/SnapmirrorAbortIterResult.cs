@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 
 	/// <summary>
 	/// XML root is "results" in a namespace unique to this class, so each result type deserializes

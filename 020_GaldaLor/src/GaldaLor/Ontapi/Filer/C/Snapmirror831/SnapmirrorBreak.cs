@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 
 	/// <summary>
 	/// Request for a single, synchronous break; its reply carries only an operation id.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 
 	/// <summary>
 	/// Same fields as the synchronous break, but the reply reports a job, its status and errors

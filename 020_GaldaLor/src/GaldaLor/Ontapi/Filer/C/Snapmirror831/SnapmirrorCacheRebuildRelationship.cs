@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 
 	/// <summary>
 	/// Rebuilds one relationship's cached state; the result carries no fields.

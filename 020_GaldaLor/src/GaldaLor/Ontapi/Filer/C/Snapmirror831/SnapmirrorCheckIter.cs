@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using System = global::System;
 
 	/// <summary>
 	/// Bulk check over the relationships matching Query, paged by Tag and MaxRecords.

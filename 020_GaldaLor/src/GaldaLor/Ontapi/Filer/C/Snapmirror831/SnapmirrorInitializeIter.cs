@@ -1,21 +1,19 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
 #pragma warning disable 1591
-    using System;
-    using System.ComponentModel;
-    using System.Management.Automation;
-    using System.Security.Cryptography.X509Certificates;
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Management.Automation;
+    using global::System.Security.Cryptography.X509Certificates;
    
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using DataONTAP.C.Types.Filer.C.Snapmirror831;
-    using DataONTAP.C.Types.ExportRule;
     using DataONTAP.C.Types.Igroup;
-    using DataONTAP.C.Types.LunMap;
     using DataONTAP.C.Types.Nfs;
     using DataONTAP.C.Types.Snapmirror;
     using DataONTAP.C.Types.Volume;
+    using System = global::System;
 
     /// <summary>
     /// This API initializes replication of the specified snapmirror relationships.

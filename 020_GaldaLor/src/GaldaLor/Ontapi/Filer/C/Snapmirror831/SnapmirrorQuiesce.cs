@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
     using SM = DataONTAP.C.Types.Snapmirror;
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Given a source and destination, quiesce the destination.

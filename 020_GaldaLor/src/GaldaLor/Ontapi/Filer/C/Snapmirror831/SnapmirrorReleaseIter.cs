@@ -2,9 +2,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
     using GaldaLor.Ontapi.Validate;
     using SM = DataONTAP.C.Types.Snapmirror;
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// <p>

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
+	using System = global::System;
 	/// <summary>
 	/// Result of a batch resume call. The success and failure lists and both counts are parsed from
 	/// the reply's "results" element.

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
+	using System = global::System;
 	/// <summary>
 	/// Request to resynchronise one mirror relationship. Every member is optional here, so any
 	/// check on which endpoints are required is not done by this type.

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
+	using System = global::System;
 	/// <summary>
 	/// Batch resync over every relationship that matches Query. Results are paged through Tag and
 	/// the NextTag of the reply.

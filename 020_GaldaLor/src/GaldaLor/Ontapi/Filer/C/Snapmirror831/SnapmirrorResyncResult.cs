@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
+	using System = global::System;
 	/// <summary>
 	/// Reply to a single resync. The job id and status describe the queued operation.
 	/// </summary>

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 {
+	using System = global::System;
 	/// <summary>
 	/// Lists snapshots that have owners on one volume of a vserver.
 	/// </summary>

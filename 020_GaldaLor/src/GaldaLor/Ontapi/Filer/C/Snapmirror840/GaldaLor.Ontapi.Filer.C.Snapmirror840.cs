@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// snapmirror-initialize-iter
     /// See <see cref="SnapmirrorInitializeIterResult"/>

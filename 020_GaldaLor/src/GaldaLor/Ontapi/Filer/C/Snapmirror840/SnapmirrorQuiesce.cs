@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// Request body for one snapmirror-quiesce call, serialized as the root element with no
     /// namespace. Each string property is written only when non-null, because XmlSerializer omits

@@ -4,6 +4,7 @@ using System;
 using DataONTAP.C.Types.Snapmirror;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// Bulk quiesce. It acts on every relationship matched by Query, a batch at a time, and is
     /// continued with Tag.

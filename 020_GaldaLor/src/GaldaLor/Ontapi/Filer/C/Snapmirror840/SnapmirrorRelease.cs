@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using System;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// Request body for one snapmirror-release call. Only RelationshipInfoOnly is an optional value
     /// type, so it is the only field with a Specified flag.

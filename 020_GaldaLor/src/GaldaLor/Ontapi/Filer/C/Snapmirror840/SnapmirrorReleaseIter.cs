@@ -4,6 +4,7 @@ using System;
 using DataONTAP.C.Types.Snapmirror;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// Bulk release. Unlike the quiesce and resume iterators, its query matches
     /// SnapmirrorDestinationInfo records rather than SnapmirrorInfo.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using System;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// Request body for snapmirror-restore. Almost every optional value is nullable with a
     /// Specified flag, so only fields that were set are sent.

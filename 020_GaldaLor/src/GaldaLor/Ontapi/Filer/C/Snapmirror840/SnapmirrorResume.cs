@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// Request body for one snapmirror-resume call, with the same endpoint fields as quiesce. Null
     /// properties are omitted from the XML.

@@ -4,6 +4,7 @@ using System;
 using DataONTAP.C.Types.Snapmirror;
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
+    using System = global::System;
     /// <summary>
     /// Bulk resume over relationships matched by Query. Paging through Tag and NextTag works as it
     /// does for quiesce-iter.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror840
 {
+    using System = global::System;
 
     /// <summary>
     /// All result classes share the root element name "results". Each one uses its own namespace

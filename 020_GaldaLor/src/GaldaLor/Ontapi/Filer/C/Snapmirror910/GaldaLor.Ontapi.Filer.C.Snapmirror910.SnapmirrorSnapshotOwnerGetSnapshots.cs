@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

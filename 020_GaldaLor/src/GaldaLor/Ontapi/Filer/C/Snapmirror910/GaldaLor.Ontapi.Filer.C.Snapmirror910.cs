@@ -1,14 +1,12 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using System.SystemExtensions;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
-using NaTools = GaldaLor.Ontapi.NaTools;
 using DataONTAP.C.Types.Snapmirror;
-using GaldaLor.Ontapi.Filer.C.Mount;
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	// ------------------------------
 		   // Request/Response Wrapper Classes
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snapmirror910.SnapmirrorDestroyIterResult")]

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// Request for a plain (synchronous) break of one relationship. It is named either by the
 	/// location strings or by the cluster/Vserver/volume fields. XmlSerializer omits any string

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// Same parameters as SnapmirrorBreak, but it maps to the asynchronous call. Its result reports
 	/// job progress rather than a finished outcome.

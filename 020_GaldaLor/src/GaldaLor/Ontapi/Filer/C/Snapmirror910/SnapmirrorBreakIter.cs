@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// Bulk break: it applies to every relationship matched by Query. Paging is done with Tag and
 	/// NextTag.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// One page of a bulk break: per-relationship outcomes plus counts, and a tag for continuing.
 	/// </summary>

@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// Every result class uses root element "results". The type-specific namespace keeps each root
 	/// mapping distinct.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// Rebuilds the cached state of one relationship. It takes the same identification fields as
 	/// the break request, with no other options.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// Has no members of its own. Success or failure is reported only through ApiResult.
 	/// </summary>

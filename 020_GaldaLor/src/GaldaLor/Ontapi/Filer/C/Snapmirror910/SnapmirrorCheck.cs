@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// Compares one relationship's destination with its source. It can be limited to files, a
 	/// transfer rate and specific snapshots.

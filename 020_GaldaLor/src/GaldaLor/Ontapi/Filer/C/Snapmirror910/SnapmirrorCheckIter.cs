@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// <para>
 	/// Perform SnapMirror check for a SnapMirror (it can be volume

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
+	using System = global::System;
 	/// <summary>
 	/// The API returns information about the properties
 	/// of a cluster, including storage units and LIFs

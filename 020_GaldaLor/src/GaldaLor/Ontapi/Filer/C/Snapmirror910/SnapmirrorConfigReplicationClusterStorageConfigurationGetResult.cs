@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using System = global::System;
 
 
     

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
-    using System.Xml.Serialization;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using System = global::System;
 
 
     

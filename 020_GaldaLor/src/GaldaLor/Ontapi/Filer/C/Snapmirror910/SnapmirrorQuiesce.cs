@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.TypesCollection;
 
     /// <summary>
     /// Stop active data transfers for some or all data protection relationships. Ongoing transfers are completed and data protection relationships that result from creations are destroyed; explicitly created snapshots are not deleted. The destination will then contain all data transferred as part of the last completed transfer. While data transfers are stopped, the destination file system appears in local browse and mount commands. Permission to create, delete, and restrict files on the destination file system is determined by the permissions of the read/write volume on the source system. Any applications that depend on the relationship will also be stopped.

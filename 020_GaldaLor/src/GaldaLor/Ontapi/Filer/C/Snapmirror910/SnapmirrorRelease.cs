@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.TypesCollection;
 
     /// <summary>
     /// Permanently removes all knowledge about the source, destination and snapshots associated with the data protection relationship on the source. Does not remove the read-only volume or snapshots of the read-only volume on the destination. Optionally, removes all knowledge of the source of a data protection relationship on the destination.

@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.TypesCollection;
     using DataONTAP.C.Types.Snapmirror;
     using DataONTAP.C.Types;
 

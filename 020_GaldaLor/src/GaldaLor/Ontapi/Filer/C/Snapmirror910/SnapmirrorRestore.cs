@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.TypesCollection;
 
     /// <summary>
     /// The snapmirror-restore API restores data from a destination volume or a destination snapshot (sometimes called a snapshot) to a read-write volume on a source. It requires either a replication relationship to exist between the source and destination volume or a destination snapshot already available at the destination volume. The destination volume or snapshot is always a read-only volume or snapshot.

@@ -1,10 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.TypesCollection;
 
     /// <summary>
     /// Resume operation will allow future data transfers to a read/write volume to take place for some or all data protection relationships.

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Snapmirror;
     using DataONTAP.C.Types.Sis;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror920 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Snapmirror;
+    using System = global::System;
     
     
     /// <summary>

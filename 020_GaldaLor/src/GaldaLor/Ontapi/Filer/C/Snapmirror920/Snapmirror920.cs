@@ -7,6 +7,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror920
 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Snapmirror920.SnapmirrorCrStatusCommGetResult")]
     public partial class SnapmirrorCrStatusCommGetResult : ApiResult {
         private SnapmirrorCrStatusCommInfo[] AttributesField;

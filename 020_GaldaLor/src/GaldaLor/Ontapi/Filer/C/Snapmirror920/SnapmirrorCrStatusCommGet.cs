@@ -1,10 +1,7 @@
 using System.Xml.Serialization;
 using System.Web;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Server;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Utilities;
-using DataONTAP.C.Errors;
 using DataONTAP.C.Types.Snapmirror;
 // ========================================================================================================================
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror920

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DataONTAP;
-using DataONTAP.Filer;
 using DataONTAP.C.Types.Snapmirror;
 using GaldaLor.Ontapi.Validate;
 

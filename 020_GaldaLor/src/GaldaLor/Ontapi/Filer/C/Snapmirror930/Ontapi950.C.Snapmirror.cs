@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// This API aborts an SnapMirror operation that is currently in

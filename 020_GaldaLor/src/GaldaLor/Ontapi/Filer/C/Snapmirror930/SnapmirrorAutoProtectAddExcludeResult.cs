@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Result type for the add-exclude call, declared in a file of its own name. It has no members,
 	/// so callers only learn whether the call failed.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result for the auto-protect-off call, and its XML namespace is unique to this class so
 	/// the serializer keeps each result type distinct.

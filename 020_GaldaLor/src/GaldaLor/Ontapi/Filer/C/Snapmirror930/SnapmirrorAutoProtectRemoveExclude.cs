@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Removes paths from the auto-protect exclusion list. PathList is marked required and goes out
 	/// as a path-list element with one snapmirror-path child per entry.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result for removing excluded paths, so success is shown only by getting no error back.
 	/// </summary>

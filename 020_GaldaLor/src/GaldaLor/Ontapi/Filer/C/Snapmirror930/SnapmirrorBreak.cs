@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Synchronous break of a single relationship. None of the endpoint fields is marked required,
 	/// and string fields left null are left out of the XML.

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Starts a break without waiting for it to finish. It takes the same endpoint fields as
 	/// SnapmirrorBreak but returns a job result instead of only an operation id.

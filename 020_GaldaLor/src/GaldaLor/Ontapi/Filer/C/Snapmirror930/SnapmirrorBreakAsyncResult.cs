@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Async break reply. ResultStatus is required, and the job id, error code and message may be
 	/// absent, so check the Specified flags before reading them.

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Breaks every relationship that matches Query. Query is required. The other options go out
 	/// only when they are set, and Tag carries the NextTag from an earlier reply to continue.

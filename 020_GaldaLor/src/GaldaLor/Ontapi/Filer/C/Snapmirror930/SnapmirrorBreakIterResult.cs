@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Bulk break reply. NextTag, when present, is passed as Tag on the next SnapmirrorBreakIter
 	/// call, and the lists are null when their elements are absent.

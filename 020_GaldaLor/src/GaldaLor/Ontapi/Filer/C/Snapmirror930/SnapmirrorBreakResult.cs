@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// The only payload is an optional operation id, and null means the reply had no
 	/// result-operation-id element.

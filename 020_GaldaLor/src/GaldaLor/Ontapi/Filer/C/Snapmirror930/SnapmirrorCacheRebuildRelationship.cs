@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Rebuilds the cached record for one relationship, named by the same source and destination
 	/// fields as a break. It has no required fields.

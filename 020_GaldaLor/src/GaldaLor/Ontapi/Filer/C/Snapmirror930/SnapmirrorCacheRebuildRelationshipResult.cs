@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Empty result, so success is shown only by the call not returning an error.
 	/// </summary>

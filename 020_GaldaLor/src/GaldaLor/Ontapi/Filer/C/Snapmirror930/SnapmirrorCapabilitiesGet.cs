@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// EndpointType is required. DesiredAttributes is optional, and when it is null the
 	/// desired-attributes element is left out.

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged capabilities query. Send the NextTag from the last reply as Tag to get the next page,
 	/// with MaxRecords limiting each page to between 1 and 4294967295 records.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Attributes is marked required, so a reply without it is expected to fail validation.
 	/// </summary>

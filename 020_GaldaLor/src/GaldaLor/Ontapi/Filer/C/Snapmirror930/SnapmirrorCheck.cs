@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Checks replicated data between the source and destination. It may be limited to
 	/// CheckFileList paths and compared at given snapshots. None of the fields is required.

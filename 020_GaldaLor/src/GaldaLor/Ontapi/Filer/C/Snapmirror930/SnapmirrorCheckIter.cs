@@ -2,12 +2,9 @@ using System;
 using System.Xml.Serialization;
 using log4net;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Connections;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.IO;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Xml;
 using DataONTAP.C.Types.Snapmirror;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 {

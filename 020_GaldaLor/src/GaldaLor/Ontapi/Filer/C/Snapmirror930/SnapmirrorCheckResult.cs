@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 
 {
+	using System = global::System;
 	/// <summary>
 	/// Same shape as SnapmirrorBreakAsyncResult, where ResultStatus is required and the job fields
 	/// are optional.

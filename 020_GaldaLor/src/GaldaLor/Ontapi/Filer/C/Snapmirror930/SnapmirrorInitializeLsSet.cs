@@ -1,4 +1,3 @@
-using DataONTAP.C.FilerError.Snapmirror;
 using DataONTAP.C.Types.Snapmirror;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;

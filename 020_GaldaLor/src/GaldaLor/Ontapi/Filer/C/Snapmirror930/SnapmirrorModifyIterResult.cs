@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
     using DataONTAP.C.Types.Snapmirror;
+    using System = global::System;
 
     /// <summary>
     /// Modifies one or more relationships that match the specified query.

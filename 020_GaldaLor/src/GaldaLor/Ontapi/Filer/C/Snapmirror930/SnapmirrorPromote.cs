@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// The snapmirror-promote API starts the promote operation on the specified

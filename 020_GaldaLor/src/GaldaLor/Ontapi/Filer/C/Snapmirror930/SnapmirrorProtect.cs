@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
+    using System = global::System;
 
     /// <summary>
     /// Boostraps SnapMirror protection for a group of volumes represented by the specified set of paths

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Snapmirror;
+    using System = global::System;
 
     /// <summary>
     /// The snapmirror-quiesce-iter API quiesces the transfers for the target set of snapmirror

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi.Filer;
+    using System = global::System;
 
     /// <summary>
     /// Disables transfers for the specified snapmirror relationship and returns a quiesce operation identifier.

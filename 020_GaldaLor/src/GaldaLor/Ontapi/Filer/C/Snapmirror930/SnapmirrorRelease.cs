@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// The snapmirror-release API releases all SnapMirror relationships beginning at the specified source

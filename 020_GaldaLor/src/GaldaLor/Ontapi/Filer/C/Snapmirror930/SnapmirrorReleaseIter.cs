@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Snapmirror;
+    using System = global::System;
 
     /// <summary>
     /// Releases all resources owned by all the SnapMirror relationships specified in the input.

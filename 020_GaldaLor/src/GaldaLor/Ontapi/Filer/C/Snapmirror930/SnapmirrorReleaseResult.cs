@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
+    using System = global::System;
 
     /// <summary>
     /// The snapmirror-release API releases all SnapMirror relationships beginning at the specified source

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     
     
     /// <summary>

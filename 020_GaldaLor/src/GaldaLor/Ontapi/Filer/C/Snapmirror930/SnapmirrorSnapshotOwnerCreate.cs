@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
 #pragma warning disable
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Request that adds an owner tag to a snapshot; snapshot, volume and vserver are required, the

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
 #pragma warning disable
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Request that removes an owner tag; same required fields as the create request.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
 #pragma warning disable
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Asks which owner names are recorded on one snapshot; all three fields are required.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
 #pragma warning disable
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Reply to the snapshot listing; items are read from snapshot-id elements.

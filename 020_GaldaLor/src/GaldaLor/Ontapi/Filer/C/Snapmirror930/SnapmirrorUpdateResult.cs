@@ -2,7 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror930
 {
 #pragma warning disable
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Reply to a single update; error code, message, job id, operation id and status are all

@@ -9,6 +9,7 @@ using DataONTAP;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorAbortAsyncResult")]
     public partial class SnapmirrorAbortAsyncResult : ApiResult {
         

@@ -10,6 +10,7 @@ using DataONTAP.C;
 using DataONTAP.C.Types.Snapmirror;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-abort-iter")]
     public partial class SnapmirrorAbortIter : NaApi<GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorAbortIterResult> {
         

@@ -10,6 +10,7 @@ using DataONTAP.C;
 using DataONTAP.C.Types.Snapmirror;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorAbortIterResult")]
     public partial class SnapmirrorAbortIterResult : ApiResult {
         

@@ -8,6 +8,7 @@ using DataONTAP;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-auto-protect-on")]
     public partial class SnapmirrorAutoProtectOn : NaApi<GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorAutoProtectOnResult> {
     }

@@ -9,6 +9,7 @@ using DataONTAP;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-break")]
     public partial class SnapmirrorBreak : NaApi<GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorBreakResult> {
         

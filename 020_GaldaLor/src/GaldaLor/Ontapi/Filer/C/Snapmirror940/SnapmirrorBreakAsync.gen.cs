@@ -9,6 +9,7 @@ using DataONTAP;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute("snapmirror-break-async")]
     public partial class SnapmirrorBreakAsync : NaApi<GaldaLor.Ontapi.Filer.C.Snapmirror940.SnapmirrorBreakAsyncResult> {
         

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// <para>Deletes a set of snapmirrors that match a query. After a 
     /// snapmirror is deleted, the destination volume becomes 

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// <para>The following tabular information describes the operational 
     /// characteristics of a SnapMirror destination endpoint.</para>

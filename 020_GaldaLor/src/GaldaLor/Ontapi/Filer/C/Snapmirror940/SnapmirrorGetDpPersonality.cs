@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// <para>This API gets the DP personality value(s) which are 
     /// supported, and the active personality value.</para>

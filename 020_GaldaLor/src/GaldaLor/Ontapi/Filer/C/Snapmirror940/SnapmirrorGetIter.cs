@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// <para>Get attributes for a set of SnapMirror relationships 
     /// matching the provided query. It will return an error if 

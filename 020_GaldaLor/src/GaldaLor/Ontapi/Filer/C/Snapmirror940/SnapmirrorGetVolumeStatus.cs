@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// <para>This API returns 4 Boolean SnapMirror flags indicating the 
     /// state of the volume. 1) IsDestination - flag indicating 

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// <para>Retrieve history for a single SnapMirror relationship 
     /// transfer, using the 'op_id' attribute from its 

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Request that starts replication for every relationship matching Query, in batches; the root
     /// element name is the API name sent to the controller.

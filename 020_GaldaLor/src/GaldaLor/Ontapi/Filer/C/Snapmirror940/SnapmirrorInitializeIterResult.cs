@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Per-batch outcome of an initialize-iter call; NumSucceeded and NumFailed count the records
     /// handled in this batch.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Request that starts a load-sharing mirror set from one source; SourceLocation and the
     /// cluster, vserver and volume fields name that source in two ways, and nothing here is marked

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Response body for a single initialize call; the root is "results" in a namespace named after
     /// this type, so each result class deserializes under its own distinct namespace.

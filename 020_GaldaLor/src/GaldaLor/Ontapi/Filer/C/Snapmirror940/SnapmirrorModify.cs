@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Request that changes one relationship's settings; the destination and source are each given
     /// as a location or as cluster, vserver and volume parts.

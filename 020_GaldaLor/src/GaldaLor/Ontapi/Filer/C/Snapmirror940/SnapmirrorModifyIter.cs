@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Batch form of modify: the new Policy, Schedule, Tries, MaxTransferRate and
     /// IsAutoExpandEnabled apply to every relationship that matches Query.

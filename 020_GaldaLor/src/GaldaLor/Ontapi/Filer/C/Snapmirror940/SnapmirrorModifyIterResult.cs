@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Same shape as the initialize-iter result, but its list items are SnapmirrorModifyIterInfo.
     /// </summary>

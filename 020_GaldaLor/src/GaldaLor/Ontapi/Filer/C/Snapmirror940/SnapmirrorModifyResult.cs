@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// The only returned member is an operation id string, which may be null.
     /// </summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// Request that promotes a mirror copy; it carries only the destination and source identifiers
     /// and has no options. None of them is marked Required, so which ones to supply is the caller's

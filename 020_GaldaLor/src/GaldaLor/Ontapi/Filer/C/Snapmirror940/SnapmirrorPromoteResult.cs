@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940
 {
+    using System = global::System;
     /// <summary>
     /// No members: a successful promote returns nothing beyond what ApiResult carries.
     /// </summary>

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
-    using System;
+    using global::System.Xml;
+	using global::System.Xml.Schema;
+	using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Initializes and establishes protection for the specified datasets with mirrors on the remote cluster using protection policies.<br />

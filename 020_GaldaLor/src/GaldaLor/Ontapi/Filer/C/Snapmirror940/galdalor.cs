@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Serializer helper class for parsing the results payload returned

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapmirror960
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Request for the storage configuration modify call. When DisallowedAggregates is null, no

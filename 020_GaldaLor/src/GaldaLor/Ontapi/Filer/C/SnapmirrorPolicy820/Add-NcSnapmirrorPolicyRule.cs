@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy820 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using System = global::System;
     /// <summary>
     /// Request to add a rule to a replication policy. PolicyName, Keep and SnapmirrorLabel are
     /// required. Keep is sent as a string with no range check.

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy820 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using System = global::System;
     /// <summary>
     /// Fetches one policy by name. DesiredAttributes, when given, is sent as a template array
     /// wrapped in "desired-attributes".

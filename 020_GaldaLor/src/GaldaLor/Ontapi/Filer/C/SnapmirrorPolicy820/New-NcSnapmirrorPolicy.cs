@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy820 {
-    using System.Xml.Serialization;
-    using System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System.Xml;
+    using System = global::System;
     /// <summary>
     /// Request to create a policy. Only PolicyName is required. Every other field is omitted from
     /// the XML when null.

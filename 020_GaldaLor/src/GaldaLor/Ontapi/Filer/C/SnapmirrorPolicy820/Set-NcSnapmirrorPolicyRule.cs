@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy820 {
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using System = global::System;
     /// <summary>
     /// Modifies a rule chosen by PolicyName and SnapmirrorLabel. Unlike the add request, Keep is
     /// optional here.

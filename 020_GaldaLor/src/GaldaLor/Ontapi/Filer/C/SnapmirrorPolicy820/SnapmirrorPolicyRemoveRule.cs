@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Connections;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy820

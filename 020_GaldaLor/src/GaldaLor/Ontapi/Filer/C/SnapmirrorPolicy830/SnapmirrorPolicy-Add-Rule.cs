@@ -1,12 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy830 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Aggr;
     using DataONTAP.C.Types.Disk;
-    using DataONTAP.C.Types.FabricPool;
     using DataONTAP.C.Types.SecurityCertificate;
     using DataONTAP.C.Types.SnapmirrorPolicy;
     using DataONTAP.C.Types.Volume;
@@ -14,6 +13,7 @@ namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy830 {
     using GaldaLor.Ontapi.Filer.C.Aggr830;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     
     [XmlRoot("snapmirror-policy-add-rule")]

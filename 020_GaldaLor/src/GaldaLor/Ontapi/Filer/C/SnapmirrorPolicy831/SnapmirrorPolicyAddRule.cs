@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy831 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 

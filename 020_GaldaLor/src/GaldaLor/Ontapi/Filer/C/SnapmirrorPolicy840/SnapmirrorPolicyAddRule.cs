@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy840
 {
+    using System = global::System;
     #region Request Class
     /// <summary>
     /// Add a rule to an existing policy. Each rule specifies the behavior of

@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy840
 {
+    using System = global::System;
     #region Request Class
     /// <summary>
     /// Create a custom policy. A custom policy can define rules for retaining

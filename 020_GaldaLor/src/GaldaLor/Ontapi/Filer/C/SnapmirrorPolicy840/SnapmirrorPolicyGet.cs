@@ -1,8 +1,8 @@
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy840
 {
+    using System = global::System;
     #region Request Class
     /// <summary>
     /// Get the policy. This API is used to get the detailed settings of the

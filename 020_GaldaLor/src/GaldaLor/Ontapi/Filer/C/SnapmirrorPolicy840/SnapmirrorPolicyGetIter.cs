@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 using System.Linq.Expressions;
 
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy840
 {
+    using System = global::System;
     #region Request Class
     /// <summary>
     /// <para>Containing File: ~/server/api/C/snapmirror2_conv/snapmirror_policy_get_iter.xml</para>

@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy840
 {
+    using System = global::System;
     #region Request Class
     /// <summary>
     /// <para>Containing File: ~/server/api/C/snapmirror2_conv/snapmirror_policy_modify_rule.xml</para>

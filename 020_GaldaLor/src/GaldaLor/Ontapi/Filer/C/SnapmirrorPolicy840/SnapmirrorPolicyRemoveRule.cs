@@ -1,8 +1,8 @@
 using System.Xml.Serialization;
-using DataONTAP = GaldaLor.Ontapi.BindingTypes;
 
 namespace GaldaLor.Ontapi.Filer.C.SnapmirrorPolicy840
 {
+    using System = global::System;
     #region Request Class
     /// <summary>
     /// Remove a rule from an existing policy. Each rule specifies the

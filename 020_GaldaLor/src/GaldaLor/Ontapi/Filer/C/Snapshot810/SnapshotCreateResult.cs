@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Empty reply for create; success is carried by the ApiResult base.

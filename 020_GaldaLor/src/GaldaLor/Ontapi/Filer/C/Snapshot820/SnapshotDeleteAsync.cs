@@ -4,6 +4,7 @@ using DataONTAP.C.Types;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Snapshot820 {
+using System = global::System;
 /// <summary>
 /// <para> Delete specific snapshots</para>
 /// </summary>

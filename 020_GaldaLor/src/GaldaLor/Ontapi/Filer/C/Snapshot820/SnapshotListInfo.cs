@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Snapshot;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Snapshot820 {
+using System = global::System;
 /// <summary>
 /// <para> Return a list of snapshots and optionally their owners</para>
 /// </summary>

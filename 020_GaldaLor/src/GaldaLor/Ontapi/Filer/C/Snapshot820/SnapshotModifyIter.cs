@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Snapshot;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.C.Snapshot820 {
+using System = global::System;
 /// <summary>
 /// <para> This API is a modify iterator that can issue a
 /// snapshot-rename on each snapshot entry</para>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot820 {
     using Validate = GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot821 {	// C.Snapshot.SnapshotPolicyModifySchedule
+	using System = global::System;
 	/// <summary>
 	/// ONTAPI request class "snapshot-policy-modify-schedule"
 	/// </summary>

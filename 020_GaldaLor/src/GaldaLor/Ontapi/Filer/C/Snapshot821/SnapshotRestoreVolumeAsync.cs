@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot821 {	// C.Snapshot.SnapshotRestoreVolumeAsync
+	using System = global::System;
 	/// <summary>
 	/// ONTAPI request class "snapshot-restore-volume-async"
 	/// </summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot821 {	// C.Snapshot.SnapshotRestoreVolumeAsync
+	using System = global::System;
 	/// <summary>
 	/// Result class for request class SnapshotRestoreVolumeAsync
 	/// </summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot830
 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Snapshot;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;	

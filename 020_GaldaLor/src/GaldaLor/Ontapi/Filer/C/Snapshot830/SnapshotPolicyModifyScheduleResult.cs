@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Snapshot;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;	

@@ -5,10 +5,10 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
+    using System = global::System;
     /// <summary>
     /// Response for a single-file restore info query. The root is named "results" like every other
     /// response here, so the class-specific namespace is what tells the response types apart when

@@ -5,10 +5,10 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
+    using System = global::System;
     /// <summary>
     /// Request that restores a whole volume from one snapshot. Both the snapshot and the volume
     /// must be given, and the result carries no fields.

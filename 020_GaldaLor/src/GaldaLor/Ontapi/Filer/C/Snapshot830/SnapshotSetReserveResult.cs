@@ -4,10 +4,10 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
+    using System = global::System;
     /// <summary>
     /// Empty response, used only for success or failure.
     /// </summary>

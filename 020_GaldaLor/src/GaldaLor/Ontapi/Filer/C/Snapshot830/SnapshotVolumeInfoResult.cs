@@ -5,10 +5,10 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
-using Log4NetUtility;
 using DataONTAP.C;
 
 namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
+    using System = global::System;
     /// <summary>
     /// The size bound is above the range of long, so decimal is used. The value is required, so
     /// null means the response lacked it.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     
     

@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
     /// <summary>
@@ -173,9 +173,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
     /// <summary>
     /// The output of snapshot-restore-file.
@@ -186,9 +186,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
 
@@ -246,9 +246,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
     /// <summary>
@@ -359,9 +359,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
     /// <summary>
     /// The output of snapshot-restore-volume.
@@ -372,7 +372,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
 
 
@@ -432,9 +432,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
     using DataONTAP.C.Types.Snaplock;
 
     /// <summary>
@@ -530,9 +530,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
 
@@ -586,9 +586,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
     /// <summary>
     /// The output of snapshot-set-reserve.
@@ -599,9 +599,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
 
 
@@ -631,9 +631,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot840
     }
 }namespace GaldaLor.Ontapi.Filer.C.Snapshot840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using System;
+    using global::System;
 
     /// <summary>
     /// The output of snapshot-volume-info.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snmp810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Empty reply for community delete; the namespace keeps this results root distinct from every

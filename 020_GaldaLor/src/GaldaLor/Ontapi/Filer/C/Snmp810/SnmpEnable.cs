@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snmp810
 {
-	using System.Xml.Serialization;
+	using global::System.Xml.Serialization;
 
 	/// <summary>
 	/// Request with no parameters that turns SNMP on.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snmp920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Add a new SNMP community and configuring the type of access that will be granted to that community. If the 'community' parameter is not provided, or the value is an empty string (""), the default SNMP community 'public' is selected. It may be readonly (ro) or readwrite (rw).

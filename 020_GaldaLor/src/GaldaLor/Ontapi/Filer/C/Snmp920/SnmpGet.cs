@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snmp920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Get a single MIB object via a specific object identifier. The value for the mib object is returned in the value element of the response. This api returns NaElement::EINVALIDINPUT if the OID is malformed.

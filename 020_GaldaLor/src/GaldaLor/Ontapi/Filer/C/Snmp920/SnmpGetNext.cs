@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snmp920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Get a next MIB object of the input object identifier. The output object identifier and its value will be returned in the next-object-id and value attributes respectively. This api returns NaElement::EINVALIDINPUT if the OID is malformed

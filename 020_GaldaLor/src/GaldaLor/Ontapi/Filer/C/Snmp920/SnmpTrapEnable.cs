@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Snmp920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Enable SNMP traps on configured traphosts.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Snmp920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Add a traphost to the set of currently configured traphosts.

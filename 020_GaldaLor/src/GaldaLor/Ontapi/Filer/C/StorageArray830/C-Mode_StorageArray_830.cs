@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageArray830 {
-	using System;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Filer.C;

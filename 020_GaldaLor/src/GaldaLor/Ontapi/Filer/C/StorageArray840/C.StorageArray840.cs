@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageArray840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Both filters are optional. With neither set, the request carries only the root element.

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageBridge940
 {
-    using System.Collections.Generic;
-    using System.Linq;
-    using System;
-    using System.Xml.Serialization;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.StorageBridge;
     using GaldaLor.Ontapi.Validate;
     /// <summary>

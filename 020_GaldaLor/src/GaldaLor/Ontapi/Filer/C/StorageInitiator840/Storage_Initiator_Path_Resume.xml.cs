@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageInitiator840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using DataONTAP.C.Types.Server;
     using DataONTAP.C.Types;
     using GaldaLor.Ontapi.Validate;
     

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.StoragePool830 {
+    using System = global::System;
     /// <summary>
     ///<p>Use storage-pool-add API to add one or more disks to the Storage Pool.
     ///If the Storage Pool provided in the Input already has existing disks and

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.StoragePool830 {
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     
     /// <summary>
     ///<p>Client uses this API to retrieve available capacity information from

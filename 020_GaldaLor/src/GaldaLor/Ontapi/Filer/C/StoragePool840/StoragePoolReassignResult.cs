@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.StoragePool840 {
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Possible responses from storage-pool-reassign

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Errors;
 using DataONTAP.C.Types.StorageShelf;
 
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf840{

@@ -3,7 +3,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Errors;
 using DataONTAP.C.Types.StorageShelf;
 
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf840{

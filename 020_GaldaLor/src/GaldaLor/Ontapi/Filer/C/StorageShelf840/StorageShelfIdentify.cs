@@ -2,7 +2,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Errors;
 
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf840{
     /// <summary>

@@ -2,10 +2,11 @@
 #pragma warning disable CA1707
 
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.StorageShelf;
     using GaldaLor.Ontapi.Filer.C.StorageShelf920;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Paged listing request for access-control firmware update info. Send Tag empty on the first

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Response of the firmware-update-info call for access-control connections; XML serializes it

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Fetches access-control connection details for one node, without paging.

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Fetches access-control module details for the named node, in one call with no paging.

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Fetches one PHY, addressed by Shelf, Drawer and Phy together.

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Lists enclosure errors. No field is required, so ShelfName may be left null and the element

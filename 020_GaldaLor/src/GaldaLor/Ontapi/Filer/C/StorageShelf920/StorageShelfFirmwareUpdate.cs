@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Starts a firmware update. Neither field is required; an unset one is simply not sent.

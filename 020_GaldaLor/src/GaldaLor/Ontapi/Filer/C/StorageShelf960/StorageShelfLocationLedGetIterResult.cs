@@ -6,10 +6,9 @@
 // ---------------------------------------------------------------------------------------------------------------------
 namespace GaldaLor.Ontapi.Filer.C.StorageShelf960
 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml.Serialization;
-    using GaldaLor.Ontapi.Xml;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.StorageShelf;
 
     [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.StorageShelf960.StorageShelfLocationLedGetIterResult")]

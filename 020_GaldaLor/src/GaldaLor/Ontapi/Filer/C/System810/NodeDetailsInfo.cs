@@ -1,15 +1,14 @@
 #pragma warning disable 1591
 namespace GaldaLor.Ontapi.Filer.C.System810 {
-    using System;
-    using System.Management.Automation;
-    using System.Transactions;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Transactions;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.PowerShell.Common;
-    using GaldaLor.Ontapi.Attribute;
-    using GaldaLor.Ontapi;    using GaldaLor.Ontapi.Property;
+    using GaldaLor.Ontapi;    
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     /// <summary>
     /// Details of one cluster node: identity, ownership, location and uptime.
     /// </summary>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.System810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     /// <summary>
     /// Represents system-image-attributes ZAPI object<br></br>

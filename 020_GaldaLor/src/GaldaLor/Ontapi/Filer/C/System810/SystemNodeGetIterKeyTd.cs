@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.System810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Represents system-node-get-iter-key-td ZAPI object<br></br>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.System810 {
+    using System = global::System;
     /// <summary>
     /// Maps the system-version-tuple element; all three parts are required and each is stored as a
     /// 64-bit integer value.

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.System820
 {
-    using System.Xml.Serialization;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
 
     // Generated For Ontapi API.
 

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System820 {
+    using System = global::System;
     /// <summary>
     /// RESULT for the "system-image-update-progress-get" API
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.System820 {
-    using System.Linq;
+    using global::System.Linq;
+    using System = global::System;
     
     
     /// <summary>

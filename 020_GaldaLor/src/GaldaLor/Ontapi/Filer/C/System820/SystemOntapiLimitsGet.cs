@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System820 {
+    using System = global::System;
     /// <summary>
     /// The request for the API "system-ontapi-limits-get".<p>
     /// This API can only be issued at Advanced privilege and higher.<p>

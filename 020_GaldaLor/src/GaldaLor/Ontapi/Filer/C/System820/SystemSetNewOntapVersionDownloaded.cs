@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System820 {
+    using System = global::System;
     /// <summary>
     /// The request for the API "system-set-new-ontap-version-downloaded".<p>
     /// This will restart the cluster with the downloaded code. It is a debug

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System820 {
+    using System = global::System;
     /// <summary>
     /// The request for the API "system-set-node-stable-after-startup".<p>
     /// Mark the node as stable to administrative web server.

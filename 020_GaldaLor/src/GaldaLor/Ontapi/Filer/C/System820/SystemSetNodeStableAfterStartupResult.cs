@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System820 {
+    using System = global::System;
     /// <summary>
     /// RESULT for the "system-set-node-stable-after-startup" API
     /// </summary>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.System830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Takes no parameters.

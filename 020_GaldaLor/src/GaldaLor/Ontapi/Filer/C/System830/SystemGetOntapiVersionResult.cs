@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.System830
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System831 {
+    using System = global::System;
 
     /// <summary>
     /// An API for getting elements that are available on a filer's storage system.

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System831 {
+    using System = global::System;
 
     /// <summary>
     /// An API for getting information about an API whose content or structure has

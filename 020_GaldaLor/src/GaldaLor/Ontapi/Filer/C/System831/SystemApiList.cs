@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System831 {
+    using System = global::System;
     /// <summary>
     /// An API for getting a list of all API elements that are currently available on
     /// a storage system.

@@ -2,7 +2,8 @@ namespace GaldaLor.Ontapi.Filer.C.System831
 {
     using DataONTAP.C.Types.System;
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

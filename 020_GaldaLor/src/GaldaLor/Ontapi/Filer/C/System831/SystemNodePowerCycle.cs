@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.System831
 {
     using GaldaLor.Ontapi.Validate;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Power cycle the specified node.

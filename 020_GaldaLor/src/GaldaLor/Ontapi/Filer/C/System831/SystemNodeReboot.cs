@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.System831
 {
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemNodeRevertTo
     [System.Xml.Serialization.XmlRootAttribute("system-node-revert-to")]
     public class SystemNodeRevertTo : NaApi<SystemNodeRevertToResult>

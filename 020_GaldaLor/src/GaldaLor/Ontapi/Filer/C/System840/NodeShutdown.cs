@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemNodeShutdown
     [System.Xml.Serialization.XmlRootAttribute("system-node-shutdown")]
     public class SystemNodeShutdown : NaApi<SystemNodeShutdownResult>

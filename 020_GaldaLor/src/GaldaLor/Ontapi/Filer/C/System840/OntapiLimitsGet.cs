@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemOntapiLimitsGet
     [System.Xml.Serialization.XmlRootAttribute("system-ontapi-limits-get")]
     public class SystemOntapiLimitsGet : NaApi<SystemOntapiLimitsGetResult>

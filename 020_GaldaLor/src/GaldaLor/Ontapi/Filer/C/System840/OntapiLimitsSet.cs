@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemOntapiLimitsSet
     [System.Xml.Serialization.XmlRootAttribute("system-ontapi-limits-set")]
     public class SystemOntapiLimitsSet : NaApi<SystemOntapiLimitsSetResult>

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemServicesWebGet
     [System.Xml.Serialization.XmlRootAttribute("system-services-web-get")]
     public class SystemServicesWebGet : NaApi<SystemServicesWebGetResult>

@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemServicesWebNodeGetIter
     [System.Xml.Serialization.XmlRootAttribute("system-services-web-node-get-iter")]
     public class SystemServicesWebNodeGetIter : NaApi<SystemServicesWebNodeGetIterResult>

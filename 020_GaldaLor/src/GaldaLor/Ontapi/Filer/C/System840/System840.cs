@@ -1,6 +1,7 @@
 using System;
 
 namespace GaldaLor.Ontapi.Filer.C.System840 {
+    using System = global::System;
     /// <summary>
     /// Every result type uses the same root name "results", and only the namespace string tells
     /// them apart. Two result classes given the same namespace would clash when the same serializer

@@ -4,8 +4,9 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.System;
 
 namespace GaldaLor.Ontapi.Filer.C.System840 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
         // system-image-package-get-iter
     [XmlRoot("system-image-package-get-iter")]

@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemUserCapabilityGetIter
     [System.Xml.Serialization.XmlRootAttribute("system-user-capability-get-iter")]
     public class SystemUserCapabilityGetIter : NaApi<SystemUserCapabilityGetIterResult>

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemZapiQuarantineQueueStatsGet
     [System.Xml.Serialization.XmlRootAttribute("system-zapi-quarantine-queue-stats-get")]
     public class SystemZapiQuarantineQueueStatsGet : NaApi<SystemZapiQuarantineQueueStatsGetResult>

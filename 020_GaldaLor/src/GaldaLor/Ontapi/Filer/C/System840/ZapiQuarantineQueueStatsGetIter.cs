@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemZapiQuarantineQueueStatsGetIter
     [System.Xml.Serialization.XmlRootAttribute("system-zapi-quarantine-queue-stats-get-iter")]
     public class SystemZapiQuarantineQueueStatsGetIter : NaApi<SystemZapiQuarantineQueueStatsGetIterResult>

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemZapiQueueCountsGet
     [System.Xml.Serialization.XmlRootAttribute("system-zapi-queue-counts-get")]
     public class SystemZapiQueueCountsGet : NaApi<SystemZapiQueueCountsGetResult>

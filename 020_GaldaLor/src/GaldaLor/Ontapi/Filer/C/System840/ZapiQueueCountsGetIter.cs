@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemZapiQueueCountsGetIter
     [System.Xml.Serialization.XmlRootAttribute("system-zapi-queue-counts-get-iter")]
     public class SystemZapiQueueCountsGetIter : NaApi<SystemZapiQueueCountsGetIterResult>

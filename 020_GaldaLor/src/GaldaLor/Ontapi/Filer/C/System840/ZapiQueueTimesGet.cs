@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.System840
 {
+    using System = global::System;
     // SystemZapiQueueTimesGet
     [System.Xml.Serialization.XmlRootAttribute("system-zapi-queue-times-get")]
     public class SystemZapiQueueTimesGet : NaApi<SystemZapiQueueTimesGetResult>

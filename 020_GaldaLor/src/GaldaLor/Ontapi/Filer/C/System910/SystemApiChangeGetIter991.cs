@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.System910 {
+	using System = global::System;
 	/// <summary>
 	/// Paged request for system-api-change-get-iter; Query filters, DesiredAttributes limits
 	/// fields, and Tag from a prior NextTag resumes the listing.
@@ -85,6 +86,7 @@ namespace GaldaLor.Ontapi.Filer.C.System910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.System910 {
+	using System = global::System;
 	/// <summary>
 	/// One page of change records; NextTag goes back as Tag for the next page.
 	/// </summary>

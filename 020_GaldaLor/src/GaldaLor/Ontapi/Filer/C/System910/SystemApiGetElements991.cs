@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.System910 {
+	using System = global::System;
 	/// <summary>
 	/// Request for system-api-get-elements; ApiList is Required and each name is written as an
 	/// api-list-info item.
@@ -25,6 +26,7 @@ namespace GaldaLor.Ontapi.Filer.C.System910 {
 	}
 }
 namespace GaldaLor.Ontapi.Filer.C.System910 {
+	using System = global::System;
 	/// <summary>
 	/// ApiEntries is Required, so a response without api-entries fails validation.
 	/// </summary>

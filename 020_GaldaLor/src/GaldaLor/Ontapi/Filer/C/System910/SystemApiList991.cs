@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.System910 {
+	using System = global::System;
 	/// <summary>
 	/// Takes no parameters; the empty request element is the whole call.
 	/// </summary>
@@ -11,6 +12,7 @@ namespace GaldaLor.Ontapi.Filer.C.System910 {
 }
 namespace GaldaLor.Ontapi.Filer.C.System910 {
 	using DataONTAP.C.Types.System;
+	using System = global::System;
 
 	/// <summary>
 	/// Apis is Required, so a response without the apis list fails validation.

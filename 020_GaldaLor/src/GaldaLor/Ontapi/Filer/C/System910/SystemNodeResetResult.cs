@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
-using NDesk.Options;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.C.Helpers;
 using DataONTAP.C.Types.System;
 using DataONTAP.C.Types;
 using Helper = DataONTAP.C;

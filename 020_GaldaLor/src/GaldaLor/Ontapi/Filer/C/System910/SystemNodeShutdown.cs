@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using NDesk.Options;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.C.Helpers;
 using DataONTAP.C.Types.System;
 using DataONTAP.C.Types;
 using Helper = DataONTAP.C;
@@ -13,6 +11,7 @@ using GaldaLor.Ontapi.Filer.C.System910;
 
 namespace GaldaLor.Ontapi.Filer.C.System910
 {
+using System = global::System;
 /// <summary>
 /// Request to shut down a node. Only the node is required.
 /// </summary>

@@ -1,8 +1,6 @@
 using System.Xml;
 using System.Xml.Serialization;
-using NDesk.Options;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.C.Helpers;
 using DataONTAP.C.Types.System;
 using DataONTAP.C.Types;
 using Helper = DataONTAP.C;

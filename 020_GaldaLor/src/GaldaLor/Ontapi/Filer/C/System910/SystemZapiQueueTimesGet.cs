@@ -1,9 +1,7 @@
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using NDesk.Options;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.C.Helpers;
 using DataONTAP.C.Types.System;
 using DataONTAP.C.Types;
 using Helper = DataONTAP.C;

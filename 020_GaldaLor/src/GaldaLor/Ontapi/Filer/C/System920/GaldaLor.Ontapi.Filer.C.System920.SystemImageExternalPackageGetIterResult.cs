@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.System920 {
+    using System = global::System;
     /// <summary>
     /// The result's XML namespace is unique to this class, so each result type gets its own
     /// serializer mapping even though all roots are named "results".

@@ -7,7 +7,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// may be a need to dump the information which is used for caching.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("external-cache-dumplog")]
-    public class ExternalCacheDumplog : GaldaLor.Ontapi.Filer.C.System920.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheDumplogResult>
+    public class ExternalCacheDumplog : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheDumplogResult>
     {
     }
     
@@ -15,7 +15,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Results for the ExternalCacheDumplog API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System920.ExternalCacheDumplogResult")]
-    public class ExternalCacheDumplogResult : GaldaLor.Ontapi.Filer.C.System920.ApiResult
+    public class ExternalCacheDumplogResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -23,7 +23,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Get external cache attributes.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("external-cache-get")]
-    public class ExternalCacheGet : GaldaLor.Ontapi.Filer.C.System920.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheGetResult>
+    public class ExternalCacheGet : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheGetResult>
     {
         /// <summary>
         /// <para>Attributes to be fetched for the specified node</para>
@@ -44,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Results for the ExternalCacheGet API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System920.ExternalCacheGetResult")]
-    public class ExternalCacheGetResult : GaldaLor.Ontapi.Filer.C.System920.ApiResult
+    public class ExternalCacheGetResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// <para>Information for the specified node</para>
@@ -59,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Modify external cache attributes.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("external-cache-modify")]
-    public class ExternalCacheModify : GaldaLor.Ontapi.Filer.C.System920.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheModifyResult>
+    public class ExternalCacheModify : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheModifyResult>
     {
         /// <summary>
         /// Backing store for IsEnabled. Null leaves the node's current setting untouched, because
@@ -205,7 +205,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Results for the ExternalCacheModify API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System920.ExternalCacheModifyResult")]
-    public class ExternalCacheModifyResult : GaldaLor.Ontapi.Filer.C.System920.ApiResult
+    public class ExternalCacheModifyResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -214,7 +214,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// high HyA hit rate after restarting with wipe data.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("external-cache-reconstruct")]
-    public class ExternalCacheReconstruct : GaldaLor.Ontapi.Filer.C.System920.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheReconstructResult>
+    public class ExternalCacheReconstruct : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheReconstructResult>
     {
     }
     
@@ -222,7 +222,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Results for the ExternalCacheReconstruct API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System920.ExternalCacheReconstructResult")]
-    public class ExternalCacheReconstructResult : GaldaLor.Ontapi.Filer.C.System920.ApiResult
+    public class ExternalCacheReconstructResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -232,7 +232,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// up-to-date statistics.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("external-cache-reset")]
-    public class ExternalCacheReset : GaldaLor.Ontapi.Filer.C.System920.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheResetResult>
+    public class ExternalCacheReset : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheResetResult>
     {
     }
     
@@ -240,7 +240,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Results for the ExternalCacheReset API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System920.ExternalCacheResetResult")]
-    public class ExternalCacheResetResult : GaldaLor.Ontapi.Filer.C.System920.ApiResult
+    public class ExternalCacheResetResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -249,7 +249,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// need to take snapshot which is used for caching.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("external-cache-snapshot")]
-    public class ExternalCacheSnapshot : GaldaLor.Ontapi.Filer.C.System920.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheSnapshotResult>
+    public class ExternalCacheSnapshot : GaldaLor.Ontapi.NaApi<GaldaLor.Ontapi.Filer.C.System920.ExternalCacheSnapshotResult>
     {
     }
     
@@ -257,7 +257,7 @@ namespace GaldaLor.Ontapi.Filer.C.System920
     /// <para>Results for the ExternalCacheSnapshot API.</para>
     /// </summary>
     [global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System920.ExternalCacheSnapshotResult")]
-    public class ExternalCacheSnapshotResult : GaldaLor.Ontapi.Filer.C.System920.ApiResult
+    public class ExternalCacheSnapshotResult : GaldaLor.Ontapi.ApiResult
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.System920 {
 	using GaldaLor.Ontapi.Filer.C;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
 
     /// <summary>

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System930 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     ///Copies log buffer to /etc/log/ext_cache.    ///

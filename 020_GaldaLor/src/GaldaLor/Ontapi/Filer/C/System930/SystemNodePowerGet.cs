@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.System930 {
-   using System.Xml.Serialization;
+   using global::System.Xml.Serialization;
    using DataONTAP.C.Types.System;
    using GaldaLor.Ontapi;
    using GaldaLor.Ontapi.Validate;

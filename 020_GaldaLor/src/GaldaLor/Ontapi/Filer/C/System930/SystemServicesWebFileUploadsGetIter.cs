@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.System930 {
-   using System;
-   using System.Xml.Serialization;
+   using global::System;
+   using global::System.Xml.Serialization;
    using DataONTAP.C.Types.System;
    using GaldaLor.Ontapi;
    using GaldaLor.Ontapi.Validate;

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.System950 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
+    using System = global::System;
 
     #region Response
     /// <summary>

@@ -5,12 +5,10 @@ using System.Xml.Serialization;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.C;
-using DataONTAP.C.Meta;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.System;
 using ValidateRequired = GaldaLor.Ontapi.Validate.RequiredAttribute;
 using ValidateRange = GaldaLor.Ontapi.Validate.RangeAttribute;
-using ValidatePattern = GaldaLor.Ontapi.Validate.PatternAttribute;
 
 
 namespace GaldaLor.Ontapi.Filer.C.System950
@@ -136,7 +134,7 @@ namespace GaldaLor.Ontapi.Filer.C.System950
 		/// int.MaxValue. Zero is outside the range.
 		/// </summary>
 		[XmlElement("max-records")]
-		[ValidateRange(1, 4294967295)]
+		[@ValidateRange(1, 4294967295)]
 		public long? MaxRecords
 		{
 			get { return this.MaxRecordsField; }
@@ -227,7 +225,7 @@ namespace GaldaLor.Ontapi.Filer.C.System950
 		/// </summary>
 		[XmlElement("num-records")]
 		[ValidateRequired()]
-		[ValidateRange(0, 4294967295)]
+		[@ValidateRange(0, 4294967295)]
 		public long? NumRecords
 		{
 			get { return this.NumRecordsField; }

@@ -5,12 +5,10 @@ using System.Xml.Serialization;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.C;
-using DataONTAP.C.Meta;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.System;
 using ValidateRequired = GaldaLor.Ontapi.Validate.RequiredAttribute;
 using ValidateRange = GaldaLor.Ontapi.Validate.RangeAttribute;
-using ValidatePattern = GaldaLor.Ontapi.Validate.PatternAttribute;
 
 
 namespace GaldaLor.Ontapi.Filer.C.System950
@@ -56,7 +54,7 @@ namespace GaldaLor.Ontapi.Filer.C.System950
 		/// rather than int.
 		/// </summary>
 		[XmlElement("max-records")]
-		[ValidateRange(1, 4294967295)]
+		[@ValidateRange(1, 4294967295)]
 		public long? MaxRecords
 		{
 			get { return this.MaxRecordsField; }
@@ -138,7 +136,7 @@ namespace GaldaLor.Ontapi.Filer.C.System950
 		/// </summary>
 		[XmlElement("num-records")]
 		[ValidateRequired()]
-		[ValidateRange(0, 4294967295)]
+		[@ValidateRange(0, 4294967295)]
 		public long? NumRecords
 		{
 			get { return this.NumRecordsField; }

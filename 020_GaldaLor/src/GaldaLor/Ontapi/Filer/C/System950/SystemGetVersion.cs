@@ -5,12 +5,10 @@ using System.Xml.Serialization;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.C;
-using DataONTAP.C.Meta;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.System;
 using ValidateRequired = GaldaLor.Ontapi.Validate.RequiredAttribute;
 using ValidateRange = GaldaLor.Ontapi.Validate.RangeAttribute;
-using ValidatePattern = GaldaLor.Ontapi.Validate.PatternAttribute;
 
 
 namespace GaldaLor.Ontapi.Filer.C.System950

@@ -4,12 +4,10 @@ using System.Xml.Serialization;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.C;
-using DataONTAP.C.Meta;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.System;
 using ValidateRequired = GaldaLor.Ontapi.Validate.RequiredAttribute;
 using ValidateRange = GaldaLor.Ontapi.Validate.RangeAttribute;
-using ValidatePattern = GaldaLor.Ontapi.Validate.PatternAttribute;
 
 
 namespace GaldaLor.Ontapi.Filer.C.System950
@@ -117,7 +115,7 @@ namespace GaldaLor.Ontapi.Filer.C.System950
 		/// The accepted range is 0 to 4294967295, so it is not limited to a 16-bit port number.
 		/// </summary>
 		[XmlElement("snmp-trapport")]
-		[ValidateRange(0, 4294967295)]
+		[@ValidateRange(0, 4294967295)]
 		public long? SnmpTrapport
 		{
 			get { return this.SnmpTrapportField; }

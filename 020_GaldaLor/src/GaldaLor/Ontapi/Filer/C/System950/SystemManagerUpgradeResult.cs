@@ -1,4 +1,3 @@
-using System.Web.Services;
 using System.Xml.Serialization;
 using Command = System.Management.Automation.Cmdlet;
 using GaldaLor.Ontapi;
@@ -8,6 +7,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.System950
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System950.SystemManagerUpgradeResult")]
 	public partial class SystemManagerUpgradeResult : ApiResult
 	{

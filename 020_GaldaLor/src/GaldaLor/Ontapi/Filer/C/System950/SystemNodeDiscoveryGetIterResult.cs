@@ -1,5 +1,4 @@
 using System;
-using System.Web.Services;
 using System.Xml.Serialization;
 using Command = System.Management.Automation.Cmdlet;
 using GaldaLor.Ontapi;
@@ -9,6 +8,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.System950
 {
+	using System = global::System;
 	[System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.System950.SystemNodeDiscoveryGetIterResult")]
 	public partial class SystemNodeDiscoveryGetIterResult : ApiResult
 	{

@@ -1,10 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.System950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer;
-    using GaldaLor.Ontapi.Filer.C.Target;
-    using GaldaLor.Ontapi.Filer.Vfm.Target;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.System;
 

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.System950 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Class system-services-web-node-get-iter.

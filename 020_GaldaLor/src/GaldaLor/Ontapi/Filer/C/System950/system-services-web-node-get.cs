@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.System950 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Class system-services-web-node-get.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.TemplateManagement930 {
-    using System;
+    using global::System;
+    using System = global::System;
 
     // request
     [System.Xml.Serialization.XmlRoot("template-management-choices-get")]

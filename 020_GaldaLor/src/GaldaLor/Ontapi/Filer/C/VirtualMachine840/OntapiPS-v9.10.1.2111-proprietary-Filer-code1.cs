@@ -9,6 +9,7 @@ using System.ComponentModel.Design;
 
 
 namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
+    using System = global::System;
     /// <summary>
     /// Request that creates a provider proxy. It is serialized by XmlSerializer under this root
     /// element name, so renaming the element changes what is sent on the wire.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.VirtualMachine950
 {
+using System = global::System;
 /// <summary>
 /// Node is required. DesiredAttributes is optional and limits which fields come back in each
 /// vm-instance-info entry.

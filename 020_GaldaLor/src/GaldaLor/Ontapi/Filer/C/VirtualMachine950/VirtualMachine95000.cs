@@ -3,9 +3,9 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine950
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Filer;
   using GaldaLor.Ontapi.Validate;
-  using System;
-  using System.Xml;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml;
+  using global::System.Xml.Serialization;
 
   /// <summary>
   ///  Data ONTAP 9.5.0 API - VIRTUAL MACHINE

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Vmservices840
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Asks a node to test its stored vSphere credentials. Only the node is sent, not the

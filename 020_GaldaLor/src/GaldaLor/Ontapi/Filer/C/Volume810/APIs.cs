@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume810
 {
+	using System = global::System;
 	/// <summary>
 	/// Every result type shares the root element name "results", so the namespace given here is the
 	/// only part of the root mapping that differs between them. XmlSerializer matches both name and
@@ -11,7 +12,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	/// type.
 	/// </summary>
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeModifyIterResult")]
-	public class VolumeModifyIterResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeModifyIterResult : GaldaLor.Ontapi.ApiResult
 	{
 		private DataONTAP.C.Types.Volume.VolumeModifyIterInfo[] FailureListField;
 
@@ -192,7 +193,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMountResult")]
-	public class VolumeMountResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMountResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -215,7 +216,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMoveAbortResult")]
-	public class VolumeMoveAbortResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMoveAbortResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -266,7 +267,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMoveCutoverResult")]
-	public class VolumeMoveCutoverResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMoveCutoverResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -289,7 +290,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMovePauseResult")]
-	public class VolumeMovePauseResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMovePauseResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -436,7 +437,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMoveResumeResult")]
-	public class VolumeMoveResumeResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMoveResumeResult : GaldaLor.Ontapi.ApiResult
 	{
 		private DataONTAP.C.Types.Volume.ErrorsWarningsInfo[] ErrorsWarningsField;
 
@@ -582,7 +583,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMoveStartResult")]
-	public class VolumeMoveStartResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMoveStartResult : GaldaLor.Ontapi.ApiResult
 	{
 		/// <summary>
 		/// A ResultErrorCodeSpecified value of false after reading means the response carried no
@@ -709,7 +710,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMoveStatusResult")]
-	public class VolumeMoveStatusResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMoveStatusResult : GaldaLor.Ontapi.ApiResult
 	{
 		private DataONTAP.C.Types.Volume.VolMoveStatusInfo[] StatusField;
 
@@ -817,7 +818,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMoveTargetAggrGetIterResult")]
-	public class VolumeMoveTargetAggrGetIterResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMoveTargetAggrGetIterResult : GaldaLor.Ontapi.ApiResult
 	{
 		private DataONTAP.C.Types.Volume.VolumeMoveTargetAggrInfo[] AttributesListField;
 
@@ -914,7 +915,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeMoveTriggerCutoverResult")]
-	public class VolumeMoveTriggerCutoverResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeMoveTriggerCutoverResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -937,7 +938,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeOfflineResult")]
-	public class VolumeOfflineResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeOfflineResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -960,7 +961,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeOnlineResult")]
-	public class VolumeOnlineResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeOnlineResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -983,7 +984,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeOptionsListInfoResult")]
-	public class VolumeOptionsListInfoResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeOptionsListInfoResult : GaldaLor.Ontapi.ApiResult
 	{
 		private DataONTAP.C.Types.Volume.VolumeOptionInfo[] OptionsField;
 
@@ -1033,7 +1034,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeRenameResult")]
-	public class VolumeRenameResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeRenameResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -1056,7 +1057,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeRestrictResult")]
-	public class VolumeRestrictResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeRestrictResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -1105,7 +1106,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeScrubListInfoResult")]
-	public class VolumeScrubListInfoResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeScrubListInfoResult : GaldaLor.Ontapi.ApiResult
 	{
 		private DataONTAP.C.Types.Volume.ScrubDetailInfo[] ScrubDetailsField;
 
@@ -1141,7 +1142,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeScrubResumeResult")]
-	public class VolumeScrubResumeResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeScrubResumeResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -1163,7 +1164,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeScrubStartResult")]
-	public class VolumeScrubStartResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeScrubStartResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -1185,7 +1186,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeScrubStopResult")]
-	public class VolumeScrubStopResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeScrubStopResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -1207,7 +1208,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeScrubSuspendResult")]
-	public class VolumeScrubSuspendResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeScrubSuspendResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 
@@ -1244,7 +1245,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 	#pragma warning restore 1591
 
 	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume810.VolumeSetLanguageResult")]
-	public class VolumeSetLanguageResult : GaldaLor.Ontapi.Filer.ApiResult
+	public class VolumeSetLanguageResult : GaldaLor.Ontapi.ApiResult
 	{
 	}
 }

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume810 {
+    using System = global::System;
     /// <summary>
     /// Maps autosize-info; the increment and maximum sizes are kept as decimal values so large byte
     /// counts fit.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume810 {
+    using System = global::System;
     /// <summary>
     /// Maps clone-split-detail-info; block counts come from XML and byte counts are derived from
     /// them, never read from or written to XML.

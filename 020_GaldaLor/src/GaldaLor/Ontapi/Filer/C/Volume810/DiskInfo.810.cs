@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume810 {
+    using System = global::System;
     /// <summary>
     /// Maps disk-info; it appears as an item of the disks array in RaidGroupInfo.
     /// </summary>

@@ -2,8 +2,9 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
 {
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Validate;
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
+  using System = global::System;
 
   #region Action Classes
   /// <summary>
@@ -117,8 +118,9 @@ namespace GaldaLor.Ontapi.Filer.C.System810
   using DataONTAP.C.Types.System;
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Validate;
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
+  using System = global::System;
 
   #region Action Classes
   [XmlRoot("system-api-get-elements")]

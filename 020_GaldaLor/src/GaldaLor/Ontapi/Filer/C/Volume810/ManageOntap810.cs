@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
 
     /// <summary>
@@ -473,7 +474,8 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
 
     /// <summary>
@@ -924,7 +926,8 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver810 {
     }
 }
 namespace GaldaLor.Ontapi.Filer.C.Wafl810 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
 
     /// <summary>

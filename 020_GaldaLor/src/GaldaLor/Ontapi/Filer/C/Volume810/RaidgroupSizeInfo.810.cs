@@ -7,6 +7,7 @@ using System.Text;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume810 {
+    using System = global::System;
     /// <summary>
     /// Maps raidgroup-size-info; note that the minimum size is Int64 while the default and maximum
     /// sizes are Int32.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume810 {
+    using System = global::System;
     /// <summary>
     /// Maps scrub-detail-info; the timestamp and percentage are optional and each has a Specified
     /// flag.

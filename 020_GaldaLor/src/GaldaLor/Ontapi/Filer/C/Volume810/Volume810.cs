@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume810
 {
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Diagnostics;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Diagnostics;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using ComponentModel = global::System.ComponentModel;
     using Debugger = global::System.Diagnostics.Debugger;

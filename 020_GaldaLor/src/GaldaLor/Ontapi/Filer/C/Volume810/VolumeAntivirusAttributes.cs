@@ -1,14 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume810
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C.Volume810;
-    using GaldaLor.Ontapi.Server;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Utilities;
-    using GaldaLor.Ontapi.Metadata;
-    using GaldaLor.Ontapi.Performance;
-    using GaldaLor.Ontapi.Filer.C.CM.C;
 
     /// <summary>
     /// Serialized as volume-antivirus-attributes. It holds a single policy-name string.

@@ -1,13 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume810
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Filer.C.Volume810;
-    using GaldaLor.Ontapi.Server;
     using GaldaLor.Ontapi.Validate;
-    using GaldaLor.Ontapi.Utilities;
-    using GaldaLor.Ontapi.Metadata;
-    using GaldaLor.Ontapi.Performance;
-    using GaldaLor.Ontapi.Filer.C.CM.C;
 
     /// <summary>
     /// The combined volume record. Each child group is optional apart from the id and state groups,

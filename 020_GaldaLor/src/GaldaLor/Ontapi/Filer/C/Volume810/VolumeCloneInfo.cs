@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume810
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Detailed information about the status of a volume's clone.

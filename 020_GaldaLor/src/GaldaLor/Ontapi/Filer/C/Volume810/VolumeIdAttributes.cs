@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume810
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Identifying attributes of volumes such as the name, UUID,

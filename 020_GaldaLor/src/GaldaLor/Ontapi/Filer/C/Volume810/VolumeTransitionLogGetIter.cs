@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume810 {
-	using System.Xml.Serialization;
-	using System;
+	using global::System.Xml.Serialization;
+	using global::System;
 	using GaldaLor.Ontapi.Validate;
 
 	/// <param name="DesiredFeatures"> The features for which the operation

@@ -2,10 +2,11 @@
 #pragma warning disable 114 // new keyword hiding
 namespace GaldaLor.Ontapi.Filer.C.Volume811
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Linq.Expressions;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Linq.Expressions;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume811 {
+    using System = global::System;
 
     /// <summary>
     /// Represents the result of the <c>volume-verify-resume</c> API.

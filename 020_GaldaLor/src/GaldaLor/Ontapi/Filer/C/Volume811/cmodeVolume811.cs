@@ -1,11 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume811 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using Validate = GaldaLor.Ontapi.Validate;
     using DataONTAP;
     using DataONTAP.C;
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi;
+    using System = global::System;
     /// <summary>
     /// Thie API returns a list of volumes based on the specified information.
     /// </summary>

@@ -6,6 +6,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume820 {
+	using System = global::System;
 	/// <summary>
 	///   Starts the create process of a new volume. This API is equivalent to the
 	///   <b>volume clone create -async</b> command. The volume clone create async API can

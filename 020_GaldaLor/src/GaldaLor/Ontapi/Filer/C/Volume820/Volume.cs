@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Volume;
-using DataONTAP.C.Types.Common;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume820
 {

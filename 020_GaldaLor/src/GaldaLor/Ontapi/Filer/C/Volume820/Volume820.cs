@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume820 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Volume;
-    using DataONTAP.C.Types.Interconnect;
     using DataONTAP.C.Types.Fpolicy;
     using DataONTAP.C.Types.Lun;
+    using System = global::System;
     
     /// <summary>
     /// Request for volume size limits. Every member is optional. The nullable members use the

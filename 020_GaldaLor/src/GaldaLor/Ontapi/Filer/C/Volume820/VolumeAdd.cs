@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Volume;
+    using System = global::System;
     
     
     /// <summary>

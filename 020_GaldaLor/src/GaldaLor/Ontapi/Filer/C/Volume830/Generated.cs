@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume830 {
-    using System.Xml;
-    using System;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Every reply class uses the root element "results" and differs only by namespace, so each
@@ -1143,9 +1144,10 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
 }
 
 namespace GaldaLor.Ontapi.Filer.C.NtpServer830 {
-    using System.Xml;
-    using System;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("ntp-server-create")]
     public class NtpServerCreate : NaApi<NtpServerCreateResult> {

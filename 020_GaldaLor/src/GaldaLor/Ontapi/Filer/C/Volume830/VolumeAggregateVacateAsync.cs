@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+    using System = global::System;
     /// <summary>
     /// <para>
     ///   Moves an entire FlexVol to a different aggregate.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+    using System = global::System;
     /// <summary>
     /// <para>
     ///   Returns the autobalance information.

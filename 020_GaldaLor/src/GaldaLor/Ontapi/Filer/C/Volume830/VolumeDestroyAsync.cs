@@ -1,15 +1,14 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
     using DataONTAP.C.Types.Qos;
-    using DataONTAP.C.Types.Vol;
     using DataONTAP.C.Types.Volume;
     using DataONTAP.C.Types.Vserver;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.ComponentModel;
-    using System.Xml;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Xml;
+    using global::System.Xml.Schema;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// API: volume-destroy-async

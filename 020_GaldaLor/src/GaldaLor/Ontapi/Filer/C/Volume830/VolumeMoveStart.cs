@@ -3,6 +3,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+	using System = global::System;
 	/// <summary>
 	/// Possible values for CutoverAction are "retry", "wait", "defer_on_failure", and 
 	/// "abort_on_failure". The defer_on_failure value

@@ -3,6 +3,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+	using System = global::System;
 	/// <summary>
 	/// The unique identifier of the new background job. Because some operations prerequisite to
 	/// the move are performed synchronously, job ID may be zero if the move fails pre-replication.

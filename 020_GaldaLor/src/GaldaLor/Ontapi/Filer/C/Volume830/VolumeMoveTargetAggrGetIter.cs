@@ -3,6 +3,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+	using System = global::System;
 	/// <summary>
 	/// This API returns an iterator list of aggregates that may be valid targets for a manual
 	/// volume move. SnapLock and traditional volumes are not eligible for an advanced disk

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+	using System = global::System;
 	/// <remarks/>
 	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume830.VolumeOfflineAsyncResult")]
 	public class VolumeOfflineAsyncResult : ApiResult

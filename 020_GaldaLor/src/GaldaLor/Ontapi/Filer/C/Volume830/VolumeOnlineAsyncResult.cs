@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+	using System = global::System;
 	/// <summary>
 	/// Possible values for 'result-status' is "failed" or "passed". The result-status field will
 	/// only return to clients when it has reached a final state. There will be no intermediate

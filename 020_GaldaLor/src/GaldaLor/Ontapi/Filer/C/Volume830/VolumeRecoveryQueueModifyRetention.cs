@@ -3,6 +3,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume830
 {
+	using System = global::System;
 	/// <remarks/>
 	[global::System.Xml.Serialization.XmlRootAttribute("volume-recovery-queue-modify-retention")]
 	public class VolumeRecoveryQueueModifyRetention : NaApi<VolumeRecoveryQueueModifyRetentionResult>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume831
 {
+	using System = global::System;
 	/// <summary>
 	/// <para>Get the language setting on the volume, and the character sets
 	/// on the language.</para>

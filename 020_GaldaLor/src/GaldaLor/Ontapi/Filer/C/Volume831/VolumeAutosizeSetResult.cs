@@ -3,7 +3,8 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Empty reply for autosize set; success carries no payload beyond what ApiResult holds.

@@ -4,8 +4,9 @@ using System.Xml.Serialization;
 using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume831 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Synchronous request to create a clone volume from ParentVolume. Volume and ParentVolume are

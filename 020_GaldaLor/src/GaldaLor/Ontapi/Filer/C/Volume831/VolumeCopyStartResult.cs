@@ -3,8 +3,9 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume831 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using System = global::System;
 
     /// <summary>
     /// Reply to starting a volume copy. ResultStatus is required; the job id and error details are

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume831 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
 
     using ValidationAttributes = GaldaLor.Ontapi.Validate;
     /// <summary>

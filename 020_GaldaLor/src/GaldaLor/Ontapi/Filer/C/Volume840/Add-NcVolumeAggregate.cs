@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
 /// API to asynchronously move a volume from a source aggregate to a

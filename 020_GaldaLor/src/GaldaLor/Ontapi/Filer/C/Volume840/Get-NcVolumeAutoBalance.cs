@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
 /// API to get the auto balance information for a given volume.<p>

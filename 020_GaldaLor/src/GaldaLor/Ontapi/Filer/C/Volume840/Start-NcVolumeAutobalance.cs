@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
 /// API to start automatic balancing of a named volume or all volumes in a storage service.

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume840 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System;
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("volume-rehost")]

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using System = global::System;
     
     
     /// <summary>

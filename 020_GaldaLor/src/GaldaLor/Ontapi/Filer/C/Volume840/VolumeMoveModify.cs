@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Request for the volume-move-modify call, changing settings of a volume move already under
     /// way. Only the values set here are sent, and the result carries no fields.
@@ -63,7 +64,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cutover-attempts")]
-        [GaldaLor.Ontapi.Validate.Range(1, 25 , false)]
+        [GaldaLor.Ontapi.Validate.Range(1, 25)]
         public int? CutoverAttempts
         {
             get
@@ -83,7 +84,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         public bool CutoverAttemptsSpecified;
     
         [System.Xml.Serialization.XmlElementAttribute("cutover-window")]
-        [GaldaLor.Ontapi.Validate.Range(30, 300 , false)]
+        [GaldaLor.Ontapi.Validate.Range(30, 300)]
         public int? CutoverWindow
         {
             get

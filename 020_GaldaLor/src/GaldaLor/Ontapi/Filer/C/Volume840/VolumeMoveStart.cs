@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Request for the volume-move-start call. Setting PerformValidationOnly to true asks for a
     /// check of the move without starting it. Here Vserver is optional, unlike in the modify, abort
@@ -43,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cutover-attempts")]
-        [GaldaLor.Ontapi.Validate.Range(1, 25 , false)]
+        [GaldaLor.Ontapi.Validate.Range(1, 25)]
         public int? CutoverAttempts
         {
             get
@@ -61,7 +62,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         public bool CutoverAttemptsSpecified;
     
         [System.Xml.Serialization.XmlElementAttribute("cutover-window")]
-        [GaldaLor.Ontapi.Validate.Range(30, 300 , false)]
+        [GaldaLor.Ontapi.Validate.Range(30, 300)]
         public int? CutoverWindow
         {
             get
@@ -158,7 +159,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         private ErrorsWarningsInfo[] VolMoveWarningsField;
     
         [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-        [GaldaLor.Ontapi.Validate.Range(0, 4294967295 , false)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? ResultErrorCode
         {
             get
@@ -189,7 +190,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         }
         
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [GaldaLor.Ontapi.Validate.Range(0F, 1.84467440737096E+19F , false)]
+        [GaldaLor.Ontapi.Validate.Range(0F, 1.84467440737096E+19F)]
         public decimal? ResultJobid
         {
             get

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Iterator request: listing aggregates a volume could be moved to. Pass the NextTag from the
     /// previous result as Tag to fetch the following page.
@@ -44,7 +45,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         }
         
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(1, 4294967295 , false)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords
         {
             get
@@ -166,7 +167,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         
         [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(0, 4294967295 , false)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords
         {
             get

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Request to abort a volume move in progress. Both the volume and the vserver are required.
     /// </summary>

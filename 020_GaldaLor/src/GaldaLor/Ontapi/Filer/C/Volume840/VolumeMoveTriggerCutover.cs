@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Request to trigger the cutover of a move. Vserver is optional here, unlike in the abort
     /// request.

@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Synchronous request taking a volume offline, identified by the name element rather than the
     /// volume-name element used by the async form.

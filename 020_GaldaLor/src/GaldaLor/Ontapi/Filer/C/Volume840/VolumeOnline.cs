@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Synchronous request bringing a volume online, identified by the name element.
     /// </summary>

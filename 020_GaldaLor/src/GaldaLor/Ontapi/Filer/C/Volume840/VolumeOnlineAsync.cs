@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Async form of VolumeOnline. It sends volume-name and returns job information.
     /// </summary>
@@ -48,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         private string ResultStatusField;
     
         [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-        [GaldaLor.Ontapi.Validate.Range(0, 4294967295 , false)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? ResultErrorCode
         {
             get
@@ -79,7 +80,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         }
         
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [GaldaLor.Ontapi.Validate.Range(0F, 1.84467440737096E+19F , false)]
+        [GaldaLor.Ontapi.Validate.Range(0F, 1.84467440737096E+19F)]
         public decimal? ResultJobid
         {
             get

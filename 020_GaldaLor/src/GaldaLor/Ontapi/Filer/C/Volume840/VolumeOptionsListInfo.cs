@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Request listing the options of one volume, which is named by the volume element. There is no
     /// vserver field.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Iterator over the recovery queue. Pass NextTag back as Tag to page on, and leave Tag null to
     /// start.
@@ -40,7 +41,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         }
         
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(1, 4294967295 , false)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords
         {
             get
@@ -131,7 +132,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         
         [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(0, 4294967295 , false)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords
         {
             get

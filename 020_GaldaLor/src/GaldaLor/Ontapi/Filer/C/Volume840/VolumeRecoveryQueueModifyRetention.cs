@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Request changing how long a deleted volume stays recoverable. RetentionHours and VolumeName
     /// are required, VserverName is not.
@@ -22,7 +23,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
     
         [System.Xml.Serialization.XmlElementAttribute("retention-hours")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(0, 4294967295 , false)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? RetentionHours
         {
             get

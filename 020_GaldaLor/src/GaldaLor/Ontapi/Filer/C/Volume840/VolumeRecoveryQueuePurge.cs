@@ -4,6 +4,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume840
 {
+    using System = global::System;
     /// <summary>
     /// Permanently removes the named volume from the recovery queue, after which
     /// VolumeRecoveryQueueRecover can no longer restore it.

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910
 {
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Xml.Serialization;
+    using global::System;
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Request that applies one set of volume attributes to every volume matching a query, in a

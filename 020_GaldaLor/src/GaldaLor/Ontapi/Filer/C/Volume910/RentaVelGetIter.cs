@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Xml;
+    using global::System;
+    using global::System.Xml;
+    using System = global::System;
 
 
     

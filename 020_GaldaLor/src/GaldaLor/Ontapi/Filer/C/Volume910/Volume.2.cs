@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910
 {
+    using System = global::System;
     // VolumeCreateAsync
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Volume910.VolumeCreateAsyncResult")]
     public class VolumeCreateAsyncResult : ApiResult

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910 {
+    using System = global::System;
     /// <summary>
     /// Asynchronous move of a volume from SourceAggr to DestAggr. All four fields are required. The
     /// reply reports a job rather than the finished move.

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using System.Xml.Serialization;
-using AssertException = GaldaLor.Ontapi.Validate.AssertException;
 
 using DataONTAP.C.Types.Volume;
 

@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using System.Xml.Serialization;
-using AssertException = GaldaLor.Ontapi.Validate.AssertException;
 
 using DataONTAP.C.Types.Volume;
 

@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// ONTAPI Version 9.10.1 

@@ -1,9 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
     using GaldaLor.Ontapi.Validate;
     
     /// <summary>

@@ -1,10 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
-    using System;
-    using System.Xml;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     /// <summary>
     /// ONTAPI Version 9.10.1 - results

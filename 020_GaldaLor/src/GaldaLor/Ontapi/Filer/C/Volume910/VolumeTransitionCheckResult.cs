@@ -1,8 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume910
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System;
     
     /// <summary>
     /// ONTAPI Version 9.10.1 - results

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume9101 {
-using System;
-using System.Xml.Serialization;
+using global::System;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 ///<summary>Results for "vserver volume create-async"</summary>
 [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume9101.VolumeCreateAsyncResult")]

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume9101 {
-using System;
-using System.Xml.Serialization;
+using global::System;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 /// <summary>
 /// <para>Provides the minimum and maximum allowable sizes for a FlexGroup volume to be created with the specified parameters.</para>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
 /// <summary>
 /// Serialised as the "volume-create" request. Only members that are non-null, or whose Specified

@@ -4,7 +4,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
     
-    using System.Xml;
+    using global::System.Xml;
     
     /// <summary>
     /// Starts a Job to move all suitable volumes, except for the volume indicated through volume, from source-aggr to dest-aggr.
@@ -98,9 +98,9 @@ namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 }
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
+    using global::System;
 
     /// <remarks/>
     [XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume920.VolumeAggregateVacateAsyncResult")]

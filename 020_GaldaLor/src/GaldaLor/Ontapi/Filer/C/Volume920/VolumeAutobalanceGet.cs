@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
-    using System.Xml;
+    using global::System.Xml;
     using DataONTAP.C.Types.Volume;
     
     /// <summary>
@@ -73,7 +73,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 }
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <remarks/>

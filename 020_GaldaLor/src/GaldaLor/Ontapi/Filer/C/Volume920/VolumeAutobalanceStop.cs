@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
-    using System.Xml;
+    using global::System.Xml;
     
     /// <summary>
     /// If the caller is a cluster administrator or vsadmin (with a new storage service), then this API stops autobalance on a volume.
@@ -51,7 +51,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 }
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <remarks/>

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
-    using System.Xml;
+    using global::System.Xml;
     
     /// <summary>
     /// Perform verification of a volume name prior to creation.
@@ -50,7 +50,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 }
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
     using GaldaLor.Ontapi;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <remarks/>

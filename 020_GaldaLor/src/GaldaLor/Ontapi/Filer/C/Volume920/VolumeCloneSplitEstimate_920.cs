@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Validate;
   using DataONTAP.C.Types.Volume;

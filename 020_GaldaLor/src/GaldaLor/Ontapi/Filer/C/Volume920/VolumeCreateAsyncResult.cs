@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Root element "results" in a namespace unique to this class, so each result type deserializes
     /// only its own response and never collides with the other async results that share the same

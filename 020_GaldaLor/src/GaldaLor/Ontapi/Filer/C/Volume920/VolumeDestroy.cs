@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Request root name must match the server's API name exactly; the generic argument fixes which
     /// result type is deserialized.

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     [System.Xml.Serialization.XmlRootAttribute ("volume-destroy-async")]
     public class VolumeDestroyAsync : NaApi<VolumeDestroyAsyncResult>
     {

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Same shape as the create result, kept as a separate type so its XML namespace stays
     /// distinct.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Empty body: success carries no data beyond what ApiResult holds.
     /// </summary>

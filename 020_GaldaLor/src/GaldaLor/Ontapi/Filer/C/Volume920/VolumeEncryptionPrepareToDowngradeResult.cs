@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// No payload beyond the ApiResult base.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Distinct namespace keeps this reply from binding to the other async result classes with
     /// identical fields.

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Parameterless request; the root element alone is sent.
     /// </summary>

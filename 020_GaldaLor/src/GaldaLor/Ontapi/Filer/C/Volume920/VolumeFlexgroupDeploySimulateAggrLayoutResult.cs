@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// All four fields are required, so a reply missing any of them fails validation.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Both lists are required; each is an aggregate-name array under its own wrapper.
     /// </summary>

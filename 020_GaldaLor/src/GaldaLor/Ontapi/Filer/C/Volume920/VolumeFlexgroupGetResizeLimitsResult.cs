@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// All three bounds are required in the reply.
     /// </summary>

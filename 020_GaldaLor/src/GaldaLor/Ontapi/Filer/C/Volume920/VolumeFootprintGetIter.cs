@@ -9,6 +9,7 @@ using Queries = DataONTAP.C.Types;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Paged query: pass the previous reply's NextTag as Tag to fetch the next page.
     /// </summary>

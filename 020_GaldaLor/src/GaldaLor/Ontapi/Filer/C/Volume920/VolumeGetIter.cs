@@ -8,6 +8,7 @@ using Query = DataONTAP.C.Types.Volume;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// Same paging contract as the footprint iterator, over volume attributes.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// One page of volume attributes.
     /// </summary>

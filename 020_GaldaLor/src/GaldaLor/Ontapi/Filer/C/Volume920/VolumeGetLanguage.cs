@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920
 {
+    using System = global::System;
     /// <summary>
     /// The volume name goes in a "volume" element, not "volume-name" as in the other requests.
     /// </summary>

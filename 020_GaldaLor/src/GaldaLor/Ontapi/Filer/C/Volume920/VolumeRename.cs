@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request for the "volume-rename" call. Both the current volume and the new name are marked

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Asynchronous rename request. It carries the same two required names as the synchronous call,

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Reply to the async restrict, shaped like the other async results. ResultStatus is required,

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request for "volume-size". The volume is required. NewSize is optional, so leaving it null

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Reply to the async resize. It adds an optional VolumeSize to the usual async status, error

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("volume-offline")]
     public class VolumeOffline : NaApi<VolumeOfflineResult> {

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace GaldaLor.Ontapi.Filer.C.Volume920 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("volume-recovery-queue-purge")]
     public class VolumeRecoveryQueuePurge : NaApi<VolumeRecoveryQueuePurgeResult> {

@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930 {
+    using System = global::System;
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("volume-get-root-name")]
     public partial class VolumeGetRootName : NaApi<VolumeGetRootNameResult> {

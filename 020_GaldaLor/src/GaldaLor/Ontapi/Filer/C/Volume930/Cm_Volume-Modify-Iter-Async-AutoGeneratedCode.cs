@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930 {
+    using System = global::System;
     
     
     /// <remarks/>

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Request to create a clone of ParentVolume named Volume in Vserver; ParentVolume, Volume and

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Asynchronous form of the clone request; it has no caching, comment, QoS, volume-type or

@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Reply to the asynchronous create; the job id and status are required, and the error fields

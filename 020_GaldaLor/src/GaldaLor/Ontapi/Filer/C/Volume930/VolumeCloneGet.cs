@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Looks up one clone by volume name; DesiredAttributes limits which fields come back.

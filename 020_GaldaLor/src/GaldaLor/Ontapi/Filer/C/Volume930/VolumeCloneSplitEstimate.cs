@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Asks for an estimate of the space a split of this clone would need.

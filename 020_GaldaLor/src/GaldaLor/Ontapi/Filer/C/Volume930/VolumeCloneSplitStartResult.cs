@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
 
     /// <summary>
     /// Reply to a split start; the job id, status and error fields are all optional here, unlike in

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
 
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Triggers a metatype scan on the constituent given by Name, which is required.

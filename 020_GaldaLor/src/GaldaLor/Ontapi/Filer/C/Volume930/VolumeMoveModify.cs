@@ -3,10 +3,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Management.Automation;
-using GaldaLor.Ontapi.Filer.C.Generics;
 using DataONTAP.C.Types.Volume;
 namespace GaldaLor.Ontapi.Filer.C.Volume930 {
     using DataONTAP.C.Types.Volume;
+    using System = global::System;
     /// <summary>
     /// Request for the volume-move-modify call. The root element name must match the call name
     /// exactly, because it is serialized as the outermost element.

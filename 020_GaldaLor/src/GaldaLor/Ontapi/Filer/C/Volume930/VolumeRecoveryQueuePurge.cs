@@ -1,8 +1,6 @@
 using System.Runtime.Serialization.Json;
 using System.Xml;
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.Attributes;
-using GaldaLor.Ontapi.Filer.C.Vserver930;
 using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Volume930

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
   ///<summary>
   ///Enable or disable FlexCache protection on volume.

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930 {
-  using System;
-  using System.Xml.Serialization;
+  using global::System;
+  using global::System.Xml.Serialization;
   using GaldaLor.Ontapi.Validate;
   ///<summary>
   ///Unmounts a volume from its junction path but does not take the volume offline. If you want to take a volume offline, use "volume-offline".

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace = "GaldaLor.Ontapi.Filer.C.Volume930.VolumeAggregateVacateAsyncResult")]
     public partial class VolumeAggregateVacateAsyncResult : ApiResult

@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume930
 {
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     [System.Xml.Serialization.XmlRootAttribute("volume-autosize-set-async")]
     public partial class VolumeAutosizeSetAsync : NaApi<VolumeAutosizeSetAsyncResult>

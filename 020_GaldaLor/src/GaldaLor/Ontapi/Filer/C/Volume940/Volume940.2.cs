@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume940
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     
     /// <summary>
     /// Modifies volume attributes by using a queryable system.

@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume940 {
-    using System;
+    using global::System;
+    using System = global::System;
 
     // request
     [System.Xml.Serialization.XmlRoot("volume-set-msid")]

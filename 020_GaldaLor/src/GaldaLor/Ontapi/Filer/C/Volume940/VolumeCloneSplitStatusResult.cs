@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume940
 {
     using DataONTAP.C.Types.Volume;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.Vscan821 {
-	using System;
-	using System.Collections.Generic;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.Xml.Serialization;
 	using GaldaLor.Ontapi.Validate;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Filer.C;

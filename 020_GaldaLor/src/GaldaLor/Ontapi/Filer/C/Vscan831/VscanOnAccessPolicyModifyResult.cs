@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Vscan831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
     
     
     /// <summary>

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vscan831
 {
+	using System = global::System;
 	/// <summary>
 	/// Modifies an existing scanner pool.
 	/// The name of the scanner pool is required.

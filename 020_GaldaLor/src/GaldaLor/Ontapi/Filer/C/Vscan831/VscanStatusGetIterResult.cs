@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vscan831
 {
+	using System = global::System;
 	/// <summary>
 	/// Paged result; the caller keeps calling with NextTag until it comes back empty.
 	/// </summary>

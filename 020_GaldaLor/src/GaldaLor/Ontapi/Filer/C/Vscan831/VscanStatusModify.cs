@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vscan831
 {
+	using System = global::System;
 	/// <summary>
 	/// Enables/disables Vscan across the cluster.
 	/// 

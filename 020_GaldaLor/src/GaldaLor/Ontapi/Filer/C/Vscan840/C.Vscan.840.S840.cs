@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Vscan840 {
+    using System = global::System;
     #pragma warning disable 1591
     
     /// <remarks/>

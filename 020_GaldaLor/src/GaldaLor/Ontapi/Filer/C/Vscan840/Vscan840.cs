@@ -1,8 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Vscan840 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
+    using System = global::System;
     
 
     /// <summary>

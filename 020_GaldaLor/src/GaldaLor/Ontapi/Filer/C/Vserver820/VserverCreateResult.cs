@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.Vserver;

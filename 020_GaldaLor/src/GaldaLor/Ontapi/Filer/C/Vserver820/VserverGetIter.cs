@@ -1,7 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver820 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Vserver;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
     
     
     /// <summary>

@@ -5,6 +5,7 @@ using DataONTAP.C.Types;
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver830
 {
+    using System = global::System;
     /// <summary>
     /// An XML serializable version of the ONTAPI API 'vserver-remove-protocols'.
     /// </summary>

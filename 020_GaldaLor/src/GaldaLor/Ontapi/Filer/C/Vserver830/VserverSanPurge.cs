@@ -1,11 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver830 {
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
     using DataONTAP.C;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Aggr;
     using DataONTAP.C.Types.Disk;
-    using DataONTAP.C.Types.FabricPool;
     using DataONTAP.C.Types.SecurityCertificate;
     using DataONTAP.C.Types.Volume;
     using DataONTAP.C.Types.Vserver;

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Add an Storage Virtual Machine's Aggregates.
     /// Failures if any:     operation-failure

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Vserver;
     /// <summary>
     /// Returns the configuration differences between the source and

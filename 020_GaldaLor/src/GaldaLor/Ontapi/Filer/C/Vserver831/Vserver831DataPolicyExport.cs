@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Exports all Data Policies.
     /// Failures if any:  operation-failure

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Returns the reasons of any problems with a data-policy configuration.
     /// Failures if any:   operation-failure

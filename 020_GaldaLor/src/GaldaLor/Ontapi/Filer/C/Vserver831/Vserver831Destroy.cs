@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Destroys an inactive storage virtual machine.
     /// Possible Failures:     operation-failure

@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Security.Permissions;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Xml;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Security.Permissions;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -14,7 +14,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///The input for vserver-motd-get API.</para>
     ///</summary>
     [XmlRoot("vserver-motd-get")]
-    public class VserverMotdGet : DataONTAP.C.NaApi<VserverMotdGetResult>
+    public class VserverMotdGet : GaldaLor.Ontapi.NaApi<VserverMotdGetResult>
     {
         /// <summary>
         /// Acts as a field mask: null sends no element, and then every attribute is returned.
@@ -46,7 +46,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-motd-get operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverMotdGetResult")]
-    public class VserverMotdGetResult : DataONTAP.C.ApiResult
+    public class VserverMotdGetResult : GaldaLor.Ontapi.ApiResult
     {
         private DataONTAP.C.Types.Vserver.VserverMotdInfo[] AttributesField;
 
@@ -79,7 +79,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///</para>
     ///</summary>
     [XmlRoot("vserver-motd-get-iter")]
-    public class VserverMotdGetIter : DataONTAP.C.NaApi<VserverMotdGetIterResult>
+    public class VserverMotdGetIter : GaldaLor.Ontapi.NaApi<VserverMotdGetIterResult>
     {
         private DataONTAP.C.Types.Vserver.VserverMotdInfo[] DesiredAttributesField;
 
@@ -200,7 +200,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-motd-get-iter operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverMotdGetIterResult")]
-    public class VserverMotdGetIterResult : DataONTAP.C.ApiResult
+    public class VserverMotdGetIterResult : GaldaLor.Ontapi.ApiResult
     {
         private DataONTAP.C.Types.Vserver.VserverMotdInfo[] AttributesListField;
 

@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Security.Permissions;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Xml;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Security.Permissions;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -14,7 +14,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///The input for vserver-motd-modify API.</para>
     ///</summary>
     [XmlRoot("vserver-motd-modify")]
-    public class VserverMotdModify : DataONTAP.C.NaApi<VserverMotdModifyResult>
+    public class VserverMotdModify : GaldaLor.Ontapi.NaApi<VserverMotdModifyResult>
     {
         /// <summary>
         /// Nullable so that an unset flag is omitted. The server ignores it when the call runs in a
@@ -78,7 +78,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-motd-modify operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverMotdModifyResult")]
-    public class VserverMotdModifyResult : DataONTAP.C.ApiResult
+    public class VserverMotdModifyResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -90,7 +90,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///</para>
     ///</summary>
     [XmlRoot("vserver-motd-modify-iter")]
-    public class VserverMotdModifyIter : DataONTAP.C.NaApi<VserverMotdModifyIterResult>
+    public class VserverMotdModifyIter : GaldaLor.Ontapi.NaApi<VserverMotdModifyIterResult>
     {
         private bool? ContinueOnFailureField;
 
@@ -341,7 +341,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-motd-modify-iter operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverMotdModifyIterResult")]
-    public class VserverMotdModifyIterResult : DataONTAP.C.ApiResult
+    public class VserverMotdModifyIterResult : GaldaLor.Ontapi.ApiResult
     {
         private DataONTAP.C.Types.Vserver.VserverMotdModifyIterInfo[] FailureListField;
 

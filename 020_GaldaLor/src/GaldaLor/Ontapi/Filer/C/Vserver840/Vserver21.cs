@@ -1,10 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Security.Permissions;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Xml;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Security.Permissions;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -13,7 +13,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///The input for vserver-saninit.</para>
     ///</summary>
     [XmlRoot("vserver-saninit")]
-    public class VserverSaninit : DataONTAP.C.NaApi<VserverSaninitResult>
+    public class VserverSaninit : GaldaLor.Ontapi.NaApi<VserverSaninitResult>
     {
         /// <summary>
         /// Optional. Null leaves the node element out of the request.
@@ -43,7 +43,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-saninit operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverSaninitResult")]
-    public class VserverSaninitResult : DataONTAP.C.ApiResult
+    public class VserverSaninitResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -52,7 +52,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Purge the SAN node of Vservers that are deleted.</para>
     ///</summary>
     [XmlRoot("vserver-san-purge")]
-    public class VserverSanPurge : DataONTAP.C.NaApi<VserverSanPurgeResult>
+    public class VserverSanPurge : GaldaLor.Ontapi.NaApi<VserverSanPurgeResult>
     {
     }
 
@@ -61,7 +61,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-san-purge operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverSanPurgeResult")]
-    public class VserverSanPurgeResult : DataONTAP.C.ApiResult
+    public class VserverSanPurgeResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -70,7 +70,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Verify whether the SAN node of the Vservers have been purged</para>
     ///</summary>
     [XmlRoot("vserver-san-purge-verify")]
-    public class VserverSanPurgeVerify : DataONTAP.C.NaApi<VserverSanPurgeVerifyResult>
+    public class VserverSanPurgeVerify : GaldaLor.Ontapi.NaApi<VserverSanPurgeVerifyResult>
     {
     }
 
@@ -79,7 +79,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-san-purge-verify operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverSanPurgeVerifyResult")]
-    public class VserverSanPurgeVerifyResult : DataONTAP.C.ApiResult
+    public class VserverSanPurgeVerifyResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// Required in the response. True means the SAN node has been purged; false means some

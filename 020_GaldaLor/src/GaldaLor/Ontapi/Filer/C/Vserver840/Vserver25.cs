@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Security.Permissions;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Xml;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Security.Permissions;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -14,7 +14,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///The input for vserver-remove-aggregates.</para>
     ///</summary>
     [XmlRoot("vserver-remove-aggregates")]
-    public class VserverRemoveAggregates : DataONTAP.C.NaApi<VserverRemoveAggregatesResult>
+    public class VserverRemoveAggregates : GaldaLor.Ontapi.NaApi<VserverRemoveAggregatesResult>
     {
         /// <summary>
         /// Required. Entries with IsNullable=false are written without nil markers, so null items
@@ -67,7 +67,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-remove-aggregates operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverRemoveAggregatesResult")]
-    public class VserverRemoveAggregatesResult : DataONTAP.C.ApiResult
+    public class VserverRemoveAggregatesResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -77,7 +77,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///</para>
     ///</summary>
     [XmlRoot("vserver-remove-protocols")]
-    public class VserverRemoveProtocols : DataONTAP.C.NaApi<VserverRemoveProtocolsResult>
+    public class VserverRemoveProtocols : GaldaLor.Ontapi.NaApi<VserverRemoveProtocolsResult>
     {
         /// <summary>
         /// Required. These protocols become disallowed on the named Vserver.
@@ -130,7 +130,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-remove-protocols operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverRemoveProtocolsResult")]
-    public class VserverRemoveProtocolsResult : DataONTAP.C.ApiResult
+    public class VserverRemoveProtocolsResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -143,7 +143,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///</para>
     ///</summary>
     [XmlRoot("vserver-rename")]
-    public class VserverRename : DataONTAP.C.NaApi<VserverRenameResult>
+    public class VserverRename : GaldaLor.Ontapi.NaApi<VserverRenameResult>
     {
         /// <summary>
         /// Must be unique in the cluster and valid as a CIFS user name, because it appears in
@@ -202,7 +202,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-rename operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverRenameResult")]
-    public class VserverRenameResult : DataONTAP.C.ApiResult
+    public class VserverRenameResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -215,7 +215,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
 	/// by the peers.</para>
     ///</summary>
     [XmlRoot("vserver-rename-async")]
-    public class VserverRenameAsync : DataONTAP.C.NaApi<VserverRenameAsyncResult>
+    public class VserverRenameAsync : GaldaLor.Ontapi.NaApi<VserverRenameAsyncResult>
     {
         /// <summary>
         /// The same naming rules as the synchronous rename apply.
@@ -273,7 +273,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-rename-async operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverRenameAsyncResult")]
-    public class VserverRenameAsyncResult : DataONTAP.C.ApiResult
+    public class VserverRenameAsyncResult : GaldaLor.Ontapi.ApiResult
     {
         private long? ResultErrorCodeField;
 

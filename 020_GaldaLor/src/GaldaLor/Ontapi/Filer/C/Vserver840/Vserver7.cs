@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Security.Permissions;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Xml;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Security.Permissions;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Xml;
     using GaldaLor.Ontapi.Validate;
     
     
@@ -14,7 +14,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///The input for vserver-modify.</para>
     ///</summary>
     [XmlRoot("vserver-modify")]
-    public class VserverModify : DataONTAP.C.NaApi<VserverModifyResult>
+    public class VserverModify : GaldaLor.Ontapi.NaApi<VserverModifyResult>
     {
         /// <summary>
         /// A null array leaves the whole aggr-list element out, so aggregates stay unchanged. An
@@ -395,7 +395,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-modify operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverModifyResult")]
-    public class VserverModifyResult : DataONTAP.C.ApiResult
+    public class VserverModifyResult : GaldaLor.Ontapi.ApiResult
     {
     }
     
@@ -410,7 +410,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///</para>
     ///</summary>
     [XmlRoot("vserver-modify-iter")]
-    public class VserverModifyIter : DataONTAP.C.NaApi<VserverModifyIterResult>
+    public class VserverModifyIter : GaldaLor.Ontapi.NaApi<VserverModifyIterResult>
     {
         /// <summary>
         /// Required together with Query. Query selects which Vservers to change, and each
@@ -638,7 +638,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver840
     ///Results of the vserver-modify-iter operation.</para>
     ///</summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Vserver840.VserverModifyIterResult")]
-    public class VserverModifyIterResult : DataONTAP.C.ApiResult
+    public class VserverModifyIterResult : GaldaLor.Ontapi.ApiResult
     {
         /// <summary>
         /// Filled only when the request set return-failure-list to true; otherwise it stays null.

@@ -1,9 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840 {
-    using System.Collections.Generic;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Collections.Generic;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Configuration;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Vserver;
     using log4net;

@@ -1,12 +1,12 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840 {
-    using System;
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Configuration;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Vserver;
     using log4net;
+    using System = global::System;
     
     
     /// <summary>

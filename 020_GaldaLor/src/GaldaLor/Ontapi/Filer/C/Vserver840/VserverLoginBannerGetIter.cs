@@ -1,12 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Schema;
-    using GaldaLor.Ontapi.Transport;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Vserver;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// API to gt login banner of vserver.

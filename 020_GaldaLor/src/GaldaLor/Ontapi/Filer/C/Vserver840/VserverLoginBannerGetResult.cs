@@ -1,11 +1,9 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver840
 {
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Schema;
-    using GaldaLor.Ontapi.Transport;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.Vserver;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// API result class.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver950
 {
+using System = global::System;
 /// <summary>
 /// Reply to the protect precheck call. Every reply class shares the root name "results", so each
 /// one gets its own namespace string to tell them apart when they are deserialized.

@@ -1,13 +1,14 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver950
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Vserver;
     using DataONTAP.C.Types.Perf;
     using DataONTAP.C.Types.Flexcache;
     using DataONTAP.C.Types.Snapmirror;
     using GaldaLor.Ontapi.Validate;
+    using System = global::System;
 
     /// <summary>
     /// Displays the configuration differences of a Vserver between two ONTAP

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Vserver950
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types;
     using DataONTAP.C.Types.Vserver;
     using DataONTAP.C.Types.Perf;

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver990
 {
+    using System = global::System;
     /// <summary>
     /// Single-record read; DesiredAttributes lists which http-proxy fields the reply should fill
     /// in, and leaving it null omits the element.

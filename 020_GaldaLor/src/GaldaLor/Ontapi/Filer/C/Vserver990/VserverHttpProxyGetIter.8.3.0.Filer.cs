@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver990
 {
+    using System = global::System;
     /// <summary>
     /// Paged read of HTTP proxies: Query filters the records, and Tag carries the NextTag of the
     /// previous page to continue from where it stopped.

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver990
 {
+    using System = global::System;
     /// <summary>
     /// DesiredAttributes selects which banner fields the reply fills in; this request has no filter
     /// member.

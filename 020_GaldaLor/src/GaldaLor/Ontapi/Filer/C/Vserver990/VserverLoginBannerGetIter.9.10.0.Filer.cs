@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver990
 {
+    using System = global::System;
     /// <summary>
     /// Paged banner read: pass the NextTag of the previous reply back as Tag to fetch the following
     /// page.

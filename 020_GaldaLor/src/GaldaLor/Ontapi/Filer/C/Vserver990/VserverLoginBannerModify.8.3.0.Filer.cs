@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.Vserver990
 {
+    using System = global::System;
     /// <summary>
     /// Changes a banner message; a null Message is not written at all.
     /// </summary>

@@ -1,11 +1,8 @@
 using System.Xml.Serialization;
 using System;
 using System.Xml.Schema;
-using GaldaLor.Ontapi.Error;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Validate;
-using GaldaLor.Ontapi.Tunneling;
-using GaldaLor.Ontapi.InternalUtils;
 using DataONTAP.C.Types.VserverHttp;
 namespace GaldaLor.Ontapi.Filer.C.VserverHttp840 {
     /// <summary>

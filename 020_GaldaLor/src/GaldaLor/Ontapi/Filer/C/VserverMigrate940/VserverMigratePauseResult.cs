@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 namespace GaldaLor.Ontapi.Filer.C.VserverMigrate940 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Validate;

@@ -1,9 +1,10 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
     using GaldaLor.Ontapi;
     using DataONTAP.C.Types.VserverPeer;
+    using System = global::System;
     /// <summary>
     /// Cluster-Mode API class for vserver-peer-get-iter
     /// </summary>

@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     /// <summary>
     /// Create a peering relationship between SVMs with desired attributes.
     /// </summary>

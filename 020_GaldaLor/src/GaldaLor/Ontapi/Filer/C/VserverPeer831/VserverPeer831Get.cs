@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer831 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.VserverPeer;
     /// <summary>
     /// Return the desired attributes of vserver peering relationship.

@@ -1,4 +1,3 @@
-using GaldaLor.Ontapi.Filer.C.Types.Vserver;
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 

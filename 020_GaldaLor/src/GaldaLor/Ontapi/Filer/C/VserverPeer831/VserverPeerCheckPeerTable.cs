@@ -1,10 +1,10 @@
-using GaldaLor.Ontapi.Filer.C.Types.Vserver;
 using GaldaLor.Ontapi.Validate;
 using System;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer831
 {
+	using System = global::System;
 	/// <summary>
 	/// Request that checks the peer table. It has only the optional SendEms flag.
 	/// </summary>

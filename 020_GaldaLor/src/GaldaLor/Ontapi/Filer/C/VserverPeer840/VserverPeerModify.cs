@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer840 {
-    using System.Xml;
-    using System.Xml.Serialization;
+    using global::System.Xml;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.Configuration;
     using GaldaLor.Ontapi.Validate;
     using DataONTAP.C.Types.VserverPeer;
     using log4net;

@@ -1,11 +1,11 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer920 {
-    using System;
-    using System.Management.Automation;
-    using System.Xml.Serialization;
-    using System.Collections.Generic;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System;
+    using global::System.Management.Automation;
+    using global::System.Xml.Serialization;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics.CodeAnalysis;
     using DataONTAP.C.Types.VserverPeer;
-    using J = System.Management.Automation.ParameterAttribute;
+    using J = global::System.Management.Automation.ParameterAttribute;
 
     
     /// <summary>

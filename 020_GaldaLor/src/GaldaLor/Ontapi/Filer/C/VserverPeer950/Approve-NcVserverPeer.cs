@@ -1,8 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer950 {
-	using System;
-	using System.Xml.Serialization;
-	using System.Xml;
-	using DataONTAP.C.Exceptions;
+	using global::System;
+	using global::System.Xml.Serialization;
+	using global::System.Xml;
 	using GaldaLor.Ontapi;
 	using GaldaLor.Ontapi.Validate;
 	

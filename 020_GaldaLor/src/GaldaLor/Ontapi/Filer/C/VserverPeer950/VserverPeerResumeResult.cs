@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer950 {
+    using System = global::System;
     /// <summary>
     /// Results for call to API VserverPeerResume
     /// </summary>

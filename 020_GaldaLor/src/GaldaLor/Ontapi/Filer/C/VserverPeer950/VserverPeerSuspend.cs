@@ -1,4 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeer950 {
+    using System = global::System;
     /// <summary>
     /// Suspends svm and svm-peer using the specified vserver and peer-vserver names.
     /// 

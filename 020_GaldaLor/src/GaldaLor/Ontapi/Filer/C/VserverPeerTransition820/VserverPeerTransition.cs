@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeerTransition820 {
-    using System; using System.Xml.Serialization; using GaldaLor.Ontapi.Validate; using DataONTAP.C.Types.VserverPeerTransition;
+    using global::System; using global::System.Xml.Serialization; using GaldaLor.Ontapi.Validate; using DataONTAP.C.Types.VserverPeerTransition;
     /// <summary>
     /// Input arguments for the vserver-peer-transition-create ONTAPI.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeerTransition820
 {
-    using System.Xml.Serialization;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Xml.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
     using DataONTAP.C.Types.VserverPeerTransition;
 
     // Generated For Ontapi API.

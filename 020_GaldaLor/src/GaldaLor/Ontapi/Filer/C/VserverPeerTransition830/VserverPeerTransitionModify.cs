@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeerTransition830 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// Request that changes a peer transition for a local vserver; the reply type is

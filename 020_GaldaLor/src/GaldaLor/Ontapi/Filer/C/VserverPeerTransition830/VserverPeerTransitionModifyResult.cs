@@ -1,5 +1,5 @@
 namespace GaldaLor.Ontapi.Filer.C.VserverPeerTransition830 {
-  using System.Xml.Serialization;
+  using global::System.Xml.Serialization;
   
   /// <summary>
   /// The reply has no fields of its own; success or failure is carried by ApiResult.
