@@ -339,16 +339,19 @@ namespace GaldaLor.Ontapi
                     if (response.StatusCode == HttpStatusCode.Unauthorized) { return new NaAuthException(string.Format("Incorrect credentials for {0}.", name), e); }
                 }
             }
-            else if (e.Status == WebExceptionStatus.ConnectFailure)
+            // On .NET the socket error sits below an HttpRequestException and the status stays
+            // UnknownError; it is the same connect failure.
+            else if (e.Status == WebExceptionStatus.ConnectFailure || (e.Status == WebExceptionStatus.UnknownError && e.InnerException?.InnerException is SocketException))
             {
                 string msg = string.Format(Resources.NaConnectionExceptionError, name, port, protocol);
                 bool sslCertificateError = false;
                 bool connectionTimeOut = false;
-                if (e.InnerException != null)
+                var inner = e.InnerException is SocketException ? e.InnerException : e.InnerException?.InnerException;
+                if (inner != null)
                 {
-                    if (e.InnerException is SocketException)
+                    if (inner is SocketException)
                     {
-                        var socketException = (SocketException)e.InnerException;
+                        var socketException = (SocketException)inner;
                         // A refused connection is reported as an SSL error, but only when the
                         // protocol is HTTPS. Over HTTP it yields a plain NaConnectionException.
                         if (socketException.SocketErrorCode == SocketError.ConnectionRefused)

@@ -1,0 +1,67 @@
+using System.Linq;
+using System.Xml.Serialization;
+using GaldaLor.Ontapi;
+using Xunit;
+using V810 = GaldaLor.Ontapi.Filer.C.Vserver810;
+
+namespace Ontapi.Tests
+{
+    [XmlRoot("test-api")]
+    public class TestApi : NaApi<TestApiResult> { }
+
+    /// <summary>A result class whose XmlRoot names no namespace.</summary>
+    [XmlRoot("results")]
+    public class TestApiResult : ApiResult
+    {
+        [XmlElement("name")]
+        public string Name { get; set; }
+    }
+
+    /// <summary>The branches of the reply parser (NaResponse), fed by the stand-in.</summary>
+    public class NaResponseTests
+    {
+        [Fact]
+        public void ObjectTypedValuesAreConverted()
+        {
+            using var device = new Device().Reply("vserver-get-iter",
+                "<attributes-list><vserver-info><vserver-name>vs1</vserver-name><max-volumes>42</max-volumes></vserver-info></attributes-list><num-records>1</num-records>");
+
+            var result = new V810.VserverGetIter().Invoke(device.Cluster());
+
+            var info = result.AttributesList.Single();
+            Assert.Equal("vs1", info.VserverName);
+            Assert.Equal(42L, info.MaxVolumes);
+        }
+
+        [Fact]
+        public void ResultWithoutNamespaceIsRead()
+        {
+            using var device = new Device().Reply("test-api", "<name>n1</name>");
+
+            Assert.Equal("n1", new TestApi().Invoke(device.Cluster()).Name);
+        }
+
+        [Fact]
+        public void FailedReplyFillsStatusErrnoAndReason()
+        {
+            using var device = new Device().Reply("test-api", "<results status='failed' errno='13001' reason='bad input'/>");
+
+            var result = (TestApiResult)new TestApi().InvokeWithoutValidate(device.Cluster());
+
+            Assert.Equal(("failed", 13001, "bad input"), (result.APIStatus, result.Errno, result.FailureReason));
+        }
+
+        [Fact]
+        public void RawRequestGetsTheResultsElement()
+        {
+            using var device = new Device().Reply("system-get-version", "<version>9.1</version>");
+            var api = new NaApiRaw { Request = new System.Xml.XmlDocument() };
+            api.Request.LoadXml("<system-get-version/>");
+
+            NaApiRawResult result = api.Invoke(device.Cluster());
+
+            Assert.Equal("passed", result.APIStatus);
+            Assert.Equal("9.1", result.Response.DocumentElement["version", "http://www.storage.example/filer/admin"].InnerText);
+        }
+    }
+}
