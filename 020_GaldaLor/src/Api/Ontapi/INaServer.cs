@@ -80,6 +80,13 @@ namespace Api.Ontapi
 		HTTPS = 1,
 
 		/// <summary>indicates to use RPC to communicate with the server</summary>
-		RPC   = 2
+		RPC   = 2,
+
+		// Other names the cmdlets use. Invalid and File are set with port 0 when no credentials are
+		// found, which is the RPC case.
+		Http = HTTP,
+		Https = HTTPS,
+		Invalid = RPC,
+		File = RPC
 	}
 }	

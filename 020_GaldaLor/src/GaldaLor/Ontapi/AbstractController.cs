@@ -206,6 +206,14 @@ namespace GaldaLor.Ontapi
         }
 
         /// <summary>
+        /// Exact match on the major and minor numbers, whatever the family.
+        /// </summary>
+        public bool IsVersion(int major, int minor)
+        {
+            return IsVersion(major, minor, ontapVersion);
+        }
+
+        /// <summary>
         /// Exact match on all three parts. Unlike RequireVersion, this returns false before a
         /// version is set unless the fields happen to equal their defaults.
         /// </summary>

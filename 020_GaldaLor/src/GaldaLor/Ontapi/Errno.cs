@@ -2967,11 +2967,14 @@ namespace GaldaLor.Ontapi
         E_PKG_DOWNLOAD_TIMEOUT = 19021,
         [ErrnoDescription("Download of new Data ONTAP package has not been started")]
         E_PKG_DOWNLOAD_NOTSTARTED = 19022,
-        /// <summary>
-        /// This is the last member and has no trailing comma, so adding a member after it needs a
-        /// comma here first.
-        /// </summary>
         [ErrnoDescription("Download of new Data ONTAP package completed")]
-        E_PKG_DOWNLOAD_COMPLETE = 19023 
+        E_PKG_DOWNLOAD_COMPLETE = 19023,
+
+        // Names Get-NcClusterImageDownload compares with.
+        PACKAGE_DOWNLOAD_FAILED = E_PKG_DOWNLOAD_FAILED,
+        PACKAGE_DOWNLOAD_IN_PROGRESS = E_PKG_DOWNLOAD_RUNNING,
+        PACKAGE_DOWNLOAD_TIMED_OUT = E_PKG_DOWNLOAD_TIMEOUT,
+        PACKAGE_DOWNLOAD_NOT_IN_PROGRESS = E_PKG_DOWNLOAD_NOTSTARTED,
+        PACKAGE_DOWNLOAD_COMPLETED = E_PKG_DOWNLOAD_COMPLETE 
     }
 }

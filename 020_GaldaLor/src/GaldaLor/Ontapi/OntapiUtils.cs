@@ -668,6 +668,22 @@ namespace GaldaLor.Ontapi
             OntapiUtils.UpdateOntapiValueField(type, value, out field);
         }
 
+        /// <summary>
+        /// The same for fields of a declared type T: the value is converted as above and cast to T.
+        /// </summary>
+        public static void UpdateOntapiValueField<T>(OntapiType type, object value, out T field)
+        {
+            object converted;
+            OntapiUtils.UpdateOntapiValueField(type, value, out converted);
+            field = (T)converted;
+        }
+
+        public static void UpdateOntapiValueField<T>(OntapiType type, object value, out T field, out bool specifiedField)
+        {
+            specifiedField = value != null;
+            OntapiUtils.UpdateOntapiValueField<T>(type, value, out field);
+        }
+
         #endregion
 
         public static long? GetInt64FromObject(object value)
