@@ -48,6 +48,7 @@ namespace SDAPIWCFInterfaces {
         trad,
     }
     
+#if SDWCF_SECOND_COPY // second copy: SDWCFEnums.cs holds the fuller CheckResultStatusType
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.568")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdalor.com/SnapDrive/Snapshot/v_1.0")]
@@ -59,6 +60,7 @@ namespace SDAPIWCFInterfaces {
         
         skipped,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.568")]
     [System.SerializableAttribute()]
@@ -94,6 +96,7 @@ namespace SDAPIWCFInterfaces {
         nonconformant,
     }
     
+#if SDWCF_SECOND_COPY // second copy: SDWCFEnums.cs holds the fuller ConnectionType
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.568")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdalor.com/SnapDrive/Dataset/v_1.0")]
@@ -103,6 +106,7 @@ namespace SDAPIWCFInterfaces {
         
         mirror,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.568")]
     [System.SerializableAttribute()]

@@ -69,6 +69,7 @@ namespace SDAPIWCFInterfaces
         TRANSFER_STATUS_FAILED,
     }
 
+#if SDWCF_SECOND_COPY // second copy: Reference.cs holds the fuller RetentionType
     [System.Runtime.Serialization.DataContractAttribute(Name = "RetentionType", Namespace = "http://www.galdalor.com/SnapDrive/Dataset/v_1.0")]
     public enum RetentionType
     {
@@ -79,5 +80,6 @@ namespace SDAPIWCFInterfaces
         RETENTION_TYPE_COUNT,
         RETENTION_TYPE_DURATION,
     }
+#endif
     #endregion
 }

@@ -1,3 +1,6 @@
+using SDAPIWCFInterfaces;
+using SDAPIWCFInterfaces.SDProvision_10;
+
 namespace SDDRInterfaces {
     
     
@@ -113,7 +116,7 @@ namespace SDDRInterfaces {
         public SDMessage SDProvisionConnectStorage(StorageConnectParams[] StorageConnectParams, bool bAbortOnError, uint iConcurrencyLevel, out ConnectedStorage[] ConnectedStorage, out uint OperationTag) {
             SDProvisionConnectStorageRequest inValue = new SDProvisionConnectStorageRequest();
             inValue.StorageConnectParams = StorageConnectParams;
-            inValue.bAbortOnError = bAbortOnError;
+            inValue.AbortOnError = bAbortOnError;
             inValue.iConcurrencyLevel = iConcurrencyLevel;
             SDProvisionConnectStorageResponse retVal = ((SDProvision_Deprecated)(this)).SDProvisionConnectStorage(inValue);
             ConnectedStorage = retVal.ConnectedStorage;
@@ -129,7 +132,7 @@ namespace SDDRInterfaces {
         public SDMessage SDProvisionDisconnectStorage(StorageDisconnectParams[] StorageDisconnectParams, bool bAbortOnError, uint iConcurrencyLevel, out ConnectedStorage[] DisconnectedStorage, out uint OperationTag, out SDMessage message1) {
             SDProvisionDisconnectStorageRequest inValue = new SDProvisionDisconnectStorageRequest();
             inValue.StorageDisconnectParams = StorageDisconnectParams;
-            inValue.bAbortOnError = bAbortOnError;
+            inValue.AbortOnError = bAbortOnError;
             inValue.iConcurrencyLevel = iConcurrencyLevel;
             SDProvisionDisconnectStorageResponse retVal = ((SDProvision_Deprecated)(this)).SDProvisionDisconnectStorage(inValue);
             DisconnectedStorage = retVal.DisconnectedStorage;

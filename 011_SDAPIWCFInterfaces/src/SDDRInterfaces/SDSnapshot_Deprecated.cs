@@ -1,3 +1,5 @@
+using SDAPIWCFInterfaces;
+
 namespace SDDRInterfaces {
     
     

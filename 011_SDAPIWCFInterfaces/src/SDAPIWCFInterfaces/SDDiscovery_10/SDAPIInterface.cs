@@ -195,7 +195,7 @@ namespace SDAPIWCFInterfaces.SDProvision_10 {
         [System.ServiceModel.FaultContractAttribute(typeof(SDMessage), Action="urn:#SDProvisionValidateConnectStorage", Name="SDNotSupportedFault", Namespace="http://www.galdalor.com/SnapDrive/Common/v_1.0")]
         [System.ServiceModel.XmlSerializerFormat()]
         [return: System.ServiceModel.MessageParameterAttribute(Name="Message")]
-        SDAPIWCFInterfaces.SDProvision_10.SDProvisionValidateConnectStorageResponse SDProvisionValidateConnectStorage(SDAPIWCFInterfaces.SDProvision_10.SDProvisionValidateConnectStorageRequest request);
+        SDDRInterfaces.SDProvisionValidateConnectStorageResponse SDProvisionValidateConnectStorage(SDDRInterfaces.SDProvisionValidateConnectStorageRequest request);
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

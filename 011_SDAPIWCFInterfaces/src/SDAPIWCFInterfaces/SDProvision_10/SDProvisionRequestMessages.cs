@@ -693,4 +693,21 @@ namespace SDAPIWCFInterfaces.SDProvision_10
             this.LunSerialNo = LunSerialNo;
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SDProvisionRemoveInitiatorResponse", WrapperNamespace="http://www.galdalor.com/SnapDrive/Provision/v_1.0", IsWrapped=true)]
+    public partial class SDProvisionRemoveInitiatorResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.galdalor.com/SnapDrive/Provision/v_1.0", Order=0)]
+        public SDMessage Message;
+        
+        public SDProvisionRemoveInitiatorResponse() {
+        }
+        
+        public SDProvisionRemoveInitiatorResponse(SDMessage Message) {
+            this.Message = Message;
+        }
+    }
 }
