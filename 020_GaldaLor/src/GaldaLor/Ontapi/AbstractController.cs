@@ -58,7 +58,7 @@ namespace GaldaLor.Ontapi
         {
             if (versionSet)
             {
-                throw new System.InvalidOperationException("Ontapi version already set");
+                throw new global::System.InvalidOperationException("Ontapi version already set");
             }
             ontapiMajorVersion = major;
             ontapiMinorVersion = minor;
@@ -111,7 +111,7 @@ namespace GaldaLor.Ontapi
         {
             if (versionSet)
             {
-                throw new System.InvalidOperationException("Ontapi version already set");
+                throw new global::System.InvalidOperationException("Ontapi version already set");
             }
             ontapiMajorVersion = major;
             ontapiMinorVersion = minor;
@@ -206,6 +206,14 @@ namespace GaldaLor.Ontapi
         }
 
         /// <summary>
+        /// Exact match on the major and minor numbers, whatever the family.
+        /// </summary>
+        public bool IsVersion(int major, int minor)
+        {
+            return IsVersion(major, minor, ontapVersion);
+        }
+
+        /// <summary>
         /// Exact match on all three parts. Unlike RequireVersion, this returns false before a
         /// version is set unless the fields happen to equal their defaults.
         /// </summary>
@@ -246,7 +254,7 @@ namespace GaldaLor.Ontapi
         {
             if (!RequireVersion(major, minor, ontap))
             {
-                throw new System.InvalidOperationException("Ontapi version on this controller doesn't support this API.");
+                throw new global::System.InvalidOperationException("Ontapi version on this controller doesn't support this API.");
             }
         }
 
