@@ -83,7 +83,7 @@ namespace SnapDrive.Nsf.Interfaces
 
                     // Matches exact, case-sensitive volume names; snapshots whose Volume is not a
                     // string never match any requested volume.
-                    IEnumerable<SnapshotInfo> infos = output.Select(snap => snap).Where(snap => (snap.Volume is string) && string.Compare((snap.Volume as string), volume) == 0);
+                    IEnumerable<SnapshotInfo> infos = output.Select(snap => snap).Where(snap => snap != null && (snap.Volume is string) && string.Compare((snap.Volume as string), volume) == 0);
                     if (infos == null || infos.Count() <= 0)
                     {
                         Common.Logging.NsfLogger.LogError(string.Format("No snapshots found for volume: {0}", volume));
