@@ -200,7 +200,7 @@ namespace StorageServiceStandIn
             if (p.MountPoint == null || !model.Connections.TryGetValue(p.MountPoint, out c))
                 return new ConnectedStorage { MountPoint = p.MountPoint, Message = Error("Nothing is connected at '" + p.MountPoint + "'.") };
             model.Connections.Remove(p.MountPoint);
-            return c;
+            return new ConnectedStorage { StorageSystemName = c.StorageSystemName, LunPath = c.LunPath, MountPoint = c.MountPoint, Size = c.Size, Message = Ok() };
         }
 
         private uint Record(ConnectedStorage[] result)
