@@ -1,4 +1,4 @@
-// Written for this project: the message contracts of SDCloneSplit_v10, which the contracts and clients beside this file name and no file defined.
+// Written for this project: the message contracts of SDCloneSplit_v10. The contracts and clients beside this file name them; no file defined them.
 namespace SDAPIWCFInterfaces {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

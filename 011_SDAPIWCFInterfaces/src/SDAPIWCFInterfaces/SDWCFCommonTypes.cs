@@ -1,4 +1,4 @@
-// Written for this project: the data types of the messages, which the contracts and clients beside this file name and no file defined.
+// Written for this project: the data types of the messages. The contracts and clients beside this file name them; no file defined them.
 namespace SDAPIWCFInterfaces
 {
     /// <summary>Result or fault detail of a service call: Code 0 is success, any other code comes with a Text.</summary>

@@ -1,4 +1,4 @@
-// Written for this project: the data types of the deprecated snapshot contract, which the contracts and clients beside this file name and no file defined.
+// Written for this project: the data types of the deprecated snapshot contract. The contracts and clients beside this file name them; no file defined them.
 using SDAPIWCFInterfaces;
 
 namespace SDDRInterfaces

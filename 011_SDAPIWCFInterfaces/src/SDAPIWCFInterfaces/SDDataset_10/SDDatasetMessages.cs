@@ -1,4 +1,4 @@
-// Written for this project: the message contracts of SDDataset_v10 that SDDataset_10.cs does not hold, which the contracts and clients beside this file name and no file defined.
+// Written for this project: the message contracts of SDDataset_v10 that SDDataset_10.cs does not hold. The contracts and clients beside this file name them; no file defined them.
 namespace SDAPIWCFInterfaces.SDDataset_10 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
