@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi;
 using Xunit;
 using V810 = GaldaLor.Ontapi.Filer.C.Vserver810;
+using V840 = GaldaLor.Ontapi.Filer.C.Volume840;
 
 namespace Ontapi.Tests
 {
@@ -31,6 +32,19 @@ namespace Ontapi.Tests
             var info = result.AttributesList.Single();
             Assert.Equal("vs1", info.VserverName);
             Assert.Equal(42L, info.MaxVolumes);
+        }
+
+        [Fact]
+        public void DataClassWithItsOwnEmptyNamespaceIsRead()
+        {
+            using var device = new Device().Reply("volume-modify-iter",
+                "<failure-list><volume-modify-iter-info><error-code>13040</error-code><error-message>busy</error-message></volume-modify-iter-info></failure-list><num-failed>1</num-failed>");
+
+            var result = new V840.VolumeModifyIter().Invoke(device.Cluster());
+
+            var info = result.FailureList.Single();
+            Assert.Equal((13040L, "busy"), (info.ErrorCode, info.ErrorMessage));
+            Assert.Equal(1, result.NumFailed);
         }
 
         [Fact]

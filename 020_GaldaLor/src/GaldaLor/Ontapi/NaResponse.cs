@@ -1,6 +1,7 @@
 // Reads a controller reply (<galdalor><results status errno reason>...</results></galdalor>) into
 // the result class of the request, and the RPC transport that this platform lacks.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Reflection;
@@ -29,10 +30,13 @@ namespace GaldaLor.Ontapi
         }
 
         /// <summary>
-        /// The results element is read into resultType. The result classes declare the XML
-        /// namespace of their elements in XmlRoot (mostly their own type name, sometimes none),
-        /// while the reply carries the envelope's namespace, so the results subtree is rebuilt in
-        /// the namespace the type declares before it is deserialized.
+        /// The results element is read into resultType. The reply carries the envelope's
+        /// namespace, while XmlSerializer expects each element in the namespace the classes
+        /// declare: the result class names its namespace in XmlRoot (mostly its own type name,
+        /// sometimes none), and a data class may name one of its own (often ""), which then holds
+        /// for the elements inside it. The results subtree is therefore rebuilt with each element
+        /// in the namespace its class declares (for an inherited member, the class declaring it),
+        /// following the members the elements map to.
         /// </summary>
         public object parseResponse(Type resultType)
         {
@@ -72,28 +76,126 @@ namespace GaldaLor.Ontapi
             var root = (XmlRootAttribute)Attribute.GetCustomAttribute(resultType, typeof(XmlRootAttribute));
             string ns = root == null || root.Namespace == null ? string.Empty : root.Namespace;
             var copy = new XmlDocument();
-            copy.AppendChild(Rebuild(copy, results, ns));
+            copy.AppendChild(Rebuild(copy, results, resultType, ns));
             var serializer = new XmlSerializer(resultType);
             return serializer.Deserialize(new XmlNodeReader(copy));
         }
 
-        private static XmlNode Rebuild(XmlDocument target, XmlNode source, string ns)
+        /// <summary>
+        /// Copies an element into the namespace ns; its children go into the namespace its type
+        /// declares, else into ns as well.
+        /// </summary>
+        private static XmlElement Rebuild(XmlDocument target, XmlElement source, Type type, string ns)
         {
-            if (source.NodeType != XmlNodeType.Element)
-            {
-                return target.ImportNode(source, false);
-            }
             XmlElement element = target.CreateElement(source.LocalName, ns);
             foreach (XmlAttribute attribute in source.Attributes)
             {
                 if (attribute.Prefix == "xmlns" || attribute.Name == "xmlns") continue;
                 element.SetAttribute(attribute.LocalName, attribute.NamespaceURI, attribute.Value);
             }
+            string childNs = TypeNamespace(type) ?? ns;
+            Dictionary<string, XmlMember> members = type == null ? null : Members(type);
             foreach (XmlNode child in source.ChildNodes)
             {
-                element.AppendChild(Rebuild(target, child, ns));
+                var childElement = child as XmlElement;
+                if (childElement == null)
+                {
+                    element.AppendChild(target.ImportNode(child, false));
+                    continue;
+                }
+                XmlMember member = null;
+                if (members != null) members.TryGetValue(childElement.LocalName, out member);
+                if (member == null)
+                {
+                    element.AppendChild(Rebuild(target, childElement, null, childNs));
+                }
+                else if (member.Items == null)
+                {
+                    string memberNs = member.Namespace ?? TypeNamespace(member.DeclaringType) ?? childNs;
+                    element.AppendChild(Rebuild(target, childElement, member.Type, memberNs));
+                }
+                else
+                {
+                    // an array element: its items map to the XmlArrayItem types
+                    string arrayNs = member.Namespace ?? TypeNamespace(member.DeclaringType) ?? childNs;
+                    XmlElement array = target.CreateElement(childElement.LocalName, arrayNs);
+                    foreach (XmlNode item in childElement.ChildNodes)
+                    {
+                        var itemElement = item as XmlElement;
+                        if (itemElement == null) { array.AppendChild(target.ImportNode(item, false)); continue; }
+                        Type itemType;
+                        member.Items.TryGetValue(itemElement.LocalName, out itemType);
+                        array.AppendChild(Rebuild(target, itemElement, itemType, arrayNs));
+                    }
+                    element.AppendChild(array);
+                }
             }
             return element;
+        }
+
+        private sealed class XmlMember
+        {
+            public Type Type;
+            public Type DeclaringType;
+            public string Namespace;
+            public Dictionary<string, Type> Items;
+        }
+
+        private static readonly Dictionary<Type, Dictionary<string, XmlMember>> memberCache = new Dictionary<Type, Dictionary<string, XmlMember>>();
+
+        /// <summary>The namespace a class declares for its elements (XmlType, else XmlRoot), or null.</summary>
+        private static string TypeNamespace(Type type)
+        {
+            if (type == null) return null;
+            var xmlType = (XmlTypeAttribute)Attribute.GetCustomAttribute(type, typeof(XmlTypeAttribute), false);
+            if (xmlType != null && xmlType.Namespace != null) return xmlType.Namespace;
+            var root = (XmlRootAttribute)Attribute.GetCustomAttribute(type, typeof(XmlRootAttribute), false);
+            return root == null ? null : root.Namespace;
+        }
+
+        /// <summary>The element names of a class's serialized members, with their types.</summary>
+        private static Dictionary<string, XmlMember> Members(Type type)
+        {
+            lock (memberCache)
+            {
+                Dictionary<string, XmlMember> members;
+                if (memberCache.TryGetValue(type, out members)) return members;
+                members = new Dictionary<string, XmlMember>();
+                foreach (MemberInfo info in type.GetMembers(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    Type memberType = info is PropertyInfo ? ((PropertyInfo)info).PropertyType
+                        : info is FieldInfo ? ((FieldInfo)info).FieldType : null;
+                    if (memberType == null || info.IsDefined(typeof(XmlIgnoreAttribute), true)) continue;
+                    Type itemType = memberType.IsArray && memberType != typeof(byte[]) ? memberType.GetElementType() : null;
+                    var arrayAttribute = (XmlArrayAttribute)Attribute.GetCustomAttribute(info, typeof(XmlArrayAttribute));
+                    var elements = (XmlElementAttribute[])Attribute.GetCustomAttributes(info, typeof(XmlElementAttribute));
+                    if (arrayAttribute != null || (itemType != null && elements.Length == 0 && !info.IsDefined(typeof(XmlTextAttribute), true)))
+                    {
+                        var member = new XmlMember { DeclaringType = info.DeclaringType, Namespace = arrayAttribute == null ? null : arrayAttribute.Namespace, Items = new Dictionary<string, Type>() };
+                        foreach (XmlArrayItemAttribute item in Attribute.GetCustomAttributes(info, typeof(XmlArrayItemAttribute)))
+                        {
+                            member.Items[string.IsNullOrEmpty(item.ElementName) ? (item.Type ?? itemType).Name : item.ElementName] = item.Type ?? itemType;
+                        }
+                        if (member.Items.Count == 0 && itemType != null) member.Items[itemType.Name] = itemType;
+                        members[arrayAttribute == null || string.IsNullOrEmpty(arrayAttribute.ElementName) ? info.Name : arrayAttribute.ElementName] = member;
+                        continue;
+                    }
+                    Type elementType = Nullable.GetUnderlyingType(itemType ?? memberType) ?? (itemType ?? memberType);
+                    if (elements.Length == 0)
+                    {
+                        if (!info.IsDefined(typeof(XmlAttributeAttribute), true) && !info.IsDefined(typeof(XmlTextAttribute), true))
+                            members[info.Name] = new XmlMember { Type = elementType, DeclaringType = info.DeclaringType };
+                        continue;
+                    }
+                    foreach (XmlElementAttribute element in elements)
+                    {
+                        members[string.IsNullOrEmpty(element.ElementName) ? info.Name : element.ElementName] =
+                            new XmlMember { Type = element.Type ?? elementType, DeclaringType = info.DeclaringType, Namespace = element.Namespace };
+                    }
+                }
+                memberCache[type] = members;
+                return members;
+            }
         }
 
         public override string ToString()

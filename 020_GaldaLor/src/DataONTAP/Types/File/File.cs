@@ -67,7 +67,7 @@ namespace DataONTAP.Types.File {
         private string AggregateUuidField;
         private string FilerIdField;
         private string FilerNameField;
-        private DataONTAP.Types.DigestAlgorithm FingerprintAlgorithmField;
+        private DataONTAP.Types.File.DigestAlgorithm FingerprintAlgorithmField;
         /// <summary>
         /// The DT fields have no setters of their own; only the matching epoch-second setters
         /// assign them.
@@ -137,7 +137,7 @@ namespace DataONTAP.Types.File {
 
         [Required()]
         [XmlElement("fingerprint-algorithm")]
-        public DataONTAP.Types.DigestAlgorithm FingerprintAlgorithm {
+        public DataONTAP.Types.File.DigestAlgorithm FingerprintAlgorithm {
             get {
                 return FingerprintAlgorithmField;
             }

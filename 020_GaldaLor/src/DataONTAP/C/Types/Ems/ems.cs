@@ -793,7 +793,7 @@ public class EmsMailHistoryInfo : NaSerializable
 			// PreviousTimeDT is refreshed only when the stored value ended up as a long. A null or
 			// non-numeric assignment leaves the earlier PreviousTimeDT in place, so the two can
 			// disagree after such a set.
-			if( PreviousTimeField is long) { PreviousTimeDT = OntapiUtils.ConvertUnixTimeToDateTime(PreviousTimeField); };
+			if( PreviousTimeField is long) { PreviousTimeDT = OntapiUtils.ConvertUnixTimeToDateTime((long)PreviousTimeField); };
 		}
     }
     private object PreviousTimeField;
@@ -833,7 +833,7 @@ public class EmsMailHistoryInfo : NaSerializable
 			 // TimeDT is refreshed only when the stored field holds a long. Clearing Time or
 			 // giving it a non-numeric value keeps the previous TimeDT, so callers that read
 			 // TimeDT after resetting Time may see a stale value.
-			 if( TimeField is long) {TimeDT = OntapiUtils.ConvertUnixTimeToDateTime(TimeField); };
+			 if( TimeField is long) {TimeDT = OntapiUtils.ConvertUnixTimeToDateTime((long)TimeField); };
 		}
     }
     private object TimeField;

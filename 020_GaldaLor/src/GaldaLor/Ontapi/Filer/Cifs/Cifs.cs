@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.Cifs{
    using global::System.Xml.Serialization;
    using GaldaLor.Ontapi.Validate;
    using System = global::System;
+   using DataONTAP.Types.Cifs;
 
 
    #region "CifsSetupSite"

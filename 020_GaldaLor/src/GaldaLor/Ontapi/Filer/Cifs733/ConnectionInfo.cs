@@ -1,6 +1,7 @@
 namespace GaldaLor.Ontapi.Filer.Cifs733 {
     using global::System.Xml.Serialization;
     using System = global::System;
+    using DataONTAP.Types.Cifs;
     
     /// <summary>
     /// Address lists for one connection; each list maps to a wrapper element holding "address-info"

@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.Nfs
 {
     using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
+    using DataONTAP.Types.Nfs;
 	/// <summary>
 	/// One record of per-client NFSv4 operation counts; every member is optional and travels as its
 	/// own child element.

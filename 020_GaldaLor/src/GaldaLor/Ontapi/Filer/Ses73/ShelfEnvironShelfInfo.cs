@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
+using DataONTAP.Types.Ses;
 
 namespace GaldaLor.Ontapi.Filer.Ses73
 {

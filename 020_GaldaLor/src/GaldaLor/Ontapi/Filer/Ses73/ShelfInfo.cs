@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Validate;
 
 namespace GaldaLor.Ontapi.Filer.Ses73{
 	using System = global::System;
+	using DataONTAP.Types.Ses;
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.4952")]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("shelf-info", Namespace="", IsNullable=false)]

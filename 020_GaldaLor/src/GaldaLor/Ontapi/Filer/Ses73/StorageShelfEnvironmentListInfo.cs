@@ -65,7 +65,7 @@ namespace GaldaLor.Ontapi.Filer.Ses73
         /// <summary>
         /// Results are grouped by channel, and each entry holds the shelves found on that channel.
         /// </summary>
-        private ShelfEnvironChannelInfo[] ShelfEnvironChannelListField;
+        private DataONTAP.Types.Ses.ShelfEnvironChannelInfo[] ShelfEnvironChannelListField;
         #endregion
 
         #region Public properties

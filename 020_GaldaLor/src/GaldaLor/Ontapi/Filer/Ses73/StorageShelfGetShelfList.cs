@@ -42,7 +42,7 @@ namespace GaldaLor.Ontapi.Filer.Ses73
 	public class StorageShelfGetShelfListResult : ApiResult
 	{
         #region Private members
-        private ShelfInfo[] ShelfListField;
+        private DataONTAP.Types.Ses.ShelfInfo[] ShelfListField;
         #endregion
 
         #region Public properties

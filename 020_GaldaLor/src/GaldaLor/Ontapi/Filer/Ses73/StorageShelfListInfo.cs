@@ -76,7 +76,7 @@ namespace GaldaLor.Ontapi.Filer.Ses73
         /// The element names match the get-shelf-list result, so both results hold the same
         /// ShelfInfo items.
         /// </summary>
-        private ShelfInfo[] ShelfListField;
+        private DataONTAP.Types.Ses.ShelfInfo[] ShelfListField;
         #endregion
 
         #region Public properties

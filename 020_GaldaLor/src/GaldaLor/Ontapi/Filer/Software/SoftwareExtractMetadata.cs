@@ -64,7 +64,7 @@ namespace GaldaLor.Ontapi.Filer.Software
         /// Metadata comes back as an array of element-info items, which is null when the element is
         /// absent.
         /// </summary>
-        private NpmMetaElemInfo[] NpmMetadataField;
+        private DataONTAP.Types.Software.NpmMetaElemInfo[] NpmMetadataField;
         #endregion
 
         #region Public properties

@@ -49,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802
         /// This holds the whole detail block as one object; the results are read without schema
         /// checks, so it can be null if the element is absent.
         /// </summary>
-        private AdapterDetails AdapterDetailsField;
+        private DataONTAP.Types.StorageAdapter.AdapterDetails AdapterDetailsField;
         #endregion
 
         #region Public properties

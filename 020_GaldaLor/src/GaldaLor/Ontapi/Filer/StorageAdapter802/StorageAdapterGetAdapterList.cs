@@ -26,7 +26,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802
         /// The adapter names come back as an array of wrapper elements, one for each adapter,
         /// rather than as plain strings.
         /// </summary>
-        private AdapterNameElem[] AdapterListField;
+        private DataONTAP.Types.StorageAdapter.AdapterNameElem[] AdapterListField;
         #endregion
 
         #region Public properties

@@ -270,7 +270,7 @@ namespace GaldaLor.Ontapi.Filer.Utilities{
         /// Items use the PlexInfo type from the Volume namespace, so this record depends on that
         /// type's XML shape.
         /// </summary>
-        private GaldaLor.Ontapi.Filer.Volume.PlexInfo[] PlexInfoField;
+        private DataONTAP.Types.Volume.PlexInfo[] PlexInfoField;
         private System.Nullable<long> TransGenField;
         private System.Nullable<long> TransTimeField;
         
@@ -338,7 +338,7 @@ namespace GaldaLor.Ontapi.Filer.Utilities{
         [GaldaLor.Ontapi.Validate.Required]
         [global::System.Xml.Serialization.XmlArrayAttribute("plex-info")]
         [global::System.Xml.Serialization.XmlArrayItemAttribute("plex-info")]
-        public GaldaLor.Ontapi.Filer.Volume.PlexInfo[] PlexInfo {
+        public DataONTAP.Types.Volume.PlexInfo[] PlexInfo {
             get {
                 return this.PlexInfoField;
             }

@@ -4,6 +4,7 @@ namespace GaldaLor.Ontapi.Filer.Volume801
 {
     using global::System.Xml.Serialization;
     using System = global::System;
+    using DataONTAP.Types.Volume;
     
     
     /// <summary>

@@ -26,7 +26,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 		[XmlIgnore]
 		public bool DiskSizeSpecified;
         private string DiskSizeWithUnitField;
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] DisksField;
+        private DataONTAP.Types.Volume.DiskInfo[] DisksField;
         private bool? ForceField;
 		
 		[XmlIgnore]
@@ -40,7 +40,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 		[XmlIgnore]
 		public bool IsSnaplockSpecified;
         private string LanguageCodeField;
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] MirrorDisksField;
+        private DataONTAP.Types.Volume.DiskInfo[] MirrorDisksField;
         private string QosPolicyGroupNameField;
         private long? RaidSizeField;
 		
@@ -163,7 +163,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// </summary>
 		[XmlArray("disks")]
         [XmlArrayItem("disk-info")]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] Disks
+		public DataONTAP.Types.Volume.DiskInfo[] Disks
 		{
 			get
 			{
@@ -257,7 +257,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// </summary>
 		[XmlArray("mirror-disks")]
         [XmlArrayItem("disk-info")]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] MirrorDisks
+		public DataONTAP.Types.Volume.DiskInfo[] MirrorDisks
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
     [XmlRoot("volume-create-async")]
     public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult>
 	{
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.AggrName[] DataAggrListField;
+        private DataONTAP.Types.Volume.AggrName[] DataAggrListField;
         private bool? EnableSnapdiffField;
 		
 		[XmlIgnore]
@@ -43,7 +43,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 		[XmlIgnore]
 		public bool MaxNamespaceConstituentSizeSpecified;
         private string NamespaceAggregateField;
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.AggrName[] NamespaceMirrorAggrListField;
+        private DataONTAP.Types.Volume.AggrName[] NamespaceMirrorAggrListField;
         private decimal? SizeField;
 		
 		[XmlIgnore]
@@ -67,7 +67,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// </summary>
 		[XmlArray("data-aggr-list")]
         [XmlArrayItem("aggr-name")]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.AggrName[] DataAggrList
+		public DataONTAP.Types.Volume.AggrName[] DataAggrList
 		{
 			get
 			{
@@ -286,7 +286,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// </summary>
 		[XmlArray("namespace-mirror-aggr-list")]
         [XmlArrayItem("aggr-name")]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.AggrName[] NamespaceMirrorAggrList
+		public DataONTAP.Types.Volume.AggrName[] NamespaceMirrorAggrList
 		{
 			get
 			{

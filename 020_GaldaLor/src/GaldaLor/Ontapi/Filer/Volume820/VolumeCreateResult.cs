@@ -8,7 +8,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
     [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Volume820.VolumeCreateResult")]
     public class VolumeCreateResult : ApiResult
 	{
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] BadDisksField;
+        private DataONTAP.Types.Volume.DiskInfo[] BadDisksField;
 	
         /// <summary>
         /// List of Disks Unable to Be Attached to the New Volume
@@ -16,7 +16,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// </summary>
 		[XmlArray("bad-disks")]
         [XmlArrayItem("disk-info")]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.DiskInfo[] BadDisks
+		public DataONTAP.Types.Volume.DiskInfo[] BadDisks
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
     public class VolumeFootprintListInfoIterNextResult : ApiResult
 	{
         private long? RecordsField;
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.VolFootprintInfo[] VolFootprintInfosField;
+        private DataONTAP.Types.Volume.VolFootprintInfo[] VolFootprintInfosField;
 	
         /// <summary>
         /// Number of volume footprint objects
@@ -36,7 +36,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 		[XmlArray("vol-footprint-infos")]
         [XmlArrayItem("vol-footprint-info")]
         [Required]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.VolFootprintInfo[] VolFootprintInfos
+		public DataONTAP.Types.Volume.VolFootprintInfo[] VolFootprintInfos
 		{
 			get
 			{

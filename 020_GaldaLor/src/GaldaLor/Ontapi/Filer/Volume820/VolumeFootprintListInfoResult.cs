@@ -10,14 +10,14 @@ namespace GaldaLor.Ontapi.Filer.Volume820
     [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Volume820.VolumeFootprintListInfoResult")]
     public class VolumeFootprintListInfoResult : ApiResult
 	{
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.VolFootprintInfo VolFootprintInfosField;
+        private DataONTAP.Types.Volume.VolFootprintInfo VolFootprintInfosField;
 	
         /// <summary>
         /// Volume footprint info objects
         /// </summary>
 		[XmlElement("vol-footprint-infos")]
         [Required]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.VolFootprintInfo VolFootprintInfos
+		public DataONTAP.Types.Volume.VolFootprintInfo VolFootprintInfos
 		{
 			get
 			{

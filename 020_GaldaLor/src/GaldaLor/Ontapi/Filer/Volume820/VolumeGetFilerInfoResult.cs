@@ -11,11 +11,11 @@ namespace GaldaLor.Ontapi.Filer.Volume820
     [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.Volume820.VolumeGetFilerInfoResult")]
     public class VolumeGetFilerInfoResult : ApiResult
 	{
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.RaidtypeInfo[] AllowedRaidtypesField;
+        private DataONTAP.Types.Volume.RaidtypeInfo[] AllowedRaidtypesField;
         private string ChecksumTypesField;
         private string DefaultRaidtypeField;
         private string DiskTypesField;
-        private GaldaLor.Ontapi.DataONTAP.Types.Volume.RaidgroupSizeInfo[] RaidgroupSizeField;
+        private DataONTAP.Types.Volume.RaidgroupSizeInfo[] RaidgroupSizeField;
         private string RootVolumeField;
         private int? SnapshotsMaxField;
 	
@@ -25,7 +25,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 		[XmlArray("allowed-raidtypes")]
         [XmlArrayItem("raidtype-info")]
         [Required]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.RaidtypeInfo[] AllowedRaidtypes
+		public DataONTAP.Types.Volume.RaidtypeInfo[] AllowedRaidtypes
 		{
 			get
 			{
@@ -94,7 +94,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
 		[XmlArray("raidgroup-size")]
         [XmlArrayItem("raidgroup-size-info")]
         [Required]
-		public GaldaLor.Ontapi.DataONTAP.Types.Volume.RaidgroupSizeInfo[] RaidgroupSize
+		public DataONTAP.Types.Volume.RaidgroupSizeInfo[] RaidgroupSize
 		{
 			get
 			{

@@ -780,10 +780,4 @@ namespace GaldaLor.Ontapi.Filer.C.Disk840 {
         }
     }
     
-    /// <summary>
-    /// Possible responses from disk-unfail
-    /// </summary>
-    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Disk840.DiskUnfailResult")]
-    public class DiskUnfailResult : ApiResult {
-    }
 }

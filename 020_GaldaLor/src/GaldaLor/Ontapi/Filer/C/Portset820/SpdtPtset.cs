@@ -268,10 +268,5 @@ namespace GaldaLor.Ontapi.Filer.C.Portset820
 		}
 	}
 	
-	/// <summary></summary>
-	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Portset820.PortsetRemoveResult")]
-	public class PortsetRemoveResult : ApiResult
-	{
-	}
 	
 }

@@ -43,11 +43,4 @@ public class QosPolicyGroupRename : NaApi<QosPolicyGroupRenameResult>
 
 }
 
-/// <summary>
-///    <para>The result for the API</para>
-/// </summary>
-[XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Qos820.QosPolicyGroupRenameResult")]
-public class QosPolicyGroupRenameResult : ApiResult
-{
-}
 }

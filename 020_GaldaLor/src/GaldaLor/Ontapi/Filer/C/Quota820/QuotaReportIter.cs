@@ -6,6 +6,7 @@ using DataONTAP.C.Types.Quota;
 
 namespace GaldaLor.Ontapi.Filer.C.Quota820
 {
+    using Quota = DataONTAP.C.Types.Quota.Quota;
     #region quota-report-iter
     //<element name="quota-report-iter">
 

@@ -13,6 +13,6 @@ namespace GaldaLor.Ontapi.Filer.C.Security950
     /// </summary>
     
 	[XmlRoot("security-reset")]
-    public class SecurityReset : NaApi<SecurityResetResult>{}
+    public class SecurityReset : NaApi<Security930.SecurityResetResult>{}
 }
 #pragma warning restore 108, 114

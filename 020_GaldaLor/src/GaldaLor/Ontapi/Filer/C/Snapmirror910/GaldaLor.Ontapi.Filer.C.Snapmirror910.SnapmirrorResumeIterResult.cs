@@ -11,7 +11,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror910.SnapmirrorResumeIterResult")]
     public class SnapmirrorResumeIterResult : ApiResult {
         
-        private GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] failureListField;
+        private DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] failureListField;
         
         private string nextTagField;
         
@@ -33,11 +33,11 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool NumSucceededSpecified;
         
-        private GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] successListField;
+        private DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] successListField;
         
         [System.Xml.Serialization.XmlArrayAttribute("failure-list")]
         [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-resume-iter-info")]
-        public GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] FailureList {
+        public DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] FailureList {
             get {
                 return this.failureListField;
             }
@@ -88,7 +88,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
         
         [System.Xml.Serialization.XmlArrayAttribute("success-list")]
         [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-resume-iter-info")]
-        public GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] SuccessList {
+        public DataONTAP.C.Types.Snapmirror.SnapmirrorResumeIterInfo[] SuccessList {
             get {
                 return this.successListField;
             }

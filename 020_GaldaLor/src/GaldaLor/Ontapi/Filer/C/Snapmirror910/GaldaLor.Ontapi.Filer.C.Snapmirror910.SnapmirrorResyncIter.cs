@@ -40,7 +40,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PreserveSpecified;
         
-        private GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] queryField;
+        private DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] queryField;
         
         private bool? quickResyncField;
         
@@ -128,7 +128,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
         [System.Xml.Serialization.XmlArrayAttribute("query")]
         [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-info")]
         [Required]
-        public GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] Query {
+        public DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] Query {
             get {
                 return this.queryField;
             }

@@ -11,7 +11,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Snapmirror910.SnapmirrorResyncIterResult")]
     public class SnapmirrorResyncIterResult : ApiResult {
         
-        private GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] failureListField;
+        private DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] failureListField;
         
         private string nextTagField;
         
@@ -29,11 +29,11 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool NumSucceededSpecified;
         
-        private GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] successListField;
+        private DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] successListField;
         
         [System.Xml.Serialization.XmlArrayAttribute("failure-list")]
         [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-resync-iter-info")]
-        public GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] FailureList {
+        public DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] FailureList {
             get {
                 return this.failureListField;
             }
@@ -83,7 +83,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910 {
         
         [System.Xml.Serialization.XmlArrayAttribute("success-list")]
         [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-resync-iter-info")]
-        public GaldaLor.Ontapi.Filer.C.Snapmirror910.DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] SuccessList {
+        public DataONTAP.C.Types.Snapmirror.SnapmirrorResyncIterInfo[] SuccessList {
             get {
                 return this.successListField;
             }

@@ -15,7 +15,7 @@ namespace GaldaLor.Ontapi.Filer.C.System910
 /// Request for queue timings on one node and queue.
 /// </summary>
 [XmlRoot("system-zapi-queue-times-get")]
-public class SystemZapiQueueTimesGet : NaApi<SystemZapiQueueTimesGetResult>
+public class SystemZapiQueueTimesGet : NaApi<System840.SystemZapiQueueTimesGetResult>
 {
 	/// <summary>
 	/// Optional attribute selection. Null omits the element.
