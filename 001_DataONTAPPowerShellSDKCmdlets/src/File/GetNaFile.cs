@@ -2,7 +2,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.File73;
 using DataONTAP.Types.File;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Retrieves the file metadata for a given path.

@@ -2,7 +2,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.File;
 using DataONTAP.Types.File;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Creates a directory at the specified path with the specified mode bits.

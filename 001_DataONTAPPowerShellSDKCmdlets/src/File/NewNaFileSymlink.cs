@@ -2,7 +2,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.File;
 using DataONTAP.Types.File;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Creates a symlink to the specified file at the specified path.

@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK.Exceptions;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Cmdlet New-NaDirectory: creates one directory per pipeline path with the given permission

@@ -4,7 +4,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.File820;
 using DataONTAP.Types.File;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Reads the directory metadata at a specified path.

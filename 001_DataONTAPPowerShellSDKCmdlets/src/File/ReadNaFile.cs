@@ -4,7 +4,7 @@ using System.Management.Automation;
 using System.Text;
 using GaldaLor.Ontapi.Filer.File;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Reads the contents of a file.

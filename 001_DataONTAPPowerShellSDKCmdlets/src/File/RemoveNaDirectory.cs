@@ -1,7 +1,7 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.File;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Removes a directory at the specified path.

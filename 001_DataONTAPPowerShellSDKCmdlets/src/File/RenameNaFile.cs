@@ -5,7 +5,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.System;
 using GaldaLor.Ontapi.Filer.File73;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Rename an existing file.

@@ -5,7 +5,7 @@ using System.Text;
 using GaldaLor.Ontapi.Filer.File;
 using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.File
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {
     /// <summary>
     /// Writes data to the specified file.

@@ -1,4 +1,4 @@
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
     using global::System;
     using global::System.Management.Automation;

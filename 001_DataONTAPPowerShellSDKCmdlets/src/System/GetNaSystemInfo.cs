@@ -2,7 +2,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C_Mode;
 using GaldaLor.Ontapi.Filer.System;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
 
     ///
@@ -38,4 +38,4 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.System
 
     } // class GetNaSystemInfo
 
-} // namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+} // namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem

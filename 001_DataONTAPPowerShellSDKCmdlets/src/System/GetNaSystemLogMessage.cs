@@ -9,7 +9,7 @@ using DataONTAP.Types.System;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider;
 using GaldaLor.Ontapi.Filer.Volume801;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
     /// 
     /// <summary>
@@ -945,4 +945,4 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.System
         }
         #endregion
     } // class GetNaSystemLogMessage
-} // namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+} // namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem

@@ -3,7 +3,7 @@ using GaldaLor.Ontapi.Filer.System801;
 using DataONTAP.Types.System;
 
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
     ///
     /// <summary>A cmdlet to retrieve controller Ontapi version information.</summary>
@@ -43,4 +43,4 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.System
 
     } // class GetNaSystemOntapiVersion
 
-} // namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+} // namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem

@@ -1,7 +1,7 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.System;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
 
     ///
@@ -49,4 +49,4 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.System
 
     } // class GetNaSystemVendorInfo
 
-} // namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+} // namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem

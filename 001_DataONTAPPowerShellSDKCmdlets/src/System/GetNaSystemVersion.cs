@@ -1,7 +1,7 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.System;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
     ///
     /// <summary>A cmdlet to retrieve controller version string.</summary>
@@ -35,4 +35,4 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.System
 
     } // class GetNaSystemVersion
 
-} // namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+} // namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem

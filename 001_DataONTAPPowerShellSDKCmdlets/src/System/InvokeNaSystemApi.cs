@@ -2,7 +2,7 @@ using System.Management.Automation;
 using System.Xml;
 using GaldaLor.Ontapi;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
 
     ///
@@ -102,4 +102,4 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.System
 
     } // class InvokeNaSystemApi
 
-} // namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+} // namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem

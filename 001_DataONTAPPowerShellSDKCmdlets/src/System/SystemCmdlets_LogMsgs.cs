@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace DataONTAP.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
 {
     /// <summary>
     /// Holds each field as text and TimeStampDT as a parsed copy; FullLine keeps the unparsed
