@@ -144,12 +144,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
             // Determine the location of the maml file
             string moduleLocation = MethodBase.GetCurrentMethod().DeclaringType.Assembly.Location;
             // The help file is expected in an en-US folder beside the assembly, found by cutting
-            // the assembly path after its last backslash.
-            int    lastPathSep    = moduleLocation.LastIndexOf('\\');
-            // With no backslash in the path, LastIndexOf gives -1 and Remove(0) leaves only the
-            // relative "en-US\..." path.
-            string helpMamlFile   = moduleLocation.Remove(lastPathSep + 1) + @"en-US\DataONTAP.dll-Help.xml";
-            string hosthelpMamlFile = moduleLocation.Remove(lastPathSep + 1) + @"en-US\DataONTAP.Host.dll-Help.xml";
+            // the assembly path after its last directory separator.
+            int    lastPathSep    = moduleLocation.LastIndexOf(Path.DirectorySeparatorChar);
+            string helpMamlFile   = moduleLocation.Remove(lastPathSep + 1) + Path.Combine("en-US", "DataONTAP.dll-Help.xml");
+            string hosthelpMamlFile = moduleLocation.Remove(lastPathSep + 1) + Path.Combine("en-US", "DataONTAP.Host.dll-Help.xml");
 
             // The main help file is required and missing it ends the command, while the host help
             // file further down is optional.

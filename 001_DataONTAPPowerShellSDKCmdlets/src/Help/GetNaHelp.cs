@@ -68,13 +68,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
             // The help file is looked up beside the loaded assembly, so moving the DLL without its
             // en-US folder makes every call to this cmdlet fail here.
             string locationOfAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly.Location;
-            // Only a backslash is searched for; with no backslash in the path LastIndexOf gives -1
-            // and Remove(0) leaves an empty module path.
-            int lastIndexOf = locationOfAssembly.LastIndexOf('\\');
+            int lastIndexOf = locationOfAssembly.LastIndexOf(Path.DirectorySeparatorChar);
 
             // Load the cmdlet helpInfo into memory
             string modulePath = locationOfAssembly.Remove(lastIndexOf + 1);
-            string helpfileFullName = modulePath + "en-US\\DataONTAP.dll-Help.xml";
+            string helpfileFullName = modulePath + Path.Combine("en-US", "DataONTAP.dll-Help.xml");
 
             // Checked up front so a missing file yields an ObjectNotFound record rather than a
             // parser error.

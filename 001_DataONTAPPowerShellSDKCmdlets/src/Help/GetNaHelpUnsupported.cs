@@ -59,9 +59,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
             // Determine the location of the maml file
             string moduleLocation = MethodBase.GetCurrentMethod().DeclaringType.Assembly.Location;
             // Same path rule as Get-NaCommand: an en-US folder beside the assembly, found by the
-            // last backslash.
-            int lastPathSep = moduleLocation.LastIndexOf('\\');
-            string helpMamlFile = moduleLocation.Remove(lastPathSep + 1) + @"en-US\DataONTAP.dll-Help.xml";
+            // last directory separator.
+            int lastPathSep = moduleLocation.LastIndexOf(Path.DirectorySeparatorChar);
+            string helpMamlFile = moduleLocation.Remove(lastPathSep + 1) + Path.Combine("en-US", "DataONTAP.dll-Help.xml");
 
             if (!File.Exists(helpMamlFile))
             {

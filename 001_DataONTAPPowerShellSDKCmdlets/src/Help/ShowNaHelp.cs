@@ -59,9 +59,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
             // The target is under the TEMP variable; if it is unset the path starts at "\webhelp".
             helpTarget = new DirectoryInfo(Environment.GetEnvironmentVariable("TEMP") + "\\webhelp");
             string locationOfAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly.Location;
-            int lastIndexOf = locationOfAssembly.LastIndexOf('\\');
-            // The source folder sits beside the assembly, cut at its last backslash as in
-            // Get-NaHelp.
+            int lastIndexOf = locationOfAssembly.LastIndexOf(Path.DirectorySeparatorChar);
+            // The source folder sits beside the assembly, cut at its last directory separator as
+            // in Get-NaHelp.
             string sourcePath = locationOfAssembly.Remove(lastIndexOf + 1) + "webhelp";
             if (!Directory.Exists(sourcePath))
             {
@@ -90,7 +90,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
             // target.
             helpTarget = new DirectoryInfo(Environment.GetEnvironmentVariable("TEMP") + "\\webhelp.C");
             string locationOfAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly.Location;
-            int lastIndexOf = locationOfAssembly.LastIndexOf('\\');
+            int lastIndexOf = locationOfAssembly.LastIndexOf(Path.DirectorySeparatorChar);
             string sourcePath = locationOfAssembly.Remove(lastIndexOf + 1) + "webhelp.C";
             if (!Directory.Exists(sourcePath))
             {

@@ -69,7 +69,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     {
                         // Sorted by primary system before filtering so output order does not
                         // depend on the controller's order.
-                        Core.ReflectionComparer.SortByProperty(snapvaultConfigurationInfo, "PrimarySystem");
+                        ReflectionComparer.SortByProperty(snapvaultConfigurationInfo, "PrimarySystem");
                         foreach (var item in snapvaultConfigurationInfo)
                         {
                             // A wildcard matches if either the secondary or the primary path fits,

@@ -89,7 +89,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 {                    
                     // Sorted by schedule name before writing; schedules from several volumes
                     // therefore interleave.
-                    Core.ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
                     foreach (DataONTAP.Types.Snapvault.SnapvaultPrimarySnapshotScheduleInfo item in snapshotSchedulelistInfo)
                     {                        
                         WriteObject(item);
@@ -124,7 +124,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 // A null list means no schedules and writes nothing rather than failing.
                 if (snapshotSchedulelistInfo != null)
                 {                    
-                    Core.ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
                     foreach (DataONTAP.Types.Snapvault.SnapvaultPrimarySnapshotScheduleInfo item in snapshotSchedulelistInfo)
                     {                        
                         WriteObject(item);

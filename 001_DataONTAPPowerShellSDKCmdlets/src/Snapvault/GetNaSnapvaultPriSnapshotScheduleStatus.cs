@@ -66,7 +66,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 {
                     // Sorted by schedule name, so entries for different volumes interleave in the
                     // output.
-                    Core.ReflectionComparer.SortByProperty(snapshotScheduleStatusInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotScheduleStatusInfo, "ScheduleName");
                     foreach (var item in snapshotScheduleStatusInfo)
                     {
                         if (wildcardPattern == null || ShouldWriteObjectBasedOnWildcard(item.VolumeName))

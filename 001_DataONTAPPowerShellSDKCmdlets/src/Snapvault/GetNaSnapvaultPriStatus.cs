@@ -67,7 +67,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 }
                 // Assumes Status is non-null on success; a null array here would throw outside the
                 // try.
-                Core.ReflectionComparer.SortByProperty(snapvaultStatusInfo, "SourcePath");
+                ReflectionComparer.SortByProperty(snapvaultStatusInfo, "SourcePath");
                 foreach (var item in snapvaultStatusInfo)
                 {
                     WriteObject(item);

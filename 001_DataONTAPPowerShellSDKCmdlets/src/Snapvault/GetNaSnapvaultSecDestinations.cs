@@ -66,7 +66,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 if (snapvaultDestinationInfo != null && snapvaultDestinationInfo.Length > 0)
                 {
                     // Sorted by source path so output order is stable across calls.
-                    Core.ReflectionComparer.SortByProperty(snapvaultDestinationInfo, "SourcePath");
+                    ReflectionComparer.SortByProperty(snapvaultDestinationInfo, "SourcePath");
                     foreach (var item in snapvaultDestinationInfo)
                     {
                         // Only the source path is matched against the pattern.

@@ -91,7 +91,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 {                    
                     // Sorted by schedule name before writing, so schedules from different volumes
                     // interleave.
-                    Core.ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
                     foreach (DataONTAP.Types.Snapvault.SnapvaultSecondarySnapshotScheduleInfo item in snapshotSchedulelistInfo)
                     {                        
                         WriteObject(item);
@@ -126,7 +126,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 // A null list means no schedules and writes nothing rather than failing.
                 if (snapshotSchedulelistInfo != null)
                 {                    
-                    Core.ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
                     foreach (DataONTAP.Types.Snapvault.SnapvaultSecondarySnapshotScheduleInfo item in snapshotSchedulelistInfo)
                     {                        
                         WriteObject(item);

@@ -65,7 +65,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 if (snapshotScheduleStatusInfo != null && snapshotScheduleStatusInfo.Length > 0)
                 {
                     // Sorted by schedule name, so entries for different volumes interleave.
-                    Core.ReflectionComparer.SortByProperty(snapshotScheduleStatusInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotScheduleStatusInfo, "ScheduleName");
                     foreach (var item in snapshotScheduleStatusInfo)
                     {
                         // A null pattern means no filter was given, so every record is written.
