@@ -141,7 +141,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Ndmp
 
                 // With auth type none, the credentials stay empty strings and no cache lookup
                 // happens.
-                if (SrcAuthType != NdmpMessageAuthType.none)
+                if (SrcAuthType != NdmpMessageAuthType.None)
                 {
                     if (SrcCredential == null)
                     {
@@ -161,7 +161,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Ndmp
                     }
                 }
 
-                if (DstAuthType != NdmpMessageAuthType.none)
+                if (DstAuthType != NdmpMessageAuthType.None)
                 {
                     if (DstCredential == null)
                     {
