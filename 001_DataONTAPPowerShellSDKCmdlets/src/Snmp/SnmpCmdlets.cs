@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using Lextm.SharpSnmpLib;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snmp
 {
