@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Exceptions;
 using DataONTAP.Types.Aggr;
 using DataONTAP.Types.Disk;
 using DataONTAP.Types.Volume;

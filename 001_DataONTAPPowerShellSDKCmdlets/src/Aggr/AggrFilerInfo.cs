@@ -1,8 +1,6 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
 {
-    using Data.ONTAP.PowerShell.SDK;
     using DataONTAP.PowerShell.SDK.Cmdlets;
-    using GaldaLor.Manage;
     using GaldaLor.Ontapi.Filer.Volume;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.SDK.Exceptions;
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Aggr;

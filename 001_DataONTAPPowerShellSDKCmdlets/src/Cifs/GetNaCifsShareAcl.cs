@@ -1,9 +1,7 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utilities.Attribute;
 using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi;
-using DataONTAP.PowerShell.SDK.Exceptions;
 using GaldaLor.Ontapi.Filer.Cifs733;
 using System.Collections.Generic;
 

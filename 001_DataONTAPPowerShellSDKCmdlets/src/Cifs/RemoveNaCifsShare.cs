@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Reflection.Emit;
 using DataONTAP.PowerShell.SDK.Cmdlets;
-using DataONTAP.PowerShell.SDK.Utilities.Attribute;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Cifs;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.Types.Cifs;
-using DataONTAP.PowerShell.SDK.Exceptions;
 using GaldaLor.Ontapi.Filer.Cifs733;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs

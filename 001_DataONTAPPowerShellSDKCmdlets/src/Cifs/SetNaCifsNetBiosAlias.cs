@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi.Filer.Cifs;
-using GaldaLor.Ontapi.Filer.Vfm;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Management.Automation;
 using System.Reflection.Emit;
-using DataONTAP.PowerShell.SDK.Exceptions;
-using DataONTAP.PowerShell.SDK.Utilities.Attribute;
 using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Cifs733;

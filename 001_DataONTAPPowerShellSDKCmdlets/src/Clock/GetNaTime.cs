@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Errors;
 using GaldaLor.Ontapi;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clock

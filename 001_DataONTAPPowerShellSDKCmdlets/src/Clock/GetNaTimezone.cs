@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clock73;
-using DataONTAP.PowerShell.SDK.Errors;
 using D = DataONTAP.Types.Clock;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clock

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clock73;
 using GaldaLor.Ontapi;
-using DataONTAP.PowerShell.SDK.Errors;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clock
 {

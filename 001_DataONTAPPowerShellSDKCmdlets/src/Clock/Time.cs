@@ -1,11 +1,8 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clock
 {
     using System;
-    using Data.ONTAP.PowerShell.SDK;
     using global::DataONTAP.PowerShell.SDK.Cmdlets;
-    using GaldaLor.Manage;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Filer.C.Clock;
 
     /// <summary>
     /// <para type="synopsis">

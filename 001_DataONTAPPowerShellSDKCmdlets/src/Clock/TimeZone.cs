@@ -1,7 +1,6 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clock
 {
     using System;
-    using Data.ONTAP.PowerShell.SDK;
 
     /// <summary>
     /// <para type="synopsis">

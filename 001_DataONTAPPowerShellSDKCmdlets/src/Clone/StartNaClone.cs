@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Clone820;
-using DataONTAP.PowerShell.SDK.Errors;
 using DataONTAP.Types.Clone;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clone73;
-using DataONTAP.PowerShell.SDK.Errors;
 using DataONTAP.Types.Clone;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone

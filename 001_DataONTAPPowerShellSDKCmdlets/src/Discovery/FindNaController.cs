@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using log4net;
-using DataONTAP.PowerShell.SDK.Properties;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Discovery
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Disk811;
 using DataONTAP.Types;

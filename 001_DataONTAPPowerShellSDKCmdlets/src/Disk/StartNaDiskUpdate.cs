@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi.Filer.Disk;
 using DataONTAP.Types;
 using DataONTAP.Types.Disk;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi.Filer.Disk;
 using DataONTAP.Types;
 using DataONTAP.Types.Disk;

@@ -1,8 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.Types.Event;
-using DataONTAP.Types.Security;
-using DataONTAP.Types.Report;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Generics;
 using GaldaLor.Ontapi.Filer.Fc;
 using DataONTAP.Types.Fc;
 

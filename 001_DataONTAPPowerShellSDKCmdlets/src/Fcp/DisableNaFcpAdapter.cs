@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 
-using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 
 using GaldaLor.Ontapi.Filer.Fcp;
 using DataONTAP.Types.Fcp;

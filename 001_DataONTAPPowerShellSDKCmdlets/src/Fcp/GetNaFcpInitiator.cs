@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 using GaldaLor.Ontapi.Filer.Fcp;
 using DataONTAP.Types.Fcp;
 

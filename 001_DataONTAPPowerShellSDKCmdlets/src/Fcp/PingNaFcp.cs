@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.Fcp802;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

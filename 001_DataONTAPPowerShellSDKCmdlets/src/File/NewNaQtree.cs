@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Exceptions;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {

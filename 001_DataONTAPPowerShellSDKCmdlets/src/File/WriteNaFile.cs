@@ -3,7 +3,6 @@ using System.IO;
 using System.Management.Automation;
 using System.Text;
 using GaldaLor.Ontapi.Filer.File;
-using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {

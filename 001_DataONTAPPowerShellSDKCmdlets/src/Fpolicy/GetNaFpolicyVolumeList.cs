@@ -4,10 +4,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using Api = GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Fpolicy;
-using DataONTAP.PowerShell.SDK.Cmdlets.Common.SimpleSchema;
-using DataONTAP.PowerShell.SDK.Utils;
-using DataONTAP.Cmdlets.Fpolicy;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {

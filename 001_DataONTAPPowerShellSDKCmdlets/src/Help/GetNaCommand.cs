@@ -4,7 +4,6 @@ using System.IO;
 using System.Management.Automation;
 using System.Linq;
 using System.Reflection;
-using DataONTAP.PowerShell.SDK.Errors;
 using GaldaLor.Ontapi.Filer.System801;
 using DataONTAP.Types.System;
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Help

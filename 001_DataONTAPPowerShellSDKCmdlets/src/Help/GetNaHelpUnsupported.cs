@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.System733;
-using DataONTAP.PowerShell.SDK.Errors;
 using System.Reflection;
 using DataONTAP.Types.System;
 

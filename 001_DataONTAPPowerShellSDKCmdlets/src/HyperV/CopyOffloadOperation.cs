@@ -8,7 +8,7 @@ using GaldaLor.Ontapi.Filer.Copyoffload802;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.Types.Clone;
 using DataONTAP.Types.Copyoffload;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.HostUtilities;
 using DataONTAP.HostUtilities.Diskpart;
-using DataONTAP.PowerShell.SDK.Cmdlets.DataONTAP;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.HostUtilities.File;

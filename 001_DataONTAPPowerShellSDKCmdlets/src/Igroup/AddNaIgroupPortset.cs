@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Properties;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Igroup;
 using Api.Ontapi;

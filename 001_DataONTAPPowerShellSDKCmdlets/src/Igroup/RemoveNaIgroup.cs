@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Validation;
 using GaldaLor.Ontapi.Filer.Igroup;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Igroup

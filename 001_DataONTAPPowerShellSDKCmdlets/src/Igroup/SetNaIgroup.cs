@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Validation;
 using GaldaLor.Ontapi.Filer.Igroup;
 using DataONTAP.Types.Lun;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.Types.Iscsi;
-using GaldaLor.PowerShell.Ontapi.SDK.Cmdlets;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Iscsi;
 using Api = GaldaLor.PowerShell.Ontapi.SDK;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.System;
-using DataONTAP.PowerShell.SDK.Properties;
 using Api.Ontapi;
 using Ontap = GaldaLor.Ontapi.Filer;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Properties;
 using Api.Ontapi;
 using Ontap = GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi;

@@ -3,7 +3,6 @@ using Api.Ontapi;
 using GaldaLor.Ontapi.Filer.Iscsi;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
-using DataONTAP.PowerShell.SDK.Properties;
 using Ontap = GaldaLor.Ontapi.Filer;
 
 // ReSharper disable once CheckNamespace

@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.SDK.Utility;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.License;
 using GaldaLor.Ontapi.Filer.LicenseV2820;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Helpers;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 {

@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.SDK.Helpers;
 using System;
 using System.Management.Automation;
 

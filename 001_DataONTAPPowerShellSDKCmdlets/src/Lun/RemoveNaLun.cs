@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Cmdlets.NaController;
 using DataONTAP.Types.Lun;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Lun;

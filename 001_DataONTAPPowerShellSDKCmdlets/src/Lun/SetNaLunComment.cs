@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Cmdlets.NaController;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Lun;
 

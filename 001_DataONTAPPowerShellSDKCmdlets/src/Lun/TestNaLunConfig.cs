@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Cmdlets.NaController;
 using DataONTAP.Types.Lun;
 using DataONTAP.Types.Volume;
 using GaldaLor.Ontapi.Filer;

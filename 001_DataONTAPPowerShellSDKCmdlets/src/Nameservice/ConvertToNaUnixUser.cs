@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.Types.Report;
 using DataONTAP.Types.Nameservice;
 using GaldaLor.Ontapi.Filer.Nameservice;
 

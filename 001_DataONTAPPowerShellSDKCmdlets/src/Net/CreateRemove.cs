@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.Filer.Net.Cmdlets;
 using DataONTAP.Types.Net;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Net733;

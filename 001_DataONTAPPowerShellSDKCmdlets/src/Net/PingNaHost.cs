@@ -9,9 +9,7 @@ using GaldaLor.Ontapi.Filer.System;
 using GaldaLor.Ontapi.Filer.Net;
 using ApacheApiException = GaldaLor.Ontapi.ErrnoException;
 
-using DataONTAP.PowerShell.Cmdlets;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
 using FormatAttribute = DataONTAP.PowerShell.Cmdlets.FormatAttribute;
 
 

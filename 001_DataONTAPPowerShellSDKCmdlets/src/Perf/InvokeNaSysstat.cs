@@ -7,8 +7,6 @@ using System.Threading;
 
 using GaldaLor.Ontapi;
 
-using DataONTAP.PowerShell.SDK.ObjectComparers;
-using DataONTAP.PowerShell.SDK.Util;
 using DataONTAP.Types.Perf;
 
 using log4net;

@@ -1,12 +1,8 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
 {
     using System;
-    using Data.ONTAP.PowerShell.SDK;
     using DataONTAP.PowerShell.SDK.Cmdlets;
-    using GaldaLor.Manage;
-    using GaldaLor.PowerShell.Fx;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Filer.C.Perf;
 
     /// <summary>
     /// <para type="synopsis">

@@ -6,7 +6,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 
 using DataONTAP.PowerShell.SDK.Cmdlets;
-using DataONTAP.PowerShell.SDK.Cmdlets.Controller;
 
 using Na = GaldaLor.Ontapi.Filer;
 using Ds = DataONTAP.Types;

@@ -6,7 +6,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Portset;
 
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.Types.Service;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Portset
 {

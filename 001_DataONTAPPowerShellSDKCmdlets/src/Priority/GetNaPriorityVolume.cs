@@ -1,6 +1,4 @@
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Priority;
 using System;

@@ -1,6 +1,4 @@
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi.Filer.Qtree;
 using System;
 using System.Management.Automation;

@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi.Filer.System;
 using System;
 using System.Collections.Generic;

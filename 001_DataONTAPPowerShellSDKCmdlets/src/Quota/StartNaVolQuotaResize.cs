@@ -6,7 +6,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Quota;
 
 using DataONTAP.PowerShell.SDK.Cmdlets;
-using DataONTAP.PowerShell.SDK.Cmdlets.Controller;
 
 using Na = GaldaLor.Ontapi.Filer;
 using Ds = DataONTAP.Types;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.Types.Report;
 using GaldaLor.Ontapi.Filer.Radius802;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Radius

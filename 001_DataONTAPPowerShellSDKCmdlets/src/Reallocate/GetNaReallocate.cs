@@ -5,8 +5,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Reallocate73;
 
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
-using DataONTAP.PowerShell.SDK.Utils;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi.Filer.Rsh733;
 using DataONTAP.Types.Rsh;
 using DataONTAP.Types;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi.Filer.Ses73;
 using DataONTAP.Types.Ses;
 using DataONTAP.Types;

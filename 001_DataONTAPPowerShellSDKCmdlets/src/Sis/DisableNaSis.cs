@@ -5,7 +5,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Sis;
 
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
 using DataONTAP.PowerShell.SDK.Cmdlets.Volume;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Sis;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
 using DataONTAP.PowerShell.SDK.Cmdlets.Volume;
 using DataONTAP.Types.Volume;
 

@@ -4,8 +4,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
-using DataONTAP.PowerShell.SDK.Utils;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
 {

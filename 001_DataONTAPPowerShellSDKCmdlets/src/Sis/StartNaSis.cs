@@ -5,8 +5,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Sis820;
 
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
-using DataONTAP.PowerShell.SDK.Utils;
 using DataONTAP.PowerShell.SDK.Cmdlets.Volume;
 using DataONTAP.Types.Volume;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 
-using DataONTAP.WPS;
 
 using GaldaLor.Ontapi.Filer.Snapmirror73;
 

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Text.RegularExpressions;
 
 using DataONTAP.Types.Snapmirror;
-using DataONTAP.WPS;
 
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Snapmirror;

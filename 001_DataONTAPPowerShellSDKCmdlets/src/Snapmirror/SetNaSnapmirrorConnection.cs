@@ -4,7 +4,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Types;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 {

@@ -3,10 +3,9 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Types;
 using GaldaLor.Ontapi.Filer.Snapshot;
 using DataONTAP.Types.Snapshot;
-using DataONTAP.Types.VFiler;
+using DataONTAP.Types.Vfiler;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
 {

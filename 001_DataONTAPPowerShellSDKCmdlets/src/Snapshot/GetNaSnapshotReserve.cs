@@ -5,11 +5,10 @@ using System.Management.Automation.Runspaces;
 using System.Text.RegularExpressions;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Types;
 using GaldaLor.Ontapi.Filer.Snapshot;
 using GaldaLor.Ontapi.Filer.System;
 using DataONTAP.Types.Snapshot;
-using DataONTAP.Types.VFiler;
+using DataONTAP.Types.Vfiler;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
 {

@@ -1,7 +1,6 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
 {
     using System;
-    using Data.ONTAP.PowerShell.SDK;
     using DataONTAP.PowerShell.SDK.Cmdlets;
 
     /// <summary>

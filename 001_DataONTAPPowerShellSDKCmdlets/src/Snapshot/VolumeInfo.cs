@@ -1,9 +1,7 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
 {
     using System;
-    using Data.ONTAP.PowerShell.SDK;
     using DataONTAP.PowerShell.SDK.Cmdlets;
-    using GaldaLor.Manage;
 
     /// <summary>
     /// <para type="synopsis">

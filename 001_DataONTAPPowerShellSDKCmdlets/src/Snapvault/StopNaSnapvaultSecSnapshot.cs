@@ -3,11 +3,10 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
-using GaldaLor.Ontapi.Filer.Types;
 using GaldaLor.Ontapi.Filer.Snapvault;
 using GaldaLor.Ontapi.Filer.Snapvault73;
 using DataONTAP.Types.Snapshot;
-using DataONTAP.Types.VFiler;
+using DataONTAP.Types.Vfiler;
 using DataONTAP.Types.Snapvault;
 using DataONTAP.Types.Quota;
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using Api = GaldaLor.Ontapi.Filer;
-using DataONTAP.PowerShell.SDK.Cmdlets.Raw.Jumpstart;
 using DataONTAP.PowerShell.SDK.Cmdlets.Turnup;
-using DataONTAP.PowerShell.SDK.Cmdlets.Cluster.NcaiHelper;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snmp
 {

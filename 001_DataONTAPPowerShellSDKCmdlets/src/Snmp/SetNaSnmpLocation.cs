@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Types;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Vfiler80;
-using GaldaLor.Ontapi.Filer.V70;
-using GaldaLor.Ontapi.Filer.V80;
-using GaldaLor.Ontapi.Filer.V80Mc;
-using GaldaLor.Ontapi.Filer.V90;
-using GaldaLor.Ontapi.Filer.V90.Snapshotsnapshot;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snmp
 {

@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using GaldaLor.Ontapi.Filer.C_Mode;
 using GaldaLor.Ontapi.Filer.System;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem

@@ -6,7 +6,6 @@ using DataONTAP.PowerShell.SDK.Cmdlets.Turnup;
 using Api = GaldaLor.Ontapi.Filer;
 using Ems = GaldaLor.PowerShell.Ems;
 using Message = GaldaLor.PowerShell.Message;
-using DataONTAP.PowerShell.SDK.Redirect;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Turnup
 {

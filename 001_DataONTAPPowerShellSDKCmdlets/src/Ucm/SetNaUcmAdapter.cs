@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.SDK.Attributes;
 using DataONTAP.Types.Ucm;
 using GaldaLor.Ontapi.Filer.Ucm821;
 using System;

@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.SDK.Attributes;
 using DataONTAP.Types.Useradmin;
 using GaldaLor.Ontapi.Filer.Useradmin;
 using System;

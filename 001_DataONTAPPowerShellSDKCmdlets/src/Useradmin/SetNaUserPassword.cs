@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.SDK.Attributes;
 using GaldaLor.Ontapi.Filer.Useradmin;
 using System;
 using System.Management.Automation;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 
-using DataONTAP.PowerShell.SDK.Utility;
 using DataONTAP.Types.Aggr;
 using DataONTAP.Types.Volume;
 using DataONTAP.Types.Vfiler;

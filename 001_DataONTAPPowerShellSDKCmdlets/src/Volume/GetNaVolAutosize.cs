@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Security.Permissions;
 
-using DataONTAP.PowerShell.SDK.Utility;
 using DataONTAP.Types.Volume;
 
 using GaldaLor.Ontapi.Filer.Volume820;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utility;
 using DataONTAP.Types.Aggr;
 using DataONTAP.Types.Volume;
 

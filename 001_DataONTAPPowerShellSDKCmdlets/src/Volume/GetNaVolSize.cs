@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 
-using DataONTAP.PowerShell.SDK.Utility;
 using DataONTAP.Types.Volume;
 
 using GaldaLor.Ontapi.Filer.Volume;

@@ -1,11 +1,6 @@
-using DataONTAP.PowerShell.Types.Volume;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Volume820;
-using DataONTAP.PowerShell.Util;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.PowerShell.Types;
-using DataONTAP.PowerShell.Types.Transform;
-using DataONTAP.PowerShell.BaseObjects;
 using Api.Ontapi;
 using System;
 

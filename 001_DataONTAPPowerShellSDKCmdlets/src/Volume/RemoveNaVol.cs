@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Volume801;
-using DataONTAP.PowerShell.BaseObjects;
 using Api.Ontapi;
 using System;
 

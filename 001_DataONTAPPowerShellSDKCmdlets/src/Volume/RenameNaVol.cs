@@ -1,10 +1,5 @@
-using DataONTAP.PowerShell.Types.Volume;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Volume;
-using DataONTAP.PowerShell.Util;
-using DataONTAP.PowerShell.Types;
-using DataONTAP.PowerShell.Types.Transform;
-using DataONTAP.PowerShell.BaseObjects;
 using Api.Ontapi;
 using System;
 

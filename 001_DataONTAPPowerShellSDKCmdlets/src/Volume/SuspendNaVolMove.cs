@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Volume801;
 
-using DataONTAP.PowerShell.SDK.Utility;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {

@@ -5,8 +5,6 @@ using GaldaLor.SCI.Common.Contracts;
 using System.IO;
 using System.Security.Principal;
 using System.Security.AccessControl;
-using GaldaLor.SCI.Common.Engine.Configuration;
-using GaldaLor.Manage;
 using SCI = GaldaLor.SCI.Common;
 using DataONTAP.PowerShell.SDK.Host;
 

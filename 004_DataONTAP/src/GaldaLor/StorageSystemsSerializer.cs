@@ -3,8 +3,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.IO;
 using System.Xml;
-using GaldaLor.SCI.Common.Engine.Configuration;
-using GaldaLor.Manage;
 using GaldaLor.SCI.Common.Contracts;
 using System.Security.Cryptography;
 using System.Security.Principal;

@@ -11,7 +11,6 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Credentials
 
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.SCI.Common.Contracts;
-    using GaldaLor.SCI.Common.Credentials;
     using GaldaLor.SCI.Common.Utility;
 
     /// <summary>

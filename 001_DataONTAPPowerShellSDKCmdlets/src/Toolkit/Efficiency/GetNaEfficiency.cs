@@ -1,4 +1,3 @@
-using DataONTAP.PowerShell.SDK.Common;
 using DataONTAP.Types.Aggr;
 using DataONTAP.Types.Disk;
 using DataONTAP.Types.Lun;
@@ -7,7 +6,7 @@ using DataONTAP.Types.Qtree;
 using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Volume;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.Aggr801;
 using GaldaLor.Ontapi.Filer.Disk;
 using GaldaLor.Ontapi.Filer.Lun73;

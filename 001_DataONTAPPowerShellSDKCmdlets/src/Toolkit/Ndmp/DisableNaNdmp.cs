@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utility;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.System;
-using DataONTAP.PowerShell.SDK.Properties;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Ndmp
 {

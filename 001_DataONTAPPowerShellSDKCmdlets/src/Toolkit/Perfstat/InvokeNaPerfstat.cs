@@ -9,8 +9,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Threading;
 using Api.Ontapi;
-using DataONTAP.PowerShell.SDK.Cmdlets.Common;
-using DataONTAP.PowerShell.SDK.Utility;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
 {

@@ -14,7 +14,7 @@ using DataONTAP.Types.File;
 using DataONTAP.Types.Volume;
 using log4net;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Aggr73;
 using GaldaLor.Ontapi.Filer.Copyoffload735;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Management.Automation;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using DataONTAP.PowerShell.SDK.Properties;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
 {

@@ -2,8 +2,6 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Filer.Misc;
-using DataONTAP.PowerShell.SDK.Properties;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
 {

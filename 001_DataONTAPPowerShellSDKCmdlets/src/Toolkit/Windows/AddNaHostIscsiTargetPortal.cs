@@ -1,9 +1,7 @@
 using System;
 using System.Management.Automation;
 using System.Net;
-using DataONTAP.PowerShell.SDK.Utility;
 using GaldaLor.Ontapi;
-using DataONTAP.PowerShell.SDK.Properties;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

@@ -10,7 +10,6 @@ using GaldaLor.Ontapi.Filer.C.Lun810;
 using System.Text.RegularExpressions;
 using DataONTAP.Types.HyperV;
 using DataONTAP.Types.Lun;
-using DataONTAP.Types.LunMap;
 using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Iscsi;
 

@@ -7,7 +7,6 @@ using System.Security.Principal;
 using System.Security.Cryptography;
 
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.vFiler;
 using DataONTAP.HostUtilities;
 using DataONTAP.HostUtilities.File;
 using DataONTAP.Types.HyperV;

@@ -7,12 +7,10 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
-using DataONTAP.PowerShell.SDK.Core;
 using DataONTAP.PowerShell;
 
 using System.Management;
 using GaldaLor.Ontapi;
-using DataONTAP.GDataServices;
 using System.Security.Principal;
 using System.Security.AccessControl;
 using System.Net.NetworkInformation;

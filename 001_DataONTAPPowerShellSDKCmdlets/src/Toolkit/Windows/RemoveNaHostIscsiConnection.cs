@@ -1,9 +1,7 @@
 using DataONTAP.PowerShell.SDK.Cmdlets;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
-using DataONTAP.PowerShell.SDK.Core;
 using DataONTAP.PowerShell;
-using DataONTAP.GDataServices;
 using System;
 using System.Linq;
 using System.Management;

@@ -18,7 +18,7 @@ namespace DataONTAP.PowerShell.SDK
     using GaldaLor.Ontapi.Filer.File73;
     using GaldaLor.Ontapi.Filer.Volume811;
     using GaldaLor.Ontapi.Filer.System801;
-    using GaldaLor.Ontapi.ErrnoException;
+    using static GaldaLor.Ontapi.ErrnoException;
     using DataONTAP.PowerShell.SDK.Host.Usage;
     using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Credentials;
     using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider;

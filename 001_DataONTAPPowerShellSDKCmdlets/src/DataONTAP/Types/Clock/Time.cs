@@ -1,5 +1,4 @@
 using System;
-using GaldaLor.Management;
 using DataONTAP.PowerShell.SDK;
 
 namespace DataONTAP.Types.Clock {

@@ -1,5 +1,4 @@
 using System;
-using GaldaLor.Management;
 
 namespace DataONTAP.Types.Clock {
     /// <summary>

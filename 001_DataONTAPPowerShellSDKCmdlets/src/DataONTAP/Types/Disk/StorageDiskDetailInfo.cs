@@ -1,5 +1,4 @@
 using DataONTAP.Types.StorageDisk;
-using DataONTAP.Types.STKPCGY;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.PowerShell.SDK;
 

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Filer.Fpolicy;
-using GaldaLor.Management;
 namespace DataONTAP.Types.Fpolicy {
     // This class is a composition of API calls: extension-list-info-get,
     // extension-list-include-get, and extension-list-exclude-get. The API response

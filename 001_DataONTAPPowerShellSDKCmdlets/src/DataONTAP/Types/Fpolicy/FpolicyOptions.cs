@@ -1,7 +1,6 @@
 using System;
 using GaldaLor.Ontapi.Filer.Fpolicy733;
 using GaldaLor.Ontapi.Filer.Fpolicy;
-using GaldaLor.Management;
 using DataONTAP.PowerShell.SDK;
 
 namespace DataONTAP.Types.Fpolicy {

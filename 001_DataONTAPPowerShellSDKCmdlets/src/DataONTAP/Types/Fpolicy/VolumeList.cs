@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Filer.Fpolicy733;
-using GaldaLor.Management;
 namespace DataONTAP.Types.Fpolicy {
     // This class is a composition of API calls: fpolicy-volume-list-info
     // The API response structures map to the structure below.

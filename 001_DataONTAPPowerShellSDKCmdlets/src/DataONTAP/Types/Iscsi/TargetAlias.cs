@@ -1,5 +1,4 @@
 using DataONTAP.Types.Vfiler;
-using DataONTAP.Types.NtpClient;
 namespace DataONTAP.Types.Iscsi {
     /// <summary>
     /// iSCSI target alias and whether one is assigned.

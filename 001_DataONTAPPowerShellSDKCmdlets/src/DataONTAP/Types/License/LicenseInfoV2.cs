@@ -1,5 +1,4 @@
 using System;
-using GaldaLor.Management;
 using DataONTAP.Types.LicenseV2;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;

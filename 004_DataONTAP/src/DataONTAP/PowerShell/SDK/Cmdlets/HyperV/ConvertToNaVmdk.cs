@@ -7,7 +7,6 @@ using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.PowerShell.SDK.Cmdlets.Evteto;
 using DataONTAP.PowerShell.SDK.Host;
 using DataONTAP.Types.HyperV;
-using DataONTAP.Utility;
 using GaldaLor.Ontapi.Filer.File73;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV

@@ -11,7 +11,7 @@ using DataONTAP.Types.HyperV;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Copyoffload802;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {

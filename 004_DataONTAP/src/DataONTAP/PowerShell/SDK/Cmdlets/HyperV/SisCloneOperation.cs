@@ -11,7 +11,7 @@ using DataONTAP.Types.Clone;
 using DataONTAP.Types.HyperV;
 
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.Clone820;

@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Management.Automation;
 using ValriVik.HostUtilities.Vds;
-using ValriVik.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
 using ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows;
-using ValriVik.PowerShell.SDK.Host;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
 {

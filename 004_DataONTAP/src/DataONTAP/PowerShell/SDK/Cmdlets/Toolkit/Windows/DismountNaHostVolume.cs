@@ -4,7 +4,6 @@ using System.Management;
 using DataONTAP.HostUtilities;
 using DataONTAP.PowerShell.SDK.Host;
 using DataONTAP.HostUtilities.Vds;
-using DataONTAP.PowerShell.SDK.Cmdlets.DataServer;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Management;
 using System.IO;
-using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.File;
 using DataONTAP.Types.HyperV;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider;
 using DataONTAP.HostUtilities.File;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using ValriVik.HostUtilities.Vds;
-using ValriVik.PowerShell.SDK.Host;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

@@ -5,8 +5,6 @@ using System.Management.Automation;
 using ValriVik.HostUtilities;
 using ValriVik.HostUtilities.File;
 using ValriVik.HostUtilities.Vds;
-using ValriVik.PowerShell.SDK.Cmdlets.Windows;
-using ValriVik.PowerShell.SDK.Host;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Management;
 using System.Management.Automation;
-using ValriVik.PowerShell.SDK.Host;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
