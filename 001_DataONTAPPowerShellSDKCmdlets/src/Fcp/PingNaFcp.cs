@@ -23,7 +23,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 	/// <para type="link">Get-NaFcpPortNameAlias</para>
 	/// <para type="link">Set-NaFcpPortNameAlias</para>
 	/// </summary>
-	[Cmdlet(VerbsCommunications.Ping, "NaFcp")]
+	[Cmdlet(VerbsDiagnostic.Ping, "NaFcp")]
 	[OutputType(new Type[]{ typeof(Boolean) })]
 	public class PingNaFcp : NaControllerCmdlet
 	{		

@@ -30,7 +30,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 	/// <para type="link">Get-NaFcpPortNameAlias</para>
 	/// <para type="link">Set-NaFcpPortNameAlias</para>
 	/// </summary>
-	[Cmdlet(VerbsCommunications.Ping, "NaFcpInfo")]
+	[Cmdlet(VerbsDiagnostic.Ping, "NaFcpInfo")]
 	[OutputType(new Type[]{ typeof(DP.PingFcpInfo) })]
 	public class PingNaFcpInfo : NaControllerCmdlet
 	{		

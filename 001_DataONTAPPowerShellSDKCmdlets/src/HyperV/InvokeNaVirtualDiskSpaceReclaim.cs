@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.HostUtilities;
-using DataONTAP.HostUtilities.Diskpart;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.HostUtilities.File;
@@ -18,7 +17,7 @@ using HostProgressRecord = DataONTAP.HostUtilities.ProgressRecord;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {
-    [Cmdlet(VerbsData.Invoke, "NaVirtualDiskSpaceReclaim", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "NaVirtualDiskSpaceReclaim", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class InvokeNaVirtualDiskSpaceReclaim : PSCmdlet, IDynamicParameters
     {
         UnmapDynamicParameters dynamicParams;

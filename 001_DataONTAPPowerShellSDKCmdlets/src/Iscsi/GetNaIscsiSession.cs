@@ -3,7 +3,6 @@ using System.Management.Automation;
 using DataONTAP.Types.Iscsi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Iscsi;
-using Api = GaldaLor.PowerShell.Ontapi.SDK;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
 {

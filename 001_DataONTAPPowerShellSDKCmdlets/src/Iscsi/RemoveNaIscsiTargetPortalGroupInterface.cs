@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Iscsi;
-using Api = GaldaLor.PowerShell.Ontapi.SDK;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
 {

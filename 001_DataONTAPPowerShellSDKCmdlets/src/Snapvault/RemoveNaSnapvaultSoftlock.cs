@@ -1,5 +1,4 @@
 using System;
-using Api = Network.Utils.Api;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Snapvault73;
 using System.Management.Automation;

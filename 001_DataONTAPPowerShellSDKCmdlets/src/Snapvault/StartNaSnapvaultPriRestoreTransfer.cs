@@ -10,7 +10,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
     /// ConfirmImpact is High, so PowerShell asks for confirmation under the default confirm
     /// preference unless -Confirm:$false is passed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Start, "NaSnapvaultPriRestoreTransfer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Start, "NaSnapvaultPriRestoreTransfer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class StartNaSnapvaultPriRestoreTransfer : NaControllerCmdlet
     {
         [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The pre-existing primary path to which data is being restored.")]

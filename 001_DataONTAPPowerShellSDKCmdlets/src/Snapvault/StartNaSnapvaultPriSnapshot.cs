@@ -11,7 +11,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
     /// Creates a primary-side snapshot using a configured SnapVault schedule. ConfirmImpact is Low,
     /// so it normally runs without a prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Start, "NaSnapvaultPriSnapshot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsLifecycle.Start, "NaSnapvaultPriSnapshot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     public class StartNaSnapvaultPriSnapshot : NaControllerCmdlet
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
     /// Resyncs an existing SnapVault relationship from the secondary side. On success it writes the
     /// resulting secondary configuration to the pipeline, matching the declared OutputType.
     /// </summary>
-    [Cmdlet(VerbsCommon.Start, "NaSnapvaultResync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Start, "NaSnapvaultResync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType("DataONTAP.Types.Snapvault.SnapvaultConfigurationInfo")]
     public class StartNaSnapvaultResync : NaControllerCmdlet
     {

@@ -10,7 +10,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
     /// <summary>
     /// Creates a snapshot on a SnapVault secondary volume using a schedule name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Start, "NaSnapvaultSecSnapshot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsLifecycle.Start, "NaSnapvaultSecSnapshot", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     public class StartNaSnapvaultSecSnapshot : NaControllerCmdlet
     {
         [Parameter(Position = 0, Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The secondary volume in which the snapshot is to be created.")]

@@ -10,7 +10,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
     /// Starts an update transfer into a secondary path that must already belong to a configured
     /// relationship.
     /// </summary>
-    [Cmdlet(VerbsCommon.Start, "NaSnapvaultSecTransfer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsLifecycle.Start, "NaSnapvaultSecTransfer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     public class StartNaSnapvaultSecTransfer : NaControllerCmdlet
     {
         [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The secondary path that will be used as the destination for this update transfer.  It is required that this secondary path is already a part of some configured snapvault relationship.")]

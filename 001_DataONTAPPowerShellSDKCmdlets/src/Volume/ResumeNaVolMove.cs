@@ -15,7 +15,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
     ///    <para>继续卷迁移动作。</para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Resume, "NaVolMove", SupportsShouldProcess = true, SupportsTransactions = false, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsLifecycle.Resume, "NaVolMove", SupportsShouldProcess = true, SupportsTransactions = false, ConfirmImpact = ConfirmImpact.Low)]
     [OutputType("DataONTAP.Types.Volume.VolMoveStatus")]
     public class ResumeNaVolMove : NaControllerCmdlet
     {

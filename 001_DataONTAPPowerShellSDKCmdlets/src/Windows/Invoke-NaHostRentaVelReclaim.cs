@@ -7,7 +7,7 @@ using File=DataONTAP.HostUtilities.File.File;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Windows
 {
-	[Cmdlet(VerbsData.Invoke, "NaHostRentaVelReclaim", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "NaHostRentaVelReclaim", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 	public class InvokeNaHostRentaVelReclaim : PSCmdlet, IDynamicParameters
 	{
 		private UnmapSizeDynamicParameter dynamicParams;

@@ -440,7 +440,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
     }
 
     [OutputType(typeof(HostVolume))]
-    [Cmdlet(VerbsCommon.Dismount, "NaHostVolume", SupportsShouldProcess = true,
+    [Cmdlet(VerbsData.Dismount, "NaHostVolume", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     public class DismountNaHostVolume : PSCmdlet
     {

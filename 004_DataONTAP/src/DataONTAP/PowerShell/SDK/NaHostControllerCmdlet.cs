@@ -6,7 +6,6 @@ using System.Net.Security;
 using System.Linq;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.HostUtilities.HypervControl.PowerShell.HostUtilityClient;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Management.Automation;
-using ValriVik.HostUtilities.Vds;
+using DataONTAP.HostUtilities.Vds;
 using ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
@@ -341,7 +341,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 else
                 {
                     // Grow the Virtual Disk
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -557,7 +557,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 else
                 {
                     // Otherwise, just growing the Virtual Disk
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -814,7 +814,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 else
                 {
                     // Otherwise, just shrinking the Virtual Disk
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -949,7 +949,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 }
                 else
                 {
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -1220,7 +1220,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                         newDataSize = MIN_VHD_SIZE;
                     }
 
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -1364,7 +1364,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 }
                 else
                 {
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)

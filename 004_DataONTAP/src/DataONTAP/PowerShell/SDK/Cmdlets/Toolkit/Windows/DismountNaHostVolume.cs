@@ -10,7 +10,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
     /// <summary>
     /// Cmdlet to remove an access path from a mounted volume (allows for dismounting the volume).
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Dismount, "NaHostVolume", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsData.Dismount, "NaHostVolume", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(HostVolume) })]
     public class DismountNaHostVolume : PSCmdlet
     {

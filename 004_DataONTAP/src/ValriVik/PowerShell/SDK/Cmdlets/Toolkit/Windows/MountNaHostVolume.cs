@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using ValriVik.HostUtilities.Vds;
+using DataONTAP.HostUtilities.Vds;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

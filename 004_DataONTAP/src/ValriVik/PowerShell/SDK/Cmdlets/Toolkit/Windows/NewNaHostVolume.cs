@@ -2,9 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
-using ValriVik.HostUtilities;
-using ValriVik.HostUtilities.File;
-using ValriVik.HostUtilities.Vds;
+using DataONTAP.HostUtilities;
+using DataONTAP.HostUtilities.File;
+using DataONTAP.HostUtilities.Vds;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
@@ -193,7 +193,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 // sector 2048.
                 ranges[0].Start = (long)newVolPart.Offset / disk.BytesPerSector;
                 ranges[0].Length = (long)newVolPart.Size / disk.BytesPerSector;
-                var file = new ValriVik.HostUtilities.File.File();
+                var file = new DataONTAP.HostUtilities.File.File();
                 file.VerboseCallback = (string message) => WriteVerbose(message);
                 file.ProgressCallback = (HostUtilities.ProgressRecord progress) => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
 

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using ValriVik.HostUtilities;
-using ValriVik.HostUtilities.File;
-using ValriVik.HostUtilities.Vds;
+using DataONTAP.HostUtilities;
+using DataONTAP.HostUtilities.File;
+using DataONTAP.HostUtilities.Vds;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
@@ -152,7 +152,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 // gives length 2621440.
                 ranges[0].Start = (long)extentInfo.Offset / volumeDisk.BytesPerSector;
                 ranges[0].Length = (long)extentInfo.Size / volumeDisk.BytesPerSector;
-                var file = new ValriVik.HostUtilities.File.File();
+                var file = new DataONTAP.HostUtilities.File.File();
                 file.VerboseCallback = message => WriteVerbose(message);
                 file.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
 
