@@ -223,7 +223,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                     throw new ArgumentException("VHDX BAT region lies outside the file.");
                 }
 
-                reader.BaseStream.Seek(this.BatRegion.FileOffset, SeekOrigin.Begin);
+                reader.BaseStream.Seek(Convert.ToInt64(this.BatRegion.FileOffset), SeekOrigin.Begin);
                 var tmp = reader.ReadBytes((int)BatRegion.Length);
                 this.bat = new VhdxBat(tmp, this.Size, this.BlockSize, this.LogicalSectorSize);
 
