@@ -4,6 +4,11 @@ using DataONTAP.PowerShell.SDK.Cmdlets;
 using DataONTAP.Types.Lun;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Lun;
+using LunStatsInfo = GaldaLor.Ontapi.Filer.Lun.LunStatsInfo;
+using LunSnapUsageLunInfo = GaldaLor.Ontapi.Filer.Lun.LunSnapUsageLunInfo;
+using LunMapInfo = DataONTAP.Types.Lun.LunMapInfo;
+using InitiatorGroupInfo = DataONTAP.Types.Lun.InitiatorGroupInfo;
+using CloneStatusInfo = GaldaLor.Ontapi.Filer.Lun.CloneStatusInfo;
 
 #pragma warning disable 1591
 

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Lun;
 using DataONTAP.Types.Lun;
+using LunInfo = DataONTAP.Types.Lun.LunInfo;
 
 #pragma warning disable 1591
 

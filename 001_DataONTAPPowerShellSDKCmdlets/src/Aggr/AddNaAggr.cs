@@ -105,31 +105,31 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
             {
                 // API version 1.20 is the gate the warnings describe as Data ONTAP 8.2; the same
                 // check guards all five 8.2 options below.
-                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Ge))
+                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP))
                     addApi.AllowMixedRpm = AllowMixedRpm;
                 else WriteWarning("AllowMixedRpm switch available for Data ONTAP 8.2 and up.");
             }
             if (IgnorePoolChecks.IsPresent)
             {
-                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Ge))
+                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP))
                     addApi.IgnorePoolChecks = IgnorePoolChecks;
                 else WriteWarning("IgnorePoolChecks switch available for Data ONTAP 8.2 and up.");
             }
             if (PreCheck.IsPresent)
             {
-                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Ge))
+                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP))
                     addApi.PreCheck = PreCheck;
                 else WriteWarning("PreCheck switch available for Data ONTAP 8.2 and up.");
             }
             if (ForceCacheSize.IsPresent)
             {
-                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Ge))
+                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP))
                     addApi.ForceCacheSize = ForceCacheSize;
                 else WriteWarning("ForceCacheSize switch available for Data ONTAP 8.2 and up.");
             }
             if (!string.IsNullOrEmpty(CacheRaidType))
             {
-                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Ge))
+                if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP))
                     addApi.CacheRaidType = CacheRaidType;
                 else WriteWarning("CacheRaidType parameter available for Data ONTAP 8.2 and up.");
             }
@@ -147,7 +147,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
                 {
                     // Version 1.17 corresponds to Data ONTAP 8.1.1 per the warning text; below it
                     // the switch is ignored.
-                    if (!Controller.RequireVersion(1, 17, GaldaLor.Ontapi.OntapVersion.Ge))
+                    if (!Controller.RequireVersion(1, 17, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP))
                     {
                         WriteWarning("AllowSameCarrier switch only available on Data ONTAP 8.1.1 and up.");
                     }

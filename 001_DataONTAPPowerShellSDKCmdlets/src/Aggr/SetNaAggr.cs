@@ -120,7 +120,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
                 {
                     // On controllers below the version the check requires, Force is dropped with a
                     // warning and the online call still runs without it.
-                    if(Controller.RequireVersion(1, 20, OntapVersion.MODE_7))
+                    if(Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP))
                         aon.ForceOnline = true;
                     else
                         WriteWarning("Force parameter available for Data ONTAP 8.2 and up.");

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clone73;
 using DataONTAP.Types.Clone;
+using OpsInfo = GaldaLor.Ontapi.Filer.Clone73.OpsInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone
 {

@@ -132,7 +132,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone
             }
 
             // Decides whether the version-limited options below may be sent.
-            bool clonePost72 = Controller.RequireVersion(1, 20, OntapVersion.six_natures);
+            bool clonePost72 = Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP);
 
             if (BlockRanges != null && BlockRanges.Length > 0)
             {

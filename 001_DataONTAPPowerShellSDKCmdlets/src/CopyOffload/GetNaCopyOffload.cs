@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.Types.Copyoffload;
 using GaldaLor.Ontapi.Filer.Copyoffload735;
+using CopyoffloadStatusInfo = DataONTAP.Types.Copyoffload.CopyoffloadStatusInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.CopyOffload
 {

@@ -2,6 +2,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.Copyoffload735;
 using DataONTAP.Types.Copyoffload;
+using CopyoffloadStatusInfo = DataONTAP.Types.Copyoffload.CopyoffloadStatusInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.CopyOffload
 {

@@ -45,7 +45,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Disk
             {
                 // When the controller fails this version check, the switch is dropped with a
                 // warning and the replace still goes ahead without it.
-                if (!Controller.RequireVersion(1, 17, OntapVersion.SevenMode))
+                if (!Controller.RequireVersion(1, 17, OntapVersion.SEVEN_AND_UP))
                 {
                     WriteWarning("AllowSameCarrier switch only available on Data ONTAP 8.1.1 and up.");
                 }

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Disk;
 using DataONTAP.Types;
 using DataONTAP.Types.Disk;
+using DiskDetailInfo = DataONTAP.Types.Disk.DiskDetailInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Disk
 {

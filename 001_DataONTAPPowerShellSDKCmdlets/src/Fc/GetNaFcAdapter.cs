@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Fc;
 using DataONTAP.Types.Fc;
+using FcConfigInfo = DataONTAP.Types.Fc.FcConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fc
 {

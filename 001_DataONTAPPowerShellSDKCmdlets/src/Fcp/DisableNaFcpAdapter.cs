@@ -4,6 +4,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.Fcp;
 using DataONTAP.Types.Fcp;
+using FcpConfigAdapterInfo = DataONTAP.Types.Fcp.FcpConfigAdapterInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Fcp;
 using DataONTAP.Types.Fcp;
+using FcpAdapterInitiatorsInfo = DataONTAP.Types.Fcp.FcpAdapterInitiatorsInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Fcp73;
 using DataONTAP.Types.Fcp;
+using FcpPortNameInfo = DataONTAP.Types.Fcp.FcpPortNameInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

@@ -4,6 +4,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.Fcp73;
 using DataONTAP.Types.Fcp;
+using FcpConfigAdapterInfo = GaldaLor.Ontapi.Filer.Fcp73.FcpConfigAdapterInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

@@ -42,7 +42,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 
             // Encoding needs API version 1.20; the version check passes "8.2" as the release name
             // for its message.
-            bool controllerSupportsEncode = Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.ANY);
+            bool controllerSupportsEncode = Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP);
             if (Encode.IsPresent)
             {
                 // Only set when the switch is given, so older controllers get no encode field

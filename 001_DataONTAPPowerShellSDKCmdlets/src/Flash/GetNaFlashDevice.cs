@@ -3,6 +3,7 @@ using System.Management.Automation;
 using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.Flash801;
 using DataONTAP.Types.Flash;
+using FlashDeviceInfo = GaldaLor.Ontapi.Filer.Flash801.FlashDeviceInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Flash
 {

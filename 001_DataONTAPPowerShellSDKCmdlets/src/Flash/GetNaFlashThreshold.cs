@@ -3,6 +3,7 @@ using System.Management.Automation;
 using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.Flash801;
 using DataONTAP.Types.Flash;
+using FlashThresholdProfile = GaldaLor.Ontapi.Filer.Flash801.FlashThresholdProfile;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Flash
 {

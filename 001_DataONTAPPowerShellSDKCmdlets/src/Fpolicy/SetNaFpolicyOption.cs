@@ -2,6 +2,7 @@ using System.Management.Automation;
 using DataONTAP.Types.Fpolicy;
 using GaldaLor.Ontapi.Filer.Fpolicy;     // base api
 using GaldaLor.Ontapi.Filer.Fpolicy733;  // monitored operations
+using PolicyInfo = DataONTAP.Types.Fpolicy.PolicyInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {

@@ -1,6 +1,7 @@
 using System.Management.Automation;
 using DataONTAP.Types.Fpolicy;
 using GaldaLor.Ontapi.Filer.Fpolicy733;  // monitored operations
+using PolicyInfo = GaldaLor.Ontapi.Filer.Fpolicy733.PolicyInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {

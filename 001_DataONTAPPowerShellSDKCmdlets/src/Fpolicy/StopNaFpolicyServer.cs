@@ -1,6 +1,7 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Fpolicy;
 using DataONTAP.Types.Fpolicy;
+using PolicyInfo = DataONTAP.Types.Fpolicy.PolicyInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {

@@ -51,7 +51,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
             Controller = source.GetController();
 
-            if (!Controller.RequireVersion(1, 13, OntapVersion.Cdot))
+            if (!Controller.RequireVersion(1, 13, OntapVersion.EIGHT_AND_UP))
                 throw new ArgumentException("Copy offload not available for this version of Data ONTAP.");
 
             if (Controller is NcController)

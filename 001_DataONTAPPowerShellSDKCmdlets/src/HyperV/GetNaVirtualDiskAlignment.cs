@@ -43,7 +43,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             // Only the cluster-management connection is refused; other controllers continue to the
             // default-controller lookup below.
             GaldaLor.Ontapi.Filer.C.NcController ontapCluster = Controller as GaldaLor.Ontapi.Filer.C.NcController;
-            if (ontapCluster != null && ontapCluster.GetConnectionType() == GaldaLor.Ontapi.ConnectionType.ClusterMgmt)
+            if (ontapCluster != null && ontapCluster.GetConnectionType() == GaldaLor.Ontapi.ConnectionType.CLUSTER)
             {
                 StringBuilder sb = new StringBuilder("\n");
                 sb.Append("===================================================================================\n");

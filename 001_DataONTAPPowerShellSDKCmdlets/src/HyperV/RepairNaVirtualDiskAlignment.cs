@@ -21,7 +21,6 @@ using FilerFile = GaldaLor.Ontapi.Filer.File73;
 using FilerExtendedVolume = GaldaLor.Ontapi.Filer.Volume801;
 using FilerSystem = GaldaLor.Ontapi.Filer.System;
 using FilerVolume = GaldaLor.Ontapi.Filer.C.Volume810;
-using FilerXinetd = GaldaLor.Ontapi.Filer.Xinetd;
 using NaController = GaldaLor.Ontapi.Filer.NaController;
 using NcController = GaldaLor.Ontapi.Filer.C.NcController;
 using FilerLun = GaldaLor.Ontapi.Filer.Lun802;

@@ -916,9 +916,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
             // When source and destination are the same file on a vfiler connection below version
             // 1.15 (cluster), the clone is started through the CLI instead of the API.
-            if (src.Equals(dst) && !Controller.RequireVersion(1, 15, OntapVersion.CLUSTER))
+            if (src.Equals(dst) && !Controller.RequireVersion(1, 15, OntapVersion.EIGHT_AND_UP))
             {
-                if (connType == ConnectionType.VFILER || connType == ConnectionType.I_P_VFILER)
+                if (connType == ConnectionType.VFILER_TUNNEL || connType == ConnectionType.VFILER_TUNNEL)
                 {
                     forceCli = true;
                 }
@@ -1030,7 +1030,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
             ConnectionType type = Controller.GetConnectionType();
 
-            if (type == ConnectionType.FILER || type == ConnectionType.I_P_VFILER)
+            if (type == ConnectionType.PFILER || type == ConnectionType.VFILER_TUNNEL)
             {
                 SystemCli req = new SystemCli();
                 if (!String.IsNullOrEmpty(privilegeLevel))
@@ -1041,7 +1041,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
                 return (req.Invoke(Controller));
             }
-            else if (type == ConnectionType.VFILER)
+            else if (type == ConnectionType.VFILER_TUNNEL)
             {
                 SystemCli req = new SystemCli();
                 // Tunneling is turned off because the command is explicitly wrapped in "vfiler

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.Types.Iscsi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Iscsi;
+using IscsiTpgroupListEntryInfo = DataONTAP.Types.Iscsi.IscsiTpgroupListEntryInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
 {

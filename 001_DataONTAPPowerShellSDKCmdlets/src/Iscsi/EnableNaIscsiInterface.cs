@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.Types.Iscsi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Iscsi;
+using IscsiInterfaceListEntryInfo = DataONTAP.Types.Iscsi.IscsiInterfaceListEntryInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
 {

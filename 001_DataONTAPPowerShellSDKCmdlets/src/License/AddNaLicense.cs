@@ -28,7 +28,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.License
         {
             // Controllers meeting this version use the newer license interface; older ones use the
             // per-code one.
-            if (Controller.RequireVersion(1, 20, OntapVersion.SevenMode))
+            if (Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP))
             {
                 ProcessRecordV2();
             }

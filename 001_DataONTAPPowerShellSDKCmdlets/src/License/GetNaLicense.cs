@@ -34,7 +34,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.License
         protected override void ProcessRecord()
         {
             // Same version switch as adding licenses: newer controllers use the newer interface.
-            if (Controller.RequireVersion(1, 20, OntapVersion.SevenMode))
+            if (Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP))
             {
                 ProcessRecordV2();
             }

@@ -5,6 +5,7 @@ using DataONTAP.Types.License;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.LicenseV2820;
 using GaldaLor.Ontapi.Filer.License;
+using LicenseInfo = GaldaLor.Ontapi.Filer.License.LicenseInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.License
 {
@@ -24,7 +25,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.License
 
         protected override void ProcessRecord()
         {
-            if (Controller.RequireVersion(1, 20, OntapVersion.True))
+            if (Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP))
             {
                 ProcessRecordV2();
             }

@@ -22,7 +22,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
         {
             // Clustered controllers at API 1.15 or later use the newer call; all others use the
             // older one, with the same handling.
-            if (RequireVersion(1, 15, GaldaLor.Ontapi.OntapVersion.Cmode))
+            if (RequireVersion(1, 15, GaldaLor.Ontapi.OntapVersion.EIGHT_AND_UP))
             {
                 GaldaLor.Ontapi.Filer.Lun810.LunGetPersistentReservationInfo input = new GaldaLor.Ontapi.Filer.Lun810.LunGetPersistentReservationInfo();
                 input.Path = this.Path;

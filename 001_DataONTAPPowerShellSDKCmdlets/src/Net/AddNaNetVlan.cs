@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
+using VlanInfo = DataONTAP.Types.Net.VlanInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

@@ -6,6 +6,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
+using VlanInfo = DataONTAP.Types.Net.VlanInfo;
+using RouteInfo = DataONTAP.Types.Net.RouteInfo;
+using IfgrpInfo = GaldaLor.Ontapi.Filer.Net733.IfgrpInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.Net733;
 using Alternate = GaldaLor.Ontapi.Filer.Alternate.Net733;
 
 using DataONTAP.Types.Net;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

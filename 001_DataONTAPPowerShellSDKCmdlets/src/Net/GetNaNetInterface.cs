@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
+using InterfaceConfigInfo = DataONTAP.Types.Net.InterfaceConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
+using IpspaceConfigInfo = DataONTAP.Types.Net.IpspaceConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

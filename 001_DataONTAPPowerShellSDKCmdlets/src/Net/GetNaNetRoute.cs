@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
+using RouteInfo = DataONTAP.Types.Net.RouteInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

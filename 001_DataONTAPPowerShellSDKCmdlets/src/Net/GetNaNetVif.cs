@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
+using IfgrpInfo = GaldaLor.Ontapi.Filer.Net733.IfgrpInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

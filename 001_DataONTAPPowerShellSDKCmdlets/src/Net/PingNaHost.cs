@@ -10,7 +10,6 @@ using GaldaLor.Ontapi.Filer.Net;
 using ApacheApiException = GaldaLor.Ontapi.ErrnoException;
 
 using DataONTAP.PowerShell.SDK;
-using FormatAttribute = DataONTAP.PowerShell.Cmdlets.FormatAttribute;
 
 
 

@@ -11,6 +11,10 @@ using GaldaLor.Ontapi.Filer.System;
 
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.Types.Net;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
+using IpspaceConfigInfo = DataONTAP.Types.Net.IpspaceConfigInfo;
+using InterfaceConfigInfo = DataONTAP.Types.Net.InterfaceConfigInfo;
+using IfgrpInfo = GaldaLor.Ontapi.Filer.Net733.IfgrpInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {
@@ -210,14 +214,14 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 
             // This must stay ahead of the 1.11 Cmode check, because any controller that meets 1.15
             // also meets 1.11 and would otherwise be sent to the CLI.
-            if (RequireVersion(1, 15, OntapVersion.Cmode))
+            if (RequireVersion(1, 15, OntapVersion.EIGHT_AND_UP))
             {
                 SetNaNetInterfaceZapi();
                 return;
             }
 
             // use cli for cluster
-            if (RequireVersion(1, 11, OntapVersion.Cmode))
+            if (RequireVersion(1, 11, OntapVersion.EIGHT_AND_UP))
             {
                 SetNaNetInterfaceCli();
                 return;

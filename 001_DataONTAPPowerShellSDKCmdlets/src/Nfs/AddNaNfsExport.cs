@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.Types.Nfs;
+using ExportsHostnameInfo = GaldaLor.Ontapi.Filer.Nfs.ExportsHostnameInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
 {

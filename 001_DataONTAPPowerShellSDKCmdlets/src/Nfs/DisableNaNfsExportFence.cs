@@ -5,6 +5,7 @@ using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.Types.Nfs;
+using ExportsHostnameInfo = GaldaLor.Ontapi.Filer.Nfs.ExportsHostnameInfo;
 
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs

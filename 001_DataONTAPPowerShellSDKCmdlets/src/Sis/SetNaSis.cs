@@ -193,21 +193,21 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             {
                 // Version gate 1.15 for compression; on older controllers the option is dropped
                 // with a warning and the other settings are still applied.
-                if (Controller.RequireVersion(1, 15, OntapVersion.OLYMPUS))
+                if (Controller.RequireVersion(1, 15, OntapVersion.SEVEN_AND_UP))
                     command.EnableCompression = Compression.Value;
                 else
                     WriteWarning("Compression parameter available for Data ONTAP 8.1 and up.");
             }
             if (InlineCompression.HasValue)
             {
-                if (Controller.RequireVersion(1, 15, OntapVersion.OLYMPUS))
+                if (Controller.RequireVersion(1, 15, OntapVersion.SEVEN_AND_UP))
                     command.EnableInlineCompression = InlineCompression.Value;
                 else
                     WriteWarning("InlineCompression parameter available for Data ONTAP 8.1 and up.");
             }
 
             // Checked once and shared by the two 8.2-only options below.
-            bool requiresVersion = Controller.RequireVersion(1, 20, OntapVersion.OLYMPUS);
+            bool requiresVersion = Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP);
 
             // EnableIdd goes to the request only when it has a value and the controller is new
             // enough; otherwise the helper handles the version message.

@@ -225,7 +225,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
 
             // One version check for 1.20 covers the 8.2-only options ScanAll, BuildMetadata and
             // QosPolicy.
-            bool requiresVersion = Controller.RequireVersion(1, 20, OntapVersion.OLYMPUS);
+            bool requiresVersion = Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP);
             // Scan is forced on only if ScanAll was actually accepted, so an old controller does
             // not get a scan the user did not ask for.
             if (ScanAll.IsPresent &&

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.Snapmirror;
 using GaldaLor.Ontapi.Filer.Snapmirror820;
 using GaldaLor.Ontapi.Filer.Snapmirror73;
 using DataONTAP.Types.Snapmirror;
+using SnapmirrorScheduleInfo = GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorScheduleInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 {
@@ -116,9 +117,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
         // matters.
         protected override void ProcessRecord()
         {
-            // The 1.20 check is limited to the OntapVersion.Data kind; any controller failing it
+            // The 1.20 check is limited to the OntapVersion.SEVEN_AND_UP kind; any controller failing it
             // falls through to the plain 1.9 check.
-            if (this.RequireVersion(1, 20, OntapVersion.Data))
+            if (this.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP))
             {
                 ProcessRecord820();
             }

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.Snapmirror;
 using GaldaLor.Ontapi.Filer.Snapmirror820;
 using GaldaLor.Ontapi.Filer.Snapmirror73;
 using DataONTAP.Types.Snapmirror;
+using SnapmirrorSyncScheduleInfo = GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSyncScheduleInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 {
@@ -92,7 +93,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
         // oldest form.
         protected override void ProcessRecord()
         {
-            if (this.RequireVersion(1, 20, OntapVersion.Data))
+            if (this.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP))
             {
                 ProcessRecord820();
             }

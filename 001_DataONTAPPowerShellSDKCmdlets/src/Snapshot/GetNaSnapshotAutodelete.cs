@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Snapshot;
 using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Vfiler;
+using SnapshotAutodeleteInfo = DataONTAP.Types.Snapshot.SnapshotAutodeleteInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
 {

@@ -51,7 +51,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
             // Force is only understood by controllers at API version 1.21 or later in cluster
             // mode. SetVersionSpecificParameter is given the flag together with the version
             // "8.2.1" that is shown to the user.
-            bool is821 = this.Controller.RequireVersion(1, 21, OntapVersion.C_MODE);
+            bool is821 = this.Controller.RequireVersion(1, 21, OntapVersion.EIGHT_AND_UP);
             if (this.Force.IsPresent)
             {
                 // The value is only passed when the switch is given, so older controllers are

@@ -38,11 +38,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
             cmd.Snapshot = this.SnapName;
             // Uuid needs API version 1.15 in cluster mode and Force needs 1.21, so each is checked
             // on its own.
-            bool is8115 = this.Controller.RequireVersion(1, 15, OntapVersion.C_MODE);
+            bool is8115 = this.Controller.RequireVersion(1, 15, OntapVersion.EIGHT_AND_UP);
             // Uuid is passed even when the user gave none; SetVersionSpecificParameter receives
             // the null and decides what to do with it.
             this.SetVersionSpecificParameter(is8115, "Uuid", "8.1", this.Uuid, v => cmd.SnapshotInstanceUuid = v);
-            bool is821 = this.Controller.RequireVersion(1, 21, OntapVersion.C_MODE);
+            bool is821 = this.Controller.RequireVersion(1, 21, OntapVersion.EIGHT_AND_UP);
             if (this.Force.IsPresent)
             {
                 this.SetVersionSpecificParameter<bool?>(is821, "Force", "8.2.1", true, v => cmd.Force = v);

@@ -4,7 +4,6 @@ using DataONTAP.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using Data = GaldaLor.Ontapi.Data.V80Mc1;
 
 using APIBase = Api.Ontapi;
 

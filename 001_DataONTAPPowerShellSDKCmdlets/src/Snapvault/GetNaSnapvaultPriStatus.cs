@@ -6,7 +6,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using APIBase = Api.Ontapi;
 
-using Data = GaldaLor.Ontapi.Data.V80Mc1;
 using DataONTAP.Types.Snapvault;
 using DataONTAP.Types;
 

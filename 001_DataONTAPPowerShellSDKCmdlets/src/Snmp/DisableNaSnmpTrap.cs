@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using Message=GaldaLor.PowerShell.Message;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snmp
 {

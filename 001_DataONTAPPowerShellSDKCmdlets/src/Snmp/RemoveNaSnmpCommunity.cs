@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using Message=GaldaLor.PowerShell.Message;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snmp
 {

@@ -4,8 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 using DataONTAP.PowerShell.SDK.Cmdlets.Turnup;
 using Api = GaldaLor.Ontapi.Filer;
-using Ems = GaldaLor.PowerShell.Ems;
-using Message = GaldaLor.PowerShell.Message;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Turnup
 {

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Useradmin;
 using DataONTAP.Types.Useradmin;
+using UseradminGroupInfo = DataONTAP.Types.Useradmin.UseradminGroupInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
 {

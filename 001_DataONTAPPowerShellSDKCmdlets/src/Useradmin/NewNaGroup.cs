@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Useradmin;
 using DataONTAP.Types.Useradmin;
+using UseradminGroupInfo = DataONTAP.Types.Useradmin.UseradminGroupInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
 {

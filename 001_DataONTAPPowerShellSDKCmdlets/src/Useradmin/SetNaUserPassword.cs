@@ -102,11 +102,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
                     UseradminUserModifyPasswordResult passwordChangeInfoResult = passwordUpdateInfo.Invoke(Controller);
                     if (CheckApiResult(passwordChangeInfoResult))
                     {
-                        if (Controller.GetConnectionType() == GaldaLor.Ontapi.ConnectionType.HttpConnection ||
-                            Controller.GetConnectionType() == GaldaLor.Ontapi.ConnectionType.HttpsConnection)
+                        if (Controller.GetConnectionType() == GaldaLor.Ontapi.ConnectionType.PFILER ||
+                            Controller.GetConnectionType() == GaldaLor.Ontapi.ConnectionType.PFILER)
                         {
-                            if (Controller.Protocol == Api.Ontapi.ServerProtocol.Http ||
-                                Controller.Protocol == Api.Ontapi.ServerProtocol.Https)
+                            if (Controller.Protocol == Api.Ontapi.ServerProtocol.HTTP ||
+                                Controller.Protocol == Api.Ontapi.ServerProtocol.HTTPS)
                             {
                                 // see if this is the active credential and
                                 // update accordingly if so

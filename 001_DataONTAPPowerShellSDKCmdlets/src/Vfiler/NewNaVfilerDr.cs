@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Credentials;
 using DataONTAP.Types.Vfiler;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {

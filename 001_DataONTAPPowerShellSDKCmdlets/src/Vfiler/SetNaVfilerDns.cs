@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.Types.Vfiler;
 using DataONTAP.PowerShell.SDK.Commands;
 using System.Collections.Generic;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {
@@ -116,7 +117,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
             // The vfiler context is only set when tunneling and when a file is to be preserved.
             // Otherwise the root volume lookup and the file reads run against the connection as it
             // already stands.
-            if (c.GetConnectionType() == ConnectionType.TUNNELING)
+            if (c.GetConnectionType() == ConnectionType.VFILER_TUNNEL)
             {
                 if (PreserveEtcExports.IsPresent || PreserveEtcHosts.IsPresent)
                 {

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.Types.Vfiler;
 using DataONTAP.PowerShell.SDK.Commands;
 using System.Collections.Generic;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {
@@ -127,7 +128,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
             // The copy is scoped to the target vfiler only when tunneling and when a file is
             // preserved. That scope is what lets the root volume lookup and the file reads see the
             // vfiler's own files.
-            if (c.GetConnectionType() == ConnectionType.TUNNELING)
+            if (c.GetConnectionType() == ConnectionType.VFILER_TUNNEL)
             {
                 if (PreserveEtcExports.IsPresent || PreserveEtcHosts.IsPresent)
                 {

@@ -6,6 +6,8 @@ using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.Types.Vfiler;
 using DataONTAP.PowerShell.SDK.Commands;
 using System.Net;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
+using IpbindingInfo = DataONTAP.Types.Vfiler.IpbindingInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {
@@ -126,7 +128,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
             // The setup call still uses Controller.
             NaController c = Controller.GetMemberwiseClone();
 
-            if (c.GetConnectionType() == ConnectionType.TUNNELING)
+            if (c.GetConnectionType() == ConnectionType.VFILER_TUNNEL)
             {
                 if (PreserveEtcExports.IsPresent || PreserveEtcHosts.IsPresent)
                 {

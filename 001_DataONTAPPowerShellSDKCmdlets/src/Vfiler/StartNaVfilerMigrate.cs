@@ -2,6 +2,8 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.Types.Vfiler;
+using StorageMrStatus = DataONTAP.Types.Vfiler.StorageMrStatus;
+using IpaddrInfo = DataONTAP.Types.Vfiler.IpaddrInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {

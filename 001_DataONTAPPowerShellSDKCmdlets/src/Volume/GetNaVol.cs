@@ -355,7 +355,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             string[] volumeNames;
             // HTTPS connections get names from the aggregate list. Other connections read them
             // from the vfiler's storage paths.
-            if (Controller.GetConnectionType() == ConnectionType.HTTPS)
+            if (Controller.GetConnectionType() == ConnectionType.PFILER)
             {
                 volumeNames = GetVolumeNamesFromAggregates();
             }

@@ -38,7 +38,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
         {
             // Throws rather than writing an error, so nothing is written to the pipeline on an
             // unsupported controller.
-            RequireVersionThrow(1, 13, GaldaLor.Ontapi.OntapVersion.SevenMode);
+            RequireVersionThrow(1, 13, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP);
             this.GetAndWriteVolMoveStatusToPipeline(this.Volume);
         }
     }

@@ -51,7 +51,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             // Extra 1000 ms on top of the window so the server has time to answer after the window
             // closes.
             int minSystemTimeout = 1000;
-            RequireVersionThrow(1, 13, GaldaLor.Ontapi.OntapVersion.SevenMode);
+            RequireVersionThrow(1, 13, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP);
             decimal? cutoverInMSec = null;
 
             if (CutoverWindow != null)

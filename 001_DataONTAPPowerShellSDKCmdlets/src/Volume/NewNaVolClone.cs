@@ -122,7 +122,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 				// VolumeType is passed on only when the controller meets this version check for
 				// Cmode; otherwise it is dropped with a warning and the clone is still created
 				// without it.
-				if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Cmode))
+				if (Controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.EIGHT_AND_UP))
 				{
 					input.VolumeType = this.VolumeType;
 				}

@@ -79,7 +79,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
         /// </summary>
         protected override void ProcessRecord()
         {
-            RequireVersionThrow(1, 13, GaldaLor.Ontapi.OntapVersion.SevenMode);
+            RequireVersionThrow(1, 13, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP);
 
             VolumeMoveResume api = new VolumeMoveResume();
             api.SourceVolume = Volume;

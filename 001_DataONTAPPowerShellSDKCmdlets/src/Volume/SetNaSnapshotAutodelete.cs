@@ -2,6 +2,7 @@ using System.Management.Automation;
 
 using DataONTAP.Types.Snapshot;
 using GaldaLor.Ontapi.Filer.Snapshot;
+using SnapshotAutodeleteInfo = DataONTAP.Types.Snapshot.SnapshotAutodeleteInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {

@@ -81,7 +81,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
         {
             // Fails before any request is built when the controller is older than ONTAPI 1.13 or
             // is not in 7-Mode.
-            RequireVersionThrow(1, 13, OntapVersion.SevenMode);
+            RequireVersionThrow(1, 13, OntapVersion.SEVEN_AND_UP);
 
             VolumeMoveAbort request = new VolumeMoveAbort();
             // The abort request names the source volume of the move, not the destination.

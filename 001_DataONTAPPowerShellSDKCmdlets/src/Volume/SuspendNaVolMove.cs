@@ -108,7 +108,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
         protected override void ProcessRecord()
         {
             // Same version gate as Stop-NaVolMove: ONTAPI 1.13 or later, 7-Mode only.
-            RequireVersionThrow(1, 13, OntapVersion.SevenMode);
+            RequireVersionThrow(1, 13, OntapVersion.SEVEN_AND_UP);
 
             VolumeMovePause request = new VolumeMovePause();
             // The pause request names the source volume of the move.

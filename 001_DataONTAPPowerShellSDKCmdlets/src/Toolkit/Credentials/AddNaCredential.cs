@@ -155,7 +155,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Credentials
                     StorageSystemsManager storageSystemsMgr = new StorageSystemsManager();
                     // The credentials are always saved with the Http protocol. A false return is
                     // reported as a non-terminating error and the listing below still runs.
-                    Boolean result = storageSystemsMgr.AddStorageSystem(this.Controller.Name, userName, passwd, ServerProtocol.Http, dataProtectionScope);
+                    Boolean result = storageSystemsMgr.AddStorageSystem(this.Controller.Name, userName, passwd, ServerProtocol.HTTP, dataProtectionScope);
                     if (!result)
                     {
                         ErrorRecord errRec = new ErrorRecord(new Exception("Could not save credentials for " + this.Controller.Name), "SaveCredentialsFailed", ErrorCategory.ConnectionError, this.Controller.Name);

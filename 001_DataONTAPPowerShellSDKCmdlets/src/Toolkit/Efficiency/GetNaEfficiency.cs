@@ -19,6 +19,8 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Text.RegularExpressions;
+using RentaVelInfo = GaldaLor.Ontapi.Filer.Aggr801.RentaVelInfo;
+using LunInfo = DataONTAP.Types.Lun.LunInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
 {

@@ -9,6 +9,8 @@ using System.Linq;
 using System.Management.Automation;
 using System.Threading;
 using Api.Ontapi;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
+using SystemInfo = DataONTAP.Types.System.SystemInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
 {

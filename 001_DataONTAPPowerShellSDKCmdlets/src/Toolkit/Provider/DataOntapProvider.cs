@@ -1323,14 +1323,14 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
 
             ConnectionType connType = controller.GetConnectionType();
             // Over HTTP or HTTPS the CLI arguments are sent as they are.
-            if( ConnectionType.HTTP == connType || ConnectionType.HTTPS == connType ) {
+            if( ConnectionType.PFILER == connType || ConnectionType.PFILER == connType ) {
                 SystemCli zapi = new SystemCli ();
                 if (!string.IsNullOrEmpty(privilegeLevel)) {
                     zapi.Priv = privilegeLevel;
                 }
                 zapi.Args = argList.ToArray ();
                 return zapi.Invoke (controller);
-            } else if( ConnectionType.ONTAPSSH == connType ) {
+            } else if( ConnectionType.VFILER_TUNNEL == connType ) {
                 SystemCli zapi = new SystemCli();
                 if (!string.IsNullOrEmpty (privilegeLevel)) {
                     zapi.Priv = privilegeLevel;

@@ -190,7 +190,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 {                   
                     // Block-to-block copies across volumes need SCSI XCOPY, so this version check
                     // gates them. Older controllers stop here with an error.
-                    if (source.GetController().RequireVersion(1, 17, OntapVersion.SevenMode)) //Both source and destination are on same controller
+                    if (source.GetController().RequireVersion(1, 17, OntapVersion.SEVEN_AND_UP)) //Both source and destination are on same controller
                     {
                         // These host-side handles are what CopyFile uses later. Only the
                         // destination handle reports verbose and progress messages.

@@ -118,7 +118,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             HostFile hostFile = HostFile.FromPath(Path, Controllers);
             this.Controller = hostFile.GetController();
 
-            if (!Controller.RequireVersion(1, 15, OntapVersion.Cdot))
+            if (!Controller.RequireVersion(1, 15, OntapVersion.EIGHT_AND_UP))
             {
                 WriteError(new ErrorRecord(new ArgumentException("Restore-NaHostFile requires the LUN to reside on a controller with Data ONTAP 8.1 or up."),
                     "Argument Error", ErrorCategory.InvalidArgument, null));

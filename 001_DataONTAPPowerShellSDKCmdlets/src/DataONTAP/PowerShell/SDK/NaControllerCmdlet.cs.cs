@@ -58,6 +58,8 @@ using GaldaLor.Ontapi.Filer.Qtree;
 using GaldaLor.Ontapi.Filer.Ucm821;
 using GaldaLor.Ontapi.Filer.System;
 using DataONTAP.PowerShell.SDK.Cmdlets.Net;
+using RouteInfo = DataONTAP.Types.Net.RouteInfo;
+using CloneId = GaldaLor.Ontapi.Filer.Clone73.CloneId;
 
 namespace DataONTAP.PowerShell.SDK
 {
@@ -336,7 +338,7 @@ namespace DataONTAP.PowerShell.SDK
         /// <returns></returns>
         public bool RequireVersion(int major, int minor)
         {
-            return RequireVersion(major, minor, OntapVersion.Ontap /*default*/);
+            return RequireVersion(major, minor, OntapVersion.SEVEN_AND_UP /*default*/);
         }
 
         /// <summary>
@@ -372,7 +374,7 @@ namespace DataONTAP.PowerShell.SDK
         /// <param name="minor"></param>
         public void RequireVersionThrow(int major, int minor)
         {
-            RequireVersionThrow(major, minor, OntapVersion.Ontap /*default*/);
+            RequireVersionThrow(major, minor, OntapVersion.SEVEN_AND_UP /*default*/);
         }
 
         /// <summary>
@@ -462,7 +464,7 @@ namespace DataONTAP.PowerShell.SDK
 
             ConnectionType connectionType = Controller.GetConnectionType();
 
-            if ((connectionType == ConnectionType.http) || (connectionType == ConnectionType.ssh))
+            if ((connectionType == ConnectionType.PFILER) || (connectionType == ConnectionType.UNKNOWN))
             {
                 // The connection type is direct
 
@@ -478,7 +480,7 @@ namespace DataONTAP.PowerShell.SDK
 
                 return cli.Invoke(Controller);
             }
-            else if (connectionType == ConnectionType.vfiler)
+            else if (connectionType == ConnectionType.VFILER_TUNNEL)
             {
                 // The connection type is vfiler tunneled
 

@@ -750,7 +750,7 @@ namespace DataONTAP.PowerShell.SDK
         /// <param name="controller">the controller to be updated with the call count</param>
         public static void UpdateConnectionCount(NaController controller)
         {
-            if (null == controller || controller.GetConnectionType() != ConnectionType.ZAPI)
+            if (null == controller || controller.GetConnectionType() != ConnectionType.PFILER)
             {
                 return;
             }
@@ -877,7 +877,7 @@ namespace DataONTAP.PowerShell.SDK
                 {
                     controller = new NaController(name);
                     controller.Port = 0;
-                    controller.Protocol = Api.Ontapi.ServerProtocol.File;
+                    controller.Protocol = Api.Ontapi.ServerProtocol.RPC;
 
                     if (!SetControllerOntapiVersion(ref controller))
                     {

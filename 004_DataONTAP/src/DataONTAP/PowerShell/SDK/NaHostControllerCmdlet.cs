@@ -199,14 +199,14 @@ namespace DataONTAP.PowerShell.SDK
                     result.Credentials = new OntapiCredential(credential.Credential.GetNetworkCredential());
 
                     result.Port = 443; // Set Port first
-                    result.Protocol = Api.Ontapi.ServerProtocol.Https;
+                    result.Protocol = Api.Ontapi.ServerProtocol.HTTPS;
                     ServicePointManager.ServerCertificateValidationCallback = 
                         (obj, certificate, chain, errors) => { return true; };
 
                     if (!SetControllerOntapiVersion(ref result))
                     {
                         result.Port = 80; // Try Http second incase certificate is not present.
-                        result.Protocol = Api.Ontapi.ServerProtocol.Http;
+                        result.Protocol = Api.Ontapi.ServerProtocol.HTTP;
 
                         if (!SetControllerOntapiVersion(ref result))
                         {
@@ -218,7 +218,7 @@ namespace DataONTAP.PowerShell.SDK
                 {
                     result = new NaController(name);
                     result.Port = 0;
-                    result.Protocol = Api.Ontapi.ServerProtocol.Invalid;                    // Invalid = NFL
+                    result.Protocol = Api.Ontapi.ServerProtocol.RPC;
 
                     // Incase a controller doesnt exist with the given name and the call is made from
                     // a domain cross Set to ensure that we return null.
@@ -271,7 +271,7 @@ namespace DataONTAP.PowerShell.SDK
             }
 
             ConnectionType connection = controller.GetConnectionType();
-            if ((connection == ConnectionType.Cluster) || (connection == ConnectionType.PassThroughCluster))
+            if ((connection == ConnectionType.CLUSTER) || (connection == ConnectionType.VSERVER_TUNNEL))
             {
                 SystemCli cli = new SystemCli();
                 if (!String.IsNullOrEmpty(privilegeLevel))
@@ -282,7 +282,7 @@ namespace DataONTAP.PowerShell.SDK
                 cli.Args = argList.ToArray<string>();
                 return cli.Invoke(controller);
             }
-            else if (connection == ConnectionType.SingleController)
+            else if (connection == ConnectionType.PFILER)
             {
                 SystemCli cli = new SystemCli();
                 if (!String.IsNullOrEmpty(privilegeLevel))

@@ -8,6 +8,7 @@ using DataONTAP.PowerShell.SDK.Cmdlets.Evteto;
 using DataONTAP.PowerShell.SDK.Host;
 using DataONTAP.Types.HyperV;
 using GaldaLor.Ontapi.Filer.File73;
+using FileInfo = System.IO.FileInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {

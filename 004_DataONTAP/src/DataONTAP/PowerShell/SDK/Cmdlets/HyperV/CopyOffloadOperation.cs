@@ -12,6 +12,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Copyoffload802;
 using GaldaLor.Ontapi.Filer.C;
 using static GaldaLor.Ontapi.ErrnoException;
+using CopyoffloadStatusInfo = DataONTAP.Types.Copyoffload.CopyoffloadStatusInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {

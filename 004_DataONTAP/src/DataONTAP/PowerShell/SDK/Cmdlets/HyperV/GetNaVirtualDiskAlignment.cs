@@ -133,7 +133,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             // An ONTAPI connection to a cluster controller is rejected; only a data vserver
             // connection can serve this cmdlet.
             NcController c = Controller as NcController;
-            if (c != null && c.GetConnectionType() == ConnectionType.ONTAPI)
+            if (c != null && c.GetConnectionType() == ConnectionType.PFILER)
             {
                 StringBuilder sb = new StringBuilder("\n");
                 sb.Append("===================================================================================\n");

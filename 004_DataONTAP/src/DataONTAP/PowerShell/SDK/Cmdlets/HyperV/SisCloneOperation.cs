@@ -108,7 +108,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             Controller = source.GetController();
             if (Controller is NcController)
             {
-                if (Controller.GetConnectionType() == ConnectionType.ZAPI_CLUSTER)
+                if (Controller.GetConnectionType() == ConnectionType.CLUSTER)
                 {
                     throw new System.ArgumentException(String.Format("Controller {0} is a Cluster connection.", Controller.ToString()));
                 }
@@ -153,7 +153,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             Controller = source.GetController();
             if (Controller is NcController)
             {
-                if (Controller.GetConnectionType() == ConnectionType.ZAPI_CLUSTER)
+                if (Controller.GetConnectionType() == ConnectionType.CLUSTER)
                 {
                     throw new System.ArgumentException(String.Format("Controller {0} is a Cluster connection.", Controller.ToString()));
                 }
@@ -401,9 +401,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             // are the same file, on older non-C versions over vfiler or node-scope connections.
             if (source.Equals(destination))
             {
-                if (Controller.RequireVersion(1, 15, OntapVersion.C) == false)
+                if (Controller.RequireVersion(1, 15, OntapVersion.EIGHT_AND_UP) == false)
                 {
-                    if (conntype == ConnectionType.ZAPI_VFILER || conntype == ConnectionType.ZAPI_NODESCOPE)
+                    if (conntype == ConnectionType.VFILER_TUNNEL || conntype == ConnectionType.VFILER_DIRECT)
                     {
                         useCliClone = true;
                     }
@@ -510,7 +510,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 throw new ArgumentNullException("Controller not set");
             }
             ConnectionType connectionType = Controller.GetConnectionType();
-            if (connectionType == ConnectionType.ZAPI_DIRECT || connectionType == ConnectionType.ZAPI_NODESCOPE)
+            if (connectionType == ConnectionType.PFILER || connectionType == ConnectionType.VFILER_DIRECT)
             {
                 var cli = new SystemCli();
                 if (!String.IsNullOrEmpty(privilegeLevel))
@@ -521,7 +521,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 cli.Args = argList.ToArray();
                 return cli.Invoke(Controller);
             }
-            else if (connectionType == ConnectionType.ZAPI_VFILER)
+            else if (connectionType == ConnectionType.VFILER_TUNNEL)
             {
                 var cli = new SystemCli();
                 if (!String.IsNullOrEmpty(privilegeLevel))

@@ -3,6 +3,8 @@ using System.IO;
 using System.Management.Automation;
 using DataONTAP.HostUtilities.Vds;
 using ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows;
+using DataONTAP.PowerShell.SDK.Cmdlets.HyperV;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
 {

@@ -21,6 +21,7 @@ using GaldaLor.Ontapi.Filer.C.Lun810;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
 using ProgressRecord = System.Management.Automation.ProgressRecord;
+using FileInfo = System.IO.FileInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 {

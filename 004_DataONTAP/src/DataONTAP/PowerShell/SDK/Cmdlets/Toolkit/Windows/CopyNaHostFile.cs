@@ -163,7 +163,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                    destHostFile.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.BLOCK)
                 {
                     // Set up an XCOPY operation
-                    if (sourceHostFile.GetController().RequireVersion(1, 17, OntapVersion.HIGH))
+                    if (sourceHostFile.GetController().RequireVersion(1, 17, OntapVersion.SEVEN_AND_UP))
                     {
                         // The XCOPY handles are built here, before ShouldProcess, so an
                         // unsupported setup fails even under -WhatIf.

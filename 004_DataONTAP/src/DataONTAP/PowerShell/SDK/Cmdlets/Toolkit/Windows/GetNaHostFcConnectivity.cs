@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management;
 using System.Management.Automation;
+using FcpAdapterInitiatorsInfo = DataONTAP.Types.Fcp.FcpAdapterInitiatorsInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

@@ -181,7 +181,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                                 // A copy is taken so that setting Vserver does not change the
                                 // caller's shared controller object.
                                 controller = ncController.GetMemberwiseClone();
-                                if (controller.GetConnectionType() != ConnectionType.SSH)
+                                if (controller.GetConnectionType() != ConnectionType.UNKNOWN)
                                 {
                                     (controller as NcController).Vserver = ControllerInfo.ControllerName;
                                 }
@@ -191,7 +191,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                                 ControllerInfo.ControllerName.Equals(ncController.Vserver))
                             {
                                 controller = ncController.GetMemberwiseClone();
-                                if (controller.GetConnectionType() != ConnectionType.SSH)
+                                if (controller.GetConnectionType() != ConnectionType.UNKNOWN)
                                 {
                                     (controller as NcController).Vserver = ControllerInfo.ControllerName;
                                 }
@@ -214,7 +214,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 if (IsCModeController(ontapiQueryController))
                 {
                     controller = new NcController(ontapiQueryController);
-                    if (controller.GetConnectionType() != ConnectionType.SSH)
+                    if (controller.GetConnectionType() != ConnectionType.UNKNOWN)
                     {
                         (controller as NcController).Vserver = ControllerInfo.ControllerName;
                     }
@@ -261,7 +261,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
         private bool ContainsCifsDataLif(ref NcController controller, string ipAddress)
         {
             controller = controller.GetMemberwiseClone();
-            if (controller.GetConnectionType() == ConnectionType.ZAPI)
+            if (controller.GetConnectionType() == ConnectionType.PFILER)
             {
                 // Clears the vserver so the interface query runs across the whole cluster rather
                 // than one vserver.
@@ -438,7 +438,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             bool perform = false;
 
             // The controller API older than 1.31 returns false without querying.
-            if (!controller.RequireVersion(1, 31, OntapVersion.GE))
+            if (!controller.RequireVersion(1, 31, OntapVersion.SEVEN_AND_UP))
             {
                 return perform;
             }

@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Clone810;
 using GaldaLor.Ontapi.Filer.Lun810;
 using File = DataONTAP.HostUtilities.File.File;
+using BlockRange = DataONTAP.Types.Clone.BlockRange;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
@@ -105,7 +106,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             Controller = originalHostFile.GetController();
 
             // HostUtilities will check version, but that would mean we'd only see this error after we deleted our snapshot
-            if (!Controller.RequireVersion(1, 15, GaldaLor.Ontapi.OntapVersion.BuildVersion))
+            if (!Controller.RequireVersion(1, 15, GaldaLor.Ontapi.OntapVersion.SEVEN_AND_UP))
             {
                 WriteError(new ErrorRecord(new ArgumentException("Restore-NaHostFile requires the LUN to reside on a controller with Data ONTAP 8.1 or up."), "Argument Error", ErrorCategory.InvalidArgument, null));
                 return;

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using DataONTAP.HostUtilities.Vds;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

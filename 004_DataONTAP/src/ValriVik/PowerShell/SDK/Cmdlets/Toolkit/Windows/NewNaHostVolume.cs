@@ -5,6 +5,8 @@ using System.Management.Automation;
 using DataONTAP.HostUtilities;
 using DataONTAP.HostUtilities.File;
 using DataONTAP.HostUtilities.Vds;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
+using DataONTAP.PowerShell.SDK.Cmdlets.Windows;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
