@@ -339,16 +339,19 @@ namespace GaldaLor.Ontapi
                     if (response.StatusCode == HttpStatusCode.Unauthorized) { return new NaAuthException(string.Format("Incorrect credentials for {0}.", name), e); }
                 }
             }
-            else if (e.Status == WebExceptionStatus.ConnectFailure)
+            // On .NET the socket error sits below an HttpRequestException and the status stays
+            // UnknownError; it is the same connect failure.
+            else if (e.Status == WebExceptionStatus.ConnectFailure || (e.Status == WebExceptionStatus.UnknownError && e.InnerException?.InnerException is SocketException))
             {
                 string msg = string.Format(Resources.NaConnectionExceptionError, name, port, protocol);
                 bool sslCertificateError = false;
                 bool connectionTimeOut = false;
-                if (e.InnerException != null)
+                var inner = e.InnerException is SocketException ? e.InnerException : e.InnerException?.InnerException;
+                if (inner != null)
                 {
-                    if (e.InnerException is SocketException)
+                    if (inner is SocketException)
                     {
-                        var socketException = (SocketException)e.InnerException;
+                        var socketException = (SocketException)inner;
                         // A refused connection is reported as an SSL error, but only when the
                         // protocol is HTTPS. Over HTTP it yields a plain NaConnectionException.
                         if (socketException.SocketErrorCode == SocketError.ConnectionRefused)
@@ -651,7 +654,7 @@ namespace GaldaLor.Ontapi
                     if (apiresult.Errno == retryerr)
                     {
                         logger.DebugFormat("Retrying invoke with Errno={0}.", retryerr);
-                        System.Threading.Thread.Sleep(1000);
+                        global::System.Threading.Thread.Sleep(1000);
                         return true;
                     }
                 }
@@ -662,7 +665,7 @@ namespace GaldaLor.Ontapi
                     if (apiresult.FailureReason.Equals(retryError, StringComparison.InvariantCultureIgnoreCase))
                     {
                         logger.DebugFormat("Retrying invoke with FailureReason={0}", retryError);
-                        System.Threading.Thread.Sleep(1000);
+                        global::System.Threading.Thread.Sleep(1000);
                         return true;
                     }
                 }
@@ -700,7 +703,7 @@ namespace GaldaLor.Ontapi
             credentials = (OntapiCredential)info.GetValue("credentials", typeof(OntapiCredential));
         }
 
-        [System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.LinkDemand, Flags = System.Security.Permissions.SecurityPermissionFlag.SerializationFormatter)]
+        [global::System.Security.Permissions.SecurityPermission(global::System.Security.Permissions.SecurityAction.LinkDemand, Flags = global::System.Security.Permissions.SecurityPermissionFlag.SerializationFormatter)]
         public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             info.AddValue("name", name);
@@ -709,7 +712,7 @@ namespace GaldaLor.Ontapi
             {
                 // Skipped when address is null, which the serialization constructor cannot read
                 // back.
-                info.AddValue("address", System.Convert.ToString(address));
+                info.AddValue("address", global::System.Convert.ToString(address));
             }
             info.AddValue("port", port);
             info.AddValue("validateIncoming",ValidateIncoming);
