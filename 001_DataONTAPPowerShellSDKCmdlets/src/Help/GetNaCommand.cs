@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using GaldaLor.Ontapi.Filer.System801;
 using DataONTAP.Types.System;
+using SystemApiInfo = DataONTAP.Types.System.SystemApiInfo;
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
 {
     /// <summary>

@@ -5,6 +5,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.System733;
 using System.Reflection;
 using DataONTAP.Types.System;
+using SystemApiInfo = DataONTAP.Types.System.SystemApiInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
 {

@@ -9,6 +9,8 @@ using System.Management.Automation;
 using VlanInfo = DataONTAP.Types.Net.VlanInfo;
 using RouteInfo = DataONTAP.Types.Net.RouteInfo;
 using IfgrpInfo = GaldaLor.Ontapi.Filer.Net733.IfgrpInfo;
+using IpAddressOrHostname = DataONTAP.Types.Net.IpAddressOrHostname;
+using IpAddress = DataONTAP.Types.Net.IpAddress;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

@@ -7,6 +7,7 @@ using Alternate = GaldaLor.Ontapi.Filer.Alternate.Net733;
 
 using DataONTAP.Types.Net;
 using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
+using IfgrpInfo = DataONTAP.Types.Net.IfgrpInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

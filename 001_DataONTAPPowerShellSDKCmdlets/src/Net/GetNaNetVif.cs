@@ -4,7 +4,8 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
-using IfgrpInfo = GaldaLor.Ontapi.Filer.Net733.IfgrpInfo;
+using IfgrpInfo = DataONTAP.Types.Net.IfgrpInfo;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

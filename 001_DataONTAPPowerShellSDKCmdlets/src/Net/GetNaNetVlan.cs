@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
 using VlanInfo = DataONTAP.Types.Net.VlanInfo;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

@@ -15,6 +15,17 @@ using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
 using IpspaceConfigInfo = DataONTAP.Types.Net.IpspaceConfigInfo;
 using InterfaceConfigInfo = DataONTAP.Types.Net.InterfaceConfigInfo;
 using IfgrpInfo = GaldaLor.Ontapi.Filer.Net733.IfgrpInfo;
+using V6PrimaryAddress = DataONTAP.Types.Net.V6PrimaryAddress;
+using V4PrimaryAddress = DataONTAP.Types.Net.V4PrimaryAddress;
+using NetmaskOrPrefix = DataONTAP.Types.Net.NetmaskOrPrefix;
+using NetIpspaceAssignResult = GaldaLor.Ontapi.Filer.Net733.NetIpspaceAssignResult;
+using NetIpspaceAssign = GaldaLor.Ontapi.Filer.Net733.NetIpspaceAssign;
+using NetIfconfigSetResult = GaldaLor.Ontapi.Filer.Net733.NetIfconfigSetResult;
+using NetIfconfigSet = GaldaLor.Ontapi.Filer.Net733.NetIfconfigSet;
+using NetConfigSetPersistent = GaldaLor.Ontapi.Filer.Net733.NetConfigSetPersistent;
+using IpAddressOrHostname = DataONTAP.Types.Net.IpAddressOrHostname;
+using IpAddressInfo = DataONTAP.Types.Net.IpAddressInfo;
+using IpAddress = DataONTAP.Types.Net.IpAddress;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

@@ -60,6 +60,32 @@ using GaldaLor.Ontapi.Filer.System;
 using DataONTAP.PowerShell.SDK.Cmdlets.Net;
 using RouteInfo = DataONTAP.Types.Net.RouteInfo;
 using CloneId = GaldaLor.Ontapi.Filer.Clone73.CloneId;
+using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
+using VlanInfo = DataONTAP.Types.Net.VlanInfo;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
+using UseradminUserInfo = DataONTAP.Types.Useradmin.UseradminUserInfo;
+using UseradminRoleInfo = DataONTAP.Types.Useradmin.UseradminRoleInfo;
+using UseradminGroupInfo = DataONTAP.Types.Useradmin.UseradminGroupInfo;
+using SnapshotInfo = DataONTAP.Types.Snapshot.SnapshotInfo;
+using SnapmirrorStatusInfo = GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorStatusInfo;
+using QtreeInfo = DataONTAP.Types.Qtree.QtreeInfo;
+using PortsetInfo = GaldaLor.Ontapi.Filer.Portset.PortsetInfo;
+using PolicyInfo = DataONTAP.Types.Fpolicy.PolicyInfo;
+using OpsInfo = GaldaLor.Ontapi.Filer.Clone73.OpsInfo;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
+using LunListInfoResult = GaldaLor.Ontapi.Filer.Lun73.LunListInfoResult;
+using LunListInfo = GaldaLor.Ontapi.Filer.Lun73.LunListInfo;
+using LunInfo = DataONTAP.Types.Lun.LunInfo;
+using LunGetCommentResult = GaldaLor.Ontapi.Filer.Lun73.LunGetCommentResult;
+using LunGetComment = GaldaLor.Ontapi.Filer.Lun73.LunGetComment;
+using IscsiTpgroupListEntryInfo = DataONTAP.Types.Iscsi.IscsiTpgroupListEntryInfo;
+using IscsiSecurityEntryInfo = GaldaLor.Ontapi.Filer.Iscsi.IscsiSecurityEntryInfo;
+using IpspaceConfigInfo = DataONTAP.Types.Net.IpspaceConfigInfo;
+using InitiatorGroupInfo = DataONTAP.Types.Lun.InitiatorGroupInfo;
+using IfgrpInfo = DataONTAP.Types.Net.IfgrpInfo;
+using FcpConfigAdapterInfo = DataONTAP.Types.Fcp.FcpConfigAdapterInfo;
+using FcConfigInfo = DataONTAP.Types.Fc.FcConfigInfo;
+using DiskDetailInfo = DataONTAP.Types.Disk.DiskDetailInfo;
 
 namespace DataONTAP.PowerShell.SDK
 {

@@ -16,6 +16,7 @@ namespace DataONTAP.PowerShell.SDK
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.File73;
+    using FileTruncateFile = GaldaLor.Ontapi.Filer.File.FileTruncateFile;
     using GaldaLor.Ontapi.Filer.Volume811;
     using GaldaLor.Ontapi.Filer.System801;
     using static GaldaLor.Ontapi.ErrnoException;
@@ -738,7 +739,7 @@ namespace DataONTAP.PowerShell.SDK
                 CurrentOperation = progress.CurrentOperation,
                 ParentActivityId = progress.ParentActivityId,
                 PercentComplete = progress.PercentComplete,
-                RecordType = (progress.RecordType == HostUtilities.ProgressRecordType.Processing)
+                RecordType = (progress.RecordType == DataONTAP.HostUtilities.ProgressRecordType.Processing)
                                 ? ProgressRecordType.Processing : ProgressRecordType.Completed,
                 SecondsRemaining = progress.SecondsRemaining
             };

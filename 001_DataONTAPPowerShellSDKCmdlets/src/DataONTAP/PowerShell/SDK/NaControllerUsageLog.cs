@@ -157,9 +157,9 @@ namespace DataONTAP.PowerShell.SDK
             }
         }
 
-        public void AddCmdlets(CmdletUsageEntry[] cmdletCounts)
+        public void AddCmdlets(DataONTAP.PowerShell.SDK.Host.Usage.CmdletUsageEntry[] cmdletCounts)
         {
-            foreach (CmdletUsageEntry cmdlet in cmdletCounts)
+            foreach (DataONTAP.PowerShell.SDK.Host.Usage.CmdletUsageEntry cmdlet in cmdletCounts)
             {
                 // The key embeds the cmdlet name as given, so names that differ only in case
                 // become separate keys.

@@ -9,7 +9,7 @@ namespace DataONTAP.Types.Fpolicy {
         public string Name { get; set; }
         public bool? IsRequired { get; set; }
         public bool? IsCifsSetAttrEnabled { get; set; }
-        public SecondaryServerInfo[] SecondaryServers { get; set; }
+        public GaldaLor.Ontapi.Filer.Fpolicy733.SecondaryServerInfo[] SecondaryServers { get; set; }
         public bool? IsAdsMonitored { get; set; }
         public long? ReqCancelTimeout { get; set; }
         public TimeSpan? ReqCancelTimeoutTS { get; set; }

@@ -6,9 +6,9 @@ namespace DataONTAP.Types.Fpolicy {
 
         public string Name { get; set; }
 
-        public FpolicyVolumesListInfo[] Include { get; set; }
+        public GaldaLor.Ontapi.Filer.Fpolicy733.FpolicyVolumesListInfo[] Include { get; set; }
 
-        public FpolicyVolumesListInfo[] Exclude { get; set; }
+        public GaldaLor.Ontapi.Filer.Fpolicy733.FpolicyVolumesListInfo[] Exclude { get; set; }
 
         /// <summary>
         /// As with the extension list, the volume arrays are shared with the API result.

@@ -9,11 +9,11 @@ namespace DataONTAP.Types.Snmp
         /// A nullable IsTrapEnabled means the state was not reported, which is not the same as
         /// false.
         /// </summary>
-        public CommunityInfo[] Communities { get; set; }
+        public GaldaLor.Ontapi.Filer.Snmp.CommunityInfo[] Communities { get; set; }
         public string Contact { get; set; }
         public bool? IsTrapEnabled { get; set; }
         public string Location { get; set; }
-        public TraphostInfo[] Traphosts { get; set; }
+        public GaldaLor.Ontapi.Filer.Snmp.TraphostInfo[] Traphosts { get; set; }
     }
 
     /// <summary>
