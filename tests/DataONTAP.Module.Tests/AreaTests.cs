@@ -45,5 +45,52 @@ namespace DataONTAP.Module.Tests
                 Assert.Contains("<snapshot>snap1</snapshot>", create);
             }
         }
+
+        [Fact]
+        public void Qtree_GetNaQtreeOfAVolume_ListsItsQtreesSortedAndFilteredByName()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("qtree-list",
+                    "<qtrees><qtree-info><volume>vol1</volume><qtree>q2</qtree></qtree-info>" +
+                    "<qtree-info><volume>vol1</volume><qtree>home</qtree></qtree-info>" +
+                    "<qtree-info><volume>vol1</volume><qtree>q1</qtree></qtree-info></qtrees>");
+
+                PSObject[] qtrees = ps.Run(device.Connect() + "Get-NaQtree vol1 q*").ToArray();
+
+                Assert.Equal(new[] { "q1", "q2" }, qtrees.Select(q => (string)q.Properties["Qtree"].Value));
+                Assert.Contains("<volume>vol1</volume>", device.Sent("qtree-list").Single());
+            }
+        }
+
+        [Fact]
+        public void Options_SetNaOption_SetsAndReturnsWhatTheControllerStored()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("options-set", "");
+                device.Reply("options-get", "<value>on</value><cluster-constraint>none</cluster-constraint>");
+
+                PSObject option = ps.Run(device.Connect() + "Set-NaOption nfs.tcp.enable on").Single();
+
+                Assert.Equal("nfs.tcp.enable", option.Properties["Name"].Value);
+                Assert.Equal("on", option.Properties["Value"].Value);
+                string set = device.Sent("options-set").Single();
+                Assert.Contains("<name>nfs.tcp.enable</name>", set);
+                Assert.Contains("<value>on</value>", set);
+            }
+        }
+
+        [Fact]
+        public void System_GetNaSystemVersion_WritesTheVersionString()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                Assert.Equal("Data ONTAP Release 8.2 7-Mode", ps.Run(device.Connect() + "Get-NaSystemVersion").Single().ToString());
+            }
+        }
     }
 }

@@ -19,5 +19,6 @@ namespace DataONTAP.Module.Tests
                 Assert.Single(device.Sent("system-get-ontapi-version"));
             }
         }
+
     }
 }
