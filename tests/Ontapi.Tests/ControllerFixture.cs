@@ -17,10 +17,10 @@ namespace Ontapi.Tests
         public readonly string State = Path.Combine(Path.GetTempPath(), "ontapi-state-" + Guid.NewGuid().ToString("N"));
         public readonly OntapiControllerStub Stub;
 
-        public Device()
+        public Device(bool https = false)
         {
             Directory.CreateDirectory(State);
-            Stub = OntapiControllerStub.Start(0, State, User, Password);
+            Stub = OntapiControllerStub.Start(0, State, User, Password, https);
         }
 
         /// <summary>Puts the reply to an API into the device state (optionally for one vfiler).</summary>

@@ -72,6 +72,16 @@ namespace Ontapi.Tests
         }
 
         [Fact]
+        public void RejectedCertificateThrowsSslException()
+        {
+            using var device = new Device(https: true);
+            var controller = device.Cluster();
+            controller.Protocol = ServerProtocol.HTTPS;
+
+            Assert.Throws<NaConnectionSSLException>(() => new C810.SystemGetVersion().Invoke(controller));
+        }
+
+        [Fact]
         public void RefusedConnectionThrowsConnectionException()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);

@@ -389,7 +389,9 @@ namespace GaldaLor.Ontapi
                        name, e.Message);
                 return new NaConnectionSSLException(msg, e);
             }
-            else if (e.Status == WebExceptionStatus.TrustFailure)
+            // On .NET a rejected certificate also comes as UnknownError, with the authentication
+            // error below the HttpRequestException.
+            else if (e.Status == WebExceptionStatus.TrustFailure || (e.Status == WebExceptionStatus.UnknownError && e.InnerException?.InnerException is System.Security.Authentication.AuthenticationException))
             {
                 string msg = string.Format("Connection to {0} using HTTPS failed" + " - {1}" +
                     "\nThe error may be resolved by installing the certificate's root into the trust store of the machine or by fixing the issue with the certificate on the cluster.",
