@@ -29,7 +29,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// <summary>If the collection of source volume to be cutover is incomplete this
         /// element has to be set to "true"</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("force", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("force")]
         public global::System.Nullable<bool> Force
         {
             get { return _force; }

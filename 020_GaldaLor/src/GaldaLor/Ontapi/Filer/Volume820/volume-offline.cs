@@ -14,7 +14,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         ///
         /// <summary>This option has been deprecated in Data ONTAP 8.2 and it would now always return 0.</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("cifs-delay", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("cifs-delay")]
         public global::System.Nullable<long> CifsDelay
         {
             get { return _cifsDelay; }

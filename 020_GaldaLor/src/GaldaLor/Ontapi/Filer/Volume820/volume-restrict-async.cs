@@ -33,7 +33,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         ///
         /// <summary>The error code of the operation.</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("result-error-code", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("result-error-code")]
         [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public global::System.Nullable<long> ResultErrorCode
         {

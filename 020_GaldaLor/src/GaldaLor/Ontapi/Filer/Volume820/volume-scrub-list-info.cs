@@ -22,7 +22,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// <summary>If true, all detailed information about scrub will be returned. If
         /// false, scrub will be running and this is done only for backward compatibility</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("verbose", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("verbose")]
         public global::System.Nullable<bool> Verbose
         {
             get { return _verbose; }

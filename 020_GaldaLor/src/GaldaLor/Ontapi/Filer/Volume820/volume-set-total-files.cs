@@ -19,7 +19,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// to occur if the volume's maximum number of inodes has been manually altered from
         /// the volume's previous number.</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("force", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("force")]
         public global::System.Nullable<bool> Force
         {
             get { return _force; }
@@ -59,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         ///
         /// <summary>This is the value for the maximum number of inodes set for the volume.</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("resulting-total-files", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("resulting-total-files")]
         [GaldaLor.Ontapi.Validate.Required]
         [GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
         public global::System.Nullable<int> ResultingTotalFiles { get; set; }

@@ -40,7 +40,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// dominant cluster. This property is used by ONTAP during actual MetroCluster
         /// switchover.</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("is-fixed-size-flex-volume", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("is-fixed-size-flex-volume")]
         public global::System.Nullable<bool> IsFixedSizeFlexVolume
         {
             get { return _isFixedSizeFlexVolume; }

@@ -141,7 +141,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 			get;
 			set;
 		}
-		[XmlElementAttribute("offer-expiration", IsNullable=false)]
+		[XmlElementAttribute("offer-expiration")]
 		public long? OfferExpiration {
 			get {
 				return this.OfferExpirationField;

@@ -54,7 +54,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// </summary>
 		[XmlIgnore]
 		public bool MaxRecordsSpecified;
-		[XmlElementAttribute("max-records", IsNullable=false)]
+		[XmlElementAttribute("max-records")]
 		[Range(1, 4294967295)]
 		public long? MaxRecords {
 			get {
@@ -185,7 +185,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// </para>
 		/// </summary>
 
-		[XmlElementAttribute("num-records", IsNullable=false)]
+		[XmlElementAttribute("num-records")]
 		[Required()]
 		[Range(0, 4294967295)]
 		public long? NumRecords {

@@ -209,7 +209,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// 
 		/// </para>
 		/// </summary>
-		[XmlElementAttribute("rpc-connect-timeout", IsNullable=false)]
+		[XmlElementAttribute("rpc-connect-timeout")]
 		public long? RpcConnectTimeout {
 			get {
 				return this.RpcConnectTimeoutField;

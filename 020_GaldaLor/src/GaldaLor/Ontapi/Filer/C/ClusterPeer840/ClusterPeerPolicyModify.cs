@@ -34,7 +34,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// </summary>
 		[XmlIgnore]
 		public bool IsUnauthenticatedAccessPermittedSpecified;
-		[XmlElementAttribute("is-unauthenticated-access-permitted", IsNullable=false)]
+		[XmlElementAttribute("is-unauthenticated-access-permitted")]
 		public bool? IsUnauthenticatedAccessPermitted {
 			get {
 				return this.IsUnauthenticatedAccessPermittedField;

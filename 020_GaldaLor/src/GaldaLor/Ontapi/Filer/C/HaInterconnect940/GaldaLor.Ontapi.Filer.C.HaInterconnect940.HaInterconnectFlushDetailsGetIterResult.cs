@@ -67,7 +67,7 @@ namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
 		/// <remarks>
 		/// The number of records returned by this iteration.
 		/// </remarks>		
-		[XmlElement("num-records", IsNullable = false)]
+		[XmlElement("num-records")]
 		[Required]
 		[Range(0L, 4294967295L)]
 		public long? NumRecords {

@@ -41,7 +41,7 @@ namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
 		/// does not match any CQ bucket, some non-other bucket and 'all', then an
 		/// empty result will be displayed
 		/// </remarks>		
-		[XmlElement("cq-bucket", IsNullable = false)]
+		[XmlElement("cq-bucket")]
 		[Required]
 		[Range(0, 5)]
 		public int? CqBucket {

@@ -62,7 +62,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nameservice831 {
         /// <summary>
         /// The number of records in this result.
         /// </summary>
-        [XmlElementAttribute("num-records", IsNullable=false)]
+        [XmlElementAttribute("num-records")]
         [Required]
         [Range(0L, 4294967295L)]
         public global::System.Nullable<long> NumRecords {
@@ -295,7 +295,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nameservice831 {
         /// <summary>
         /// The number of records in this result.
         /// </summary>
-        [XmlElementAttribute("num-records", IsNullable=false)]
+        [XmlElementAttribute("num-records")]
         [Required]
         [Range(0L, 4294967295L)]
         public global::System.Nullable<long> NumRecords {
@@ -667,7 +667,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nameservice831 {
         /// <summary>
         /// The number of records in this result.
         /// </summary>
-        [XmlElementAttribute("num-records", IsNullable=false)]
+        [XmlElementAttribute("num-records")]
         [Required]
         [Range(0L, 4294967295L)]
         public global::System.Nullable<long> NumRecords {

@@ -49,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs821
         /// Required, and limited to the unsigned 32-bit range 0 to 4294967295, which is why it is a
         /// long rather than an int.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("num-records", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
         [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords {

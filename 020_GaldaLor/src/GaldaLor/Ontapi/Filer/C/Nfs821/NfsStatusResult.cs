@@ -12,7 +12,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs821
         /// <summary>
         /// Required, and never serialized as a nil element because IsNullable is false.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-drained", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("is-drained")]
         [GaldaLor.Ontapi.Validate.Required]
         public bool? IsDrained
         {

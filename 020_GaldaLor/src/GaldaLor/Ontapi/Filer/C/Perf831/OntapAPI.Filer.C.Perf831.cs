@@ -369,7 +369,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf831 {
         /// end time
         /// <br/><b>Unit:</b> seconds since the epoch<br/><b>Range:</b> [0..2<sup>31</sup>-1]
         /// </summary>
-        [XmlElementAttribute("end-time", IsNullable=false)]
+        [XmlElementAttribute("end-time")]
         [Required]
         [Range(0L, 2147483647L)]
         public global::System.Nullable<int> EndTime {
@@ -697,7 +697,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf831 {
         /// <summary>
         /// The number of records in this result.
         /// </summary>
-        [XmlElementAttribute("num-records", IsNullable=false)]
+        [XmlElementAttribute("num-records")]
         [Required]
         [Range(0L, 4294967295L)]
         public global::System.Nullable<long> NumRecords {

@@ -96,7 +96,7 @@ namespace GaldaLor.Ontapi.Filer.C.Security840 {
         /// <summary>
         /// Nullable, so that leaving the element out can be told apart from sending false.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-fips-enabled", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("is-fips-enabled")]
         public bool? IsFipsEnabled {
             get {
                 return this.isFipsEnabledField;
@@ -202,7 +202,7 @@ namespace GaldaLor.Ontapi.Filer.C.Security840 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("is-ns-switch-group", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("is-ns-switch-group")]
         public bool? IsNsSwitchGroup {
             get {
                 return this.isNsSwitchGroupField;

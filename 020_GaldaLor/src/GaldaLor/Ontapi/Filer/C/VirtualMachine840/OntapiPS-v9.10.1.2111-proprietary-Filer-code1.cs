@@ -38,7 +38,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("return-record", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("return-record")]
         public bool? ReturnRecord {
             get {
                 return this.returnRecordField;
@@ -150,7 +150,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         
         private string tagField;
 
-        [System.Xml.Serialization.XmlElementAttribute("continue-on-failure", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("continue-on-failure")]
         public bool? ContinueOnFailure {
             get {
                 return this.continueOnFailureField;
@@ -306,7 +306,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// Counts allow zero, so the lower bound is 0 rather than the request's 1. The upper bound
         /// is still 2^32 − 1.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("num-failed", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("num-failed")]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumFailed {
             get {
@@ -380,7 +380,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("max-records", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxRecords {
             get {
@@ -455,7 +455,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// Marked Required with no Specified companion. The value is always written when it is
         /// serialized, and a missing element in a response leaves it null.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("num-records", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumRecords {
@@ -544,7 +544,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("continue-on-failure", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("continue-on-failure")]
         public bool? ContinueOnFailure {
             get {
                 return this.continueOnFailureField;
@@ -687,7 +687,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// <summary>
         /// Range 0 to 2^32 − 1. NumFailedSpecified stays false when the element was absent.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("num-failed", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("num-failed")]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumFailed {
             get {
@@ -758,7 +758,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// <summary>
         /// The range 1 to 4294967295 excludes a page size of zero.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-records", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxRecords {
             get {
@@ -829,7 +829,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// <summary>
         /// Required in responses. A null value here means the element was missing.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("num-records", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumRecords {

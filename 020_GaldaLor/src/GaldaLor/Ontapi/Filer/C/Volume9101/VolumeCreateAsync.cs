@@ -50,7 +50,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Optional multiplier applied to the number of aggregates listed in the aggr-list element. This number is not validated but is intended to be used with the list of aggregates to specify the total number of constituents to create. For example, if this multiplier is 4 in a cluster with 10 nodes, FlexGroup volume creation creates 40 constituents. This multiplier should be a multiple of the number of aggregates listed in the aggr-list element. If not, some aggregates receive more constituents than others.</para>
 	/// </summary>
-	[XmlElement("aggr-list-multiplier", IsNullable=false)]
+	[XmlElement("aggr-list-multiplier")]
 	[Range(1.0, 9.22337203685478E+18)]
 	public ulong? AggrListMultiplier {
 		get {

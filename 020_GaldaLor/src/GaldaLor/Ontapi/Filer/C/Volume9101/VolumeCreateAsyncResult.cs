@@ -14,7 +14,7 @@ public class VolumeCreateAsyncResult : ApiResult {
 	/// <summary>
 	/// <para>Error code, if the volume-create-async operation caused an error.</para>
 	/// </summary>
-	[XmlElement("result-error-code", IsNullable=false)]
+	[XmlElement("result-error-code")]
 	[Range(0L, 4294967295L)]
 	public long? ResultErrorCode {
 		get {

@@ -53,7 +53,7 @@ public class VolumeFlexgroupGetCreateLimits : NaApi<VolumeFlexgroupGetCreateLimi
 	/// <summary>
 	/// <para>Multiplier applied to the number of aggregates listed in the aggr-list element. This multiplier is useful used to specify total number of  constituents in the FlexGroup volume to be created. For example, if you are provisioning a FlexGroup on an 8-node cluster, setting this multiplier to 4 will result a 32-constituent FlexGroup.</para>
 	/// </summary>
-	[XmlElement("aggr-list-multiplier", IsNullable=false)]
+	[XmlElement("aggr-list-multiplier")]
 	[Range(1L, 1000L)]
 	public int? AggrListMultiplier {
 		get {

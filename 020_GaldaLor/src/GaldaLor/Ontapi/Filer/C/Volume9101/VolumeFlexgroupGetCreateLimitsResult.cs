@@ -13,7 +13,7 @@ public class VolumeFlexgroupGetCreateLimitsResult : ApiResult {
 	/// <summary>
 	/// <para>Largest size for a FlexGroup volume such that it can be created and can handle deduplication. If the  specified size of the FlexGroup volume is less than max-create-with-dedupe the FlexGroup is guaranteed to handle deduplication if it is required in the future, for a file allocation pattern very similar to what provided per [aggr-list, aggr-list-multiplier, space-guarantee] inputs. One can create a FlexGroup with lesser space as well.  In case of pure random i/o patterns for boot storm use case, this size is ~95% of total aggregate space. In case of sequential i/o patterns, this number is computed as per heuristics. In other cases this number is closer to 85% of total aggregate space computed for Random I/O pattern for boot storm use case. </para>
 	/// </summary>
-	[XmlElement("max-create-with-dedupe", IsNullable=false)]
+	[XmlElement("max-create-with-dedupe")]
 	[Required]
 	public long? MaxCreateWithDedupe {
 		get {
