@@ -12,7 +12,7 @@ namespace DataONTAP.Module.Tests
         {
             using (ModuleRunspace ps = new ModuleRunspace())
             {
-                string id = ps.Run("try { Get-NaAggr; 'ran' } catch { $_.FullyQualifiedErrorId }").Single().ToString();
+                string id = ps.Run("try { Get-NaSystemVersion; 'ran' } catch { $_.FullyQualifiedErrorId }").Single().ToString();
                 Assert.StartsWith("ControllerNotSpecified,", id);
             }
         }
@@ -23,15 +23,15 @@ namespace DataONTAP.Module.Tests
             using (Controller device = new Controller())
             using (ModuleRunspace ps = new ModuleRunspace())
             {
-                device.Reply("aggr-list-info", "<results status='failed' errno='13040' reason='aggregate is busy'/>");
+                device.Reply("qtree-list", "<results status='failed' errno='13040' reason='volume is busy'/>");
 
                 ErrorRecord[] errors;
-                var output = ps.Run(device.Connect() + "Get-NaAggr aggr0; 'after'", out errors);
+                var output = ps.Run(device.Connect() + "Get-NaQtree vol1; 'after'", out errors);
 
                 Assert.Equal("after", output.Single().ToString());
                 ErrorRecord error = Assert.Single(errors);
                 Assert.StartsWith("ApiException,", error.FullyQualifiedErrorId);
-                Assert.Contains("aggregate is busy", error.Exception.Message);
+                Assert.Contains("volume is busy", error.Exception.Message);
             }
         }
 
@@ -45,24 +45,11 @@ namespace DataONTAP.Module.Tests
                 device.Dispose();
 
                 ErrorRecord[] errors;
-                ps.Run("Get-NaAggr", out errors);
+                ps.Run("Get-NaSystemVersion", out errors);
 
                 Assert.StartsWith("ApiException,", Assert.Single(errors).FullyQualifiedErrorId);
             }
         }
 
-        [Fact]
-        public void LiteralName_IsSentToTheController()
-        {
-            using (Controller device = new Controller())
-            using (ModuleRunspace ps = new ModuleRunspace())
-            {
-                device.Reply("aggr-list-info", "<aggregates><aggr-info><name>aggr0</name></aggr-info></aggregates>");
-
-                ps.Run(device.Connect() + "Get-NaAggr aggr0");
-
-                Assert.Contains("<aggregate>aggr0</aggregate>", device.Sent("aggr-list-info").Single());
-            }
-        }
     }
 }

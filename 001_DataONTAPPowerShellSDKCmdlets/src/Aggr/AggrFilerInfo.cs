@@ -17,7 +17,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
         /// The AllowedRaidTypes property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Volume.RaidtypeInfo[] AllowedRaidTypes
+        public DataONTAP.Types.Volume.RaidtypeInfo[] AllowedRaidTypes
         {
             get;
             set;
@@ -61,7 +61,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
         /// The RaidGroupSize property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Volume.RaidgroupSizeInfo[] RaidGroupSize
+        public DataONTAP.Types.Volume.RaidgroupSizeInfo[] RaidGroupSize
         {
             get;
             set;

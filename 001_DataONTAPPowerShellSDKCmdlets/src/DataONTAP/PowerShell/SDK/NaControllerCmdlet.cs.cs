@@ -2064,8 +2064,8 @@ namespace DataONTAP.PowerShell.SDK
                     {
                         // Entries with neither a source volume nor a destination aggregate are
                         // skipped as empty.
-                        if (!String.IsNullOrEmpty(volMoveInfo.SourceVolumeName) ||
-                            !String.IsNullOrEmpty(volMoveInfo.DestAggregate))
+                        if (!String.IsNullOrEmpty(volMoveInfo.SourceVolumeName as string) ||
+                            !String.IsNullOrEmpty(volMoveInfo.DestAggregate as string))
                         {
                             WriteObject(volMoveInfo);
                         }
