@@ -1,8 +1,8 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 using GaldaLor.Ontapi.Filer.Fcp;
 using DataONTAP.Types.Fcp;
+using FcpConfigAdapterInfo = DataONTAP.Types.Fcp.FcpConfigAdapterInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

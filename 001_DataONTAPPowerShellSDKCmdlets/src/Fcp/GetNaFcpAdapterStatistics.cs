@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
 
-using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 
 using GaldaLor.Ontapi.Filer.Fcp73;
 using DataONTAP.Types.Fcp;
+using FcpAdapterStatsInfo = DataONTAP.Types.Fcp.FcpAdapterStatsInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

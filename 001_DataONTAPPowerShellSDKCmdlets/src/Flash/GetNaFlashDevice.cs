@@ -1,8 +1,9 @@
 using System;
 using System.Management.Automation;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.Flash801;
 using DataONTAP.Types.Flash;
+using FlashDeviceInfo = GaldaLor.Ontapi.Filer.Flash801.FlashDeviceInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Flash
 {

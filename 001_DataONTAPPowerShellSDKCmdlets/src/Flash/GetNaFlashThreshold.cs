@@ -1,8 +1,9 @@
 using System;
 using System.Management.Automation;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.Flash801;
 using DataONTAP.Types.Flash;
+using FlashThresholdProfile = GaldaLor.Ontapi.Filer.Flash801.FlashThresholdProfile;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Flash
 {

@@ -8,7 +8,7 @@ using GaldaLor.Ontapi.Filer.Copyoffload802;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.Types.Clone;
 using DataONTAP.Types.Copyoffload;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {
@@ -51,7 +51,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
             Controller = source.GetController();
 
-            if (!Controller.RequireVersion(1, 13, OntapVersion.Cdot))
+            if (!Controller.RequireVersion(1, 13, OntapVersion.EIGHT_AND_UP))
                 throw new ArgumentException("Copy offload not available for this version of Data ONTAP.");
 
             if (Controller is NcController)

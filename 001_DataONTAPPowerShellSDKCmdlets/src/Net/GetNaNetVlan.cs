@@ -4,6 +4,8 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Net733;
 
 using DataONTAP.Types.Net;
+using VlanInfo = DataONTAP.Types.Net.VlanInfo;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {

@@ -1,19 +1,11 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Core;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Vfiler80;
-using GaldaLor.Ontapi.Filer.V70;
-using GaldaLor.Ontapi.Filer.V80;
-using GaldaLor.Ontapi.Filer.V80Mc;
-using GaldaLor.Ontapi.Filer.V90;
-using GaldaLor.Ontapi.Filer.V90.Snapshotsnapshot;
 using APIBase = Api.Ontapi;
 
-using Data = GaldaLor.Ontapi.Data.V80Mc1;
 using DataONTAP.Types.Snapvault;
 using DataONTAP.Types;
 
@@ -66,7 +58,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 if (snapvaultDestinationInfo != null && snapvaultDestinationInfo.Length > 0)
                 {
                     // Sorted by source path so output order is stable across calls.
-                    Core.ReflectionComparer.SortByProperty(snapvaultDestinationInfo, "SourcePath");
+                    ReflectionComparer.SortByProperty(snapvaultDestinationInfo, "SourcePath");
                     foreach (var item in snapvaultDestinationInfo)
                     {
                         // Only the source path is matched against the pattern.

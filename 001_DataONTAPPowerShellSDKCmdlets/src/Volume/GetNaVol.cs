@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 
-using DataONTAP.PowerShell.SDK.Utility;
 using DataONTAP.Types.Aggr;
 using DataONTAP.Types.Volume;
 using DataONTAP.Types.Vfiler;
@@ -356,7 +355,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             string[] volumeNames;
             // HTTPS connections get names from the aggregate list. Other connections read them
             // from the vfiler's storage paths.
-            if (Controller.GetConnectionType() == ConnectionType.HTTPS)
+            if (Controller.GetConnectionType() == ConnectionType.PFILER)
             {
                 volumeNames = GetVolumeNamesFromAggregates();
             }

@@ -14,7 +14,7 @@ using DataONTAP.Types.File;
 using DataONTAP.Types.Volume;
 using log4net;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Aggr73;
 using GaldaLor.Ontapi.Filer.Copyoffload735;
@@ -1323,14 +1323,14 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
 
             ConnectionType connType = controller.GetConnectionType();
             // Over HTTP or HTTPS the CLI arguments are sent as they are.
-            if( ConnectionType.HTTP == connType || ConnectionType.HTTPS == connType ) {
+            if( ConnectionType.PFILER == connType || ConnectionType.PFILER == connType ) {
                 SystemCli zapi = new SystemCli ();
                 if (!string.IsNullOrEmpty(privilegeLevel)) {
                     zapi.Priv = privilegeLevel;
                 }
                 zapi.Args = argList.ToArray ();
                 return zapi.Invoke (controller);
-            } else if( ConnectionType.ONTAPSSH == connType ) {
+            } else if( ConnectionType.VFILER_TUNNEL == connType ) {
                 SystemCli zapi = new SystemCli();
                 if (!string.IsNullOrEmpty (privilegeLevel)) {
                     zapi.Priv = privilegeLevel;

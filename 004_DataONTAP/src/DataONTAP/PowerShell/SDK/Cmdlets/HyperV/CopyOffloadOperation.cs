@@ -11,7 +11,8 @@ using DataONTAP.Types.HyperV;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Copyoffload802;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
+using CopyoffloadStatusInfo = DataONTAP.Types.Copyoffload.CopyoffloadStatusInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {

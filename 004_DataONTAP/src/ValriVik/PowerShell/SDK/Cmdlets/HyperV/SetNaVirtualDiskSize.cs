@@ -1,10 +1,10 @@
 using System;
 using System.IO;
 using System.Management.Automation;
-using ValriVik.HostUtilities.Vds;
-using ValriVik.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
+using DataONTAP.HostUtilities.Vds;
 using ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows;
-using ValriVik.PowerShell.SDK.Host;
+using DataONTAP.PowerShell.SDK.Cmdlets.HyperV;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
 {
@@ -343,7 +343,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 else
                 {
                     // Grow the Virtual Disk
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -559,7 +559,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 else
                 {
                     // Otherwise, just growing the Virtual Disk
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -816,7 +816,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 else
                 {
                     // Otherwise, just shrinking the Virtual Disk
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -951,7 +951,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 }
                 else
                 {
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -1222,7 +1222,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                         newDataSize = MIN_VHD_SIZE;
                     }
 
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
@@ -1366,7 +1366,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                 }
                 else
                 {
-                    ValriVik.HostUtilities.File.File vhdFile = new ValriVik.HostUtilities.File.File(FullName);
+                    DataONTAP.HostUtilities.File.File vhdFile = new DataONTAP.HostUtilities.File.File(FullName);
                     vhdFile.VerboseCallback = message => WriteVerbose(message);
                     vhdFile.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
                     if (dynamicParams.SkipUnmap.IsPresent)
