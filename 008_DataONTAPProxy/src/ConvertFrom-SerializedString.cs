@@ -10,6 +10,7 @@ using System.IO;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Gathers the error and verbose records from one cmdlet run so callers can inspect them; the
 	/// message is a summary of the error records.

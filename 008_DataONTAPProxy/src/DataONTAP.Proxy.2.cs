@@ -6,6 +6,7 @@ using System.Management.Automation.Runspaces;
 using System.Security.Permissions;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the QoS workload cmdlets. Each Build method creates a new PowerShell instance
     /// bound to this runspace, and each wrapper invokes it and converts the output to typed

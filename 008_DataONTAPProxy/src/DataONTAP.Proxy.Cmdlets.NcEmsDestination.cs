@@ -11,6 +11,7 @@ using GaldaLor.PowerShell.Core.Extensions;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the NcEmsDestination cmdlets: each Build*Command assembles a PowerShell pipeline bound
 	/// to the shared runspace, and the matching method runs it and converts the output to typed

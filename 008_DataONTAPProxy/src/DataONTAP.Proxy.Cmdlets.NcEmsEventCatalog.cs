@@ -10,6 +10,7 @@ using GaldaLor.PowerShell.Core.Extensions;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Read-only wrapper for the event message catalog; it has only Get variants, all built by one
 	/// builder.

@@ -14,6 +14,7 @@ using DataONTAP.Extensions;
 using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get-NaSnaplockLogVolume and Set-NaSnaplockLogVolume cmdlets, running them in the
   /// runspace handed to the constructor and turning their output into VolumeInfo objects.

@@ -13,6 +13,7 @@ using DataONTAP.HostUtilities;
 using DataONTAP.Extensions;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get-NaSnaplockOption and Set-NaSnaplockOption cmdlets. Results come back as
   /// Hashtable objects, not typed records.

@@ -14,6 +14,7 @@ using DataONTAP.Extensions;
 using DataONTAP.Types.Snaplock;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get-NaSnaplockRetentionTime and Set-NaSnaplockRetentionTime cmdlets and returns
   /// FileRetentionInfo objects.

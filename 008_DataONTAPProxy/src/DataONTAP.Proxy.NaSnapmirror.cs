@@ -14,6 +14,7 @@ using DataONTAP.Extensions;
 using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the NaSnapmirror cmdlets that enable, disable, query, remove and test replication on a
   /// controller.

@@ -14,6 +14,7 @@ using DataONTAP.Extensions;
 using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Invoke-NaSnapmirrorAbort cmdlet. The public method is named Invoke, so it hides the
   /// base Invoke and reaches it through base.

@@ -14,6 +14,7 @@ using DataONTAP.Extensions;
 using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Invoke-NaSnapmirrorBreak cmdlet. The Destination parameter is required, and nothing
   /// is built for the ConnectionName form.

@@ -14,6 +14,7 @@ using DataONTAP.Extensions;
 using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get, Set and Remove cmdlets for NaSnapmirrorConnection.
   /// </summary>

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.FileDirectorySecurity;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// This class is a proxy for the NcFileDirectorySecurityNtfsDacl cmdlets. Each Build method
     /// assembles one PowerShell command on the shared runspace without running it. Each public

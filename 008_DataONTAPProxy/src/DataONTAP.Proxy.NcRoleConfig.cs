@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Security;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcRoleConfig and Set-NcRoleConfig commands; each Build method only assembles a
     /// command on the shared runspace, and the matching wrapper runs it and converts the output

@@ -11,6 +11,7 @@ using DataONTAP.C.Commands.File;
 using DataONTAP.C.Commands.Flash;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFileSize :
 		ProxyCmdlet {
 		public NcFileSize(Runspace runspace) : base(runspace) {
@@ -74,6 +75,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFileSpaceReservationInfo :
 		ProxyCmdlet {
 		public NcFileSpaceReservationInfo(Runspace runspace) : base(runspace) {
@@ -154,6 +156,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFileUsage :
 		ProxyCmdlet {
 		public NcFileUsage(Runspace runspace) : base(runspace) {
@@ -224,6 +227,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// This wraps Get-NcFileUsageResult, which fetches the results of an earlier background file
 	/// usage check, identified by its cookie.
@@ -267,6 +271,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFlashDevice :
 		ProxyCmdlet {
 		public NcFlashDevice(Runspace runspace) : base(runspace) {
@@ -337,6 +342,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFlashThreshold :
 		ProxyCmdlet {
 		public NcFlashThreshold(Runspace runspace) : base(runspace) {

@@ -13,6 +13,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Volume;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps Get-NcVolRoot. Like the other classes here, each method builds a PowerShell command on the
 /// shared runspace, runs it, and converts the output objects to one typed result.

@@ -8,9 +8,10 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
-    public class DateTime : ProxyCmdlet
+    using PowerShell = System.Management.Automation.PowerShell;
+    public class DateTimeProxy : ProxyCmdlet
     {
-        public DateTime(Runspace runspace)
+        public DateTimeProxy(Runspace runspace)
             : base(runspace)
         {
             cmdletNoun = "DateTime";

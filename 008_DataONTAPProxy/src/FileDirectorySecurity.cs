@@ -9,6 +9,7 @@ using DataONTAP.C.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for the policy-task cmdlets. Each Build*Command returns an unrun PowerShell bound to
 	/// the shared runspace, and each wrapper runs it and converts the output to the typed results.

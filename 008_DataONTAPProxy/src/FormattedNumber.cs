@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class FormattedNumber : ProxyCmdlet
     {
         public FormattedNumber(Runspace runspace)

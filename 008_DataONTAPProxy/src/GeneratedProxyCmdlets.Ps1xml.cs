@@ -19,6 +19,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcClusterImageUpdateHistory : ProxyCmdlet
     {
         public NcClusterImageUpdateHistory(Runspace runspace) : base(runspace)

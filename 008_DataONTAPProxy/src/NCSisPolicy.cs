@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Sis;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the Get, New, Set and Remove NcSisPolicy cmdlets against the runspace given to the
 /// constructor.

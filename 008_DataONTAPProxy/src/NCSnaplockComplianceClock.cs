@@ -7,6 +7,7 @@ using DataONTAP.C.Types.Snaplock;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the Get and Set NcSnaplockComplianceClock cmdlets for a single node.
 /// </summary>

@@ -7,6 +7,7 @@ using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps New-NcSnaplockLog, which starts compliance log creation.
 /// </summary>

@@ -12,6 +12,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaAggrFilerInfo so a caller can read aggregate details through the shared runspace
     /// and get typed results back.

@@ -12,6 +12,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaAggrMediaScrub; a null Name is left off, so the query is not narrowed to one
     /// aggregate.

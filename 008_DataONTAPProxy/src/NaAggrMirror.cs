@@ -13,6 +13,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NaAggrMirror and Split-NaAggrMirror; every command it builds passes
     /// Confirm:$false, so nothing stops to prompt inside the runspace.

@@ -12,6 +12,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaAggrOption and Set-NaAggrOption. Set takes either one Key/Value pair or an
     /// Options array, and each public method fills one form and nulls the other.

@@ -12,6 +12,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NaAggrRaidType. Name and RaidType are required, DiskType is optional, and the call
     /// runs with Confirm:$false.

@@ -12,6 +12,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Start, Suspend, Resume and Stop scrub cmdlets. Each public method builds its
     /// own command and returns ScrubDetailInfo, and every command except Get runs with

@@ -12,6 +12,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaAggrSpace; a null Name leaves the query unfiltered by aggregate.
     /// </summary>

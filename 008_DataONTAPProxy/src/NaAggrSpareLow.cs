@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer; // for type completion.
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Confirm-NaAggrSpareLow cmdlet. Each call builds a fresh PowerShell command bound
     /// to the runspace given at construction.

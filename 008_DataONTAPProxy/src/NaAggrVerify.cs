@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer; // for type completion.
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Resume, Start, Stop and Suspend verbs of NaAggrVerify. Every builder follows
     /// the same pattern: optional arguments are added only when non-null, and Verbose defaults to

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer; // for type completion.
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NaCifs cmdlets, which enable, disable, read, set and test the CIFS server.
     /// </summary>

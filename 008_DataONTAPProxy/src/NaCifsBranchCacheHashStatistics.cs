@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer; // for type completion.
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaCifsBranchCacheHashStatistics, which is a read-only query.
     /// </summary>

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer; // for type completion.
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NaCifsBranchCacheKey, which sets the server's BranchCache key from a passphrase.
     /// </summary>

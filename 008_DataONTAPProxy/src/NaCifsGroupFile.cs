@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer; // for type completion.
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NaCifsGroupFile, which builds or reloads the CIFS group file.
     /// </summary>

@@ -11,6 +11,7 @@ using DataONTAP.Types.Cifs; // for type completion.
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Set verbs of NaCifsHomeDirectory.
     /// </summary>

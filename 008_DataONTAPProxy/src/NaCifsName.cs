@@ -10,6 +10,7 @@ using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Test-NaCifsName so callers can check a CIFS server name without writing PowerShell
     /// themselves.

@@ -10,6 +10,7 @@ using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaCifsOrganizationalUnit with two ways to log in: plain user and password, or a
     /// PSCredential.

@@ -6,6 +6,7 @@ using GaldaLor.PowerShell.Powershell3;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NaCifsPasswordFile; the password may come as plain text, a PSCredential, or
     /// neither.

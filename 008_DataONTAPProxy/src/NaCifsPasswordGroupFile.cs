@@ -8,6 +8,7 @@ using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Test-NaCifsPasswordGroupFile, which takes no inputs beyond the controller.
     /// </summary>

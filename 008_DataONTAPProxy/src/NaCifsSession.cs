@@ -10,6 +10,7 @@ using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaCifsSession; User and Host narrow the list and may be left null to list all
     /// sessions.

@@ -15,6 +15,7 @@ using DataONTAP.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the share-ACL cmdlets. Each Build method only assembles a command on the shared
     /// runspace, and the matching wrapper runs it and converts the output.

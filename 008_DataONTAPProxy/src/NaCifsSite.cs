@@ -15,6 +15,7 @@ using DataONTAP.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaCifsSite. Two entry points supply either a plain user and password or a
     /// credential object.

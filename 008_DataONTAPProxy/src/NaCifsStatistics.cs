@@ -15,6 +15,7 @@ using DataONTAP.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaCifsStatistics. Each argument is passed through only when the caller supplies
     /// it.

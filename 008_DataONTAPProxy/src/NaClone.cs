@@ -16,6 +16,7 @@ using DataONTAP.Types.Clone;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the clone-job cmdlets. Clear, Get and Stop pick a job either by volume UUID and clone
     /// id or by an OpsInfo object from an earlier call.

@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	using System;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
@@ -16,7 +17,7 @@ namespace DataONTAP.Proxy
 	/// bound to this proxy's runspace, and each wrapper runs that pipeline through Invoke, so
 	/// callers can inspect or extend a command before it executes.
 	/// </summary>
-	public class NaController : ProxyCmdlet
+	public class NaControllerProxy : ProxyCmdlet
 	{
 		/// <summary>
 		/// Flag values are powers of two so several switches can be combined with a bitwise OR;
@@ -77,7 +78,7 @@ namespace DataONTAP.Proxy
 		All = 2,
 		}
 
-		public NaController(Runspace runspace) : base(runspace)
+		public NaControllerProxy(Runspace runspace) : base(runspace)
 		{
 			this.cmdletNoun = "NaController";
 		}

@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
     /// Provides ability to get <see cref="DataONTAP.Types.Disk.DiskDetailInfo">DiskDetailInfo</see> objects for specified array disks.
     /// </summary>

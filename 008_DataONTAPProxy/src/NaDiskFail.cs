@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
     /// Fails drives that are currently used by the system to allow for replacement.
     /// </summary>

@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
     /// Gets the filer ownership autoassignment.
     /// </summary>

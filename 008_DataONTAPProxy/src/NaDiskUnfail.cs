@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
     /// Turns off the disk fail bit that could have been set by either the sysadmin or system software when the system encountered disk errors greater than those supported by the disk.failmethod=skip setting.
     /// </summary>

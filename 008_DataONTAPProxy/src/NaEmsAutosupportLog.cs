@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.Runtime.InteropServices;

@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Fibre Channel adapter cmdlets; each Build method returns an unrun PowerShell
     /// command bound to this runspace, and the matching wrapper runs it and converts the results.

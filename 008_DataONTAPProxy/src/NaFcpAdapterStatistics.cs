@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading and clearing adapter statistics; note that Clear is typed to return adapter
     /// config info while Get returns stats info.

@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps getting and setting the controller's FCP cluster mode, which is handled as a plain
     /// string.

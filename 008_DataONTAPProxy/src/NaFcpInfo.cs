@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Ping-NaFcpInfo; the two wrappers choose whether the target is a port id or a WWPN.
     /// </summary>

@@ -5,6 +5,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-, Set- and Switch-NaFcpPortName commands. Each Build method returns an
     /// unexecuted PowerShell bound to this wrapper's runspace, so callers can inspect or extend it

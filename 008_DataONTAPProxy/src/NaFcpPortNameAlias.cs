@@ -5,6 +5,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Clear-, Get- and Set-NaFcpPortNameAlias commands. Clear and Get accept selection
     /// by port name, by alias, or both.

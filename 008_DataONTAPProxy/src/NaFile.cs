@@ -6,6 +6,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Read, Remove, Rename and Write NaFile commands. Commands that change files
     /// force Confirm off, but Write does not.

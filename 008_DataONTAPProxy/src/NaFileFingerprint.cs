@@ -5,6 +5,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaFileFingerprint. Path is required, while Scope and Algorithm are passed as plain
     /// strings without being checked here.

@@ -7,6 +7,7 @@ using DataONTAP.Types.Fpolicy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Get and set the options of an FPolicy.
     /// </summary>

@@ -6,6 +6,7 @@ using DataONTAP.Types.Fpolicy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Shows and attaches the secondary servers of a policy.
     /// </summary>

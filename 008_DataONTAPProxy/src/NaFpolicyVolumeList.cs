@@ -6,6 +6,7 @@ using DataONTAP.Types.Fpolicy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Show and set the volumes on which the FPolicy file-screening is enforced.
     /// </summary>

@@ -6,6 +6,7 @@ using DataONTAP.Types.Useradmin;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Lists, creates, deletes, renames and modifies the security groups of a Vserver.
     /// </summary>

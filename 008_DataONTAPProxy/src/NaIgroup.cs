@@ -14,6 +14,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NaIgroup cmdlets: each Build method assembles a PowerShell pipeline bound to this
     /// runspace, and the matching handler invokes it and converts the output.

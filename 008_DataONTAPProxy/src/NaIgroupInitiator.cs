@@ -14,6 +14,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that add or remove a single initiator in an initiator group.
     /// </summary>

@@ -14,6 +14,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that bind or unbind a port set on an initiator group.
     /// </summary>

@@ -13,6 +13,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that switch the iSCSI service on or off and test its state.
     /// </summary>

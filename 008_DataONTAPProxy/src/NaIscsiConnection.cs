@@ -14,6 +14,7 @@ using DataONTAP.Types.Iscsi;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlet that lists iSCSI connections.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Builds and runs Add-, Get- and Remove-NaIscsiInitiatorAuth through the runspace handed to
     /// the constructor. Each Build method returns an unrun command, and the wrapper methods run it

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NaIscsiInitiatorAuthChap, which changes CHAP settings on an existing initiator
     /// entry.

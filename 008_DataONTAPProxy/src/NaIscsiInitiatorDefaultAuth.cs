@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Reads and sets the default authentication applied to initiators that have no entry of their
     /// own.

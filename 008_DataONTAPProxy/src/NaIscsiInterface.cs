@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Enable-, Disable- and Get-NaIscsiInterface for the controller's iSCSI network
     /// interfaces.

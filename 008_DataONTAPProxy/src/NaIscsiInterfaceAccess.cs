@@ -8,6 +8,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add- and Remove-NaIscsiInterfaceAccess cmdlets; each Build method returns an unrun
     /// PowerShell object bound to this proxy's runspace.

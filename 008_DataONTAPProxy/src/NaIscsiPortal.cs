@@ -10,6 +10,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Read-only wrapper for Get-NaIscsiPortal; there are no Set or Remove operations on this noun.
     /// </summary>

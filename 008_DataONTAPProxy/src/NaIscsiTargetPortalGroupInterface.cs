@@ -6,6 +6,7 @@ using DataONTAP.Types.Iscsi;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for the Add- and Remove-NaIscsiTargetPortalGroupInterface cmdlets, run in the runspace
 	/// given to the constructor.

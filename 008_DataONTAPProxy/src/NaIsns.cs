@@ -6,6 +6,7 @@ using DataONTAP.Types.Iscsi;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for the iSNS cmdlets; each operation has a Build method that only constructs and a
 	/// wrapper that runs it.

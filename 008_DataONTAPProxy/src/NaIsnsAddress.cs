@@ -3,6 +3,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for Set-NaIsnsAddress.
 	/// </summary>

@@ -6,6 +6,7 @@ using DataONTAP.Types.License;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for the Add-, Get- and Remove-NaLicense cmdlets.
 	/// </summary>

@@ -6,6 +6,7 @@ using DataONTAP.Types.Lock;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for Get-NaLockStatus.
 	/// </summary>

@@ -12,6 +12,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>Cmdlet proxy for NaLunAttribute</summary>
 	public class NaLunAttribute: ProxyCmdlet
 	{

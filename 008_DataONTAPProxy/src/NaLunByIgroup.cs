@@ -12,6 +12,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>Cmdlet proxy for NaLunByIgroup</summary>
 	public class NaLunByIgroup: ProxyCmdlet
 	{

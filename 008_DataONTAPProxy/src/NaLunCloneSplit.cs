@@ -9,6 +9,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Start and Stop cmdlets for LUN clone splitting; each Build method returns an
     /// unexecuted command bound to the shared runspace.

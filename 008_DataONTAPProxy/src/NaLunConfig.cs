@@ -9,6 +9,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the LUN configuration check, with switch enums that let callers pick the CFMode or SSI
     /// variant.

@@ -9,6 +9,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading the geometry of one LUN, returned as LunGeometry records.
     /// </summary>

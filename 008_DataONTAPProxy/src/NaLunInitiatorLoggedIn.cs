@@ -10,6 +10,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the check that an initiator is logged in, returning booleans.
     /// </summary>

@@ -9,6 +9,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps adding, listing and removing mappings between a LUN and initiator groups.
     /// </summary>

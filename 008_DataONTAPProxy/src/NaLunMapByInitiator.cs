@@ -9,6 +9,7 @@ using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps listing mappings for one initiator, the reverse of NaLunMap.Get which goes by path.
     /// </summary>

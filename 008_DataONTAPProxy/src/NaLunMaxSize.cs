@@ -7,6 +7,7 @@ using DataONTAP.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-NaLunMaxSize command so a caller can run it in the shared runspace and get
 	/// typed results back.

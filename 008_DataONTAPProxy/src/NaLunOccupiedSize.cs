@@ -7,6 +7,7 @@ using DataONTAP.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NaLunOccupiedSize and returns each reported size as an Int64.
 	/// </summary>

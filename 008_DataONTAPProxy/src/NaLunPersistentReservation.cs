@@ -7,6 +7,7 @@ using DataONTAP.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Clear and Get forms of the persistent reservation command for one path.
 	/// </summary>

@@ -7,6 +7,7 @@ using DataONTAP.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Confirm-NaLunRestore, which answers with true or false values.
 	/// </summary>

@@ -7,6 +7,7 @@ using DataONTAP.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Set-NaLunShare; there is only a Set form, and it returns the unit's info.
 	/// </summary>

@@ -8,6 +8,7 @@ using DataONTAP.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Set-NaLunSize, with Force exposed as a flag on the Set method.
 	/// </summary>

@@ -16,6 +16,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the VLAN cmdlets. Each operation has a Build method that only assembles a PowerShell
 	/// command against the shared runspace, and a wrapper that runs it and converts the output.

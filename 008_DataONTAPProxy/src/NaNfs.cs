@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the file-service cmdlets. Each operation pairs a builder with a runner that uses the
 	/// defaults for Verbose and ErrorAction.

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NaNfsExport cmdlets in a runspace; each BuildXCommand only assembles a PowerShell
     /// pipeline, and the matching method runs it and converts the output.

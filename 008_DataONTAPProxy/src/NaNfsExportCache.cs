@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Clear-NaNfsExportCache in the runspace passed to the constructor.
     /// </summary>

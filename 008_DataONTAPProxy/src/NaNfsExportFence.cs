@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Enable/Disable-NaNfsExportFence cmdlets; the _All, _Host and _Path variants fill
     /// in AllPaths or AllHosts so the caller names only one side.

@@ -9,6 +9,7 @@ using DataONTAP.Types.Nfs;
 
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	///<summary>
 	///
 	///Compares the host's access permission to the storage path with the provided permission(s) in read-write, read-only, or root mode.

@@ -9,6 +9,7 @@ using DataONTAP.Types.Options;
 
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	///<summary>
 	///
 	///Compares Options on two filers.

@@ -9,6 +9,7 @@ using DataONTAP.Types.Perf;
 
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	///<summary>
 	///
 	///Returns a collection of CounterInfo objects for the specified perf counter

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Invoke-NaPerfstat cmdlet so that a host can start a statistics capture through the
     /// runspace held by the base class.

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, New and Remove portset cmdlets. Each Build method returns an unexecuted
     /// command that callers can extend or run themselves.

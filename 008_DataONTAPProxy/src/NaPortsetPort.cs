@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that add a port to a portset or take one out of it. Both take the portset
     /// name and the port.

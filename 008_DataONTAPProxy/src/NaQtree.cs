@@ -9,6 +9,7 @@ using DataONTAP.Types.Qtree;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Typed wrapper over the *-NaQtree cmdlets. Each Build*Command only assembles a PowerShell
     /// pipeline bound to the shared runspace; the matching public method runs it through Invoke

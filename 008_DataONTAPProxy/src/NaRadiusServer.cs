@@ -12,6 +12,7 @@ using DataONTAP.Types.Radius;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the NaRadiusServer cmdlets; each Build method returns an uninvoked command bound to this
   /// runspace so callers can add parameters before running it.

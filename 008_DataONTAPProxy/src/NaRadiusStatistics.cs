@@ -12,6 +12,7 @@ using DataONTAP.Types.Radius;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Reads and resets RADIUS statistics through the NaRadiusStatistics cmdlets.
   /// </summary>

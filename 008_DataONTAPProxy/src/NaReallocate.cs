@@ -12,6 +12,7 @@ using DataONTAP.Types.Reallocate;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Drives the NaReallocate cmdlets. Commands that change state send Confirm false; Get does not.
   /// </summary>

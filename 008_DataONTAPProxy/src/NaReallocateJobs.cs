@@ -12,6 +12,7 @@ using DataONTAP.Types.Reallocate;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Lists reallocation jobs through Get-NaReallocateJobs.
   /// </summary>

@@ -12,6 +12,7 @@ using DataONTAP.Types.Reallocate;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Starts reallocation measurement jobs through Start-NaReallocateMeasure.
   /// </summary>

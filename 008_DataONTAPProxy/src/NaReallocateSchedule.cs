@@ -12,6 +12,7 @@ using DataONTAP.Types.Reallocate;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Sets and removes reallocation schedules through the NaReallocateSchedule cmdlets.
   /// </summary>

@@ -7,6 +7,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	using DataONTAP.Types.Ses;	// For ShelfInfo 
 	using GaldaLor.Ontapi.Filer;
   

@@ -5,6 +5,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	using GaldaLor.Ontapi.Filer;
   
 	/// <summary>

@@ -10,6 +10,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NaSnapmirrorDestination and returns its output as DestinationInfo objects.
 	/// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Invoke-NaSnapmirrorInitialize and returns SnapmirrorStatusInfo results.
 	/// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Invoke-NaSnapmirrorResync and returns SnapmirrorStatusInfo results. Its parameters
 	/// match the Initialize wrapper.

@@ -10,6 +10,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get, Remove and Set schedule cmdlets. Get returns SnapmirrorScheduleInfo, while
 	/// Remove and Set return SnapmirrorStatusInfo.

@@ -8,6 +8,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Remove and Set cmdlets for replication sync schedules, running each command
     /// in the runspace handed to the constructor.

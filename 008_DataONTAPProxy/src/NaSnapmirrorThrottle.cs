@@ -8,6 +8,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NaSnapmirrorThrottle, which changes the transfer rate for a replication
     /// destination.

@@ -8,6 +8,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NaSnapmirrorUpdate, which starts a replication update for a destination.
     /// </summary>

@@ -8,6 +8,7 @@ using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Test-NaSnapmirrorVolume, which reports the replication status of a volume.
     /// </summary>

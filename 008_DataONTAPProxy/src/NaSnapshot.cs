@@ -8,6 +8,7 @@ using DataONTAP.Types.Snapshot;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, New, Remove and Rename snapshot cmdlets.
     /// </summary>

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading and changing the snapshot auto-delete settings of a target.
     /// </summary>

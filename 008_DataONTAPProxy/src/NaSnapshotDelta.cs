@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaSnapshotDelta in the shared runspace. Each Get call builds and runs a fresh
     /// PowerShell command and returns its typed results.

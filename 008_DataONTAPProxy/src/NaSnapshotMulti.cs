@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 using System.Collections.Generic;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NaSnapshotMulti and Test-NaSnapshotMulti. Both take the same volume list and
     /// snapshot name.

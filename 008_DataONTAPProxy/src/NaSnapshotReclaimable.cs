@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaSnapshotReclaimable. Two entry points pick the snapshots either by name or by
     /// objects.

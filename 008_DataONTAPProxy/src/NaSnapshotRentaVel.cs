@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 using System.Collections.Generic;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaSnapshotRentaVel, which reports snapshot space usage for a volume.
     /// </summary>

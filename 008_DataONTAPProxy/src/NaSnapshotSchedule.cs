@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 using System.Collections.Generic;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get- and Set-NaSnapshotSchedule. Set can take either separate count values or a whole
     /// SnapshotSchedule.

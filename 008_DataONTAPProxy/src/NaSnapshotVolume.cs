@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 using System.Collections.Generic;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Restore-NaSnapshotVolume, which restores a whole volume from a snapshot.
     /// </summary>

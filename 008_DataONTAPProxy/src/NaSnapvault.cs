@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the NaSnapvault cmdlets: each Build method assembles a PowerShell pipeline bound
     /// to the shared runspace, and the matching wrapper method invokes it and converts the output

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Invoke-NaSnapvaultPriRelease; its Invoke method overloads the base
     /// Invoke(PowerShell) by signature.

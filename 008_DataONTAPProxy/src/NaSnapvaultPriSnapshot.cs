@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Start and Stop forms of NaSnapvaultPriSnapshot.
     /// </summary>

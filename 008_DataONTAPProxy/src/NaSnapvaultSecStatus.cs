@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System;
     using System.Collections.Generic;
     using System.Management;

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Start and Stop transfer cmdlets; each Build method only assembles the command so
     /// callers can inspect or run it themselves, while the matching action method runs it through

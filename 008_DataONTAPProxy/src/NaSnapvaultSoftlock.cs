@@ -11,6 +11,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Adds, lists and removes soft locks on a snapshot of a volume; Volume and Snapshot are always
     /// passed, even when null.

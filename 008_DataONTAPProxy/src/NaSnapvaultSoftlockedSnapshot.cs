@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Lists the snapshots of one volume that hold soft locks, returned as plain names.
     /// </summary>

@@ -11,6 +11,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Turns the monitoring agent on or off and reads its status; all three calls return
     /// SnmpStatusInfo objects.

@@ -11,6 +11,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Adds or removes community entries; removal either names one community or clears them all.
     /// </summary>

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Queries the OID following the given one, which lets callers step through a tree one call at
     /// a time.

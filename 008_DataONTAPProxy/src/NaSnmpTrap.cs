@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NaSnmpTrap : ProxyCmdlet
     {
         public NaSnmpTrap( Runspace runspace ) : base( runspace ) {

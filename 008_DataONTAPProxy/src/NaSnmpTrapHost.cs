@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NaSnmpTrapHost : ProxyCmdlet
     {
         public NaSnmpTrapHost( Runspace runspace ) : base( runspace ) {

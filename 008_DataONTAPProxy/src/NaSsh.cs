@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NaSsh : ProxyCmdlet
     {
         public NaSsh( Runspace runspace ) : base( runspace ) {

@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NaStorageAdapter : ProxyCmdlet
     {
         public NaStorageAdapter( Runspace runspace ) : base( runspace ) {

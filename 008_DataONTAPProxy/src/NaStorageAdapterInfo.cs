@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NaStorageAdapterInfo : ProxyCmdlet
     {
         public NaStorageAdapterInfo( Runspace runspace ) : base( runspace ) {

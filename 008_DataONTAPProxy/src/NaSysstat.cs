@@ -11,6 +11,7 @@ using DataONTAP.Types.Perf;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Typed wrapper over the Invoke-NaSysstat cmdlet. Each Invoke_* method fixes one filter and
     /// forwards the sampling, controller and Hashtable options.

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NaSystemApi and Invoke-NaSystemApi cmdlets. Every command it builds runs on
     /// the runspace given to the constructor.

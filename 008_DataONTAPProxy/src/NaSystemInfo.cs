@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaSystemInfo. The result is read as SystemInfo objects.
     /// </summary>

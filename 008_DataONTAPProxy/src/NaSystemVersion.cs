@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaSystemVersion. Unlike the other readers, its results are read as plain strings.
     /// </summary>

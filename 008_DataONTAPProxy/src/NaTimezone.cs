@@ -37,6 +37,7 @@ using DataONTAP.Types.CifsReplaySoftcounter;
 using DataONTAP.Types.IscsiCommand;
 using DataONTAP.Types.Fcp;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-NaTimezone and Set-NaTimezone cmdlets so they can run in the runspace passed
 	/// to the constructor.

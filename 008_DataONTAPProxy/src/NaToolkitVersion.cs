@@ -37,6 +37,7 @@ using DataONTAP.Types.CifsReplaySoftcounter;
 using DataONTAP.Types.IscsiCommand;
 using DataONTAP.Types.Fcp;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NaToolkitVersion. It takes no Controller, so the result describes the toolkit
 	/// rather than a storage controller.

@@ -36,6 +36,7 @@ using DataONTAP.Types.CifsReplaySoftcounter;
 using DataONTAP.Types.IscsiCommand;
 using DataONTAP.Types.Fcp;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the cmdlets that read and set converged adapter modes on a controller.
 	/// </summary>

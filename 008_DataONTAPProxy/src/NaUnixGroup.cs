@@ -37,6 +37,7 @@ using DataONTAP.Types.CifsReplaySoftcounter;
 using DataONTAP.Types.IscsiCommand;
 using DataONTAP.Types.Fcp;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NaUnixGroup for lookups in both directions, from name to id and from id to name.
 	/// </summary>

@@ -36,6 +36,7 @@ using DataONTAP.Types.CifsReplaySoftcounter;
 using DataONTAP.Types.IscsiCommand;
 using DataONTAP.Types.Fcp;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps ConvertTo-NaUnixUser, which maps either a domain and user name or a SID to a Unix
 	/// user.

@@ -12,6 +12,7 @@ using DataONTAP.Types.Useradmin;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the user cmdlets (Get-, New-, Remove- and Set-NaUser) so each call builds a PowerShell
 	/// command on the shared runspace and turns its output into typed user records.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Set-NaUserPassword; the three Set methods choose between changing the user's own
 	/// password, setting another user's password, and the credential form.

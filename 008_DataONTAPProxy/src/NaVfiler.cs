@@ -12,6 +12,7 @@ using DataONTAP.Types.Vfiler;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the vfiler cmdlets (Get, New, Remove, Start and Stop-NaVfiler) and returns typed
 	/// vfiler records where the cmdlet produces output.

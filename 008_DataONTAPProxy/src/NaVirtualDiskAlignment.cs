@@ -9,6 +9,7 @@ using DataONTAP.PowerShell.SDK.Cmdlets.HyperV;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Builds and runs the Get- and Repair-NaVirtualDiskAlignment commands on the runspace handed
     /// to the constructor.

@@ -5,6 +5,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NaVirtualDiskSize in two forms: resize to an explicit size, or shrink to the
     /// minimum.

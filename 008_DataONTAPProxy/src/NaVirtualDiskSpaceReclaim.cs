@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Runs Invoke-NaVirtualDiskSpaceReclaim, which returns no results.
     /// </summary>

@@ -9,6 +9,7 @@ using DataONTAP.PowerShell.SDK.Cmdlets.Evteto;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Converts a VHD or VHDX image into a VMDK through ConvertTo-NaVmdk.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the volume cmdlets behind typed methods. Each Build method returns a PowerShell
     /// pipeline bound to this runspace that has not been invoked, and each wrapper method invokes

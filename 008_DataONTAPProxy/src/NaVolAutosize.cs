@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolAutosize and Set-NaVolAutosize. Each Set variant sets exactly one of the mode
     /// switches and passes null for the rest.

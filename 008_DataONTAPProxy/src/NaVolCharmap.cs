@@ -9,6 +9,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolCharmap and Set-NaVolCharmap. It has no switch enums, because neither wrapper
     /// exposes a switch.

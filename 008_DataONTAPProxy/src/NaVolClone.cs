@@ -11,6 +11,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NaVolClone: builds the command against the shared runspace and maps its output to
     /// VolumeInfo.

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Start and Stop clone-split cmdlets; each Build method returns an unrun
     /// command that the matching method invokes.

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolCloneSplitEstimate, the space estimate for splitting a clone.
     /// </summary>

@@ -11,6 +11,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the volume-move cmdlets. Get and Suspend return VolMoveStatusInfo, Resume and Start
     /// return VolMoveStatus, and Stop returns nothing.

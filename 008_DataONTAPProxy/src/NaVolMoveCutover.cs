@@ -9,6 +9,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Invoke-NaVolMoveCutover cmdlet so a volume move cutover can be triggered from code
     /// through the shared runspace.

@@ -10,6 +10,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolOption and Set-NaVolOption for reading and changing per-volume options.
     /// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Disable-NaVolQuota and Enable-NaVolQuota for turning quotas off and on for one volume.
     /// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Start-NaVolQuotaResize, which applies quota changes to a volume.
     /// </summary>

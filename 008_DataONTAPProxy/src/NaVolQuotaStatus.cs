@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolQuotaStatus; a read-only query, so no Confirm parameter is added.
     /// </summary>

@@ -9,6 +9,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolRoot; it takes no volume name and returns the controller's root volume
     /// information.

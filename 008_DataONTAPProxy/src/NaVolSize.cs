@@ -10,6 +10,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolSize and Set-NaVolSize for reading and changing a volume's size.
     /// </summary>

@@ -9,6 +9,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolSpace for space usage of one volume or, with Name null, an unfiltered query.
     /// </summary>

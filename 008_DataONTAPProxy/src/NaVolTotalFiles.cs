@@ -10,6 +10,7 @@ using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NaVolTotalFiles, which changes a volume's maximum file count.
     /// </summary>

@@ -7,6 +7,7 @@ using DataONTAP.HostUtilities.Vss;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NaVssBackup, which runs a shadow-copy backup of the given volumes and returns
     /// no typed results.

@@ -8,6 +8,7 @@ using DataONTAP.HostUtilities.Vss;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVssProvider, which lists shadow-copy providers and needs no controller.
     /// </summary>

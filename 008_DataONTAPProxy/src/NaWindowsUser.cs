@@ -8,6 +8,7 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps ConvertTo-NaWindowsUser, which maps a Unix user given by name or by numeric id to
     /// Windows users.

@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using DataONTAP.C.Types.ActiveDirectory;
     using GaldaLor.Ontapi.Filer.C;
     using System.Collections.Generic;

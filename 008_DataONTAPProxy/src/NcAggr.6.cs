@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcAggr
     {
         #region Remove-NcAggr

@@ -13,6 +13,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the <code>Get-NcAggrAutobalanceNotification</code> Cmdlet.
     /// <para>

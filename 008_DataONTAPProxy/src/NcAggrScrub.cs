@@ -18,6 +18,7 @@ using DataONTAP.C.Types.Volume;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the aggregate scrub cmdlets (Get, Resume, Start, Stop, Suspend) so each can be built
 	/// as a PowerShell pipeline and run against the runspace given to the constructor.

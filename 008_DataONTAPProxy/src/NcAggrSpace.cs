@@ -18,6 +18,7 @@ using DataONTAP.C.Types.Volume;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Read-only wrapper for Get-NcAggrSpace that offers three call shapes: by name, as a template,
 	/// or by query.

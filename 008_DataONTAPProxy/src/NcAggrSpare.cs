@@ -18,6 +18,7 @@ using DataONTAP.C.Types.Volume;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wrapper for Get-NcAggrSpare, which returns spare disk information as AggrSpareDiskInfo
 	/// objects.

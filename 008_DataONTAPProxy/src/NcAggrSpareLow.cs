@@ -18,6 +18,7 @@ using DataONTAP.C.Types.Volume;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Confirm-NcAggrSpareLow. Unlike the scrub Confirm parameter, here "Confirm" is the
 	/// cmdlet verb and does not suppress a prompt.

@@ -28,6 +28,7 @@ using DataONTAP.HostUtilities;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Start, Stop, Suspend and Resume aggregate verify cmdlets. Each Build method
     /// only assembles a command bound to the shared runspace, and the matching method runs it and

@@ -28,6 +28,7 @@ using DataONTAP.HostUtilities;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcAntivirusEngine and Set-NcAntivirusEngine. There are three Set entry points, and
     /// they differ only in whether the Enable or Disable switch can be sent.

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Antivirus;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the antivirus log cmdlet; Get, Get_Template and Get_ByQuery share one builder and
     /// differ only in which arguments they set.

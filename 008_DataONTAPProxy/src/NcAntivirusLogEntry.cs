@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Antivirus;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Creates antivirus log entries; it has no getter because reading goes through NcAntivirusLog.
     /// </summary>

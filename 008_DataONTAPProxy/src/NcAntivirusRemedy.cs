@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Antivirus;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the remedy cmdlets for reading and changing the actions taken on infected files.
     /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Antivirus;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Starts a signature update; it returns nothing because the cmdlet output is discarded.
     /// </summary>

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     ///<summary>
     /// Proxy class for Get-NcAutoSupportBudget.
     ///</summary>

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcAutoSupportConfig and Set-NcAutoSupportConfig cmdlets, building each call as
     /// a PowerShell command that runs in the runspace handed to the constructor.

@@ -9,6 +9,7 @@ using DataONTAP.C.Types;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcAutoSupportDestination; every public method builds one command on the shared
     /// runspace, runs it and converts the output objects to AutosupportDestinationsInfo.

@@ -11,6 +11,7 @@ using DataONTAP.C.Types;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NcAutoSupportDiagnostic, which triggers reports and returns one
     /// TableModifyResult per affected row.

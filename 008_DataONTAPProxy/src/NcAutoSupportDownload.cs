@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcAutoSupportDownload and converts output objects to AutosupportDownloadInfo.
     /// </summary>

@@ -9,6 +9,7 @@ using DataONTAP.C.Types;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcAutoSupportHistory and converts output objects to AutosupportHistoryInfo.
     /// </summary>

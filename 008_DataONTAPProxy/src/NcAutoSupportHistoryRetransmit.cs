@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NcAutoSupportHistoryRetransmit, which resends one earlier report identified by
     /// node and sequence.

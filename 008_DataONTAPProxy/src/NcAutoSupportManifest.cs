@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Get-NcAutoSupportManifest cmdlet; each public method fixes one parameter set
     /// and runs the command through the base class on the shared runspace.

@@ -11,6 +11,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Invoke-NcAutoSupportPerformanceArchive, which returns TableModifyResult records
     /// rather than the archive itself.

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Stop-NcAutoSupportTransmission, which cancels one pending transmission identified
     /// by node and sequence number.

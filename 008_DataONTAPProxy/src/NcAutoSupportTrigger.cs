@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Get-NcAutoSupportTrigger and Set-NcAutoSupportTrigger; each public method chooses
     /// one parameter set.

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Test-NcAutosupportConnectivity, which checks whether the nodes can reach their
     /// configured AutoSupport destinations.

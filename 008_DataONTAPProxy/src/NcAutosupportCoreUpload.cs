@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NcAutosupportCoreUpload, which uploads a core file from a node.
     /// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the NcCifsLocalGroup cmdlets so callers build and run them with typed arguments. Each
 /// Build method only assembles a PowerShell pipeline on this runspace, and the matching method

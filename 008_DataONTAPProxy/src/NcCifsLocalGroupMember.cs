@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the NcCifsLocalGroupMember cmdlets in the same way. Members are always named by group Name
 /// plus a Member array.

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+     using PowerShell = System.Management.Automation.PowerShell;
      /// <summary>
      /// Proxy for the *-NcCifsLocalUser cmdlets: each Build*Command method assembles one pipeline
      /// on the shared runspace without running it, and the matching wrapper runs it and converts

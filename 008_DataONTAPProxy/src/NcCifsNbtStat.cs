@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+     using PowerShell = System.Management.Automation.PowerShell;
      /// <summary>
      /// Read-only proxy for Get-NcCifsNbtStat. It has no New/Set/Remove builders, so Confirm is
      /// never added here.

@@ -1,4 +1,5 @@
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

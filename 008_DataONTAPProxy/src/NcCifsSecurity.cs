@@ -12,6 +12,7 @@ using DataONTAP;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para type="synopsis">This family of cmdlets allows querying the CIFS server to obtain information regarding security, such as clock skew, login security flags, and ticket age. It is also used to set this information.</para>
     /// </summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Close-NcCifsSession and Get-NcCifsSession commands; every command it builds runs
     /// on the runspace passed to the constructor.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Close-NcCifsSessionFile and Get-NcCifsSessionFile commands on the runspace given
     /// to the constructor.

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcCifsShadowCopyEmsMessage, which returns event log messages as EmsMessageInfo
     /// objects.

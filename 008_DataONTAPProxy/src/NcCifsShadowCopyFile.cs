@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Add-NcCifsShadowCopyFile. BuildAddCommand only builds the command, while Add builds
     /// it, runs it and converts the results.

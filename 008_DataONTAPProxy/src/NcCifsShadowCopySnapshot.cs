@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Save-NcCifsShadowCopySnapshot. Save runs the command and returns no results.
     /// </summary>

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add, Get, Remove and Set NcCifsShare cmdlets. Each public method delegates to a
     /// Build*Command method that can also be called alone to get an unexecuted PowerShell command.

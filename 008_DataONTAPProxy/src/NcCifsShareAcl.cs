@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the share-ACL cmdlets in a remote PowerShell runspace. Each Build method only
     /// assembles a command and never runs it. Each matching wrapper builds the command, invokes it

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the symlink-mapping cmdlets in a remote runspace, using the same Build and wrapper
     /// pattern as the share-ACL proxy.

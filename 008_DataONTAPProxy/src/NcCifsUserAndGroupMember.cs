@@ -4,6 +4,7 @@ using System.Management.Automation;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System.Management.Automation.Runspaces;
     using System.Collections.ObjectModel;
     using System.Collections.Generic;

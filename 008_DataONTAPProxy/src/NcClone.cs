@@ -11,6 +11,7 @@ using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the New-NcClone shell command so callers can build it or run it directly through the
     /// shared runspace.

@@ -14,6 +14,7 @@ using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Enable, Disable and Get NcCloneAutodelete commands, which act on the clones taken
     /// from one path.

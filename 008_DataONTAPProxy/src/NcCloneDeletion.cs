@@ -13,6 +13,7 @@ using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcCloneDeletion and offers three entry points: a filtered read, a template read
     /// and a query read.

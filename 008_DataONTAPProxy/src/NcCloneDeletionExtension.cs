@@ -13,6 +13,7 @@ using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add and Remove NcCloneDeletionExtension commands, which edit a volume's
     /// vol-clone-ignore-list.

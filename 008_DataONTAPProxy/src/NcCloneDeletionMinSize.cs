@@ -13,6 +13,7 @@ using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcCloneDeletionMinSize, which sets the size below which a volume is not eligible
     /// for clone deletion.

@@ -13,6 +13,7 @@ using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcCloneLoadSplit, which reports clone-split offload per node, with plain, template
     /// and query variants.

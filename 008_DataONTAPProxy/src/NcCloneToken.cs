@@ -13,6 +13,7 @@ using DataONTAP.PowerShell.Extensions;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 #region CloneToken Cmdlets
 
   /// <summary>

@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Cluster;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcClusterContact :
         ProxyCmdlet
     {

@@ -13,6 +13,7 @@ using DataONTAP.C.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 #region Cluster Cmdlets
 
   /// <summary>

@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	using System.Runtime.InteropServices;
 	using System.Collections;
 	using System.Collections.Generic;

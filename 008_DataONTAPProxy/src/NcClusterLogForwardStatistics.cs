@@ -9,6 +9,7 @@ using MagnusCmdlet = DataONTAP.C.PowerShell.SDK.Cmdlets.NDMCmdlet;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Cluster;
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// A separate wrapper for the statistics cmdlet; it has its own constructor and does not share
     /// the log forward class.

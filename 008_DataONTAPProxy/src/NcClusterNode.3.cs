@@ -9,6 +9,7 @@ using MagnusCmdlet = DataONTAP.C.PowerShell.SDK.Cmdlets.NDMCmdlet;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Cluster;
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcClusterNode : ProxyCmdlet{
 		/// <summary>
         /// Build Set-NcClusterNode command for execution in PowerShell session

@@ -7,6 +7,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the *-NcClusterPeer cmdlets. Each Build*Command method only assembles a PowerShell
     /// pipeline on the shared runspace; the matching wrapper methods run it and convert the output

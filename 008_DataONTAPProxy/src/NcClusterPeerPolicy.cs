@@ -9,6 +9,7 @@ using DataONTAP.C.Types.ClusterPeer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     ///
     /// The proxy cmdlet for getting and changing the cluster peer policy
     ///

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.ConfigBackup;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System;
     using System.Collections.Generic;
     using System.Management.Automation;

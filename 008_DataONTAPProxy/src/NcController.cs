@@ -2,6 +2,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System;
     using System.Collections.Generic;
     using System.Management.Automation;
@@ -14,13 +15,13 @@ namespace DataONTAP.Proxy
     /// 
 
     
-    public class NcController: ProxyCmdlet
+    public class NcControllerProxy: ProxyCmdlet
     {
         ///
         /// constructor
         /// 
         /// Runspace on which cmdlet is executed
-        public NcController(Runspace runspace) : base(runspace)
+        public NcControllerProxy(Runspace runspace) : base(runspace)
         {
             // The noun is stored on the base class; how it is used there is not shown in this
             // file.

@@ -9,6 +9,7 @@ using ToolkitCredential = DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Credentials
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add-, Get- and Remove-NcCredential commands; every command is built on the
     /// runspace handed to the constructor, so all calls share its session state.

@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Dashboard;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcDashboardAlarm command; each public method chooses one parameter set by
     /// which arguments it leaves null.

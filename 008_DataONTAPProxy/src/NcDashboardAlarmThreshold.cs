@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Dashboard;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the get and set commands for dashboard alarm thresholds on the runspace given to the
     /// constructor.

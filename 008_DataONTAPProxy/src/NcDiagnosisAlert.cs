@@ -15,6 +15,7 @@ using DataONTAP.C.Types.Diagnosis;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-NcDiagnosisAlert and Set-NcDiagnosisAlert cmdlets. Each public method builds a
 	/// command on the shared runspace, invokes it and converts the returned objects to

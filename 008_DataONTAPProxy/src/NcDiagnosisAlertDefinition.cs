@@ -15,6 +15,7 @@ using DataONTAP.C.Types.Diagnosis;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcDiagnosisAlertDefinition and returns DiagnosisAlertDefinitionInfo objects. This
 	/// class offers only read operations.

@@ -15,6 +15,7 @@ using DataONTAP.C.Types.Diagnosis;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcDiagnosisConfig. Results are DiagnosisConfigInfo objects with the settings of
 	/// the diagnosis subsystem.

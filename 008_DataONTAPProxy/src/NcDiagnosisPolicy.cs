@@ -15,6 +15,7 @@ using DataONTAP.C.Types.Diagnosis;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Enable-NcDiagnosisPolicy and Disable-NcDiagnosisPolicy. Both return
 	/// DiagnosisPolicyDefinitionInfo objects for the affected policies.

@@ -15,6 +15,7 @@ using DataONTAP.C.Types.Diagnosis;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcDiagnosisPolicyDefinition, which lists alert monitor policy definitions as
 	/// DiagnosisPolicyDefinitionInfo objects.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.File;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the New, Read and Remove directory cmdlets; each Build method returns an unrun
     /// PowerShell bound to the runspace passed to the constructor, and the matching call runs it

@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.StorageDisk;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcDisk and Remove-NcDisk; each Build method returns an unrun PowerShell on this
     /// instance's runspace.

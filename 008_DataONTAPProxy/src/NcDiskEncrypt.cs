@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.DiskEncrypt;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcDiskEncrypt and Set-NcDiskEncrypt; neither cmdlet is given a VserverContext by
     /// this class.

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.DiskEncrypt;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Builds and runs Get-NcDiskEncryptStatus through the shared runspace, mapping each overload
     /// to one parameter set of the cmdlet.

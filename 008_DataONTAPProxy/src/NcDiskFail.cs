@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.StorageDisk;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Fails one disk by name; the change runs without a confirmation prompt.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.StorageDisk;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Marks or clears a disk as foreign, chosen either by name or by serial number.
     /// </summary>

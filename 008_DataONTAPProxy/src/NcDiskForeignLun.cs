@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Sets or clears the foreign-LUN flag on one disk; neither call returns output.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Each method builds one Clear-, Get-, Set- or Switch-NcDiskOwner pipeline on the shared
     /// runspace and runs it there. Callers pick an overload by which identifying values they hold,

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcDiskOwnerFiler so callers get typed disk owner entries for one node instead of
     /// raw PowerShell objects.

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.StorageDisk;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Start-NcDiskReplace and Stop-NcDiskReplace; both run without a confirmation prompt.
     /// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.StorageDisk;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcDiskUnfail and returns the affected disks as typed records.
     /// </summary>

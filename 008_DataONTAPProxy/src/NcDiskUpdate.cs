@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Disk;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Start-NcDiskUpdate; the two public entry points differ only in whether a disk name is
     /// sent.

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Disk;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Start-NcDiskZeroSpare; nothing is returned to the caller.
     /// </summary>

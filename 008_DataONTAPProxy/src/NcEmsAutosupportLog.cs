@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NcEmsAutosupportLog to send one event log entry, optionally raising a support
     /// message.

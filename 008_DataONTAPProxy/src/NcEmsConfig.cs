@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcEmsConfig and Set-NcEmsConfig so callers can run them in a given runspace and
     /// get typed results back.

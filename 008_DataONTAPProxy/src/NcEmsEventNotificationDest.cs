@@ -14,6 +14,7 @@ using DataONTAP.Types.Views;
 using System.Collections.Concurrent;
 
 namespace DataONTAP.Proxy { 
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the Update-NcEmsEventNotificationDest cmdlet; each public method builds one PowerShell
 /// command on the shared runspace, invokes it and converts the output to typed results.

@@ -14,6 +14,7 @@ using DataONTAP.Types.Views;
 using System.Collections.Concurrent;
 
 namespace DataONTAP.Proxy { 
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the Get, New, Remove and Test cmdlets for event notification destinations; each method
 /// builds a command on the shared runspace, invokes it and returns typed results.

@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Ems;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get-NcEmsEventNotificationHistory; each public method builds one command on the runspace
   /// given to the constructor and turns its output into typed records.

@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Ems;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get- and Remove-NcEmsMailHistory for the runspace given to the constructor.
   /// </summary>

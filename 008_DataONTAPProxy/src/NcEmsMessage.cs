@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Ems;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get-NcEmsMessage for the runspace given to the constructor; it has a wider filter set
   /// than the two history classes.

@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the route cmdlets so callers get typed routing records instead of raw pipeline
     /// objects; each command runs on the runspace passed to the constructor.

@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading and deleting stored SNMP trap history entries.
     /// </summary>

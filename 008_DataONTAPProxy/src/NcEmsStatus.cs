@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Read-only wrapper for event status records; it has no modify or delete commands.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using DataONTAP.C.Types.Exports;
     using System;
     using System.Collections;

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Proxy for the export rule cmdlets; each Build method assembles one command on the shared
 /// runspace, and each wrapper runs it and converts the output to typed results.

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Proxy for moving an export rule to a new position within its policy.
 /// </summary>

@@ -14,6 +14,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// The proxy class for Ontapi cmdlets for the NcFcAdapterType case.
     /// </summary>

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// <para>For Element and Data ONTAP 8.3 and above: Deletes the FC (Fibre Channel) alias that was created for the world wide port name (WWPN) of a port.</para>
   /// <para></para>

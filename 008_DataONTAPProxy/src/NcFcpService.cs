@@ -10,6 +10,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// <para>For Element and Data ONTAP 8.3 and above: Creates a new FCP service.</para>
   /// <para></para>

@@ -10,6 +10,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// <para>For Element and Data ONTAP 8.2x and above: Returns managed feature statuses for the provided feature.</para>
   /// <para></para>

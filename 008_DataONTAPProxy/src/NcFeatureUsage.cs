@@ -10,6 +10,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// The wrapper for Get-NcFeatureUsage, which covers features that are not managed and so are not
   /// reported by Get-NcFeatureStatus.

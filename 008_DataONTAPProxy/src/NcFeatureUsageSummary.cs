@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcFeatureUsageSummary; each public Get variant maps to one way of calling the
     /// command and returns the results as UsageSummaryInfo objects.

@@ -13,6 +13,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Read, Remove, Rename and Write commands for controller files; every Build
     /// method creates a fresh PowerShell instance tied to the shared runspace.

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.FileDirectorySecurity;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-NcFileDirectorySecurity and Set-NcFileDirectorySecurity commands; each public
 	/// method builds one command, runs it through the base class and returns typed results.

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.FileDirectorySecurity;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get, New, Remove and Set commands for NTFS security descriptors; each Build method
 	/// only assembles the command so it can be inspected or run separately.

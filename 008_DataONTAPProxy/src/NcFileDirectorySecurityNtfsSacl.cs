@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Add, Get, Set and Remove cmdlets for audit entries on a security descriptor. Each
 	/// Build method only assembles a command on the shared runspace, and the matching wrapper runs

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get, New and Remove cmdlets for file-directory security policies on a storage
 	/// virtual server.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for the fingerprint cmdlets. Start returns a session record, Get reads results by
 	/// session id, and Stop ends the session.

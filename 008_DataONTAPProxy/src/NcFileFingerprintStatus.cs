@@ -12,6 +12,7 @@ using DataONTAP.C.Types.File;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcFileFingerprintStatus cmdlet so callers can run it against a shared runspace
     /// and get back typed FingerprintStatusInfo objects instead of raw PowerShell output.

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.File;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcFileHoles and Set-NcFileHoles, which list and punch sparse byte ranges in a
     /// file.

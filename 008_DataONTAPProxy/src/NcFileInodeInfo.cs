@@ -12,6 +12,7 @@ using DataONTAP.C.Types.File;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcFileInodeInfo so inode details come back as typed InodeInfo objects.
     /// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.File;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcFileQosPolicyGroup, which attaches QoS and caching policies to a single file.
     /// </summary>

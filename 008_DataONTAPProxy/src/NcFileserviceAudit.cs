@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcFileserviceAudit cmdlets. Each verb has a Build method that only assembles a
     /// PowerShell pipeline on the shared runspace, and a convenience method that runs it and

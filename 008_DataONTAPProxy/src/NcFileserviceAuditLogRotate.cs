@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NcFileserviceAuditLogRotate, using the same build-then-invoke pattern as
     /// NcFileserviceAudit.

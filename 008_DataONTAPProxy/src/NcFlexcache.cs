@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Flexcache;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-, New- and Remove-NcFlexcache commands; every command built here runs in the
 	/// runspace handed to the constructor.

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Flexcache;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get- and Set-NcFlexcacheOption commands in the runspace passed to the constructor.
 	/// </summary>

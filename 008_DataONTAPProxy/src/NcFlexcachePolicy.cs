@@ -9,6 +9,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Each operation is split in two: a Build method creates a PowerShell command without running
     /// it, and a wrapper runs it through the base class. Callers needing Verbose or ErrorAction

@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcFpolicyEvent cmdlets. Each BuildXCommand assembles a command and the matching
     /// method runs it and converts the output.

@@ -7,6 +7,7 @@ using DataONTAP.C.Types.Fpolicy;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the four NcFpolicyExternalEngine commands. Each Build method only assembles a
     /// PowerShell command bound to this instance's runspace, and the matching methods run it and

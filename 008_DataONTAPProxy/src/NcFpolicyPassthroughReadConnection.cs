@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Fpolicy;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcFpolicyPassthroughReadConnection command for the runspace handed to the
     /// constructor. Each call builds a fresh PowerShell instance bound to that runspace.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Fpolicy;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Fpolicy policy commands. Every state-changing command is sent with Confirm set to
     /// false so it never stops for a prompt.

@@ -5,6 +5,7 @@ using DataONTAP.C.Types.Gpo;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	#region Get
 
 	/// <summary>

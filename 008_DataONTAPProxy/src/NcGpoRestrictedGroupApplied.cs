@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Gpo;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Get-NcGpoRestrictedGroupApplied cmdlet, run in the runspace handed to the
     /// constructor; each public method builds one command, invokes it and converts the returned

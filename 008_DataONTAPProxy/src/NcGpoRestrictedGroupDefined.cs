@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Gpo;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Get-NcGpoRestrictedGroupDefined cmdlet; it builds commands the same way as the
     /// applied-groups proxy but returns GpoRestrictedGroupDefinedInfo objects.

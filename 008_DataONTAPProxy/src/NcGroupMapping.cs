@@ -10,6 +10,7 @@ using DataONTAP.C.Types.GroupMapping;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the *-NcGroupMapping cmdlets: it lists, creates, moves, changes and removes
     /// group-name mapping rules, which are identified by Direction plus Position.

@@ -23,6 +23,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Send-NcHaInterconnectOodDiagnosticBuffer cmdlet; cmdletNoun is the noun shared by
 	/// the verbs this class issues.

@@ -25,6 +25,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Clear-NcHaInterconnectOodErrorStatistics, which returns status objects after the
 	/// clear.

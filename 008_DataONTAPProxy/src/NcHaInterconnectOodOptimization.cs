@@ -25,6 +25,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Enable and Disable verbs of NcHaInterconnectOodOptimization; both return status
 	/// objects.

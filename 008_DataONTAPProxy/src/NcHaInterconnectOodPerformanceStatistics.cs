@@ -25,6 +25,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Clear-NcHaInterconnectOodPerformanceStatistics; unlike the other clears, it returns
 	/// performance figures, not status.

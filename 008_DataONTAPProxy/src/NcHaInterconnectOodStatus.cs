@@ -25,6 +25,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcHaInterconnectOodStatus with three ways to call it: by node, as a template, or
 	/// by query.

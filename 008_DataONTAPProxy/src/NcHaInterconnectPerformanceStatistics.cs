@@ -25,6 +25,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcHaInterconnectPerformanceStatistics with the same by-node, template and query
 	/// forms as the status getter.

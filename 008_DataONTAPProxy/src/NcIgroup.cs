@@ -1,4 +1,5 @@
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     using DataONTAP.C.Types.Igroup;
     using System;
     using System.Collections.Generic;

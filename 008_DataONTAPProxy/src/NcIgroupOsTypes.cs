@@ -1,4 +1,5 @@
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     using DataONTAP.C.Types.Lun;
     using System.Collections.Generic;
     using System.Management.Automation;

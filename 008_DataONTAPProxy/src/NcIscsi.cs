@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Disable-, Enable- and Test-NcIscsi cmdlets; each Build method returns an unrun
 	/// command bound to this runspace, and the matching plain method builds it with Verbose and

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcIscsiConnection with three entry points: filter by ids and names, fetch an empty
 	/// template, or search with a query object.

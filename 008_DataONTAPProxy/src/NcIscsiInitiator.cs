@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcIscsiInitiator with the same three entry points as the connection lookup:
 	/// filter, template and query.

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Error;
 using DataONTAP.C;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Get-, Set- and Remove-NcIscsiInitiatorAuth cmdlets. Each wrapper builds a
     /// PowerShell command on the shared runspace, invokes it and turns the output into

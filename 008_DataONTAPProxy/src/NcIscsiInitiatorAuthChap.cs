@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Error;
 using DataONTAP.C;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Set-NcIscsiInitiatorAuthChap, which changes the CHAP parameters of an existing
     /// entry rather than choosing the auth type.

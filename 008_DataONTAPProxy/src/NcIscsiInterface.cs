@@ -8,6 +8,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcIscsiInterface cmdlets. Each Build method returns an unrun PowerShell pipeline
     /// bound to this instance's runspace, and the matching public method runs it and converts the

@@ -8,6 +8,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcIscsiInterfaceAccess cmdlets, which grant or revoke an initiator's access to
     /// iSCSI interfaces. The builder and wrapper pattern is the same as in NcIscsiInterface.

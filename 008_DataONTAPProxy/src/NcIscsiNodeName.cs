@@ -8,6 +8,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcIscsiNodeName and Set-NcIscsiNodeName. Get takes an option flag from the
     /// GetAttributes enum instead of a nullable bool.

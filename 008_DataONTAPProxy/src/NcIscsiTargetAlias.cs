@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get- and Set-NcIscsiTargetAlias commands, building each call on the runspace
     /// handed to the constructor.

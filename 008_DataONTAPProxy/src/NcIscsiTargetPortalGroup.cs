@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-, New- and Remove-NcIscsiTargetPortalGroup commands; Get has plain, template
     /// and query forms that share one builder.

@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add- and Remove-NcIscsiTargetPortalGroupInterface commands, which change which
     /// network interfaces belong to the portal group chosen by Tag.

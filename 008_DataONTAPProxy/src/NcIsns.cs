@@ -8,6 +8,7 @@ using System.Collections.ObjectModel;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the iSNS cmdlets; each Build method returns an unrun command bound to this runspace,
 	/// and each matching wrapper runs it and converts the results to IscsiIsnsInfo.

@@ -8,6 +8,7 @@ using System.Collections.ObjectModel;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public  class NcIsnsAddress: ProxyCmdlet
 	{
 		

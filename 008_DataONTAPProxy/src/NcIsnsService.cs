@@ -7,6 +7,7 @@ using DataONTAP.C.Types.Iscsi;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public  class NcIsnsService: ProxyCmdlet
 	{
 		

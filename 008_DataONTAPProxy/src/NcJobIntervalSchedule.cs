@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy class for the NcJobIntervalSchedule cmdlets.
     /// </summary> 

@@ -16,6 +16,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Each public method here builds one Get, New, Set or Remove NcKerberosRealm command on the
     /// shared runspace and runs it. Only the options the caller gives are passed on.

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Ldap;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Provides LDAP client configuration details.
     /// </summary>

@@ -11,6 +11,7 @@ using DataONTAP.C.Types.LicenseV2;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Provides license management operations commands such as adding, retrieving or removing license information.
     /// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.LicenseV2;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Manage capacity license for Data ONTAP 8.x.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get-NcLicenseEntitlementRisk command so callers get typed entitlement-risk records
   /// instead of raw PowerShell objects.

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get-NcLock and Remove-NcLock, returning lock info when listing and break-iteration info
   /// when removing.

@@ -11,6 +11,7 @@ using DataONTAP.C.Types.License;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the LUN cmdlets as typed calls. Each Build method only assembles a PowerShell command
 /// bound to this runspace, and the matching wrapper invokes it and converts the output.

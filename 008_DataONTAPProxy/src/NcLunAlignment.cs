@@ -11,6 +11,7 @@ using DataONTAP.C.Types.License;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Same pattern as NcLun, but for alignment records. The parameter order differs here: Vserver
 /// comes before Path, and VserverContext comes after Attributes. Positional callers must follow

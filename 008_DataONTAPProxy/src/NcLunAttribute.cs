@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-NcLunAttribute and Set-NcLunAttribute cmdlets; the noun set here is handed to
 	/// the ProxyCmdlet base.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcLunByIgroup, which lists the LUNs mapped to the initiator group given by Name
 	/// and Id.

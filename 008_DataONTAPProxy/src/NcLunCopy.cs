@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get, Start, Stop, Suspend and Resume cmdlets for LUN copies, plus StartAttributes
 	/// for the switch flags of Start-NcLunCopy.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Set-NcLunCopyMaxThroughput, which changes the throughput limit on a running LUN copy
 	/// job.

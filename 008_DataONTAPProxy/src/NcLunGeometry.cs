@@ -2,6 +2,7 @@
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Add- and Remove-NcLunMapReportingNodes cmdlets; each wrapper builds a command
 	/// bound to the runspace given at construction and converts the output to LunInfo objects.

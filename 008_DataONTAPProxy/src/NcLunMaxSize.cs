@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcLunMaxSize and returns its output as LunMaxSize objects.
 	/// </summary>

@@ -11,6 +11,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcLunMinSize and returns each result as a 64-bit number rather than an object.
 	/// </summary>

@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Get, Start, Resume, Suspend and Stop NcLunMove commands. Each method builds
     /// one command on the runspace given to the constructor and maps its output to LunMoveInfo

@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Get-NcLunOsTypes. It returns the supported OS type values as
     /// SystemApiEnumValueInfo objects.

@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Get and Clear NcLunPersistentReservation commands. Clear returns LunInfo
     /// objects, while Get returns PersistentReservationInfo objects.

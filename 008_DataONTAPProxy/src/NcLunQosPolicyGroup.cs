@@ -12,6 +12,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Set-NcLunQosPolicyGroup. Set_Set assigns a policy group to a LUN and Set_Unset
     /// removes it through the -None switch.

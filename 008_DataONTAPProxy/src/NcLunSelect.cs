@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcLunSelect and Set-NcLunSelect commands so a host can run them in one
     /// runspace and receive typed results.

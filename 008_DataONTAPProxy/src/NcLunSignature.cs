@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the commands that read and write a LUN's MBR or GPT disk signature.
     /// </summary>

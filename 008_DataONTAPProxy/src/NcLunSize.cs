@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcLunSize, which changes the size of a LUN.
     /// </summary>

@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcLunSpaceReserved, which turns space reservation on for a LUN, or off with the
     /// Off switch.

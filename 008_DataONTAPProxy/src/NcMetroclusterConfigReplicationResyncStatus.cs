@@ -16,6 +16,7 @@ using System;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// Runs through the entries in a node and detects missing peer replication entries in the replication.config file.

@@ -15,6 +15,7 @@ using System;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>Show the reasons why an MVS LIF could not be placed. Due to the size of this command you are recommended to either use the -instance option or qualify this command to restrict the output to certain attributes.</para>

@@ -10,6 +10,7 @@ using System;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>This command performs the healing operations to be done after a metrocluster switchback as part of the 'metrocluster heal' command. The operation can start only when all the nodes at both DR sites are in ready for switchback state.</para>

@@ -15,6 +15,7 @@ using System;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>Display information about the MetroCluster interconnect adapter configuration for an entire MetroCluster configuration or for a specified MetroCluster adapter. For the interconnect to function correctly, the two adapters in each MetroCluster node must use the same port. Cluster ports cannot be used as interconnect ports.</para>

@@ -15,6 +15,7 @@ using System;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>Display information about and status of the IP failover status functionality of the metrocluster multizone configuration</para>

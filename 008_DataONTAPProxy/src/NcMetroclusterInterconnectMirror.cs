@@ -14,6 +14,7 @@ using System;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>Displays information about the mirrored cluster connections for an entire MetroCluster configuration or for a specified node.</para>

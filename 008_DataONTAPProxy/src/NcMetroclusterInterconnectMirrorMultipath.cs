@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcMetroclusterInterconnectMirrorMultipath cmdlet so callers can build or run
     /// it against the runspace handed to the constructor.

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Repair-NcMetroclusterLifPlacement cmdlet, which changes placement for one virtual
     /// server rather than reading records.

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcMetroclusterOperation cmdlet, returning MetroclusterOperationInfo records.
     /// </summary>

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.NameMapping;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   using C = GaldaLor.Ontapi.Filer.C;
 
   /// <summary>

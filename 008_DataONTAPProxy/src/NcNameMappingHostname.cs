@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   using C = GaldaLor.Ontapi.Filer.C;
 
   /// <summary>

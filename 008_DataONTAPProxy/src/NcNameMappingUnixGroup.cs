@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Unix group cmdlets for one runspace. Every Build method returns a new PowerShell
     /// instance bound to that shared runspace, so callers can inspect or change the command before

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that add users to, and remove users from, a Unix group. Both Build methods
     /// follow the same rules for omitting parameters as the group wrapper.

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Unix user cmdlets. Each Build method returns a new PowerShell instance bound to
     /// the shared runspace and leaves out null arguments and false switches.

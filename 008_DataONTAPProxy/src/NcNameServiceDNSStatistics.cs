@@ -8,6 +8,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps both the get and reset DNS statistics cmdlets under one noun.
     /// </summary>

@@ -8,6 +8,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the reverse lookup cmdlet that returns host names for an address.
     /// </summary>

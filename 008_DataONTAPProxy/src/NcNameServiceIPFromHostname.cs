@@ -8,6 +8,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the forward lookup cmdlet that returns addresses for a host name.
     /// </summary>

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Nameservice;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Reset NIS statistics cmdlets. Each Build method returns a command bound to
     /// this runspace without running it, and the matching plain method runs it and converts the

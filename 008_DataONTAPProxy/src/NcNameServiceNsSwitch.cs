@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Nameservice;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, New and Remove cmdlets for name-service switch entries.
     /// </summary>

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Nameservice;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcNameServiceNsSwitchSources, which changes the source list of an existing switch
     /// entry.

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Nameservice;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcNameServiceUnixGroupFileOnly. This cmdlet takes no filter, only connection scope
     /// and the common options.

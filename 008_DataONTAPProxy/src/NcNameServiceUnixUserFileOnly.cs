@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Nameservice;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcNameServiceUnixUserFileOnly. It has the same shape as the group wrapper, but
     /// returns user info.

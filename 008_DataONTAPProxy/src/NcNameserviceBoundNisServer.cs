@@ -8,6 +8,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcNameserviceBoundNisServer so callers can run it through the shared runspace and
     /// get typed NisDomainShowBound objects back.

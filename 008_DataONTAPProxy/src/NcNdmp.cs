@@ -13,6 +13,7 @@ using DataONTAP.C.Types.Migration;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Enable-NcNdmp and Disable-NcNdmp, which act on one node at a time.
     /// </summary>

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Ndmp;
 
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcNdmpNodeSession and Stop-NcNdmpNodeSession commands; each Build method only
     /// assembles a command on the shared runspace, and the other methods build, run and convert its

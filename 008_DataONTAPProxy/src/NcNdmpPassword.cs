@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Ndmp;
 
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NcNdmpPassword, which creates a backup password for a user name.
     /// </summary>

@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Ndmp;
 
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the commands that turn the backup service off or on for a virtual server.
     /// </summary>

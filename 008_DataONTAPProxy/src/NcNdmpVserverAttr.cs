@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Ndmp;
 
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the commands that read and change backup options of a virtual server.
     /// </summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-, New- and Remove-NcNetArpEntry commands; every command built here runs in the
 	/// runspace handed to the constructor.

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcNetDataLifCapacity, which takes only DesiredAttributes and the common
 	/// parameters.

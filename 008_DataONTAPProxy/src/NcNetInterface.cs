@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcNetInterface cmdlets: each public method builds one command with a Build method,
     /// runs it through the base class and returns typed results. The Build methods are public and

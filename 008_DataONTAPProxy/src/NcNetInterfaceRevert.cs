@@ -11,6 +11,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Invoke-NcNetInterfaceRevert cmdlet; the revert returns the interface records the
     /// cmdlet emits, converted to NetInterfaceInfo.

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy 
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the NcNetPortBroadcastDomain cmdlets. Each Build method returns an unrun command
     /// bound to the shared runspace, and each wrapper builds, invokes and converts the results to

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 namespace DataONTAP.Proxy 
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the NcNetPortIfgrp cmdlets. It follows the same build-then-invoke pattern, with
     /// verbose output on by default and no confirmation prompts.

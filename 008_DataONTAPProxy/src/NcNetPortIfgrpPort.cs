@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// A proxy class that provided wrapper methods around the NcNetPortIfgrpPort cmdlets
 	/// </summary>

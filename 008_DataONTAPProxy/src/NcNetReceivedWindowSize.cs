@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Net;
 
 namespace DataONTAP.Proxy 
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the NcNetReceivedWindowSize cmdlets as typed calls; every command is bound to the
 	/// runspace handed to the constructor, so it runs in whatever session state that runspace

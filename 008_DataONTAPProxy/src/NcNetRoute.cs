@@ -9,6 +9,7 @@ using DataONTAP.C.Types.Net;
 
 namespace DataONTAP.Proxy 
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the NcNetRoute cmdlets for listing, creating, removing and tracing routes, all run in
 	/// the runspace given to the constructor.

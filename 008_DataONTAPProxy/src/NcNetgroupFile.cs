@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Builds and runs Get-NcNetgroupFile and Remove-NcNetgroupFile in the runspace given to the
     /// base class. The Build methods return the command without running it, so a caller can change

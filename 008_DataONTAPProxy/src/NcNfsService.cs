@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Nfs;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wrapper that turns each NFS service operation into one call of the matching Nc cmdlet on the
     /// runspace given at construction. Each Build method only assembles a command, so callers can

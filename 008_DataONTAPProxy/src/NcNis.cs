@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Nis;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wrapper for the NIS domain cmdlets on the runspace given at construction. Each Build method
     /// only assembles a command; the public methods build and invoke it. Changing commands always

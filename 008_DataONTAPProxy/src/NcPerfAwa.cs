@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Start-NcPerfAwa and Stop-NcPerfAwa cmdlets so that .NET callers can build or run
     /// them against the runspace given to the base class.

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Perf;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get-NcPerfSamples and Remove-NcPerfSamples commands. Each BuildXxxCommand only
   /// assembles a PowerShell object bound to this runspace, and the matching method runs it.

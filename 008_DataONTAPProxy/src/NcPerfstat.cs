@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Perf;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Invoke-NcPerfstat, which runs a statistics collection and returns nothing to the caller.
   /// </summary>

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.PlatformCap;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get-NcPlatformCap as three read paths: plain filters, a template, and query matching.
   /// </summary>

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Portset;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get, New and Remove commands for port sets. Every mutating command is built with
   /// Confirm set to false.

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Portset;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps adding a port to a port set and removing one from it. Both return the port sets the
   /// command emits.

@@ -16,6 +16,7 @@ using DataONTAP.C.Utility;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// *** AUTO-GENERATED CLASS: DO NOT EDIT ***
 	///

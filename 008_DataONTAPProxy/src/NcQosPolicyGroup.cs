@@ -9,6 +9,7 @@ using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using DataONTAP.C.Types.Qos;
     using GaldaLor.Ontapi.Filer.C;
     

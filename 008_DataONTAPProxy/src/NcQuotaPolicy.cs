@@ -15,6 +15,7 @@ using DataONTAP.C.Types.Quota;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     // This class is for each CmdLet called in PowerShell
     // Original PS cmdlet	Get-NcQuotaPolicy
 

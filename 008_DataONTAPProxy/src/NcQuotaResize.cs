@@ -15,6 +15,7 @@ using DataONTAP.PowerShell;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcQuotaResize : ProxyCmdlet
     {
         public NcQuotaResize(Runspace runspace) : base(runspace) { cmdletNoun = "NcQuotaResize"; }

@@ -15,6 +15,7 @@ using DataONTAP.PowerShell;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcQuotaStatus : ProxyCmdlet
     {
         public NcQuotaStatus(Runspace runspace) : base(runspace) { cmdletNoun = "NcQuotaStatus"; }

@@ -15,6 +15,7 @@ using DataONTAP.PowerShell;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
         public NcRole(Runspace runspace) : base(runspace) { cmdletNoun = "NcRole"; }
@@ -136,6 +137,7 @@ namespace DataONTAP.Proxy
 #region New
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
 
@@ -211,6 +213,7 @@ namespace DataONTAP.Proxy
 #region Remove
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
 
@@ -274,6 +277,7 @@ namespace DataONTAP.Proxy
 #region Set
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
 

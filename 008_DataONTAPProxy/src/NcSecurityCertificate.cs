@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Nc security certificate cmdlets. Each Build method assembles a command, and
     /// each matching wrapper runs it through Invoke and converts the output into typed results.

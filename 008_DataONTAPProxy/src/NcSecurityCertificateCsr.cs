@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.SecurityCertificate;
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Creates a Certificate Signing Request (CSR)
     /// </summary>

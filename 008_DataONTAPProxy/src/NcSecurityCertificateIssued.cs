@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.SecurityCertificate;
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Return an vserver-agnostic list of certificates issued from generated CSR's on this cluster, including the certificates used to sign other certs.
     /// </summary>

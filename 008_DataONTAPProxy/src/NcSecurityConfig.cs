@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Security;
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Specify the SSL secure configuration for Https'Ontapi'Ems
     /// </summary>

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the key-manager cmdlets so each call builds a PowerShell command on the shared
     /// runspace and returns typed results.

@@ -8,6 +8,7 @@ using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace DataONTAP.Proxy
 {    
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlet that renews key-manager certificates.
     /// </summary>

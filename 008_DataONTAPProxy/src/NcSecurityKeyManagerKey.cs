@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NcSecurityKeyManagerKey so callers get typed SecurityKeyInfo results instead of
     /// raw PowerShell output.

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSecurityKeyManagerKeys; the three Get variants share one builder and differ only
     /// in which arguments they pass.

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Remove-NcSecurityKeyManagerKmipConfig, which takes no selector beyond the target
     /// controllers.

@@ -3,6 +3,7 @@ using System.Security;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Update-NcSecurityKeyManagerPassphrase; both passphrases travel as SecureString objects
     /// rather than plain strings.

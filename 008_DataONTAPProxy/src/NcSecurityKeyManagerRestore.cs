@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.SecurityKeyManager;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSecurityKeyManagerRestore; it mirrors the keys lookup but has no server status
     /// filter.

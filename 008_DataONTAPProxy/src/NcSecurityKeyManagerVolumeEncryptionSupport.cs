@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Test-NcSecurityKeyManagerVolumeEncryptionSupport and returns its answers as plain
     /// booleans.

@@ -2,6 +2,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// The class, noun and cmdlet spell Manger; the string must match the cmdlet name exactly or
     /// the command will not be found.

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Security;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSecurityLoginCurrentUser, which reports the account the session is logged in
     /// with.

@@ -7,6 +7,7 @@ using System.Management.Automation.Runspaces;
 using DataONTAP.C.Types.SecuritySession;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcSecuritySessionLocLimit : ProxyCmdlet
     {
         public NcSecuritySessionLocLimit(Runspace runspace) : base(runspace)

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.SecuritySession;
 
 namespace DataONTAP.Proxy 
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Stop-NcSecuritySessionCli shell command. Each public method builds one pipeline on
     /// the runspace passed in and runs it through the base class.

@@ -12,6 +12,7 @@ using DataONTAP.C.Types.SecuritySession;
 
 namespace DataONTAP.Proxy 
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, New, Set and Remove shell commands for session limits. Get returns
     /// SessionDefaultLimitsInfo records, New and Set return the records the shell command outputs,

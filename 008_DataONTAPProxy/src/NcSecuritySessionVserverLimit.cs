@@ -14,6 +14,7 @@ using T=DataONTAP.C.Types.SecuritySession;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Each method pairs a Build*Command that only assembles a PowerShell pipeline with a wrapper
     /// that runs it through the base Invoke and converts the output to typed objects.

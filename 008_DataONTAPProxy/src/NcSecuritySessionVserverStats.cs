@@ -14,6 +14,7 @@ using T=DataONTAP.C.Types.SecuritySession;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// This class is read-only and exposes only Get variants, with no builders for New, Set or
     /// Remove.

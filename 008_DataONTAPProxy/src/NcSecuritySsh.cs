@@ -14,6 +14,7 @@ using T=DataONTAP.C.Types.Security;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// The SSH settings are scoped through VserverContext rather than through Interface. Set offers
     /// three forms: replace, add and remove.

@@ -10,6 +10,7 @@ using Network = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcSecuritySsl and Set-NcSecuritySsl commands so callers get typed
     /// VserverSslInfo results instead of raw PowerShell output.

@@ -10,6 +10,7 @@ using Network = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcSecurityTrace and Remove-NcSecurityTrace commands for security trace log
     /// entries, returning SecurityTraceResultsLogs objects.

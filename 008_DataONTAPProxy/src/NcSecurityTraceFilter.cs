@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the security trace filter commands: each Build method assembles one command on the
 	/// shared runspace, and the matching wrapper runs it and converts the output to typed records.

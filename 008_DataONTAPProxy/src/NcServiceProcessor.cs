@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the service processor get and restart commands on the same shared runspace pattern as
 	/// the other proxies.

@@ -7,6 +7,7 @@ using System.Management.Automation.Runspaces;
 
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Set service processor API service commands; every command built here runs
     /// on the runspace handed to the constructor.

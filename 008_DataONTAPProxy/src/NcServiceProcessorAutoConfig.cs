@@ -7,6 +7,7 @@ using System.Management.Automation.Runspaces;
 
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Disable, Enable and Get service processor auto-configuration commands.
     /// </summary>

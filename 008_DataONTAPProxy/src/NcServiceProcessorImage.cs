@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Typed wrapper over the Get and Update ServiceProcessorImage cmdlets; each call builds a
     /// PowerShell pipeline on the runspace passed to the constructor and converts the output

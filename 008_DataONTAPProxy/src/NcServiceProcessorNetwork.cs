@@ -7,6 +7,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the Get- and Set-NcServiceProcessorNetwork shell commands; each public method builds a
 /// command on the shared runspace, runs it and converts the returned objects to

@@ -6,6 +6,7 @@ using DataONTAP.C.Types.ServiceProcessor;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps Get-NcServiceProcessorSsh and converts the returned objects to ServiceProcessorSshInfo.
 /// </summary>

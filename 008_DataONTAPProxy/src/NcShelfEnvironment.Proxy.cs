@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcShelfEnvironment : ProxyCmdlet
     {
         /// <summary>

@@ -16,6 +16,7 @@ using DataONTAP.C.Types.Sis;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Builds and runs the *-NcSis cmdlets in the supplied runspace. Each Build*Command method only
 	/// assembles the pipeline; the matching public methods invoke it and convert the output to the

@@ -16,6 +16,7 @@ using NTapAdapter = DataONTAP.Adapter.RemoteCmdlets.NTapAdapter;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the remote Get-, New-, Set- and Remove-NcSnaplockLogConfig cmdlets. Each Build method
     /// returns an unrun command, and each wrapper runs it and converts the output to typed results.

@@ -16,6 +16,7 @@ using NTapAdapter = DataONTAP.Adapter.RemoteCmdlets.NTapAdapter;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Read-only wrapper over Get-NcSnaplockLogFiles. It has no Build method for New, Set or
     /// Remove, so it never changes anything.

@@ -16,6 +16,7 @@ using NTapAdapter = DataONTAP.Adapter.RemoteCmdlets.NTapAdapter;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcSnaplockPrivDelOption. Enable, Disable and Disallow are separate switches, and
     /// each wrapper sets exactly one of them.

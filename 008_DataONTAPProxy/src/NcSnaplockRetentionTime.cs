@@ -17,6 +17,7 @@ using NTapAdapter = DataONTAP.Adapter.RemoteCmdlets.NTapAdapter;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get- and Set-NcSnaplockRetentionTime, which read or change how long a single file
     /// stays locked.

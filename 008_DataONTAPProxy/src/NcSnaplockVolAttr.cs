@@ -7,6 +7,7 @@ using DataONTAP.C.Types.Snaplock;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get- and Set-NcSnaplockVolAttr cmdlets; each call builds a new PowerShell command
     /// bound to the shared runspace passed to the constructor.

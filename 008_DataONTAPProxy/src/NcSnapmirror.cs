@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcSnapmirror : ProxyCmdlet
     {
         public NcSnapmirror(Runspace runspace) : base(runspace)

@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Invoke-NcSnapmirrorBreak command. Each call builds a fresh PowerShell instance
     /// bound to the base class's runspace.

@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Set commands for the cluster's replication storage configuration. There
     /// are no path or volume arguments here, only the controller.

@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcSnapmirrorCRStatus command: each call builds a new PowerShell pipeline on
     /// the shared runspace, runs it, and converts the output to SnapmirrorCrStatusInfo objects.

@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapmirrorCRStatusAggregateEligibility. It offers three entry points: filter by
     /// aggregate name, query object, or template. All of them feed the same builder.

@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapmirrorCRStatusComm, which reports connectivity with peer clusters. Filters
     /// can be peer names, peer UUIDs, a query object, or a template request.

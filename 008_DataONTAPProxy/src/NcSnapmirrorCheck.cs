@@ -12,6 +12,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Invoke-NcSnapmirrorCheck command. Unlike the abort and break wrappers, its Invoke
     /// methods return the command's output as job results.

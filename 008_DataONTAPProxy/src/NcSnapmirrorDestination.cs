@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapmirrorDestination. Unlike the status wrappers, it adds an Expand switch and
     /// a VserverContext string, and each public method takes a flags enum for its switches.

@@ -4,6 +4,7 @@ using System.Management.Automation;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     #region NcSnapmirrorPolicy
 
     /// <summary>

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add, Remove and Set forms of the snapmirror policy rule cmdlets; each Build method
     /// only assembles a pipeline on the shared runspace, and the matching wrapper runs it and

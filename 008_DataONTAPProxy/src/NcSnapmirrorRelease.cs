@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Invoke-NcSnapmirrorRelease with the same three ways of targeting a relationship as the
     /// quiesce proxy, but returns the cmdlet's TableModifyResult output.

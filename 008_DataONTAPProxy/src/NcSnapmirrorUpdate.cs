@@ -8,6 +8,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Starts a mirror update through one builder shared by two entry points: by cluster, server
 	/// and volume, or by path.

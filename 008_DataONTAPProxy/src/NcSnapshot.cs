@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Snapshot;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the *-NcSnapshot cmdlets: each Build*Command only assembles a PowerShell pipeline
     /// bound to this runspace, and the matching wrapper runs it and converts the output.

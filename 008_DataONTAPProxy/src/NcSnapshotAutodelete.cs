@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapshotAutodelete and Set-NcSnapshotAutodelete for reading and changing a
     /// volume's automatic snapshot deletion settings.

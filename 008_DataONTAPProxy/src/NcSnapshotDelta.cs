@@ -11,6 +11,7 @@ using DataONTAP.C.Types.Snapshot;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapshotDelta, which reports how much data changed between two snapshots.
     /// </summary>

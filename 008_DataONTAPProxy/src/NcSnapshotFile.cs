@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using DataONTAP.C.Types.Snapshot;
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Restore-NcSnapshotFile cmdlet. The Build method only assembles the command, and
 	/// Restore builds it and runs it in the runspace given to the constructor.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using DataONTAP.C.Types.Snapshot;
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the *-NcSnapshotMulti cmdlets, which act on one snapshot name across several volumes
 	/// at once.

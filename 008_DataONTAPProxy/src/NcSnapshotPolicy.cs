@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using DataONTAP.C.Types.Snapshot;
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the *-NcSnapshotPolicy cmdlets. Get has three entry points that fill different subsets
 	/// of the same builder's parameters.

@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add, Remove and Set snapshot policy schedule commands; each Build method only
     /// assembles a pipeline on the shared runspace, and the matching wrapper runs it and converts

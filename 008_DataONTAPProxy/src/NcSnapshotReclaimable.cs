@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapshotReclaimable, which reports space that could be reclaimed for a set of
     /// snapshots on one volume.

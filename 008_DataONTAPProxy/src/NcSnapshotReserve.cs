@@ -11,6 +11,7 @@ using System.Runtime.InteropServices;
 using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading and setting the snapshot reserve of volumes.
     /// </summary>

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the command that sets the SnapLock expiry time of a snapshot.
     /// </summary>

@@ -11,6 +11,7 @@ using System.Runtime.InteropServices;
 using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps snapshot restore of a volume, with separate entry points for ordinary and infinite
     /// volumes because their output types differ.

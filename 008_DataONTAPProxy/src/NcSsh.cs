@@ -8,6 +8,7 @@ using ParameterType = System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Invoke-NcSsh cmdlet so a host can send raw command strings to controllers through
     /// the runspace given to the constructor, getting MultilineStr results back.

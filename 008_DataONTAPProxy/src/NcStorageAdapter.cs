@@ -7,6 +7,7 @@ using ParameterType = System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Enable-NcStorageAdapter and Get-NcStorageAdapter, running each in the runspace given
     /// to the constructor.

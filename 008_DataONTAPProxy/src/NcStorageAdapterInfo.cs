@@ -8,6 +8,7 @@ using ParameterType = System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcStorageAdapter Info for details about one named adapter, run in the runspace
     /// given to the constructor.

@@ -8,6 +8,7 @@ using ParameterType = System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Rename and Set cmdlets for storage array profiles, each run in the runspace
     /// given to the constructor.

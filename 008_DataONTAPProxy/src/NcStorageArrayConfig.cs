@@ -8,6 +8,7 @@ using ParameterType = System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcStorageArrayConfig, which lists the storage arrays connected to the controller,
     /// run in the runspace given to the constructor.

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wrapper for Get-NcStorageBridge that lists storage bridges, optionally filtered by name,
     /// vendor, address or status, or by a query object.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wrapper for Invoke-NcStorageInitiatorBalance, which balances initiator paths on one cluster
     /// node.

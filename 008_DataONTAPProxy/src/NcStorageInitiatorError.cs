@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wrapper for Get-NcStorageInitiatorError, which lists storage initiator errors. These can be
     /// narrowed by array and by disk.

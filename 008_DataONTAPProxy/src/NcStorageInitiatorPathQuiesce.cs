@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wrapper for Invoke-NcStorageInitiatorPathQuiesce, which quiesces an initiator path
     /// identified by node, initiator and target port name.

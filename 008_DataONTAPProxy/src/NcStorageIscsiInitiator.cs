@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the *-NcStorageIscsiInitiator cmdlets so callers can either build a PowerShell command
     /// to inspect or extend, or build and run it in one call on the runspace passed to the base

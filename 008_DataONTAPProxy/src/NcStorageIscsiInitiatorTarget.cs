@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add- and Remove-NcStorageIscsiInitiatorTarget cmdlets in the same
     /// build-then-invoke pattern as the initiator proxy.

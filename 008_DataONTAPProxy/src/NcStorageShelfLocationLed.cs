@@ -14,6 +14,7 @@ using DataONTAP.C.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcStorageShelfLocationLed and Update-NcStorageShelfLocationLed cmdlets. Each
     /// call builds a fresh PowerShell pipeline bound to the shared runspace.

@@ -11,6 +11,7 @@ using DataONTAP.C.Types.StorageSwitch;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcStorageSwitch to list storage switches as StorageSwitchInfo objects.
     /// </summary>

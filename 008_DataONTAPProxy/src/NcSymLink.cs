@@ -11,6 +11,7 @@ using DataONTAP.C.Types.File;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NcSymLink, which creates a symbolic link.
     /// </summary>

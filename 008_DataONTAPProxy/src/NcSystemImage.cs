@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Set commands for the NcSystemImage noun, turning the output into
     /// SystemImageAttributes.

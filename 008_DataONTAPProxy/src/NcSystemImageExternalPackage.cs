@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Remove commands for the NcSystemImageExternalPackage noun.
     /// </summary>

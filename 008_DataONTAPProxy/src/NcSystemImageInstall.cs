@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Start command for the NcSystemImageInstall noun and returns update progress
     /// records.

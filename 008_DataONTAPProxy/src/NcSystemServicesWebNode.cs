@@ -10,6 +10,7 @@ using GaldaLor.Ontapi.Filer.C;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.System;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// <para>
 /// A proxy wrapper class that facilitates typing:

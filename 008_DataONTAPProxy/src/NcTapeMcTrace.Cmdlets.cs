@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Disable-NcTapeMcTrace and Enable-NcTapeMcTrace cmdlets. Each Build method returns an
   /// unrun PowerShell object bound to this proxy's runspace, so the caller can inspect or change it

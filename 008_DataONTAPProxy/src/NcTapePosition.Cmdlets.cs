@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Set-NcTapePosition. NodeName, DeviceName and Operation are always sent, even when null,
   /// so any check on them is left to the cmdlet.

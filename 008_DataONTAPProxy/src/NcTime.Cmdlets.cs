@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get-NcTime and Set-NcTime, and returns the cmdlet output converted to Clock.Time
   /// objects.

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get-NcTimezone. It has no node parameter, so it takes no per-node filter; only the
   /// controllers and the retry count can be passed.

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps Get-NcUcmAdapter and Set-NcUcmAdapter. The three Get overloads each choose one way of
   /// selecting adapters: by name or node, as a template, or by query.

@@ -8,6 +8,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the *-NcVMProviderCred cmdlets; every Build*Command method returns a pipeline
     /// bound to the runspace given at construction, so commands run in that session and see its

@@ -8,6 +8,7 @@ using DataONTAP.C.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcVMProviderProxy cmdlets; each public method builds one command against the
     /// shared runspace, invokes it and converts the returned objects to typed results.

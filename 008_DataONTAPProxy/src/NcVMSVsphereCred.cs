@@ -8,6 +8,7 @@ using DataONTAP.C.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcVMSVsphereCred cmdlets that read, set and test the virtualization server
     /// credentials of one node.

@@ -21,6 +21,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// New-NcVol
     /// </summary>
@@ -666,6 +667,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Remove-NcVol
     /// </summary>
@@ -795,6 +797,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Rename-NcVol
     /// </summary>
@@ -900,6 +903,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Set-NcVol
     /// </summary>
@@ -1092,6 +1096,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Update-NcVol
     /// </summary>
@@ -1197,6 +1202,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Mount-NcVol
     /// </summary>
@@ -1279,6 +1285,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Dismount-NcVol
     /// </summary>
@@ -1362,6 +1369,7 @@ namespace DataONTAP.Proxy
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Get-NcVol
     /// </summary>

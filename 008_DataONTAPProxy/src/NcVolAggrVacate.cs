@@ -24,6 +24,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Start-NcVolAggrVacate so callers can run it on the supplied runspace and get typed job
     /// results back.

@@ -24,6 +24,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Start and Stop NcVolAutobalance commands; every builder binds the new
     /// pipeline to the runspace given to the constructor.

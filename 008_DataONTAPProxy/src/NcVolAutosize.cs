@@ -25,6 +25,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcVolAutosize and Set-NcVolAutosize; each Set_ method fills one parameter
     /// combination of the single BuildSetCommand.

@@ -7,6 +7,7 @@ using DataONTAP.C.Structs;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for the Get-NcVolClone and New-NcVolClone cmdlets; every command it builds is bound to
 	/// the runspace handed to the constructor, so all calls share that runspace's session state.

@@ -8,6 +8,7 @@ using DataONTAP.C.Structs;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for Get, Start and Stop of NcVolCloneSplit, all bound to the shared runspace.
 	/// </summary>

@@ -7,6 +7,7 @@ using DataONTAP.C.Structs;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for Get-NcVolContainer; unlike the other proxies it takes no VserverContext.
 	/// </summary>

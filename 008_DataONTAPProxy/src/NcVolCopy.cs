@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for Start-NcVolCopy, bound to the shared runspace.
 	/// </summary>

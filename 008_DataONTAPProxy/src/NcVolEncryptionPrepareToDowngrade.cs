@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for Start-NcVolEncryptionPrepareToDowngrade; it takes no volume argument and checks
 	/// the whole system.

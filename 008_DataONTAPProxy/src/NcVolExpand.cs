@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 ///</summary>
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using DataONTAP.C.PowerShell.SDK.Cmdlets;
     using DataONTAP.C.Types.Volume;
     using GaldaLor.Ontapi.Filer.C;

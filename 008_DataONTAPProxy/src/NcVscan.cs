@@ -6,6 +6,7 @@ using DataONTAP.C.Types;
 using DataONTAP.C.Types.Vscan;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Disable-, Enable- and Reset-NcVscan shell commands; each Build method only
     /// assembles a command on the shared runspace, and the matching wrapper runs it.

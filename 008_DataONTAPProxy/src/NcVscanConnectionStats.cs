@@ -6,6 +6,7 @@ using DataONTAP.C.Types;
 using DataONTAP.C.Types.Vscan;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcVscanConnectionStats, returning extended connection statistics as
     /// VscanConnectionExtendedStatsInfo objects.

@@ -15,6 +15,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>Vscan routine functions.</para>
     /// </summary>

@@ -9,6 +9,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, New, Set and Remove scanner-pool cmdlets. Each Build method only assembles a
     /// PowerShell command on the shared runspace, and each wrapper builds that command, invokes it

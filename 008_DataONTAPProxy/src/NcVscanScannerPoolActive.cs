@@ -9,6 +9,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcVscanScannerPoolActive, a read-only listing, and converts its output into
     /// VscanActiveScannerPoolInfo objects.

@@ -9,6 +9,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcVscanStatus, a read-only query, and converts its output into VscanStatusInfo
     /// objects.

@@ -9,6 +9,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the NcVserverPeer cmdlets: each Build method composes one command bound to the shared
     /// runspace, and each plain method runs it with Verbose and ErrorAction left to their defaults.

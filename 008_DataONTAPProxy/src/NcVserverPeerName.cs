@@ -8,6 +8,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Repair-NcVserverPeerName for a single vserver.
     /// </summary>

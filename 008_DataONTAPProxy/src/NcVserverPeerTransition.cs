@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.VserverPeerTransition;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy to the Get-NcVserverPeerTransition, New-NcVserverPeerTransition, Remove-NcVserverPeerTransition, Set-NcVserverPeerTransition cmdlets.
     /// </summary>

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Vserver;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy to the Add-NcVserverProtocol, Remove-NcVserverProtocol cmdlets.
     /// </summary>

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy to the Invoke-NcVserverSanPurge, Test-NcVserverSanPurge cmdlets.
     /// </summary>

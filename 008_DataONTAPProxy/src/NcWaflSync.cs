@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Wafl;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy to the Get-NcWaflSync, Start-NcWaflSync cmdlets.
     /// </summary>

@@ -8,6 +8,7 @@ using DataONTAP.C.PowerShell.SDK;
 
 namespace DataONTAP.Proxy
 {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the firewall cmdlets for one runspace. Each Build method returns a new, uninvoked
   /// PowerShell bound to that shared runspace, and the matching method runs it and converts the

@@ -5,6 +5,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Entry point for the storage toolkit. Every helper this class hands out is bound to the one
     /// runspace held here. Commands issued through different helpers therefore run in the same
@@ -189,9 +190,9 @@ namespace DataONTAP.Proxy
 		public NcLunHasScsiReservation NcLunHasScsiReservation { get { return new NcLunHasScsiReservation(runspace); } }
 		public NcLunInitiatorLoggedIn NcLunInitiatorLoggedIn { get { return new NcLunInitiatorLoggedIn(runspace); } }
 		public NcVserverPeer NcVserverPeer { get { return new NcVserverPeer(runspace); } }
-		public NaController NaController { get { return new NaController(runspace); } }
+		public NaControllerProxy NaController { get { return new NaControllerProxy(runspace); } }
 		public NaHostIscsiTarget NaHostIscsiTarget { get { return new NaHostIscsiTarget(runspace); } }
-		public NcController NcController { get { return new NcController(runspace); } }
+		public NcControllerProxy NcController { get { return new NcControllerProxy(runspace); } }
 		public NcFpolicyServer NcFpolicyServer { get { return new NcFpolicyServer(runspace); } }
 		public NcStorageIscsiInitiator NcStorageIscsiInitiator { get { return new NcStorageIscsiInitiator(runspace); } }
 
@@ -201,13 +202,10 @@ namespace DataONTAP.Proxy
         /// </summary>
         public SerializedString SerializedString { get { return new SerializedString(runspace); } }
         /// <summary>
-        /// Inside this namespace, the type named DateTime resolves to the proxy's own DateTime type
-        /// ahead of System.DateTime, even with the System using directive in place. Name lookup
-        /// checks the enclosing namespace before imported ones, so the Runspace constructor call
-        /// compiles. If that type were renamed or moved out of the namespace, the name would bind
-        /// to System.DateTime, which has no such constructor.
+        /// The helper class is named DateTimeProxy so that DateTime inside this namespace still
+        /// means System.DateTime; the property keeps the name DateTime.
         /// </summary>
-        public DateTime DateTime { get { return new DateTime(runspace); } }
+        public DateTimeProxy DateTime { get { return new DateTimeProxy(runspace); } }
         /// <summary>
         /// Built over the same runspace as the other helpers. Any value it works with comes from
         /// the same session.

@@ -6,6 +6,7 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Base for proxies that build a shell command, run it in the shared runspace and turn its
     /// output into typed values.
@@ -20,16 +21,24 @@ namespace DataONTAP.Proxy
 	    this.runspace = runspace;
         }
 
-        protected virtual IEnumerable<T> InterpretPowerShellResults<T>(ICollection<PSObject> results) where T : class
+        /// <summary>
+        /// True when an optional argument was given, i.e. is not null.
+        /// </summary>
+        protected static bool NotNull(object o)
         {
-            foreach (PSObject result in results)
+            return o != null;
+        }
+
+        protected virtual IEnumerable<T> InterpretPowerShellResults<T>(ICollection<PSObject> result) where T : class
+        {
+            foreach (PSObject item in result)
             {
                 // Values that do not convert to T are skipped, so the sequence can be shorter than
                 // the results.
-                T baseObject = result.BaseObject as T;
+                T baseObject = item.BaseObject as T;
                 if (baseObject == null)
                 {
-                    baseObject = result.ImmediateBaseObject as T;
+                    baseObject = item.ImmediateBaseObject as T;
                 }
 
                 if (baseObject == null)
@@ -54,7 +63,7 @@ namespace DataONTAP.Proxy
             }
         }
 
-        protected virtual Collection<PSObject> Invoke(PowerShell command)
+        protected internal virtual Collection<PSObject> Invoke(PowerShell command)
         {
             // Errors are checked only after the whole command has run, so results produced before
             // an error are dropped.

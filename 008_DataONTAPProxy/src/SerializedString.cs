@@ -8,6 +8,7 @@ using System.IO;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public partial class SerializedString : ProxyCmdlet
 	{
 		/// <summary>

@@ -10,6 +10,7 @@ using DataONTAP.C.Types.Fpolicy;
 
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	///<summary>
     ///Class <c>NcFpolicyScope</c> enables invoking the NcFpolicyScope cmdlets in DataONTAP PowerShell.
     ///</summary>

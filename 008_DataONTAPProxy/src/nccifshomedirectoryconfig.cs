@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Set home directory config cmdlets so callers get typed CifsHomeDirectory
     /// results instead of raw PowerShell objects.

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets for home directory search paths: add, list, remove and reorder, each
     /// returning typed CifsHomeDirectorySearchPath results where the cmdlet has output.

@@ -11,6 +11,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, New, Remove and Rename NcNetIpspace cmdlets, one Build method per cmdlet plus
     /// a typed caller for each.

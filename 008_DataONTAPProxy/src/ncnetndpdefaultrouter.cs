@@ -11,6 +11,7 @@ using DataONTAP.Proxy;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get and Remove NcNetNdpDefaultRouter cmdlets for IPv6 default router entries.
     /// </summary>

@@ -11,6 +11,7 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 #pragma warning disable 108, 1591
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-, New-, Remove-, Rename- and Set-NcNetSubnet cmdlets. Several public methods
     /// share one Build method and differ only in which of its optional arguments they fill, which

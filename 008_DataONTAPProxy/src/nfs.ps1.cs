@@ -10,6 +10,7 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 #pragma warning disable 108, 1591
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Disable-, Enable- and Test-NcNfs cmdlets. Each Build method only assembles a
     /// command bound to this instance's runspace, and the matching short method builds it and runs
