@@ -6,8 +6,6 @@ using System.Linq;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using GaldaLor.PowerShell.Core.Attributes;
-using GaldaLor.PowerShell.Core.Extensions;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {

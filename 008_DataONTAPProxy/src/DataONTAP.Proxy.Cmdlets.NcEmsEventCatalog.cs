@@ -5,8 +5,6 @@ using System.Management.Automation.Runspaces;
 using System.Linq;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.Types.Ems;
-using GaldaLor.PowerShell.Core.Attributes;
-using GaldaLor.PowerShell.Core.Extensions;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {

@@ -8,9 +8,7 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi;
-using DataONTAP.Utilities;
 using DataONTAP.HostUtilities;
-using DataONTAP.Extensions;
 
 namespace DataONTAP.Proxy {
   using PowerShell = System.Management.Automation.PowerShell;

@@ -7,8 +7,6 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.File;
 using DataONTAP.C.Types.Flash;
-using DataONTAP.C.Commands.File;
-using DataONTAP.C.Commands.Flash;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy {
 	using PowerShell = System.Management.Automation.PowerShell;

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types.Aggr;
-using DataONTAP.Types.Report;
 using DataONTAP.Types.Volume;
 
 

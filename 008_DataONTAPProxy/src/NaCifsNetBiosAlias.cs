@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using GaldaLor.PowerShell.Powershell3;
 using DataONTAP.Types;
 using DataONTAP.Types.Cifs;
 

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using GaldaLor.PowerShell.Powershell3;
 
 using GaldaLor.Ontapi.Filer;
 

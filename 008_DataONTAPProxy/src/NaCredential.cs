@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Extensions;
 
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;

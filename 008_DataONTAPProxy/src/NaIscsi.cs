@@ -6,7 +6,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using GaldaLor.Ontapi.Server;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;

@@ -1,8 +1,6 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Core;
-using GaldaLor.PowerShell.Core.SecureCred;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types;
 using DataONTAP.Types.Lun;

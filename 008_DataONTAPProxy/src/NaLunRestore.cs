@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.Utils;
 using DataONTAP.Types;
 
 namespace DataONTAP.Proxy

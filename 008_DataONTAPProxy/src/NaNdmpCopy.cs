@@ -16,8 +16,6 @@ namespace DataONTAP.Proxy
     using DataONTAP.PowerShell.SDK;
     using DataONTAP.PowerShell.SDK.Cmdlets;
     using DataONTAP.PowerShell.SDK.Cmdlets.Ndmp;
-    using DataONTAP.PowerShell.SDK.Ontapi;
-    using DataONTAP.PowerShell.SDK.TypeMapper;
 
     
     /// <summary>

@@ -15,24 +15,15 @@ namespace DataONTAP.Proxy
     using DataONTAP.PowerShell.SDK;
     using DataONTAP.PowerShell.SDK.Cmdlets;
     using DataONTAP.PowerShell.SDK.Cmdlets.Ndmp;
-    using DataONTAP.PowerShell.SDK.Ontapi;
-    using DataONTAP.PowerShell.SDK.TypeMapper;
 
     using DataONTAP.Types;
     using DataONTAP.Types.Fc;
     using DataONTAP.Types.Fcp;
-    using DataONTAP.Types.Xcli;
-    using DataONTAP.Types.Licensing;
-    using DataONTAP.Types.Licensing.Flex;
     using DataONTAP.Types.Net;
     using DataONTAP.Types.Perf;
-    using DataONTAP.Types.Snap;
     using DataONTAP.Types.Snapmirror;
     using DataONTAP.Types.Vfiler;
     using DataONTAP.Types.Volume;
-    using DataONTAP.Types.Volume.Flexcache;
-    using DataONTAP.Types.Volume.Flexvol;
-    using DataONTAP.Types.Volume.Quota;
 
     
     /// <summary>

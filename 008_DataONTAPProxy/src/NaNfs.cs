@@ -5,11 +5,7 @@ using System.Management.Automation.Runspaces;
 using System.Management.Automation;
 using System.Runtime.InteropServices;
 using DataONTAP.Types;
-using DataONTAP.Types.Core;
 using DataONTAP.Types.Nfs;
-using DataONTAP.Types.Service.Assertions;
-using DataONTAP.Types.Service.Vserver;
-using DataONTAP.Types.Vserver;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy

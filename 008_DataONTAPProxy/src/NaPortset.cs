@@ -3,8 +3,6 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using DataONTAP.Types.Portset;
-using DataONTAP.Types.Common.Info;
-using DataONTAP.Types.Common.Status;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy

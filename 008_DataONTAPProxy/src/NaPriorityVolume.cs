@@ -3,8 +3,6 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using DataONTAP.Types.Priority;
-using DataONTAP.Types.Common.Info;
-using DataONTAP.Types.Common.Status;
 using DataONTAP.Types.Volume;
 using GaldaLor.Ontapi.Filer;
 

@@ -5,11 +5,8 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.Types;
-using DataONTAP.Types.Diagnosis;
 using DataONTAP.Types.Snmp;
-using DataONTAP.Types.Ssh;
 using DataONTAP.Types.StorageAdapter;
-using DataONTAP.Types.UserAccount;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy

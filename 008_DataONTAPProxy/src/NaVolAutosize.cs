@@ -1,4 +1,3 @@
-using DataONTAP.Parameters.Variables;
 using DataONTAP.Types.Volume;
 using Microsoft.PowerShell.Commands;
 using GaldaLor.Ontapi.Filer;

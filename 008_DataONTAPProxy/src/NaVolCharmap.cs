@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using DataONTAP.Parameters.Variables;
 using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy

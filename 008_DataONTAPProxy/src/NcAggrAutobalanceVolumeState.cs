@@ -4,10 +4,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Xml.XPath;
-using DataONTAP.C.Commands.Aggr;
-using DataONTAP.C.Types.Error;
-using DataONTAP.C.Types.Exceptions;
-using DataONTAP.C.Utility;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 

@@ -9,10 +9,8 @@ namespace DataONTAP.Proxy
   using GaldaLor.Ontapi;
   using GaldaLor.Ontapi.Filer.C;
   using DataONTAP.C.Types.Aggr;
-  using DataONTAP.C.Types.Node;
   using DataONTAP.C.Types.System;
   using DataONTAP.C.Types.Volume;
-  using DataONTAP.C.Types.DR;
 
   /// <summary>
   /// Proxy for Get-NcAggrNodeInfo, a read-only query, so no Confirm parameter is added.

@@ -13,7 +13,6 @@ using DataONTAP.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Aggr;
 using DataONTAP.C.Types.Antivirus;
-using DataONTAP.C.Types.FileServices;
 using DataONTAP.C.Types.Iscsi;
 using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Nfs;
@@ -22,8 +21,6 @@ using DataONTAP.C.Types.Snapmirror;
 using DataONTAP.C.Types.Sis;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Vserver;
-using DataONTAP.Host;
-using DataONTAP.Host.Auth;
 using DataONTAP.HostUtilities;
 
 namespace DataONTAP.Proxy

@@ -4,7 +4,6 @@ using System.Management.Automation.Runspaces;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using GaldaLor.Powershell.Core;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Cifs;
 

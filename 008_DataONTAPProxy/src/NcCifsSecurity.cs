@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 
 using DataONTAP.C.Types.Cifs;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Errors;
 using DataONTAP;
 
 namespace DataONTAP.Proxy

@@ -6,14 +6,8 @@ namespace DataONTAP.Proxy
     using System.Collections;
     using System.Collections.Generic;
     using GaldaLor.Ontapi;
-    using GaldaLor.Ontapi.DynamicProxy;
-    using GaldaLor.Support;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.C;
-    using GaldaLor.Ontapi.Filer.Vfp;
-    using GaldaLor.Ontapi.Filer.Vsm;
-    using GaldaLor.Ontapi.Filer.Ncapi;
-    using GaldaLor.Ontapi.Filer.C.Ncapi;
     using System.Management.Automation.Runspaces;
     using DataONTAP.Types;
     using DataONTAP.C.Types.Cifs;

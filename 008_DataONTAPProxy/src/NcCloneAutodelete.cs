@@ -10,7 +10,6 @@ using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Clone;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Vserver;
-using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {

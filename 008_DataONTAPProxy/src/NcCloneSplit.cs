@@ -4,10 +4,8 @@ using System.Management.Automation.Runspaces;
 using System.Management.Automation;
 using System.Runtime.InteropServices;
 
-using DataONTAP.PowerShell.Extensions;
 
 using DataONTAP.C.Types.Clone;
-using DataONTAP.C.Types.FilerVersion;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy

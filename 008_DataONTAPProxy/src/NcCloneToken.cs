@@ -7,9 +7,7 @@ using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 
 using DataONTAP.C.Types.Clone;
-using DataONTAP.C.Types.FilerVersion;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.PowerShell.Extensions;
 
 namespace DataONTAP.Proxy
 {

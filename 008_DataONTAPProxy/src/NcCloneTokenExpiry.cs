@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Runtime.InteropServices;
 
 using DataONTAP.C.Types.Clone;
-using DataONTAP.C.Types.FilerVersion;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy

@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 
 using DataONTAP.C.Types.Cluster;
-using DataONTAP.C.Types.FilerVersion;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 

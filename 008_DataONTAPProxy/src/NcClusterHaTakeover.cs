@@ -13,7 +13,6 @@ namespace DataONTAP.Proxy
 	using GaldaLor.Ontapi.Filer;
 	using GaldaLor.Ontapi.Filer.C;
 	using DataONTAP;
-	using DataONTAP.Helpers;
 	using Microsoft.PowerShell.Commands.Internal.Format;
 	using Opened = DataONTAP;
 	using Wrapped = DataONTAP.C.Types.Cf;

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using NDM = GaldaLor.Ontapi.Filer.C;
-using MagnusCmdlet = DataONTAP.C.PowerShell.SDK.Cmdlets.NDMCmdlet;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Cluster;
 namespace DataONTAP.Proxy {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using C = GaldaLor.Ontapi.Filer.C;
-using NaElement = GaldaLor.Ontapi.NaElement;
 
 using DataONTAP.C.Types.ClusterPeer;
 

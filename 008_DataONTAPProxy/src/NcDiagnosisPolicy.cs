@@ -7,7 +7,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 
-using GaldaLor.PowerShell.Core;
 using GaldaLor.Ontapi.Filer.C;
 using NcController = GaldaLor.Ontapi.Filer.C.NcController;
 

@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Ontapi;
-using DataONTAP.C.Exceptions;
 using GaldaLor.Ontapi.Filer.C;
 using System.Collections;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.Types.Perf;
-using GaldaLor.Ontapi.Filer.C.Perf;
-using DataONTAP.Types.Views;
 using System.Collections.Concurrent;
 
 namespace DataONTAP.Proxy { 

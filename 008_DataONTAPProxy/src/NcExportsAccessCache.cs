@@ -4,9 +4,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
 using DataONTAP;
-using DataONTAP.Commands.Base;
-using DataONTAP.Commands.DataONTAP.ExportAccessCache;
-using DataONTAP.Commands.DataONTAP.ExportAccessCache.Template;
 
 using DataONTAP.C.Types.Exports;
 

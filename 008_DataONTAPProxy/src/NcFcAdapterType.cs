@@ -4,9 +4,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
 using DataONTAP;
-using DataONTAP.Commands.Base;
-using DataONTAP.Commands.DataONTAP.Fc;
-using DataONTAP.Commands.DataONTAP.Fc.Template;
 
 using DataONTAP.C.Types.Fc;
 

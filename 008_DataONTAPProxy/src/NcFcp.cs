@@ -4,9 +4,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
 using DataONTAP;
-using DataONTAP.Commands.Base;
-using DataONTAP.Commands.DataONTAP.Fcp;
-using DataONTAP.Commands.DataONTAP.Fcp.Template;
 
 using GaldaLor.Ontapi.Filer.C;
 

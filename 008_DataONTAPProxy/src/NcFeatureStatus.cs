@@ -2,8 +2,6 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Toolkit;
-using GaldaLor.PowerShell.Toolkit.OntapVersionAttribute;
 using System.Collections;
 using DataONTAP.C.Types.Feature;
 using GaldaLor.Ontapi;

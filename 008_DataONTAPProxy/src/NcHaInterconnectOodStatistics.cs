@@ -8,18 +8,9 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Diagnosis;
 using DataONTAP.C.Types.Disk;
-using DataONTAP.C.Types.EMS;
-using DataONTAP.C.Types.FabricMetroCluster;
-using DataONTAP.C.Types.FCP;
 using DataONTAP.C.Types.HaInterconnect;
-using DataONTAP.C.Types.Health;
 using DataONTAP.C.Types.Iscsi;
-using DataONTAP.C.Types.MetroCluster;
-using DataONTAP.C.Types.NodeConfig;
-using DataONTAP.C.Types.Queue;
 using DataONTAP.C.Types.ServiceProcessor;
-using DataONTAP.C.Types.SnapshotManifest;
-using DataONTAP.C.Types.Ssl;
 
 using GaldaLor.Ontapi.Filer.C;
 

@@ -6,8 +6,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using DataONTAP.C.Types.HaInterconnect;
 using System.Collections.ObjectModel;
-using DataONTAP.PowerShell.SDK.Cmdlets.HaInterconnect;
-using DataONTAP.PowerShell.SDK.Cmdlets.CommonParameters;
 
 namespace DataONTAP.Proxy
 {

@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using DataONTAP.C.Types.HaInterconnect;
-using DataONTAP.PowerShell.SDK.Cmdlets.HaInterconnect;
-using DataONTAP.PowerShell.SDK.Cmdlets.CommonParameters;
 
 namespace DataONTAP.Proxy
 {

@@ -4,8 +4,6 @@ using System.Management.Automation.Runspaces;
 using System.Collections.Generic;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Net;
-using DataONTAP.C.Status;
-using DataONTAP.C.Utilities;
 
 namespace DataONTAP.Proxy {
 	/// <summary>

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
     using DataONTAP.C.Types.Iscsi;
-using DataONTAP.C.Status;
-using DataONTAP.C.Utilities;
 
 namespace DataONTAP.Proxy {
 	/// <summary>

@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Iscsi;
-using DataONTAP.C.Types.Error;
 using DataONTAP.C;
 namespace DataONTAP.Proxy
 {

@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using DataONTAP;
 using DataONTAP.C;
 using DataONTAP.C.Types.Kerberos;
-using DataONTAP.G.ErrorCode;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 

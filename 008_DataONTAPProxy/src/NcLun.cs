@@ -4,10 +4,8 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.IO;
-using DataONTAP.Adapters;
 using DataONTAP.Proxy;
 using DataONTAP.C;
-using DataONTAP.C.Types.License;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {

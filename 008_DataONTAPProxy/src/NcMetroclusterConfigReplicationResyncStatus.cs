@@ -6,11 +6,7 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 using DataONTAP.C.Types.Quota;
-using DataONTAP.C.Types.Report;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.Software;
-using DataONTAP.C.Types.Storage;
-using DataONTAP.C.Types.Transport;
 using System;
 
 

@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.Software;
-using DataONTAP.C.Types.Transport;
 using DataONTAP.C.Types.Net;
 using System;
 

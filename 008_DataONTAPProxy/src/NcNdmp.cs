@@ -2,14 +2,11 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Core.Attributes;
-using GaldaLor.PowerShell.Core.Validation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Ndmp;
 using DataONTAP.C.Types.Nfs;
-using DataONTAP.C.Types.Migration;
 
 namespace DataONTAP.Proxy
 {

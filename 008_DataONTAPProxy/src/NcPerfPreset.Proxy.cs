@@ -7,14 +7,9 @@ namespace DataONTAP.Proxy
 	using System.Linq;
 	using System.Management.Automation;
 
-	using GaldaLor.PowerShell.Cmdlet;
-	using GaldaLor.PowerShell.SupportFramework;
-	using GaldaLor.PowerShell.SupportFramework.Serialization;
 	using DataONTAP.C;
-	using DataONTAP.C.Perf;
 	using DataONTAP.C.Types.Perf;
 	using GaldaLor.Ontapi.Filer.C;
-	using GaldaLor.Ontapi.Server.FilerXmlSchema;
 
 /// <summary>
 /// Proxy for the performance preset cmdlets

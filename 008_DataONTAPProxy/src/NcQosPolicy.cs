@@ -12,7 +12,6 @@ using this_add_in = DataONTAP.Proxy.NcQosPolicy;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Qos;
 using DataONTAP.C;
-using DataONTAP.C.Utility;
 
 namespace DataONTAP.Proxy
 {

@@ -9,7 +9,6 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 
-using DataONTAP.C.Types.SnapMirror;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Quota;
 

@@ -9,7 +9,6 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Quota;
-using PSEnhancedEvents;
 
 using DataONTAP.PowerShell;
 

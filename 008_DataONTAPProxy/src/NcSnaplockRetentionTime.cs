@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DataONTAP.C.Types.Snaplock;
-using DataONTAP.Adapter;
-using DataONTAP.Adapter.RemoteCmdlets;
-using DataONTAP.C.Utils;
 using DataONTAP.C.Types;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
@@ -13,7 +10,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Collections.ObjectModel;
 using System.Data.Services.Client;
-using NTapAdapter = DataONTAP.Adapter.RemoteCmdlets.NTapAdapter;
 
 namespace DataONTAP.Proxy
 {

@@ -5,7 +5,6 @@ namespace DataONTAP.Proxy
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.Runtime.InteropServices;
-    using DataONTAP.C.DotNet.PS.Adapter;
     using global::DataONTAP.Adapter;
 
     /// <summary>

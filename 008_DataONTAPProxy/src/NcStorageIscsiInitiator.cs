@@ -3,7 +3,6 @@ using System.Management.Automation.Runspaces;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using DataONTAP.C.Cmdlet;
 using DataONTAP.C.Types.StorageIscsiInitiator;
 using GaldaLor.Ontapi.Filer.C;
 

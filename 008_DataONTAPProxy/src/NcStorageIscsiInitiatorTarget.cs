@@ -1,7 +1,6 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using DataONTAP.C.Cmdlet;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy

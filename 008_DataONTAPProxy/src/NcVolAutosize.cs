@@ -9,7 +9,6 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Vfiler;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
-using DataONTAP.C.Types.Registry;
 using DataONTAP.C.Types.Snapshot;
 using DataONTAP.C.Types.Sis;
 using DataONTAP.C.Types.Volume;
@@ -17,10 +16,8 @@ using DataONTAP.C.Types.Disk;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Aggr;
  
-using DataONTAP.Cluster.PowerShell;
 using DataONTAP.C.PowerShell.SDK;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using Accelerate.PowerShell;
 using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy

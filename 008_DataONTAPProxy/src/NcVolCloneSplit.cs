@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Structs;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {

@@ -3,7 +3,6 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Structs;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {

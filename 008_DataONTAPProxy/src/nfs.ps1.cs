@@ -1,7 +1,3 @@
-using Components.DataONTAP.AutoGenCmdlets;
-using Components.DataONTAP.Ontapi;
-using Components.GenericCommonCode;
-using Components.PSHostUtility;
 using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Collections.Generic;
