@@ -5,7 +5,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
 {
     using GaldaLor.Ontapi.Filer.C;
 
-    using Types.Aggr;
 
     /// <summary>
     /// <para type="synopsis">Gets information about aggregates.  If run with no parameters, information about all aggregates will be returned.</para>

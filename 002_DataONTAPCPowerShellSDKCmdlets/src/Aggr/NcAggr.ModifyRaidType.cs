@@ -7,7 +7,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr840;
 
-    using Types.Aggr;
 
     /// <summary>
     /// Cmdlet that changes an aggregate's RAID type. ConfirmImpact is High, so PowerShell prompts

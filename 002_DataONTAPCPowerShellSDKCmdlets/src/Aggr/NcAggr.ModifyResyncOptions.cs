@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr840;
 
-    using Types.Aggr;
 
     /// <summary>
     /// Cmdlet that sets how many aggregates owned by a node may resync at once.

@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr840;
 
-    using Types.Aggr;
 
     /// <summary>
     /// <para type="synopsis">Gets attributes about individual nodes.</para>

@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
 {
     using GaldaLor.Ontapi.Filer.C;
 
-    using Types.Aggr;
 
     /// <summary>
     /// <para type="synopsis">Gets the options associated with an aggregate.</para>

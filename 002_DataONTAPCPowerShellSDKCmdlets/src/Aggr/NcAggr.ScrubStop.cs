@@ -7,7 +7,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr840;
 
-    using Types.Volume;
 
     /// <summary>
     /// Cmdlet that stops a parity scrub; it takes the same optional scope parameters as the start

@@ -7,7 +7,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr840;
 
-    using Types.Volume;
 
     /// <summary>
     /// Cmdlet that suspends a parity scrub, scoped by aggregate, plex, RAID group and node.

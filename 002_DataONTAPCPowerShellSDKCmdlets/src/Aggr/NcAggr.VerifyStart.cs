@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr820;
 
-    using Types.Aggr;
 
     /// <summary>
     /// Cmdlet that starts RAID mirror verification for an aggregate; Name is optional.

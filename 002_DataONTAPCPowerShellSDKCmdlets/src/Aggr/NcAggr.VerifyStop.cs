@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr820;
 
-    using Types.Aggr;
 
     /// <summary>
     /// Cmdlet that stops RAID mirror verification. The only input is an optional aggregate name.

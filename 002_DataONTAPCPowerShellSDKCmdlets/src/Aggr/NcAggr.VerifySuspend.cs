@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr820;
 
-    using Types.Aggr;
 
     /// <summary>
     /// Cmdlet that suspends RAID mirror verification for an optionally named aggregate.

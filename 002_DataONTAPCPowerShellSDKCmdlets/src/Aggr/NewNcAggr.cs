@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Helpers;
-using DataONTAP.C.PowerShell.SDK.Components;
 using DataONTAP.C.Types.Aggr;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Disk;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Vol;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
 {

@@ -1,7 +1,6 @@
 using System.Management.Automation;
 
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.PowerShell.SDK.Extensions;
 using DataONTAP.C.Types.Volume;
 
 using GaldaLor.Ontapi.Filer.C;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Helpers;
 using DataONTAP.C.Types.Aggr;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.PowerShell.SDK.CmdletCommon;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Antivirus;
 using GaldaLor.Ontapi.Filer.C.Antivirus811;

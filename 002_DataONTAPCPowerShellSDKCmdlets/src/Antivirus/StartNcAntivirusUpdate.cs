@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell;
-using DataONTAP.C.PowerShell.SDK.CmdletCommon;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C.Antivirus810;
 using GaldaLor.Ontapi.Filer.C;

@@ -3,7 +3,6 @@ using System.Management.Automation;  // Windows PowerShell namespace.
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Autosupport820;
-using DataONTAP.C.PowerShell.SDK.SdkExtensions;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
 {

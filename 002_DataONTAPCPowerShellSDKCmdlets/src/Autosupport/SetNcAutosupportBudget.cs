@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Autosupport;
 using DataONTAP.C.Types.Sis;
-using DataONTAP.PowerShell.Extension;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cf810;
 using GaldaLor.Ontapi.Filer.C.Cf821;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.PowerShell.SDK.Utilities;
 using DataONTAP.C.Types.Cf;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cf

@@ -5,7 +5,6 @@ using System.Management.Automation;  // Windows PowerShell namespace.
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cf821;
-using DataONTAP.C.PowerShell.SDK.SdkExtensions;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cf
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 
-using DataONTAP.C.Exceptions;
 using DataONTAP.C.Types.Cifs;
 using GaldaLor.Ontapi.Filer.C.Cifs820;
 

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using CifsShareAccessControlCreate = GaldaLor.Ontapi.Filer.C.Cifs940.CifsShareAccessControlCreate;
 
-using DataONTAP.C.PowerShell.SDK.TypeConversion;
 using DataONTAP.C.Types.Cifs;
 using DataONTAP.PowerShell.SDK;
 

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using CifsSessionClose = GaldaLor.Ontapi.Filer.C.Cifs840.CifsSessionClose;
 
-using DataONTAP.C.PowerShell.SDK.TypeConversion;
 using DataONTAP.C.Types.Cifs;
 using DataONTAP.PowerShell.SDK;
 

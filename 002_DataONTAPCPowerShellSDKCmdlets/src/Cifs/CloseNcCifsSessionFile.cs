@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using CifsSessionFileClose = GaldaLor.Ontapi.Filer.C.Cifs830.CifsSessionFileClose;
 
-using DataONTAP.C.PowerShell.SDK.TypeConversion;
 using DataONTAP.C.Types.Cifs;
 using DataONTAP.PowerShell.SDK;
 

@@ -1,7 +1,6 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs820;
-using DataONTAP.C.Api;
 using DataONTAP.C.Types.Cifs;
 using NaVersion = GaldaLor.Ontapi.NaVersion;
 

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs830;
-using DataONTAP.C.Api;
 using DataONTAP.C.Types.Cifs;
 using NaVersion = GaldaLor.Ontapi.NaVersion;
 

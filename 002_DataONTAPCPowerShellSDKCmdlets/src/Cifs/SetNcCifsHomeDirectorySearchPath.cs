@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs810;
-using DataONTAP.C.Api;
 using DataONTAP.C.Types.Cifs;
 using NaVersion = GaldaLor.Ontapi.NaVersion;
 

@@ -5,7 +5,6 @@ using System.Security;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs820;
-using DataONTAP.C.Api;
 using DataONTAP.C.Types.Cifs;
 using NaVersion = GaldaLor.Ontapi.NaVersion;
 

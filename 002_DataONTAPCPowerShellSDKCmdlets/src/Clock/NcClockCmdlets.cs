@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.PowerShell.SDK.Utilities;
 
 using DataONTAP.C.Types.Clock;
 using GaldaLor.Ontapi.Filer.C.Clock810;

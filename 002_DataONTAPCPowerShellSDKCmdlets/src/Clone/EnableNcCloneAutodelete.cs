@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Clone;
 using DataONTAP.C.Types.Lun;
 using CloneApi = GaldaLor.Ontapi.Filer.C.Clone830;
-using DataONTAP.C.PowerShell.Lun;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Clone
 {

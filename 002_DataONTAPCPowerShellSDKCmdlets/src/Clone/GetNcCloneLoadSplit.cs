@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using DataONTAP.C.Types.Clone;
-using DataONTAP.C.Types.Node;
 using GaldaLor.Ontapi.Filer.C;
 using CloneApi = GaldaLor.Ontapi.Filer.C.Clone830;
 

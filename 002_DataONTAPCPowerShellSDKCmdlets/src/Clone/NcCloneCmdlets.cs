@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Clone830;
 using GaldaLor.Ontapi.Filer.C.Clone920;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.PowerShell.SDK.Utilities;
 using DataONTAP.C.Types.Clone;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Clone

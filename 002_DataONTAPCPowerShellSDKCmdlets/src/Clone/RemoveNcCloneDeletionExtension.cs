@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.C.Types.Clone;
-using DataONTAP.C.PowerShell.Volume;
 using CloneApi = GaldaLor.Ontapi.Filer.C.Clone830;
 using GaldaLor.Ontapi.Filer.C;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using DataONTAP.C.Types.Node;
 using CloneApi = GaldaLor.Ontapi.Filer.C.Clone830;
 using GaldaLor.Ontapi.Filer.C;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Generic;
 using DataONTAP.C.Types.Cluster;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

@@ -4,8 +4,6 @@ using GaldaLor.Ontapi.Filer.C.Cluster831;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
 {
     using System;
-    using DataONTAP.C.PowerShell.SDK.Cmdlets.Generic;
-    using Types.Cluster;
     using GaldaLor.Ontapi.Filer.C;
 
     /// <summary>

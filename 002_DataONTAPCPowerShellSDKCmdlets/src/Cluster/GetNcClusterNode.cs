@@ -3,8 +3,6 @@ using GaldaLor.Ontapi.Filer.C.Cluster820;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
 {
-    using DataONTAP.C.PowerShell.SDK.Cmdlets.Generic;
-    using Types.Cluster;
     using GaldaLor.Ontapi.Filer.C;
 
     /// <summary>

@@ -5,7 +5,6 @@ using GaldaLor.Ontapi.Filer.C.Cluster810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
 {
-    using Types.Cluster;
 
     /// <summary>
     /// <para type="synopsis">Modify a cluster</para>

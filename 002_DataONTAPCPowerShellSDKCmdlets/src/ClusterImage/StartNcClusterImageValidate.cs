@@ -1,10 +1,8 @@
-using DataONTAP.C.PowerShell.SDK.Completers;
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 using DataONTAP.C.Types.ClusterImage;
-using DataONTAP.C.PowerShell.SDK.FilterParser;
 using Api.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterImage

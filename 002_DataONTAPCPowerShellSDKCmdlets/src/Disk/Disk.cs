@@ -2,9 +2,7 @@ using System;
 using System.Management.Automation;
 using System.Security.Permissions;
 
-using DataONTAP.C.PowerShell.SDK.Common;
 using DataONTAP.C.Types.Cluster;
-using DataONTAP.C.Types.Node;
 using DataONTAP.C.Types.StorageDisk;
 
 using GaldaLor.Ontapi;

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using Api.Ontapi;
 using DataONTAP.C.Types.Disk;
-using DataONTAP.C.PowerShell.SDK.Properties;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;

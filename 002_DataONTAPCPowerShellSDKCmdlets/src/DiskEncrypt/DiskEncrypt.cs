@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using Api.Ontapi;
 
-using DataONTAP.C.PowerShell.SDK.Common;
-using DataONTAP.C.PowerShell.SDK.Formats;
 using DataONTAP.C.Types.Cluster;
 using DataONTAP.C.Types.DiskEncrypt;
 using GaldaLor.Ontapi.Filer.C;

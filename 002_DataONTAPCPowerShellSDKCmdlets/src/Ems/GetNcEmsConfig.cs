@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ems810;
-using DataONTAP.C.PowerShell.SDK.Utilities;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 {

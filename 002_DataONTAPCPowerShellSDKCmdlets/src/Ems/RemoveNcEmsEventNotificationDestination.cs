@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Ems;
-using DataONTAP.C.Types.GenericType;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ems840;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.Types.Node;
 using GaldaLor.Ontapi;
 using Api = Api;
 using Ontapi = GaldaLor.Ontapi;

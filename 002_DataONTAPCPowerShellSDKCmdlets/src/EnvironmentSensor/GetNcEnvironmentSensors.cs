@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Utilities;
 using GaldaLor.Ontapi.Filer.C.Environment840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.EnvironmentSensor

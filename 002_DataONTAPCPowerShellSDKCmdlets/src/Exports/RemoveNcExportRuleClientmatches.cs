@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Xml.Linq;
 using DataONTAP.C.Types.Exports;
-using DataONTAP.C.Types.Node;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Exports840;

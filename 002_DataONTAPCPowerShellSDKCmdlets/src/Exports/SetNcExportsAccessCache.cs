@@ -1,4 +1,3 @@
-using DataONTAP.C.PowerShell.SDK.Utilities;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Exports831;

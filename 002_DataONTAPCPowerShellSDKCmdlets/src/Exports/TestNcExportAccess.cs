@@ -1,4 +1,3 @@
-using DataONTAP.C.PowerShell.SDK.Utilities;
 using DataONTAP.C.Types.Exports;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C.Fcp810;
-using GaldaLor.Ontapi.Filer.C.Fcp820;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fcp
 {

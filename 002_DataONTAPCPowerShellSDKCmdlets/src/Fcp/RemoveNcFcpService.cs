@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Xml.Linq;
 using DataONTAP.C.Types.Fcp;
-using DataONTAP.C.Types.Node;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Fcp810;

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Fcp;
-using DataONTAP.C.Types.Node;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

@@ -1,6 +1,5 @@
 using DataONTAP.C.Types.File;
 using System.Management.Automation;
-using DataONTAP.C.WSP;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.File830;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using System.Text;
-using DataONTAP.C.WSP;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

@@ -7,7 +7,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
     using DataONTAP.C.Types.FileDirectorySecurity;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
-    using NcCmdlet.DataONTAP;
 
     /// <summary>
     /// <para>Adds a new discretionary access control list ace entry to an existing NTFS security descriptor.</para>

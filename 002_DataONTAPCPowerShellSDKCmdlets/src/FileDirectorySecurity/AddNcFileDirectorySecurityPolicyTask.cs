@@ -9,7 +9,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
     using DataONTAP.C.Types.FileDirectorySecurity;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
-    using NcCmdlet.DataONTAP;
 
     /// <summary>
     /// <para>Adds new fsecurity policy task to an existing fsecurity policy.</para>

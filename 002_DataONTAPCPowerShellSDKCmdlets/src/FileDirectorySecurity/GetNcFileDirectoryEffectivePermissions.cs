@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
     using Security = GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi;
-    using NcCmdlet.DataONTAP;
 
     /// <summary>
     /// This cmdlet fetches effective permissions of Windows or UNIX user for a given file/folder.

@@ -1,6 +1,5 @@
 using DataONTAP.C.Types.FileserviceAudit;
 using System.Management.Automation;
-using DataONTAP.C.WSP;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.FileserviceAudit820;
 using FileserviceAuditConfig = DataONTAP.C.Types.FileserviceAudit.FileserviceAuditConfig;

@@ -2,7 +2,6 @@ using DataONTAP.C.Types.FileserviceAudit;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.FileserviceAudit821;
 using System.Management.Automation;
-using DataONTAP.C.WSP;
 using FileserviceAuditConfig = DataONTAP.C.Types.FileserviceAudit.FileserviceAuditConfig;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileserviceAudit

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C.FileserviceAudit950;
 using DataONTAP.C.Types.FileserviceAudit;
 using DataONTAP.PowerShell.SDK;
 using System.Management.Automation;
-using DataONTAP.C.WSP;
 using FileserviceAuditConfig = DataONTAP.C.Types.FileserviceAudit.FileserviceAuditConfig;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileserviceAudit

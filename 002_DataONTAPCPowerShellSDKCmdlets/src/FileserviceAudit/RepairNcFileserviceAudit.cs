@@ -1,7 +1,6 @@
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.FileserviceAudit840;
 using System.Management.Automation;
-using DataONTAP.C.WSP;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileserviceAudit
 {

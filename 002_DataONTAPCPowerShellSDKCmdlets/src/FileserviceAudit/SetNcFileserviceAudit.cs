@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.FileserviceAudit950;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.C.PowerShell.SDK.Properties;
 using DataONTAP.C.Types.FileserviceAudit;
 using GaldaLor.Ontapi.Filer.C;
 

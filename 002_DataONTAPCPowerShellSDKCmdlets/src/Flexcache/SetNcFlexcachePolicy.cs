@@ -5,10 +5,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Flexcache
     using Filer = GaldaLor.Ontapi.Filer.C;
     using Flexcache = GaldaLor.Ontapi.Filer.C.Flexcache820;
     using GaldaLor.Ontapi.Filer.C;
-    using DataONTAP.C.PowerShell.SDK.Util;
     using DataONTAP.C.Types.Flexcache;
     using GaldaLor.Ontapi;
-    using NcCmdlet.DataONTAP;
 
     /// <summary>
     /// <para>Modifies a cache policy of FlexCache in the storage system.</para>

@@ -1,9 +1,6 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Fpolicy820;
 using DataONTAP.C.Types.Fpolicy;
-using DataONTAP.C.SDK.Ontap.Query;
-using DataONTAP.C.SDK.Ontap.DataProcessor;
-using DataONTAP.C.SDK.Main.Client;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
 {

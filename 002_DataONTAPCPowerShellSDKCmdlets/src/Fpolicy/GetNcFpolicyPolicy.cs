@@ -1,11 +1,6 @@
 using DataONTAP.C.Types.Fpolicy;
-using DataONTAP.C.SDK.Main.Client;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Converters;
-using DataONTAP.C.PowerShell.SDK.Converters.Local;
 using GaldaLor.Ontapi.Filer.C.Fpolicy820;
-using DataONTAP.C.SDK.Ontap.Query;
-using DataONTAP.C.SDK.Ontap.DataProcessor;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
 {

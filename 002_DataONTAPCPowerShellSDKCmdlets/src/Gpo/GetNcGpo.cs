@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using Data.Common;
 using DataONTAP.C.Types.Gpo;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using Data.Common;
 using DataONTAP.C.Types.Gpo;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;

@@ -1,12 +1,6 @@
 using DataONTAP.C.Types.Gpo;
-using DataONTAP.C.SDK.Main.Client;
 using System.Management.Automation;
-using DataONTAP.C.SDK.Ontap.Union.Query;
-using DataONTAP.C.PowerShell.SDK.Converters;
-using DataONTAP.C.PowerShell.SDK.Converters.Local;
 using GaldaLor.Ontapi.Filer.C.Gpo830;
-using DataONTAP.C.SDK.Ontap.Query;
-using DataONTAP.C.SDK.Ontap.DataProcessor;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Gpo
 {

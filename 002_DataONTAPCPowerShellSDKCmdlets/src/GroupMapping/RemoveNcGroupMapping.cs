@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using Data.Common;
 using DataONTAP.C.Types.GroupMapping;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;

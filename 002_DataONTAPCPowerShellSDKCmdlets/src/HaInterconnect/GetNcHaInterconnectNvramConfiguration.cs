@@ -2,8 +2,6 @@ using DataONTAP.C.Types.HaInterconnect;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.HaInterconnect840;
-using DataONTAP.C.Types.Akit;
-using DataONTAP.C.Utils;
 using System.Collections.Generic;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.HaInterconnect

@@ -3,8 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.HaInterconnect840;
 using System;
-using DataONTAP.C.Types.Akit;
-using DataONTAP.C.Utils;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.HaInterconnect
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Management.Automation;
-using Data.Common;
 using DataONTAP.C.Types.HaInterconnect;
-using DataONTAP.C.Types.StorageFailover;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;
 using GaldaLor.Ontapi;

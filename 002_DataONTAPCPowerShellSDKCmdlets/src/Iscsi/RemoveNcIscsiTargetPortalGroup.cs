@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using DataONTAP.C.Patterns;
-using DataONTAP.C.PowerShell.SDK.Helpers;
 using DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi;
 using DataONTAP.C.Types.Iscsi;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using DataONTAP.C.Patterns;
 using DataONTAP.C.Types.Iscsi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi

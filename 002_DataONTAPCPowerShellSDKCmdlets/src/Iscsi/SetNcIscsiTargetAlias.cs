@@ -1,7 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.Patterns;
-using DataONTAP.C.PowerShell.SDK.Helpers;
 using DataONTAP.C.Types.Iscsi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi

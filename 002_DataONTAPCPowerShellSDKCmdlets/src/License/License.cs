@@ -1,7 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Zapi;
-using DataONTAP.C.Types.License;
 using DataONTAP.C.Types.LicenseV2;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;

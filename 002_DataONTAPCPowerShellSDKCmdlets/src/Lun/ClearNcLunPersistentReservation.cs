@@ -3,7 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
 using NLM = GaldaLor.Ontapi.Filer.C.Lun810;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
 {

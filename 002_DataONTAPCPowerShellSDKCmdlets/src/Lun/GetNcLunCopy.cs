@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Cmdlets;
 using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Filer.C.Lun830;
 

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Cmdlets;
 using GaldaLor.Ontapi.Filer.C.Lun840;
 using DataONTAP.C.Types.Lun;
 

@@ -1,6 +1,5 @@
 using System;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Cmdlets;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Lun910;
 

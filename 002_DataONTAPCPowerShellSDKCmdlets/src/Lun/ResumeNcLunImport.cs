@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Cmdlets;
 using GaldaLor.Ontapi.Filer.C.Lun830;
 
 

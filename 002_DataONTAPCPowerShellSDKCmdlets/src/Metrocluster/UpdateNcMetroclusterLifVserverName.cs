@@ -4,7 +4,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using System.Management;
-using DataONTAP.C.Cmdlet;
 using Api = GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Metrocluster

@@ -3,8 +3,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 using System.Management.Automation;
 using DataONTAP.C.Types.NameMapping;
-using DataONTAP.C.PowerShell.SDK.Completers;
-using DataONTAP.C.PowerShell.SDK.FilterParser;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NameMapping
 { 

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Net;
 using System.Net.Sockets;
 
-using GaldaLor.Ontapi.Filer.C.Nameservice810;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 using NameServiceLib831 = GaldaLor.Ontapi.Filer.C.Nameservice831;

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using System.Management;
-using DataONTAP.C.Cmdlet;
 using Api = GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Nameservice;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nameservice

@@ -1,8 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.NcController;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Utility;
-using DataONTAP.C.PowerShell.SDK.PerfChartUtilities;
 using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

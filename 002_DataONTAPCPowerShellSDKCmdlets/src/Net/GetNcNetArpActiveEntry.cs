@@ -1,10 +1,6 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.NcController;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Utility;
-using DataONTAP.C.PowerShell.SDK.PerfChartUtilities;
 using DataONTAP.C.Types.Net;
-using DataONTAP.C.Types.NodeExpress;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net830;

@@ -1,11 +1,9 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.CmdletCommon;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Filer.C.Net940;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Command;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.CmdletCommon;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Filer.C.Net930;

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net920;
-using Waf.GaldaLor.CmdletFramework;
 using DataONTAP.C.Types.Net;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net

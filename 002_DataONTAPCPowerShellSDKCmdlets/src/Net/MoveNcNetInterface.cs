@@ -5,7 +5,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net821;
 
-using Waf.GaldaLor.CmdletFramework;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

@@ -4,8 +4,6 @@ using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net920;
-using Waf.GaldaLor.Automation;
-using Waf.GaldaLor.CmdletFramework;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

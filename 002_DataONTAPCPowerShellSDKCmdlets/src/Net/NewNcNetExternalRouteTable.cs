@@ -4,7 +4,6 @@ using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net840;
-using Waf.GaldaLor.CmdletFramework;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Management.Automation;
-using AutoMapper;
-using DataONTAP.C.PowerShell.SDK.Mapper;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Net;
 using GaldaLor.Ontapi.Filer.C.Net830;
 using DataONTAP.C.Types.Net;
 using Api = Ontapi;

@@ -1,10 +1,8 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Mapper;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net830;
 using DataONTAP.C.Types.Net;
-using AutoMapper;
 using Api = Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net

@@ -1,13 +1,10 @@
 using System;
 using System.Management.Automation;
 using System.Net;
-using DataONTAP.C.PowerShell.SDK.Mapper;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net830;
 using DataONTAP.C.Types.Net;
-using AutoMapper;
 using Api = Ontapi;
-using Ontapi;
 using System.Net.Sockets;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net

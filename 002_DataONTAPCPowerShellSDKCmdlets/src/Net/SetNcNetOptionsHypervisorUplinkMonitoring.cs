@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.CmdletCommon;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi.Filer.C.Net920;

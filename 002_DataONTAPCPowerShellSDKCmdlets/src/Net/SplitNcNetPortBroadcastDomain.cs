@@ -1,5 +1,3 @@
-using DataONTAP.C.PowerShell.SDK.CustomAttributes;
-using DataONTAP.C.PowerShell.SDK.Extensions;
 using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

@@ -1,6 +1,4 @@
 using DataONTAP.C.Types.Net;
-using DataONTAP.C.PowerShell.SDK.CustomAttributes;
-using DataONTAP.C.PowerShell.SDK.Extensions;
 using GaldaLor.Ontapi;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;

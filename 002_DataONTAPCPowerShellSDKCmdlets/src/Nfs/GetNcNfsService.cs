@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Nfs811;
-using DataONTAP.C.PowerShell.Infrastructure;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
 {

@@ -3,7 +3,6 @@ using Api.Ontapi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Nfs810;
-using DataONTAP.C.PowerShell.SDK.Common;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
 {

@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ErrorHandling;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Nis920;

@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ErrorHandling;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nis
 {

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using System.Globalization;
-using DataONTAP.C.PowerShell.SDK.Common;
 using GaldaLor.Ontapi.Filer.C;
 using N = GaldaLor.Ontapi.Filer.C.NtpServer950;
 using D = DataONTAP.C.Types.NtpServer;

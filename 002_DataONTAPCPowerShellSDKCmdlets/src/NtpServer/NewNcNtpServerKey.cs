@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ErrorHandling;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NtpServer
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
-using DataONTAP.C.PowerShell.SDK.ErrorHandling;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NtpServer

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ErrorHandling;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NtpServer

@@ -5,7 +5,6 @@ using GaldaLor.Ontapi;
 using System.Diagnostics.CodeAnalysis;
 using GaldaLor.Ontapi.Filer.C;
 using D = DataONTAP.C.Types.Nvme;
-using DataONTAP.C.PowerShell.SDK.Common;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nvme
 {    

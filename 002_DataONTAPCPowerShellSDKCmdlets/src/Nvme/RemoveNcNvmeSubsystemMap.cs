@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Globalization;
 using GaldaLor.Ontapi;
 using System.Diagnostics.CodeAnalysis;
-using DataONTAP.C.PowerShell.SDK.Common;
 using GaldaLor.Ontapi.Filer.C;
 using D = DataONTAP.C.Types.Nvme;
 

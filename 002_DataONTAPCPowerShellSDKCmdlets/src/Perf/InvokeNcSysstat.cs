@@ -1,11 +1,6 @@
-using DataONTAP.C.AbstractClass;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Workflows;
 using DataONTAP.C.Types.Perf;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Perf740;
-using GaldaLor.Ontapi.Filer.C.Perf800;
 using GaldaLor.Ontapi.Filer.C.Perf820;
-using GaldaLor.Ontapi.Utilities;
 using System;
 using System.Linq;
 using System.Management.Automation;

@@ -6,7 +6,6 @@ using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 using System.Linq;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Filer.C.Utility;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 {

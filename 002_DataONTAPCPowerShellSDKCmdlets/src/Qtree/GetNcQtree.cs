@@ -6,7 +6,6 @@ using Api = GaldaLor.Ontapi;
 using QtreeApi710 = GaldaLor.Ontapi.Filer.C.Qtree710;
 using QtreeApi810 = GaldaLor.Ontapi.Filer.C.Qtree810;
 
-using DataONTAP.C.Types.Fault;
 using DataONTAP.C.Types.Qtree;
 using DataONTAP.PowerShell.SDK;
 

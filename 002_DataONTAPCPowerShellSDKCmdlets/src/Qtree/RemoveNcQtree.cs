@@ -6,7 +6,6 @@ using GaldaLor.Ontapi.Filer.C;
 using Api = GaldaLor.Ontapi;
 using QtreeApi810 = GaldaLor.Ontapi.Filer.C.Qtree810;
 
-using DataONTAP.C.Types.Fault;
 using DataONTAP.PowerShell.SDK;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qtree

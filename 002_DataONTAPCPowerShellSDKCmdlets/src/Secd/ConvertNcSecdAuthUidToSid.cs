@@ -1,4 +1,3 @@
-using DataONTAP.C.SDK.Commands.Cmdlets;
 
 using ApiC = GaldaLor.Ontapi.Filer.C.Secd940.SecdAuthUidToSid;
 

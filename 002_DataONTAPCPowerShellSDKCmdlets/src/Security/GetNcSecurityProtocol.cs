@@ -1,14 +1,10 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Api.OntapiHelpers;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.PowerShell.SDK.Constants;
 using Api = DataONTAP.C.PowerShell.SDK.Api;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security840;
-using DataONTAP.C.Types.Security.Impl;
-using DataONTAP.C.PowerShell.SDK.EventManagementSystem;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security

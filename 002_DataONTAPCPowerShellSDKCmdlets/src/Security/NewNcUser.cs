@@ -8,7 +8,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security930;
 
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.LicensingV2;
 
 using Api = DataONTAP.C.SDK.Ontapi;
 

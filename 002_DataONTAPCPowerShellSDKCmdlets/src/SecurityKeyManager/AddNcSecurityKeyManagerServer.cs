@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.NDOHelper;
 using DataONTAP.C.Types.SecurityKeyManager;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.SecurityKeyManager930;

@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.NDOHelper;
 using DataONTAP.C.Types.SecurityKeyManager;
 using GaldaLor.Ontapi.Filer.C.SecurityKeyManager831;
 

@@ -1,6 +1,4 @@
-using DataONTAP.C.PowerShell.SDK.Completers;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.FilterParser;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
 {

@@ -7,7 +7,6 @@ using DataONTAP.C.PowerShell.SDK;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.SecuritySession840;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Node;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySession {
 /// <summary>

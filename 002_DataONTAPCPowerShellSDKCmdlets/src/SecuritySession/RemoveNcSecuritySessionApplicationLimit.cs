@@ -4,14 +4,11 @@ using System.Linq;
 
 using System.Management.Automation;
 
-using GaldaLor.PowerShell.Core;
 
 using GaldaLor.Ontapi;
 
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.Impl;
-using GaldaLor.Ontapi.Filer.Types;
 
 #pragma warning disable 618
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySession {

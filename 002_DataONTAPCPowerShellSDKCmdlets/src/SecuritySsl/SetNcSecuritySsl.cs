@@ -6,9 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.SecuritySsl840;
-using GaldaLor.Ontapi.Filer.C.Vserver841;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Node;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySsl {
 /// <summary>

@@ -5,7 +5,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ses
     using Api.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Ses810;
-    using Types.Ses;
 
     /// <summary>
     /// <para type="synopsis">Use the Get-NcShelf cmdlet to get information about all attached shelves in cluster node.</para>

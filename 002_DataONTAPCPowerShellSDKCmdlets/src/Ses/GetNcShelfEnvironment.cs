@@ -6,7 +6,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ses
     using Api.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Ses810;
-    using Types.Ses;
 
     /// <summary>
     /// <para type="synopsis">Use the Get-NcShelfEnvironment cmdlet to get environmental information about all attached shelves in a cluster node.</para>

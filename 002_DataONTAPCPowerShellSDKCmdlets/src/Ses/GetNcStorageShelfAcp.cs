@@ -5,7 +5,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ses
 
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.StorageShelf831;
-    using Types.StorageShelf;
     using Api.Ontapi;
 
     /// <summary>

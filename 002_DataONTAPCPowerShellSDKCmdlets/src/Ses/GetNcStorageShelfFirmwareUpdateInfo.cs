@@ -3,7 +3,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ses
     using System.Management.Automation;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.StorageShelf831;
-    using Types.StorageShelf;
 
     /// <summary>
     /// <para type="synopsis">This command allows the users to get the firmware-update-summary Information</para>

@@ -1,6 +1,6 @@
 using System;
 using System.Management.Automation;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Sis820;
 

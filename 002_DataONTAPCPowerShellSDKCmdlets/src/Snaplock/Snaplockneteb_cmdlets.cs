@@ -4,7 +4,6 @@ using System.Management.Automation;
 using Api.Ontapi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Http;
 using DataONTAP.C.Types.Snaplock;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snaplock
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Management.Automation;
-using GaldaLor.PowerShell.AttributeCompleters;
-using GaldaLor.PowerShell.ArgumentTransformations;
 using DataONTAP.C.Types.Snapmirror;
 using System.Linq.Expressions;
 using GaldaLor.Ontapi;
-using DataONTAP.C.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 
 

@@ -1,10 +1,7 @@
 using System.Management.Automation;
-using GaldaLor.PowerShell.ArgumentCompleters;
-using GaldaLor.PowerShell.ArgumentTransformations;
 using DataONTAP.C.Types.Snapmirror;
 using System.Linq.Expressions;
 using GaldaLor.Ontapi;
-using DataONTAP.C.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror

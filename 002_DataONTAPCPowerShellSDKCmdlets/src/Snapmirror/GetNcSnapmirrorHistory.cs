@@ -1,7 +1,6 @@
 using System.Management.Automation;
 using DataONTAP.C.Types.Snapmirror;
 using GaldaLor.Ontapi;
-using DataONTAP.C.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror

@@ -1,9 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Snapmirror;
-using GaldaLor.PowerShell.ArgumentCompleters;
 using GaldaLor.Ontapi;
-using DataONTAP.C.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.Format;
 using DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

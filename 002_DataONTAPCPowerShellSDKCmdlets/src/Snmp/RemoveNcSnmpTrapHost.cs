@@ -3,7 +3,6 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Snmp910;
 using Snmp910 = GaldaLor.Ontapi.Filer.C.Snmp910;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp

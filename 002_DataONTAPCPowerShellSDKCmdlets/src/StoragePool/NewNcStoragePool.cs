@@ -5,8 +5,6 @@ using Api.Ontapi;
 using DataONTAP.C.Types.StoragePool;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.PowerShell.SDK.Utils.PowerShell;
-using DataONTAP.PowerShell.SDK.Utils.PowerShell.Marshalling;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.StoragePool840;

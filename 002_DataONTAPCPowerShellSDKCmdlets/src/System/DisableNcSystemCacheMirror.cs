@@ -6,7 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.System950;
 using Types = DataONTAP.C.Types;  
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// Turns off the system cache mirror for the cluster and takes no parameters. High impact means

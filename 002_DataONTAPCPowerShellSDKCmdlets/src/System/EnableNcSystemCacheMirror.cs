@@ -6,7 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.System950;
 using Types = DataONTAP.C.Types;  
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// Turns on the system cache mirror. Medium impact makes it less likely to prompt than the

@@ -6,7 +6,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.System920;
 using Types = DataONTAP.C.Types;  
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// Reads the external cache settings of a single node. This cmdlet is read-only and has no

@@ -1,11 +1,10 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.C.PowerShell.SDK.ArgumentTransformation;
 using DataONTAP.C.Types.System;
 using DataONTAPTypes = GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>Retrieves cluster node information. The return value of this API will differ depending

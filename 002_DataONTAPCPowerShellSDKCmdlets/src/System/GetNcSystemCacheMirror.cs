@@ -1,10 +1,9 @@
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
-using DataONTAP.C.PowerShell.SDK.ArgumentTransformation;
 using DataONTAP.C.Types.System;
 using DataONTAPTypes = GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>Lists the cache-mirror state and status for the nodes.</para>

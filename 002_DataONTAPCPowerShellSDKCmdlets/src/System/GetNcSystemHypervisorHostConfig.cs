@@ -1,9 +1,8 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ArgumentTransformation;
 using DataONTAP.C.Types.System;
 using DataONTAPTypes = GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>Retrieves the settings associated with the host system of the Data ONTAP vsim. Only

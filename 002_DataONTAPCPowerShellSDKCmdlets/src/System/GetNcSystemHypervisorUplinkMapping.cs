@@ -1,10 +1,9 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ArgumentTransformation;
 using DataONTAP.C.Types.System;
 using DataONTAPTypes = GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>Retrieves uplink mapping information for a given physical port on the host.</para>

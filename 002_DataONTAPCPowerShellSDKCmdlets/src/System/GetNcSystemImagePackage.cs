@@ -1,9 +1,8 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ArgumentTransformation;
 using DataONTAP.C.Types.System;
 using DataONTAPTypes = GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>Retrieves the list of packages already installed for use with a storage

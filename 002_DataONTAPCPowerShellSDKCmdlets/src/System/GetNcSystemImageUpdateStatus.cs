@@ -1,8 +1,7 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.ArgumentTransformation;
 using DataONTAPTypes = GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>Retrieves the current status of the nondisruptive update execution for the

@@ -3,7 +3,6 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.GaldaLorVM.Filer.C.System930;
 
 
 using GaldaLor.Ontapi.Filer.C.System930;
@@ -11,7 +10,7 @@ using GaldaLor.Ontapi.Filer.C.System930;
 using DataONTAP.C.Types.System;
 
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>

@@ -2,7 +2,6 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.GaldaLorVM.Filer.C.System810;
 
 
 using GaldaLor.Ontapi.Filer.C.System810;
@@ -10,7 +9,7 @@ using GaldaLor.Ontapi.Filer.C.System810;
 using DataONTAP.C.Types.System;
 
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>

@@ -4,13 +4,11 @@ using System.Xml;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.GaldaLorVM.Filer.C.SystemAuto;
 
 
-using GaldaLor.Ontapi.Filer.C.SystemAuto;
 
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>

@@ -3,13 +3,12 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.GaldaLorVM.Filer.C.System920;
 
 
 using GaldaLor.Ontapi.Filer.C.System920;
 
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para>

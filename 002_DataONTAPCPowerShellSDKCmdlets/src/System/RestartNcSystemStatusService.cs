@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.C.System930;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para type="synopsis">Restart a system status service.</para>

@@ -1,4 +1,4 @@
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
 	using global::System;
 	using global::System.Management.Automation;

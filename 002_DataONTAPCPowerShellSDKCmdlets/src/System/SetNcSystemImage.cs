@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.C.System810;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para type="synopsis">Sets various attributes for a system image on a node.</para>

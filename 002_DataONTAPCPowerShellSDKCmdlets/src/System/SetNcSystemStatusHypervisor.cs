@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.C.System930;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para type="synopsis">Modify a Hypervisor support level for the entire cluster.</para>

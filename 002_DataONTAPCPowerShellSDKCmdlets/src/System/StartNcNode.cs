@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.System830;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para type="synopsis">Powers on a node listening for the node on the SP firmware.</para>

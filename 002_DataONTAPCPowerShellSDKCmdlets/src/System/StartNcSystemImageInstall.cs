@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.C.System810;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para type="synopsis">Starts a fresh image install operation.</para>

@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.C.System830;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// <para type="synopsis">Update a specified node to use a specified image version.</para>

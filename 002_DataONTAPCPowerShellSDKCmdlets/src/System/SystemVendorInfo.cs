@@ -1,7 +1,7 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     /// <summary>
     /// Vendor and support details as returned; every string may be null when its field is absent.

@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 
-namespace DataONTAP.C.PowerShell.SDK.Cmdlets.System
+namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 {
     public class SystemVersionInfo
     {

@@ -1,4 +1,3 @@
-using DataONTAP.C.PowerShell.SDK.ReflectionHelpers;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;

@@ -5,7 +5,6 @@ using Api.Ontapi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using System;
-using DataONTAP.C.PowerShell.SDK.Attributes;
 using DataONTAP.C.Types;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

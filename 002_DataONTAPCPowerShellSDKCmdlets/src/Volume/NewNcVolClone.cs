@@ -10,7 +10,6 @@ using DataONTAP.C.Types.Snapmirror;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Volume9101;
-using GaldaLor.Ontapi.Filer.C.Snapmirror800;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

@@ -1,4 +1,3 @@
-using DataONTAP.C.Types.Remote;
 using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Volume820;

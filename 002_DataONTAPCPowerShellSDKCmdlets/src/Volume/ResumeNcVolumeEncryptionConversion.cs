@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Volume940;
-using DataONTAP.C.PowerShell.SDK.Attributes;
 using Api.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

@@ -1,9 +1,7 @@
-using DataONTAP.C.PowerShell.SDK.ReflectionHelpers;
 using DataONTAP.C.Types.Aggr;
 using DataONTAP.C.Types.Cluster;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.ServiceProcessor;
-using DataONTAP.C.Types.SnapMirror;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Vserver;
 using DataONTAP.PowerShell.SDK;

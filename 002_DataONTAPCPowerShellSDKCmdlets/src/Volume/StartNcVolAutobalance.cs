@@ -1,8 +1,6 @@
-using DataONTAP.C.PowerShell.SDK.ReflectionHelpers;
 using DataONTAP.C.Types.Cluster;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.ServiceProcessor;
-using DataONTAP.C.Types.SnapMirror;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Vserver;
 using DataONTAP.PowerShell.SDK;

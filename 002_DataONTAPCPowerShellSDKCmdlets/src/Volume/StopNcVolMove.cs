@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Volume;
-using DataONTAP.C.PowerShell.SDK.Utilities;
 using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

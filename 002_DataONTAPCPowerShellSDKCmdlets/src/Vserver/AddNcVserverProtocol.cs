@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
-using GaldaLor.Ontapi.PowerShell.SDK;
 using SDKVS800 = GaldaLor.Ontapi.Filer.C.Vserver800;
 using SDK2 = DataONTAP.C.SDK.Vserver;
 

@@ -1,9 +1,7 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Proxy;
 using DataONTAP.C.Types.Vserver;
 using System;
 using DataONTAP.PowerShell.SDK;
-using GaldaLor.Ontapi.PowerShell.SDK;
 using SDK2 = DataONTAP.C.SDK.Vserver;
 using SDK3 = DataONTAP.C.SDK.Vserver800;
 

@@ -1,9 +1,7 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Proxy;
 using DataONTAP.C.Types;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.PowerShell.SDK;
-using GaldaLor.Ontapi.PowerShell.SDK;
 using SDK = GaldaLor.Ontapi.Filer.C;
 using SDK2 = GaldaLor.Ontapi.Filer.C.Vserver840;
 using SDK3 = DataONTAP.C.SDK.Vserver;

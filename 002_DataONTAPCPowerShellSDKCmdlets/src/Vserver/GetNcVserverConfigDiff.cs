@@ -1,10 +1,8 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Proxy;
 using DataONTAP.C.Types.Vserver;
 using System;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.PowerShell.SDK;
 using SDK = GaldaLor.Ontapi.Filer.C;
 using SDK2 = GaldaLor.Ontapi.Filer.C.Vserver830;
 using SDK3 = DataONTAP.C.SDK.Vserver;

@@ -1,8 +1,6 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Proxy;
 using System;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.PowerShell.SDK;
 using SDK = GaldaLor.Ontapi.Filer.C;
 using SDK2 = GaldaLor.Ontapi.Filer.C.Vserver831;
 using SDK3 = DataONTAP.C.SDK.Vserver;

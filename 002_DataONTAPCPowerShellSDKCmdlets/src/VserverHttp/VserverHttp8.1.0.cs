@@ -4,8 +4,6 @@ using GaldaLor.Ontapi;
 using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.C.Types.VserverHttp;
-using DataONTAP.C.PowerShell.SDK.Completers;
-using DataONTAP.C.PowerShell.SDK.FilterParser;
 using System.Linq;
 using Api.Ontapi;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Helper;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.VserverPeer840;
 

@@ -1,7 +1,5 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Proxy;
 using System;
-using GaldaLor.Ontapi.PowerShell.SDK;
 using SDK2 = DataONTAP.C.SDK.Wafl;
 using DataONTAP.C.Types.Wafl;
 

@@ -12,8 +12,7 @@ using System.Text.RegularExpressions;
 using DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Credentials;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Automation;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK

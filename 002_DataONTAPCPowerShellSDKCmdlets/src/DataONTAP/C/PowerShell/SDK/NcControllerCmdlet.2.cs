@@ -10,7 +10,6 @@ using DataONTAP.C.Types.Fc;
 using DataONTAP.C.Types.Fcp;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.StorageDisk;
-using DataONTAP.C.Types.SnapMirror;
 using System;
 using System.Management.Automation;
 using System.Collections.Generic;
@@ -26,7 +25,6 @@ using GaldaLor.Ontapi.Filer.C.Ems840;
 using GaldaLor.Ontapi.Filer.C.Exports840;
 using GaldaLor.Ontapi.Filer.C.Fc810;
 using GaldaLor.Ontapi.Filer.C.Fcp810;
-using GaldaLor.Ontapi.GaldaLorException;
 
 namespace DataONTAP.C.PowerShell.SDK
 {

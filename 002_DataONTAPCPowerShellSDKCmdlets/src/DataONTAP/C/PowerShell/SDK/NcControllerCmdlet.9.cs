@@ -9,23 +9,14 @@ using DataONTAP.C.Types.Aggr;
 using DataONTAP.C.Types.Cifs;
 using DataONTAP.C.Types.Cluster;
 using DataONTAP.C.Types.Disk;
-using DataONTAP.C.Types.Events;
 using DataONTAP.C.Types.Igroup;
 using DataONTAP.C.Types.Iscsi;
 using DataONTAP.C.Types.Lun;
-using DataONTAP.C.Types.Network;
-using DataONTAP.C.Types.NFS;
-using DataONTAP.C.Types.SDK;
 using DataONTAP.C.Types.Security;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Vserver;
-using DataONTAP.C.Types.SnapMirror;
-using DataONTAP.C.Types.Hardware;
-using GaldaLor.Ontapi.Filer.C.SDK;
 using Api.Ontapi;
-using Api.Ontapi.Internal;
 using System.Runtime.CompilerServices;
-using DataONTAP.C.Extraction;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK

@@ -831,11 +831,6 @@ namespace DataONTAP.C.PowerShell.SDK
             return results;
         }
 
-
-        /// <summary>
-        /// Common method to process records after connections are made
-        /// </summary>
-        protected abstract void ProcessRecord(NcController controller);
     }
 
 }

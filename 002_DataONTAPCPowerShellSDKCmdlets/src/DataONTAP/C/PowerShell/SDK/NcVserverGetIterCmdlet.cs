@@ -2,11 +2,9 @@ using System;
 using System.Management.Automation;
 using System.Reflection;
 using DataONTAP.C.Types.Vserver;
-using DataONTAP.C.Service;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.PowerShell.SDK;
 
 namespace DataONTAP.C.PowerShell.SDK {
     /// <summary>

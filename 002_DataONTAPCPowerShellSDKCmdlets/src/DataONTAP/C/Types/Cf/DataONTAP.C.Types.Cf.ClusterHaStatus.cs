@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Cf
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.PowerShell.SDK;
     

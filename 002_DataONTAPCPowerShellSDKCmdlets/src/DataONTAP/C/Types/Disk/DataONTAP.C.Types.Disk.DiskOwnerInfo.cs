@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.Disk
 {
-    using System;
+    using global::System;
     using DataONTAP.C.Types.StorageDisk;
     using DataONTAP.PowerShell.SDK;
     using GaldaLor.Ontapi.Filer.C;

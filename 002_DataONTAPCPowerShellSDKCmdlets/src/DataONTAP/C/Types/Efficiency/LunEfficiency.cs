@@ -21,16 +21,16 @@ namespace DataONTAP.C.Types.Efficiency
         /// <param name="lun">LunInfo containing the data from lun-get-iter</param>
         public LunEfficiency(NcController controller, LunInfo lun)
         {
-            this.Vserver = System.Convert.ToString(lun.Vserver);
+            this.Vserver = global::System.Convert.ToString(lun.Vserver);
             this.NcController = controller.GetMemberwiseClone();
             // Each LUN gets its own controller copy directed at the LUN's vserver.
             this.NcController.Vserver = this.Vserver;
 
             // A LUN is thin when space reservation is off; an unknown setting counts as not thin.
             this.IsThin = lun.IsSpaceReservationEnabled.HasValue ? !lun.IsSpaceReservationEnabled.Value : false;
-            this.Name = System.Convert.ToString(lun.Path);
-            this.Capacity = System.Convert.ToDecimal(lun.Size);
-            this.Used = System.Convert.ToDecimal(lun.SizeUsed);
+            this.Name = global::System.Convert.ToString(lun.Path);
+            this.Capacity = global::System.Convert.ToDecimal(lun.Size);
+            this.Used = global::System.Convert.ToDecimal(lun.SizeUsed);
             this.Free = this.Capacity - this.Used;
             LunReturnsInfo ret = new LunReturnsInfo();
             // For a thin LUN the unused part of its size is counted as saved, for example size 100

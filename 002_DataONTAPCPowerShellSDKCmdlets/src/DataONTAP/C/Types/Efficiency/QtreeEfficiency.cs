@@ -2,13 +2,13 @@ using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Qtree;
 using DataONTAP.C.Types.Quota;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Lun810;
 using GaldaLor.Ontapi.Filer.C.Qtree810;
 using GaldaLor.Ontapi.Filer.C.Quota810;
 using System;
-using System.Collections.Generic;
+using global::System.Collections.Generic;
 
 namespace DataONTAP.C.Types.Efficiency
 {

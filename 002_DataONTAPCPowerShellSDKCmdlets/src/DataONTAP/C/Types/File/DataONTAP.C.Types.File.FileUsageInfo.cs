@@ -1,6 +1,6 @@
 namespace DataONTAP.C.Types.File
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.PowerShell.SDK;
 

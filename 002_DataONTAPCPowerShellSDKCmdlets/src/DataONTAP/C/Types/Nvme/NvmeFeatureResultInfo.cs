@@ -2,7 +2,6 @@ using DataONTAP.C;
 using DataONTAP.C.PowerShell.SDK;
 
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Nvme130;
 namespace DataONTAP.C.Types.Nvme
 {
     /// <summary>

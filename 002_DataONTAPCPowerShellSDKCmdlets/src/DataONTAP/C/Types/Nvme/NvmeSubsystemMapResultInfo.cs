@@ -3,7 +3,6 @@ using DataONTAP.C;
 using DataONTAP.C.PowerShell.SDK;
 
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Nvme150;
 
 namespace DataONTAP.C.Types.Nvme
 {

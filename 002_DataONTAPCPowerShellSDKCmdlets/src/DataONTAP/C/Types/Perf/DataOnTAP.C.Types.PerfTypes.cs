@@ -1,10 +1,9 @@
 namespace DataONTAP.C.Types.Perf
 {
-    using System;
+    using global::System;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Perf820;
     using DataONTAP.PowerShell.SDK;
-    using DataONTAP.C.Commands;
 
     /// <summary>
     /// Common base for performance samples. It carries the sample time and the name and uuid of the

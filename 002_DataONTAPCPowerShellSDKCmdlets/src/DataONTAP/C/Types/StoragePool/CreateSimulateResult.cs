@@ -1,5 +1,5 @@
-using System.Collections.Generic;
-using System.Management.Automation;
+using global::System.Collections.Generic;
+using global::System.Management.Automation;
 using log4net;
 using GaldaLor.Ontapi.Filer.C;
 
