@@ -33,7 +33,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Clone
     /// <para type="synopsis">This command enables the &quot;Clone Split Disable entry&quot; specified by &lt; file_name&gt;.</para>
     ///<para type="description"> <para> SpinAPI: CloneSplitEnable </para></para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Enable, "NcCloneSplit", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Enable, "NcCloneSplit", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     public class EnableNcCloneSplit : NcVserverCmdlet
     {
         /// <summary><para type="description"> Name of the clone file on which split needs to be enabled i.e. file which belongs to split disabled entry.</para></summary>

@@ -8,7 +8,7 @@ using GaldaLor.Ontapi.Filer.C.File810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.File
 {
-    [Cmdlet(VerbsCommon.Read, "NcDirectory", DefaultParameterSetName = "ByName")]
+    [Cmdlet(VerbsCommunications.Read, "NcDirectory", DefaultParameterSetName = "ByName")]
     [OutputType(typeof(FileInfo))]
     public class ReadNcDirectory : NcVserverCmdlet
     {

@@ -10,7 +10,7 @@ using GaldaLor.Ontapi.Filer.C.File820;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.File
 {
-    [Cmdlet(VerbsCommon.Read, "NcFile", DefaultParameterSetName = "all")]
+    [Cmdlet(VerbsCommunications.Read, "NcFile", DefaultParameterSetName = "all")]
     [OutputType(typeof(String))]
     public class ReadNcFile : NcVserverCmdlet
     {

@@ -4,7 +4,6 @@ using DataONTAP.C.Types.Gpo;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;
 using GaldaLor.Ontapi;
-using ErrorType = DataONTAP.C.PowerShell.SDK.NcCmdlet.ErrorType;
 using GaldaLor.Ontapi.Filer.C.Gpo810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Gpo

@@ -4,7 +4,6 @@ using DataONTAP.C.Types.HaInterconnect;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;
 using GaldaLor.Ontapi;
-using ErrorType = DataONTAP.C.PowerShell.SDK.NcCmdlet.ErrorType;
 using GaldaLor.Ontapi.Filer.C.HaInterconnect940;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.HaInterconnect

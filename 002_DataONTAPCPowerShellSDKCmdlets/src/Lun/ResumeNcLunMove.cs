@@ -8,7 +8,7 @@ using Api.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
 {
-    [Cmdlet(VerbsCommon.Resume, "NcLunMove", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsLifecycle.Resume, "NcLunMove", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(new string[] { "DataONTAP.C.Types.Lun.LunMoveInfo" })]
     public class ResumeNcLunMove : NcVserverCmdlet
     {

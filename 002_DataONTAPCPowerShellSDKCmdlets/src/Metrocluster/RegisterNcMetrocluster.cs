@@ -12,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Metrocluster
 /// 
 /// Registers a node and its partner to participate in a DR switchover.
 /// 
-[Cmdlet(VerbsCommon.Register, "NcMetrocluster", SupportsShouldProcess = true)]
+[Cmdlet(VerbsLifecycle.Register, "NcMetrocluster", SupportsShouldProcess = true)]
 [OutputType(typeof(JobStartResult))]
 public class RegisterNcMetrocluster : NcClusterCmdlet
 {

@@ -17,7 +17,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
     /// <para type="link">Use-NcController</para>
     /// <para type="link">Get-NcCredential</para>
     /// </summary>
-    [Cmdlet(VerbsData.Enable, "NcNetFirewall", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Enable, "NcNetFirewall", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NetFirewallConfigInfo))]
     public class EnableNcNetFirewall : NcClusterCmdlet
     {

@@ -17,7 +17,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
     /// <para type="link">Use-NcController</para>
     /// <para type="link">Get-NcCredential</para>
     /// </summary>
-    [Cmdlet(VerbsData.Enable, "NcNetFirewallLogging", SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Enable, "NcNetFirewallLogging", SupportsShouldProcess = true)]
     [OutputType(typeof(NetFirewallConfigInfo))]
     public class EnableNcNetFirewallLogging : NcClusterCmdlet
     {

@@ -17,7 +17,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
     /// <para type="link">Use-NcController</para>
     /// <para type="link">Get-NcCredential</para>
     /// </summary>
-    [Cmdlet(VerbsData.Enable, "NcNetPortHealthMonitor", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Enable, "NcNetPortHealthMonitor", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(NetPortHealthMonitorInfo))]
     public class EnableNcNetPortHealthMonitor : NcClusterCmdlet
     {

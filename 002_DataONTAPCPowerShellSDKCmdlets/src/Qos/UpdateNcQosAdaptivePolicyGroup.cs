@@ -14,7 +14,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// The Update-NcQosAdaptivePolicyGroup cmdlet modifies an adaptive policy group.  
     ///</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NcQosAdaptivePolicyGroup",
+    [Cmdlet(VerbsData.Update, "NcQosAdaptivePolicyGroup",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(new string[]{

@@ -14,7 +14,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// The Update-NcQosPolicy cmdlet modifies the attributes of a QoS policy.  
     ///</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NcQosPolicy",
+    [Cmdlet(VerbsData.Update, "NcQosPolicy",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(new string[]{

@@ -14,7 +14,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// The Update-NcQosPolicyGroup cmdlet modifies an existing QoS policy group.  For more information on listing QoS policy groups, refer to <c>Get-NcQosPolicyGroup</c>. 
     ///</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NcQosPolicyGroup",
+    [Cmdlet(VerbsData.Update, "NcQosPolicyGroup",
         SupportsShouldProcess = true)]
     [OutputType(new string[]{
         "DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult"

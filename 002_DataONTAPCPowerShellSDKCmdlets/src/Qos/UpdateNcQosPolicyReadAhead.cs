@@ -14,7 +14,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// The Update-NcQosPolicyReadAhead cmdlet modifies the read-ahead policy settings.  
     ///</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NcQosPolicyReadAhead",
+    [Cmdlet(VerbsData.Update, "NcQosPolicyReadAhead",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(new string[]{

@@ -13,7 +13,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// The Update-NcQosWorkload cmdlet modifies an existing QoS workload.  
     ///</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NcQosWorkload",
+    [Cmdlet(VerbsData.Update, "NcQosWorkload",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(new string[]{

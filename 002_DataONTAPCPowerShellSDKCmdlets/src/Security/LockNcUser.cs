@@ -12,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
     /// <summary>
     /// This API locks the specified user account.
     /// </summary>
-    [Cmdlet(VerbsSecurity.Lock, @"NcUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsCommon.Lock, @"NcUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(SecurityLoginAccountInfo))]
     public class LockNcUser : NcClusterCmdlet
     {

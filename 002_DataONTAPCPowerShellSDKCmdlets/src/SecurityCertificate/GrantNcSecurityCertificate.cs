@@ -17,7 +17,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityCertificate
     ///<para><b>Minimum Privilege Level:</b></para>
     ///<para>Advanced</para>
     ///</remarks>
-    [Cmdlet(VerbsCommon.Grant, "NcSecurityCertificate",
+    [Cmdlet(VerbsSecurity.Grant, "NcSecurityCertificate",
        SupportsShouldProcess = true)]
     [OutputType(typeof(SignedCertificate))]
     public class GrantNcSecurityCertificate : NcControllerCmdlet

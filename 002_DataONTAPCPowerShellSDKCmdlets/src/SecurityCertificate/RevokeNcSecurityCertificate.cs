@@ -7,7 +7,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityCertificate
     /// <summary>
     /// Revokes a CA-issued certificate and writes its issued-certificate record to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Revoke, "NcSecurityCertificate", SupportsShouldProcess = true)]
+    [Cmdlet(VerbsSecurity.Revoke, "NcSecurityCertificate", SupportsShouldProcess = true)]
     [OutputType(typeof(CertificateCaIssuedInfo))]
     public class RevokeNcSecurityCertificate : NcControllerCmdlet
     {

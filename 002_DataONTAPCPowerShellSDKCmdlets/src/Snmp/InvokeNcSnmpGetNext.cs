@@ -27,7 +27,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp
     /// 
     /// 
     /// 
-    [Cmdlet(VerbsCommon.Invoke, "NcSnmpGetNext")]
+    [Cmdlet(VerbsLifecycle.Invoke, "NcSnmpGetNext")]
     [OutputType(typeof(Object))]
     public class InvokeNcSnmpGetNext : NcClusterCmdlet
     {

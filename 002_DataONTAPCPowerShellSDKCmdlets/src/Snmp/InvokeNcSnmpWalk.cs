@@ -34,7 +34,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp
     /// Invoke-NcSnmpGetNext
     /// 
     /// 
-    [Cmdlet(VerbsCommon.Invoke, "NcSnmpWalk")]
+    [Cmdlet(VerbsLifecycle.Invoke, "NcSnmpWalk")]
     [OutputType(typeof(Object))]
     public class InvokeNcSnmpWalk : NcClusterCmdlet
     {

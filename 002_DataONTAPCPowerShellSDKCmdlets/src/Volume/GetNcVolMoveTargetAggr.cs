@@ -87,7 +87,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 		{
 			// When the controller does not meet this API version, the base class check decides
 			// instead.
-			if (controller.RequireVersion(1, 20) == ApiCompatibility.Compatible)
+			if (controller.RequireVersion(1, 20))
 			{
 				switch (controller.GetConnectionType())
 				{
@@ -157,7 +157,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                }
             // DestinationTieringPolicy is sent only when the controller is compatible with this
             // API version. The helper is given the "9.2" label for the parameter.
-            bool use9_2Version = controller.RequireVersion(1, 120) == ApiCompatibility.Compatible;
+            bool use9_2Version = controller.RequireVersion(1, 120);
             SetVersionSpecificParameter(use9_2Version, "DestinationTieringPolicy", "9.2", DestinationTieringPolicy, (v) =>
             {
                 command.DestinationTieringPolicy = v;});

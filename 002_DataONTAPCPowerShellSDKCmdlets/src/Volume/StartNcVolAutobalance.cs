@@ -62,7 +62,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 
 			// Timeout is applied only when the controller is compatible with this API version. The
 			// helper is given the "9.0" label for it.
-			bool use9_0Version = controller.RequireVersion(1, 40) == ApiCompatibility.Compatible;
+			bool use9_0Version = controller.RequireVersion(1, 40);
 			SetVersionSpecificParameter(use9_0Version, "Timeout", "9.0", Timeout, (v) =>
 			{
 						command.Timeout = v;

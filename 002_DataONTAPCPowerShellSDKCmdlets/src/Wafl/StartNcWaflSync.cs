@@ -12,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Wafl
     /// This cmdlet requests that the storage system update the on-disk file system with the current contents of its memory for all, or selected, volumes.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsData.Start, "NcWaflSync")]
+    [Cmdlet(VerbsLifecycle.Start, "NcWaflSync")]
     [OutputTypeAttribute(new string[] { "DataONTAP.C.Types.Wafl.WaflSyncHandle" })]
     public class StartNcWaflSync : NcVserverCmdlet
     {

@@ -16,7 +16,7 @@ namespace Cmdlets.ClusterPeer
 ///PSSupportsCredentialFiles = True
 ///PSSupportsContext = True</para>
 /// </summary>
-[Cmdlet(VerbsCommon.Disconnect, "NcClusterPeer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsCommunications.Disconnect, "NcClusterPeer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 public class DisconnectNcClusterPeer : NcClusterCmdlet
 {
 #region Parameters
