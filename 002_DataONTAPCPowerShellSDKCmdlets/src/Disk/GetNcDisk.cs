@@ -6,7 +6,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.StorageDisk810;
 using DataONTAP.PowerShell.SDK;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 using DataONTAP.C.Types.StorageDisk;
 
 

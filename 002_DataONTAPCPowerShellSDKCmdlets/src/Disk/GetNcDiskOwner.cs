@@ -8,7 +8,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;
 using GaldaLor.Ontapi.Filer.C.StorageDisk830;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 using DataONTAP.C.Types.StorageDisk;
 using DataONTAP.C.Types.StorageInitiator;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk

@@ -6,7 +6,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk
 {

@@ -100,7 +100,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 
         // Sets the field only when the joined OR string is non-empty, so an absent or empty array
         // leaves it unset.
-        private void SetQueryParameter(String[] parameter, Action<Object> set)
+        private void SetQueryParameter(String[] parameter, Action<object> set)
         {
             var value = GetOrQueryStringFromArguments(parameter);
 
@@ -112,7 +112,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 
         // Overload for numeric sequence numbers, which are also turned into a single OR query
         // string.
-        private void SetQueryParameter(UInt64[] parameter, Action<Object> set)
+        private void SetQueryParameter(UInt64[] parameter, Action<object> set)
         {
             var value = GetOrQueryStringFromArguments(parameter);
 

@@ -6,7 +6,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ems810;
 using Api.Ontapi;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 using DataONTAP.C.Types.Ems;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems

@@ -49,13 +49,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
         // Query is cast to the record type of the chosen API family. An object of another family's
         // type makes the cast throw, which the outer catch reports.
         [Parameter(ParameterSetName = "ByQuery", Mandatory = true, Position = 1)]
-        public Object Query { get; set; }
+        public object Query { get; set; }
 
         [Parameter(ParameterSetName = "ByName", HelpMessage =
             "Specify to restrict which data fields are returned by Data ONTAP.")]
         [Parameter(ParameterSetName = "ByQuery", HelpMessage =
             "Specify to restrict which data fields are returned by Data ONTAP.")]
-        public Object Attributes { get; set; }
+        public object Attributes { get; set; }
 
         // Set in BeginProcessing and used only when a whole result fits in one page.
         private String PropertiesToSortBy;

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Iscsi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Iscsi811;
-using Api = Dot.Lif.Proxy.Api;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
 {

@@ -2,7 +2,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Iscsi;
 using GaldaLor.Ontapi;
-using Api = Dot.Lif.Proxy.Api;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
 {

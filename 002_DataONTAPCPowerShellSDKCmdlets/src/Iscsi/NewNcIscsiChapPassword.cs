@@ -5,7 +5,6 @@ using DataONTAP.C.Types.Iscsi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C.Iscsi810;
-using Api = Dot.Lif.Proxy.Api;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
 {

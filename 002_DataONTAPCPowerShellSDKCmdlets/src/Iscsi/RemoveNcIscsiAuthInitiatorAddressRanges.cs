@@ -4,7 +4,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Iscsi920;
-using Api = Dot.Lif.Proxy.Api;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
 {

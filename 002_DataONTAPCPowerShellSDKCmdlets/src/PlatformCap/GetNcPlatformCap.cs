@@ -16,7 +16,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.PlatformCap
 {
 	[Cmdlet(VerbsCommon.Get, "NcPlatformCap", DefaultParameterSetName = "ByName")]
 	[OutputType(typeof(PlatformCapInfo))]
-    public class GetNcPlatformCap : Cmdlets.NcClusterGetIterCmdlet<PlatformCapGetIter, PlatformCapInfo, PlatformCapGetIterResult>
+    public class GetNcPlatformCap : NcClusterGetIterCmdlet<PlatformCapGetIter, PlatformCapInfo, PlatformCapGetIterResult>
     {
         #region Parameters
 		/// <summary>

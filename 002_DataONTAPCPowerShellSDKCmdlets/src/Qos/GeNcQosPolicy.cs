@@ -21,7 +21,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     [Cmdlet("Get", "NcQosPolicy", DefaultParameterSetName="ByName")]
     [OutputType(typeof(QosPolicyInfo))]
     public class GeNcQosPolicy : 
-        DataONTAP.C.PowerShell.SDK.Cmdlets.NcClusterGetIterCmdlet<
+        DataONTAP.C.PowerShell.SDK.NcClusterGetIterCmdlet<
             QosApi810.QosPolicyGetIter, QosPolicyInfo, QosApi810.QosPolicyGetIterResult>
     {
         [Parameter(Position=0, ParameterSetName="ByName", ValueFromPipelineByPropertyName=true, 
@@ -76,7 +76,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     [Cmdlet("Get", "NcCachePolicy", DefaultParameterSetName="ByName")]
     [OutputType(typeof(CacheInfo))]
     public class GetNcCachePolicy :
-        DataONTAP.C.PowerShell.SDK.Cmdlets.NcClusterGetIterCmdlet<
+        DataONTAP.C.PowerShell.SDK.NcClusterGetIterCmdlet<
             QosApi920.CachePolicyGetIter, CacheInfo, QosApi920.CachePolicyGetIterResult>
     {
          [Parameter(Position=0, ParameterSetName="ByName", ValueFromPipelineByPropertyName=true,
@@ -154,7 +154,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// </summary>
     [Cmdlet(VerbsCommon.Get, "NcQosArchivedWorkloadConfiguration")]
     [OutputType(typeof(QosSettingsArchivedWorkloadInfo))]
-    public class GetNcQosArchivedWorkloadConfiguration : DataONTAP.C.PowerShell.SDK.Cmdlets.NcClusterCmdlet
+    public class GetNcQosArchivedWorkloadConfiguration : NcClusterCmdlet
     {
         protected override void ProcessRecord(NcController controller)
         {
@@ -194,7 +194,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// </summary>
     [Cmdlet(VerbsCommon.Get, "NcQosControlConfiguration")]
     [OutputType(typeof(QosSettingsControlInfo))]
-    public class GetNcQosControlConfiguration : DataONTAP.C.PowerShell.SDK.Cmdlets.NcClusterCmdlet
+    public class GetNcQosControlConfiguration : NcClusterCmdlet
     {
         protected override void ProcessRecord(NcController controller)
         {

@@ -9,7 +9,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 	[Cmdlet(VerbsCommon.Get, "NcQosPolicyGroup", DefaultParameterSetName="ByName")]
 	[OutputType(new Type[] { typeof(DataONTAP.C.Types.Qos.QosPolicyGroupInfo) })]
 	// END AUTO-GENERATED PORTION: ATTRIBUTES
-	public class GetNcQosPolicyGroup : NcPowerShell.SDK.NcClusterGetIterCmdlet<GaldaLor.Ontapi.Filer.C.Qos820.QosPolicyGroupGetIter, DataONTAP.C.Types.Qos.QosPolicyGroupInfo, GaldaLor.Ontapi.Filer.C.Qos820.QosPolicyGroupGetIterResult>
+	public class GetNcQosPolicyGroup : NcClusterGetIterCmdlet<GaldaLor.Ontapi.Filer.C.Qos820.QosPolicyGroupGetIter, DataONTAP.C.Types.Qos.QosPolicyGroupInfo, GaldaLor.Ontapi.Filer.C.Qos820.QosPolicyGroupGetIterResult>
 	{
 		// BEGIN AUTO-GENERATED PORTION: PSARGUMENTS
 		// Get command class for NcQosPolicyGroup

@@ -11,7 +11,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 	[Cmdlet(VerbsCommon.Get, "NcQosPolicyReadAhead", DefaultParameterSetName="ByName")]
 	[OutputType(new Type[] { typeof(DataONTAP.C.Types.Qos.QosSettingsReadAheadInfo) })]
 	// END AUTO-GENERATED PORTION: ATTRIBUTES
-	public class GetNcQosPolicyReadAhead : NcPowerShell.SDK.NcClusterCmdlet
+	public class GetNcQosPolicyReadAhead : NcClusterCmdlet
 	{
 		// BEGIN AUTO-GENERATED PORTION: PSARGUMENTS
 		// Get command class for NcQosPolicyReadAhead

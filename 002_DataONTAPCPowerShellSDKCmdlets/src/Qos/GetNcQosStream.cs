@@ -9,7 +9,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 	[Cmdlet(VerbsCommon.Get, "NcQosStream", DefaultParameterSetName="ByName")]
 	[OutputType(new Type[] { typeof(DataONTAP.C.Types.Qos.QosStreamInfo) })]
 	// END AUTO-GENERATED PORTION: ATTRIBUTES
-	public class GetNcQosStream : NcPowerShell.SDK.NcClusterGetIterCmdlet<GaldaLor.Ontapi.Filer.C.Qos810.QosStreamGetIter, DataONTAP.C.Types.Qos.QosStreamInfo, GaldaLor.Ontapi.Filer.C.Qos810.QosStreamGetIterResult>
+	public class GetNcQosStream : NcClusterGetIterCmdlet<GaldaLor.Ontapi.Filer.C.Qos810.QosStreamGetIter, DataONTAP.C.Types.Qos.QosStreamInfo, GaldaLor.Ontapi.Filer.C.Qos810.QosStreamGetIterResult>
 	{
 		// BEGIN AUTO-GENERATED PORTION: PSARGUMENTS
 		// Get command class for NcQosStream

@@ -9,7 +9,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 	[Cmdlet(VerbsCommon.Get, "NcQosWorkloadPolicyCount")]
 	[OutputType(new Type[] { typeof(DataONTAP.C.Types.Qos.QosWorkloadPolicyCountInfo) })]
 	// END AUTO-GENERATED PORTION: ATTRIBUTES
-	public class GetNcQosWorkloadPolicyCount : NcPowerShell.SDK.NcClusterCmdlet
+	public class GetNcQosWorkloadPolicyCount : NcClusterCmdlet
 	{
 		// BEGIN AUTO-GENERATED PORTION: PROCESSRECORDWOPSARGUMENTS
 		// Get command class for NcQosWorkloadPolicyCount

@@ -9,7 +9,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 	[Cmdlet(VerbsCommon.New, "NcQosAdaptivePolicyGroup", ConfirmImpact = ConfirmImpact.Low, SupportsShouldProcess = true)]
 	[OutputType(new Type[] { typeof(DataONTAP.C.Types.Qos.QosAdaptivePolicyGroupInfo) })]
 	// END AUTO-GENERATED PORTION: ATTRIBUTES
-	public class NewNcQosAdaptivePolicyGroup : NcPowerShell.SDK.NcClusterCmdlet
+	public class NewNcQosAdaptivePolicyGroup : NcClusterCmdlet
 	{
 		// BEGIN AUTO-GENERATED PORTION: PSARGUMENTS
 		// New command class for NcQosAdaptivePolicyGroup

@@ -9,7 +9,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 	[Cmdlet(VerbsCommon.New, "NcQosPolicy", ConfirmImpact = ConfirmImpact.Low, SupportsShouldProcess = true)]
 	[OutputType(new Type[] { typeof(DataONTAP.C.Types.Qos.QosPolicyInfo) })]
 	// END AUTO-GENERATED PORTION: ATTRIBUTES
-	public class NewNcQosPolicy : NcPowerShell.SDK.NcClusterCmdlet
+	public class NewNcQosPolicy : NcClusterCmdlet
 	{
 		// BEGIN AUTO-GENERATED PORTION: PSARGUMENTS
 		// New command class for NcQosPolicy

@@ -9,7 +9,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 	[Cmdlet(VerbsCommon.New, "NcQosPolicyGroup", ConfirmImpact = ConfirmImpact.Medium, SupportsShouldProcess = true)]
 	[OutputType(new Type[] { typeof(DataONTAP.C.Types.Qos.QosPolicyGroupInfo) })]
 	// END AUTO-GENERATED PORTION: ATTRIBUTES
-	public class NewNcQosPolicyGroup : NcPowerShell.SDK.NcClusterCmdlet
+	public class NewNcQosPolicyGroup : NcClusterCmdlet
 	{
 		// BEGIN AUTO-GENERATED PORTION: PSARGUMENTS
 		// New command class for NcQosPolicyGroup

@@ -9,7 +9,6 @@ using GaldaLor.Ontapi.Filer.C.Security930;
 
 using DataONTAP.C.Types.Security;
 
-using Api = DataONTAP.C.SDK.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
 {

@@ -6,7 +6,6 @@ using GaldaLor.Ontapi.Filer.C.Security810;
 
 using DataONTAP.C.Types.Security;
 
-using Api = DataONTAP.C.SDK.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
 {

@@ -11,7 +11,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("Get", "NcSecurityKeyManagerExternal", DefaultParameterSetName = "ByName")]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.ExternalKeyManagerInfo")]
-    public class GetNcSecurityKeyManagerExternal : Cmdlets.NcControllerGetIterCmdlet<SecurityKeyManagerExternalGetIter, Types.SecurityKeyManager.ExternalKeyManagerInfo, SecurityKeyManagerExternalGetIterResult>
+    public class GetNcSecurityKeyManagerExternal : NcControllerGetIterCmdlet<SecurityKeyManagerExternalGetIter, Types.SecurityKeyManager.ExternalKeyManagerInfo, SecurityKeyManagerExternalGetIterResult>
     {
         #region Parameters
 

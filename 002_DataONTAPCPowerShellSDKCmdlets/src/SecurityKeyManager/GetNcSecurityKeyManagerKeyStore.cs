@@ -10,7 +10,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("Get", "NcSecurityKeyManagerKeyStore", DefaultParameterSetName = "ByName")]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.KeymanagerKeyStoreInfo")]
-    public class GetNcSecurityKeyManagerKeyStore : Cmdlets.NcControllerGetIterCmdlet<SecurityKeyManagerKeyStoreGetIter, Types.SecurityKeyManager.KeymanagerKeyStoreInfo, SecurityKeyManagerKeyStoreGetIterResult>
+    public class GetNcSecurityKeyManagerKeyStore : NcControllerGetIterCmdlet<SecurityKeyManagerKeyStoreGetIter, Types.SecurityKeyManager.KeymanagerKeyStoreInfo, SecurityKeyManagerKeyStoreGetIterResult>
     {
         #region Parameters
 

@@ -12,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("Get", "NcSecurityKeyManagerKeys", DefaultParameterSetName = "ByName")]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.KeyManagerQueryInfo")]
-    public class GetNcSecurityKeyManagerKeys : Cmdlets.NcClusterGetIterCmdlet<SecurityKeyManagerQueryGetIter, Types.SecurityKeyManager.KeyManagerQueryInfo, SecurityKeyManagerQueryGetIterResult>
+    public class GetNcSecurityKeyManagerKeys : NcClusterGetIterCmdlet<SecurityKeyManagerQueryGetIter, Types.SecurityKeyManager.KeyManagerQueryInfo, SecurityKeyManagerQueryGetIterResult>
     {
         #region Parameters
         /// <summary>

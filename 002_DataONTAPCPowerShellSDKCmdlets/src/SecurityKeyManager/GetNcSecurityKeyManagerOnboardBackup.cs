@@ -11,7 +11,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("Get", "NcSecurityKeyManagerOnboardBackup")]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.String")]
-    public class GetNcSecurityKeyManagerOnboardBackup : Cmdlets.NcControllerCmdlet
+    public class GetNcSecurityKeyManagerOnboardBackup : NcControllerCmdlet
     {
         #region Parameters
 

@@ -12,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("Get", "NcSecurityKeyManagerQueryV2", DefaultParameterSetName = "ByName")]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.KeyManagerQueryInfoV2")]
-    public class GetNcSecurityKeyManagerQueryV2 : Cmdlets.NcClusterGetIterCmdlet<SecurityKeyManagerQueryV2GetIter, Types.SecurityKeyManager.KeyManagerQueryInfoV2, SecurityKeyManagerQueryV2GetIterResult>
+    public class GetNcSecurityKeyManagerQueryV2 : NcClusterGetIterCmdlet<SecurityKeyManagerQueryV2GetIter, Types.SecurityKeyManager.KeyManagerQueryInfoV2, SecurityKeyManagerQueryV2GetIterResult>
     {
         #region Parameters
 

@@ -12,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("Get", "NcSecurityKeyManagerRestore", DefaultParameterSetName = "ByName")]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.KeyManagerRestoreInfo")]
-    public class GetNcSecurityKeyManagerRestore : Cmdlets.NcClusterGetIterCmdlet<SecurityKeyManagerRestoreGetIter, Types.SecurityKeyManager.KeyManagerRestoreInfo, SecurityKeyManagerRestoreGetIterResult>
+    public class GetNcSecurityKeyManagerRestore : NcClusterGetIterCmdlet<SecurityKeyManagerRestoreGetIter, Types.SecurityKeyManager.KeyManagerRestoreInfo, SecurityKeyManagerRestoreGetIterResult>
     {
         #region Parameters
         /// <summary>

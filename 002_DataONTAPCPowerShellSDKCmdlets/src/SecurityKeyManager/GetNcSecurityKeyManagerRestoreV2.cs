@@ -12,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("Get", "NcSecurityKeyManagerRestoreV2", DefaultParameterSetName = "ByName")]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.KeyManagerRestoreInfoV2")]
-    public class GetNcSecurityKeyManagerRestoreV2 : Cmdlets.NcClusterGetIterCmdlet<SecurityKeyManagerRestoreV2GetIter, Types.SecurityKeyManager.KeyManagerRestoreInfoV2, SecurityKeyManagerRestoreV2GetIterResult>
+    public class GetNcSecurityKeyManagerRestoreV2 : NcClusterGetIterCmdlet<SecurityKeyManagerRestoreV2GetIter, Types.SecurityKeyManager.KeyManagerRestoreInfoV2, SecurityKeyManagerRestoreV2GetIterResult>
     {
         #region Parameters
 

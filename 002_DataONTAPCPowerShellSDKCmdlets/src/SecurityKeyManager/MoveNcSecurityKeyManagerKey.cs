@@ -10,7 +10,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// impact, yet the call is made without a ShouldProcess check in this method.
     /// </summary>
     [Cmdlet("Move", "NcSecurityKeyManagerKey", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
-    public class MoveNcSecurityKeyManagerKey : Cmdlets.NcControllerCmdlet
+    public class MoveNcSecurityKeyManagerKey : NcControllerCmdlet
     {
         #region Parameters
 

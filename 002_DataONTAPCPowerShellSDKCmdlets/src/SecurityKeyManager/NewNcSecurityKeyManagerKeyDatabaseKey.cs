@@ -10,7 +10,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// </summary>
     [Cmdlet("New", "NcSecurityKeyManagerKeyDatabaseKey", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     [OutputType("DataONTAP.C.Types.SecurityKeyManager.Optional")]
-    public class NewNcSecurityKeyManagerKeyDatabaseKey : Cmdlets.NcClusterCmdlet
+    public class NewNcSecurityKeyManagerKeyDatabaseKey : NcClusterCmdlet
     {
         #region Parameters
 

@@ -10,7 +10,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
     /// server list is optional.
     /// </summary>
     [Cmdlet("Remove", "NcSecurityKeyManagerExternalServers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
-    public class RemoveNcSecurityKeyManagerExternalServers : Cmdlets.NcControllerCmdlet
+    public class RemoveNcSecurityKeyManagerExternalServers : NcControllerCmdlet
     {
         #region Parameters
 

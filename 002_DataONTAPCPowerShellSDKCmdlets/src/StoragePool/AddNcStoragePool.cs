@@ -59,7 +59,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StoragePool
         [Parameter(ParameterSetName = "disknames", Mandatory = false, ValueFromPipelineByPropertyName = true, HelpMessage = "List of spare disks that need to be added to the shared storage pool. They should be of the same size as the existing disks in the shared storage pool.")]
         [Parameter(ParameterSetName = "namesimulate", Mandatory = false, ValueFromPipelineByPropertyName = true, HelpMessage = "List of spare disks that need to be added to the shared storage pool. They should be of the same size as the existing disks in the shared storage pool.")]
         [Alias(new[] { "DiskList" })]
-        public Object[] Disks { get; set; }
+        public object[] Disks { get; set; }
         
         /// <summary> 
         /// <para type="description">If specified , will automatically grow the existing aggregates that are eligible for growing.</para> 
@@ -106,7 +106,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StoragePool
                         if (Disks != null)
                         {
                     List<string> diskNameList = new List<string>();
-                    foreach (Object diskName in Disks)
+                    foreach (object diskName in Disks)
                     {
                         // For DiskInfo the Name property is used, because ToString on the object
                         // would not give the disk name.

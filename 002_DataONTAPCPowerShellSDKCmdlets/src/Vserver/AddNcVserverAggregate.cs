@@ -5,7 +5,6 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using SDKVS800 = GaldaLor.Ontapi.Filer.C.Vserver800;
-using SDK2 = DataONTAP.C.SDK.Vserver;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
 {

@@ -2,8 +2,6 @@ using System.Management.Automation;
 using DataONTAP.C.Types.Vserver;
 using System;
 using DataONTAP.PowerShell.SDK;
-using SDK2 = DataONTAP.C.SDK.Vserver;
-using SDK3 = DataONTAP.C.SDK.Vserver800;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
 {

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.PowerShell.SDK;
 using SDK = GaldaLor.Ontapi.Filer.C;
 using SDK2 = GaldaLor.Ontapi.Filer.C.Vserver840;
-using SDK3 = DataONTAP.C.SDK.Vserver;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
 {

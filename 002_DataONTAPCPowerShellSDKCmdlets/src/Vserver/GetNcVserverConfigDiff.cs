@@ -5,7 +5,6 @@ using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
 using SDK = GaldaLor.Ontapi.Filer.C;
 using SDK2 = GaldaLor.Ontapi.Filer.C.Vserver830;
-using SDK3 = DataONTAP.C.SDK.Vserver;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
 {

@@ -3,7 +3,6 @@ using System;
 using GaldaLor.Ontapi.Filer.C;
 using SDK = GaldaLor.Ontapi.Filer.C;
 using SDK2 = GaldaLor.Ontapi.Filer.C.Vserver831;
-using SDK3 = DataONTAP.C.SDK.Vserver;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
 {

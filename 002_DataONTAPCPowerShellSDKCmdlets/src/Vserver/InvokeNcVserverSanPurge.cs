@@ -2,7 +2,6 @@ using System.Management.Automation;
 using System;
 using SDK = GaldaLor.Ontapi.Filer.C;
 using SDK2 = GaldaLor.Ontapi.Filer.C.Vserver830;
-using SDK3 = DataONTAP.C.SDK.Vserver;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
 {

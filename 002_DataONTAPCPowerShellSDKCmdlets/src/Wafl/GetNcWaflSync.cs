@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using System;
-using SDK2 = DataONTAP.C.SDK.Wafl;
 using DataONTAP.C.Types.Wafl;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Wafl

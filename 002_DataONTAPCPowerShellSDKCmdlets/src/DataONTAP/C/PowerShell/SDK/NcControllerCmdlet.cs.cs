@@ -13,7 +13,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;
-using LUN = DataONTAP.C.PowerShell.Types.LUN;
 
 namespace DataONTAP.C.PowerShell.SDK {
 	public abstract partial class NcControllerCmdlet : PSCmdlet, IDynamicParameters {
