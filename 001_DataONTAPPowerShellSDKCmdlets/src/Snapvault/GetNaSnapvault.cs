@@ -1,16 +1,9 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Core;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Vfiler80;
-using GaldaLor.Ontapi.Filer.V70;
-using GaldaLor.Ontapi.Filer.V80;
-using GaldaLor.Ontapi.Filer.V80Mc;
-using GaldaLor.Ontapi.Filer.V90;
-using GaldaLor.Ontapi.Filer.V90.Snapshotsnapshot;
 using APIBase = Api.Ontapi;
 
 using Data = GaldaLor.Ontapi.Data.V80Mc1;
@@ -69,7 +62,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     {
                         // Sorted by primary system before filtering so output order does not
                         // depend on the controller's order.
-                        Core.ReflectionComparer.SortByProperty(snapvaultConfigurationInfo, "PrimarySystem");
+                        ReflectionComparer.SortByProperty(snapvaultConfigurationInfo, "PrimarySystem");
                         foreach (var item in snapvaultConfigurationInfo)
                         {
                             // A wildcard matches if either the secondary or the primary path fits,

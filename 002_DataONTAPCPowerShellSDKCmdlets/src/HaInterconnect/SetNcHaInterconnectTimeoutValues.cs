@@ -1,12 +1,9 @@
 using System;
 using System.Management.Automation;
-using Data.Common;
 using DataONTAP.C.Types.HaInterconnect;
-using DataONTAP.C.Types.StorageFailover;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;
 using GaldaLor.Ontapi;
-using ErrorType = DataONTAP.C.PowerShell.SDK.NcCmdlet.ErrorType;
 using GaldaLor.Ontapi.Filer.C.HaInterconnect940;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.HaInterconnect

@@ -7,18 +7,12 @@ using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.Security;
 using DataONTAP.C.Types.Nfs;
 using DataONTAP.C.Types.Lun;
-using DataONTAP.C.Types.Snasposts;
-using DataONTAP.C.Types.Schedules;
-using DataONTAP.C.Types.PreferenceData;
-using DataONTAP.C.Types.License;
 using DataONTAP.C.Types.Diagnosis;
 using DataONTAP.C.Types.Aggr;
-using DataONTAP.C.Errors;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;
-using LUN = DataONTAP.C.PowerShell.Types.LUN;
 
 namespace DataONTAP.C.PowerShell.SDK {
 	public abstract partial class NcControllerCmdlet : PSCmdlet, IDynamicParameters {
