@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.Fcp802;
-using GaldaLor.Ontapi.ErrnoException;
+using static GaldaLor.Ontapi.ErrnoException;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {
@@ -23,7 +23,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 	/// <para type="link">Get-NaFcpPortNameAlias</para>
 	/// <para type="link">Set-NaFcpPortNameAlias</para>
 	/// </summary>
-	[Cmdlet(VerbsCommunications.Ping, "NaFcp")]
+	[Cmdlet(VerbsDiagnostic.Ping, "NaFcp")]
 	[OutputType(new Type[]{ typeof(Boolean) })]
 	public class PingNaFcp : NaControllerCmdlet
 	{		

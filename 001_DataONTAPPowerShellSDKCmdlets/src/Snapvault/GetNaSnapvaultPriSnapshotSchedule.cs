@@ -1,16 +1,9 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Core;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Vfiler80;
-using GaldaLor.Ontapi.Filer.V70;
-using GaldaLor.Ontapi.Filer.V80;
-using GaldaLor.Ontapi.Filer.V80Mc;
-using GaldaLor.Ontapi.Filer.V90;
-using GaldaLor.Ontapi.Filer.V90.Snapshotsnapshot;
 using APIBase = Api.Ontapi;
 
 using Data = GaldaLor.Ontapi.Data.V80Mc1;
@@ -89,7 +82,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 {                    
                     // Sorted by schedule name before writing; schedules from several volumes
                     // therefore interleave.
-                    Core.ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
                     foreach (DataONTAP.Types.Snapvault.SnapvaultPrimarySnapshotScheduleInfo item in snapshotSchedulelistInfo)
                     {                        
                         WriteObject(item);
@@ -124,7 +117,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 // A null list means no schedules and writes nothing rather than failing.
                 if (snapshotSchedulelistInfo != null)
                 {                    
-                    Core.ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
+                    ReflectionComparer.SortByProperty(snapshotSchedulelistInfo, "ScheduleName");
                     foreach (DataONTAP.Types.Snapvault.SnapvaultPrimarySnapshotScheduleInfo item in snapshotSchedulelistInfo)
                     {                        
                         WriteObject(item);
