@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 
 
 namespace DataONTAP.Proxy {
-    using PowerShell = System.Management.Automation.PowerShell;
     using PowerShell = global::System.Management.Automation.PowerShell;
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy {
-    using PowerShell = System.Management.Automation.PowerShell;
     using PowerShell = global::System.Management.Automation.PowerShell;
 
     /// <summary>
