@@ -3,6 +3,7 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types;
+using Lun = DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {

@@ -4,6 +4,7 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types;
+using Lun = DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using C = GaldaLor.Ontapi.Filer.C;
 
 using DataONTAP.C.Types.ClusterPeer;
 
 namespace DataONTAP.Proxy
 {
+    using C = GaldaLor.Ontapi.Filer.C;
     using PowerShell = System.Management.Automation.PowerShell;
     ///
     /// The proxy cmdlet for getting information about node to node connections supporting

@@ -44,7 +44,7 @@ public class NcExportRule : ProxyCmdlet
     /// <param name="Controller">The GaldaLor.Ontapi.Filer.C.NcController[] to use for performing the call</param>
     /// <param name="ZapiRetryCount">Override the module retry value for ZAPI calls.</param>
     /// <returns>PowerShell object</returns>
-    public virtual PowerShell BuildGetCommand([Optional] System.String[] Vserver, [Optional] System.String[] Policy, [Optional] System.String[] Index, [Optional] System.String[] Protocol, [Optional] System.Nullable<System.Boolean> Template, [Optional] DataONTAP.C.Types.Exports.ExportRuleInfo Query, [Optional] DataONTAP.C.Types.Exports.ExportRuleInfo Attributes, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, [Optional] Nullable<System.Int32> ZapiRetryCount)
+    public virtual PowerShell BuildGetCommand([Optional] System.String[] Vserver, [Optional] System.String[] Policy, [Optional] System.String[] Index, [Optional] System.String[] Protocol, [Optional] System.Nullable<System.Boolean> Template, [Optional] DataONTAP.C.Types.Exports.ExportRuleInfo Query, [Optional] DataONTAP.C.Types.Exports.ExportRuleInfo Attributes, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, Nullable<System.Int32> ZapiRetryCount = null)
     {
         // Set the Verbose flag in the process scope, this will be
         // applied on the remote side in Runspace.Invoke
@@ -178,7 +178,7 @@ public class NcExportRule : ProxyCmdlet
     /// <param name="Controller">The GaldaLor.Ontapi.Filer.C.NcController[] to use for performing the call</param>
     /// <param name="ZapiRetryCount">Override the module retry value for ZAPI calls.</param>
     /// <returns>PowerShell object</returns>
-    public virtual PowerShell BuildNewCommand(System.String Policy, [Optional] Nullable<System.UInt32> Index, System.String ClientMatch, System.String[] ReadOnlySecurityFlavor, System.String[] ReadWriteSecurityFlavor, [Optional] System.String[] Protocol, [Optional] System.String Anon, [Optional] System.String[] SuperUserSecurityFlavor, [Optional] System.Nullable<System.Boolean> EnableSetUid, [Optional] System.Nullable<System.Boolean> DisableSetUid, [Optional] System.Nullable<System.Boolean> EnableDev, [Optional] System.Nullable<System.Boolean> DisableDev, [Optional] System.String NtfsUnixSecurityOps, [Optional] System.String ChownMode, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, [Optional] Nullable<System.Int32> ZapiRetryCount)
+    public virtual PowerShell BuildNewCommand(System.String Policy, [Optional] Nullable<System.UInt32> Index, System.String ClientMatch, System.String[] ReadOnlySecurityFlavor, System.String[] ReadWriteSecurityFlavor, [Optional] System.String[] Protocol, [Optional] System.String Anon, [Optional] System.String[] SuperUserSecurityFlavor, [Optional] System.Nullable<System.Boolean> EnableSetUid, [Optional] System.Nullable<System.Boolean> DisableSetUid, [Optional] System.Nullable<System.Boolean> EnableDev, [Optional] System.Nullable<System.Boolean> DisableDev, [Optional] System.String NtfsUnixSecurityOps, [Optional] System.String ChownMode, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, Nullable<System.Int32> ZapiRetryCount = null)
     {
         // Set the Verbose flag in the process scope, this will be
         // applied on the remote side in Runspace.Invoke
@@ -306,7 +306,7 @@ public class NcExportRule : ProxyCmdlet
     /// <param name="Controller">The GaldaLor.Ontapi.Filer.C.NcController[] to use for performing the call</param>
     /// <param name="ZapiRetryCount">Override the module retry value for ZAPI calls.</param>
     /// <returns>PowerShell object</returns>
-    public virtual PowerShell BuildRemoveCommand(System.String Policy, System.UInt32 Index, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, [Optional] Nullable<System.Int32> ZapiRetryCount)
+    public virtual PowerShell BuildRemoveCommand(System.String Policy, System.UInt32 Index, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, Nullable<System.Int32> ZapiRetryCount = null)
     {
         // Set the Verbose flag in the process scope, this will be
         // applied on the remote side in Runspace.Invoke
@@ -381,7 +381,7 @@ public class NcExportRule : ProxyCmdlet
     /// <param name="Controller">The GaldaLor.Ontapi.Filer.C.NcController[] to use for performing the call</param>
     /// <param name="ZapiRetryCount">Override the module retry value for ZAPI calls.</param>
     /// <returns>PowerShell object</returns>
-    public virtual PowerShell BuildSetCommand(System.String Policy, System.UInt32 Index, [Optional] System.String ClientMatch, [Optional] System.String[] ReadOnlySecurityFlavor, [Optional] System.String[] ReadWriteSecurityFlavor, [Optional] System.String[] Protocol, [Optional] System.String Anon, [Optional] System.String[] SuperUserSecurityFlavor, [Optional] System.Nullable<System.Boolean> EnableSetUid, [Optional] System.Nullable<System.Boolean> DisableSetUid, [Optional] System.Nullable<System.Boolean> EnableDev, [Optional] System.Nullable<System.Boolean> DisableDev, [Optional] System.String NtfsUnixSecurityOps, [Optional] System.String ChownMode, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, [Optional] Nullable<System.Int32> ZapiRetryCount)
+    public virtual PowerShell BuildSetCommand(System.String Policy, System.UInt32 Index, [Optional] System.String ClientMatch, [Optional] System.String[] ReadOnlySecurityFlavor, [Optional] System.String[] ReadWriteSecurityFlavor, [Optional] System.String[] Protocol, [Optional] System.String Anon, [Optional] System.String[] SuperUserSecurityFlavor, [Optional] System.Nullable<System.Boolean> EnableSetUid, [Optional] System.Nullable<System.Boolean> DisableSetUid, [Optional] System.Nullable<System.Boolean> EnableDev, [Optional] System.Nullable<System.Boolean> DisableDev, [Optional] System.String NtfsUnixSecurityOps, [Optional] System.String ChownMode, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, Nullable<System.Int32> ZapiRetryCount = null)
     {
         // Set the Verbose flag in the process scope, this will be
         // applied on the remote side in Runspace.Invoke

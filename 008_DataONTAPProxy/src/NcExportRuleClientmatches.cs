@@ -35,7 +35,7 @@ public class NcExportRuleClientmatches : ProxyCmdlet
     /// <param name="Controller">The GaldaLor.Ontapi.Filer.C.NcController[] to use for performing the call</param>
     /// <param name="ZapiRetryCount">Override the module retry value for ZAPI calls.</param>
     /// <returns>PowerShell object</returns>
-    public virtual PowerShell BuildAddCommand(System.String Name, System.UInt32 Index, System.String[] Clientmatches, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, [Optional] Nullable<System.Int32> ZapiRetryCount)
+    public virtual PowerShell BuildAddCommand(System.String Name, System.UInt32 Index, System.String[] Clientmatches, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, Nullable<System.Int32> ZapiRetryCount = null)
     {
         // Set the Verbose flag in the process scope, this will be
         // applied on the remote side in Runspace.Invoke
@@ -102,7 +102,7 @@ public class NcExportRuleClientmatches : ProxyCmdlet
     /// <param name="Controller">The GaldaLor.Ontapi.Filer.C.NcController[] to use for performing the call</param>
     /// <param name="ZapiRetryCount">Override the module retry value for ZAPI calls.</param>
     /// <returns>PowerShell object</returns>
-    public virtual PowerShell BuildRemoveCommand(System.String Name, System.UInt32 Index, System.String[] Clientmatches, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, [Optional] Nullable<System.Int32> ZapiRetryCount)
+    public virtual PowerShell BuildRemoveCommand(System.String Name, System.UInt32 Index, System.String[] Clientmatches, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, Nullable<System.Int32> ZapiRetryCount = null)
     {
         // Set the Verbose flag in the process scope, this will be
         // applied on the remote side in Runspace.Invoke

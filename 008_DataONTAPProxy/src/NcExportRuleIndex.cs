@@ -34,7 +34,7 @@ public class NcExportRuleIndex : ProxyCmdlet
     /// <param name="Controller">The GaldaLor.Ontapi.Filer.C.NcController[] to use for performing the call</param>
     /// <param name="ZapiRetryCount">Override the module retry value for ZAPI calls.</param>
     /// <returns>PowerShell object</returns>
-    public virtual PowerShell BuildSetCommand(System.String Policy, System.UInt32 Index, System.UInt32 NewIndex, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, [Optional] Nullable<System.Int32> ZapiRetryCount)
+    public virtual PowerShell BuildSetCommand(System.String Policy, System.UInt32 Index, System.UInt32 NewIndex, [Optional] System.String VserverContext, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, Nullable<Boolean> Verbose=null, Nullable<ActionPreference> ErrorAction=null, Nullable<System.Int32> ZapiRetryCount = null)
     {
         // Set the Verbose flag in the process scope, this will be
         // applied on the remote side in Runspace.Invoke

@@ -31,7 +31,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Start-NcQuotaResize");
+            PowerShell command = powershell.AddCommand("Start-NcQuotaResize");
             command.AddParameter("Volume", Volume);
             if (VserverContext != null)
             {

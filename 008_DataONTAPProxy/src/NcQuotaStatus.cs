@@ -30,7 +30,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Get-NcQuotaStatus");
+            PowerShell command = powershell.AddCommand("Get-NcQuotaStatus");
             if (Volume != null)
             {
                 command.AddParameter("Volume", Volume);

@@ -31,7 +31,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Get-NcRole");
+            PowerShell command = powershell.AddCommand("Get-NcRole");
             if (Role != null)
             {
                 command.AddParameter("Role", Role);
@@ -153,7 +153,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("New-NcRole");
+            PowerShell command = powershell.AddCommand("New-NcRole");
             // These three are always bound, so a null here reaches the cmdlet as an explicit null
             // value rather than being left unset.
             command.AddParameter("Role", Role);
@@ -229,7 +229,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Remove-NcRole");
+            PowerShell command = powershell.AddCommand("Remove-NcRole");
             command.AddParameter("Role", Role);
             command.AddParameter("Vserver", Vserver);
             command.AddParameter("CommandDirectory", CommandDirectory);
@@ -293,7 +293,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Set-NcRole");
+            PowerShell command = powershell.AddCommand("Set-NcRole");
             // Role, Vserver and CommandDirectory are added unconditionally, so nulls reach
             // Set-NcRole as explicit values.
             command.AddParameter("Role", Role);

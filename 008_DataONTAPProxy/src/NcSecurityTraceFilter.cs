@@ -300,7 +300,6 @@ namespace DataONTAP.Proxy
 			GaldaLor.Ontapi.Filer.C.NcController[] Controller,
 			[Optional]
 			int? ZapiRetryCount,
-			[Optional]
 			NewAttributes commandSwitches = NewAttributes.NoSwitches
 			)
 		{

@@ -107,7 +107,6 @@ namespace DataONTAP.Proxy
 			GaldaLor.Ontapi.Filer.C.NcController[] Controller,
 			[Optional]
 			int? ZapiRetryCount,
-			[Optional]
 			GetAttributes commandSwitches = GetAttributes.NoSwitches
 			)
 		{
@@ -171,7 +170,6 @@ namespace DataONTAP.Proxy
 			GaldaLor.Ontapi.Filer.C.NcController[] Controller,
 			[Optional]
 			int? ZapiRetryCount,
-			[Optional]
 			Get_TemplateAttributes commandSwitches = Get_TemplateAttributes.NoSwitches
 			)
 		{

@@ -8,7 +8,6 @@ using GaldaLor.Ontapi.Filer.C;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Collections.ObjectModel;
-using System.Data.Services.Client;
 
 namespace DataONTAP.Proxy
 {

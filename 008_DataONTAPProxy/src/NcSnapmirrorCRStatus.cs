@@ -35,7 +35,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildGetCommand(
             SnapmirrorCrStatusInfo DesiredAttributes = null,
             bool? Template = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -99,7 +99,7 @@ namespace DataONTAP.Proxy
         /// <returns><c>SnapmirrorCrStatusInfo</c></returns>
         public virtual IEnumerable<SnapmirrorCrStatusInfo> Get(
             SnapmirrorCrStatusInfo DesiredAttributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

@@ -35,7 +35,7 @@ namespace DataONTAP.Proxy
             bool? Template = null,
             SnapmirrorCrStatusAggregateEligibilityInfo Query = null,
             SnapmirrorCrStatusAggregateEligibilityInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -110,7 +110,7 @@ namespace DataONTAP.Proxy
         public virtual IEnumerable<SnapmirrorCrStatusAggregateEligibilityInfo> Get(
             string[] Aggregate = null,
             SnapmirrorCrStatusAggregateEligibilityInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -148,7 +148,7 @@ namespace DataONTAP.Proxy
         public virtual IEnumerable<SnapmirrorCrStatusAggregateEligibilityInfo> Get_ByQuery(
             SnapmirrorCrStatusAggregateEligibilityInfo Query,
             SnapmirrorCrStatusAggregateEligibilityInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

@@ -36,7 +36,7 @@ namespace DataONTAP.Proxy
             bool? Template = null,
             SnapmirrorCrStatusCommInfo Query = null,
             SnapmirrorCrStatusCommInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -123,7 +123,7 @@ namespace DataONTAP.Proxy
             string[] PeerCluster = null,
             string[] PeerClusterUuid = null,
             SnapmirrorCrStatusCommInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -161,7 +161,7 @@ namespace DataONTAP.Proxy
         public virtual IEnumerable<SnapmirrorCrStatusCommInfo> Get_ByQuery(
             SnapmirrorCrStatusCommInfo Query,
             SnapmirrorCrStatusCommInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

@@ -42,7 +42,7 @@ namespace DataONTAP.Proxy
             SnapmirrorDestinationInfo Query = null,
             SnapmirrorDestinationInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -186,9 +186,9 @@ namespace DataONTAP.Proxy
             string[] DestinationVserver = null,
             SnapmirrorDestinationInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null,
-            [Optional] GetAttributes commandSwitches
+            GetAttributes commandSwitches = default
         )
         {
             // An omitted commandSwitches defaults to 0, so the & test gives false and -Expand is
@@ -209,9 +209,9 @@ namespace DataONTAP.Proxy
         }
         public virtual IEnumerable<SnapmirrorDestinationInfo> Get_Template(
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null,
-            [Optional] Get_TemplateAttributes commandSwitches
+            Get_TemplateAttributes commandSwitches = default
         )
         {
             // All endpoint filters are nulled and Template is true. Expand still follows the
@@ -248,9 +248,9 @@ namespace DataONTAP.Proxy
             SnapmirrorDestinationInfo Query,
             SnapmirrorDestinationInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null,
-            [Optional] Get_ByQueryAttributes commandSwitches
+            Get_ByQueryAttributes commandSwitches = default
         )
         {
             // Endpoint filters are nulled so only the query object selects records. A null Query

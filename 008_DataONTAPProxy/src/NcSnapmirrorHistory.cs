@@ -38,7 +38,7 @@ namespace DataONTAP.Proxy
             SnapmirrorHistoryInfo Query = null,
             SnapmirrorHistoryInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -142,7 +142,7 @@ namespace DataONTAP.Proxy
             string[] Source = null,
             SnapmirrorHistoryInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -153,7 +153,7 @@ namespace DataONTAP.Proxy
         }
         public virtual IEnumerable<SnapmirrorHistoryInfo> Get_Template(
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -186,7 +186,7 @@ namespace DataONTAP.Proxy
             SnapmirrorHistoryInfo Query,
             SnapmirrorHistoryInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

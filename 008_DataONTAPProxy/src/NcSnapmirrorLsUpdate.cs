@@ -7,7 +7,6 @@ namespace DataONTAP.Proxy
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.Runtime.InteropServices;
-    using global::DataONTAP.Adapter;
 
     /// <summary>
     /// Invoke NcSnapmirrorLsUpdate

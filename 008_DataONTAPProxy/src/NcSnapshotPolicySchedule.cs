@@ -7,7 +7,6 @@ using DataONTAP.C.Types.Snapshot;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using System.Runtime.InteropServices;
-using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
     using PowerShell = System.Management.Automation.PowerShell;

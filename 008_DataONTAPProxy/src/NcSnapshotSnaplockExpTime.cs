@@ -4,7 +4,6 @@ using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using System.Runtime.InteropServices;
-using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
     using PowerShell = System.Management.Automation.PowerShell;

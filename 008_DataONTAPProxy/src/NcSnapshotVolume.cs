@@ -8,7 +8,6 @@ using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using System.Runtime.InteropServices;
-using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
     using PowerShell = System.Management.Automation.PowerShell;

@@ -16,7 +16,6 @@ namespace DataONTAP.Proxy
 		public NcCluster NcCluster { get { return new NcCluster(runspace); } }
 		public NcClusterNode NcClusterNode { get { return new NcClusterNode(runspace); } }
 		public NcCredential NcCredential { get { return new NcCredential(runspace); } }
-		public NcExportRuleClientmatches NcExportRuleClientmatches { get { return new NcExportRuleClientmatches(runspace); } }
 		public NcFileDirectorySecurityPolicyTask NcFileDirectorySecurityPolicyTask { get { return new NcFileDirectorySecurityPolicyTask(runspace); } }
 		public NcNfsExport NcNfsExport { get { return new NcNfsExport(runspace); } }
 		public NcSnapmirrorSnapshotOwner NcSnapmirrorSnapshotOwner { get { return new NcSnapmirrorSnapshotOwner(runspace); } }
@@ -24,7 +23,6 @@ namespace DataONTAP.Proxy
 		public NcSnmpCommunity NcSnmpCommunity { get { return new NcSnmpCommunity(runspace); } }
 		public NcSnmpTrapHost NcSnmpTrapHost { get { return new NcSnmpTrapHost(runspace); } }
 		public NcStoragePool NcStoragePool { get { return new NcStoragePool(runspace); } }
-		public NaLunPersistentReservation NaLunPersistentReservation { get { return new NaLunPersistentReservation(runspace); } }
 		public NaNfsLock NaNfsLock { get { return new NaNfsLock(runspace); } }
 		public NaNfsStatistics NaNfsStatistics { get { return new NaNfsStatistics(runspace); } }
 		public NcAggrSpareLow NcAggrSpareLow { get { return new NcAggrSpareLow(runspace); } }
@@ -63,9 +61,6 @@ namespace DataONTAP.Proxy
 		public NaLunInquiry NaLunInquiry { get { return new NaLunInquiry(runspace); } }
 		public NaLunMaxSize NaLunMaxSize { get { return new NaLunMaxSize(runspace); } }
 		public NaLunSelect NaLunSelect { get { return new NaLunSelect(runspace); } }
-		public NaLunSerialNumber NaLunSerialNumber { get { return new NaLunSerialNumber(runspace); } }
-		public NaLunSignature NaLunSignature { get { return new NaLunSignature(runspace); } }
-		public NaLunSnapUsage NaLunSnapUsage { get { return new NaLunSnapUsage(runspace); } }
 		public NaNfsExportStoragePath NaNfsExportStoragePath { get { return new NaNfsExportStoragePath(runspace); } }
 		public NaNfsSecurityFlavor NaNfsSecurityFlavor { get { return new NaNfsSecurityFlavor(runspace); } }
 		public NaNfsTopClient NaNfsTopClient { get { return new NaNfsTopClient(runspace); } }
@@ -108,9 +103,7 @@ namespace DataONTAP.Proxy
 		public NcClusterImageDownload NcClusterImageDownload { get { return new NcClusterImageDownload(runspace); } }
 		public NcClusterLogForward NcClusterLogForward { get { return new NcClusterLogForward(runspace); } }
 		public NcClusterLogForwardStatistics NcClusterLogForwardStatistics { get { return new NcClusterLogForwardStatistics(runspace); } }
-		public NcClusterPeerAuthOffer NcClusterPeerAuthOffer { get { return new NcClusterPeerAuthOffer(runspace); } }
 		public NcClusterPeerConnection NcClusterPeerConnection { get { return new NcClusterPeerConnection(runspace); } }
-		public NcClusterPeerHealth NcClusterPeerHealth { get { return new NcClusterPeerHealth(runspace); } }
 		public NcClusterPeerPolicy NcClusterPeerPolicy { get { return new NcClusterPeerPolicy(runspace); } }
 		public NcConfigBackupCount NcConfigBackupCount { get { return new NcConfigBackupCount(runspace); } }
 		public NcConfigBackupUrl NcConfigBackupUrl { get { return new NcConfigBackupUrl(runspace); } }
@@ -120,7 +113,6 @@ namespace DataONTAP.Proxy
 		public NcEmsEventNotification NcEmsEventNotification { get { return new NcEmsEventNotification(runspace); } }
 		public NcEmsMailHistory NcEmsMailHistory { get { return new NcEmsMailHistory(runspace); } }
 		public NcEmsRoute NcEmsRoute { get { return new NcEmsRoute(runspace); } }
-		public NcExportRule NcExportRule { get { return new NcExportRule(runspace); } }
 		public NcFcpNodeName NcFcpNodeName { get { return new NcFcpNodeName(runspace); } }
 		public NcFileDirectorySecurity NcFileDirectorySecurity { get { return new NcFileDirectorySecurity(runspace); } }
 		public NcFileFingerprint NcFileFingerprint { get { return new NcFileFingerprint(runspace); } }
@@ -159,20 +151,11 @@ namespace DataONTAP.Proxy
 		public NcQosPolicyGroup NcQosPolicyGroup { get { return new NcQosPolicyGroup(runspace); } }
 		public NcQosPolicyReadAhead NcQosPolicyReadAhead { get { return new NcQosPolicyReadAhead(runspace); } }
 		public NcQosWorkload NcQosWorkload { get { return new NcQosWorkload(runspace); } }
-		public NcQuotaStatus NcQuotaStatus { get { return new NcQuotaStatus(runspace); } }
-		public NcRole NcRole { get { return new NcRole(runspace); } }
 		public NcSecurityCertificate NcSecurityCertificate { get { return new NcSecurityCertificate(runspace); } }
 		public NcSecuritySessionLimit NcSecuritySessionLimit { get { return new NcSecuritySessionLimit(runspace); } }
-		public NcSecurityTraceFilter NcSecurityTraceFilter { get { return new NcSecurityTraceFilter(runspace); } }
-		public NcServiceProcessor NcServiceProcessor { get { return new NcServiceProcessor(runspace); } }
 		public NcSnaplockLogConfig NcSnaplockLogConfig { get { return new NcSnaplockLogConfig(runspace); } }
-		public NcSnaplockLogFiles NcSnaplockLogFiles { get { return new NcSnaplockLogFiles(runspace); } }
-		public NcSnaplockRetentionTime NcSnaplockRetentionTime { get { return new NcSnaplockRetentionTime(runspace); } }
 		public NcSnapmirror NcSnapmirror { get { return new NcSnapmirror(runspace); } }
 		public NcSnapmirrorCRClusterStorageConfiguration NcSnapmirrorCRClusterStorageConfiguration { get { return new NcSnapmirrorCRClusterStorageConfiguration(runspace); } }
-		public NcSnapmirrorCRStatus NcSnapmirrorCRStatus { get { return new NcSnapmirrorCRStatus(runspace); } }
-		public NcSnapmirrorCRStatusAggregateEligibility NcSnapmirrorCRStatusAggregateEligibility { get { return new NcSnapmirrorCRStatusAggregateEligibility(runspace); } }
-		public NcSnapmirrorCRStatusComm NcSnapmirrorCRStatusComm { get { return new NcSnapmirrorCRStatusComm(runspace); } }
 		public NcSnapmirrorDestination NcSnapmirrorDestination { get { return new NcSnapmirrorDestination(runspace); } }
 		public NcSnapmirrorHistory NcSnapmirrorHistory { get { return new NcSnapmirrorHistory(runspace); } }
 		public NcSnapshot NcSnapshot { get { return new NcSnapshot(runspace); } }
@@ -228,7 +211,6 @@ namespace DataONTAP.Proxy
 		public NcSnapmirrorCheck NcSnapmirrorCheck { get { return new NcSnapmirrorCheck(runspace); } }
 		public NcSnapmirrorInitialize NcSnapmirrorInitialize { get { return new NcSnapmirrorInitialize(runspace); } }
 		public NcSnapmirrorLsInitialize NcSnapmirrorLsInitialize { get { return new NcSnapmirrorLsInitialize(runspace); } }
-		public NcSnapmirrorLsPromote NcSnapmirrorLsPromote { get { return new NcSnapmirrorLsPromote(runspace); } }
 		public NcSnapmirrorLsUpdate NcSnapmirrorLsUpdate { get { return new NcSnapmirrorLsUpdate(runspace); } }
 		public NcSnapmirrorRelease NcSnapmirrorRelease { get { return new NcSnapmirrorRelease(runspace); } }
 		public NcSnapmirrorRestore NcSnapmirrorRestore { get { return new NcSnapmirrorRestore(runspace); } }
@@ -256,20 +238,14 @@ namespace DataONTAP.Proxy
 		public NaSnapshotVolume NaSnapshotVolume { get { return new NaSnapshotVolume(runspace); } }
 		public NcSnapshotVolume NcSnapshotVolume { get { return new NcSnapshotVolume(runspace); } }
 		public NaAggrRaidType NaAggrRaidType { get { return new NaAggrRaidType(runspace); } }
-		public NaLunShare NaLunShare { get { return new NaLunShare(runspace); } }
-		public NaLunSize NaLunSize { get { return new NaLunSize(runspace); } }
 		public NaSnmpContact NaSnmpContact { get { return new NaSnmpContact(runspace); } }
 		public NaSnmpLocation NaSnmpLocation { get { return new NaSnmpLocation(runspace); } }
 		public NaVolTotalFiles NaVolTotalFiles { get { return new NaVolTotalFiles(runspace); } }
 		public NcCloneDeletionMinSize NcCloneDeletionMinSize { get { return new NcCloneDeletionMinSize(runspace); } }
-		public NcClusterPeerLocalName NcClusterPeerLocalName { get { return new NcClusterPeerLocalName(runspace); } }
-		public NcExportRuleIndex NcExportRuleIndex { get { return new NcExportRuleIndex(runspace); } }
 		public NcFileSize NcFileSize { get { return new NcFileSize(runspace); } }
 		public NcSnaplockPrivDelOption NcSnaplockPrivDelOption { get { return new NcSnaplockPrivDelOption(runspace); } }
-		public NcSnapshotSnaplockExpTime NcSnapshotSnaplockExpTime { get { return new NcSnapshotSnaplockExpTime(runspace); } }
 		public NcVolTotalFiles NcVolTotalFiles { get { return new NcVolTotalFiles(runspace); } }
 		public NaVolQuotaResize NaVolQuotaResize { get { return new NaVolQuotaResize(runspace); } }
-		public NcQuotaResize NcQuotaResize { get { return new NcQuotaResize(runspace); } }
 		public NcSystemImageInstall NcSystemImageInstall { get { return new NcSystemImageInstall(runspace); } }
 		public NcSystemImagePackageDownload NcSystemImagePackageDownload { get { return new NcSystemImagePackageDownload(runspace); } }
 		public NcSystemImageUpdate NcSystemImageUpdate { get { return new NcSystemImageUpdate(runspace); } }

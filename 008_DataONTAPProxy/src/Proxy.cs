@@ -110,6 +110,7 @@ namespace DataONTAP.Proxy
 		public NcClusterPeer NcClusterPeer { get { return new NcClusterPeer(runspace); } }
 		public NcEmsEventFilterRule NcEmsEventFilterRule { get { return new NcEmsEventFilterRule(runspace); } }
 		public NcEmsRouteDestination NcEmsRouteDestination { get { return new NcEmsRouteDestination(runspace); } }
+		public NcExportRuleClientmatches NcExportRuleClientmatches { get { return new NcExportRuleClientmatches(runspace); } }
 		public NcFcpService NcFcpService { get { return new NcFcpService(runspace); } }
 		public NcFileDirectorySecurityNtfsDacl NcFileDirectorySecurityNtfsDacl { get { return new NcFileDirectorySecurityNtfsDacl(runspace); } }
 		public NcFileDirectorySecurityNtfsSacl NcFileDirectorySecurityNtfsSacl { get { return new NcFileDirectorySecurityNtfsSacl(runspace); } }
@@ -143,6 +144,7 @@ namespace DataONTAP.Proxy
 		public NaFcpAdapterStatistics NaFcpAdapterStatistics { get { return new NaFcpAdapterStatistics(runspace); } }
 		public NaFcpPortNameAlias NaFcpPortNameAlias { get { return new NaFcpPortNameAlias(runspace); } }
 		public NaIscsiStatistics NaIscsiStatistics { get { return new NaIscsiStatistics(runspace); } }
+		public NaLunPersistentReservation NaLunPersistentReservation { get { return new NaLunPersistentReservation(runspace); } }
 		public NaLunStatistics NaLunStatistics { get { return new NaLunStatistics(runspace); } }
 		public NaNfsExportCache NaNfsExportCache { get { return new NaNfsExportCache(runspace); } }
 		public NcDiskForeign NcDiskForeign { get { return new NcDiskForeign(runspace); } }
@@ -297,6 +299,9 @@ namespace DataONTAP.Proxy
 		public NaLunMapByInitiator NaLunMapByInitiator { get { return new NaLunMapByInitiator(runspace); } }
 		public NaLunMinSize NaLunMinSize { get { return new NaLunMinSize(runspace); } }
 		public NaLunOccupiedSize NaLunOccupiedSize { get { return new NaLunOccupiedSize(runspace); } }
+		public NaLunSerialNumber NaLunSerialNumber { get { return new NaLunSerialNumber(runspace); } }
+		public NaLunSignature NaLunSignature { get { return new NaLunSignature(runspace); } }
+		public NaLunSnapUsage NaLunSnapUsage { get { return new NaLunSnapUsage(runspace); } }
 		public NaLunSpaceReserved NaLunSpaceReserved { get { return new NaLunSpaceReserved(runspace); } }
 		public NaLunTargetDeviceId NaLunTargetDeviceId { get { return new NaLunTargetDeviceId(runspace); } }
 		public NaNdmpCopy NaNdmpCopy { get { return new NaNdmpCopy(runspace); } }
@@ -412,6 +417,8 @@ namespace DataONTAP.Proxy
 		public NcClusterImageUpdateLog NcClusterImageUpdateLog { get { return new NcClusterImageUpdateLog(runspace); } }
 		public NcClusterImageUpdateProgress NcClusterImageUpdateProgress { get { return new NcClusterImageUpdateProgress(runspace); } }
 		public NcClusterImageUpdateProgressOverview NcClusterImageUpdateProgressOverview { get { return new NcClusterImageUpdateProgressOverview(runspace); } }
+		public NcClusterPeerAuthOffer NcClusterPeerAuthOffer { get { return new NcClusterPeerAuthOffer(runspace); } }
+		public NcClusterPeerHealth NcClusterPeerHealth { get { return new NcClusterPeerHealth(runspace); } }
 		public NcCommand NcCommand { get { return new NcCommand(runspace); } }
 		public NcDashboardAlarm NcDashboardAlarm { get { return new NcDashboardAlarm(runspace); } }
 		public NcDashboardAlarmThreshold NcDashboardAlarmThreshold { get { return new NcDashboardAlarmThreshold(runspace); } }
@@ -436,6 +443,7 @@ namespace DataONTAP.Proxy
 		public NcEnvironmentSensors NcEnvironmentSensors { get { return new NcEnvironmentSensors(runspace); } }
 		public NcExportAccessCacheConfig NcExportAccessCacheConfig { get { return new NcExportAccessCacheConfig(runspace); } }
 		public NcExportPolicy NcExportPolicy { get { return new NcExportPolicy(runspace); } }
+		public NcExportRule NcExportRule { get { return new NcExportRule(runspace); } }
 		public NcExportsAccessCache NcExportsAccessCache { get { return new NcExportsAccessCache(runspace); } }
 		public NcFcpAdapterStatistics NcFcpAdapterStatistics { get { return new NcFcpAdapterStatistics(runspace); } }
 		public NcFcpInitiator NcFcpInitiator { get { return new NcFcpInitiator(runspace); } }
@@ -583,6 +591,8 @@ namespace DataONTAP.Proxy
 		public NcQtree NcQtree { get { return new NcQtree(runspace); } }
 		public NcQuotaPolicyRuleCount NcQuotaPolicyRuleCount { get { return new NcQuotaPolicyRuleCount(runspace); } }
 		public NcQuotaReport NcQuotaReport { get { return new NcQuotaReport(runspace); } }
+		public NcQuotaStatus NcQuotaStatus { get { return new NcQuotaStatus(runspace); } }
+		public NcRole NcRole { get { return new NcRole(runspace); } }
 		public NcRoleConfig NcRoleConfig { get { return new NcRoleConfig(runspace); } }
 		public NcSecurityCertificateIssued NcSecurityCertificateIssued { get { return new NcSecurityCertificateIssued(runspace); } }
 		public NcSecurityConfig NcSecurityConfig { get { return new NcSecurityConfig(runspace); } }
@@ -605,6 +615,8 @@ namespace DataONTAP.Proxy
 		public NcSecuritySsh NcSecuritySsh { get { return new NcSecuritySsh(runspace); } }
 		public NcSecuritySsl NcSecuritySsl { get { return new NcSecuritySsl(runspace); } }
 		public NcSecurityTrace NcSecurityTrace { get { return new NcSecurityTrace(runspace); } }
+		public NcSecurityTraceFilter NcSecurityTraceFilter { get { return new NcSecurityTraceFilter(runspace); } }
+		public NcServiceProcessor NcServiceProcessor { get { return new NcServiceProcessor(runspace); } }
 		public NcServiceProcessorApiService NcServiceProcessorApiService { get { return new NcServiceProcessorApiService(runspace); } }
 		public NcServiceProcessorImage NcServiceProcessorImage { get { return new NcServiceProcessorImage(runspace); } }
 		public NcServiceProcessorLogAllocation NcServiceProcessorLogAllocation { get { return new NcServiceProcessorLogAllocation(runspace); } }
@@ -615,7 +627,12 @@ namespace DataONTAP.Proxy
 		public NcShelfEnvironment NcShelfEnvironment { get { return new NcShelfEnvironment(runspace); } }
 		public NcSisPolicy NcSisPolicy { get { return new NcSisPolicy(runspace); } }
 		public NcSnaplockComplianceClock NcSnaplockComplianceClock { get { return new NcSnaplockComplianceClock(runspace); } }
+		public NcSnaplockLogFiles NcSnaplockLogFiles { get { return new NcSnaplockLogFiles(runspace); } }
+		public NcSnaplockRetentionTime NcSnaplockRetentionTime { get { return new NcSnaplockRetentionTime(runspace); } }
 		public NcSnaplockVolAttr NcSnaplockVolAttr { get { return new NcSnaplockVolAttr(runspace); } }
+		public NcSnapmirrorCRStatus NcSnapmirrorCRStatus { get { return new NcSnapmirrorCRStatus(runspace); } }
+		public NcSnapmirrorCRStatusAggregateEligibility NcSnapmirrorCRStatusAggregateEligibility { get { return new NcSnapmirrorCRStatusAggregateEligibility(runspace); } }
+		public NcSnapmirrorCRStatusComm NcSnapmirrorCRStatusComm { get { return new NcSnapmirrorCRStatusComm(runspace); } }
 		public NcSnapmirrorPolicy NcSnapmirrorPolicy { get { return new NcSnapmirrorPolicy(runspace); } }
 		public NcSnapshotAutodelete NcSnapshotAutodelete { get { return new NcSnapshotAutodelete(runspace); } }
 		public NcStorageInitiatorDiskPath NcStorageInitiatorDiskPath { get { return new NcStorageInitiatorDiskPath(runspace); } }
@@ -702,6 +719,7 @@ namespace DataONTAP.Proxy
 		public NcNetInterfaceRevert NcNetInterfaceRevert { get { return new NcNetInterfaceRevert(runspace); } }
 		public NcPerfstat NcPerfstat { get { return new NcPerfstat(runspace); } }
 		public NcSecurityLoginExpirePassword NcSecurityLoginExpirePassword { get { return new NcSecurityLoginExpirePassword(runspace); } }
+		public NcSnapmirrorLsPromote NcSnapmirrorLsPromote { get { return new NcSnapmirrorLsPromote(runspace); } }
 		public NcSnapmirrorQuiesce NcSnapmirrorQuiesce { get { return new NcSnapmirrorQuiesce(runspace); } }
 		public NcStorageInitiatorBalance NcStorageInitiatorBalance { get { return new NcStorageInitiatorBalance(runspace); } }
 		public NcStorageInitiatorPathQuiesce NcStorageInitiatorPathQuiesce { get { return new NcStorageInitiatorPathQuiesce(runspace); } }
@@ -761,6 +779,8 @@ namespace DataONTAP.Proxy
 		public NaIscsiTargetPortalGroupAlua NaIscsiTargetPortalGroupAlua { get { return new NaIscsiTargetPortalGroupAlua(runspace); } }
 		public NaIsnsAddress NaIsnsAddress { get { return new NaIsnsAddress(runspace); } }
 		public NaLunDeviceId NaLunDeviceId { get { return new NaLunDeviceId(runspace); } }
+		public NaLunShare NaLunShare { get { return new NaLunShare(runspace); } }
+		public NaLunSize NaLunSize { get { return new NaLunSize(runspace); } }
 		public NaShelfLight NaShelfLight { get { return new NaShelfLight(runspace); } }
 		public NaUserPassword NaUserPassword { get { return new NaUserPassword(runspace); } }
 		public NaVfilerAddress NaVfilerAddress { get { return new NaVfilerAddress(runspace); } }
@@ -773,11 +793,13 @@ namespace DataONTAP.Proxy
 		public NcAggrRaidType NcAggrRaidType { get { return new NcAggrRaidType(runspace); } }
 		public NcCloneTokenExpiry NcCloneTokenExpiry { get { return new NcCloneTokenExpiry(runspace); } }
 		public NcClusterHaMode NcClusterHaMode { get { return new NcClusterHaMode(runspace); } }
+		public NcClusterPeerLocalName NcClusterPeerLocalName { get { return new NcClusterPeerLocalName(runspace); } }
 		public NcDiskFail NcDiskFail { get { return new NcDiskFail(runspace); } }
 		public NcDiskForeignLun NcDiskForeignLun { get { return new NcDiskForeignLun(runspace); } }
 		public NcDiskUnfail NcDiskUnfail { get { return new NcDiskUnfail(runspace); } }
 		public NcEmsConfigProxyPassword NcEmsConfigProxyPassword { get { return new NcEmsConfigProxyPassword(runspace); } }
 		public NcEmsEventFilterRuleOrder NcEmsEventFilterRuleOrder { get { return new NcEmsEventFilterRuleOrder(runspace); } }
+		public NcExportRuleIndex NcExportRuleIndex { get { return new NcExportRuleIndex(runspace); } }
 		public NcFcAdapterType NcFcAdapterType { get { return new NcFcAdapterType(runspace); } }
 		public NcFcpAdapterSpeed NcFcpAdapterSpeed { get { return new NcFcpAdapterSpeed(runspace); } }
 		public NcFileQosPolicyGroup NcFileQosPolicyGroup { get { return new NcFileQosPolicyGroup(runspace); } }
@@ -794,6 +816,7 @@ namespace DataONTAP.Proxy
 		public NcLunSpaceAllocated NcLunSpaceAllocated { get { return new NcLunSpaceAllocated(runspace); } }
 		public NcLunSpaceReserved NcLunSpaceReserved { get { return new NcLunSpaceReserved(runspace); } }
 		public NcNameServiceNsSwitchSources NcNameServiceNsSwitchSources { get { return new NcNameServiceNsSwitchSources(runspace); } }
+		public NcSnapshotSnaplockExpTime NcSnapshotSnaplockExpTime { get { return new NcSnapshotSnaplockExpTime(runspace); } }
 		public NcStorageShelfStorageAcp NcStorageShelfStorageAcp { get { return new NcStorageShelfStorageAcp(runspace); } }
 		public NcTapePosition NcTapePosition { get { return new NcTapePosition(runspace); } }
 		public NcUserPassword NcUserPassword { get { return new NcUserPassword(runspace); } }
@@ -816,6 +839,7 @@ namespace DataONTAP.Proxy
 		public NcDiskZeroSpare NcDiskZeroSpare { get { return new NcDiskZeroSpare(runspace); } }
 		public NcLunImportVerify NcLunImportVerify { get { return new NcLunImportVerify(runspace); } }
 		public NcPerfAwa NcPerfAwa { get { return new NcPerfAwa(runspace); } }
+		public NcQuotaResize NcQuotaResize { get { return new NcQuotaResize(runspace); } }
 		public NcStorageShelfFirmwareUpdate NcStorageShelfFirmwareUpdate { get { return new NcStorageShelfFirmwareUpdate(runspace); } }
 		public NcVolEncryptionPrepareToDowngrade NcVolEncryptionPrepareToDowngrade { get { return new NcVolEncryptionPrepareToDowngrade(runspace); } }
 		public NcVolReHost NcVolReHost { get { return new NcVolReHost(runspace); } }
