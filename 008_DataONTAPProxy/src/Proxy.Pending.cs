@@ -110,7 +110,6 @@ namespace DataONTAP.Proxy
 		public NcEfficiency NcEfficiency { get { return new NcEfficiency(runspace); } }
 		public NcEmsConfig NcEmsConfig { get { return new NcEmsConfig(runspace); } }
 		public NcEmsDestination NcEmsDestination { get { return new NcEmsDestination(runspace); } }
-		public NcEmsEventNotification NcEmsEventNotification { get { return new NcEmsEventNotification(runspace); } }
 		public NcEmsMailHistory NcEmsMailHistory { get { return new NcEmsMailHistory(runspace); } }
 		public NcEmsRoute NcEmsRoute { get { return new NcEmsRoute(runspace); } }
 		public NcFcpNodeName NcFcpNodeName { get { return new NcFcpNodeName(runspace); } }

@@ -435,6 +435,7 @@ namespace DataONTAP.Proxy
 		public NcDiskEncryptStatus NcDiskEncryptStatus { get { return new NcDiskEncryptStatus(runspace); } }
 		public NcDiskOwnerFiler NcDiskOwnerFiler { get { return new NcDiskOwnerFiler(runspace); } }
 		public NcEmsEventCatalog NcEmsEventCatalog { get { return new NcEmsEventCatalog(runspace); } }
+		public NcEmsEventNotification NcEmsEventNotification { get { return new NcEmsEventNotification(runspace); } }
 		public NcEmsEventNotificationDestination NcEmsEventNotificationDestination { get { return new NcEmsEventNotificationDestination(runspace); } }
 		public NcEmsEventNotificationHistory NcEmsEventNotificationHistory { get { return new NcEmsEventNotificationHistory(runspace); } }
 		public NcEmsMessage NcEmsMessage { get { return new NcEmsMessage(runspace); } }
