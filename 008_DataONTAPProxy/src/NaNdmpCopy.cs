@@ -539,6 +539,29 @@ namespace DataONTAP.Proxy
         }
         
         /// <summary>
+        /// Start-NaNdmpCopy in its Level parameter set (the cmdlet's default set): the same as Start.
+        /// </summary>
+        public virtual IEnumerable<NaNdmpCopyOp> Start_Level(
+            System.Net.IPAddress SrcController,
+            System.String SrcPath,
+            [System.Runtime.InteropServices.Optional] System.Net.IPAddress DstController,
+            System.String DstPath,
+            [System.Runtime.InteropServices.Optional] System.Management.Automation.PSCredential SrcCredential,
+            [System.Runtime.InteropServices.Optional] System.Management.Automation.PSCredential DstCredential,
+            [System.Runtime.InteropServices.Optional] DataONTAP.PowerShell.SDK.Cmdlets.Ndmp.Message.Connect.NdmpMessageAuthType SrcAuthType,
+            [System.Runtime.InteropServices.Optional] DataONTAP.PowerShell.SDK.Cmdlets.Ndmp.Message.Connect.NdmpMessageAuthType DstAuthType,
+            [System.Runtime.InteropServices.Optional] System.Nullable<System.Int32> SrcPort,
+            [System.Runtime.InteropServices.Optional] System.Nullable<System.Int32> DstPort,
+            [System.Runtime.InteropServices.Optional] System.Nullable<System.Int16> Version,
+            [System.Runtime.InteropServices.Optional] System.String Exclude,
+            [System.Runtime.InteropServices.Optional] System.Nullable<System.Int32> Level,
+            [System.Runtime.InteropServices.Optional] StartAttributes commandSwitches)
+        {
+            return Start(SrcController, SrcPath, DstController, DstPath, SrcCredential, DstCredential, SrcAuthType, DstAuthType,
+                SrcPort, DstPort, Version, Exclude, Level, commandSwitches);
+        }
+
+        /// <summary>
         ///This cmdlet will start a NDMP_COPY incremental forever operation and return immediately. User can use Get-NaNdmpCopy to
         ///get the current progress for such operation. This cmdlet uses a loopback connection to start NDMP_COPY operation on storage
         ///system. For version 2, this cmdlet redirect the data stream to the null device. For version 4, this cmdlet will use file

@@ -102,9 +102,10 @@ namespace GaldaLor.RecoveryManager.DataONTAP
 
             runspace.Open();
 
-            var invoker = new RunspaceInvoke(runspace);
+            var invoker = PowerShell.Create();
+            invoker.Runspace = runspace;
             // Sets the policy only for this process so the bundled module can be imported.
-            invoker.Invoke("Set-ExecutionPolicy RemoteSigned -Force -Scope Process");
+            invoker.AddScript("Set-ExecutionPolicy RemoteSigned -Force -Scope Process").Invoke();
 
             var ps = PowerShell.Create();
 

@@ -44,7 +44,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
             
             if (toolkitException.Exception is NaErrnoException)
             {
-                return new ErrnoException(toolkitException.Exception.Message, cmdletException);
+                return new Exceptions.ErrnoException(toolkitException.Exception.Message, cmdletException);
             }
             
             if (toolkitException.Exception is NaApiFailedException)

@@ -326,7 +326,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
 
                 // Polls every 250 ms with no upper bound; the loop ends only when the job leaves
                 // the Active state. A null job skips the wait and counts as a failure below.
-                while (copyJob != null && copyJob.State == NdmpCopyState.Active)
+                while (copyJob != null && copyJob.State == NdmpCopyState.RUNNING)
                 {
                     this.Log().Debug("ndmp copy refresh waiting 250ms");
                     Thread.Sleep(250);
@@ -346,7 +346,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                     StopNdmpd();
                 }
 
-                if (copyJob != null && copyJob.State == NdmpCopyState.Successful)
+                if (copyJob != null && copyJob.State == NdmpCopyState.SUCCESS)
                 {
                     // The copied file arrives at the source path name; renaming it to destpath
                     // completes the restore. This only happens after a Successful copy state.
@@ -431,7 +431,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                     NdmpMessageAuthType.Md5, NdmpMessageAuthType.Md5, null, null, null, null, 0
                     ).FirstOrDefault();
 
-                while (copyJob != null && copyJob.State == NdmpCopyState.Active)
+                while (copyJob != null && copyJob.State == NdmpCopyState.RUNNING)
                 {
                     Thread.Sleep(250);
                     copyJob.Refresh();
@@ -447,7 +447,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                     StopNdmpd();
                 }
 
-                if (copyJob != null && copyJob.State == NdmpCopyState.Successful)
+                if (copyJob != null && copyJob.State == NdmpCopyState.SUCCESS)
                 {
                     ontapProxy.NaFile.Rename(fullSourcePath, destFilePath, _controller);
 
