@@ -1,4 +1,6 @@
 using DataONTAP.C.Types.Aggr;
+using AggrOptionInfo = DataONTAP.C.Types.Aggr.AggrOptionInfo;
+using AggrAttributes = DataONTAP.C.Types.Aggr.AggrAttributes;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Aggr810;
 using System;

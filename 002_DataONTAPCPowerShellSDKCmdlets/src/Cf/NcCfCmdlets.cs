@@ -3,8 +3,11 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cf810;
 using GaldaLor.Ontapi.Filer.C.Cf821;
+using CfGetIterResult = GaldaLor.Ontapi.Filer.C.Cf821.CfGetIterResult;
+using CfGetIter = GaldaLor.Ontapi.Filer.C.Cf821.CfGetIter;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Cf;
+using StorageFailoverInfo = DataONTAP.C.Types.Cf.StorageFailoverInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cf
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Cifs;
+using CifsHomeDirectorySearchPath = DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs810;
 

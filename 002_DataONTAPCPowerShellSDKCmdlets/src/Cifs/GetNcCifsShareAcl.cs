@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Cifs;
+using CifsShareAccessControl = DataONTAP.C.Types.Cifs.CifsShareAccessControl;
 using GaldaLor.Ontapi.Filer.C.Cifs810;
 using GaldaLor.Ontapi.Filer.C;
 

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Cifs;
+using CifsSymlink = DataONTAP.C.Types.Cifs.CifsSymlink;
 using GaldaLor.Ontapi.Filer.C.Cifs810;
 using GaldaLor.Ontapi.Filer.C;
 

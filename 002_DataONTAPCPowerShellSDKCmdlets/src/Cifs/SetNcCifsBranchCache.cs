@@ -2,7 +2,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs820;
 using DataONTAP.C.Types.Cifs;
-using NaVersion = GaldaLor.Ontapi.NaVersion;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
 {

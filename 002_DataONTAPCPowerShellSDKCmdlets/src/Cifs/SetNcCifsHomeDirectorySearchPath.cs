@@ -4,7 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs810;
 using DataONTAP.C.Types.Cifs;
-using NaVersion = GaldaLor.Ontapi.NaVersion;
+using CifsHomeDirectorySearchPath = DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
 {

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs820;
 using DataONTAP.C.Types.Cifs;
-using NaVersion = GaldaLor.Ontapi.NaVersion;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
 {

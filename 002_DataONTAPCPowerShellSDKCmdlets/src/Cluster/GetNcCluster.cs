@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Cluster;
+using ClusterIdentityInfo = DataONTAP.C.Types.Cluster.ClusterIdentityInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cluster810;

@@ -2,12 +2,10 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.ConfigBackup810;
-using Api = DataONTAP.C.Api;
 using Types = DataONTAP.C.Types;
 using Ontapi = GaldaLor.Ontapi;
 using FilerApi = GaldaLor.Ontapi.Filer;
 using Filer = GaldaLor.Ontapi.Filer.C;
-using Kopran = KopranLibrary;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ConfigBackup
 {

@@ -3,12 +3,10 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.ConfigBackup810;
-using Api = DataONTAP.C.Api;
 using Types = DataONTAP.C.Types;
 using Ontapi = GaldaLor.Ontapi;
 using FilerApi = GaldaLor.Ontapi.Filer;
 using Filer = GaldaLor.Ontapi.Filer.C;
-using Kopran = KopranLibrary;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ConfigBackup
 {

@@ -1,12 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using System.Management.Automation;
-using Api = DataONTAP.C.Api;
 using Types = DataONTAP.C.Types;
 using Ontapi = GaldaLor.Ontapi;
 using FilerApi = GaldaLor.Ontapi.Filer;
 using Filer = GaldaLor.Ontapi.Filer.C;
-using Kopran = KopranLibrary;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ConsistencyGroup

@@ -10,8 +10,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;
 using Disk840=GaldaLor.Ontapi.Filer.C.Disk840;
 using Disk930=GaldaLor.Ontapi.Filer.C.Disk930;
-using Disk960=GaldaLor.Ontapi.Filer.C.Disk960;
-using Disk990=GaldaLor.Ontapi.Filer.C.Disk990;
 using Api.Ontapi;
 
 using System.Management.Automation.Provider;

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C.StorageDisk810;
 using DataONTAP.PowerShell.SDK;
 
 using DataONTAP.C.Types.StorageDisk;
+using StorageDiskInfo = DataONTAP.C.Types.StorageDisk.StorageDiskInfo;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk

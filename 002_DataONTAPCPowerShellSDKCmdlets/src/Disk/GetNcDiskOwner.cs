@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using Api.Ontapi;
 using DataONTAP.C.Types.Disk;
+using DiskSanownDetailInfo = DataONTAP.C.Types.Disk.DiskSanownDetailInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using Api.Ontapi;
 using DataONTAP.C.Types.Disk;
+using DiskSanownFilerDetailInfo = DataONTAP.C.Types.Disk.DiskSanownFilerDetailInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;

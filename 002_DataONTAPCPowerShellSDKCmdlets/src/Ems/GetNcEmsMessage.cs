@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Ems;
+using EmsMessageInfo = DataONTAP.C.Types.Ems.EmsMessageInfo;
 using GaldaLor.Ontapi.Filer.C.Ems810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using Api = Api.Ontapi;
 using Ontapi = GaldaLor.Ontapi;
 using DataONTAP.C.Types.Ems;
+using EmsRoutingInfo = DataONTAP.C.Types.Ems.EmsRoutingInfo;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C.Ems810;

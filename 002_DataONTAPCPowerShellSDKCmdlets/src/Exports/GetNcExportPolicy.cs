@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Exports810;
 using DataONTAP.C.Types.Exports;
+using ExportPolicyInfo = DataONTAP.C.Types.Exports.ExportPolicyInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Exports
 {

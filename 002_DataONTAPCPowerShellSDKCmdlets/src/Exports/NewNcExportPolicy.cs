@@ -1,4 +1,5 @@
 using DataONTAP.C.Types.Exports;
+using ExportPolicyInfo = DataONTAP.C.Types.Exports.ExportPolicyInfo;
 using GaldaLor.Ontapi.Filer.C.Exports810;
 using System;
 using System.Management.Automation;

@@ -1,4 +1,5 @@
 using DataONTAP.C.Types.Exports;
+using ExportRuleInfo = DataONTAP.C.Types.Exports.ExportRuleInfo;
 using GaldaLor.Ontapi.Filer.C.Exports810;
 using System;
 using System.Management.Automation;

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Fc810;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Fc;
+using FcConfig = DataONTAP.C.Types.Fc.FcConfig;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fc
 {

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Fc810;
 using DataONTAP.C.Types.Fc;
+using FcConfig = DataONTAP.C.Types.Fc.FcConfig;
 using DataONTAP.PowerShell.SDK;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fc

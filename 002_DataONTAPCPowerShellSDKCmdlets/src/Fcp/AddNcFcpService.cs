@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C.Fcp810;
 using DataONTAP.C.Types.Fcp;
+using FcpServiceInfo = DataONTAP.C.Types.Fcp.FcpServiceInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fcp
 {

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C.Fcp810;
 using DataONTAP.C.Types.Fcp;
+using FcpConfigAdapterInfo = DataONTAP.C.Types.Fcp.FcpConfigAdapterInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fcp
 {

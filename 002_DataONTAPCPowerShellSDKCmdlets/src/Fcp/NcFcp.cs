@@ -8,7 +8,25 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fcp
 
     using GaldaLor.Ontapi.Filer.C.Fcp810;
     using GaldaLor.Ontapi.Filer.C.Fcp840;
+    using FcpServiceGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpServiceGetIterResult;
+    using FcpServiceGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpServiceGetIter;
+    using FcpWwpnaliasGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpWwpnaliasGetIterResult;
+    using FcpWwpnaliasGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpWwpnaliasGetIter;
+    using FcpPortNameGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpPortNameGetIterResult;
+    using FcpPortNameGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpPortNameGetIter;
+    using FcpInterfaceGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpInterfaceGetIterResult;
+    using FcpInterfaceGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpInterfaceGetIter;
+    using FcpInitiatorGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpInitiatorGetIterResult;
+    using FcpInitiatorGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpInitiatorGetIter;
+    using FcpAdapterStatsGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpAdapterStatsGetIterResult;
+    using FcpAdapterStatsGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpAdapterStatsGetIter;
+    using FcpAdapterGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpAdapterGetIterResult;
+    using FcpAdapterGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpAdapterGetIter;
     using GaldaLor.Ontapi.Filer.C.Fcp920;
+    using FcpPingInitiatorGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp920.FcpPingInitiatorGetIterResult;
+    using FcpPingInitiatorGetIter = GaldaLor.Ontapi.Filer.C.Fcp920.FcpPingInitiatorGetIter;
+    using FcpPingIgroupViewGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp920.FcpPingIgroupViewGetIterResult;
+    using FcpPingIgroupViewGetIter = GaldaLor.Ontapi.Filer.C.Fcp920.FcpPingIgroupViewGetIter;
 
     /// <summary>
     /// Starts the FCP service for the connected vserver. It takes no parameters, so the request

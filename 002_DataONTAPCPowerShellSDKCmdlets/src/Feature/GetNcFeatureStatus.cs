@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Feature820;
 using DataONTAP.C.Types.Feature;
 using DataONTAP.PowerShell.SDK;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Feature
 {

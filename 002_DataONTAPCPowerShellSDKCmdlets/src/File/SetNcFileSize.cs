@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using Api.Ontapi;
 using DataONTAP.C.Types.File;
+using FileInfo = DataONTAP.C.Types.File.FileInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.File810;

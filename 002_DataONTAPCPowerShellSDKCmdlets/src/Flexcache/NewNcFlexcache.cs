@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Flexcache;
 using GaldaLor.Ontapi.Filer.C.Flexcache810;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Flexcache
 {

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.C.PowerShell.SDK;
 using DataONTAP.C.Types.Flexcache;
 using GaldaLor.Ontapi.Filer.C.Flexcache990;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Flexcache
 {

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Iscsi;
+using IscsiInterfaceAccesslistEntryInfo = DataONTAP.C.Types.Iscsi.IscsiInterfaceAccesslistEntryInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Iscsi810;
 

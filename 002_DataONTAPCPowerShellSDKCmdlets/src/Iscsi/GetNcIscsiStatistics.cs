@@ -1,6 +1,7 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Iscsi;
+using IscsiStatsInfo = DataONTAP.C.Types.Iscsi.IscsiStatsInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Iscsi810;
 

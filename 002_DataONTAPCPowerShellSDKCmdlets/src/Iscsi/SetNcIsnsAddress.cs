@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.C.PowerShell.SDK;
 using DataONTAP.C.Types.Iscsi;
 using GaldaLor.Ontapi.Filer.C.Iscsi811;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
 {

@@ -1,4 +1,7 @@
 using DataONTAP.C.Types.Job;
+using JobScheduleCronInfo = DataONTAP.C.Types.Job.JobScheduleCronInfo;
+using JobInfo = DataONTAP.C.Types.Job.JobInfo;
+using JobScheduleIntervalInfo = DataONTAP.C.Types.Job.JobScheduleIntervalInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;

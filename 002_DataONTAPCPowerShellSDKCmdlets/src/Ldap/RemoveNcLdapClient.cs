@@ -1,11 +1,11 @@
 using System.Management.Automation;
 using System.Text;
 
-using Api = GaldaLor.Ontapi.Filer.C;
 using Invoke = GaldaLor.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Removes a LDAP client configuration. Uses the ldap-client-delete API.
     /// </summary>

@@ -1,10 +1,10 @@
 using System.Management.Automation;
 
-using Api = GaldaLor.Ontapi.Filer.C;
 using Invoke = GaldaLor.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Removes LDAP configuration from a Vserver. Uses ldap-config-delete API.
     /// </summary>

@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Text;
 
-using Api = GaldaLor.Ontapi.Filer.C;
 using Invoke = GaldaLor.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Modifies an existing LDAP client configuration. Uses ldap-client-modify API.
     /// </summary>

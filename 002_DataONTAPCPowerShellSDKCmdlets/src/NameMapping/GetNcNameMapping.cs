@@ -2,6 +2,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NameMapping
 {
     using System;
     using DataONTAP.C.Types.NameMapping;
+    using NameMappingInfo = DataONTAP.C.Types.NameMapping.NameMappingInfo;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.NameMapping810;
     using global::System.Management.Automation;

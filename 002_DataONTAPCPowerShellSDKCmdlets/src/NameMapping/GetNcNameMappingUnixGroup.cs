@@ -1,6 +1,7 @@
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NameMapping
 {
     using DataONTAP.C.Types.NameMapping;
+    using UnixGroupInfo = DataONTAP.C.Types.NameMapping.UnixGroupInfo;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.NameMapping810;
     using global::System.Management.Automation;

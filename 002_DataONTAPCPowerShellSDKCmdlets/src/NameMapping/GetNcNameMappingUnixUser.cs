@@ -1,6 +1,7 @@
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NameMapping
 {
     using DataONTAP.C.Types.NameMapping;
+    using UnixUserInfo = DataONTAP.C.Types.NameMapping.UnixUserInfo;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.NameMapping810;
     using global::System.Management.Automation;

@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 
 using DataONTAP.C.Types.Nameservice;
-using NameServiceLib810 = GaldaLor.Ontapi.Filer.C.Nameservice810;
 using NameServiceLib830 = GaldaLor.Ontapi.Filer.C.Nameservice830;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NameService

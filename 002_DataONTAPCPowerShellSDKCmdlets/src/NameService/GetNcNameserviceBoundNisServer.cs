@@ -3,7 +3,6 @@ using System.Management.Automation;
 using DataONTAP.C.Types.Nameservice;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Nameservice831;
-using NaElement = Api.Ontapi.NaElement;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NameService
 {

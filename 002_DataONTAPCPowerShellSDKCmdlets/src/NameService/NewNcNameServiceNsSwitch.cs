@@ -5,7 +5,6 @@ using DataONTAP.C.Types.Nameservice;
 using GaldaLor.Ontapi.Filer.C.Nameservice830;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi;
-using NameServiceLib810 = GaldaLor.Ontapi.Filer.C.Nameservice810;
 using NameServiceLib830 = GaldaLor.Ontapi.Filer.C.Nameservice830;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NameService

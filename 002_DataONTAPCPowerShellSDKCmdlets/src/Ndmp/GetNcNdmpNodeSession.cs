@@ -3,7 +3,6 @@ using System.Management.Automation;
 using DataONTAP.C.Types.Ndmp;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ndmp840;
-using NaElement = Api.Ontapi.NaElement;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
 {

@@ -3,7 +3,6 @@ using DataONTAP.C.Types.Ndmp;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ndmp820;
 using System;
-using NaElement = Api.Ontapi.NaElement;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
 {

@@ -2,7 +2,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ndmp840;
 using System;
-using NaElement = Api.Ontapi.NaElement;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
 {

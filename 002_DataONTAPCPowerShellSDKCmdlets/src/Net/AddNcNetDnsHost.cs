@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Net;
+using HostsInfo = DataONTAP.C.Types.Net.HostsInfo;
 using GaldaLor.Ontapi.Filer.C.Net810;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;

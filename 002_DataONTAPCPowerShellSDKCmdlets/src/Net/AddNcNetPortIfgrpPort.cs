@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Net;
+using NetIfgrpInfo = DataONTAP.C.Types.Net.NetIfgrpInfo;
 using GaldaLor.Ontapi.Filer.C.Net810;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;

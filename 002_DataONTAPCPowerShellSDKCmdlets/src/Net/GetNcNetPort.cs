@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 
 using DataONTAP.C.Types.Net;
+using NetPortInfo = DataONTAP.C.Types.Net.NetPortInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net810;

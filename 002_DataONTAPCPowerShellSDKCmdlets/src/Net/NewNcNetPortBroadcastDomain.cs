@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net830;
-using Api = Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

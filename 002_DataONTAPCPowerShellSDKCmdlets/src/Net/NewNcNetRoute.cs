@@ -3,7 +3,6 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net830;
 using DataONTAP.C.Types.Net;
-using Api = Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

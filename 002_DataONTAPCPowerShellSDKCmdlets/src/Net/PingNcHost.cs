@@ -4,7 +4,6 @@ using System.Net;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net830;
 using DataONTAP.C.Types.Net;
-using Api = Ontapi;
 using System.Net.Sockets;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net

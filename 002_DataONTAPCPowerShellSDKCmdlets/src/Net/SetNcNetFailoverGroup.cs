@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Set-NcNetFailoverGroup changes a failover group's target list, or adds or removes ports,
     /// choosing the operation by parameter set. Modify is the default set, so passing only Name,

@@ -1,9 +1,9 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Set-NcNetFirewallPolicy replaces the allowed client addresses for one service within a
     /// policy on one vserver.

@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Set-NcNetInterface modifies a LIF. Only parameters that were supplied, and that the system's
     /// API version supports, are sent.

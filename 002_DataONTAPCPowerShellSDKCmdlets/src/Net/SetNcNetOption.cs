@@ -1,9 +1,9 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// Set-NcNetOption changes cluster-wide network options. Only the options that were supplied
     /// are included in the request.

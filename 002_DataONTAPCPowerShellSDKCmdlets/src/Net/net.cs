@@ -2,12 +2,16 @@ using System;
 using System.Management.Automation;
 using Microsoft.Win32;
 using DataONTAP.C.Types.Net;
+using NetDnsInfo = DataONTAP.C.Types.Net.NetDnsInfo;
+using HostsInfo = DataONTAP.C.Types.Net.HostsInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net810;
 using GaldaLor.Ontapi.Filer.C.Net820;
 using GaldaLor.Ontapi.Filer.C.Net821;
 using GaldaLor.Ontapi.Filer.C.Net830;
+using NetFailoverGroupGetIterResult = GaldaLor.Ontapi.Filer.C.Net830.NetFailoverGroupGetIterResult;
+using NetFailoverGroupGetIter = GaldaLor.Ontapi.Filer.C.Net830.NetFailoverGroupGetIter;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net {
   [Cmdlet("Get","NcNetDns", DefaultParameterSetName="ByName")]
   [OutputType(new string[] { "DataONTAP.C.Types.Net.NetDnsInfo" })]

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using DataONTAP.C.Types.Netgroup;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Netgroup830;
-using NaElement = Api.Ontapi.NaElement;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Netgroup
 {

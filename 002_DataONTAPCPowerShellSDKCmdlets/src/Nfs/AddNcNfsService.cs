@@ -3,6 +3,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Nfs9101;
 using System;
 using System.Management.Automation;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
 {

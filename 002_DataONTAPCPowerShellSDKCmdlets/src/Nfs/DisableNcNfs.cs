@@ -2,6 +2,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Nfs810;
 using System;
 using System.Management.Automation;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
 {

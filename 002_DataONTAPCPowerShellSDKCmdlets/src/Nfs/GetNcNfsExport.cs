@@ -1,8 +1,10 @@
 using DataONTAP.C.Types.Nfs;
+using ExportsRuleInfo2 = DataONTAP.C.Types.Nfs.ExportsRuleInfo2;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Nfs810;
 using System;
 using System.Management.Automation;
+using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
 {

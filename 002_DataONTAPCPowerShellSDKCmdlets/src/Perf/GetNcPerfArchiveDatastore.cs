@@ -56,8 +56,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Perf
 		/// <para type="description">Restrict results by specifying one or more datastore names.  Data ONTAP wildcards are permitted.</para>
 		/// </summary>
 		[Parameter(ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true, HelpMessage = "Restrict results by specifying one or more datastore names.  Data ONTAP wildcards are permitted.")]
-        [Alias("DatastoreName")]
-		[Alias("Name")]
+        [Alias("DatastoreName", "Name")]
         public String[] Datastore
         { get; set; }
 		

@@ -9,6 +9,7 @@ using DataONTAP.PowerShell.SDK;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using DataONTAP.C.Types.Portset;
+using PortsetInfo = DataONTAP.C.Types.Portset.PortsetInfo;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset

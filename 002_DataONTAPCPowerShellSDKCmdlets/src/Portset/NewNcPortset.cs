@@ -8,6 +8,7 @@ using Api.Ontapi;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using DataONTAP.C.Types.Portset;
+using PortsetInfo = DataONTAP.C.Types.Portset.PortsetInfo;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset
@@ -25,8 +26,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset
 		/// <para type="description">The name of the new portset.</para>
 		/// </summary>
 		[Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The name of the new portset.")]
-        [Alias("Portset")]
-		[Alias("PortsetName")]
+        [Alias("Portset", "PortsetName")]
         public string Name
         {
             get; set;
@@ -36,8 +36,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset
 		/// <para type="description">The protocol for this portset: iscsi, fcp, or mixed.</para>
 		/// </summary>
 		[Parameter(Position = 1, ValueFromPipelineByPropertyName = true,  HelpMessage = "The protocol for this portset: iscsi, fcp, or mixed.")]
-        [Alias("Type")]
-		[Alias("PortsetType")]
+        [Alias("Type", "PortsetType")]
         public string Protocol
         {
             get; set;

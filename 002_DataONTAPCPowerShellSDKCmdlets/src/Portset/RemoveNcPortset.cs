@@ -25,8 +25,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset
 		/// <para type="description">The name of the portset to destroy.</para>
 		/// </summary>
 		[Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The name of the portset to destroy.")]
-        [Alias("Portset")]
-		[Alias("PortsetName")]
+        [Alias("Portset", "PortsetName")]
         public string Name
         {
             get; set;

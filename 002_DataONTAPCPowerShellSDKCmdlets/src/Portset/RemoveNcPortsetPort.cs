@@ -10,6 +10,7 @@ using Api.Ontapi;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using DataONTAP.C.Types.Portset;
+using PortsetInfo = DataONTAP.C.Types.Portset.PortsetInfo;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset
@@ -26,8 +27,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset
 		/// <para type="description">The name of the portset to modify.</para>
 		/// </summary>
 		[Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The name of the portset to modify.")]
-        [Alias("Portset")]
-		[Alias("PortsetName")]
+        [Alias("Portset", "PortsetName")]
         public string Name
         {
             get; set;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.C.Types.Qos;
+using QosStreamInfo = DataONTAP.C.Types.Qos.QosStreamInfo;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Qos810;
 

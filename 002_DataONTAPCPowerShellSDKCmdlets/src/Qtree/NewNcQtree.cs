@@ -3,7 +3,6 @@ using System.Management.Automation;
 
 using GaldaLor.Ontapi.Filer.C;
 using Api = GaldaLor.Ontapi;
-using QtreeApi710 = GaldaLor.Ontapi.Filer.C.Qtree710;
 using QtreeApi810 = GaldaLor.Ontapi.Filer.C.Qtree810;
 using QtreeApi820 = GaldaLor.Ontapi.Filer.C.Qtree821;
 

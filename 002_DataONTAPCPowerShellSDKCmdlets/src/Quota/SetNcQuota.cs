@@ -1,4 +1,5 @@
 using DataONTAP.C.Types.Quota;
+using QuotaEntry = DataONTAP.C.Types.Quota.QuotaEntry;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Quota810;

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Security810;
 using DataONTAP.C.Types.Security;
+using SecurityLoginRoleConfigInfo = DataONTAP.C.Types.Security.SecurityLoginRoleConfigInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
 {

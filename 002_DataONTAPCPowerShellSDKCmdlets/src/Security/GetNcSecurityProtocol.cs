@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Security;
-using Api = DataONTAP.C.PowerShell.SDK.Api;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security840;

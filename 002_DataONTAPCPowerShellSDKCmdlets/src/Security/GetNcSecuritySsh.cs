@@ -1,11 +1,12 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Security;
-using Api = DataONTAP.C.PowerShell.SDK.Api;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security821;
 using GaldaLor.Ontapi.Filer.C.Security840;
+using SecuritySshGetIterResult = GaldaLor.Ontapi.Filer.C.Security840.SecuritySshGetIterResult;
+using SecuritySshGetIter = GaldaLor.Ontapi.Filer.C.Security840.SecuritySshGetIter;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security

@@ -1,11 +1,13 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Security;
-using Api = DataONTAP.C.PowerShell.SDK.Api;
+using SecurityLoginAccountInfo = DataONTAP.C.Types.Security.SecurityLoginAccountInfo;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security810;
 using GaldaLor.Ontapi.Filer.C.Security840;
+using SecurityLoginGetIterResult = GaldaLor.Ontapi.Filer.C.Security840.SecurityLoginGetIterResult;
+using SecurityLoginGetIter = GaldaLor.Ontapi.Filer.C.Security840.SecurityLoginGetIter;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security

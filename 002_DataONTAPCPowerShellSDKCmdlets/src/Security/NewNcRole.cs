@@ -1,7 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Security;
-using Api = DataONTAP.C.PowerShell.SDK.Api;
+using SecurityLoginRoleInfo = DataONTAP.C.Types.Security.SecurityLoginRoleInfo;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security810;

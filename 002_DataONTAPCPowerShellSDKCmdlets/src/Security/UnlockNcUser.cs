@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Security;
+using SecurityLoginAccountInfo = DataONTAP.C.Types.Security.SecurityLoginAccountInfo;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi.Filer.C.Security810;
 

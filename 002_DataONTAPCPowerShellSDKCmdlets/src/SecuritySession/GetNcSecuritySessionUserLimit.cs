@@ -1,5 +1,4 @@
 using System;
-using Api = GaldaLor.Ontapi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
@@ -9,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C.SecuritySession840;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySession {
+    using Api = GaldaLor.Ontapi;
 /// <summary>
 /// Lists per-user session limits, filtered by interface, vserver and username.
 /// </summary>

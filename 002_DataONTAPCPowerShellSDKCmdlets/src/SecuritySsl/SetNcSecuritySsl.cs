@@ -1,5 +1,4 @@
 using System;
-using Api = GaldaLor.Ontapi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
@@ -9,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C.SecuritySsl840;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySsl {
+    using Api = GaldaLor.Ontapi;
 /// <summary>
 /// Cmdlet that modifies a vserver's SSL settings and, on success, writes the resulting SSL
 /// configuration to the pipeline. SupportsShouldProcess lets -WhatIf and -Confirm skip the modify

@@ -3,6 +3,7 @@ using DataONTAP.C.Types.Snapmirror;
 using System.Linq.Expressions;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
+using Filer = GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
 {

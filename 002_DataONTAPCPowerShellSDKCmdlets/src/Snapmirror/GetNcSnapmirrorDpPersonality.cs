@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Snapmirror;
 using GaldaLor.Ontapi;
 using System;
 using System.Management.Automation;
+using Filer = GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
 {

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.C.Types.Snapmirror;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
+using Filer = GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
 {

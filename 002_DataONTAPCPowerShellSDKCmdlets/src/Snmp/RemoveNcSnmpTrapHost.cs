@@ -3,7 +3,7 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using Snmp910 = GaldaLor.Ontapi.Filer.C.Snmp910;
+using Snmp910 = GaldaLor.Ontapi.Filer.C.Snmp920;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.StorageInitiator;
+using DiskPathInfo = DataONTAP.C.Types.StorageInitiator.DiskPathInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.StorageInitiator810;

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Volume;
+using GaldaLor.Ontapi.Filer.C;
 
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 using Api.Ontapi;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Volume;
+using VolumeCloneInfo = DataONTAP.C.Types.Volume.VolumeCloneInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {

@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Volume810;
 using DataONTAP.C.Types.Volume;
+using CloneSplitDetailInfo = DataONTAP.C.Types.Volume.CloneSplitDetailInfo;
 using DataONTAP.PowerShell.SDK;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

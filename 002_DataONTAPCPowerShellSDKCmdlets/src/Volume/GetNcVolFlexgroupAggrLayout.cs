@@ -2,10 +2,10 @@ using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Simulate FlexGroup deploy.</para>
     /// <para type="description">This cmdlet simulates a FlexGroup deployment.

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Volume810;
 using DataONTAP.C.Types.Volume;
+using VolumeOptionInfo = DataONTAP.C.Types.Volume.VolumeOptionInfo;
 using DataONTAP.PowerShell.SDK;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Volume810;
 using DataONTAP.C.Types.Volume;
+using VolumeAttributes = DataONTAP.C.Types.Volume.VolumeAttributes;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {

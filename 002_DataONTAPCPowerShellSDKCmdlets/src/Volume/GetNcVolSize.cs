@@ -5,6 +5,7 @@ using DataONTAP.C.Types;
 using DataONTAP.C.Types.Volume;
 using System.Linq;
 using DataONTAP.C.PowerShell.SDK;
+using GaldaLor.Ontapi.Filer.C;
 
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

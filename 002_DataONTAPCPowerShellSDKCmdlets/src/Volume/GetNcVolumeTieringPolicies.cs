@@ -1,6 +1,7 @@
 using System.Management.Automation;
 using DataONTAP.C.PowerShell.SDK;
 using DataONTAP.PowerShell.SDK;
+using GaldaLor.Ontapi.Filer.C;
 
 
 // ReSharper disable once CheckNamespace

@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Cluster;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.ServiceProcessor;
 using DataONTAP.C.Types.Volume;
+using VolumeAttributes = DataONTAP.C.Types.Volume.VolumeAttributes;
 using DataONTAP.C.Types.Vserver;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;

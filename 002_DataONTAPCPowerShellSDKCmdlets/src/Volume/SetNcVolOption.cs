@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Volume810;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Volume;
+using VolumeOptionInfo = DataONTAP.C.Types.Volume.VolumeOptionInfo;
 using DataONTAP.C.PowerShell.SDK;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

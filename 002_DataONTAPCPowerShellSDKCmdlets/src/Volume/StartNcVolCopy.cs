@@ -1,9 +1,9 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Start a volume copy job.</para>
     /// <para type="description">This cmdlet will start a volume copy job.

@@ -1,8 +1,8 @@
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Start encryption prepare to downgrade.</para>
     /// <para type="description">This cmdlet will start a volume encryption downgrade.

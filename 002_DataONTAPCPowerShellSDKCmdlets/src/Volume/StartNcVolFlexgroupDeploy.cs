@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Start deploying the FlexGroup at the given size.</para>
     /// <para type="description">This cmdlet starts deploying the FlexGroup at the given size.

@@ -1,9 +1,9 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Move a volume to a different aggregate</para>
     /// <para type="description">The Start-NcVolMove cmdlet starts a move operation on the specified volume and

@@ -1,8 +1,8 @@
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Start volume rekey job.</para>
     /// <para type="description">This cmdlet will start volume rekey operation.

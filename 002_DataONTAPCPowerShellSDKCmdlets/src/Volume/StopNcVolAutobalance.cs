@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Volume;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Stop autobalance of an Infinite Volume</para>
     /// <para type="description">The Stop-NcVolAutobalance command stops automatic rebalancing for the

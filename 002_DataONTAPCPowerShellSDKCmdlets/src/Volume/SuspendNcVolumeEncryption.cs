@@ -1,8 +1,8 @@
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para type="synopsis">Prepares for pausing encryption or rekey operation for a volume.</para>
     /// <para type="description">This cmdlet will prepare for pausing encrypt or rekey

@@ -1,4 +1,5 @@
 using System.Management.Automation;
+using GaldaLor.Ontapi.Filer.C;
 
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

@@ -1,5 +1,6 @@
 using System.Management.Automation;
 using DataONTAP.C.PowerShell.SDK;
+using GaldaLor.Ontapi.Filer.C;
 
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

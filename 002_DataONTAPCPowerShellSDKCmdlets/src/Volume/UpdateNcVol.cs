@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Management.Automation;
+using GaldaLor.Ontapi.Filer.C;
 
 // ReSharper disable once CheckNamespace
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume

@@ -4,7 +4,6 @@ using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
-using SDKVS800 = GaldaLor.Ontapi.Filer.C.Vserver800;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
 {

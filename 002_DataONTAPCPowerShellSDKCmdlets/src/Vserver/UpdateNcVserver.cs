@@ -1,5 +1,6 @@
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Vserver;
+using VserverInfo = DataONTAP.C.Types.Vserver.VserverInfo;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Vserver810;
 using System;

@@ -6,6 +6,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Fcp810;
 using DataONTAP.C.Types.Fcp;
+using FcpAdapterInitiatorsInfo = DataONTAP.C.Types.Fcp.FcpAdapterInitiatorsInfo;
 using DataONTAP.C.Types.Igroup;
 using DataONTAP.C.Types.Fc;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C.ClusterPeer810;
 using GaldaLor.Ontapi.Filer.C;
 
 using DataONTAP.C.Types.ClusterPeer;
+using ClusterPeerInfo = DataONTAP.C.Types.ClusterPeer.ClusterPeerInfo;
 
 namespace DataONTAP.C.PowerShell.SDK
 {

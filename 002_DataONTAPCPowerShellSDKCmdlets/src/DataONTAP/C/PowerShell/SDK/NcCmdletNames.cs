@@ -18,6 +18,7 @@ namespace DataONTAP.C.PowerShell.SDK
         public const string TypeTemplateParameterSet = "Template";
         public const string EnableParameterSet = "Enable";
         public const string DisableParameterSet = "Disable";
+        public const string DefaultParameterSetName = "Default";
         public const string ParameterSetDefault = NcCmdlet.ParameterSetDefault;
         public const string ParameterSetPassThru = NcCmdlet.ParameterSetPassThru;
     }

@@ -31,7 +31,6 @@ using Renci.SshNet;
 using log4net;
 using System.Management.Automation.Host;
 using GaldaLor.Ontapi.Filer.C.Security840;
-using Volume = DataONTAP.C.Types.Volume.Volume;
 using GaldaLor.Ontapi.Filer.C.Audit840;
 using GaldaLor.Ontapi.Filer.C.Snaplock940;
 using DataONTAP.C.Types.ServiceProcessor;

@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Fpolicy;
 using DataONTAP.C.Types.GroupMapping;
 using DataONTAP.C.Types.Igroup;
+using InitiatorGroupInfo = DataONTAP.C.Types.Igroup.InitiatorGroupInfo;
 using DataONTAP.C.Types.Iscsi;
 using GaldaLor.Ontapi.Filer.C.Fpolicy820;
 using GaldaLor.Ontapi.Filer.C.GroupMapping820;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.C.Types.Clock;
 using DataONTAP.C.Types.Sis;
+using SisPolicyInfo = DataONTAP.C.Types.Sis.SisPolicyInfo;
 using DataONTAP.C.Types.Snaplock;
 using DataONTAP.C.Types.Snapmirror;
 using DataONTAP.C.Types.SnapmirrorPolicy;

@@ -15,6 +15,7 @@ using DataONTAP.C.Types.HaInterconnect;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.Security;
 using DataONTAP.C.Types.System;
+using ExternalCacheInfo = DataONTAP.C.Types.System.ExternalCacheInfo;
 using DataONTAP.C.Types.Qos;
 using DataONTAP.C.Types.VserverPeer;
 

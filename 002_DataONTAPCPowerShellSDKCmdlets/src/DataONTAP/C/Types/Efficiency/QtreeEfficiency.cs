@@ -1,5 +1,6 @@
 using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Qtree;
+using QtreeInfo = DataONTAP.C.Types.Qtree.QtreeInfo;
 using DataONTAP.C.Types.Quota;
 using GaldaLor.Ontapi;
 using static GaldaLor.Ontapi.ErrnoException;

@@ -1,6 +1,7 @@
 using DataONTAP.C.Types.Qtree;
 using DataONTAP.C.Types.Snapshot;
 using DataONTAP.C.Types.Volume;
+using VolumeAttributes = DataONTAP.C.Types.Volume.VolumeAttributes;
 using GaldaLor.Ontapi;
 using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.C;

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Qos810;
 
 using DataONTAP.C.Types.Qos;
+using QosWorkloadInfo = DataONTAP.C.Types.Qos.QosWorkloadInfo;
 using DataONTAP.C.PowerShell.SDK;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Qos
