@@ -6,6 +6,8 @@ using GaldaLor.Ontapi.Filer.Net733;
 using Alternate = GaldaLor.Ontapi.Filer.Alternate.Net733;
 
 using DataONTAP.Types.Net;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
+using IfgrpInfo = DataONTAP.Types.Net.IfgrpInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 {
