@@ -1,0 +1,43 @@
+using System.Linq;
+using GaldaLor.Ontapi.Filer;
+using Xunit;
+
+namespace DataONTAP.Proxy.Tests
+{
+    /// <summary>Proxy() beside the module, connected to the controller stand-in, calling typed methods.</summary>
+    public class ControllerTests
+    {
+        [Fact]
+        public void SevenModeConnectsAndListsSnapshotsAsToolkitObjects()
+        {
+            using (Device device = new Device(clustered: false))
+            {
+                device.Reply("snapshot-list-info",
+                    "<snapshots><snapshot-info><name>nightly.0</name></snapshot-info><snapshot-info><name>hourly.0</name></snapshot-info></snapshots>");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                NaController controller = proxy.NaController.Connect("127.0.0.1", device.Port, Device.Credential(), null, null, null,
+                    NaControllerProxy.ConnectAttributes.HTTP).Single();
+                var snapshots = proxy.NaSnapshot.Get("vol1", null, null, controller).ToArray();
+
+                Assert.Equal(new[] { "hourly.0", "nightly.0" }, snapshots.Select(s => s.Name).OrderBy(n => n));
+                Assert.Contains("<target-name>vol1</target-name>", device.Sent("snapshot-list-info").Single());
+            }
+        }
+
+        [Fact]
+        public void ControllerErrorBecomesProxyCmdletException()
+        {
+            using (Device device = new Device(clustered: false))
+            {
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                ProxyCmdletException e = Assert.Throws<ProxyCmdletException>(() =>
+                    proxy.NaController.Connect("127.0.0.1", device.Port, Device.Credential("wrong"), null, null, null,
+                        NaControllerProxy.ConnectAttributes.HTTP).ToArray());
+
+                Assert.IsAssignableFrom<GaldaLor.Ontapi.NaException>(e.Error.First().Exception);
+            }
+        }
+    }
+}
