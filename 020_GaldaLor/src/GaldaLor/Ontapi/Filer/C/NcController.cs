@@ -199,13 +199,13 @@ namespace GaldaLor.Ontapi.Filer.C
         }
 
         /// <summary>
-        /// Detection runs only once, while the stored type is UNKNOWN. Afterwards CLUSTER and
+        /// Detection runs only once, while the stored type is still UNINITIALIZED (the field's default). Afterwards CLUSTER and
         /// VSERVER_TUNNEL are told apart on each call from whether Vserver is set, so setting or
         /// clearing Vserver switches between them without detecting again.
         /// </summary>
         public override ConnectionType GetConnectionType()
         {
-            if (this.connectionType == ConnectionType.UNKNOWN)
+            if (this.connectionType == ConnectionType.UNINITIALIZED)
                 InitConnectionType();
             switch (this.connectionType)
             {
