@@ -4,38 +4,19 @@ namespace DataONTAP.Proxy
 {
     public partial class Proxy
     {
-        public NaAggr NaAggr { get { return new NaAggr(runspace); } }
-		public NaCredential NaCredential { get { return new NaCredential(runspace); } }
-		public NaNfsExport NaNfsExport { get { return new NaNfsExport(runspace); } }
-		public NaNfsMonitor NaNfsMonitor { get { return new NaNfsMonitor(runspace); } }
-		public NaQuota NaQuota { get { return new NaQuota(runspace); } }
-		public NaSnmpCommunity NaSnmpCommunity { get { return new NaSnmpCommunity(runspace); } }
-		public NaSnmpTrapHost NaSnmpTrapHost { get { return new NaSnmpTrapHost(runspace); } }
 		public NcCifsShadowCopyFile NcCifsShadowCopyFile { get { return new NcCifsShadowCopyFile(runspace); } }
-		public NcCloneDeletionExtension NcCloneDeletionExtension { get { return new NcCloneDeletionExtension(runspace); } }
 		public NcCluster NcCluster { get { return new NcCluster(runspace); } }
 		public NcClusterNode NcClusterNode { get { return new NcClusterNode(runspace); } }
 		public NcCredential NcCredential { get { return new NcCredential(runspace); } }
 		public NcFileDirectorySecurityPolicyTask NcFileDirectorySecurityPolicyTask { get { return new NcFileDirectorySecurityPolicyTask(runspace); } }
 		public NcNfsExport NcNfsExport { get { return new NcNfsExport(runspace); } }
 		public NcSnapmirrorSnapshotOwner NcSnapmirrorSnapshotOwner { get { return new NcSnapmirrorSnapshotOwner(runspace); } }
-		public NcSnapshotPolicySchedule NcSnapshotPolicySchedule { get { return new NcSnapshotPolicySchedule(runspace); } }
 		public NcSnmpCommunity NcSnmpCommunity { get { return new NcSnmpCommunity(runspace); } }
 		public NcSnmpTrapHost NcSnmpTrapHost { get { return new NcSnmpTrapHost(runspace); } }
 		public NcStoragePool NcStoragePool { get { return new NcStoragePool(runspace); } }
-		public NaNfsLock NaNfsLock { get { return new NaNfsLock(runspace); } }
-		public NaNfsStatistics NaNfsStatistics { get { return new NaNfsStatistics(runspace); } }
 		public NcAggrSpareLow NcAggrSpareLow { get { return new NcAggrSpareLow(runspace); } }
-		public NaControllerProxy NaController { get { return new NaControllerProxy(runspace); } }
 		public NaVmdk NaVmdk { get { return new NaVmdk(runspace); } }
 		public NcConfigBackup NcConfigBackup { get { return new NcConfigBackup(runspace); } }
-		public NaCifs NaCifs { get { return new NaCifs(runspace); } }
-		public NaIsns NaIsns { get { return new NaIsns(runspace); } }
-		public NaNfs NaNfs { get { return new NaNfs(runspace); } }
-		public NaSis NaSis { get { return new NaSis(runspace); } }
-		public NaSnmp NaSnmp { get { return new NaSnmp(runspace); } }
-		public NaSnmpTrap NaSnmpTrap { get { return new NaSnmpTrap(runspace); } }
-		public NaVolQuota NaVolQuota { get { return new NaVolQuota(runspace); } }
 		public NcCloneAutodelete NcCloneAutodelete { get { return new NcCloneAutodelete(runspace); } }
 		public NcClusterHa NcClusterHa { get { return new NcClusterHa(runspace); } }
 		public NcMetroclusterPeriodicCheck NcMetroclusterPeriodicCheck { get { return new NcMetroclusterPeriodicCheck(runspace); } }
@@ -45,55 +26,14 @@ namespace DataONTAP.Proxy
 		public NcSnmp NcSnmp { get { return new NcSnmp(runspace); } }
 		public NcSnmpTrap NcSnmpTrap { get { return new NcSnmpTrap(runspace); } }
 		public NcVol NcVol { get { return new NcVol(runspace); } }
-		public NaAggrFilerInfo NaAggrFilerInfo { get { return new NaAggrFilerInfo(runspace); } }
-		public NaAggrOption NaAggrOption { get { return new NaAggrOption(runspace); } }
-		public NaAggrScrub NaAggrScrub { get { return new NaAggrScrub(runspace); } }
-		public NaAggrVerify NaAggrVerify { get { return new NaAggrVerify(runspace); } }
-		public NaFileFingerprint NaFileFingerprint { get { return new NaFileFingerprint(runspace); } }
-		public NaFpolicyExtensionList NaFpolicyExtensionList { get { return new NaFpolicyExtensionList(runspace); } }
-		public NaFpolicyOption NaFpolicyOption { get { return new NaFpolicyOption(runspace); } }
-		public NaFpolicySecondaryServer NaFpolicySecondaryServer { get { return new NaFpolicySecondaryServer(runspace); } }
-		public NaFpolicyVolumeList NaFpolicyVolumeList { get { return new NaFpolicyVolumeList(runspace); } }
-		public NaHostFcAdapter NaHostFcAdapter { get { return new NaHostFcAdapter(runspace); } }
-		public NaHostFcConnectivity NaHostFcConnectivity { get { return new NaHostFcConnectivity(runspace); } }
-		public NaLunAttribute NaLunAttribute { get { return new NaLunAttribute(runspace); } }
-		public NaLunGeometry NaLunGeometry { get { return new NaLunGeometry(runspace); } }
-		public NaLunInquiry NaLunInquiry { get { return new NaLunInquiry(runspace); } }
-		public NaLunMaxSize NaLunMaxSize { get { return new NaLunMaxSize(runspace); } }
-		public NaLunSelect NaLunSelect { get { return new NaLunSelect(runspace); } }
-		public NaNfsExportStoragePath NaNfsExportStoragePath { get { return new NaNfsExportStoragePath(runspace); } }
-		public NaNfsSecurityFlavor NaNfsSecurityFlavor { get { return new NaNfsSecurityFlavor(runspace); } }
-		public NaNfsTopClient NaNfsTopClient { get { return new NaNfsTopClient(runspace); } }
-		public NaPriorityVolume NaPriorityVolume { get { return new NaPriorityVolume(runspace); } }
-		public NaSnaplockLogVolume NaSnaplockLogVolume { get { return new NaSnaplockLogVolume(runspace); } }
 		public NaSnapshotAutodelete NaSnapshotAutodelete { get { return new NaSnapshotAutodelete(runspace); } }
-		public NaSnapshotDelta NaSnapshotDelta { get { return new NaSnapshotDelta(runspace); } }
-		public NaSnapshotReserve NaSnapshotReserve { get { return new NaSnapshotReserve(runspace); } }
-		public NaSnapshotRestoreStatus NaSnapshotRestoreStatus { get { return new NaSnapshotRestoreStatus(runspace); } }
-		public NaSnapshotSchedule NaSnapshotSchedule { get { return new NaSnapshotSchedule(runspace); } }
-		public NaSnapshotRentaVel NaSnapshotRentaVel { get { return new NaSnapshotRentaVel(runspace); } }
-		public NaSystemOntapiVersion NaSystemOntapiVersion { get { return new NaSystemOntapiVersion(runspace); } }
-		public NaSystemVendorInfo NaSystemVendorInfo { get { return new NaSystemVendorInfo(runspace); } }
 		public NaVirtualDiskAlignment NaVirtualDiskAlignment { get { return new NaVirtualDiskAlignment(runspace); } }
-		public NaVol NaVol { get { return new NaVol(runspace); } }
-		public NaVolAutosize NaVolAutosize { get { return new NaVolAutosize(runspace); } }
-		public NaVolCharmap NaVolCharmap { get { return new NaVolCharmap(runspace); } }
-		public NaVolCloneSplit NaVolCloneSplit { get { return new NaVolCloneSplit(runspace); } }
-		public NaVolContainer NaVolContainer { get { return new NaVolContainer(runspace); } }
-		public NaVolLanguage NaVolLanguage { get { return new NaVolLanguage(runspace); } }
-		public NaVolMove NaVolMove { get { return new NaVolMove(runspace); } }
-		public NaVolOption NaVolOption { get { return new NaVolOption(runspace); } }
-		public NaVolQuotaStatus NaVolQuotaStatus { get { return new NaVolQuotaStatus(runspace); } }
-		public NaVolRoot NaVolRoot { get { return new NaVolRoot(runspace); } }
-		public NaVolSis NaVolSis { get { return new NaVolSis(runspace); } }
-		public NaVolSize NaVolSize { get { return new NaVolSize(runspace); } }
 		public NcAggrNodeInfo NcAggrNodeInfo { get { return new NcAggrNodeInfo(runspace); } }
 		public NcAntivirusEngine NcAntivirusEngine { get { return new NcAntivirusEngine(runspace); } }
 		public NcAntivirusRemedy NcAntivirusRemedy { get { return new NcAntivirusRemedy(runspace); } }
 		public NcAntivirusVersion NcAntivirusVersion { get { return new NcAntivirusVersion(runspace); } }
 		public NcAudit NcAudit { get { return new NcAudit(runspace); } }
 		public NcAuditLog NcAuditLog { get { return new NcAuditLog(runspace); } }
-		public NcCloneDeletion NcCloneDeletion { get { return new NcCloneDeletion(runspace); } }
 		public NcClusterContact NcClusterContact { get { return new NcClusterContact(runspace); } }
 		public NcClusterCreateProgress NcClusterCreateProgress { get { return new NcClusterCreateProgress(runspace); } }
 		public NcClusterHaGiveback NcClusterHaGiveback { get { return new NcClusterHaGiveback(runspace); } }
@@ -103,14 +43,10 @@ namespace DataONTAP.Proxy
 		public NcClusterImageDownload NcClusterImageDownload { get { return new NcClusterImageDownload(runspace); } }
 		public NcClusterLogForward NcClusterLogForward { get { return new NcClusterLogForward(runspace); } }
 		public NcClusterLogForwardStatistics NcClusterLogForwardStatistics { get { return new NcClusterLogForwardStatistics(runspace); } }
-		public NcClusterPeerConnection NcClusterPeerConnection { get { return new NcClusterPeerConnection(runspace); } }
-		public NcClusterPeerPolicy NcClusterPeerPolicy { get { return new NcClusterPeerPolicy(runspace); } }
 		public NcConfigBackupCount NcConfigBackupCount { get { return new NcConfigBackupCount(runspace); } }
 		public NcConfigBackupUrl NcConfigBackupUrl { get { return new NcConfigBackupUrl(runspace); } }
 		public NcEfficiency NcEfficiency { get { return new NcEfficiency(runspace); } }
-		public NcEmsConfig NcEmsConfig { get { return new NcEmsConfig(runspace); } }
 		public NcEmsDestination NcEmsDestination { get { return new NcEmsDestination(runspace); } }
-		public NcEmsMailHistory NcEmsMailHistory { get { return new NcEmsMailHistory(runspace); } }
 		public NcEmsRoute NcEmsRoute { get { return new NcEmsRoute(runspace); } }
 		public NcFcpNodeName NcFcpNodeName { get { return new NcFcpNodeName(runspace); } }
 		public NcFileDirectorySecurity NcFileDirectorySecurity { get { return new NcFileDirectorySecurity(runspace); } }
@@ -155,19 +91,14 @@ namespace DataONTAP.Proxy
 		public NcSnaplockLogConfig NcSnaplockLogConfig { get { return new NcSnaplockLogConfig(runspace); } }
 		public NcSnapmirror NcSnapmirror { get { return new NcSnapmirror(runspace); } }
 		public NcSnapmirrorCRClusterStorageConfiguration NcSnapmirrorCRClusterStorageConfiguration { get { return new NcSnapmirrorCRClusterStorageConfiguration(runspace); } }
-		public NcSnapmirrorDestination NcSnapmirrorDestination { get { return new NcSnapmirrorDestination(runspace); } }
-		public NcSnapmirrorHistory NcSnapmirrorHistory { get { return new NcSnapmirrorHistory(runspace); } }
 		public NcSnapshot NcSnapshot { get { return new NcSnapshot(runspace); } }
 		public NcSnapshotDelta NcSnapshotDelta { get { return new NcSnapshotDelta(runspace); } }
-		public NcSnapshotPolicy NcSnapshotPolicy { get { return new NcSnapshotPolicy(runspace); } }
 		public NcSnapshotReclaimable NcSnapshotReclaimable { get { return new NcSnapshotReclaimable(runspace); } }
-		public NcSnapshotReserve NcSnapshotReserve { get { return new NcSnapshotReserve(runspace); } }
 		public NcSnapshotRestoreStatus NcSnapshotRestoreStatus { get { return new NcSnapshotRestoreStatus(runspace); } }
 		public NcStorageAdapterInfo NcStorageAdapterInfo { get { return new NcStorageAdapterInfo(runspace); } }
 		public NcStorageArray NcStorageArray { get { return new NcStorageArray(runspace); } }
 		public NcStorageArrayConfig NcStorageArrayConfig { get { return new NcStorageArrayConfig(runspace); } }
 		public NcStorageArrayPort NcStorageArrayPort { get { return new NcStorageArrayPort(runspace); } }
-		public NcStorageBridge NcStorageBridge { get { return new NcStorageBridge(runspace); } }
 		public NcStorageShelfLocationLed NcStorageShelfLocationLed { get { return new NcStorageShelfLocationLed(runspace); } }
 		public NcSymLinkTarget NcSymLinkTarget { get { return new NcSymLinkTarget(runspace); } }
 		public NcSystemImageUpdateStatus NcSystemImageUpdateStatus { get { return new NcSystemImageUpdateStatus(runspace); } }
@@ -198,7 +129,6 @@ namespace DataONTAP.Proxy
 		public NcVolStorageService NcVolStorageService { get { return new NcVolStorageService(runspace); } }
 		public NcVserver NcVserver { get { return new NcVserver(runspace); } }
 		public NcWaflSync NcWaflSync { get { return new NcWaflSync(runspace); } }
-		public NaVolMoveCutover NaVolMoveCutover { get { return new NaVolMoveCutover(runspace); } }
 		public NcAutoSupport NcAutoSupport { get { return new NcAutoSupport(runspace); } }
 		public NcAutoSupportDiagnostic NcAutoSupportDiagnostic { get { return new NcAutoSupportDiagnostic(runspace); } }
 		public NcAutoSupportPerformanceArchive NcAutoSupportPerformanceArchive { get { return new NcAutoSupportPerformanceArchive(runspace); } }
@@ -221,9 +151,6 @@ namespace DataONTAP.Proxy
 		public NcSnmpWalk NcSnmpWalk { get { return new NcSnmpWalk(runspace); } }
 		public NcSsh NcSsh { get { return new NcSsh(runspace); } }
 		public NcSysstat NcSysstat { get { return new NcSysstat(runspace); } }
-		public NaAggrMirror NaAggrMirror { get { return new NaAggrMirror(runspace); } }
-		public NaSnapshotMulti NaSnapshotMulti { get { return new NaSnapshotMulti(runspace); } }
-		public NaVolClone NaVolClone { get { return new NaVolClone(runspace); } }
 		public NcConsistencyGroup NcConsistencyGroup { get { return new NcConsistencyGroup(runspace); } }
 		public NcIscsiChapPassword NcIscsiChapPassword { get { return new NcIscsiChapPassword(runspace); } }
 		public NcMetroclusterPeriodicJob NcMetroclusterPeriodicJob { get { return new NcMetroclusterPeriodicJob(runspace); } }
@@ -234,17 +161,10 @@ namespace DataONTAP.Proxy
 		public NcHost NcHost { get { return new NcHost(runspace); } }
 		public NcFileDirectorySecuritySlag NcFileDirectorySecuritySlag { get { return new NcFileDirectorySecuritySlag(runspace); } }
 		public NcSnaplockFile NcSnaplockFile { get { return new NcSnaplockFile(runspace); } }
-		public NaSnapshotVolume NaSnapshotVolume { get { return new NaSnapshotVolume(runspace); } }
 		public NcSnapshotVolume NcSnapshotVolume { get { return new NcSnapshotVolume(runspace); } }
-		public NaAggrRaidType NaAggrRaidType { get { return new NaAggrRaidType(runspace); } }
-		public NaSnmpContact NaSnmpContact { get { return new NaSnmpContact(runspace); } }
-		public NaSnmpLocation NaSnmpLocation { get { return new NaSnmpLocation(runspace); } }
-		public NaVolTotalFiles NaVolTotalFiles { get { return new NaVolTotalFiles(runspace); } }
-		public NcCloneDeletionMinSize NcCloneDeletionMinSize { get { return new NcCloneDeletionMinSize(runspace); } }
 		public NcFileSize NcFileSize { get { return new NcFileSize(runspace); } }
 		public NcSnaplockPrivDelOption NcSnaplockPrivDelOption { get { return new NcSnaplockPrivDelOption(runspace); } }
 		public NcVolTotalFiles NcVolTotalFiles { get { return new NcVolTotalFiles(runspace); } }
-		public NaVolQuotaResize NaVolQuotaResize { get { return new NaVolQuotaResize(runspace); } }
 		public NcSystemImageInstall NcSystemImageInstall { get { return new NcSystemImageInstall(runspace); } }
 		public NcSystemImagePackageDownload NcSystemImagePackageDownload { get { return new NcSystemImagePackageDownload(runspace); } }
 		public NcSystemImageUpdate NcSystemImageUpdate { get { return new NcSystemImageUpdate(runspace); } }
@@ -254,8 +174,6 @@ namespace DataONTAP.Proxy
 		public NcVolFlexgroupDeploy NcVolFlexgroupDeploy { get { return new NcVolFlexgroupDeploy(runspace); } }
 		public NcVolTransitionDowngrade NcVolTransitionDowngrade { get { return new NcVolTransitionDowngrade(runspace); } }
 		public NcSecuritySessionCli NcSecuritySessionCli { get { return new NcSecuritySessionCli(runspace); } }
-		public NaLunConfig NaLunConfig { get { return new NaLunConfig(runspace); } }
-		public NaNfsExportPermission NaNfsExportPermission { get { return new NaNfsExportPermission(runspace); } }
 		public NcNetPath NcNetPath { get { return new NcNetPath(runspace); } }
 		public NcSnapmirrorVolume NcSnapmirrorVolume { get { return new NcSnapmirrorVolume(runspace); } }
 		public NcSecurityKeyManagerCertificate NcSecurityKeyManagerCertificate { get { return new NcSecurityKeyManagerCertificate(runspace); } }

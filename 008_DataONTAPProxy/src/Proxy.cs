@@ -81,7 +81,9 @@ namespace DataONTAP.Proxy
         /// objects that act on one session. Adding a toolkit command means adding one more property
         /// of this shape, with a helper type that has a constructor taking a Runspace.
         /// </summary>
+        public NaAggr NaAggr { get { return new NaAggr(runspace); } }
 		public NaCifsShare NaCifsShare { get { return new NaCifsShare(runspace); } }
+		public NaCredential NaCredential { get { return new NaCredential(runspace); } }
 		public NaFpolicyExtension NaFpolicyExtension { get { return new NaFpolicyExtension(runspace); } }
 		public NaHostIscsiConnection NaHostIscsiConnection { get { return new NaHostIscsiConnection(runspace); } }
 		public NaHostIscsiTargetPortal NaHostIscsiTargetPortal { get { return new NaHostIscsiTargetPortal(runspace); } }
@@ -94,9 +96,14 @@ namespace DataONTAP.Proxy
 		public NaLunMap NaLunMap { get { return new NaLunMap(runspace); } }
 		public NaNetRoute NaNetRoute { get { return new NaNetRoute(runspace); } }
 		public NaNetVlan NaNetVlan { get { return new NaNetVlan(runspace); } }
+		public NaNfsExport NaNfsExport { get { return new NaNfsExport(runspace); } }
+		public NaNfsMonitor NaNfsMonitor { get { return new NaNfsMonitor(runspace); } }
 		public NaPortsetPort NaPortsetPort { get { return new NaPortsetPort(runspace); } }
+		public NaQuota NaQuota { get { return new NaQuota(runspace); } }
 		public NaRadiusServer NaRadiusServer { get { return new NaRadiusServer(runspace); } }
 		public NaSnapvaultSoftlock NaSnapvaultSoftlock { get { return new NaSnapvaultSoftlock(runspace); } }
+		public NaSnmpCommunity NaSnmpCommunity { get { return new NaSnmpCommunity(runspace); } }
+		public NaSnmpTrapHost NaSnmpTrapHost { get { return new NaSnmpTrapHost(runspace); } }
 		public NcAggr NcAggr { get { return new NcAggr(runspace); } }
 		public NcCifsHomeDirectorySearchPath NcCifsHomeDirectorySearchPath { get { return new NcCifsHomeDirectorySearchPath(runspace); } }
 		public NcCifsLocalGroupMember NcCifsLocalGroupMember { get { return new NcCifsLocalGroupMember(runspace); } }
@@ -107,6 +114,7 @@ namespace DataONTAP.Proxy
 		public NcCifsShareAcl NcCifsShareAcl { get { return new NcCifsShareAcl(runspace); } }
 		public NcCifsSymlink NcCifsSymlink { get { return new NcCifsSymlink(runspace); } }
 		public NcCifsTrustedDomain NcCifsTrustedDomain { get { return new NcCifsTrustedDomain(runspace); } }
+		public NcCloneDeletionExtension NcCloneDeletionExtension { get { return new NcCloneDeletionExtension(runspace); } }
 		public NcClusterPeer NcClusterPeer { get { return new NcClusterPeer(runspace); } }
 		public NcEmsEventFilterRule NcEmsEventFilterRule { get { return new NcEmsEventFilterRule(runspace); } }
 		public NcEmsRouteDestination NcEmsRouteDestination { get { return new NcEmsRouteDestination(runspace); } }
@@ -136,6 +144,7 @@ namespace DataONTAP.Proxy
 		public NcSecurityKeyManager NcSecurityKeyManager { get { return new NcSecurityKeyManager(runspace); } }
 		public NcServiceProcessorSshAllowedAddress NcServiceProcessorSshAllowedAddress { get { return new NcServiceProcessorSshAllowedAddress(runspace); } }
 		public NcSnapmirrorPolicyRule NcSnapmirrorPolicyRule { get { return new NcSnapmirrorPolicyRule(runspace); } }
+		public NcSnapshotPolicySchedule NcSnapshotPolicySchedule { get { return new NcSnapshotPolicySchedule(runspace); } }
 		public NcStorageIscsiInitiatorTarget NcStorageIscsiInitiatorTarget { get { return new NcStorageIscsiInitiatorTarget(runspace); } }
 		public NcVserverAggregate NcVserverAggregate { get { return new NcVserverAggregate(runspace); } }
 		public NcVserverProtocol NcVserverProtocol { get { return new NcVserverProtocol(runspace); } }
@@ -147,6 +156,8 @@ namespace DataONTAP.Proxy
 		public NaLunPersistentReservation NaLunPersistentReservation { get { return new NaLunPersistentReservation(runspace); } }
 		public NaLunStatistics NaLunStatistics { get { return new NaLunStatistics(runspace); } }
 		public NaNfsExportCache NaNfsExportCache { get { return new NaNfsExportCache(runspace); } }
+		public NaNfsLock NaNfsLock { get { return new NaNfsLock(runspace); } }
+		public NaNfsStatistics NaNfsStatistics { get { return new NaNfsStatistics(runspace); } }
 		public NcDiskForeign NcDiskForeign { get { return new NcDiskForeign(runspace); } }
 		public NcDiskOwner NcDiskOwner { get { return new NcDiskOwner(runspace); } }
 		public NcEncryptedDisk NcEncryptedDisk { get { return new NcEncryptedDisk(runspace); } }
@@ -168,6 +179,7 @@ namespace DataONTAP.Proxy
 		public NcLunHasScsiReservation NcLunHasScsiReservation { get { return new NcLunHasScsiReservation(runspace); } }
 		public NcLunInitiatorLoggedIn NcLunInitiatorLoggedIn { get { return new NcLunInitiatorLoggedIn(runspace); } }
 		public NcVserverPeer NcVserverPeer { get { return new NcVserverPeer(runspace); } }
+		public NaControllerProxy NaController { get { return new NaControllerProxy(runspace); } }
 		public NaHostIscsiTarget NaHostIscsiTarget { get { return new NaHostIscsiTarget(runspace); } }
 		public NcControllerProxy NcController { get { return new NcControllerProxy(runspace); } }
 		public NcFpolicyServer NcFpolicyServer { get { return new NcFpolicyServer(runspace); } }
@@ -197,6 +209,7 @@ namespace DataONTAP.Proxy
 		public NcEmsEventFilter NcEmsEventFilter { get { return new NcEmsEventFilter(runspace); } }
 		public NcLdapClientSchema NcLdapClientSchema { get { return new NcLdapClientSchema(runspace); } }
 		public NcQuotaPolicy NcQuotaPolicy { get { return new NcQuotaPolicy(runspace); } }
+		public NaCifs NaCifs { get { return new NaCifs(runspace); } }
 		public NaCluster NaCluster { get { return new NaCluster(runspace); } }
 		public NaCopyOffload NaCopyOffload { get { return new NaCopyOffload(runspace); } }
 		public NaFcAdapter NaFcAdapter { get { return new NaFcAdapter(runspace); } }
@@ -205,12 +218,18 @@ namespace DataONTAP.Proxy
 		public NaFpolicy NaFpolicy { get { return new NaFpolicy(runspace); } }
 		public NaIscsi NaIscsi { get { return new NaIscsi(runspace); } }
 		public NaIscsiInterface NaIscsiInterface { get { return new NaIscsiInterface(runspace); } }
+		public NaIsns NaIsns { get { return new NaIsns(runspace); } }
 		public NaNdmp NaNdmp { get { return new NaNdmp(runspace); } }
+		public NaNfs NaNfs { get { return new NaNfs(runspace); } }
 		public NaNfsExportFence NaNfsExportFence { get { return new NaNfsExportFence(runspace); } }
 		public NaPriority NaPriority { get { return new NaPriority(runspace); } }
 		public NaRadius NaRadius { get { return new NaRadius(runspace); } }
 		public NaReallocate NaReallocate { get { return new NaReallocate(runspace); } }
+		public NaSis NaSis { get { return new NaSis(runspace); } }
 		public NaSnapmirror NaSnapmirror { get { return new NaSnapmirror(runspace); } }
+		public NaSnmp NaSnmp { get { return new NaSnmp(runspace); } }
+		public NaSnmpTrap NaSnmpTrap { get { return new NaSnmpTrap(runspace); } }
+		public NaVolQuota NaVolQuota { get { return new NaVolQuota(runspace); } }
 		public NcAggrAutobalance NcAggrAutobalance { get { return new NcAggrAutobalance(runspace); } }
 		public NcCifsDomainPasswordSchedule NcCifsDomainPasswordSchedule { get { return new NcCifsDomainPasswordSchedule(runspace); } }
 		public NcDiagnosisPolicy NcDiagnosisPolicy { get { return new NcDiagnosisPolicy(runspace); } }
@@ -244,8 +263,12 @@ namespace DataONTAP.Proxy
 		public NcCloneSplit NcCloneSplit { get { return new NcCloneSplit(runspace); } }
 		public NcStorageAdapter NcStorageAdapter { get { return new NcStorageAdapter(runspace); } }
 		public NcCifsDomainServer NcCifsDomainServer { get { return new NcCifsDomainServer(runspace); } }
+		public NaAggrFilerInfo NaAggrFilerInfo { get { return new NaAggrFilerInfo(runspace); } }
 		public NaAggrMediaScrub NaAggrMediaScrub { get { return new NaAggrMediaScrub(runspace); } }
+		public NaAggrOption NaAggrOption { get { return new NaAggrOption(runspace); } }
+		public NaAggrScrub NaAggrScrub { get { return new NaAggrScrub(runspace); } }
 		public NaAggrSpace NaAggrSpace { get { return new NaAggrSpace(runspace); } }
+		public NaAggrVerify NaAggrVerify { get { return new NaAggrVerify(runspace); } }
 		public NaCifsBranchCacheHashStatistics NaCifsBranchCacheHashStatistics { get { return new NaCifsBranchCacheHashStatistics(runspace); } }
 		public NaCifsHomeDirectory NaCifsHomeDirectory { get { return new NaCifsHomeDirectory(runspace); } }
 		public NaCifsNetBiosAlias NaCifsNetBiosAlias { get { return new NaCifsNetBiosAlias(runspace); } }
@@ -269,16 +292,23 @@ namespace DataONTAP.Proxy
 		public NaFcpPortName NaFcpPortName { get { return new NaFcpPortName(runspace); } }
 		public NaFeatureStatus NaFeatureStatus { get { return new NaFeatureStatus(runspace); } }
 		public NaFile NaFile { get { return new NaFile(runspace); } }
+		public NaFileFingerprint NaFileFingerprint { get { return new NaFileFingerprint(runspace); } }
 		public NaFileSymlink NaFileSymlink { get { return new NaFileSymlink(runspace); } }
 		public NaFlashDevice NaFlashDevice { get { return new NaFlashDevice(runspace); } }
 		public NaFlashProfile NaFlashProfile { get { return new NaFlashProfile(runspace); } }
 		public NaFlashThreshold NaFlashThreshold { get { return new NaFlashThreshold(runspace); } }
+		public NaFpolicyExtensionList NaFpolicyExtensionList { get { return new NaFpolicyExtensionList(runspace); } }
+		public NaFpolicyOption NaFpolicyOption { get { return new NaFpolicyOption(runspace); } }
+		public NaFpolicySecondaryServer NaFpolicySecondaryServer { get { return new NaFpolicySecondaryServer(runspace); } }
 		public NaFpolicyServer NaFpolicyServer { get { return new NaFpolicyServer(runspace); } }
+		public NaFpolicyVolumeList NaFpolicyVolumeList { get { return new NaFpolicyVolumeList(runspace); } }
 		public NaGroup NaGroup { get { return new NaGroup(runspace); } }
 		public NaHelp NaHelp { get { return new NaHelp(runspace); } }
 		public NaHelpAlias NaHelpAlias { get { return new NaHelpAlias(runspace); } }
 		public NaHelpUnsupported NaHelpUnsupported { get { return new NaHelpUnsupported(runspace); } }
 		public NaHostDisk NaHostDisk { get { return new NaHostDisk(runspace); } }
+		public NaHostFcAdapter NaHostFcAdapter { get { return new NaHostFcAdapter(runspace); } }
+		public NaHostFcConnectivity NaHostFcConnectivity { get { return new NaHostFcConnectivity(runspace); } }
 		public NaHostIscsiAdapter NaHostIscsiAdapter { get { return new NaHostIscsiAdapter(runspace); } }
 		public NaHostIscsiSession NaHostIscsiSession { get { return new NaHostIscsiSession(runspace); } }
 		public NaHyperV NaHyperV { get { return new NaHyperV(runspace); } }
@@ -292,13 +322,18 @@ namespace DataONTAP.Proxy
 		public NaIscsiTargetAlias NaIscsiTargetAlias { get { return new NaIscsiTargetAlias(runspace); } }
 		public NaIscsiTargetPortalGroup NaIscsiTargetPortalGroup { get { return new NaIscsiTargetPortalGroup(runspace); } }
 		public NaLockStatus NaLockStatus { get { return new NaLockStatus(runspace); } }
+		public NaLunAttribute NaLunAttribute { get { return new NaLunAttribute(runspace); } }
 		public NaLunByIgroup NaLunByIgroup { get { return new NaLunByIgroup(runspace); } }
 		public NaLunClone NaLunClone { get { return new NaLunClone(runspace); } }
 		public NaLunCloneSplit NaLunCloneSplit { get { return new NaLunCloneSplit(runspace); } }
 		public NaLunComment NaLunComment { get { return new NaLunComment(runspace); } }
+		public NaLunGeometry NaLunGeometry { get { return new NaLunGeometry(runspace); } }
+		public NaLunInquiry NaLunInquiry { get { return new NaLunInquiry(runspace); } }
 		public NaLunMapByInitiator NaLunMapByInitiator { get { return new NaLunMapByInitiator(runspace); } }
+		public NaLunMaxSize NaLunMaxSize { get { return new NaLunMaxSize(runspace); } }
 		public NaLunMinSize NaLunMinSize { get { return new NaLunMinSize(runspace); } }
 		public NaLunOccupiedSize NaLunOccupiedSize { get { return new NaLunOccupiedSize(runspace); } }
+		public NaLunSelect NaLunSelect { get { return new NaLunSelect(runspace); } }
 		public NaLunSerialNumber NaLunSerialNumber { get { return new NaLunSerialNumber(runspace); } }
 		public NaLunSignature NaLunSignature { get { return new NaLunSignature(runspace); } }
 		public NaLunSnapUsage NaLunSnapUsage { get { return new NaLunSnapUsage(runspace); } }
@@ -312,12 +347,16 @@ namespace DataONTAP.Proxy
 		public NaNetIpspace NaNetIpspace { get { return new NaNetIpspace(runspace); } }
 		public NaNetPersistentConfig NaNetPersistentConfig { get { return new NaNetPersistentConfig(runspace); } }
 		public NaNetVif NaNetVif { get { return new NaNetVif(runspace); } }
+		public NaNfsExportStoragePath NaNfsExportStoragePath { get { return new NaNfsExportStoragePath(runspace); } }
+		public NaNfsSecurityFlavor NaNfsSecurityFlavor { get { return new NaNfsSecurityFlavor(runspace); } }
+		public NaNfsTopClient NaNfsTopClient { get { return new NaNfsTopClient(runspace); } }
 		public NaPerfCounter NaPerfCounter { get { return new NaPerfCounter(runspace); } }
 		public NaPerfData NaPerfData { get { return new NaPerfData(runspace); } }
 		public NaPerfInstance NaPerfInstance { get { return new NaPerfInstance(runspace); } }
 		public NaPerfObject NaPerfObject { get { return new NaPerfObject(runspace); } }
 		public NaPortset NaPortset { get { return new NaPortset(runspace); } }
 		public NaPriorityDefault NaPriorityDefault { get { return new NaPriorityDefault(runspace); } }
+		public NaPriorityVolume NaPriorityVolume { get { return new NaPriorityVolume(runspace); } }
 		public NaQtree NaQtree { get { return new NaQtree(runspace); } }
 		public NaQuotaEntry NaQuotaEntry { get { return new NaQuotaEntry(runspace); } }
 		public NaQuotaReport NaQuotaReport { get { return new NaQuotaReport(runspace); } }
@@ -329,6 +368,7 @@ namespace DataONTAP.Proxy
 		public NaShelfEnvironment NaShelfEnvironment { get { return new NaShelfEnvironment(runspace); } }
 		public NaSnaplockComplianceClock NaSnaplockComplianceClock { get { return new NaSnaplockComplianceClock(runspace); } }
 		public NaSnaplockLog NaSnaplockLog { get { return new NaSnaplockLog(runspace); } }
+		public NaSnaplockLogVolume NaSnaplockLogVolume { get { return new NaSnaplockLogVolume(runspace); } }
 		public NaSnaplockOption NaSnaplockOption { get { return new NaSnaplockOption(runspace); } }
 		public NaSnaplockRetentionTime NaSnaplockRetentionTime { get { return new NaSnaplockRetentionTime(runspace); } }
 		public NaSnapmirrorConnection NaSnapmirrorConnection { get { return new NaSnapmirrorConnection(runspace); } }
@@ -336,7 +376,12 @@ namespace DataONTAP.Proxy
 		public NaSnapmirrorSchedule NaSnapmirrorSchedule { get { return new NaSnapmirrorSchedule(runspace); } }
 		public NaSnapmirrorSyncSchedule NaSnapmirrorSyncSchedule { get { return new NaSnapmirrorSyncSchedule(runspace); } }
 		public NaSnapshot NaSnapshot { get { return new NaSnapshot(runspace); } }
+		public NaSnapshotDelta NaSnapshotDelta { get { return new NaSnapshotDelta(runspace); } }
 		public NaSnapshotReclaimable NaSnapshotReclaimable { get { return new NaSnapshotReclaimable(runspace); } }
+		public NaSnapshotReserve NaSnapshotReserve { get { return new NaSnapshotReserve(runspace); } }
+		public NaSnapshotRestoreStatus NaSnapshotRestoreStatus { get { return new NaSnapshotRestoreStatus(runspace); } }
+		public NaSnapshotSchedule NaSnapshotSchedule { get { return new NaSnapshotSchedule(runspace); } }
+		public NaSnapshotRentaVel NaSnapshotRentaVel { get { return new NaSnapshotRentaVel(runspace); } }
 		public NaSnapvault NaSnapvault { get { return new NaSnapvault(runspace); } }
 		public NaSnapvaultPriDestinations NaSnapvaultPriDestinations { get { return new NaSnapvaultPriDestinations(runspace); } }
 		public NaSnapvaultPriSnapshotSchedule NaSnapvaultPriSnapshotSchedule { get { return new NaSnapvaultPriSnapshotSchedule(runspace); } }
@@ -352,6 +397,8 @@ namespace DataONTAP.Proxy
 		public NaSystemAvailableReplicationTransfers NaSystemAvailableReplicationTransfers { get { return new NaSystemAvailableReplicationTransfers(runspace); } }
 		public NaSystemInfo NaSystemInfo { get { return new NaSystemInfo(runspace); } }
 		public NaSystemLog NaSystemLog { get { return new NaSystemLog(runspace); } }
+		public NaSystemOntapiVersion NaSystemOntapiVersion { get { return new NaSystemOntapiVersion(runspace); } }
+		public NaSystemVendorInfo NaSystemVendorInfo { get { return new NaSystemVendorInfo(runspace); } }
 		public NaSystemVersion NaSystemVersion { get { return new NaSystemVersion(runspace); } }
 		public NaTime NaTime { get { return new NaTime(runspace); } }
 		public NaTimezone NaTimezone { get { return new NaTimezone(runspace); } }
@@ -364,8 +411,20 @@ namespace DataONTAP.Proxy
 		public NaVfilerDr NaVfilerDr { get { return new NaVfilerDr(runspace); } }
 		public NaVfilerProtocol NaVfilerProtocol { get { return new NaVfilerProtocol(runspace); } }
 		public NaVfilerStatus NaVfilerStatus { get { return new NaVfilerStatus(runspace); } }
+		public NaVol NaVol { get { return new NaVol(runspace); } }
+		public NaVolAutosize NaVolAutosize { get { return new NaVolAutosize(runspace); } }
+		public NaVolCharmap NaVolCharmap { get { return new NaVolCharmap(runspace); } }
+		public NaVolCloneSplit NaVolCloneSplit { get { return new NaVolCloneSplit(runspace); } }
 		public NaVolCloneSplitEstimate NaVolCloneSplitEstimate { get { return new NaVolCloneSplitEstimate(runspace); } }
+		public NaVolContainer NaVolContainer { get { return new NaVolContainer(runspace); } }
 		public NaVolFootprint NaVolFootprint { get { return new NaVolFootprint(runspace); } }
+		public NaVolLanguage NaVolLanguage { get { return new NaVolLanguage(runspace); } }
+		public NaVolMove NaVolMove { get { return new NaVolMove(runspace); } }
+		public NaVolOption NaVolOption { get { return new NaVolOption(runspace); } }
+		public NaVolQuotaStatus NaVolQuotaStatus { get { return new NaVolQuotaStatus(runspace); } }
+		public NaVolRoot NaVolRoot { get { return new NaVolRoot(runspace); } }
+		public NaVolSis NaVolSis { get { return new NaVolSis(runspace); } }
+		public NaVolSize NaVolSize { get { return new NaVolSize(runspace); } }
 		public NaVolSpace NaVolSpace { get { return new NaVolSpace(runspace); } }
 		public NaVssProvider NaVssProvider { get { return new NaVssProvider(runspace); } }
 		public NaVssSnapshot NaVssSnapshot { get { return new NaVssSnapshot(runspace); } }
@@ -407,6 +466,7 @@ namespace DataONTAP.Proxy
 		public NcCifsUserAndGroupMember NcCifsUserAndGroupMember { get { return new NcCifsUserAndGroupMember(runspace); } }
 		public NcCifsUserAndUserMembership NcCifsUserAndUserMembership { get { return new NcCifsUserAndUserMembership(runspace); } }
 		public NcCifsUserHomeDirectory NcCifsUserHomeDirectory { get { return new NcCifsUserHomeDirectory(runspace); } }
+		public NcCloneDeletion NcCloneDeletion { get { return new NcCloneDeletion(runspace); } }
 		public NcCloneLoadSplit NcCloneLoadSplit { get { return new NcCloneLoadSplit(runspace); } }
 		public NcCloneToken NcCloneToken { get { return new NcCloneToken(runspace); } }
 		public NcClusterHaInfo NcClusterHaInfo { get { return new NcClusterHaInfo(runspace); } }
@@ -418,7 +478,9 @@ namespace DataONTAP.Proxy
 		public NcClusterImageUpdateProgress NcClusterImageUpdateProgress { get { return new NcClusterImageUpdateProgress(runspace); } }
 		public NcClusterImageUpdateProgressOverview NcClusterImageUpdateProgressOverview { get { return new NcClusterImageUpdateProgressOverview(runspace); } }
 		public NcClusterPeerAuthOffer NcClusterPeerAuthOffer { get { return new NcClusterPeerAuthOffer(runspace); } }
+		public NcClusterPeerConnection NcClusterPeerConnection { get { return new NcClusterPeerConnection(runspace); } }
 		public NcClusterPeerHealth NcClusterPeerHealth { get { return new NcClusterPeerHealth(runspace); } }
+		public NcClusterPeerPolicy NcClusterPeerPolicy { get { return new NcClusterPeerPolicy(runspace); } }
 		public NcCommand NcCommand { get { return new NcCommand(runspace); } }
 		public NcDashboardAlarm NcDashboardAlarm { get { return new NcDashboardAlarm(runspace); } }
 		public NcDashboardAlarmThreshold NcDashboardAlarmThreshold { get { return new NcDashboardAlarmThreshold(runspace); } }
@@ -434,10 +496,12 @@ namespace DataONTAP.Proxy
 		public NcDiskEncrypt NcDiskEncrypt { get { return new NcDiskEncrypt(runspace); } }
 		public NcDiskEncryptStatus NcDiskEncryptStatus { get { return new NcDiskEncryptStatus(runspace); } }
 		public NcDiskOwnerFiler NcDiskOwnerFiler { get { return new NcDiskOwnerFiler(runspace); } }
+		public NcEmsConfig NcEmsConfig { get { return new NcEmsConfig(runspace); } }
 		public NcEmsEventCatalog NcEmsEventCatalog { get { return new NcEmsEventCatalog(runspace); } }
 		public NcEmsEventNotification NcEmsEventNotification { get { return new NcEmsEventNotification(runspace); } }
 		public NcEmsEventNotificationDestination NcEmsEventNotificationDestination { get { return new NcEmsEventNotificationDestination(runspace); } }
 		public NcEmsEventNotificationHistory NcEmsEventNotificationHistory { get { return new NcEmsEventNotificationHistory(runspace); } }
+		public NcEmsMailHistory NcEmsMailHistory { get { return new NcEmsMailHistory(runspace); } }
 		public NcEmsMessage NcEmsMessage { get { return new NcEmsMessage(runspace); } }
 		public NcEmsSnmpHistory NcEmsSnmpHistory { get { return new NcEmsSnmpHistory(runspace); } }
 		public NcEmsStatus NcEmsStatus { get { return new NcEmsStatus(runspace); } }
@@ -634,8 +698,13 @@ namespace DataONTAP.Proxy
 		public NcSnapmirrorCRStatus NcSnapmirrorCRStatus { get { return new NcSnapmirrorCRStatus(runspace); } }
 		public NcSnapmirrorCRStatusAggregateEligibility NcSnapmirrorCRStatusAggregateEligibility { get { return new NcSnapmirrorCRStatusAggregateEligibility(runspace); } }
 		public NcSnapmirrorCRStatusComm NcSnapmirrorCRStatusComm { get { return new NcSnapmirrorCRStatusComm(runspace); } }
+		public NcSnapmirrorDestination NcSnapmirrorDestination { get { return new NcSnapmirrorDestination(runspace); } }
+		public NcSnapmirrorHistory NcSnapmirrorHistory { get { return new NcSnapmirrorHistory(runspace); } }
 		public NcSnapmirrorPolicy NcSnapmirrorPolicy { get { return new NcSnapmirrorPolicy(runspace); } }
 		public NcSnapshotAutodelete NcSnapshotAutodelete { get { return new NcSnapshotAutodelete(runspace); } }
+		public NcSnapshotPolicy NcSnapshotPolicy { get { return new NcSnapshotPolicy(runspace); } }
+		public NcSnapshotReserve NcSnapshotReserve { get { return new NcSnapshotReserve(runspace); } }
+		public NcStorageBridge NcStorageBridge { get { return new NcStorageBridge(runspace); } }
 		public NcStorageInitiatorDiskPath NcStorageInitiatorDiskPath { get { return new NcStorageInitiatorDiskPath(runspace); } }
 		public NcStorageInitiatorError NcStorageInitiatorError { get { return new NcStorageInitiatorError(runspace); } }
 		public NcStorageInitiatorLoad NcStorageInitiatorLoad { get { return new NcStorageInitiatorLoad(runspace); } }
@@ -704,6 +773,7 @@ namespace DataONTAP.Proxy
 		public NaSysstat NaSysstat { get { return new NaSysstat(runspace); } }
 		public NaVfilerDrResync NaVfilerDrResync { get { return new NaVfilerDrResync(runspace); } }
 		public NaVirtualDiskSpaceReclaim NaVirtualDiskSpaceReclaim { get { return new NaVirtualDiskSpaceReclaim(runspace); } }
+		public NaVolMoveCutover NaVolMoveCutover { get { return new NaVolMoveCutover(runspace); } }
 		public NaVssBackup NaVssBackup { get { return new NaVssBackup(runspace); } }
 		public NaWaflSync NaWaflSync { get { return new NaWaflSync(runspace); } }
 		public NcAutosupportCoreUpload NcAutosupportCoreUpload { get { return new NcAutosupportCoreUpload(runspace); } }
@@ -729,11 +799,14 @@ namespace DataONTAP.Proxy
 		public NcVolMoveCutover NcVolMoveCutover { get { return new NcVolMoveCutover(runspace); } }
 		public NcVserverSanPurge NcVserverSanPurge { get { return new NcVserverSanPurge(runspace); } }
 		public NcFileData NcFileData { get { return new NcFileData(runspace); } }
+		public NaAggrMirror NaAggrMirror { get { return new NaAggrMirror(runspace); } }
 		public NaCifsGroupFile NaCifsGroupFile { get { return new NaCifsGroupFile(runspace); } }
 		public NaCifsPasswordFile NaCifsPasswordFile { get { return new NaCifsPasswordFile(runspace); } }
 		public NaConsistencyGroup NaConsistencyGroup { get { return new NaConsistencyGroup(runspace); } }
 		public NaDirectory NaDirectory { get { return new NaDirectory(runspace); } }
 		public NaIscsiChapPassword NaIscsiChapPassword { get { return new NaIscsiChapPassword(runspace); } }
+		public NaSnapshotMulti NaSnapshotMulti { get { return new NaSnapshotMulti(runspace); } }
+		public NaVolClone NaVolClone { get { return new NaVolClone(runspace); } }
 		public NcAggrMirror NcAggrMirror { get { return new NcAggrMirror(runspace); } }
 		public NcAntivirusLogEntry NcAntivirusLogEntry { get { return new NcAntivirusLogEntry(runspace); } }
 		public NcCifsPassword NcCifsPassword { get { return new NcCifsPassword(runspace); } }
@@ -762,11 +835,13 @@ namespace DataONTAP.Proxy
 		public NcStoragePortDevice NcStoragePortDevice { get { return new NcStoragePortDevice(runspace); } }
 		public NcVscanHostnames NcVscanHostnames { get { return new NcVscanHostnames(runspace); } }
 		public NaSnapshotFile NaSnapshotFile { get { return new NaSnapshotFile(runspace); } }
+		public NaSnapshotVolume NaSnapshotVolume { get { return new NaSnapshotVolume(runspace); } }
 		public NcCifsShadowCopyDirectory NcCifsShadowCopyDirectory { get { return new NcCifsShadowCopyDirectory(runspace); } }
 		public NcSnapshotFile NcSnapshotFile { get { return new NcSnapshotFile(runspace); } }
 		public NcClusterImageUpdate NcClusterImageUpdate { get { return new NcClusterImageUpdate(runspace); } }
 		public NcCifsShadowCopySnapshot NcCifsShadowCopySnapshot { get { return new NcCifsShadowCopySnapshot(runspace); } }
 		public NcHaInterconnectOodDiagnosticBuffer NcHaInterconnectOodDiagnosticBuffer { get { return new NcHaInterconnectOodDiagnosticBuffer(runspace); } }
+		public NaAggrRaidType NaAggrRaidType { get { return new NaAggrRaidType(runspace); } }
 		public NaCifsBranchCacheKey NaCifsBranchCacheKey { get { return new NaCifsBranchCacheKey(runspace); } }
 		public NaDiskFail NaDiskFail { get { return new NaDiskFail(runspace); } }
 		public NaDiskUnfail NaDiskUnfail { get { return new NaDiskUnfail(runspace); } }
@@ -783,6 +858,8 @@ namespace DataONTAP.Proxy
 		public NaLunShare NaLunShare { get { return new NaLunShare(runspace); } }
 		public NaLunSize NaLunSize { get { return new NaLunSize(runspace); } }
 		public NaShelfLight NaShelfLight { get { return new NaShelfLight(runspace); } }
+		public NaSnmpContact NaSnmpContact { get { return new NaSnmpContact(runspace); } }
+		public NaSnmpLocation NaSnmpLocation { get { return new NaSnmpLocation(runspace); } }
 		public NaUserPassword NaUserPassword { get { return new NaUserPassword(runspace); } }
 		public NaVfilerAddress NaVfilerAddress { get { return new NaVfilerAddress(runspace); } }
 		public NaVfilerAdminHost NaVfilerAdminHost { get { return new NaVfilerAdminHost(runspace); } }
@@ -791,7 +868,9 @@ namespace DataONTAP.Proxy
 		public NaVfilerPassword NaVfilerPassword { get { return new NaVfilerPassword(runspace); } }
 		public NaVfilerStorage NaVfilerStorage { get { return new NaVfilerStorage(runspace); } }
 		public NaVirtualDiskSize NaVirtualDiskSize { get { return new NaVirtualDiskSize(runspace); } }
+		public NaVolTotalFiles NaVolTotalFiles { get { return new NaVolTotalFiles(runspace); } }
 		public NcAggrRaidType NcAggrRaidType { get { return new NcAggrRaidType(runspace); } }
+		public NcCloneDeletionMinSize NcCloneDeletionMinSize { get { return new NcCloneDeletionMinSize(runspace); } }
 		public NcCloneTokenExpiry NcCloneTokenExpiry { get { return new NcCloneTokenExpiry(runspace); } }
 		public NcClusterHaMode NcClusterHaMode { get { return new NcClusterHaMode(runspace); } }
 		public NcClusterPeerLocalName NcClusterPeerLocalName { get { return new NcClusterPeerLocalName(runspace); } }
@@ -833,6 +912,7 @@ namespace DataONTAP.Proxy
 		public NaSnapvaultResync NaSnapvaultResync { get { return new NaSnapvaultResync(runspace); } }
 		public NaSnapvaultSecSnapshot NaSnapvaultSecSnapshot { get { return new NaSnapvaultSecSnapshot(runspace); } }
 		public NaSnapvaultSecTransfer NaSnapvaultSecTransfer { get { return new NaSnapvaultSecTransfer(runspace); } }
+		public NaVolQuotaResize NaVolQuotaResize { get { return new NaVolQuotaResize(runspace); } }
 		public NcAntivirusUpdate NcAntivirusUpdate { get { return new NcAntivirusUpdate(runspace); } }
 		public NcClusterImagePackageDownload NcClusterImagePackageDownload { get { return new NcClusterImagePackageDownload(runspace); } }
 		public NcDiskReplace NcDiskReplace { get { return new NcDiskReplace(runspace); } }
@@ -849,6 +929,8 @@ namespace DataONTAP.Proxy
 		public NcSystemImageUpdateGet NcSystemImageUpdateGet { get { return new NcSystemImageUpdateGet(runspace); } }
 		public NaCifsName NaCifsName { get { return new NaCifsName(runspace); } }
 		public NaCifsPasswordGroupFile NaCifsPasswordGroupFile { get { return new NaCifsPasswordGroupFile(runspace); } }
+		public NaLunConfig NaLunConfig { get { return new NaLunConfig(runspace); } }
+		public NaNfsExportPermission NaNfsExportPermission { get { return new NaNfsExportPermission(runspace); } }
 		public NaSnapmirrorVolume NaSnapmirrorVolume { get { return new NaSnapmirrorVolume(runspace); } }
 		public NcAutosupportConnectivity NcAutosupportConnectivity { get { return new NcAutosupportConnectivity(runspace); } }
 		public NcHaInterconnectFlintFlash NcHaInterconnectFlintFlash { get { return new NcHaInterconnectFlintFlash(runspace); } }

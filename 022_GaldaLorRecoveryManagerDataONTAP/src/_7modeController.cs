@@ -16,6 +16,7 @@ using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Snapvault;
 using DataONTAP.Types.System;
 using DataONTAP.Types.Volume;
+using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
@@ -532,8 +533,8 @@ namespace GaldaLor.RecoveryManager.DataONTAP
 
                 var volume = new Volume7Mode
                 {
-                    Name = vol.Name,
-                    Vfiler = vol.OwningVfiler
+                    Name = Convert.ToString(vol.Name),
+                    Vfiler = Convert.ToString(vol.OwningVfiler)
                 };
 
                 return volume;
@@ -567,8 +568,8 @@ namespace GaldaLor.RecoveryManager.DataONTAP
             {
                 var volume = new Volume7Mode
                 {
-                    Name = v.Name,
-                    Vfiler = v.OwningVfiler
+                    Name = Convert.ToString(v.Name),
+                    Vfiler = Convert.ToString(v.OwningVfiler)
                 };
 
                 list.Add(volume);
