@@ -4,6 +4,7 @@ using GaldaLor.Ontapi;
 using Xunit;
 using V810 = GaldaLor.Ontapi.Filer.C.Vserver810;
 using V840 = GaldaLor.Ontapi.Filer.C.Volume840;
+using N820 = GaldaLor.Ontapi.Filer.C.Net820;
 
 namespace Ontapi.Tests
 {
@@ -45,6 +46,17 @@ namespace Ontapi.Tests
             var info = result.FailureList.Single();
             Assert.Equal((13040L, "busy"), (info.ErrorCode, info.ErrorMessage));
             Assert.Equal(1, result.NumFailed);
+        }
+
+        [Fact]
+        public void UnqualifiedElementsAreRead()
+        {
+            using var device = new Device().Reply("net-hosts-get-iter",
+                "<attributes-list><hosts-info><host-ip-address>10.0.0.1</host-ip-address><hostname>h1</hostname></hosts-info></attributes-list><num-records>1</num-records>");
+
+            var result = new N820.NetHostsGetIter().Invoke(device.Cluster());
+
+            Assert.Equal(("10.0.0.1", "h1"), (result.AttributesList.Single().HostIpAddress, result.AttributesList.Single().Hostname));
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace GaldaLor.Ontapi
@@ -123,9 +124,10 @@ namespace GaldaLor.Ontapi
                     {
                         var itemElement = item as XmlElement;
                         if (itemElement == null) { array.AppendChild(target.ImportNode(item, false)); continue; }
-                        Type itemType;
-                        member.Items.TryGetValue(itemElement.LocalName, out itemType);
-                        array.AppendChild(Rebuild(target, itemElement, itemType, arrayNs));
+                        XmlMember itemMember;
+                        member.Items.TryGetValue(itemElement.LocalName, out itemMember);
+                        array.AppendChild(itemMember == null ? Rebuild(target, itemElement, null, arrayNs)
+                            : Rebuild(target, itemElement, itemMember.Type, itemMember.Namespace ?? arrayNs));
                     }
                     element.AppendChild(array);
                 }
@@ -138,7 +140,7 @@ namespace GaldaLor.Ontapi
             public Type Type;
             public Type DeclaringType;
             public string Namespace;
-            public Dictionary<string, Type> Items;
+            public Dictionary<string, XmlMember> Items;
         }
 
         private static readonly Dictionary<Type, Dictionary<string, XmlMember>> memberCache = new Dictionary<Type, Dictionary<string, XmlMember>>();
@@ -151,6 +153,12 @@ namespace GaldaLor.Ontapi
             if (xmlType != null && xmlType.Namespace != null) return xmlType.Namespace;
             var root = (XmlRootAttribute)Attribute.GetCustomAttribute(type, typeof(XmlRootAttribute), false);
             return root == null ? null : root.Namespace;
+        }
+
+        /// <summary>An unqualified element has no namespace; else the one named, if any.</summary>
+        private static string Namespace(XmlSchemaForm form, string ns)
+        {
+            return form == XmlSchemaForm.Unqualified ? string.Empty : ns;
         }
 
         /// <summary>The element names of a class's serialized members, with their types.</summary>
@@ -171,12 +179,13 @@ namespace GaldaLor.Ontapi
                     var elements = (XmlElementAttribute[])Attribute.GetCustomAttributes(info, typeof(XmlElementAttribute));
                     if (arrayAttribute != null || (itemType != null && elements.Length == 0 && !info.IsDefined(typeof(XmlTextAttribute), true)))
                     {
-                        var member = new XmlMember { DeclaringType = info.DeclaringType, Namespace = arrayAttribute == null ? null : arrayAttribute.Namespace, Items = new Dictionary<string, Type>() };
+                        var member = new XmlMember { DeclaringType = info.DeclaringType, Namespace = arrayAttribute == null ? null : Namespace(arrayAttribute.Form, arrayAttribute.Namespace), Items = new Dictionary<string, XmlMember>() };
                         foreach (XmlArrayItemAttribute item in Attribute.GetCustomAttributes(info, typeof(XmlArrayItemAttribute)))
                         {
-                            member.Items[string.IsNullOrEmpty(item.ElementName) ? (item.Type ?? itemType).Name : item.ElementName] = item.Type ?? itemType;
+                            member.Items[string.IsNullOrEmpty(item.ElementName) ? (item.Type ?? itemType).Name : item.ElementName] =
+                                new XmlMember { Type = item.Type ?? itemType, Namespace = Namespace(item.Form, item.Namespace) };
                         }
-                        if (member.Items.Count == 0 && itemType != null) member.Items[itemType.Name] = itemType;
+                        if (member.Items.Count == 0 && itemType != null) member.Items[itemType.Name] = new XmlMember { Type = itemType };
                         members[arrayAttribute == null || string.IsNullOrEmpty(arrayAttribute.ElementName) ? info.Name : arrayAttribute.ElementName] = member;
                         continue;
                     }
@@ -190,7 +199,7 @@ namespace GaldaLor.Ontapi
                     foreach (XmlElementAttribute element in elements)
                     {
                         members[string.IsNullOrEmpty(element.ElementName) ? info.Name : element.ElementName] =
-                            new XmlMember { Type = element.Type ?? elementType, DeclaringType = info.DeclaringType, Namespace = element.Namespace };
+                            new XmlMember { Type = element.Type ?? elementType, DeclaringType = info.DeclaringType, Namespace = Namespace(element.Form, element.Namespace) };
                     }
                 }
                 memberCache[type] = members;

@@ -57,7 +57,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// <summary>job-id is returned if result-status is undergoing. job-get API should
         /// be used to check status of job corresponding to job-ID.</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("result-jobid", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("result-jobid")]
         [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public global::System.Nullable<decimal> ResultJobid
         {

@@ -39,7 +39,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// maximum number is higher than the precise number, the precise number
         /// is used. This feature is unsupported and deprecated for FlexGroup volumes.</summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("requested-total-files", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("requested-total-files")]
         [GaldaLor.Ontapi.Validate.Required]
         [GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
         public global::System.Nullable<int> RequestedTotalFiles { get; set; }

@@ -59,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// MetroCluster switchover. This property is deprecated and is no longer set.
         /// </summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("is-readonly-flex-volume", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("is-readonly-flex-volume")]
         public global::System.Nullable<bool> IsReadonlyFlexVolume
         {
             get { return _isReadonlyFlexVolume; }
@@ -79,7 +79,7 @@ namespace GaldaLor.Ontapi.Filer.Volume820
         /// FlexVol will be converted to a regular clone as part of MetroCluster switchover.
         /// </summary>
         ///
-        [global::System.Xml.Serialization.XmlElementAttribute("is-replica-flex-volume", IsNullable=false)]
+        [global::System.Xml.Serialization.XmlElementAttribute("is-replica-flex-volume")]
         public global::System.Nullable<bool> IsReplicaFlexVolume
         {
             get { return _isReplicaFlexVolume; }

@@ -225,7 +225,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// 
 		/// </para>
 		/// </summary>
-		[XmlElementAttribute("rpc-connect-timeout", IsNullable=false)]
+		[XmlElementAttribute("rpc-connect-timeout")]
 		[Range(5, 30)]
 		public int? RpcConnectTimeout {
 			get {
@@ -256,7 +256,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// 
 		/// </para>
 		/// </summary>
-		[XmlElementAttribute("timeout", IsNullable=false)]
+		[XmlElementAttribute("timeout")]
 		[Range(25, 180)]
 		public int? Timeout {
 			get {
@@ -285,7 +285,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// 
 		/// </para>
 		/// </summary>
-		[XmlElementAttribute("update-ping-timeout", IsNullable=false)]
+		[XmlElementAttribute("update-ping-timeout")]
 		[Range(1, 10)]
 		public int? UpdatePingTimeout {
 			get {

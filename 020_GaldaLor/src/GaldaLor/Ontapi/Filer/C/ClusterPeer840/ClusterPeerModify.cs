@@ -235,7 +235,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// 
 		/// </para>
 		/// </summary>
-		[XmlElementAttribute("timeout", IsNullable=false)]
+		[XmlElementAttribute("timeout")]
 		public long? Timeout {
 			get {
 				return this.TimeoutField;
@@ -259,7 +259,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// 
 		/// </para>
 		/// </summary>
-		[XmlElementAttribute("update-ping-timeout", IsNullable=false)]
+		[XmlElementAttribute("update-ping-timeout")]
 		public long? UpdatePingTimeout {
 			get {
 				return this.UpdatePingTimeoutField;

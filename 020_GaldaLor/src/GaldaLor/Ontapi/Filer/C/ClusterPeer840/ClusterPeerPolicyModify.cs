@@ -57,7 +57,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// </summary>
 		[XmlIgnore]
 		public bool PassphraseMinlengthSpecified;
-		[XmlElementAttribute("passphrase-minlength", IsNullable=false)]
+		[XmlElementAttribute("passphrase-minlength")]
 		public long? PassphraseMinlength {
 			get {
 				return this.PassphraseMinlengthField;

@@ -105,7 +105,7 @@ namespace GaldaLor.Ontapi.Filer.C.HaInterconnect940 {
 		/// SQ bucket is selected. If the entry does not match any SQ bucket, some
 		/// non-other bucket and 'all', then an empty result will be displayed
 		/// </remarks>		
-		[XmlElement("sq-bucket", IsNullable = false)]
+		[XmlElement("sq-bucket")]
 		[Required]
 		[Range(0, 4)]
 		public int? SqBucket {

@@ -63,7 +63,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("host-ip-address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("host-ip-address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string HostIpAddress {
             get {
@@ -130,8 +130,8 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
-        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public DataONTAP.C.Types.Net.HostsInfo[] DesiredAttributes {
             get {
                 return this.DesiredAttributesField;
@@ -152,7 +152,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("host-ip-address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("host-ip-address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string HostIpAddress {
             get {
@@ -184,8 +184,8 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
-        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute("attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Net.HostsInfo[] Attributes {
             get {
@@ -280,7 +280,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("max-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxRecords {
             get {
@@ -304,8 +304,8 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
-        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute("query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public DataONTAP.C.Types.Net.HostsInfo[] Query {
             get {
                 return this.QueryField;
@@ -332,7 +332,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
         public string Tag {
             // Uses the normalizedString XML type, so tabs and line breaks in a tag would be
             // normalized. Pass the tag on exactly as it was received.
@@ -371,7 +371,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", typeof(DataONTAP.C.Types.Net.HostsInfo), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]        
         public DataONTAP.C.Types.Net.HostsInfo[] DesiredAttributes {
             get {
@@ -410,8 +410,8 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("attributes-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
-        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("hosts-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public DataONTAP.C.Types.Net.HostsInfo[] AttributesList {
             get {
                 return this.AttributesListField;
@@ -429,7 +429,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///the entries have been returned then the NextTag element is absent.
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("next-tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("next-tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
         public string NextTag {
             get {
                 return this.NextTagField;
@@ -445,7 +445,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///The total number of records that were returned.
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("num-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("num-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumRecords {
@@ -501,7 +501,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("aliases", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("aliases", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("string", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public string[] Aliases {
             get {
@@ -523,7 +523,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("host-ip-address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("host-ip-address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string HostIpAddress {
             get {
@@ -538,7 +538,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///The new hostname that is mapped to a specified IP address
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("hostname", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("hostname", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Hostname {
             get {
                 return this.HostnameField;
@@ -574,7 +574,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string InterfaceName {
             get {
                 return this.InterfaceNameField;
@@ -605,8 +605,8 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("interface-config-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
-        [System.Xml.Serialization.XmlArrayItemAttribute("interface-config-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute("interface-config-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("interface-config-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Net.InterfaceConfigInfo[] InterfaceConfigInfo {
             get {
@@ -639,7 +639,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("interface-config-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("interface-config-info", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Net.InterfaceConfigInfo InterfaceConfigInfo {
             get {
@@ -757,7 +757,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Address {
             get {
                 return this.AddressField;
@@ -783,7 +783,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("administrative-status", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("administrative-status", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string AdministrativeStatus {
             get {
                 return this.AdministrativeStatusField;
@@ -807,7 +807,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("comment", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("comment", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Comment {
             get {
                 return this.CommentField;
@@ -837,7 +837,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("data-protocols", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("data-protocols", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("data-protocol", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public string[] DataProtocols {
             get {
@@ -861,7 +861,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("dns-domain-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("dns-domain-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string DnsDomainName {
             get {
                 return this.DnsDomainNameField;
@@ -889,7 +889,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FailoverGroup {
             get {
                 return this.FailoverGroupField;
@@ -947,7 +947,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("failover-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("failover-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FailoverPolicy {
             get {
                 return this.FailoverPolicyField;
@@ -969,7 +969,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("firewall-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("firewall-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FirewallPolicy {
             get {
                 return this.FirewallPolicyField;
@@ -991,7 +991,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("home-node", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("home-node", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string HomeNode {
             get {
@@ -1027,7 +1027,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("home-port", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("home-port", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string HomePort {
             get {
@@ -1050,7 +1050,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string InterfaceName {
             get {
@@ -1079,7 +1079,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-auto-revert", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("is-auto-revert", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? IsAutoRevert {
             get {
                 return this.IsAutoRevertField;
@@ -1109,7 +1109,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-ipv4-link-local", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("is-ipv4-link-local", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? IsIpv4LinkLocal {
             get {
                 return this.IsIpv4LinkLocalField;
@@ -1138,7 +1138,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("listen-for-dns-query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("listen-for-dns-query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? ListenForDnsQuery {
             get {
                 return this.ListenForDnsQueryField;
@@ -1163,7 +1163,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("netmask", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("netmask", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Netmask {
             get {
                 return this.NetmaskField;
@@ -1188,7 +1188,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("netmask-length", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("netmask-length", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NetmaskLength {
             get {
@@ -1214,7 +1214,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("return-record", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("return-record", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? ReturnRecord {
             get {
                 return this.ReturnRecordField;
@@ -1245,7 +1245,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("role", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("role", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string Role {
             get {
@@ -1271,7 +1271,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("routing-group-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("routing-group-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string RoutingGroupName {
             get {
                 return this.RoutingGroupNameField;
@@ -1299,7 +1299,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("use-failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("use-failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string UseFailoverGroup {
             get {
                 return this.UseFailoverGroupField;
@@ -1321,7 +1321,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("vserver", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("vserver", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string Vserver {
             get {
@@ -1415,7 +1415,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string InterfaceName {
             get {
@@ -1438,7 +1438,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("vserver", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("vserver", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string Vserver {
             get {
@@ -1509,7 +1509,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("net-interface-info", IsNullable=false)]
         public DataONTAP.C.Types.Net.NetInterfaceInfo[] DesiredAttributes {
             get {
@@ -1532,7 +1532,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string InterfaceName {
             get {
@@ -1564,7 +1564,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Required
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("net-interface-info", IsNullable=false)]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Net.NetInterfaceInfo[] Attributes {
@@ -1718,7 +1718,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("max-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxRecords {
             get {
@@ -1742,7 +1742,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///Optional
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("net-interface-info", IsNullable=false)]
         public DataONTAP.C.Types.Net.NetInterfaceInfo[] Query {
             get {
@@ -1785,7 +1785,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
         public string Tag {
             get {
                 return this.TagField;
@@ -1822,7 +1822,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("net-interface-info", typeof(DataONTAP.C.Types.Net.NetInterfaceInfo), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]        
         public DataONTAP.C.Types.Net.NetInterfaceInfo[] DesiredAttributes {
             get {
@@ -1859,7 +1859,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("attributes-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("attributes-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("net-interface-info", IsNullable=false)]
         public DataONTAP.C.Types.Net.NetInterfaceInfo[] AttributesList {
             get {
@@ -1882,7 +1882,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("next-tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("next-tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
         public string NextTag {
             get {
                 return this.NextTagField;
@@ -1902,7 +1902,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("num-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("num-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumRecords {
@@ -2069,7 +2069,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("address", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Address {
             get {
                 return this.AddressField;
@@ -2115,7 +2115,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("administrative-status", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("administrative-status", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string AdministrativeStatus {
             get {
                 return this.AdministrativeStatusField;
@@ -2159,7 +2159,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("comment", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("comment", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Comment {
             get {
                 return this.CommentField;
@@ -2202,7 +2202,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("dns-domain-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("dns-domain-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string DnsDomainName {
             get {
                 return this.DnsDomainNameField;
@@ -2240,7 +2240,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FailoverGroup {
             get {
                 return this.FailoverGroupField;
@@ -2282,7 +2282,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("failover-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("failover-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FailoverPolicy {
             get {
                 return this.FailoverPolicyField;
@@ -2323,7 +2323,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("firewall-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("firewall-policy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FirewallPolicy {
             get {
                 return this.FirewallPolicyField;
@@ -2364,7 +2364,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("home-node", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("home-node", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string HomeNode {
             get {
                 return this.HomeNodeField;
@@ -2420,7 +2420,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("home-port", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("home-port", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string HomePort {
             get {
                 return this.HomePortField;
@@ -2459,7 +2459,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
 		//</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("interface-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string InterfaceName {
             get {
@@ -2508,7 +2508,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-auto-revert", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("is-auto-revert", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? IsAutoRevert {
             get {
                 return this.IsAutoRevertField;
@@ -2557,7 +2557,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-ipv4-link-local", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("is-ipv4-link-local", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? IsIpv4LinkLocal {
             get {
                 return this.IsIpv4LinkLocalField;
@@ -2605,7 +2605,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("listen-for-dns-query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("listen-for-dns-query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? ListenForDnsQuery {
             get {
                 return this.ListenForDnsQueryField;
@@ -2640,7 +2640,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         ///
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("netmask", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("netmask", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Netmask {
             get {
                 return this.NetmaskField;
@@ -2685,7 +2685,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("netmask-length", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("netmask-length", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NetmaskLength {
             get {
@@ -2733,7 +2733,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("routing-group-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("routing-group-name", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string RoutingGroupName {
             get {
                 return this.RoutingGroupNameField;
@@ -2780,7 +2780,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("use-failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("use-failover-group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string UseFailoverGroup {
             get {
                 return this.UseFailoverGroupField;
@@ -2821,7 +2821,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("vserver", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("vserver", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Required()]
         public string Vserver {
             get {
@@ -2895,7 +2895,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// 	target object defining what modifications will be made. See sub elements for additional information.
         ///</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("net-interface-info", IsNullable=false)]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Net.NetInterfaceInfo[] Attributes {
@@ -2921,7 +2921,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("continue-on-failure", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("continue-on-failure", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? ContinueOnFailure {
             get {
                 return this.ContinueOnFailureField;
@@ -2968,7 +2968,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-failure-count", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("max-failure-count", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxFailureCount {
             get {
@@ -3012,7 +3012,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("max-records", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxRecords {
             get {
@@ -3044,7 +3044,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute("query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlArrayAttribute("query", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("net-interface-info", IsNullable=false)]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Net.NetInterfaceInfo[] Query {
@@ -3089,7 +3089,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("return-failure-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("return-failure-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? ReturnFailureList {
             get {
                 return this.ReturnFailureListField;
@@ -3134,7 +3134,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("return-success-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("return-success-list", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? ReturnSuccessList {
             get {
                 return this.ReturnSuccessListField;
@@ -3178,7 +3178,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         //</p>
         //</p>
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="")]
+        [System.Xml.Serialization.XmlElementAttribute("tag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
         public string Tag {
             get {
                 return this.TagField;

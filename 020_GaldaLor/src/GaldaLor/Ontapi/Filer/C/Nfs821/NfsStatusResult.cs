@@ -29,7 +29,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs821
         /// <summary>
         /// Required, and never serialized as a nil element because IsNullable is false.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-enabled", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("is-enabled")]
         [GaldaLor.Ontapi.Validate.Required]
         public bool? IsEnabled
         {

@@ -399,7 +399,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf831 {
         /// start time
         /// <br/><b>Unit:</b> seconds since the epoch<br/><b>Range:</b> [0..2<sup>31</sup>-1]
         /// </summary>
-        [XmlElementAttribute("start-time", IsNullable=false)]
+        [XmlElementAttribute("start-time")]
         [Required]
         [Range(0L, 2147483647L)]
         public global::System.Nullable<int> StartTime {

@@ -220,7 +220,7 @@ namespace GaldaLor.Ontapi.Filer.C.Security840 {
         /// Nullable flag. When it is null, the element is not sent and the flag gets no value from
         /// this side.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-password-hashed", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("is-password-hashed")]
         public bool? IsPasswordHashed {
             get {
                 return this.isPasswordHashedField;

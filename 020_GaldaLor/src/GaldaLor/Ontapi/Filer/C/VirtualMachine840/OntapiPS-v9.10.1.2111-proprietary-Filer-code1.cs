@@ -168,7 +168,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// The range 1 to 4294967295 is the unsigned 32-bit span, that is 2^32 − 1. A long is used
         /// because 4294967295 does not fit in an int. Zero is outside the declared range.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-failure-count", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxFailureCount {
             get {
@@ -189,7 +189,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// Same unsigned 32-bit range as MaxFailureCount. The lower bound of 1 rules out a page
         /// size of zero.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-records", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxRecords {
             get {
@@ -220,7 +220,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("return-failure-list", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("return-failure-list")]
         public bool? ReturnFailureList {
             get {
                 return this.returnFailureListField;
@@ -234,7 +234,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ReturnFailureListSpecified;
 
-        [System.Xml.Serialization.XmlElementAttribute("return-success-list", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("return-success-list")]
         public bool? ReturnSuccessList {
             get {
                 return this.returnSuccessListField;
@@ -323,7 +323,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool NumFailedSpecified;
 
-        [System.Xml.Serialization.XmlElementAttribute("num-succeeded", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumSucceeded {
             get {
@@ -561,7 +561,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// <summary>
         /// Same unsigned 32-bit range, 1 to 4294967295, as on the destroy-iter request.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-failure-count", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxFailureCount {
             get {
@@ -579,7 +579,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         /// <summary>
         /// Page size for the matched set. NextTag in the result continues the operation.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("max-records", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("max-records")]
         [GaldaLor.Ontapi.Validate.Range(1L, 4294967295L)]
         public long? MaxRecords {
             get {
@@ -610,7 +610,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("return-failure-list", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("return-failure-list")]
         public bool? ReturnFailureList {
             get {
                 return this.returnFailureListField;
@@ -624,7 +624,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ReturnFailureListSpecified;
 
-        [System.Xml.Serialization.XmlElementAttribute("return-success-list", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("return-success-list")]
         public bool? ReturnSuccessList {
             get {
                 return this.returnSuccessListField;
@@ -702,7 +702,7 @@ namespace GaldaLor.Ontapi.Filer.C.VirtualMachine840 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool NumFailedSpecified;
 
-        [System.Xml.Serialization.XmlElementAttribute("num-succeeded", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
         [GaldaLor.Ontapi.Validate.Range(0L, 4294967295L)]
         public long? NumSucceeded {
             get {

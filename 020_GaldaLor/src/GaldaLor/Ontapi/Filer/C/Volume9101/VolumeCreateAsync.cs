@@ -164,7 +164,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Enables or disables snapshot differential. False by default.</para>
 	/// </summary>
-	[XmlElement("enable-snapdiff", IsNullable=false)]
+	[XmlElement("enable-snapdiff")]
 	public bool? EnableSnapdiff {
 		get {
 			return this.EnableSnapdiffField;
@@ -181,7 +181,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>This field is used to specify whether or not a volume is an encryption candidate. 1 indicates that the volume will be created as an encryption candidate while 0 indicates otherwise. This field is not applicable to 7-mode volumes.</para>
 	/// </summary>
-	[XmlElement("encrypt", IsNullable=false)]
+	[XmlElement("encrypt")]
 	public bool? Encrypt {
 		get {
 			return this.EncryptField;
@@ -202,7 +202,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>This field is used to include the volume in autobalance.  0 for include and 1 for exclude.</para>
 	/// </summary>
-	[XmlElement("excluded-from-autobalance", IsNullable=false)]
+	[XmlElement("excluded-from-autobalance")]
 	public bool? ExcludedFromAutobalance {
 		get {
 			return this.ExcludedFromAutobalanceField;
@@ -279,7 +279,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the UNIX group ID for the volume's root directory.</para>
 	/// </summary>
-	[XmlElement("group-id", IsNullable=false)]
+	[XmlElement("group-id")]
 	[Range(0L, 4294967295L)]
 	public long? GroupId {
 		get {
@@ -297,7 +297,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies whether this volume is mounted at the junction named in the "junction-path" field.</para>
 	/// </summary>
-	[XmlElement("is-junction-active", IsNullable=false)]
+	[XmlElement("is-junction-active")]
 	public bool? IsJunctionActive {
 		get {
 			return this.IsJunctionActiveField;
@@ -314,7 +314,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Indicates whether the volume will be managed by services.</para>
 	/// </summary>
-	[XmlElement("is-managed-by-service", IsNullable=false)]
+	[XmlElement("is-managed-by-service")]
 	public bool? IsManagedByService {
 		get {
 			return this.IsManagedByServiceField;
@@ -331,7 +331,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies whether the "nvfail" option is set on this volume. This option is supported only on 7-mode. In cluster-mode the nvfail option is configured at the aggregate level.</para>
 	/// </summary>
-	[XmlElement("is-nvfail-enabled", IsNullable=false)]
+	[XmlElement("is-nvfail-enabled")]
 	public bool? IsNvfailEnabled {
 		get {
 			return this.IsNvfailEnabledField;
@@ -348,7 +348,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies whether this volume is the root volume of its Vserver.</para>
 	/// </summary>
-	[XmlElement("is-vserver-root", IsNullable=false)]
+	[XmlElement("is-vserver-root")]
 	public bool? IsVserverRoot {
 		get {
 			return this.IsVserverRootField;
@@ -397,7 +397,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the maximum size of a FlexGroup volume constituent. Can be specified for FlexGroup volume creations only.  Any number of suffixes may be combined to indicate multiples of the X, T, M, G or K sizes: (for example 'k', KB, 'm', 'MB', 'g', 'GB', 't' or 'TB' (% for compatibility with NAPI), any of which may be followed by 'iB'. NOTE: When used in combination, the 'iB' designator is no longer required on any of the suffixes. Whitespace is not allowed between the size values and their suffixes. The default max-constituent size is 10000 GB but can be adjusted based on the needs of each FlexGroup volume. Suffix multipliers to indicate bytes: X: 1 T, TB or TiB: 1099511627776 G, GB or GiB: 1073741824 M, MB or MiB: 1048576 K, KB or KiB: 1024 % (for compatibility with NAPI): 1 </para>
 	/// </summary>
-	[XmlElement("max-constituent-size", IsNullable=false)]
+	[XmlElement("max-constituent-size")]
 	[Range(0.0, 9.22337203685478E+18)]
 	public decimal? MaxConstituentSize {
 		get {
@@ -415,7 +415,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the maximum size of a data constituent. Size can optionally be specified using one of the following suffixes: X: 1 T: 1099511627776 G: 1073741824 M: 1048576 K: 1024 % (for compatibility with NAPI): 1</para>
 	/// </summary>
-	[XmlElement("max-data-constituent-size", IsNullable=false)]
+	[XmlElement("max-data-constituent-size")]
 	[Range(0.0, 9.22337203685478E+18)]
 	public decimal? MaxDataConstituentSize {
 		get {
@@ -433,7 +433,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the maximum size of a directory. For FlexGroup volumes, a minimum allowed value will be applied. Size can optionally be specified using one of the following suffixes: X: 1 T: 1099511627776 G: 1073741824 M: 1048576 K: 1024 % (for compatibility with NAPI): 1</para>
 	/// </summary>
-	[XmlElement("max-dir-size", IsNullable=false)]
+	[XmlElement("max-dir-size")]
 	[Range(0.0, 9.22337203685478E+18)]
 	public decimal? MaxDirSize {
 		get {
@@ -454,7 +454,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the maximum size of a namespace constituent. Size can optionally be specified using one of the following suffixes: X: 1 T: 1099511627776 G: 1073741824 M: 1048576 K: 1024 % (for compatibility with NAPI): 1</para>
 	/// </summary>
-	[XmlElement("max-namespace-constituent-size", IsNullable=false)]
+	[XmlElement("max-namespace-constituent-size")]
 	[Range(0.0, 1.8446744073709552E+19)]
 	public decimal? MaxNamespaceConstituentSize {
 		get {
@@ -505,7 +505,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies what percentage of volume storage should be reserved for Snapshot data. The default value is 5. The minimum is 0 and the maximum is 90. (ONTAP will let you go higher than 90, but this value is ignored by the system.).</para>
 	/// </summary>
-	[XmlElement("percentage-snapshot-reserve", IsNullable=false)]
+	[XmlElement("percentage-snapshot-reserve")]
 	[Range(0L, 90L)]
 	public int? PercentageSnapshotReserve {
 		get {
@@ -555,7 +555,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the size of the new volume. The default value is 20MB and the minimum size is 20MB.  Size can optionally be specified using one of the following suffixes: X: 1 T: 1099511627776 G: 1073741824 M: 1048576 K: 1024 % (for compatibility with NAPI): 1</para>
 	/// </summary>
-	[XmlElement("size", IsNullable=false)]
+	[XmlElement("size")]
 	[Range(0.0, 1.8446744073709552E+19)]
 	public decimal? Size {
 		get {
@@ -674,7 +674,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the UNIX user ID of the volume's root directory.</para>
 	/// </summary>
-	[XmlElement("user-id", IsNullable=false)]
+	[XmlElement("user-id")]
 	[Range(0L, 4294967295L)]
 	public long? UserId {
 		get {
@@ -692,7 +692,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Specifies the offset (in 4K-blocks) of data in each disk block (for alignment with [legacy] block partitions).</para>
 	/// </summary>
-	[XmlElement("vm-align-sector", IsNullable=false)]
+	[XmlElement("vm-align-sector")]
 	[Range(1L, 7L)]
 	public int? VmAlignSector {
 		get {

@@ -50,7 +50,7 @@ public class VolumeCreateAsyncResult : ApiResult {
 	/// <summary>
 	/// <para>Job id of the volume-create job, which contains the progress and status of the volume-create job.</para>
 	/// </summary>
-	[XmlElement("result-jobid", IsNullable=false)]
+	[XmlElement("result-jobid")]
 	[Range(0.0, 1.8446744073709552E+19)]
 	public decimal? ResultJobid {
 		get {

@@ -32,7 +32,7 @@ public class VolumeFlexgroupGetCreateLimitsResult : ApiResult {
 	/// <summary>
 	/// <para>Largest size for a FlexGroup volume such that it can be created with the specified parameters. There is no guarantee that the FlexGroup volume can handle dedupe in case of future requirements. Please note that when the provided max-create-without-dedupe size is more than max-create-with-dedupe and the FlexGroup can not handle deduplication in future, performance  can not be assured for deduplicated data.</para>
 	/// </summary>
-	[XmlElement("max-create-without-dedupe", IsNullable=false)]
+	[XmlElement("max-create-without-dedupe")]
 	[Required]
 	public long? MaxCreateWithoutDedupe {
 		get {
@@ -51,7 +51,7 @@ public class VolumeFlexgroupGetCreateLimitsResult : ApiResult {
 	/// <summary>
 	/// <para>Smallest size for a FlexGroup volume such that it can be created with the specified parameters.</para>
 	/// </summary>
-	[XmlElement("min-create", IsNullable=false)]
+	[XmlElement("min-create")]
 	[Required]
 	public long? MinCreate {
 		get {
