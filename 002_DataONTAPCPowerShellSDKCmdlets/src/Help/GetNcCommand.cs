@@ -120,7 +120,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Help
 
             // Only the first help file is required; the second is merged in only when it is
             // present.
-            if (!File.Exists(filePath))
+            if (!System.IO.File.Exists(filePath))
             {
                 ThrowTerminatingError(new ErrorRecord(new Exception("Help file not found"), "Help file not found", ErrorCategory.ObjectNotFound, filePath));
             }
@@ -129,7 +129,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Help
             {
                 helpInfoList = MamlParser.Parse(filePath);
                 // from the second dll, add all cmdlets, renaming those whose noun starts with 'Na' to the 'Nc' noun
-                if (File.Exists(filePath2))
+                if (System.IO.File.Exists(filePath2))
                 {
                     foreach (HelpInfo helpInfo in MamlParser.Parse(filePath2))
                     {
@@ -174,7 +174,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Help
                         // The sort does not change the result, since membership is tested with
                         // Contains.
                         ReflectionComparer.SortByProperty((Array)result.Apis, "Name");
-                        foreach (SystemApiInfo apiInfo in result.Apis)
+                        foreach (var apiInfo in result.Apis)
                         {
                             apis.Add(apiInfo.Name.ToString());
                         }

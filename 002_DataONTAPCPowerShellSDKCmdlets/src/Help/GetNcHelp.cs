@@ -60,7 +60,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Help
             int lastSlash = assemblyPath.LastIndexOf(Path.DirectorySeparatorChar);
             string fileName = String.Format("{0}en-US{1}DataONTAP.C.dll-Help.xml",
                 assemblyPath.Remove(lastSlash + 1), Path.DirectorySeparatorChar);
-            if (!File.Exists(fileName))
+            if (!System.IO.File.Exists(fileName))
             {
                 ThrowTerminatingError(new ErrorRecord(new Exception("Help file not found"), "Help file not found", ErrorCategory.ObjectNotFound, fileName));
             }

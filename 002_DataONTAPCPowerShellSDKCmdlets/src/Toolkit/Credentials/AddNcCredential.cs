@@ -161,7 +161,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Credentials
                         var sysMgr = new StorageSystemsManager();
                         // Credentials are always saved for the HTTPS protocol, whatever protocol
                         // the controller object is using.
-                        bool success = sysMgr.AddStorageSystem(controller.Name, username, password, ServerProtocol.Https, scope);
+                        bool success = sysMgr.AddStorageSystem(controller.Name, username, password, ServerProtocol.HTTPS, scope);
                         if (!success)
                         {
                             ErrorRecord er = new ErrorRecord(new Exception("Could not save credentials for " + controller.Name), "SaveCredentialsFailed", ErrorCategory.OperationStopped, controller.Name);

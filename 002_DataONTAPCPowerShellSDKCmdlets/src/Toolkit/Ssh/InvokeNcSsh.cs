@@ -675,7 +675,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Ssh
 
             foreach (string keyFile in keyFileList)
             {
-                if ((File.GetAttributes(keyFile) & FileAttributes.Directory) == FileAttributes.Directory)
+                if ((System.IO.File.GetAttributes(keyFile) & FileAttributes.Directory) == FileAttributes.Directory)
                 {
                     foreach (string subKeyFile in Directory.GetFiles(keyFile))
                     {

@@ -483,7 +483,7 @@ namespace DataONTAP.C.PowerShell.SDK
                             bool found_8_3_and_1_20 = false;
                             if (apiResult.MajorVersion == 1 && apiResult.MinorVersion == 20 && versionApiResult.VersionTuple != null && versionApiResult.VersionTuple.Length == 1)
                             {
-                                if (versionApiResult.VersionTuple[0].Generation == 8 && versionApiResult.VersionTuple[0].Major == 3)
+                                if (Convert.ToInt64(versionApiResult.VersionTuple[0].Generation) == 8 && Convert.ToInt64(versionApiResult.VersionTuple[0].Major) == 3)
                                 {
                                     logger.DebugFormat("Found ONTAP 8.3 with ONTAPI version 1.20.  Setting ONTAPI to 2.0");
                                     found_8_3_and_1_20 = true;
@@ -594,7 +594,7 @@ namespace DataONTAP.C.PowerShell.SDK
                             bool found_8_3_and_1_20 = false;
                             if (apiResult.MajorVersion == 1 && apiResult.MinorVersion == 20 && versionApiResult.VersionTuple != null && versionApiResult.VersionTuple.Length == 1)
                             {
-                                if (versionApiResult.VersionTuple[0].Generation == 8 && versionApiResult.VersionTuple[0].Major == 3)
+                                if (Convert.ToInt64(versionApiResult.VersionTuple[0].Generation) == 8 && Convert.ToInt64(versionApiResult.VersionTuple[0].Major) == 3)
                                 {
                                     logger.DebugFormat("Found ONTAP 8.3 with ONTAPI version 1.20.  Setting ONTAPI to 2.0");
                                     found_8_3_and_1_20 = true;

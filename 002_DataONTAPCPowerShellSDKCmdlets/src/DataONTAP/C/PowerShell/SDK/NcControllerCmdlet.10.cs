@@ -1515,7 +1515,7 @@ namespace DataONTAP.C.PowerShell.SDK
         /// </summary>
         protected void GetAndWriteJobToPipeline(NcController controller, decimal ID) {
 
-            JobInfo info = GetJob (controller, ID);
+            var info = GetJob (controller, ID);
 
             if (info != null)
             {

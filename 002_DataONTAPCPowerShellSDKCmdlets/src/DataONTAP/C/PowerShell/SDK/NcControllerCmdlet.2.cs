@@ -9,7 +9,7 @@ using DataONTAP.C.Types.Exports;
 using DataONTAP.C.Types.Fc;
 using FcConfig = DataONTAP.C.Types.Fc.FcConfig;
 using DataONTAP.C.Types.Fcp;
-using FcpServiceInfo = DataONTAP.C.Types.Fcp.FcpServiceInfo;
+using FcpServiceInfo = GaldaLor.Ontapi.Filer.C.Fcp810.FcpServiceInfo;
 using FcpConfigAdapterInfo = DataONTAP.C.Types.Fcp.FcpConfigAdapterInfo;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.StorageDisk;

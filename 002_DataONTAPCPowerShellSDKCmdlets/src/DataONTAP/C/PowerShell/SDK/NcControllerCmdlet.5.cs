@@ -20,6 +20,8 @@ using LicenseV2950 = GaldaLor.Ontapi.Filer.C.LicenseV2950;
 using Lun830 = GaldaLor.Ontapi.Filer.C.Lun830;
 using Metrocluster830 = GaldaLor.Ontapi.Filer.C.Metrocluster830;
 using NameMapping810 = GaldaLor.Ontapi.Filer.C.NameMapping810;
+using JobInfo = GaldaLor.Ontapi.Filer.C.Job810.JobInfo;
+using UnixGroupInfo = GaldaLor.Ontapi.Filer.C.NameMapping810.UnixGroupInfo;
 
 namespace DataONTAP.C.PowerShell.SDK
 {

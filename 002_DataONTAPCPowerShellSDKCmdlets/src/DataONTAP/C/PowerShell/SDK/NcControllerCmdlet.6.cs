@@ -15,13 +15,15 @@ using Qos810 = GaldaLor.Ontapi.Filer.C.Qos810;
 using DataONTAP.C.Types.Nis;
 using DataONTAP.C.Types.Perf;
 using DataONTAP.C.Types.Portset;
-using PortsetInfo = DataONTAP.C.Types.Portset.PortsetInfo;
+using PortsetInfo = GaldaLor.Ontapi.Filer.C.Portset810.PortsetInfo;
 using DataONTAP.C.Types.Qos;
 using DataONTAP.C.Types.Qtree;
 using QtreeInfo = DataONTAP.C.Types.Qtree.QtreeInfo;
 using DataONTAP.C.Types.Quota;
 using DataONTAP.C.Types.SecurityCertificate;
 using DataONTAP.C.Types.System;
+using QosStreamInfo = GaldaLor.Ontapi.Filer.C.Qos810.QosStreamInfo;
+using QosWorkloadInfo = GaldaLor.Ontapi.Filer.C.Qos810.QosWorkloadInfo;
 
 namespace DataONTAP.C.PowerShell.SDK
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.C.Types.Clock;
 using DataONTAP.C.Types.Sis;
-using SisPolicyInfo = DataONTAP.C.Types.Sis.SisPolicyInfo;
+using SisPolicyInfo = GaldaLor.Ontapi.Filer.C.Sis810.SisPolicyInfo;
 using DataONTAP.C.Types.Snaplock;
 using DataONTAP.C.Types.Snapmirror;
 using DataONTAP.C.Types.SnapmirrorPolicy;
@@ -47,7 +47,7 @@ namespace DataONTAP.C.PowerShell.SDK
             ErrorRecord errorRecord;
             var iter = new SisPolicyGetIter();
             // Only PolicyName is set on the query object, so the name is the sole filter sent.
-            iter.Query = new[] { new SisPolicyInfo { PolicyName = name } };
+            iter.Query = new[] { new DataONTAP.C.Types.Sis.SisPolicyInfo { PolicyName = name } };
             try
             {
                 // Pages through the results, feeding each reply's NextTag back as Tag until a

@@ -10,6 +10,10 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Vserver810;
 using GaldaLor.Ontapi.Filer.C.System810;
 using GaldaLor.Ontapi.Filer.C.Ems810;
+using EmsAutosupportLog = GaldaLor.Ontapi.Filer.C.Ems820.EmsAutosupportLog;
+using EmsAutosupportLogResult = GaldaLor.Ontapi.Filer.C.Ems820.EmsAutosupportLogResult;
+using NodeDetailsInfo = DataONTAP.C.Types.System.NodeDetailsInfo;
+using VserverInfo = DataONTAP.C.Types.Vserver.VserverInfo;
 using GaldaLor.Ontapi;
 using log4net;
 using DataONTAP.PowerShell.SDK;
@@ -653,7 +657,7 @@ namespace DataONTAP.C.PowerShell.SDK
             // Done as two steps here.. First host-scope, then per vserver scope... for ease of UI work
             if (File.Exists(GetUsageLogFilename(Controller.GetControllerId())))
             {
-                CmdletUsageLog log = CmdletUsageLog.Load(Controller.GetControllerId());
+                NcCmdletUsageLog log = NcCmdletUsageLog.Load(Controller.GetControllerId());
 
                 if (log != null)
                 {
@@ -669,7 +673,7 @@ namespace DataONTAP.C.PowerShell.SDK
             {
                 if (File.Exists(GetUsageLogFilename(uuid)))
                 {
-                    CmdletUsageLog log = CmdletUsageLog.Load(uuid);
+                    NcCmdletUsageLog log = NcCmdletUsageLog.Load(uuid);
 
                     if (log != null)
                     {
