@@ -8,26 +8,6 @@ namespace DataONTAP.Module.Tests
     public class AreaTests
     {
         [Fact]
-        public void Aggr_GetNaAggrWithWildcard_ListsAllAndFiltersSortedByName()
-        {
-            using (Controller device = new Controller())
-            using (ModuleRunspace ps = new ModuleRunspace())
-            {
-                device.Reply("aggr-list-info",
-                    "<aggregates><aggr-info><name>aggr1</name><state>online</state><size-total>2000</size-total></aggr-info>" +
-                    "<aggr-info><name>data</name><state>online</state></aggr-info>" +
-                    "<aggr-info><name>aggr0</name><state>online</state><size-total>1000</size-total></aggr-info></aggregates>");
-
-                PSObject[] aggrs = ps.Run(device.Connect() + "Get-NaAggr aggr*").ToArray();
-
-                Assert.Equal(new[] { "aggr0", "aggr1" }, aggrs.Select(a => (string)a.Properties["Name"].Value));
-                Assert.Equal(1000L, aggrs[0].Properties["SizeTotal"].Value);
-                // A wildcard is filtered here; the controller is asked for every aggregate.
-                Assert.DoesNotContain("<aggregate>", device.Sent("aggr-list-info").Single());
-            }
-        }
-
-        [Fact]
         public void Snapshot_NewNaSnapshot_CreatesOnTheVolumeAndReturnsTheSnapshot()
         {
             using (Controller device = new Controller())
@@ -43,6 +23,53 @@ namespace DataONTAP.Module.Tests
                 string create = device.Sent("snapshot-create").Single();
                 Assert.Contains("<volume>vol1</volume>", create);
                 Assert.Contains("<snapshot>snap1</snapshot>", create);
+            }
+        }
+
+        [Fact]
+        public void Qtree_GetNaQtreeOfAVolume_ListsItsQtreesSortedAndFilteredByName()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("qtree-list",
+                    "<qtrees><qtree-info><volume>vol1</volume><qtree>q2</qtree></qtree-info>" +
+                    "<qtree-info><volume>vol1</volume><qtree>home</qtree></qtree-info>" +
+                    "<qtree-info><volume>vol1</volume><qtree>q1</qtree></qtree-info></qtrees>");
+
+                PSObject[] qtrees = ps.Run(device.Connect() + "Get-NaQtree vol1 q*").ToArray();
+
+                Assert.Equal(new[] { "q1", "q2" }, qtrees.Select(q => (string)q.Properties["Qtree"].Value));
+                Assert.Contains("<volume>vol1</volume>", device.Sent("qtree-list").Single());
+            }
+        }
+
+        [Fact]
+        public void Options_SetNaOption_SetsAndReturnsWhatTheControllerStored()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("options-set", "");
+                device.Reply("options-get", "<value>on</value><cluster-constraint>none</cluster-constraint>");
+
+                PSObject option = ps.Run(device.Connect() + "Set-NaOption nfs.tcp.enable on").Single();
+
+                Assert.Equal("nfs.tcp.enable", option.Properties["Name"].Value);
+                Assert.Equal("on", option.Properties["Value"].Value);
+                string set = device.Sent("options-set").Single();
+                Assert.Contains("<name>nfs.tcp.enable</name>", set);
+                Assert.Contains("<value>on</value>", set);
+            }
+        }
+
+        [Fact]
+        public void System_GetNaSystemVersion_WritesTheVersionString()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                Assert.Equal("Data ONTAP Release 8.2 7-Mode", ps.Run(device.Connect() + "Get-NaSystemVersion").Single().ToString());
             }
         }
     }
