@@ -4,178 +4,17 @@ namespace DataONTAP.Proxy
 {
     public partial class Proxy
     {
-		public NcCifsShadowCopyFile NcCifsShadowCopyFile { get { return new NcCifsShadowCopyFile(runspace); } }
-		public NcCluster NcCluster { get { return new NcCluster(runspace); } }
-		public NcClusterNode NcClusterNode { get { return new NcClusterNode(runspace); } }
-		public NcCredential NcCredential { get { return new NcCredential(runspace); } }
-		public NcFileDirectorySecurityPolicyTask NcFileDirectorySecurityPolicyTask { get { return new NcFileDirectorySecurityPolicyTask(runspace); } }
-		public NcNfsExport NcNfsExport { get { return new NcNfsExport(runspace); } }
-		public NcSnapmirrorSnapshotOwner NcSnapmirrorSnapshotOwner { get { return new NcSnapmirrorSnapshotOwner(runspace); } }
-		public NcSnmpCommunity NcSnmpCommunity { get { return new NcSnmpCommunity(runspace); } }
-		public NcSnmpTrapHost NcSnmpTrapHost { get { return new NcSnmpTrapHost(runspace); } }
-		public NcStoragePool NcStoragePool { get { return new NcStoragePool(runspace); } }
-		public NcAggrSpareLow NcAggrSpareLow { get { return new NcAggrSpareLow(runspace); } }
 		public NaVmdk NaVmdk { get { return new NaVmdk(runspace); } }
-		public NcConfigBackup NcConfigBackup { get { return new NcConfigBackup(runspace); } }
-		public NcCloneAutodelete NcCloneAutodelete { get { return new NcCloneAutodelete(runspace); } }
-		public NcClusterHa NcClusterHa { get { return new NcClusterHa(runspace); } }
-		public NcMetroclusterPeriodicCheck NcMetroclusterPeriodicCheck { get { return new NcMetroclusterPeriodicCheck(runspace); } }
-		public NcNetFirewall NcNetFirewall { get { return new NcNetFirewall(runspace); } }
-		public NcNetFirewallLogging NcNetFirewallLogging { get { return new NcNetFirewallLogging(runspace); } }
-		public NcSis NcSis { get { return new NcSis(runspace); } }
-		public NcSnmp NcSnmp { get { return new NcSnmp(runspace); } }
-		public NcSnmpTrap NcSnmpTrap { get { return new NcSnmpTrap(runspace); } }
-		public NcVol NcVol { get { return new NcVol(runspace); } }
 		public NaSnapshotAutodelete NaSnapshotAutodelete { get { return new NaSnapshotAutodelete(runspace); } }
 		public NaVirtualDiskAlignment NaVirtualDiskAlignment { get { return new NaVirtualDiskAlignment(runspace); } }
-		public NcAggrNodeInfo NcAggrNodeInfo { get { return new NcAggrNodeInfo(runspace); } }
-		public NcAntivirusEngine NcAntivirusEngine { get { return new NcAntivirusEngine(runspace); } }
-		public NcAntivirusRemedy NcAntivirusRemedy { get { return new NcAntivirusRemedy(runspace); } }
-		public NcAntivirusVersion NcAntivirusVersion { get { return new NcAntivirusVersion(runspace); } }
 		public NcAudit NcAudit { get { return new NcAudit(runspace); } }
-		public NcAuditLog NcAuditLog { get { return new NcAuditLog(runspace); } }
-		public NcClusterContact NcClusterContact { get { return new NcClusterContact(runspace); } }
-		public NcClusterCreateProgress NcClusterCreateProgress { get { return new NcClusterCreateProgress(runspace); } }
-		public NcClusterHaGiveback NcClusterHaGiveback { get { return new NcClusterHaGiveback(runspace); } }
-		public NcClusterHaHwAssist NcClusterHaHwAssist { get { return new NcClusterHaHwAssist(runspace); } }
-		public NcClusterHaHwAssistStats NcClusterHaHwAssistStats { get { return new NcClusterHaHwAssistStats(runspace); } }
-		public NcClusterHaPartner NcClusterHaPartner { get { return new NcClusterHaPartner(runspace); } }
-		public NcClusterImageDownload NcClusterImageDownload { get { return new NcClusterImageDownload(runspace); } }
-		public NcClusterLogForward NcClusterLogForward { get { return new NcClusterLogForward(runspace); } }
-		public NcClusterLogForwardStatistics NcClusterLogForwardStatistics { get { return new NcClusterLogForwardStatistics(runspace); } }
-		public NcConfigBackupCount NcConfigBackupCount { get { return new NcConfigBackupCount(runspace); } }
-		public NcConfigBackupUrl NcConfigBackupUrl { get { return new NcConfigBackupUrl(runspace); } }
 		public NcEfficiency NcEfficiency { get { return new NcEfficiency(runspace); } }
-		public NcEmsDestination NcEmsDestination { get { return new NcEmsDestination(runspace); } }
-		public NcEmsRoute NcEmsRoute { get { return new NcEmsRoute(runspace); } }
-		public NcFcpNodeName NcFcpNodeName { get { return new NcFcpNodeName(runspace); } }
-		public NcFileDirectorySecurity NcFileDirectorySecurity { get { return new NcFileDirectorySecurity(runspace); } }
-		public NcFileFingerprint NcFileFingerprint { get { return new NcFileFingerprint(runspace); } }
-		public NcFileHoles NcFileHoles { get { return new NcFileHoles(runspace); } }
-		public NcFileSpaceReservationInfo NcFileSpaceReservationInfo { get { return new NcFileSpaceReservationInfo(runspace); } }
-		public NcFileUsage NcFileUsage { get { return new NcFileUsage(runspace); } }
-		public NcFileUsageResult NcFileUsageResult { get { return new NcFileUsageResult(runspace); } }
-		public NcFlashDevice NcFlashDevice { get { return new NcFlashDevice(runspace); } }
-		public NcFlashThreshold NcFlashThreshold { get { return new NcFlashThreshold(runspace); } }
-		public NcHostFcConnectivity NcHostFcConnectivity { get { return new NcHostFcConnectivity(runspace); } }
-		public NcIscsiNodeName NcIscsiNodeName { get { return new NcIscsiNodeName(runspace); } }
-		public NcIscsiTargetAlias NcIscsiTargetAlias { get { return new NcIscsiTargetAlias(runspace); } }
-		public NcJob NcJob { get { return new NcJob(runspace); } }
-		public NcLunGeometry NcLunGeometry { get { return new NcLunGeometry(runspace); } }
-		public NcLunInquiry NcLunInquiry { get { return new NcLunInquiry(runspace); } }
-		public NcLunMaxSize NcLunMaxSize { get { return new NcLunMaxSize(runspace); } }
-		public NcLunSelect NcLunSelect { get { return new NcLunSelect(runspace); } }
-		public NcLunSerialNumber NcLunSerialNumber { get { return new NcLunSerialNumber(runspace); } }
-		public NcLunStatistics NcLunStatistics { get { return new NcLunStatistics(runspace); } }
-		public NcMetrocluster NcMetrocluster { get { return new NcMetrocluster(runspace); } }
-		public NcMetroclusterAggregateCheck NcMetroclusterAggregateCheck { get { return new NcMetroclusterAggregateCheck(runspace); } }
-		public NcMetroclusterAggregateEligibilityCheck NcMetroclusterAggregateEligibilityCheck { get { return new NcMetroclusterAggregateEligibilityCheck(runspace); } }
-		public NcMetroclusterProgress NcMetroclusterProgress { get { return new NcMetroclusterProgress(runspace); } }
-		public NcMetroclusterVserver NcMetroclusterVserver { get { return new NcMetroclusterVserver(runspace); } }
-		public NcNameServiceHostnameFromIP NcNameServiceHostnameFromIP { get { return new NcNameServiceHostnameFromIP(runspace); } }
-		public NcNameServiceIPFromHostname NcNameServiceIPFromHostname { get { return new NcNameServiceIPFromHostname(runspace); } }
-		public NcNetFirewallPolicy NcNetFirewallPolicy { get { return new NcNetFirewallPolicy(runspace); } }
-		public NcNetInterface NcNetInterface { get { return new NcNetInterface(runspace); } }
-		public NcNetNdpNeighbor NcNetNdpNeighbor { get { return new NcNetNdpNeighbor(runspace); } }
-		public NcNetNdpPrefix NcNetNdpPrefix { get { return new NcNetNdpPrefix(runspace); } }
-		public NcNetOption NcNetOption { get { return new NcNetOption(runspace); } }
-		public NcNetPlacementCache NcNetPlacementCache { get { return new NcNetPlacementCache(runspace); } }
-		public NcNetPort NcNetPort { get { return new NcNetPort(runspace); } }
-		public NcOption NcOption { get { return new NcOption(runspace); } }
-		public NcQosPolicy NcQosPolicy { get { return new NcQosPolicy(runspace); } }
-		public NcQosPolicyGroup NcQosPolicyGroup { get { return new NcQosPolicyGroup(runspace); } }
-		public NcQosPolicyReadAhead NcQosPolicyReadAhead { get { return new NcQosPolicyReadAhead(runspace); } }
-		public NcQosWorkload NcQosWorkload { get { return new NcQosWorkload(runspace); } }
-		public NcSecurityCertificate NcSecurityCertificate { get { return new NcSecurityCertificate(runspace); } }
-		public NcSecuritySessionLimit NcSecuritySessionLimit { get { return new NcSecuritySessionLimit(runspace); } }
-		public NcSnaplockLogConfig NcSnaplockLogConfig { get { return new NcSnaplockLogConfig(runspace); } }
-		public NcSnapmirror NcSnapmirror { get { return new NcSnapmirror(runspace); } }
-		public NcSnapmirrorCRClusterStorageConfiguration NcSnapmirrorCRClusterStorageConfiguration { get { return new NcSnapmirrorCRClusterStorageConfiguration(runspace); } }
-		public NcSnapshot NcSnapshot { get { return new NcSnapshot(runspace); } }
-		public NcSnapshotDelta NcSnapshotDelta { get { return new NcSnapshotDelta(runspace); } }
-		public NcSnapshotReclaimable NcSnapshotReclaimable { get { return new NcSnapshotReclaimable(runspace); } }
-		public NcSnapshotRestoreStatus NcSnapshotRestoreStatus { get { return new NcSnapshotRestoreStatus(runspace); } }
-		public NcStorageAdapterInfo NcStorageAdapterInfo { get { return new NcStorageAdapterInfo(runspace); } }
-		public NcStorageArray NcStorageArray { get { return new NcStorageArray(runspace); } }
-		public NcStorageArrayConfig NcStorageArrayConfig { get { return new NcStorageArrayConfig(runspace); } }
-		public NcStorageArrayPort NcStorageArrayPort { get { return new NcStorageArrayPort(runspace); } }
-		public NcStorageShelfLocationLed NcStorageShelfLocationLed { get { return new NcStorageShelfLocationLed(runspace); } }
-		public NcSymLinkTarget NcSymLinkTarget { get { return new NcSymLinkTarget(runspace); } }
-		public NcSystemImageUpdateStatus NcSystemImageUpdateStatus { get { return new NcSystemImageUpdateStatus(runspace); } }
-		public NcSystemOntapiVersion NcSystemOntapiVersion { get { return new NcSystemOntapiVersion(runspace); } }
-		public NcSystemVendorInfo NcSystemVendorInfo { get { return new NcSystemVendorInfo(runspace); } }
-		public NcSystemVersion NcSystemVersion { get { return new NcSystemVersion(runspace); } }
-		public NcSystemVersionInfo NcSystemVersionInfo { get { return new NcSystemVersionInfo(runspace); } }
-		public NcTime NcTime { get { return new NcTime(runspace); } }
-		public NcTimezone NcTimezone { get { return new NcTimezone(runspace); } }
-		public NcVMProviderCred NcVMProviderCred { get { return new NcVMProviderCred(runspace); } }
-		public NcVMProviderProxy NcVMProviderProxy { get { return new NcVMProviderProxy(runspace); } }
-		public NcVMSVsphereCred NcVMSVsphereCred { get { return new NcVMSVsphereCred(runspace); } }
-		public NcVolAutobalance NcVolAutobalance { get { return new NcVolAutobalance(runspace); } }
-		public NcVolAutosize NcVolAutosize { get { return new NcVolAutosize(runspace); } }
-		public NcVolCloneSplit NcVolCloneSplit { get { return new NcVolCloneSplit(runspace); } }
-		public NcVolContainer NcVolContainer { get { return new NcVolContainer(runspace); } }
-		public NcVolFlexgroupAggrLayout NcVolFlexgroupAggrLayout { get { return new NcVolFlexgroupAggrLayout(runspace); } }
-		public NcVolFlexgroupExpandLimits NcVolFlexgroupExpandLimits { get { return new NcVolFlexgroupExpandLimits(runspace); } }
-		public NcVolFlexgroupLimits NcVolFlexgroupLimits { get { return new NcVolFlexgroupLimits(runspace); } }
-		public NcVolFlexgroupResizeLimits NcVolFlexgroupResizeLimits { get { return new NcVolFlexgroupResizeLimits(runspace); } }
-		public NcVolFootprint NcVolFootprint { get { return new NcVolFootprint(runspace); } }
 		public NcVolLanguage NcVolLanguage { get { return new NcVolLanguage(runspace); } }
-		public NcVolLimit NcVolLimit { get { return new NcVolLimit(runspace); } }
-		public NcVolMove NcVolMove { get { return new NcVolMove(runspace); } }
 		public NcVolRoot NcVolRoot { get { return new NcVolRoot(runspace); } }
 		public NcVolSize NcVolSize { get { return new NcVolSize(runspace); } }
 		public NcVolSpace NcVolSpace { get { return new NcVolSpace(runspace); } }
 		public NcVolStorageService NcVolStorageService { get { return new NcVolStorageService(runspace); } }
-		public NcVserver NcVserver { get { return new NcVserver(runspace); } }
-		public NcWaflSync NcWaflSync { get { return new NcWaflSync(runspace); } }
-		public NcAutoSupport NcAutoSupport { get { return new NcAutoSupport(runspace); } }
-		public NcAutoSupportDiagnostic NcAutoSupportDiagnostic { get { return new NcAutoSupportDiagnostic(runspace); } }
-		public NcAutoSupportPerformanceArchive NcAutoSupportPerformanceArchive { get { return new NcAutoSupportPerformanceArchive(runspace); } }
-		public NcMetroclusterHeal NcMetroclusterHeal { get { return new NcMetroclusterHeal(runspace); } }
-		public NcMetroclusterSwitchback NcMetroclusterSwitchback { get { return new NcMetroclusterSwitchback(runspace); } }
-		public NcMetroclusterSwitchover NcMetroclusterSwitchover { get { return new NcMetroclusterSwitchover(runspace); } }
-		public NcSnapmirrorAbort NcSnapmirrorAbort { get { return new NcSnapmirrorAbort(runspace); } }
-		public NcSnapmirrorBreak NcSnapmirrorBreak { get { return new NcSnapmirrorBreak(runspace); } }
-		public NcSnapmirrorCheck NcSnapmirrorCheck { get { return new NcSnapmirrorCheck(runspace); } }
-		public NcSnapmirrorInitialize NcSnapmirrorInitialize { get { return new NcSnapmirrorInitialize(runspace); } }
-		public NcSnapmirrorLsInitialize NcSnapmirrorLsInitialize { get { return new NcSnapmirrorLsInitialize(runspace); } }
-		public NcSnapmirrorLsUpdate NcSnapmirrorLsUpdate { get { return new NcSnapmirrorLsUpdate(runspace); } }
-		public NcSnapmirrorRelease NcSnapmirrorRelease { get { return new NcSnapmirrorRelease(runspace); } }
-		public NcSnapmirrorRestore NcSnapmirrorRestore { get { return new NcSnapmirrorRestore(runspace); } }
-		public NcSnapmirrorResume NcSnapmirrorResume { get { return new NcSnapmirrorResume(runspace); } }
-		public NcSnapmirrorResync NcSnapmirrorResync { get { return new NcSnapmirrorResync(runspace); } }
-		public NcSnapmirrorUpdate NcSnapmirrorUpdate { get { return new NcSnapmirrorUpdate(runspace); } }
-		public NcSnmpGet NcSnmpGet { get { return new NcSnmpGet(runspace); } }
-		public NcSnmpGetNext NcSnmpGetNext { get { return new NcSnmpGetNext(runspace); } }
-		public NcSnmpWalk NcSnmpWalk { get { return new NcSnmpWalk(runspace); } }
-		public NcSsh NcSsh { get { return new NcSsh(runspace); } }
-		public NcSysstat NcSysstat { get { return new NcSysstat(runspace); } }
-		public NcConsistencyGroup NcConsistencyGroup { get { return new NcConsistencyGroup(runspace); } }
-		public NcIscsiChapPassword NcIscsiChapPassword { get { return new NcIscsiChapPassword(runspace); } }
-		public NcMetroclusterPeriodicJob NcMetroclusterPeriodicJob { get { return new NcMetroclusterPeriodicJob(runspace); } }
-		public NcSecurityCertificateCsr NcSecurityCertificateCsr { get { return new NcSecurityCertificateCsr(runspace); } }
-		public NcSecurityKeyManagerKey NcSecurityKeyManagerKey { get { return new NcSecurityKeyManagerKey(runspace); } }
-		public NcSnaplockLog NcSnaplockLog { get { return new NcSnaplockLog(runspace); } }
-		public NcSnapshotMulti NcSnapshotMulti { get { return new NcSnapshotMulti(runspace); } }
-		public NcHost NcHost { get { return new NcHost(runspace); } }
-		public NcFileDirectorySecuritySlag NcFileDirectorySecuritySlag { get { return new NcFileDirectorySecuritySlag(runspace); } }
-		public NcSnaplockFile NcSnaplockFile { get { return new NcSnaplockFile(runspace); } }
-		public NcSnapshotVolume NcSnapshotVolume { get { return new NcSnapshotVolume(runspace); } }
-		public NcFileSize NcFileSize { get { return new NcFileSize(runspace); } }
-		public NcSnaplockPrivDelOption NcSnaplockPrivDelOption { get { return new NcSnaplockPrivDelOption(runspace); } }
 		public NcVolTotalFiles NcVolTotalFiles { get { return new NcVolTotalFiles(runspace); } }
-		public NcSystemImageInstall NcSystemImageInstall { get { return new NcSystemImageInstall(runspace); } }
-		public NcSystemImagePackageDownload NcSystemImagePackageDownload { get { return new NcSystemImagePackageDownload(runspace); } }
-		public NcSystemImageUpdate NcSystemImageUpdate { get { return new NcSystemImageUpdate(runspace); } }
-		public NcVolAggrVacate NcVolAggrVacate { get { return new NcVolAggrVacate(runspace); } }
-		public NcVolCopy NcVolCopy { get { return new NcVolCopy(runspace); } }
-		public NcVolExpand NcVolExpand { get { return new NcVolExpand(runspace); } }
-		public NcVolFlexgroupDeploy NcVolFlexgroupDeploy { get { return new NcVolFlexgroupDeploy(runspace); } }
 		public NcVolTransitionDowngrade NcVolTransitionDowngrade { get { return new NcVolTransitionDowngrade(runspace); } }
-		public NcSecuritySessionCli NcSecuritySessionCli { get { return new NcSecuritySessionCli(runspace); } }
-		public NcNetPath NcNetPath { get { return new NcNetPath(runspace); } }
-		public NcSnapmirrorVolume NcSnapmirrorVolume { get { return new NcSnapmirrorVolume(runspace); } }
-		public NcSecurityKeyManagerCertificate NcSecurityKeyManagerCertificate { get { return new NcSecurityKeyManagerCertificate(runspace); } }
     }
 }

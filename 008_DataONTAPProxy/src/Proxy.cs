@@ -110,18 +110,23 @@ namespace DataONTAP.Proxy
 		public NcCifsPreferredDomainController NcCifsPreferredDomainController { get { return new NcCifsPreferredDomainController(runspace); } }
 		public NcCifsPrivilege NcCifsPrivilege { get { return new NcCifsPrivilege(runspace); } }
 		public NcCifsServer NcCifsServer { get { return new NcCifsServer(runspace); } }
+		public NcCifsShadowCopyFile NcCifsShadowCopyFile { get { return new NcCifsShadowCopyFile(runspace); } }
 		public NcCifsShare NcCifsShare { get { return new NcCifsShare(runspace); } }
 		public NcCifsShareAcl NcCifsShareAcl { get { return new NcCifsShareAcl(runspace); } }
 		public NcCifsSymlink NcCifsSymlink { get { return new NcCifsSymlink(runspace); } }
 		public NcCifsTrustedDomain NcCifsTrustedDomain { get { return new NcCifsTrustedDomain(runspace); } }
 		public NcCloneDeletionExtension NcCloneDeletionExtension { get { return new NcCloneDeletionExtension(runspace); } }
+		public NcCluster NcCluster { get { return new NcCluster(runspace); } }
+		public NcClusterNode NcClusterNode { get { return new NcClusterNode(runspace); } }
 		public NcClusterPeer NcClusterPeer { get { return new NcClusterPeer(runspace); } }
+		public NcCredential NcCredential { get { return new NcCredential(runspace); } }
 		public NcEmsEventFilterRule NcEmsEventFilterRule { get { return new NcEmsEventFilterRule(runspace); } }
 		public NcEmsRouteDestination NcEmsRouteDestination { get { return new NcEmsRouteDestination(runspace); } }
 		public NcExportRuleClientmatches NcExportRuleClientmatches { get { return new NcExportRuleClientmatches(runspace); } }
 		public NcFcpService NcFcpService { get { return new NcFcpService(runspace); } }
 		public NcFileDirectorySecurityNtfsDacl NcFileDirectorySecurityNtfsDacl { get { return new NcFileDirectorySecurityNtfsDacl(runspace); } }
 		public NcFileDirectorySecurityNtfsSacl NcFileDirectorySecurityNtfsSacl { get { return new NcFileDirectorySecurityNtfsSacl(runspace); } }
+		public NcFileDirectorySecurityPolicyTask NcFileDirectorySecurityPolicyTask { get { return new NcFileDirectorySecurityPolicyTask(runspace); } }
 		public NcHostIscsiTargetPortal NcHostIscsiTargetPortal { get { return new NcHostIscsiTargetPortal(runspace); } }
 		public NcIgroupInitiator NcIgroupInitiator { get { return new NcIgroupInitiator(runspace); } }
 		public NcIgroupPortset NcIgroupPortset { get { return new NcIgroupPortset(runspace); } }
@@ -138,14 +143,19 @@ namespace DataONTAP.Proxy
 		public NcNetDnsHost NcNetDnsHost { get { return new NcNetDnsHost(runspace); } }
 		public NcNetFailoverGroupTarget NcNetFailoverGroupTarget { get { return new NcNetFailoverGroupTarget(runspace); } }
 		public NcNetPortIfgrpPort NcNetPortIfgrpPort { get { return new NcNetPortIfgrpPort(runspace); } }
+		public NcNfsExport NcNfsExport { get { return new NcNfsExport(runspace); } }
 		public NcNfsService NcNfsService { get { return new NcNfsService(runspace); } }
 		public NcPortsetPort NcPortsetPort { get { return new NcPortsetPort(runspace); } }
 		public NcQuota NcQuota { get { return new NcQuota(runspace); } }
 		public NcSecurityKeyManager NcSecurityKeyManager { get { return new NcSecurityKeyManager(runspace); } }
 		public NcServiceProcessorSshAllowedAddress NcServiceProcessorSshAllowedAddress { get { return new NcServiceProcessorSshAllowedAddress(runspace); } }
 		public NcSnapmirrorPolicyRule NcSnapmirrorPolicyRule { get { return new NcSnapmirrorPolicyRule(runspace); } }
+		public NcSnapmirrorSnapshotOwner NcSnapmirrorSnapshotOwner { get { return new NcSnapmirrorSnapshotOwner(runspace); } }
 		public NcSnapshotPolicySchedule NcSnapshotPolicySchedule { get { return new NcSnapshotPolicySchedule(runspace); } }
+		public NcSnmpCommunity NcSnmpCommunity { get { return new NcSnmpCommunity(runspace); } }
+		public NcSnmpTrapHost NcSnmpTrapHost { get { return new NcSnmpTrapHost(runspace); } }
 		public NcStorageIscsiInitiatorTarget NcStorageIscsiInitiatorTarget { get { return new NcStorageIscsiInitiatorTarget(runspace); } }
+		public NcStoragePool NcStoragePool { get { return new NcStoragePool(runspace); } }
 		public NcVserverAggregate NcVserverAggregate { get { return new NcVserverAggregate(runspace); } }
 		public NcVserverProtocol NcVserverProtocol { get { return new NcVserverProtocol(runspace); } }
 		public NaClone NaClone { get { return new NaClone(runspace); } }
@@ -176,6 +186,7 @@ namespace DataONTAP.Proxy
 		public NaLunHasScsiReservation NaLunHasScsiReservation { get { return new NaLunHasScsiReservation(runspace); } }
 		public NaLunInitiatorLoggedIn NaLunInitiatorLoggedIn { get { return new NaLunInitiatorLoggedIn(runspace); } }
 		public NaLunRestore NaLunRestore { get { return new NaLunRestore(runspace); } }
+		public NcAggrSpareLow NcAggrSpareLow { get { return new NcAggrSpareLow(runspace); } }
 		public NcLunHasScsiReservation NcLunHasScsiReservation { get { return new NcLunHasScsiReservation(runspace); } }
 		public NcLunInitiatorLoggedIn NcLunInitiatorLoggedIn { get { return new NcLunInitiatorLoggedIn(runspace); } }
 		public NcVserverPeer NcVserverPeer { get { return new NcVserverPeer(runspace); } }
@@ -206,6 +217,7 @@ namespace DataONTAP.Proxy
 		public NaVhdx NaVhdx { get { return new NaVhdx(runspace); } }
 		public NaWindowsUser NaWindowsUser { get { return new NaWindowsUser(runspace); } }
 		public NaHostFile NaHostFile { get { return new NaHostFile(runspace); } }
+		public NcConfigBackup NcConfigBackup { get { return new NcConfigBackup(runspace); } }
 		public NcEmsEventFilter NcEmsEventFilter { get { return new NcEmsEventFilter(runspace); } }
 		public NcLdapClientSchema NcLdapClientSchema { get { return new NcLdapClientSchema(runspace); } }
 		public NcQuotaPolicy NcQuotaPolicy { get { return new NcQuotaPolicy(runspace); } }
@@ -232,6 +244,8 @@ namespace DataONTAP.Proxy
 		public NaVolQuota NaVolQuota { get { return new NaVolQuota(runspace); } }
 		public NcAggrAutobalance NcAggrAutobalance { get { return new NcAggrAutobalance(runspace); } }
 		public NcCifsDomainPasswordSchedule NcCifsDomainPasswordSchedule { get { return new NcCifsDomainPasswordSchedule(runspace); } }
+		public NcCloneAutodelete NcCloneAutodelete { get { return new NcCloneAutodelete(runspace); } }
+		public NcClusterHa NcClusterHa { get { return new NcClusterHa(runspace); } }
 		public NcDiagnosisPolicy NcDiagnosisPolicy { get { return new NcDiagnosisPolicy(runspace); } }
 		public NcFcAdapter NcFcAdapter { get { return new NcFcAdapter(runspace); } }
 		public NcFcp NcFcp { get { return new NcFcp(runspace); } }
@@ -246,12 +260,18 @@ namespace DataONTAP.Proxy
 		public NcIscsiInterface NcIscsiInterface { get { return new NcIscsiInterface(runspace); } }
 		public NcIsns NcIsns { get { return new NcIsns(runspace); } }
 		public NcKerberosConfig NcKerberosConfig { get { return new NcKerberosConfig(runspace); } }
+		public NcMetroclusterPeriodicCheck NcMetroclusterPeriodicCheck { get { return new NcMetroclusterPeriodicCheck(runspace); } }
 		public NcNdmp NcNdmp { get { return new NcNdmp(runspace); } }
 		public NcNdmpVserver NcNdmpVserver { get { return new NcNdmpVserver(runspace); } }
+		public NcNetFirewall NcNetFirewall { get { return new NcNetFirewall(runspace); } }
+		public NcNetFirewallLogging NcNetFirewallLogging { get { return new NcNetFirewallLogging(runspace); } }
 		public NcNfs NcNfs { get { return new NcNfs(runspace); } }
 		public NcServiceProcessorAutoConfig NcServiceProcessorAutoConfig { get { return new NcServiceProcessorAutoConfig(runspace); } }
 		public NcServiceProcessorAutoSupport NcServiceProcessorAutoSupport { get { return new NcServiceProcessorAutoSupport(runspace); } }
 		public NcServiceProcessorImageUpdate NcServiceProcessorImageUpdate { get { return new NcServiceProcessorImageUpdate(runspace); } }
+		public NcSis NcSis { get { return new NcSis(runspace); } }
+		public NcSnmp NcSnmp { get { return new NcSnmp(runspace); } }
+		public NcSnmpTrap NcSnmpTrap { get { return new NcSnmpTrap(runspace); } }
 		public NcStoragePort NcStoragePort { get { return new NcStoragePort(runspace); } }
 		public NcTapeMcTrace NcTapeMcTrace { get { return new NcTapeMcTrace(runspace); } }
 		public NcVscan NcVscan { get { return new NcVscan(runspace); } }
@@ -259,6 +279,7 @@ namespace DataONTAP.Proxy
 		public NaRshSession NaRshSession { get { return new NaRshSession(runspace); } }
 		public NaHostVolume NaHostVolume { get { return new NaHostVolume(runspace); } }
 		public NaVirtualDisk NaVirtualDisk { get { return new NaVirtualDisk(runspace); } }
+		public NcVol NcVol { get { return new NcVol(runspace); } }
 		public NaStorageAdapter NaStorageAdapter { get { return new NaStorageAdapter(runspace); } }
 		public NcCloneSplit NcCloneSplit { get { return new NcCloneSplit(runspace); } }
 		public NcStorageAdapter NcStorageAdapter { get { return new NcStorageAdapter(runspace); } }
@@ -434,6 +455,7 @@ namespace DataONTAP.Proxy
 		public NcAggrAutobalanceNotification NcAggrAutobalanceNotification { get { return new NcAggrAutobalanceNotification(runspace); } }
 		public NcAggrAutobalanceVolumeState NcAggrAutobalanceVolumeState { get { return new NcAggrAutobalanceVolumeState(runspace); } }
 		public NcAggrEfficiency NcAggrEfficiency { get { return new NcAggrEfficiency(runspace); } }
+		public NcAggrNodeInfo NcAggrNodeInfo { get { return new NcAggrNodeInfo(runspace); } }
 		public NcAggrOption NcAggrOption { get { return new NcAggrOption(runspace); } }
 		public NcAggrRelocation NcAggrRelocation { get { return new NcAggrRelocation(runspace); } }
 		public NcAggrResyncOptions NcAggrResyncOptions { get { return new NcAggrResyncOptions(runspace); } }
@@ -442,8 +464,12 @@ namespace DataONTAP.Proxy
 		public NcAggrSpare NcAggrSpare { get { return new NcAggrSpare(runspace); } }
 		public NcAggrStatus NcAggrStatus { get { return new NcAggrStatus(runspace); } }
 		public NcAggrVerify NcAggrVerify { get { return new NcAggrVerify(runspace); } }
+		public NcAntivirusEngine NcAntivirusEngine { get { return new NcAntivirusEngine(runspace); } }
 		public NcAntivirusEngineOption NcAntivirusEngineOption { get { return new NcAntivirusEngineOption(runspace); } }
 		public NcAntivirusLog NcAntivirusLog { get { return new NcAntivirusLog(runspace); } }
+		public NcAntivirusRemedy NcAntivirusRemedy { get { return new NcAntivirusRemedy(runspace); } }
+		public NcAntivirusVersion NcAntivirusVersion { get { return new NcAntivirusVersion(runspace); } }
+		public NcAuditLog NcAuditLog { get { return new NcAuditLog(runspace); } }
 		public NcAutoSupportBudget NcAutoSupportBudget { get { return new NcAutoSupportBudget(runspace); } }
 		public NcAutoSupportCompliant NcAutoSupportCompliant { get { return new NcAutoSupportCompliant(runspace); } }
 		public NcAutoSupportConfig NcAutoSupportConfig { get { return new NcAutoSupportConfig(runspace); } }
@@ -469,19 +495,30 @@ namespace DataONTAP.Proxy
 		public NcCloneDeletion NcCloneDeletion { get { return new NcCloneDeletion(runspace); } }
 		public NcCloneLoadSplit NcCloneLoadSplit { get { return new NcCloneLoadSplit(runspace); } }
 		public NcCloneToken NcCloneToken { get { return new NcCloneToken(runspace); } }
+		public NcClusterContact NcClusterContact { get { return new NcClusterContact(runspace); } }
+		public NcClusterCreateProgress NcClusterCreateProgress { get { return new NcClusterCreateProgress(runspace); } }
+		public NcClusterHaGiveback NcClusterHaGiveback { get { return new NcClusterHaGiveback(runspace); } }
+		public NcClusterHaHwAssist NcClusterHaHwAssist { get { return new NcClusterHaHwAssist(runspace); } }
+		public NcClusterHaHwAssistStats NcClusterHaHwAssistStats { get { return new NcClusterHaHwAssistStats(runspace); } }
 		public NcClusterHaInfo NcClusterHaInfo { get { return new NcClusterHaInfo(runspace); } }
+		public NcClusterHaPartner NcClusterHaPartner { get { return new NcClusterHaPartner(runspace); } }
 		public NcClusterHaTakeover NcClusterHaTakeover { get { return new NcClusterHaTakeover(runspace); } }
 		public NcClusterImage NcClusterImage { get { return new NcClusterImage(runspace); } }
+		public NcClusterImageDownload NcClusterImageDownload { get { return new NcClusterImageDownload(runspace); } }
 		public NcClusterImagePackage NcClusterImagePackage { get { return new NcClusterImagePackage(runspace); } }
 		public NcClusterImageUpdateHistory NcClusterImageUpdateHistory { get { return new NcClusterImageUpdateHistory(runspace); } }
 		public NcClusterImageUpdateLog NcClusterImageUpdateLog { get { return new NcClusterImageUpdateLog(runspace); } }
 		public NcClusterImageUpdateProgress NcClusterImageUpdateProgress { get { return new NcClusterImageUpdateProgress(runspace); } }
 		public NcClusterImageUpdateProgressOverview NcClusterImageUpdateProgressOverview { get { return new NcClusterImageUpdateProgressOverview(runspace); } }
+		public NcClusterLogForward NcClusterLogForward { get { return new NcClusterLogForward(runspace); } }
+		public NcClusterLogForwardStatistics NcClusterLogForwardStatistics { get { return new NcClusterLogForwardStatistics(runspace); } }
 		public NcClusterPeerAuthOffer NcClusterPeerAuthOffer { get { return new NcClusterPeerAuthOffer(runspace); } }
 		public NcClusterPeerConnection NcClusterPeerConnection { get { return new NcClusterPeerConnection(runspace); } }
 		public NcClusterPeerHealth NcClusterPeerHealth { get { return new NcClusterPeerHealth(runspace); } }
 		public NcClusterPeerPolicy NcClusterPeerPolicy { get { return new NcClusterPeerPolicy(runspace); } }
 		public NcCommand NcCommand { get { return new NcCommand(runspace); } }
+		public NcConfigBackupCount NcConfigBackupCount { get { return new NcConfigBackupCount(runspace); } }
+		public NcConfigBackupUrl NcConfigBackupUrl { get { return new NcConfigBackupUrl(runspace); } }
 		public NcDashboardAlarm NcDashboardAlarm { get { return new NcDashboardAlarm(runspace); } }
 		public NcDashboardAlarmThreshold NcDashboardAlarmThreshold { get { return new NcDashboardAlarmThreshold(runspace); } }
 		public NcDiagnosisAlert NcDiagnosisAlert { get { return new NcDiagnosisAlert(runspace); } }
@@ -497,12 +534,14 @@ namespace DataONTAP.Proxy
 		public NcDiskEncryptStatus NcDiskEncryptStatus { get { return new NcDiskEncryptStatus(runspace); } }
 		public NcDiskOwnerFiler NcDiskOwnerFiler { get { return new NcDiskOwnerFiler(runspace); } }
 		public NcEmsConfig NcEmsConfig { get { return new NcEmsConfig(runspace); } }
+		public NcEmsDestination NcEmsDestination { get { return new NcEmsDestination(runspace); } }
 		public NcEmsEventCatalog NcEmsEventCatalog { get { return new NcEmsEventCatalog(runspace); } }
 		public NcEmsEventNotification NcEmsEventNotification { get { return new NcEmsEventNotification(runspace); } }
 		public NcEmsEventNotificationDestination NcEmsEventNotificationDestination { get { return new NcEmsEventNotificationDestination(runspace); } }
 		public NcEmsEventNotificationHistory NcEmsEventNotificationHistory { get { return new NcEmsEventNotificationHistory(runspace); } }
 		public NcEmsMailHistory NcEmsMailHistory { get { return new NcEmsMailHistory(runspace); } }
 		public NcEmsMessage NcEmsMessage { get { return new NcEmsMessage(runspace); } }
+		public NcEmsRoute NcEmsRoute { get { return new NcEmsRoute(runspace); } }
 		public NcEmsSnmpHistory NcEmsSnmpHistory { get { return new NcEmsSnmpHistory(runspace); } }
 		public NcEmsStatus NcEmsStatus { get { return new NcEmsStatus(runspace); } }
 		public NcEnvironmentSensors NcEnvironmentSensors { get { return new NcEnvironmentSensors(runspace); } }
@@ -513,6 +552,7 @@ namespace DataONTAP.Proxy
 		public NcFcpAdapterStatistics NcFcpAdapterStatistics { get { return new NcFcpAdapterStatistics(runspace); } }
 		public NcFcpInitiator NcFcpInitiator { get { return new NcFcpInitiator(runspace); } }
 		public NcFcpInterface NcFcpInterface { get { return new NcFcpInterface(runspace); } }
+		public NcFcpNodeName NcFcpNodeName { get { return new NcFcpNodeName(runspace); } }
 		public NcFcportLinkState NcFcportLinkState { get { return new NcFcportLinkState(runspace); } }
 		public NcFcpPingIgroup NcFcpPingIgroup { get { return new NcFcpPingIgroup(runspace); } }
 		public NcFcpPingInitiator NcFcpPingInitiator { get { return new NcFcpPingInitiator(runspace); } }
@@ -521,10 +561,18 @@ namespace DataONTAP.Proxy
 		public NcFeatureUsage NcFeatureUsage { get { return new NcFeatureUsage(runspace); } }
 		public NcFeatureUsageSummary NcFeatureUsageSummary { get { return new NcFeatureUsageSummary(runspace); } }
 		public NcFile NcFile { get { return new NcFile(runspace); } }
+		public NcFileDirectorySecurity NcFileDirectorySecurity { get { return new NcFileDirectorySecurity(runspace); } }
 		public NcFileDirectorySecurityNtfs NcFileDirectorySecurityNtfs { get { return new NcFileDirectorySecurityNtfs(runspace); } }
 		public NcFileDirectorySecurityPolicy NcFileDirectorySecurityPolicy { get { return new NcFileDirectorySecurityPolicy(runspace); } }
+		public NcFileFingerprint NcFileFingerprint { get { return new NcFileFingerprint(runspace); } }
 		public NcFileFingerprintStatus NcFileFingerprintStatus { get { return new NcFileFingerprintStatus(runspace); } }
+		public NcFileHoles NcFileHoles { get { return new NcFileHoles(runspace); } }
 		public NcFileInodeInfo NcFileInodeInfo { get { return new NcFileInodeInfo(runspace); } }
+		public NcFileSpaceReservationInfo NcFileSpaceReservationInfo { get { return new NcFileSpaceReservationInfo(runspace); } }
+		public NcFileUsage NcFileUsage { get { return new NcFileUsage(runspace); } }
+		public NcFileUsageResult NcFileUsageResult { get { return new NcFileUsageResult(runspace); } }
+		public NcFlashDevice NcFlashDevice { get { return new NcFlashDevice(runspace); } }
+		public NcFlashThreshold NcFlashThreshold { get { return new NcFlashThreshold(runspace); } }
 		public NcFlexcache NcFlexcache { get { return new NcFlexcache(runspace); } }
 		public NcFlexcacheOption NcFlexcacheOption { get { return new NcFlexcacheOption(runspace); } }
 		public NcFlexcachePolicy NcFlexcachePolicy { get { return new NcFlexcachePolicy(runspace); } }
@@ -553,14 +601,18 @@ namespace DataONTAP.Proxy
 		public NcHaInterconnectSGLStatistics NcHaInterconnectSGLStatistics { get { return new NcHaInterconnectSGLStatistics(runspace); } }
 		public NcHaInterconnectTimeoutValues NcHaInterconnectTimeoutValues { get { return new NcHaInterconnectTimeoutValues(runspace); } }
 		public NcHelp NcHelp { get { return new NcHelp(runspace); } }
+		public NcHostFcConnectivity NcHostFcConnectivity { get { return new NcHostFcConnectivity(runspace); } }
 		public NcIgroup NcIgroup { get { return new NcIgroup(runspace); } }
 		public NcIgroupOsTypes NcIgroupOsTypes { get { return new NcIgroupOsTypes(runspace); } }
 		public NcIscsiConnection NcIscsiConnection { get { return new NcIscsiConnection(runspace); } }
 		public NcIscsiInitiator NcIscsiInitiator { get { return new NcIscsiInitiator(runspace); } }
 		public NcIscsiInitiatorAuth NcIscsiInitiatorAuth { get { return new NcIscsiInitiatorAuth(runspace); } }
+		public NcIscsiNodeName NcIscsiNodeName { get { return new NcIscsiNodeName(runspace); } }
 		public NcIscsiSession NcIscsiSession { get { return new NcIscsiSession(runspace); } }
 		public NcIscsiStatistics NcIscsiStatistics { get { return new NcIscsiStatistics(runspace); } }
+		public NcIscsiTargetAlias NcIscsiTargetAlias { get { return new NcIscsiTargetAlias(runspace); } }
 		public NcIscsiTargetPortalGroup NcIscsiTargetPortalGroup { get { return new NcIscsiTargetPortalGroup(runspace); } }
+		public NcJob NcJob { get { return new NcJob(runspace); } }
 		public NcJobHistory NcJobHistory { get { return new NcJobHistory(runspace); } }
 		public NcJobSchedule NcJobSchedule { get { return new NcJobSchedule(runspace); } }
 		public NcKerberosRealm NcKerberosRealm { get { return new NcKerberosRealm(runspace); } }
@@ -575,12 +627,21 @@ namespace DataONTAP.Proxy
 		public NcLunAttribute NcLunAttribute { get { return new NcLunAttribute(runspace); } }
 		public NcLunByIgroup NcLunByIgroup { get { return new NcLunByIgroup(runspace); } }
 		public NcLunCopy NcLunCopy { get { return new NcLunCopy(runspace); } }
+		public NcLunGeometry NcLunGeometry { get { return new NcLunGeometry(runspace); } }
 		public NcLunImport NcLunImport { get { return new NcLunImport(runspace); } }
+		public NcLunInquiry NcLunInquiry { get { return new NcLunInquiry(runspace); } }
 		public NcLunMapByInitiator NcLunMapByInitiator { get { return new NcLunMapByInitiator(runspace); } }
+		public NcLunMaxSize NcLunMaxSize { get { return new NcLunMaxSize(runspace); } }
 		public NcLunMinSize NcLunMinSize { get { return new NcLunMinSize(runspace); } }
 		public NcLunMove NcLunMove { get { return new NcLunMove(runspace); } }
 		public NcLunOsTypes NcLunOsTypes { get { return new NcLunOsTypes(runspace); } }
+		public NcLunSelect NcLunSelect { get { return new NcLunSelect(runspace); } }
+		public NcLunSerialNumber NcLunSerialNumber { get { return new NcLunSerialNumber(runspace); } }
 		public NcLunSignature NcLunSignature { get { return new NcLunSignature(runspace); } }
+		public NcLunStatistics NcLunStatistics { get { return new NcLunStatistics(runspace); } }
+		public NcMetrocluster NcMetrocluster { get { return new NcMetrocluster(runspace); } }
+		public NcMetroclusterAggregateCheck NcMetroclusterAggregateCheck { get { return new NcMetroclusterAggregateCheck(runspace); } }
+		public NcMetroclusterAggregateEligibilityCheck NcMetroclusterAggregateEligibilityCheck { get { return new NcMetroclusterAggregateEligibilityCheck(runspace); } }
 		public NcMetroclusterCheck NcMetroclusterCheck { get { return new NcMetroclusterCheck(runspace); } }
 		public NcMetroclusterCheckCaptureStatus NcMetroclusterCheckCaptureStatus { get { return new NcMetroclusterCheckCaptureStatus(runspace); } }
 		public NcMetroclusterCheckCluster NcMetroclusterCheckCluster { get { return new NcMetroclusterCheckCluster(runspace); } }
@@ -597,11 +658,15 @@ namespace DataONTAP.Proxy
 		public NcMetroclusterNodeCheck NcMetroclusterNodeCheck { get { return new NcMetroclusterNodeCheck(runspace); } }
 		public NcMetroclusterOperation NcMetroclusterOperation { get { return new NcMetroclusterOperation(runspace); } }
 		public NcMetroclusterOperationStatistics NcMetroclusterOperationStatistics { get { return new NcMetroclusterOperationStatistics(runspace); } }
+		public NcMetroclusterProgress NcMetroclusterProgress { get { return new NcMetroclusterProgress(runspace); } }
+		public NcMetroclusterVserver NcMetroclusterVserver { get { return new NcMetroclusterVserver(runspace); } }
 		public NcNameMapping NcNameMapping { get { return new NcNameMapping(runspace); } }
 		public NcNameMappingUnixGroup NcNameMappingUnixGroup { get { return new NcNameMappingUnixGroup(runspace); } }
 		public NcNameMappingUnixUser NcNameMappingUnixUser { get { return new NcNameMappingUnixUser(runspace); } }
 		public NcNameserviceBoundNisServer NcNameserviceBoundNisServer { get { return new NcNameserviceBoundNisServer(runspace); } }
 		public NcNameServiceDNSStatistics NcNameServiceDNSStatistics { get { return new NcNameServiceDNSStatistics(runspace); } }
+		public NcNameServiceHostnameFromIP NcNameServiceHostnameFromIP { get { return new NcNameServiceHostnameFromIP(runspace); } }
+		public NcNameServiceIPFromHostname NcNameServiceIPFromHostname { get { return new NcNameServiceIPFromHostname(runspace); } }
 		public NcNameServiceNisBindingDetail NcNameServiceNisBindingDetail { get { return new NcNameServiceNisBindingDetail(runspace); } }
 		public NcNameServiceNisStatistics NcNameServiceNisStatistics { get { return new NcNameServiceNisStatistics(runspace); } }
 		public NcNameServiceNsSwitch NcNameServiceNsSwitch { get { return new NcNameServiceNsSwitch(runspace); } }
@@ -619,10 +684,17 @@ namespace DataONTAP.Proxy
 		public NcNetDeviceDiscovery NcNetDeviceDiscovery { get { return new NcNetDeviceDiscovery(runspace); } }
 		public NcNetDns NcNetDns { get { return new NcNetDns(runspace); } }
 		public NcNetFailoverGroup NcNetFailoverGroup { get { return new NcNetFailoverGroup(runspace); } }
+		public NcNetFirewallPolicy NcNetFirewallPolicy { get { return new NcNetFirewallPolicy(runspace); } }
 		public NcNetgroupFile NcNetgroupFile { get { return new NcNetgroupFile(runspace); } }
+		public NcNetInterface NcNetInterface { get { return new NcNetInterface(runspace); } }
 		public NcNetIpspace NcNetIpspace { get { return new NcNetIpspace(runspace); } }
 		public NcNetNdpActiveNeighbor NcNetNdpActiveNeighbor { get { return new NcNetNdpActiveNeighbor(runspace); } }
 		public NcNetNdpDefaultRouter NcNetNdpDefaultRouter { get { return new NcNetNdpDefaultRouter(runspace); } }
+		public NcNetNdpNeighbor NcNetNdpNeighbor { get { return new NcNetNdpNeighbor(runspace); } }
+		public NcNetNdpPrefix NcNetNdpPrefix { get { return new NcNetNdpPrefix(runspace); } }
+		public NcNetOption NcNetOption { get { return new NcNetOption(runspace); } }
+		public NcNetPlacementCache NcNetPlacementCache { get { return new NcNetPlacementCache(runspace); } }
+		public NcNetPort NcNetPort { get { return new NcNetPort(runspace); } }
 		public NcNetPortBroadcastDomain NcNetPortBroadcastDomain { get { return new NcNetPortBroadcastDomain(runspace); } }
 		public NcNetPortIfgrp NcNetPortIfgrp { get { return new NcNetPortIfgrp(runspace); } }
 		public NcNetPortVlan NcNetPortVlan { get { return new NcNetPortVlan(runspace); } }
@@ -639,6 +711,7 @@ namespace DataONTAP.Proxy
 		public NcNodeInfo NcNodeInfo { get { return new NcNodeInfo(runspace); } }
 		public NcNodePower NcNodePower { get { return new NcNodePower(runspace); } }
 		public NcNtpServer NcNtpServer { get { return new NcNtpServer(runspace); } }
+		public NcOption NcOption { get { return new NcOption(runspace); } }
 		public NcPerfArchiveConfig NcPerfArchiveConfig { get { return new NcPerfArchiveConfig(runspace); } }
 		public NcPerfArchiveDatastore NcPerfArchiveDatastore { get { return new NcPerfArchiveDatastore(runspace); } }
 		public NcPerfCounter NcPerfCounter { get { return new NcPerfCounter(runspace); } }
@@ -652,13 +725,18 @@ namespace DataONTAP.Proxy
 		public NcPortset NcPortset { get { return new NcPortset(runspace); } }
 		public NcQosArchivedWorkloadConfiguration NcQosArchivedWorkloadConfiguration { get { return new NcQosArchivedWorkloadConfiguration(runspace); } }
 		public NcQosControlConfiguration NcQosControlConfiguration { get { return new NcQosControlConfiguration(runspace); } }
+		public NcQosPolicy NcQosPolicy { get { return new NcQosPolicy(runspace); } }
+		public NcQosPolicyGroup NcQosPolicyGroup { get { return new NcQosPolicyGroup(runspace); } }
+		public NcQosPolicyReadAhead NcQosPolicyReadAhead { get { return new NcQosPolicyReadAhead(runspace); } }
 		public NcQosStream NcQosStream { get { return new NcQosStream(runspace); } }
+		public NcQosWorkload NcQosWorkload { get { return new NcQosWorkload(runspace); } }
 		public NcQtree NcQtree { get { return new NcQtree(runspace); } }
 		public NcQuotaPolicyRuleCount NcQuotaPolicyRuleCount { get { return new NcQuotaPolicyRuleCount(runspace); } }
 		public NcQuotaReport NcQuotaReport { get { return new NcQuotaReport(runspace); } }
 		public NcQuotaStatus NcQuotaStatus { get { return new NcQuotaStatus(runspace); } }
 		public NcRole NcRole { get { return new NcRole(runspace); } }
 		public NcRoleConfig NcRoleConfig { get { return new NcRoleConfig(runspace); } }
+		public NcSecurityCertificate NcSecurityCertificate { get { return new NcSecurityCertificate(runspace); } }
 		public NcSecurityCertificateIssued NcSecurityCertificateIssued { get { return new NcSecurityCertificateIssued(runspace); } }
 		public NcSecurityConfig NcSecurityConfig { get { return new NcSecurityConfig(runspace); } }
 		public NcSecurityKeyManagerBackup NcSecurityKeyManagerBackup { get { return new NcSecurityKeyManagerBackup(runspace); } }
@@ -668,6 +746,7 @@ namespace DataONTAP.Proxy
 		public NcSecurityProtocol NcSecurityProtocol { get { return new NcSecurityProtocol(runspace); } }
 		public NcSecuritySessionAppLimit NcSecuritySessionAppLimit { get { return new NcSecuritySessionAppLimit(runspace); } }
 		public NcSecuritySessionAppStats NcSecuritySessionAppStats { get { return new NcSecuritySessionAppStats(runspace); } }
+		public NcSecuritySessionLimit NcSecuritySessionLimit { get { return new NcSecuritySessionLimit(runspace); } }
 		public NcSecuritySessionLocLimit NcSecuritySessionLocLimit { get { return new NcSecuritySessionLocLimit(runspace); } }
 		public NcSecuritySessionLocStats NcSecuritySessionLocStats { get { return new NcSecuritySessionLocStats(runspace); } }
 		public NcSecuritySessionReqLimit NcSecuritySessionReqLimit { get { return new NcSecuritySessionReqLimit(runspace); } }
@@ -692,18 +771,29 @@ namespace DataONTAP.Proxy
 		public NcShelfEnvironment NcShelfEnvironment { get { return new NcShelfEnvironment(runspace); } }
 		public NcSisPolicy NcSisPolicy { get { return new NcSisPolicy(runspace); } }
 		public NcSnaplockComplianceClock NcSnaplockComplianceClock { get { return new NcSnaplockComplianceClock(runspace); } }
+		public NcSnaplockLogConfig NcSnaplockLogConfig { get { return new NcSnaplockLogConfig(runspace); } }
 		public NcSnaplockLogFiles NcSnaplockLogFiles { get { return new NcSnaplockLogFiles(runspace); } }
 		public NcSnaplockRetentionTime NcSnaplockRetentionTime { get { return new NcSnaplockRetentionTime(runspace); } }
 		public NcSnaplockVolAttr NcSnaplockVolAttr { get { return new NcSnaplockVolAttr(runspace); } }
+		public NcSnapmirror NcSnapmirror { get { return new NcSnapmirror(runspace); } }
+		public NcSnapmirrorCRClusterStorageConfiguration NcSnapmirrorCRClusterStorageConfiguration { get { return new NcSnapmirrorCRClusterStorageConfiguration(runspace); } }
 		public NcSnapmirrorCRStatus NcSnapmirrorCRStatus { get { return new NcSnapmirrorCRStatus(runspace); } }
 		public NcSnapmirrorCRStatusAggregateEligibility NcSnapmirrorCRStatusAggregateEligibility { get { return new NcSnapmirrorCRStatusAggregateEligibility(runspace); } }
 		public NcSnapmirrorCRStatusComm NcSnapmirrorCRStatusComm { get { return new NcSnapmirrorCRStatusComm(runspace); } }
 		public NcSnapmirrorDestination NcSnapmirrorDestination { get { return new NcSnapmirrorDestination(runspace); } }
 		public NcSnapmirrorHistory NcSnapmirrorHistory { get { return new NcSnapmirrorHistory(runspace); } }
 		public NcSnapmirrorPolicy NcSnapmirrorPolicy { get { return new NcSnapmirrorPolicy(runspace); } }
+		public NcSnapshot NcSnapshot { get { return new NcSnapshot(runspace); } }
 		public NcSnapshotAutodelete NcSnapshotAutodelete { get { return new NcSnapshotAutodelete(runspace); } }
+		public NcSnapshotDelta NcSnapshotDelta { get { return new NcSnapshotDelta(runspace); } }
 		public NcSnapshotPolicy NcSnapshotPolicy { get { return new NcSnapshotPolicy(runspace); } }
+		public NcSnapshotReclaimable NcSnapshotReclaimable { get { return new NcSnapshotReclaimable(runspace); } }
 		public NcSnapshotReserve NcSnapshotReserve { get { return new NcSnapshotReserve(runspace); } }
+		public NcSnapshotRestoreStatus NcSnapshotRestoreStatus { get { return new NcSnapshotRestoreStatus(runspace); } }
+		public NcStorageAdapterInfo NcStorageAdapterInfo { get { return new NcStorageAdapterInfo(runspace); } }
+		public NcStorageArray NcStorageArray { get { return new NcStorageArray(runspace); } }
+		public NcStorageArrayConfig NcStorageArrayConfig { get { return new NcStorageArrayConfig(runspace); } }
+		public NcStorageArrayPort NcStorageArrayPort { get { return new NcStorageArrayPort(runspace); } }
 		public NcStorageBridge NcStorageBridge { get { return new NcStorageBridge(runspace); } }
 		public NcStorageInitiatorDiskPath NcStorageInitiatorDiskPath { get { return new NcStorageInitiatorDiskPath(runspace); } }
 		public NcStorageInitiatorError NcStorageInitiatorError { get { return new NcStorageInitiatorError(runspace); } }
@@ -717,21 +807,44 @@ namespace DataONTAP.Proxy
 		public NcStorageShelfAcpModule NcStorageShelfAcpModule { get { return new NcStorageShelfAcpModule(runspace); } }
 		public NcStorageShelfError NcStorageShelfError { get { return new NcStorageShelfError(runspace); } }
 		public NcStorageShelfFirmwareUpdateInfo NcStorageShelfFirmwareUpdateInfo { get { return new NcStorageShelfFirmwareUpdateInfo(runspace); } }
+		public NcStorageShelfLocationLed NcStorageShelfLocationLed { get { return new NcStorageShelfLocationLed(runspace); } }
 		public NcStorageSwitch NcStorageSwitch { get { return new NcStorageSwitch(runspace); } }
+		public NcSymLinkTarget NcSymLinkTarget { get { return new NcSymLinkTarget(runspace); } }
 		public NcSystemApi NcSystemApi { get { return new NcSystemApi(runspace); } }
 		public NcSystemImage NcSystemImage { get { return new NcSystemImage(runspace); } }
 		public NcSystemImageExternalPackage NcSystemImageExternalPackage { get { return new NcSystemImageExternalPackage(runspace); } }
 		public NcSystemImagePackage NcSystemImagePackage { get { return new NcSystemImagePackage(runspace); } }
+		public NcSystemImageUpdateStatus NcSystemImageUpdateStatus { get { return new NcSystemImageUpdateStatus(runspace); } }
+		public NcSystemOntapiVersion NcSystemOntapiVersion { get { return new NcSystemOntapiVersion(runspace); } }
 		public NcSystemServicesWebNode NcSystemServicesWebNode { get { return new NcSystemServicesWebNode(runspace); } }
 		public NcSystemUserCapability NcSystemUserCapability { get { return new NcSystemUserCapability(runspace); } }
+		public NcSystemVendorInfo NcSystemVendorInfo { get { return new NcSystemVendorInfo(runspace); } }
+		public NcSystemVersion NcSystemVersion { get { return new NcSystemVersion(runspace); } }
+		public NcSystemVersionInfo NcSystemVersionInfo { get { return new NcSystemVersionInfo(runspace); } }
 		public NcSystemWebServices NcSystemWebServices { get { return new NcSystemWebServices(runspace); } }
 		public NcTapeMc NcTapeMc { get { return new NcTapeMc(runspace); } }
+		public NcTime NcTime { get { return new NcTime(runspace); } }
+		public NcTimezone NcTimezone { get { return new NcTimezone(runspace); } }
 		public NcUcmAdapter NcUcmAdapter { get { return new NcUcmAdapter(runspace); } }
 		public NcUser NcUser { get { return new NcUser(runspace); } }
 		public NcVMInfo NcVMInfo { get { return new NcVMInfo(runspace); } }
+		public NcVMProviderCred NcVMProviderCred { get { return new NcVMProviderCred(runspace); } }
+		public NcVMProviderProxy NcVMProviderProxy { get { return new NcVMProviderProxy(runspace); } }
+		public NcVMSVsphereCred NcVMSVsphereCred { get { return new NcVMSVsphereCred(runspace); } }
 		public NcVMSystemDisks NcVMSystemDisks { get { return new NcVMSystemDisks(runspace); } }
+		public NcVolAutobalance NcVolAutobalance { get { return new NcVolAutobalance(runspace); } }
+		public NcVolAutosize NcVolAutosize { get { return new NcVolAutosize(runspace); } }
 		public NcVolClone NcVolClone { get { return new NcVolClone(runspace); } }
+		public NcVolCloneSplit NcVolCloneSplit { get { return new NcVolCloneSplit(runspace); } }
 		public NcVolCloneSplitEstimate NcVolCloneSplitEstimate { get { return new NcVolCloneSplitEstimate(runspace); } }
+		public NcVolContainer NcVolContainer { get { return new NcVolContainer(runspace); } }
+		public NcVolFlexgroupAggrLayout NcVolFlexgroupAggrLayout { get { return new NcVolFlexgroupAggrLayout(runspace); } }
+		public NcVolFlexgroupExpandLimits NcVolFlexgroupExpandLimits { get { return new NcVolFlexgroupExpandLimits(runspace); } }
+		public NcVolFlexgroupLimits NcVolFlexgroupLimits { get { return new NcVolFlexgroupLimits(runspace); } }
+		public NcVolFlexgroupResizeLimits NcVolFlexgroupResizeLimits { get { return new NcVolFlexgroupResizeLimits(runspace); } }
+		public NcVolFootprint NcVolFootprint { get { return new NcVolFootprint(runspace); } }
+		public NcVolLimit NcVolLimit { get { return new NcVolLimit(runspace); } }
+		public NcVolMove NcVolMove { get { return new NcVolMove(runspace); } }
 		public NcVolMoveTargetAggr NcVolMoveTargetAggr { get { return new NcVolMoveTargetAggr(runspace); } }
 		public NcVolOption NcVolOption { get { return new NcVolOption(runspace); } }
 		public NcVscanConnection NcVscanConnection { get { return new NcVscanConnection(runspace); } }
@@ -742,11 +855,13 @@ namespace DataONTAP.Proxy
 		public NcVscanScannerPool NcVscanScannerPool { get { return new NcVscanScannerPool(runspace); } }
 		public NcVscanScannerPoolActive NcVscanScannerPoolActive { get { return new NcVscanScannerPoolActive(runspace); } }
 		public NcVscanStatus NcVscanStatus { get { return new NcVscanStatus(runspace); } }
+		public NcVserver NcVserver { get { return new NcVserver(runspace); } }
 		public NcVserverAggr NcVserverAggr { get { return new NcVserverAggr(runspace); } }
 		public NcVserverConfigDiff NcVserverConfigDiff { get { return new NcVserverConfigDiff(runspace); } }
 		public NcVserverLoginBanner NcVserverLoginBanner { get { return new NcVserverLoginBanner(runspace); } }
 		public NcVserverMotd NcVserverMotd { get { return new NcVserverMotd(runspace); } }
 		public NcVserverPeerTransition NcVserverPeerTransition { get { return new NcVserverPeerTransition(runspace); } }
+		public NcWaflSync NcWaflSync { get { return new NcWaflSync(runspace); } }
 		public NaSecureAdminSsh NaSecureAdminSsh { get { return new NaSecureAdminSsh(runspace); } }
 		public NcObjectProperty NcObjectProperty { get { return new NcObjectProperty(runspace); } }
 		public NaClusterForceTakeover NaClusterForceTakeover { get { return new NaClusterForceTakeover(runspace); } }
@@ -776,8 +891,11 @@ namespace DataONTAP.Proxy
 		public NaVolMoveCutover NaVolMoveCutover { get { return new NaVolMoveCutover(runspace); } }
 		public NaVssBackup NaVssBackup { get { return new NaVssBackup(runspace); } }
 		public NaWaflSync NaWaflSync { get { return new NaWaflSync(runspace); } }
+		public NcAutoSupport NcAutoSupport { get { return new NcAutoSupport(runspace); } }
 		public NcAutosupportCoreUpload NcAutosupportCoreUpload { get { return new NcAutosupportCoreUpload(runspace); } }
+		public NcAutoSupportDiagnostic NcAutoSupportDiagnostic { get { return new NcAutoSupportDiagnostic(runspace); } }
 		public NcAutoSupportHistoryRetransmit NcAutoSupportHistoryRetransmit { get { return new NcAutoSupportHistoryRetransmit(runspace); } }
+		public NcAutoSupportPerformanceArchive NcAutoSupportPerformanceArchive { get { return new NcAutoSupportPerformanceArchive(runspace); } }
 		public NcAutoSupportSplog NcAutoSupportSplog { get { return new NcAutoSupportSplog(runspace); } }
 		public NcCifsBranchCacheFlush NcCifsBranchCacheFlush { get { return new NcCifsBranchCacheFlush(runspace); } }
 		public NcCifsBranchCacheHash NcCifsBranchCacheHash { get { return new NcCifsBranchCacheHash(runspace); } }
@@ -787,15 +905,34 @@ namespace DataONTAP.Proxy
 		public NcCoredump NcCoredump { get { return new NcCoredump(runspace); } }
 		public NcEmsAutosupportLog NcEmsAutosupportLog { get { return new NcEmsAutosupportLog(runspace); } }
 		public NcFileserviceAuditLogRotate NcFileserviceAuditLogRotate { get { return new NcFileserviceAuditLogRotate(runspace); } }
+		public NcMetroclusterHeal NcMetroclusterHeal { get { return new NcMetroclusterHeal(runspace); } }
+		public NcMetroclusterSwitchback NcMetroclusterSwitchback { get { return new NcMetroclusterSwitchback(runspace); } }
+		public NcMetroclusterSwitchover NcMetroclusterSwitchover { get { return new NcMetroclusterSwitchover(runspace); } }
 		public NcNetInterfaceRevert NcNetInterfaceRevert { get { return new NcNetInterfaceRevert(runspace); } }
 		public NcPerfstat NcPerfstat { get { return new NcPerfstat(runspace); } }
 		public NcSecurityLoginExpirePassword NcSecurityLoginExpirePassword { get { return new NcSecurityLoginExpirePassword(runspace); } }
+		public NcSnapmirrorAbort NcSnapmirrorAbort { get { return new NcSnapmirrorAbort(runspace); } }
+		public NcSnapmirrorBreak NcSnapmirrorBreak { get { return new NcSnapmirrorBreak(runspace); } }
+		public NcSnapmirrorCheck NcSnapmirrorCheck { get { return new NcSnapmirrorCheck(runspace); } }
+		public NcSnapmirrorInitialize NcSnapmirrorInitialize { get { return new NcSnapmirrorInitialize(runspace); } }
+		public NcSnapmirrorLsInitialize NcSnapmirrorLsInitialize { get { return new NcSnapmirrorLsInitialize(runspace); } }
 		public NcSnapmirrorLsPromote NcSnapmirrorLsPromote { get { return new NcSnapmirrorLsPromote(runspace); } }
+		public NcSnapmirrorLsUpdate NcSnapmirrorLsUpdate { get { return new NcSnapmirrorLsUpdate(runspace); } }
 		public NcSnapmirrorQuiesce NcSnapmirrorQuiesce { get { return new NcSnapmirrorQuiesce(runspace); } }
+		public NcSnapmirrorRelease NcSnapmirrorRelease { get { return new NcSnapmirrorRelease(runspace); } }
+		public NcSnapmirrorRestore NcSnapmirrorRestore { get { return new NcSnapmirrorRestore(runspace); } }
+		public NcSnapmirrorResume NcSnapmirrorResume { get { return new NcSnapmirrorResume(runspace); } }
+		public NcSnapmirrorResync NcSnapmirrorResync { get { return new NcSnapmirrorResync(runspace); } }
+		public NcSnapmirrorUpdate NcSnapmirrorUpdate { get { return new NcSnapmirrorUpdate(runspace); } }
+		public NcSnmpGet NcSnmpGet { get { return new NcSnmpGet(runspace); } }
+		public NcSnmpGetNext NcSnmpGetNext { get { return new NcSnmpGetNext(runspace); } }
+		public NcSnmpWalk NcSnmpWalk { get { return new NcSnmpWalk(runspace); } }
+		public NcSsh NcSsh { get { return new NcSsh(runspace); } }
 		public NcStorageInitiatorBalance NcStorageInitiatorBalance { get { return new NcStorageInitiatorBalance(runspace); } }
 		public NcStorageInitiatorPathQuiesce NcStorageInitiatorPathQuiesce { get { return new NcStorageInitiatorPathQuiesce(runspace); } }
 		public NcStorageInitiatorPathResume NcStorageInitiatorPathResume { get { return new NcStorageInitiatorPathResume(runspace); } }
 		public NcStoragePortRescan NcStoragePortRescan { get { return new NcStoragePortRescan(runspace); } }
+		public NcSysstat NcSysstat { get { return new NcSysstat(runspace); } }
 		public NcVolMoveCutover NcVolMoveCutover { get { return new NcVolMoveCutover(runspace); } }
 		public NcVserverSanPurge NcVserverSanPurge { get { return new NcVserverSanPurge(runspace); } }
 		public NcFileData NcFileData { get { return new NcFileData(runspace); } }
@@ -811,16 +948,25 @@ namespace DataONTAP.Proxy
 		public NcAntivirusLogEntry NcAntivirusLogEntry { get { return new NcAntivirusLogEntry(runspace); } }
 		public NcCifsPassword NcCifsPassword { get { return new NcCifsPassword(runspace); } }
 		public NcClone NcClone { get { return new NcClone(runspace); } }
+		public NcConsistencyGroup NcConsistencyGroup { get { return new NcConsistencyGroup(runspace); } }
 		public NcDirectory NcDirectory { get { return new NcDirectory(runspace); } }
+		public NcIscsiChapPassword NcIscsiChapPassword { get { return new NcIscsiChapPassword(runspace); } }
 		public NcLunImportRelationship NcLunImportRelationship { get { return new NcLunImportRelationship(runspace); } }
+		public NcMetroclusterPeriodicJob NcMetroclusterPeriodicJob { get { return new NcMetroclusterPeriodicJob(runspace); } }
 		public NcNdmpPassword NcNdmpPassword { get { return new NcNdmpPassword(runspace); } }
 		public NcNetExternalRouteTable NcNetExternalRouteTable { get { return new NcNetExternalRouteTable(runspace); } }
+		public NcSecurityCertificateCsr NcSecurityCertificateCsr { get { return new NcSecurityCertificateCsr(runspace); } }
+		public NcSecurityKeyManagerKey NcSecurityKeyManagerKey { get { return new NcSecurityKeyManagerKey(runspace); } }
+		public NcSnaplockLog NcSnaplockLog { get { return new NcSnaplockLog(runspace); } }
+		public NcSnapshotMulti NcSnapshotMulti { get { return new NcSnapshotMulti(runspace); } }
 		public NcSymLink NcSymLink { get { return new NcSymLink(runspace); } }
 		public NaFcpInfo NaFcpInfo { get { return new NaFcpInfo(runspace); } }
 		public NaHost NaHost { get { return new NaHost(runspace); } }
 		public NaHostInfo NaHostInfo { get { return new NaHostInfo(runspace); } }
+		public NcHost NcHost { get { return new NcHost(runspace); } }
 		public NaReallocateSchedule NaReallocateSchedule { get { return new NaReallocateSchedule(runspace); } }
 		public NaSnaplockFile NaSnaplockFile { get { return new NaSnaplockFile(runspace); } }
+		public NcFileDirectorySecuritySlag NcFileDirectorySecuritySlag { get { return new NcFileDirectorySecuritySlag(runspace); } }
 		public NcSecurityKeyManagerKmipConfig NcSecurityKeyManagerKmipConfig { get { return new NcSecurityKeyManagerKmipConfig(runspace); } }
 		/// <summary>
 		/// This property and the similarly named NcSecurityKeyManagerKeys are separate helper
@@ -828,6 +974,7 @@ namespace DataONTAP.Proxy
 		/// </summary>
 		public NcSecurityKeyMangerKeys NcSecurityKeyMangerKeys { get { return new NcSecurityKeyMangerKeys(runspace); } }
 		public NcSecurityPreclusterCertificate NcSecurityPreclusterCertificate { get { return new NcSecurityPreclusterCertificate(runspace); } }
+		public NcSnaplockFile NcSnaplockFile { get { return new NcSnaplockFile(runspace); } }
 		public NcMetroclusterLifPlacement NcMetroclusterLifPlacement { get { return new NcMetroclusterLifPlacement(runspace); } }
 		public NcVserverPeerName NcVserverPeerName { get { return new NcVserverPeerName(runspace); } }
 		public NcActiveDirectoryAccountPassword NcActiveDirectoryAccountPassword { get { return new NcActiveDirectoryAccountPassword(runspace); } }
@@ -838,6 +985,7 @@ namespace DataONTAP.Proxy
 		public NaSnapshotVolume NaSnapshotVolume { get { return new NaSnapshotVolume(runspace); } }
 		public NcCifsShadowCopyDirectory NcCifsShadowCopyDirectory { get { return new NcCifsShadowCopyDirectory(runspace); } }
 		public NcSnapshotFile NcSnapshotFile { get { return new NcSnapshotFile(runspace); } }
+		public NcSnapshotVolume NcSnapshotVolume { get { return new NcSnapshotVolume(runspace); } }
 		public NcClusterImageUpdate NcClusterImageUpdate { get { return new NcClusterImageUpdate(runspace); } }
 		public NcCifsShadowCopySnapshot NcCifsShadowCopySnapshot { get { return new NcCifsShadowCopySnapshot(runspace); } }
 		public NcHaInterconnectOodDiagnosticBuffer NcHaInterconnectOodDiagnosticBuffer { get { return new NcHaInterconnectOodDiagnosticBuffer(runspace); } }
@@ -883,6 +1031,7 @@ namespace DataONTAP.Proxy
 		public NcFcAdapterType NcFcAdapterType { get { return new NcFcAdapterType(runspace); } }
 		public NcFcpAdapterSpeed NcFcpAdapterSpeed { get { return new NcFcpAdapterSpeed(runspace); } }
 		public NcFileQosPolicyGroup NcFileQosPolicyGroup { get { return new NcFileQosPolicyGroup(runspace); } }
+		public NcFileSize NcFileSize { get { return new NcFileSize(runspace); } }
 		public NcHaInterconnectAutoConfiguration NcHaInterconnectAutoConfiguration { get { return new NcHaInterconnectAutoConfiguration(runspace); } }
 		public NcIscsiInitiatorAuthChap NcIscsiInitiatorAuthChap { get { return new NcIscsiInitiatorAuthChap(runspace); } }
 		public NcIsnsAddress NcIsnsAddress { get { return new NcIsnsAddress(runspace); } }
@@ -896,6 +1045,7 @@ namespace DataONTAP.Proxy
 		public NcLunSpaceAllocated NcLunSpaceAllocated { get { return new NcLunSpaceAllocated(runspace); } }
 		public NcLunSpaceReserved NcLunSpaceReserved { get { return new NcLunSpaceReserved(runspace); } }
 		public NcNameServiceNsSwitchSources NcNameServiceNsSwitchSources { get { return new NcNameServiceNsSwitchSources(runspace); } }
+		public NcSnaplockPrivDelOption NcSnaplockPrivDelOption { get { return new NcSnaplockPrivDelOption(runspace); } }
 		public NcSnapshotSnaplockExpTime NcSnapshotSnaplockExpTime { get { return new NcSnapshotSnaplockExpTime(runspace); } }
 		public NcStorageShelfStorageAcp NcStorageShelfStorageAcp { get { return new NcStorageShelfStorageAcp(runspace); } }
 		public NcTapePosition NcTapePosition { get { return new NcTapePosition(runspace); } }
@@ -922,10 +1072,18 @@ namespace DataONTAP.Proxy
 		public NcPerfAwa NcPerfAwa { get { return new NcPerfAwa(runspace); } }
 		public NcQuotaResize NcQuotaResize { get { return new NcQuotaResize(runspace); } }
 		public NcStorageShelfFirmwareUpdate NcStorageShelfFirmwareUpdate { get { return new NcStorageShelfFirmwareUpdate(runspace); } }
+		public NcSystemImageInstall NcSystemImageInstall { get { return new NcSystemImageInstall(runspace); } }
+		public NcSystemImagePackageDownload NcSystemImagePackageDownload { get { return new NcSystemImagePackageDownload(runspace); } }
+		public NcSystemImageUpdate NcSystemImageUpdate { get { return new NcSystemImageUpdate(runspace); } }
+		public NcVolAggrVacate NcVolAggrVacate { get { return new NcVolAggrVacate(runspace); } }
+		public NcVolCopy NcVolCopy { get { return new NcVolCopy(runspace); } }
 		public NcVolEncryptionPrepareToDowngrade NcVolEncryptionPrepareToDowngrade { get { return new NcVolEncryptionPrepareToDowngrade(runspace); } }
+		public NcVolExpand NcVolExpand { get { return new NcVolExpand(runspace); } }
+		public NcVolFlexgroupDeploy NcVolFlexgroupDeploy { get { return new NcVolFlexgroupDeploy(runspace); } }
 		public NcVolReHost NcVolReHost { get { return new NcVolReHost(runspace); } }
 		public NaSnapvaultPriTransfer NaSnapvaultPriTransfer { get { return new NaSnapvaultPriTransfer(runspace); } }
 		public NcAutoSupportTransmission NcAutoSupportTransmission { get { return new NcAutoSupportTransmission(runspace); } }
+		public NcSecuritySessionCli NcSecuritySessionCli { get { return new NcSecuritySessionCli(runspace); } }
 		public NcSystemImageUpdateGet NcSystemImageUpdateGet { get { return new NcSystemImageUpdateGet(runspace); } }
 		public NaCifsName NaCifsName { get { return new NaCifsName(runspace); } }
 		public NaCifsPasswordGroupFile NaCifsPasswordGroupFile { get { return new NaCifsPasswordGroupFile(runspace); } }
@@ -936,11 +1094,14 @@ namespace DataONTAP.Proxy
 		public NcHaInterconnectFlintFlash NcHaInterconnectFlintFlash { get { return new NcHaInterconnectFlintFlash(runspace); } }
 		public NcHaInterconnectFlintImage NcHaInterconnectFlintImage { get { return new NcHaInterconnectFlintImage(runspace); } }
 		public NcLifFailover NcLifFailover { get { return new NcLifFailover(runspace); } }
+		public NcNetPath NcNetPath { get { return new NcNetPath(runspace); } }
 		public NcNfsExportPermission NcNfsExportPermission { get { return new NcNfsExportPermission(runspace); } }
 		public NcSecurityKeyManagerVolumeEncryptionSupport NcSecurityKeyManagerVolumeEncryptionSupport { get { return new NcSecurityKeyManagerVolumeEncryptionSupport(runspace); } }
+		public NcSnapmirrorVolume NcSnapmirrorVolume { get { return new NcSnapmirrorVolume(runspace); } }
 		public NcVserverPeerTable NcVserverPeerTable { get { return new NcVserverPeerTable(runspace); } }
 		public NcEmsEventNotificationDest NcEmsEventNotificationDest { get { return new NcEmsEventNotificationDest(runspace); } }
 		public NcNameMappingHostname NcNameMappingHostname { get { return new NcNameMappingHostname(runspace); } }
+		public NcSecurityKeyManagerCertificate NcSecurityKeyManagerCertificate { get { return new NcSecurityKeyManagerCertificate(runspace); } }
 		public NcSecurityKeyManagerPassphrase NcSecurityKeyManagerPassphrase { get { return new NcSecurityKeyManagerPassphrase(runspace); } }
 		public NcServiceProcessorApiServiceCertificates NcServiceProcessorApiServiceCertificates { get { return new NcServiceProcessorApiServiceCertificates(runspace); } }
 		public NcStorageShelfAcpFirmware NcStorageShelfAcpFirmware { get { return new NcStorageShelfAcpFirmware(runspace); } }
