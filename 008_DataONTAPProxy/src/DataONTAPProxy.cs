@@ -119,7 +119,7 @@ command.AddParameter("ZapiRetryCount", ZapiRetryCount);
 }
 return command;
 }
-public virtual System.Collections.Generic.IEnumerable<DataONTAP.C.Types.Volume.SizeInfo> Get(
+public virtual System.Collections.Generic.IEnumerable<DataONTAP.C.PowerShell.SDK.Cmdlets.Volume.SizeInfo> Get(
  System.String Name,
  [System.Runtime.InteropServices.OptionalAttribute()] System.String VserverContext,
  [System.Runtime.InteropServices.OptionalAttribute()] GaldaLor.Ontapi.Filer.C.NcController[] Controller,
@@ -127,7 +127,7 @@ public virtual System.Collections.Generic.IEnumerable<DataONTAP.C.Types.Volume.S
 {
 var command = BuildGetCommand(Name, VserverContext, Controller, null, null, ZapiRetryCount);
 var results = Invoke(command);
-return this.InterpretPowerShellResults<DataONTAP.C.Types.Volume.SizeInfo>(results);
+return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.Volume.SizeInfo>(results);
 }
 /// <summary>
 /// Shared by Set and Set_InfiniteVolume. NewSize is passed as a string and is always sent, so its

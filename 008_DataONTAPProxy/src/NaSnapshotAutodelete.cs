@@ -5,6 +5,7 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Volume;
+using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy

@@ -11,6 +11,7 @@ namespace DataONTAP.Proxy
     using DataONTAP.C.PowerShell.SDK.Cmdlets;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.C.Types.Audit;
+    using Object = System.Object;
     
     /// <summary>
     /// <para>

@@ -12,6 +12,7 @@ namespace DataONTAP.Proxy
     using PowerShell = System.Management.Automation.PowerShell;
     using DataONTAP.C.PowerShell.SDK.Cmdlets;
     using DataONTAP.C.Types.Volume;
+    using LanguageInfo = DataONTAP.C.PowerShell.SDK.Cmdlets.Volume.LanguageInfo;
     using GaldaLor.Ontapi.Filer.C;
     
     /// <summary>

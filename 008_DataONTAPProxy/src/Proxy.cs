@@ -397,6 +397,7 @@ namespace DataONTAP.Proxy
 		public NaSnapmirrorSchedule NaSnapmirrorSchedule { get { return new NaSnapmirrorSchedule(runspace); } }
 		public NaSnapmirrorSyncSchedule NaSnapmirrorSyncSchedule { get { return new NaSnapmirrorSyncSchedule(runspace); } }
 		public NaSnapshot NaSnapshot { get { return new NaSnapshot(runspace); } }
+		public NaSnapshotAutodelete NaSnapshotAutodelete { get { return new NaSnapshotAutodelete(runspace); } }
 		public NaSnapshotDelta NaSnapshotDelta { get { return new NaSnapshotDelta(runspace); } }
 		public NaSnapshotReclaimable NaSnapshotReclaimable { get { return new NaSnapshotReclaimable(runspace); } }
 		public NaSnapshotReserve NaSnapshotReserve { get { return new NaSnapshotReserve(runspace); } }
@@ -469,6 +470,7 @@ namespace DataONTAP.Proxy
 		public NcAntivirusLog NcAntivirusLog { get { return new NcAntivirusLog(runspace); } }
 		public NcAntivirusRemedy NcAntivirusRemedy { get { return new NcAntivirusRemedy(runspace); } }
 		public NcAntivirusVersion NcAntivirusVersion { get { return new NcAntivirusVersion(runspace); } }
+		public NcAudit NcAudit { get { return new NcAudit(runspace); } }
 		public NcAuditLog NcAuditLog { get { return new NcAuditLog(runspace); } }
 		public NcAutoSupportBudget NcAutoSupportBudget { get { return new NcAutoSupportBudget(runspace); } }
 		public NcAutoSupportCompliant NcAutoSupportCompliant { get { return new NcAutoSupportCompliant(runspace); } }
@@ -843,10 +845,15 @@ namespace DataONTAP.Proxy
 		public NcVolFlexgroupLimits NcVolFlexgroupLimits { get { return new NcVolFlexgroupLimits(runspace); } }
 		public NcVolFlexgroupResizeLimits NcVolFlexgroupResizeLimits { get { return new NcVolFlexgroupResizeLimits(runspace); } }
 		public NcVolFootprint NcVolFootprint { get { return new NcVolFootprint(runspace); } }
+		public NcVolLanguage NcVolLanguage { get { return new NcVolLanguage(runspace); } }
 		public NcVolLimit NcVolLimit { get { return new NcVolLimit(runspace); } }
 		public NcVolMove NcVolMove { get { return new NcVolMove(runspace); } }
 		public NcVolMoveTargetAggr NcVolMoveTargetAggr { get { return new NcVolMoveTargetAggr(runspace); } }
 		public NcVolOption NcVolOption { get { return new NcVolOption(runspace); } }
+		public NcVolRoot NcVolRoot { get { return new NcVolRoot(runspace); } }
+		public NcVolSize NcVolSize { get { return new NcVolSize(runspace); } }
+		public NcVolSpace NcVolSpace { get { return new NcVolSpace(runspace); } }
+		public NcVolStorageService NcVolStorageService { get { return new NcVolStorageService(runspace); } }
 		public NcVscanConnection NcVscanConnection { get { return new NcVscanConnection(runspace); } }
 		public NcVscanConnectionStats NcVscanConnectionStats { get { return new NcVscanConnectionStats(runspace); } }
 		public NcVscanEvents NcVscanEvents { get { return new NcVscanEvents(runspace); } }
@@ -1050,6 +1057,7 @@ namespace DataONTAP.Proxy
 		public NcStorageShelfStorageAcp NcStorageShelfStorageAcp { get { return new NcStorageShelfStorageAcp(runspace); } }
 		public NcTapePosition NcTapePosition { get { return new NcTapePosition(runspace); } }
 		public NcUserPassword NcUserPassword { get { return new NcUserPassword(runspace); } }
+		public NcVolTotalFiles NcVolTotalFiles { get { return new NcVolTotalFiles(runspace); } }
 		public NcVserverPeerLocalName NcVserverPeerLocalName { get { return new NcVserverPeerLocalName(runspace); } }
 		public NaDiskReplace NaDiskReplace { get { return new NaDiskReplace(runspace); } }
 		public NaDiskUpdate NaDiskUpdate { get { return new NaDiskUpdate(runspace); } }
@@ -1081,6 +1089,7 @@ namespace DataONTAP.Proxy
 		public NcVolExpand NcVolExpand { get { return new NcVolExpand(runspace); } }
 		public NcVolFlexgroupDeploy NcVolFlexgroupDeploy { get { return new NcVolFlexgroupDeploy(runspace); } }
 		public NcVolReHost NcVolReHost { get { return new NcVolReHost(runspace); } }
+		public NcVolTransitionDowngrade NcVolTransitionDowngrade { get { return new NcVolTransitionDowngrade(runspace); } }
 		public NaSnapvaultPriTransfer NaSnapvaultPriTransfer { get { return new NaSnapvaultPriTransfer(runspace); } }
 		public NcAutoSupportTransmission NcAutoSupportTransmission { get { return new NcAutoSupportTransmission(runspace); } }
 		public NcSecuritySessionCli NcSecuritySessionCli { get { return new NcSecuritySessionCli(runspace); } }
