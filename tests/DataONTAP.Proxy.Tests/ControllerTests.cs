@@ -26,6 +26,29 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void ClusteredConnectsAndListsVolumesAndSnapshotsAsToolkitObjects()
+        {
+            using (Device device = new Device(clustered: true))
+            {
+                device.Reply("volume-get-iter",
+                    "<attributes-list><volume-attributes><volume-id-attributes><name>vol1</name><owning-vserver-name>vs1</owning-vserver-name>" +
+                    "</volume-id-attributes></volume-attributes></attributes-list><num-records>1</num-records>");
+                device.Reply("snapshot-get-iter",
+                    "<attributes-list><snapshot-info><name>daily.0</name><volume>vol1</volume><vserver>vs1</vserver></snapshot-info></attributes-list><num-records>1</num-records>");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                GaldaLor.Ontapi.Filer.C.NcController controller = proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(),
+                    null, null, null, null, NcControllerProxy.ConnectAttributes.HTTP).Single();
+                DataONTAP.C.Types.Volume.VolumeAttributes volume = proxy.NcVol.Get(null, null, null, null, null, new[] { controller }, null).Single();
+                DataONTAP.C.Types.Snapshot.SnapshotInfo snapshot = proxy.NcSnapshot.Get(new[] { "vol1" }, null, null, null, new[] { controller }, null).Single();
+
+                Assert.Equal("vol1", volume.VolumeIdAttributes.Name);
+                Assert.Equal("vs1", volume.VolumeIdAttributes.OwningVserverName);
+                Assert.Equal("daily.0", snapshot.Name);
+            }
+        }
+
+        [Fact]
         public void ControllerErrorBecomesProxyCmdletException()
         {
             using (Device device = new Device(clustered: false))
