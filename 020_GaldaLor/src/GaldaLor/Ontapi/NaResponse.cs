@@ -77,16 +77,17 @@ namespace GaldaLor.Ontapi
             var root = (XmlRootAttribute)Attribute.GetCustomAttribute(resultType, typeof(XmlRootAttribute));
             string ns = root == null || root.Namespace == null ? string.Empty : root.Namespace;
             var copy = new XmlDocument();
-            copy.AppendChild(Rebuild(copy, results, resultType, ns));
+            copy.AppendChild(Rebuild(copy, results, resultType, ns, ns));
             var serializer = new XmlSerializer(resultType);
             return serializer.Deserialize(new XmlNodeReader(copy));
         }
 
         /// <summary>
         /// Copies an element into the namespace ns; its children go into the namespace its type
-        /// declares, else into ns as well.
+        /// declares, else into typeNs (the namespace the element's type was reached in, which
+        /// differs from ns only for an unqualified element).
         /// </summary>
-        private static XmlElement Rebuild(XmlDocument target, XmlElement source, Type type, string ns)
+        private static XmlElement Rebuild(XmlDocument target, XmlElement source, Type type, string ns, string typeNs)
         {
             XmlElement element = target.CreateElement(source.LocalName, ns);
             foreach (XmlAttribute attribute in source.Attributes)
@@ -94,7 +95,7 @@ namespace GaldaLor.Ontapi
                 if (attribute.Prefix == "xmlns" || attribute.Name == "xmlns") continue;
                 element.SetAttribute(attribute.LocalName, attribute.NamespaceURI, attribute.Value);
             }
-            string childNs = TypeNamespace(type) ?? ns;
+            string childNs = TypeNamespace(type) ?? typeNs;
             Dictionary<string, XmlMember> members = type == null ? null : Members(type);
             foreach (XmlNode child in source.ChildNodes)
             {
@@ -108,29 +109,33 @@ namespace GaldaLor.Ontapi
                 if (members != null) members.TryGetValue(childElement.LocalName, out member);
                 if (member == null)
                 {
-                    element.AppendChild(Rebuild(target, childElement, null, childNs));
+                    element.AppendChild(Rebuild(target, childElement, null, childNs, childNs));
+                    continue;
                 }
-                else if (member.Items == null)
+                string memberTypeNs = member.Namespace ?? TypeNamespace(member.DeclaringType) ?? childNs;
+                string memberNs = member.Unqualified ? string.Empty : memberTypeNs;
+                if (member.Items == null)
                 {
-                    string memberNs = member.Namespace ?? TypeNamespace(member.DeclaringType) ?? childNs;
-                    element.AppendChild(Rebuild(target, childElement, member.Type, memberNs));
+                    element.AppendChild(Rebuild(target, childElement, member.Type, memberNs, memberTypeNs));
+                    continue;
                 }
-                else
+                // an array element: its items map to the XmlArrayItem types
+                XmlElement array = target.CreateElement(childElement.LocalName, memberNs);
+                foreach (XmlNode item in childElement.ChildNodes)
                 {
-                    // an array element: its items map to the XmlArrayItem types
-                    string arrayNs = member.Namespace ?? TypeNamespace(member.DeclaringType) ?? childNs;
-                    XmlElement array = target.CreateElement(childElement.LocalName, arrayNs);
-                    foreach (XmlNode item in childElement.ChildNodes)
+                    var itemElement = item as XmlElement;
+                    if (itemElement == null) { array.AppendChild(target.ImportNode(item, false)); continue; }
+                    XmlMember itemMember;
+                    member.Items.TryGetValue(itemElement.LocalName, out itemMember);
+                    if (itemMember == null)
                     {
-                        var itemElement = item as XmlElement;
-                        if (itemElement == null) { array.AppendChild(target.ImportNode(item, false)); continue; }
-                        XmlMember itemMember;
-                        member.Items.TryGetValue(itemElement.LocalName, out itemMember);
-                        array.AppendChild(itemMember == null ? Rebuild(target, itemElement, null, arrayNs)
-                            : Rebuild(target, itemElement, itemMember.Type, itemMember.Namespace ?? arrayNs));
+                        array.AppendChild(Rebuild(target, itemElement, null, memberTypeNs, memberTypeNs));
+                        continue;
                     }
-                    element.AppendChild(array);
+                    string itemTypeNs = itemMember.Namespace ?? memberTypeNs;
+                    array.AppendChild(Rebuild(target, itemElement, itemMember.Type, itemMember.Unqualified ? string.Empty : itemTypeNs, itemTypeNs));
                 }
+                element.AppendChild(array);
             }
             return element;
         }
@@ -140,6 +145,7 @@ namespace GaldaLor.Ontapi
             public Type Type;
             public Type DeclaringType;
             public string Namespace;
+            public bool Unqualified;
             public Dictionary<string, XmlMember> Items;
         }
 
@@ -153,12 +159,6 @@ namespace GaldaLor.Ontapi
             if (xmlType != null && xmlType.Namespace != null) return xmlType.Namespace;
             var root = (XmlRootAttribute)Attribute.GetCustomAttribute(type, typeof(XmlRootAttribute), false);
             return root == null ? null : root.Namespace;
-        }
-
-        /// <summary>An unqualified element has no namespace; else the one named, if any.</summary>
-        private static string Namespace(XmlSchemaForm form, string ns)
-        {
-            return form == XmlSchemaForm.Unqualified ? string.Empty : ns;
         }
 
         /// <summary>The element names of a class's serialized members, with their types.</summary>
@@ -179,11 +179,11 @@ namespace GaldaLor.Ontapi
                     var elements = (XmlElementAttribute[])Attribute.GetCustomAttributes(info, typeof(XmlElementAttribute));
                     if (arrayAttribute != null || (itemType != null && elements.Length == 0 && !info.IsDefined(typeof(XmlTextAttribute), true)))
                     {
-                        var member = new XmlMember { DeclaringType = info.DeclaringType, Namespace = arrayAttribute == null ? null : Namespace(arrayAttribute.Form, arrayAttribute.Namespace), Items = new Dictionary<string, XmlMember>() };
+                        var member = new XmlMember { DeclaringType = info.DeclaringType, Namespace = arrayAttribute == null ? null : arrayAttribute.Namespace, Unqualified = arrayAttribute != null && arrayAttribute.Form == XmlSchemaForm.Unqualified, Items = new Dictionary<string, XmlMember>() };
                         foreach (XmlArrayItemAttribute item in Attribute.GetCustomAttributes(info, typeof(XmlArrayItemAttribute)))
                         {
                             member.Items[string.IsNullOrEmpty(item.ElementName) ? (item.Type ?? itemType).Name : item.ElementName] =
-                                new XmlMember { Type = item.Type ?? itemType, Namespace = Namespace(item.Form, item.Namespace) };
+                                new XmlMember { Type = item.Type ?? itemType, Namespace = item.Namespace, Unqualified = item.Form == XmlSchemaForm.Unqualified };
                         }
                         if (member.Items.Count == 0 && itemType != null) member.Items[itemType.Name] = new XmlMember { Type = itemType };
                         members[arrayAttribute == null || string.IsNullOrEmpty(arrayAttribute.ElementName) ? info.Name : arrayAttribute.ElementName] = member;
@@ -199,7 +199,7 @@ namespace GaldaLor.Ontapi
                     foreach (XmlElementAttribute element in elements)
                     {
                         members[string.IsNullOrEmpty(element.ElementName) ? info.Name : element.ElementName] =
-                            new XmlMember { Type = element.Type ?? elementType, DeclaringType = info.DeclaringType, Namespace = Namespace(element.Form, element.Namespace) };
+                            new XmlMember { Type = element.Type ?? elementType, DeclaringType = info.DeclaringType, Namespace = element.Namespace, Unqualified = element.Form == XmlSchemaForm.Unqualified };
                     }
                 }
                 memberCache[type] = members;
