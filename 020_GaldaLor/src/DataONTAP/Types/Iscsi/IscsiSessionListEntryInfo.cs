@@ -44,6 +44,7 @@ namespace DataONTAP.Types.Iscsi
         /// The setter is private, so it changes only through DefaultTimeToRetain; that keeps the
         /// two values from drifting apart.
         /// </summary>
+        [XmlIgnore]
         public TimeSpan? DefaultTimeToRetainTS { get; private set; }
 
         private long? DefaultTimeToWaitField;
@@ -59,6 +60,7 @@ namespace DataONTAP.Types.Iscsi
             }
         }
 
+        [XmlIgnore]
         public TimeSpan? DefaultTimeToWaitTS { get; private set; }
 
         [XmlElement("error-recovery-level")]        [Required]

@@ -58,10 +58,10 @@ namespace DataONTAP.C.Types.Ldap{
 
 
         /// <summary>
-        /// A second accessor over the same backing field and flag as Ldap_Status, bound to the same
-        /// element name.
+        /// A second accessor over the same backing field and flag as Ldap_Status; only Ldap_Status
+        /// is serialized, since both stand for the same element name.
         /// </summary>
-        [XmlElement("ldap-status")]
+        [XmlIgnore]
         /// <summary>
         /// Status of LDAP client.
         /// </summary>                

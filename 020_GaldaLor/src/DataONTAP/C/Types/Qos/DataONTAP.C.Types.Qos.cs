@@ -885,7 +885,6 @@ namespace DataONTAP.C.Types.Qos
         [XmlArray("qos-stream-key")]
         [XmlArrayItem("qos-stream-info", typeof(QosStreamInfo))]
         [Required]
-        [XmlElement("qos-stream-key")]
         public QosStreamInfo[] QosStreamKey
         {
             get

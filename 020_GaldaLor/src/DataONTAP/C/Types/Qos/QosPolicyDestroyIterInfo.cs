@@ -78,7 +78,6 @@ namespace DataONTAP.C.Types.Qos
         [XmlArray("qos-policy-key")]
         [XmlArrayItem("qos-policy-info")]
         [Required]
-        [XmlElement("qos-policy-key")]
         public QosPolicyInfo[] QosPolicyKey {
             get => QosPolicyKeyField;
             set => QosPolicyKeyField = value;
