@@ -163,6 +163,7 @@ namespace OntapiController
                 record.Vfiler = envelope.HasAttribute("vfiler") ? envelope.GetAttribute("vfiler") : null;
                 record.Api = api == null ? null : api.LocalName;
                 status = 200;
+                Log(string.Format("request from {0}:\n{1}", record.User ?? "(no user)", body.TrimEnd()));
                 return "<?xml version='1.0' encoding='UTF-8'?>\n<galdalor version='1.21' xmlns='" + Xmlns + "'>"
                     + Results(record.Api, record.Vfiler) + "</galdalor>\n";
             }
