@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.Types.Cifs;
 using GaldaLor.Ontapi.Filer.Cifs;
+using NbaliasNameInfo = DataONTAP.Types.Cifs.NbaliasNameInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
 {

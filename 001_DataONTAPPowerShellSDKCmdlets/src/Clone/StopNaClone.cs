@@ -3,6 +3,8 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clone73;
 using DataONTAP.Types.Clone;
 using OpsInfo = GaldaLor.Ontapi.Filer.Clone73.OpsInfo;
+using CloneIdInfo = GaldaLor.Ontapi.Filer.Clone73.CloneIdInfo;
+using CloneId = GaldaLor.Ontapi.Filer.Clone73.CloneId;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone
 {

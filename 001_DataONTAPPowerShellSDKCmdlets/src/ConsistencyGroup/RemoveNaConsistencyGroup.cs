@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using DataONTAP.Types.Consistency;
 using GaldaLor.Ontapi.Filer.Consistency;
+using VolumeName = DataONTAP.Types.Consistency.VolumeName;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.ConsistencyGroup
 {

@@ -4,6 +4,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Disk;
 using DataONTAP.Types;
 using DataONTAP.Types.Disk;
+using DiskName = DataONTAP.Types.Disk.DiskName;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Disk
 {

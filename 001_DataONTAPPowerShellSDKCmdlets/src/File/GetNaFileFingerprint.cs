@@ -1,6 +1,8 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.File73;
 using DataONTAP.Types.File;
+using FileScope = DataONTAP.Types.File.FileScope;
+using DigestAlgorithm = DataONTAP.Types.File.DigestAlgorithm;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 {

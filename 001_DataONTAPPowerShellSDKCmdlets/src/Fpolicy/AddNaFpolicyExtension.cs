@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.Types.Fpolicy;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Fpolicy;
+using ExtensionListInfo = DataONTAP.Types.Fpolicy.ExtensionListInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {

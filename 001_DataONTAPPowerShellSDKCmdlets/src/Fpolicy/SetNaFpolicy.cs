@@ -3,6 +3,8 @@ using DataONTAP.Types.Fpolicy;
 using GaldaLor.Ontapi.Filer.Fpolicy;     // base api
 using GaldaLor.Ontapi.Filer.Fpolicy733;  // monitored operations
 using PolicyInfo = DataONTAP.Types.Fpolicy.PolicyInfo;
+using MonitoredProtocolInfo = GaldaLor.Ontapi.Filer.Fpolicy733.MonitoredProtocolInfo;
+using MonitoredOperationInfo = GaldaLor.Ontapi.Filer.Fpolicy733.MonitoredOperationInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {

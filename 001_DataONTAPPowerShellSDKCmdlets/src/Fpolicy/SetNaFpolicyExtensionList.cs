@@ -2,6 +2,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Fpolicy;
 using DataONTAP.Types.Fpolicy;
 using PolicyInfo = DataONTAP.Types.Fpolicy.PolicyInfo;
+using ExtensionListInfo = DataONTAP.Types.Fpolicy.ExtensionListInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {

@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.Types.Iscsi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Iscsi;
+using IscsiSecurityEntryInfo = GaldaLor.Ontapi.Filer.Iscsi.IscsiSecurityEntryInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
 {

@@ -4,6 +4,7 @@ using DataONTAP.Types.Lock;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Lock;
+using LockStatusInfo = GaldaLor.Ontapi.Filer.Lock.LockStatusInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Lock
 {

@@ -7,6 +7,7 @@ using DataONTAP.Types.Lun;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Lun;
+using LunInfo = DataONTAP.Types.Lun.LunInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 {

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.Types.Nfs;
+using Hostaddr = GaldaLor.Ontapi.Filer.Nfs.Hostaddr;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
 {

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.Types.Nfs;
+using NfsTopInfo = GaldaLor.Ontapi.Filer.Nfs.NfsTopInfo;
 
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs

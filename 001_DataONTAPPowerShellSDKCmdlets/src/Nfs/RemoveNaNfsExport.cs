@@ -11,7 +11,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
     /// Removes export rules from the /etc/exports file.
     /// </summary>
     [Cmdlet(VerbsCommon.Remove, "NaNfsExport", DefaultParameterSetName = "list", SupportsShouldProcess = true, SupportsTransactions = false, ConfirmImpact = ConfirmImpact.Medium)]
-    [OutputType(typeof(Types.DeletedRules))]
+    [OutputType(typeof(DeletedRules))]
     public class RemoveNaNfsExport : NaControllerCmdlet
     {
         #region Params
@@ -54,10 +54,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
             }
             else if (ParameterSetName.Equals("list"))
             {
-                List<Types.PathnameInfo> pathnames = new List<Types.PathnameInfo>();
+                List<Types.Nfs.PathnameInfo> pathnames = new List<Types.Nfs.PathnameInfo>();
                 foreach (string path in Paths)
                 {
-                    Types.PathnameInfo pathnameInfo = new Types.PathnameInfo();
+                    Types.Nfs.PathnameInfo pathnameInfo = new Types.Nfs.PathnameInfo();
                     pathnameInfo.Name = path;
                     pathnames.Add(pathnameInfo);
                 }
@@ -77,7 +77,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
                     {
                         return;
                     }
-                    Types.DeletedRules ret = new Types.DeletedRules();
+                    DeletedRules ret = new DeletedRules();
                     ret.DeletedPathnames = res.DeletedPathnames;
                     ret.UnexportedPathnames = res.UnexportedPathnames;
                     WriteObject(ret);

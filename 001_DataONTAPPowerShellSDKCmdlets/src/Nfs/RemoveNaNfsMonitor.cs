@@ -30,11 +30,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         protected override void ProcessRecord()
         {
             NfsMonitorRemove invoke = new NfsMonitorRemove();
-            List<Types.Hostaddr> hosts = new List<Types.Hostaddr>();
+            List<Types.Nfs.Hostaddr> hosts = new List<Types.Nfs.Hostaddr>();
             // Hosts is mandatory, so the binder supplies it before this loop runs.
             foreach (string h in Hosts)
             {
-                Types.Hostaddr host = new Types.Hostaddr();
+                Types.Nfs.Hostaddr host = new Types.Nfs.Hostaddr();
                 host.Name = h;
                 hosts.Add(host);
             }

@@ -64,21 +64,21 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
             // The switch converts to false when absent, so the change is in memory only unless
             // Persistent is given.
             invoke.Persistent = Persistent;
-            List<Types.ExportsRuleInfo2> rules = new List<Types.ExportsRuleInfo2>();
-            Types.ExportsRuleInfo2 rule = new Types.ExportsRuleInfo2();
+            List<Types.Nfs.ExportsRuleInfo2> rules = new List<Types.Nfs.ExportsRuleInfo2>();
+            Types.Nfs.ExportsRuleInfo2 rule = new Types.Nfs.ExportsRuleInfo2();
             rule.Pathname = Path;
             if (!string.IsNullOrEmpty(ActualPath))
             {
                 rule.ActualPathname = ActualPath;
             }
-            List<Types.SecurityRuleInfo> secRules = new List<Types.SecurityRuleInfo>();
-            Types.SecurityRuleInfo secRule = new Types.SecurityRuleInfo();
+            List<Types.Nfs.SecurityRuleInfo> secRules = new List<Types.Nfs.SecurityRuleInfo>();
+            Types.Nfs.SecurityRuleInfo secRule = new Types.Nfs.SecurityRuleInfo();
             if (SecurityFlavors != null && SecurityFlavors.Length > 0)
             {
-                List<Types.SecFlavorInfo> secFlavors = new List<Types.SecFlavorInfo>();
+                List<Types.Nfs.SecFlavorInfo> secFlavors = new List<Types.Nfs.SecFlavorInfo>();
                 foreach (string flavor in SecurityFlavors)
                 {
-                    Types.SecFlavorInfo flavorInfo = new Types.SecFlavorInfo();
+                    Types.Nfs.SecFlavorInfo flavorInfo = new Types.Nfs.SecFlavorInfo();
                     flavorInfo.Flavor = flavor;
                     secFlavors.Add(flavorInfo);
                 }
@@ -88,17 +88,17 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
             {
                 secRule.Anon = Anon;
             }
-            List<Types.ExportsHostnameInfo> readOnly = GetExportsHostnameInfo(ReadOnly);
+            List<Types.Nfs.ExportsHostnameInfo> readOnly = GetExportsHostnameInfo(ReadOnly);
             if (readOnly != null)
             {
                 secRule.ReadOnly = readOnly.ToArray();
             }
-            List<Types.ExportsHostnameInfo> readWrite = GetExportsHostnameInfo(ReadWrite);
+            List<Types.Nfs.ExportsHostnameInfo> readWrite = GetExportsHostnameInfo(ReadWrite);
             if (readWrite != null)
             {
                 secRule.ReadWrite = readWrite.ToArray();
             }
-            List<Types.ExportsHostnameInfo> root = GetExportsHostnameInfo(Root);
+            List<Types.Nfs.ExportsHostnameInfo> root = GetExportsHostnameInfo(Root);
             if (root != null)
             {
                 secRule.Root = root.ToArray();
@@ -129,23 +129,23 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// <summary>
         /// Returns null for a null or empty list so the caller leaves that field unset.
         /// </summary>
-        private List<Types.ExportsHostnameInfo> GetExportsHostnameInfo(string[] input)
+        private List<Types.Nfs.ExportsHostnameInfo> GetExportsHostnameInfo(string[] input)
         {
             if (input == null || input.Length == 0) { return null; }
-            List<Types.ExportsHostnameInfo> results = new List<Types.ExportsHostnameInfo>();
+            List<Types.Nfs.ExportsHostnameInfo> results = new List<Types.Nfs.ExportsHostnameInfo>();
             // Only the first entry is checked: "all-hosts" or "allhosts" there replaces the whole
             // list with one all-hosts entry and ignores the rest. In a later position it is
             // treated as an ordinary host name.
             if (input[0].Equals("all-hosts", StringComparison.InvariantCultureIgnoreCase) || input[0].Equals("allhosts", StringComparison.InvariantCultureIgnoreCase))
             {
-                Types.ExportsHostnameInfo allHostsInfo = new Types.ExportsHostnameInfo();
+                Types.Nfs.ExportsHostnameInfo allHostsInfo = new Types.Nfs.ExportsHostnameInfo();
                 allHostsInfo.AllHosts = true;
                 results.Add(allHostsInfo);
                 return results;
             }
             foreach (string rw in input)
             {
-                Types.ExportsHostnameInfo hostInfo = new Types.ExportsHostnameInfo();
+                Types.Nfs.ExportsHostnameInfo hostInfo = new Types.Nfs.ExportsHostnameInfo();
                 // A leading "-" marks a negated host, e.g. "-web1" gives Name "web1" with Negate
                 // set.
                 if (rw.StartsWith("-"))

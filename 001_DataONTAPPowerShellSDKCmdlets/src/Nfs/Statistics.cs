@@ -23,7 +23,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// The NfsStats property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Nfs.NfsStats NfsStats
+        public DataONTAP.Types.Nfs.NfsStats NfsStats
         {
             get;
             set;
@@ -34,7 +34,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// The RpcStats property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Nfs.RpcStats RpcStats
+        public DataONTAP.Types.Nfs.RpcStats RpcStats
         {
             get;
             set;
@@ -45,7 +45,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// The TcpFlowcontrolStats property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Nfs.TcpFlowcontrolStats TcpFlowcontrolStats
+        public DataONTAP.Types.Nfs.TcpFlowcontrolStats TcpFlowcontrolStats
         {
             get;
             set;

@@ -10,7 +10,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
     /// Determines if NFS is licensed, enabled and draining.
     /// </summary>
     [Cmdlet(VerbsDiagnostic.Test, "NaNfs")]
-    [OutputType(typeof(Types.NfsStatusInfo))]
+    [OutputType(typeof(NfsStatusInfo))]
     public class TestNaNfs : NaControllerCmdlet
     {
         #region Command code
@@ -28,7 +28,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
                 {
                     return;
                 }
-                Types.NfsStatusInfo ret = new Types.NfsStatusInfo();
+                NfsStatusInfo ret = new NfsStatusInfo();
                 ret.IsEnabled = res.IsEnabled;
                 ret.IsDrained = res.IsDrained;
                 WriteObject(ret);

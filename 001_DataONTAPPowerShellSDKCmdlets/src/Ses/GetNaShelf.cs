@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Ses73;
 using DataONTAP.Types.Ses;
 using DataONTAP.Types;
+using ShelfInfo = DataONTAP.Types.Ses.ShelfInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Ses
 {

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Snapmirror;
 using DataONTAP.Types.Snapmirror;
+using ConnectionInfo = GaldaLor.Ontapi.Filer.Snapmirror.ConnectionInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 {

@@ -7,6 +7,7 @@ using DataONTAP.Types.Snapmirror;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Snapmirror;
 using GaldaLor.Ontapi.Filer.Snapshot;
+using SnapmirrorStatusInfo = GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorStatusInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 {

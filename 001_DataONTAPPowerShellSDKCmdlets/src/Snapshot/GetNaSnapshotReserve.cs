@@ -9,6 +9,7 @@ using GaldaLor.Ontapi.Filer.Snapshot;
 using GaldaLor.Ontapi.Filer.System;
 using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Vfiler;
+using SnapshotReserveDetailInfo = GaldaLor.Ontapi.Filer.Snapshot.SnapshotReserveDetailInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
 {

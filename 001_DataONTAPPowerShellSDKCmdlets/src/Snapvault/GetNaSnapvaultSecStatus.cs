@@ -5,6 +5,7 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.Types.Snapvault;
 using GaldaLor.Ontapi.Filer;
+using SnapvaultStatusInfo = DataONTAP.Types.Snapvault.SnapvaultStatusInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 {

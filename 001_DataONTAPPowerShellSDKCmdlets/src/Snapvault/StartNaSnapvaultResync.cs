@@ -5,6 +5,8 @@ using GaldaLor.Ontapi.Filer.Snapvault;
 using DataONTAP.Types.Snapvault;
 using Api.Ontapi;
 using DataONTAP.PowerShell.SDK.Cmdlets.Snapvault;
+using SnapvaultConfigurationInfo = DataONTAP.Types.Snapvault.SnapvaultConfigurationInfo;
+using SnapvaultConfiguration = GaldaLor.Ontapi.Filer.Snapvault.SnapvaultConfiguration;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 {

@@ -6,6 +6,7 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Useradmin;
 using GaldaLor.Ontapi.Filer.System;
 using DataONTAP.Types.Useradmin;
+using Sid = DataONTAP.Types.Useradmin.Sid;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
 {

@@ -5,6 +5,8 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Useradmin;
 using DataONTAP.Types.Useradmin;
 using UseradminGroupInfo = DataONTAP.Types.Useradmin.UseradminGroupInfo;
+using UseradminRoleInfo = DataONTAP.Types.Useradmin.UseradminRoleInfo;
+using UseradminGroup = DataONTAP.Types.Useradmin.UseradminGroup;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
 {

@@ -5,6 +5,8 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Useradmin;
 using DataONTAP.Types.Useradmin;
 using UseradminUserInfo = DataONTAP.Types.Useradmin.UseradminUserInfo;
+using UseradminUser = DataONTAP.Types.Useradmin.UseradminUser;
+using UseradminGroupInfo = DataONTAP.Types.Useradmin.UseradminGroupInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
 {

@@ -3,6 +3,9 @@ using GaldaLor.Ontapi.Filer.Useradmin;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
+using UseradminUserInfo = DataONTAP.Types.Useradmin.UseradminUserInfo;
+using UseradminUser = DataONTAP.Types.Useradmin.UseradminUser;
+using UseradminGroupInfo = DataONTAP.Types.Useradmin.UseradminGroupInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
 {

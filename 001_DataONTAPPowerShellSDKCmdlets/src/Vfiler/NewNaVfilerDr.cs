@@ -4,6 +4,11 @@ using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Credentials;
 using DataONTAP.Types.Vfiler;
 using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
+using VfilerLocationData = DataONTAP.Types.Vfiler.VfilerLocationData;
+using VfilerLocation = DataONTAP.Types.Vfiler.VfilerLocation;
+using IpAddress = DataONTAP.Types.Vfiler.IpAddress;
+using AuthenticationInfoData = DataONTAP.Types.Vfiler.AuthenticationInfoData;
+using AuthenticationInfo = DataONTAP.Types.Vfiler.AuthenticationInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {

@@ -7,6 +7,7 @@ using DataONTAP.Types.Vfiler;
 using DataONTAP.PowerShell.SDK.Commands;
 using System.Collections.Generic;
 using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
+using DnsserverInfo = DataONTAP.Types.Vfiler.DnsserverInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {

@@ -4,6 +4,10 @@ using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.Types.Vfiler;
 using StorageMrStatus = DataONTAP.Types.Vfiler.StorageMrStatus;
 using IpaddrInfo = DataONTAP.Types.Vfiler.IpaddrInfo;
+using VfilerLocationData = DataONTAP.Types.Vfiler.VfilerLocationData;
+using VfilerLocation = DataONTAP.Types.Vfiler.VfilerLocation;
+using AuthenticationInfoData = DataONTAP.Types.Vfiler.AuthenticationInfoData;
+using AuthenticationInfo = DataONTAP.Types.Vfiler.AuthenticationInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {

@@ -2,6 +2,8 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Vfiler73;
 using DataONTAP.Types.Vfiler;
+using VfilerLocationData = DataONTAP.Types.Vfiler.VfilerLocationData;
+using VfilerLocation = DataONTAP.Types.Vfiler.VfilerLocation;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {

@@ -10,6 +10,8 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Aggr801;
 using GaldaLor.Ontapi.Filer.Volume801;
 using GaldaLor.Ontapi.Filer.Vfiler73;
+using VfstoreInfo = DataONTAP.Types.Vfiler.VfstoreInfo;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {

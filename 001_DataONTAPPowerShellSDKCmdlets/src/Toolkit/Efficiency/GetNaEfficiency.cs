@@ -19,8 +19,11 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Text.RegularExpressions;
-using RentaVelInfo = GaldaLor.Ontapi.Filer.Aggr801.RentaVelInfo;
+using RentaVelInfo = DataONTAP.Types.Aggr.RentaVelInfo;
 using LunInfo = DataONTAP.Types.Lun.LunInfo;
+using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
+using SnapshotInfo = GaldaLor.Ontapi.Filer.Snapshot73.SnapshotInfo;
+using DiskDetailInfo = DataONTAP.Types.Disk.DiskDetailInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
 {

@@ -8,6 +8,8 @@ using DataONTAP.PowerShell.SDK.Cmdlets.HyperV;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.Types.Clone;
 using DataONTAP.HostUtilities;
+using ProgressRecordType = System.Management.Automation.ProgressRecordType;
+using ProgressRecord = System.Management.Automation.ProgressRecord;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 {

@@ -22,6 +22,11 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Lun;
 using ProgressRecord = System.Management.Automation.ProgressRecord;
 using FileInfo = System.IO.FileInfo;
+using ProgressRecordType = System.Management.Automation.ProgressRecordType;
+using LunReadRawResult = GaldaLor.Ontapi.Filer.C.Lun810.LunReadRawResult;
+using LunReadRaw = GaldaLor.Ontapi.Filer.C.Lun810.LunReadRaw;
+using LunListInfoResult = GaldaLor.Ontapi.Filer.C.Lun810.LunListInfoResult;
+using LunListInfo = GaldaLor.Ontapi.Filer.C.Lun810.LunListInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 {

@@ -11,6 +11,7 @@ using DataONTAP.HostUtilities.File;
 using GaldaLor.Ontapi;
 using File = DataONTAP.HostUtilities.File.File;
 using ProgressRecord = System.Management.Automation.ProgressRecord;
+using ProgressRecordType = System.Management.Automation.ProgressRecordType;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
