@@ -200,13 +200,13 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.License
             {
                 if (!string.IsNullOrEmpty(license.Code))
                 {
-                    WriteObject(new Types.LicenseInfoV1(license));
+                    WriteObject(new Types.License.LicenseInfoV1(license));
                     return true;
                 }
             }
             else
             {
-                WriteObject(new Types.LicenseInfoV1(license));
+                WriteObject(new Types.License.LicenseInfoV1(license));
                 return true;
             }
             return false;
@@ -218,7 +218,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.License
         private bool WriteLicense(DataONTAP.Types.LicenseV2.LicenseV2Info license)
         {
             if (license == null) { return false; }
-            WriteObject(new Types.LicenseInfoV2(license));
+            WriteObject(new Types.License.LicenseInfoV2(license));
             return true;
         }
         #endregion

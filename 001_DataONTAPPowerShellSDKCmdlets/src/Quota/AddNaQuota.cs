@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer;
 using Types = DataONTAP.Types;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Quota
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// Adds a quota entry. The User, Group and Tree sets are turned into the generic
     /// Type/Target/Volume/Qtree form used by the ZAPI set.

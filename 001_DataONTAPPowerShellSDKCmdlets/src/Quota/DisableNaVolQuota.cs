@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer;
 using Types = DataONTAP.Types;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Quota
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// Turns quotas off for one volume and writes the refreshed volume record.
     /// </summary>

@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer;
 using Types = DataONTAP.Types;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// Lists reallocation jobs on the controller, either one exact path or all jobs filtered by an
     /// optional wildcard pattern.

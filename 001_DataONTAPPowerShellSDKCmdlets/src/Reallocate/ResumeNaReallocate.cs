@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer;
 using Types = DataONTAP.Types;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// Resumes a paused reallocation job. It uses a different API depending on the controller's API
     /// version.

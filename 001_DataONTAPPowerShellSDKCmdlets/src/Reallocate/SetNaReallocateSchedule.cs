@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer;
 using Types = DataONTAP.Types;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// Sets a recurring reallocation schedule for one path and then writes that path's job.
     /// </summary>

@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer;
 using Types = DataONTAP.Types;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// Starts a measure-only job, which checks layout optimization without reallocating any blocks.
     /// </summary>

@@ -1,9 +1,9 @@
 using System;
 using System.Management.Automation;
-using Api = GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// Stops a reallocation job. It declares no output type and writes nothing, because the job may
     /// no longer exist afterwards.

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 
+using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Sis820;
 

@@ -3,11 +3,11 @@ using System.Collections;
 using System.Management.Automation;
 using DataONTAP.Types.Volume;
 
-using Api = GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Volume;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// <para type="description">返回指定卷的属性值列表</para>
     /// <para type="synopsis">返回指定卷的属性值列表。</para>

@@ -2,11 +2,11 @@ using System;
 using System.Management.Automation;
 using DataONTAP.Types.Volume;
 
-using Api = GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Volume801;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// <para type="description">切换源卷到目的卷</para>
     /// <para type="synopsis">切换源卷到目的卷(仅Data ONTAP 8.1以上)。</para>

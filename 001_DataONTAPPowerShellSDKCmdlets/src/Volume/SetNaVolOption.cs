@@ -2,11 +2,11 @@ using System;
 using System.Management.Automation;
 using DataONTAP.Types.Volume;
 
-using Api = GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Volume;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// <para type="description">更改卷的属性值</para>
     /// <para type="synopsis">更改卷的属性值。</para>

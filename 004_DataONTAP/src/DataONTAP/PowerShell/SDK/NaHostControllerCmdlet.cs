@@ -126,7 +126,7 @@ namespace DataONTAP.PowerShell.SDK
 
         protected bool CheckApiResult(ApiResult result)
         {
-            if (result.Errno == (int)ApiErrno.SUCCESS)
+            if (result.Errno == 0)
             {
                 return true;
             }
@@ -242,7 +242,7 @@ namespace DataONTAP.PowerShell.SDK
             try
             {
                 SystemGetOntapiVersionResult res = (SystemGetOntapiVersionResult)(new SystemGetOntapiVersion().Invoke(controller));
-                if (res.Errno == (int)ApiErrno.SUCCESS)
+                if (res.Errno == 0)
                 {
                     ret = true;
                     if (res.MajorVersion.HasValue && res.MinorVersion.HasValue)

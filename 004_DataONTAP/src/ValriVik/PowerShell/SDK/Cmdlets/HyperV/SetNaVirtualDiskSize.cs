@@ -5,6 +5,9 @@ using DataONTAP.HostUtilities.Vds;
 using ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.PowerShell.SDK.Cmdlets.HyperV;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
+using DataONTAP.PowerShell.SDK.Host;
+using DataONTAP.PowerShell.SDK;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
 {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Management.Automation;
 using System.Security.Principal;
-using Api = GaldaLor.Ontapi.Filer.Lun73;
 using DataONTAP.PowerShell.SDK.Host;
 using DataONTAP.PowerShell.SDK.Cmdlets.HyperV;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
@@ -13,6 +12,7 @@ using ProgressRecord = System.Management.Automation.ProgressRecord;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 {
+    using Api = GaldaLor.Ontapi.Filer.Lun73;
     /// <summary>
     /// C# PowerShell cmdlet used to convert a Local VHD to a GaldaLor LUN.
     /// </summary>
