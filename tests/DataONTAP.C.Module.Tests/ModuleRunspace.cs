@@ -14,6 +14,14 @@ namespace DataONTAP.C.Module.Tests
     {
         public static readonly string ModuleManifest = FindManifest();
 
+        static ModuleRunspace()
+        {
+            // The credential cache and usage logs live under the home folder: keep this run's apart.
+            string home = Path.Combine(Path.GetTempPath(), "nc-home-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("HOME", home);
+        }
+
         private readonly Runspace runspace;
 
         public ModuleRunspace()
