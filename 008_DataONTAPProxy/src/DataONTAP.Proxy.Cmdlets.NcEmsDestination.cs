@@ -6,11 +6,10 @@ using System.Linq;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using GaldaLor.PowerShell.Core.Attributes;
-using GaldaLor.PowerShell.Core.Extensions;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the NcEmsDestination cmdlets: each Build*Command assembles a PowerShell pipeline bound
 	/// to the shared runspace, and the matching method runs it and converts the output to typed

@@ -5,11 +5,10 @@ using System.Management.Automation.Runspaces;
 using System.Linq;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.Types.Ems;
-using GaldaLor.PowerShell.Core.Attributes;
-using GaldaLor.PowerShell.Core.Extensions;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Read-only wrapper for the event message catalog; it has only Get variants, all built by one
 	/// builder.

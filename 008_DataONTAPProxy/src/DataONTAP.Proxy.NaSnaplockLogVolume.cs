@@ -8,12 +8,11 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi;
-using DataONTAP.Utilities;
 using DataONTAP.HostUtilities;
-using DataONTAP.Extensions;
 using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get-NaSnaplockLogVolume and Set-NaSnaplockLogVolume cmdlets, running them in the
   /// runspace handed to the constructor and turning their output into VolumeInfo objects.

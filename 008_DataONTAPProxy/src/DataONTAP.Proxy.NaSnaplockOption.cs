@@ -8,11 +8,10 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi;
-using DataONTAP.Utilities;
 using DataONTAP.HostUtilities;
-using DataONTAP.Extensions;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Get-NaSnaplockOption and Set-NaSnaplockOption cmdlets. Results come back as
   /// Hashtable objects, not typed records.

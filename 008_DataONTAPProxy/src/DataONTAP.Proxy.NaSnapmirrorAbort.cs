@@ -8,12 +8,11 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi;
-using DataONTAP.Utilities;
 using DataONTAP.HostUtilities;
-using DataONTAP.Extensions;
 using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Invoke-NaSnapmirrorAbort cmdlet. The public method is named Invoke, so it hides the
   /// base Invoke and reaches it through base.

@@ -8,12 +8,11 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi;
-using DataONTAP.Utilities;
 using DataONTAP.HostUtilities;
-using DataONTAP.Extensions;
 using DataONTAP.Types.Snapmirror;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// Wraps the Invoke-NaSnapmirrorBreak cmdlet. The Destination parameter is required, and nothing
   /// is built for the ConnectionName form.

@@ -7,10 +7,9 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.File;
 using DataONTAP.C.Types.Flash;
-using DataONTAP.C.Commands.File;
-using DataONTAP.C.Commands.Flash;
 using GaldaLor.Ontapi.Filer.C;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFileSize :
 		ProxyCmdlet {
 		public NcFileSize(Runspace runspace) : base(runspace) {
@@ -74,6 +73,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFileSpaceReservationInfo :
 		ProxyCmdlet {
 		public NcFileSpaceReservationInfo(Runspace runspace) : base(runspace) {
@@ -154,6 +154,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFileUsage :
 		ProxyCmdlet {
 		public NcFileUsage(Runspace runspace) : base(runspace) {
@@ -224,6 +225,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// This wraps Get-NcFileUsageResult, which fetches the results of an earlier background file
 	/// usage check, identified by its cookie.
@@ -267,6 +269,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFlashDevice :
 		ProxyCmdlet {
 		public NcFlashDevice(Runspace runspace) : base(runspace) {
@@ -337,6 +340,7 @@ namespace DataONTAP.Proxy {
 	}
 }
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	public class NcFlashThreshold :
 		ProxyCmdlet {
 		public NcFlashThreshold(Runspace runspace) : base(runspace) {

@@ -5,14 +5,12 @@ using System.Collections.Generic;
 using System.Management.Automation.Runspaces;
 using System.Management.Automation;
 using System.Runtime.InteropServices;
-using DataONTAP.C.Types.AntiVirus;
-using DataONTAP.C.Types.FabricPool;
-using DataONTAP.C.PowerShell.SDK.Plugin;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Volume;
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps Get-NcVolRoot. Like the other classes here, each method builds a PowerShell command on the
 /// shared runspace, runs it, and converts the output objects to one typed result.
@@ -121,7 +119,7 @@ command.AddParameter("ZapiRetryCount", ZapiRetryCount);
 }
 return command;
 }
-public virtual System.Collections.Generic.IEnumerable<DataONTAP.C.Types.Volume.SizeInfo> Get(
+public virtual System.Collections.Generic.IEnumerable<DataONTAP.C.PowerShell.SDK.Cmdlets.Volume.SizeInfo> Get(
  System.String Name,
  [System.Runtime.InteropServices.OptionalAttribute()] System.String VserverContext,
  [System.Runtime.InteropServices.OptionalAttribute()] GaldaLor.Ontapi.Filer.C.NcController[] Controller,
@@ -129,7 +127,7 @@ public virtual System.Collections.Generic.IEnumerable<DataONTAP.C.Types.Volume.S
 {
 var command = BuildGetCommand(Name, VserverContext, Controller, null, null, ZapiRetryCount);
 var results = Invoke(command);
-return this.InterpretPowerShellResults<DataONTAP.C.Types.Volume.SizeInfo>(results);
+return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.Volume.SizeInfo>(results);
 }
 /// <summary>
 /// Shared by Set and Set_InfiniteVolume. NewSize is passed as a string and is always sent, so its

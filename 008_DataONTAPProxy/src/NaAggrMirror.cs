@@ -7,12 +7,12 @@ using System.Runtime.InteropServices;
 
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types.Aggr;
-using DataONTAP.Types.Report;
 using DataONTAP.Types.Volume;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps New-NaAggrMirror and Split-NaAggrMirror; every command it builds passes
     /// Confirm:$false, so nothing stops to prompt inside the runspace.

@@ -6,12 +6,12 @@ using System.Runtime.InteropServices;
 
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types.Aggr;
-using DataONTAP.Types.Report;
 using DataONTAP.Types.Volume;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaAggrOption and Set-NaAggrOption. Set takes either one Key/Value pair or an
     /// Options array, and each public method fills one form and nulls the other.

@@ -6,12 +6,12 @@ using System.Runtime.InteropServices;
 
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types.Aggr;
-using DataONTAP.Types.Report;
 using DataONTAP.Types.Volume;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NaAggrRaidType. Name and RaidType are required, DiskType is optional, and the call
     /// runs with Confirm:$false.

@@ -6,12 +6,12 @@ using System.Runtime.InteropServices;
 
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types.Aggr;
-using DataONTAP.Types.Report;
 using DataONTAP.Types.Volume;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Start, Suspend, Resume and Stop scrub cmdlets. Each public method builds its
     /// own command and returns ScrubDetailInfo, and every command except Get runs with

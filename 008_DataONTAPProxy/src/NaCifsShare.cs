@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using GaldaLor.PowerShell.Powershell3;
 using DataONTAP.Types;
 using DataONTAP.Types.Cifs;
 
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the four share cmdlets: add, get, remove and set.
     /// </summary>

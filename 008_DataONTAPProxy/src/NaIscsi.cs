@@ -6,13 +6,13 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using GaldaLor.Ontapi.Server;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that switch the iSCSI service on or off and test its state.
     /// </summary>

@@ -2,14 +2,13 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Core;
-using GaldaLor.PowerShell.Core.SecureCred;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types;
 using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading and setting the comment on one LUN.
     /// </summary>

@@ -1,14 +1,13 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Core;
-using GaldaLor.PowerShell.Core.SecureCred;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.Types;
 using DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the LUN configuration check, with switch enums that let callers pick the CFMode or SSI
     /// variant.

@@ -2,11 +2,12 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.Utils;
 using DataONTAP.Types;
+using Lun = DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-NaLunMaxSize command so a caller can run it in the shared runspace and get
 	/// typed results back.

@@ -2,11 +2,11 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.Utils;
 using DataONTAP.Types;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NaLunOccupiedSize and returns each reported size as an Int64.
 	/// </summary>

@@ -2,11 +2,12 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.Utils;
 using DataONTAP.Types;
+using Lun = DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Set-NaLunShare; there is only a Set form, and it returns the unit's info.
 	/// </summary>

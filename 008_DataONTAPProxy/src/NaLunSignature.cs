@@ -3,11 +3,12 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer;
-using DataONTAP.Utils;
 using DataONTAP.Types;
+using Lun = DataONTAP.Types.Lun;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get and Set forms of the disk signature command, with separate entry points for
 	/// MBR, GPT and random signatures.

@@ -6,16 +6,13 @@ using System.Management.Automation.Runspaces;
 using System.Management.Automation;
 using System.Runtime.InteropServices;
 using DataONTAP.Types;
-using DataONTAP.Types.Core;
 using DataONTAP.Types.Net;
 using DataONTAP.Types.Nfs;
-using DataONTAP.Types.Service.Assertions;
-using DataONTAP.Types.Service.Vserver;
-using DataONTAP.Types.Vserver;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the VLAN cmdlets. Each operation has a Build method that only assembles a PowerShell
 	/// command against the shared runspace, and a wrapper that runs it and converts the output.

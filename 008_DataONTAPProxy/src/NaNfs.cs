@@ -5,15 +5,12 @@ using System.Management.Automation.Runspaces;
 using System.Management.Automation;
 using System.Runtime.InteropServices;
 using DataONTAP.Types;
-using DataONTAP.Types.Core;
 using DataONTAP.Types.Nfs;
-using DataONTAP.Types.Service.Assertions;
-using DataONTAP.Types.Service.Vserver;
-using DataONTAP.Types.Vserver;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the file-service cmdlets. Each operation pairs a builder with a runner that uses the
 	/// defaults for Verbose and ErrorAction.

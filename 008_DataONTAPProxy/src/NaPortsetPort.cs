@@ -3,12 +3,11 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using DataONTAP.Types.Portset;
-using DataONTAP.Types.Common.Info;
-using DataONTAP.Types.Common.Status;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that add a port to a portset or take one out of it. Both take the portset
     /// name and the port.

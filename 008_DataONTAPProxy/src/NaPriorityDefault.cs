@@ -3,12 +3,11 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using DataONTAP.Types.Priority;
-using DataONTAP.Types.Common.Info;
-using DataONTAP.Types.Common.Status;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that read and change the default priority settings.
     /// </summary>

@@ -3,13 +3,12 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using DataONTAP.Types.Priority;
-using DataONTAP.Types.Common.Info;
-using DataONTAP.Types.Common.Status;
 using DataONTAP.Types.Volume;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the cmdlets that read and change priority settings for a single volume.
     /// </summary>

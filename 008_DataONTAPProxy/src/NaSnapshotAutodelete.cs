@@ -5,10 +5,12 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Volume;
+using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading and changing the snapshot auto-delete settings of a target.
     /// </summary>

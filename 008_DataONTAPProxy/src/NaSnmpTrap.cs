@@ -5,15 +5,13 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.Types;
-using DataONTAP.Types.Diagnosis;
 using DataONTAP.Types.Snmp;
-using DataONTAP.Types.Ssh;
 using DataONTAP.Types.StorageAdapter;
-using DataONTAP.Types.UserAccount;
 using GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NaSnmpTrap : ProxyCmdlet
     {
         public NaSnmpTrap( Runspace runspace ) : base( runspace ) {

@@ -6,37 +6,21 @@ using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
 using DataONTAP.Types.Clock;
 using DataONTAP.Types.Utils;
-using DataONTAP.Types.Cluster;
-using DataONTAP.Types.Initiatorgroup;
-using DataONTAP.Types.SnapMirror;
 using DataONTAP.Types.Cifs;
 using DataONTAP.Types.Ucm;
-using DataONTAP.Types.IgroupCommand;
-using DataONTAP.Types.VscanCommand;
 using DataONTAP.Types.Ems;
-using DataONTAP.Types.Events;
 using DataONTAP.Types.Nameservice;
 using DataONTAP.Types.Nfs;
-using DataONTAP.Types.Ndmp;
 using DataONTAP.Types.Iscsi;
 using DataONTAP.Types.Sis;
 using DataONTAP.Types.Qtree;
-using DataONTAP.Types.Job;
 using DataONTAP.Types.Snapshot;
-using DataONTAP.Types.VolumeCommand;
 using DataONTAP.Types.Disk;
-using DataONTAP.Types.LogForwarding;
 using DataONTAP.Types.Volume;
-using DataONTAP.Types.Security;
 using DataONTAP.Types.License;
-using DataONTAP.Types.VsadminCommand;
-using DataONTAP.Types.Network;
-using DataONTAP.Types.Status;
-using DataONTAP.Types.Vserver;
-using DataONTAP.Types.CifsReplaySoftcounter;
-using DataONTAP.Types.IscsiCommand;
 using DataONTAP.Types.Fcp;
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the Get-NaTimezone and Set-NaTimezone cmdlets so they can run in the runspace passed
 	/// to the constructor.

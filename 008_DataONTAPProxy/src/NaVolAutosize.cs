@@ -1,4 +1,3 @@
-using DataONTAP.Parameters.Variables;
 using DataONTAP.Types.Volume;
 using Microsoft.PowerShell.Commands;
 using GaldaLor.Ontapi.Filer;
@@ -9,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolAutosize and Set-NaVolAutosize. Each Set variant sets exactly one of the mode
     /// switches and passes null for the rest.

@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using DataONTAP.Parameters.Variables;
 using DataONTAP.Types.Volume;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NaVolCharmap and Set-NaVolCharmap. It has no switch enums, because neither wrapper
     /// exposes a switch.

@@ -4,15 +4,12 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Xml.XPath;
-using DataONTAP.C.Commands.Aggr;
-using DataONTAP.C.Types.Error;
-using DataONTAP.C.Types.Exceptions;
-using DataONTAP.C.Utility;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the <code>Get-NcAggrAutobalanceVolumeState</code> Cmdlet.
     /// <para>

@@ -8,16 +8,13 @@ using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.CN.Cmds;
-using GaldaLor.Ontapi.Filer.CN.Cmds.InfoSchema;
-using DataONTAP.Adapter;
-using DataONTAP.C.Cmdlets;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Aggr;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy{
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the aggregate scrub cmdlets (Get, Resume, Start, Stop, Suspend) so each can be built
 	/// as a PowerShell pipeline and run against the runspace given to the constructor.

@@ -13,7 +13,6 @@ using DataONTAP.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Aggr;
 using DataONTAP.C.Types.Antivirus;
-using DataONTAP.C.Types.FileServices;
 using DataONTAP.C.Types.Iscsi;
 using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Nfs;
@@ -22,12 +21,11 @@ using DataONTAP.C.Types.Snapmirror;
 using DataONTAP.C.Types.Sis;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Vserver;
-using DataONTAP.Host;
-using DataONTAP.Host.Auth;
 using DataONTAP.HostUtilities;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get, Start, Stop, Suspend and Resume aggregate verify cmdlets. Each Build method
     /// only assembles a command bound to the shared runspace, and the matching method runs it and

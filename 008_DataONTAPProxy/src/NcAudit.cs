@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
@@ -10,6 +11,7 @@ namespace DataONTAP.Proxy
     using DataONTAP.C.PowerShell.SDK.Cmdlets;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.C.Types.Audit;
+    using Object = System.Object;
     
     /// <summary>
     /// <para>

@@ -4,12 +4,12 @@ using System.Management.Automation.Runspaces;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using GaldaLor.Powershell.Core;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Cifs;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the NcCifsLocalGroupMember cmdlets in the same way. Members are always named by group Name
 /// plus a Member array.

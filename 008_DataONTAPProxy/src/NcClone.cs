@@ -7,10 +7,10 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Clone;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Vserver;
-using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the New-NcClone shell command so callers can build it or run it directly through the
     /// shared runspace.

@@ -10,10 +10,10 @@ using DataONTAP.C.Types.Lun;
 using DataONTAP.C.Types.Clone;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Vserver;
-using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Enable, Disable and Get NcCloneAutodelete commands, which act on the clones taken
     /// from one path.

@@ -9,10 +9,10 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Clone;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Vserver;
-using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcCloneDeletionMinSize, which sets the size below which a volume is not eligible
     /// for clone deletion.

@@ -9,10 +9,10 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Clone;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Vserver;
-using GaldaLor.PowerShell.Core.Attributes;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcCloneLoadSplit, which reports clone-split offload per node, with plain, template
     /// and query variants.

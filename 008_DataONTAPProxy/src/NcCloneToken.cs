@@ -7,12 +7,11 @@ using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 
 using DataONTAP.C.Types.Clone;
-using DataONTAP.C.Types.FilerVersion;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.PowerShell.Extensions;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 #region CloneToken Cmdlets
 
   /// <summary>

@@ -4,11 +4,11 @@ using System.Management.Automation;
 using System.Runtime.InteropServices;
 
 using DataONTAP.C.Types.Clone;
-using DataONTAP.C.Types.FilerVersion;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 #region CloneTokenExpiry Cmdlets
 
   /// <summary>

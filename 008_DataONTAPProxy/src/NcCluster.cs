@@ -7,12 +7,12 @@ using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 
 using DataONTAP.C.Types.Cluster;
-using DataONTAP.C.Types.FilerVersion;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 #region Cluster Cmdlets
 
   /// <summary>

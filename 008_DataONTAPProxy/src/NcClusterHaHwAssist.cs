@@ -1,5 +1,6 @@
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	using System;
 	using System.Collections;
 	using System.Collections.Concurrent;
@@ -12,7 +13,6 @@ namespace DataONTAP.Proxy
 	using GaldaLor.Ontapi.Filer;
 	using GaldaLor.Ontapi.Filer.C;
 	using DataONTAP;
-	using DataONTAP.Helpers;
 	using Microsoft.PowerShell.Commands.Internal.Format;
 	using Opened = DataONTAP;
 	using Wrapped = DataONTAP.C.Types.Cf;

@@ -5,10 +5,10 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using NDM = GaldaLor.Ontapi.Filer.C;
-using MagnusCmdlet = DataONTAP.C.PowerShell.SDK.Cmdlets.NDMCmdlet;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Cluster;
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// A separate wrapper for the statistics cmdlet; it has its own constructor and does not share
     /// the log forward class.

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using C = GaldaLor.Ontapi.Filer.C;
-using NaElement = GaldaLor.Ontapi.NaElement;
 
 using DataONTAP.C.Types.ClusterPeer;
 
 namespace DataONTAP.Proxy
 {
+    using C = GaldaLor.Ontapi.Filer.C;
+    using PowerShell = System.Management.Automation.PowerShell;
     ///
     /// The proxy cmdlet for a health summary of cluster peers
     ///

@@ -7,7 +7,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 
-using GaldaLor.PowerShell.Core;
 using GaldaLor.Ontapi.Filer.C;
 using NcController = GaldaLor.Ontapi.Filer.C.NcController;
 
@@ -15,6 +14,7 @@ using DataONTAP.C.Types.Diagnosis;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps Get-NcDiagnosisPolicyDefinition, which lists alert monitor policy definitions as
 	/// DiagnosisPolicyDefinitionInfo objects.

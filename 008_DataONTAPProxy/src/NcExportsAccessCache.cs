@@ -4,9 +4,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
 using DataONTAP;
-using DataONTAP.Commands.Base;
-using DataONTAP.Commands.DataONTAP.ExportAccessCache;
-using DataONTAP.Commands.DataONTAP.ExportAccessCache.Template;
 
 using DataONTAP.C.Types.Exports;
 
@@ -14,6 +11,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// The proxy class for Ontapi cmdlets for the NcExportsAccessCache case.
     /// </summary>

@@ -4,9 +4,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
 using DataONTAP;
-using DataONTAP.Commands.Base;
-using DataONTAP.Commands.DataONTAP.Fc;
-using DataONTAP.Commands.DataONTAP.Fc.Template;
 
 using DataONTAP.C.Types.Fc;
 
@@ -14,6 +11,7 @@ using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// The proxy class for Ontapi cmdlets for the NcFcAdapterType case.
     /// </summary>

@@ -4,14 +4,12 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
 using DataONTAP;
-using DataONTAP.Commands.Base;
-using DataONTAP.Commands.DataONTAP.Fcp;
-using DataONTAP.Commands.DataONTAP.Fcp.Template;
 
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// The proxy class for Ontapi cmdlets for the NcFcp case.
     /// </summary>

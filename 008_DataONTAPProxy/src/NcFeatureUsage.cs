@@ -2,14 +2,13 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Toolkit;
-using GaldaLor.PowerShell.Toolkit.OntapVersionAttribute;
 using System.Collections;
 using DataONTAP.C.Types.Feature;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+  using PowerShell = System.Management.Automation.PowerShell;
   /// <summary>
   /// The wrapper for Get-NcFeatureUsage, which covers features that are not managed and so are not
   /// reported by Get-NcFeatureStatus.

@@ -6,10 +6,10 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Iscsi;
-using DataONTAP.C.Types.Error;
 using DataONTAP.C;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for the Get-, Set- and Remove-NcIscsiInitiatorAuth cmdlets. Each wrapper builds a
     /// PowerShell command on the shared runspace, invokes it and turns the output into

@@ -6,10 +6,10 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Iscsi;
-using DataONTAP.C.Types.Error;
 using DataONTAP.C;
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Proxy for Set-NcIscsiInitiatorAuthChap, which changes the CHAP parameters of an existing
     /// entry rather than choosing the auth type.

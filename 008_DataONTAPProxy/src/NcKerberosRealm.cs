@@ -10,12 +10,12 @@ using System.Runtime.InteropServices;
 using DataONTAP;
 using DataONTAP.C;
 using DataONTAP.C.Types.Kerberos;
-using DataONTAP.G.ErrorCode;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Each public method here builds one Get, New, Set or Remove NcKerberosRealm command on the
     /// shared runspace and runs it. Only the options the caller gives are passed on.

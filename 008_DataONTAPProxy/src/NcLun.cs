@@ -4,13 +4,12 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.IO;
-using DataONTAP.Adapters;
 using DataONTAP.Proxy;
 using DataONTAP.C;
-using DataONTAP.C.Types.License;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Wraps the LUN cmdlets as typed calls. Each Build method only assembles a PowerShell command
 /// bound to this runspace, and the matching wrapper invokes it and converts the output.

@@ -4,13 +4,12 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.IO;
-using DataONTAP.Adapters;
 using DataONTAP.Proxy;
 using DataONTAP.C;
-using DataONTAP.C.Types.License;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 /// <summary>
 /// Same pattern as NcLun, but for alignment records. The parameter order differs here: Vserver
 /// comes before Path, and VserverContext comes after Attributes. Positional callers must follow

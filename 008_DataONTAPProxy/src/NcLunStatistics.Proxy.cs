@@ -6,38 +6,17 @@ using System.Runtime.InteropServices;
 using DataONTAP.C;
 using DataONTAP.C.PowerShell.SDK;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.Parameters;
-using DataONTAP.C.FilerInfoCacheItems;
 using DataONTAP.C.Types;
-using DataONTAP.C.Types.CIFS;
-using DataONTAP.C.Types.FCP;
-using DataONTAP.C.Types.GPO;
-using DataONTAP.C.Types.iGroup;
-using DataONTAP.C.Types.iSCSI;
-using DataONTAP.C.Types.IpInterface;
-using DataONTAP.C.Types.License;
-using DataONTAP.C.Types.Logical;
 using DataONTAP.C.Types.Lun;
-using DataONTAP.C.Types.Node;
-using DataONTAP.C.Types.NVMe;
-using DataONTAP.C.Types.SM;
-using DataONTAP.C.Types.SnapVault;
 using DataONTAP.C.Types.Snapshot;
-using DataONTAP.C.Types.SnapMirror;
-using DataONTAP.C.Types.SnapShot;
-using DataONTAP.C.Types.Storage;
-using DataONTAP.C.Types.Support;
 using DataONTAP.C.Types.System;
-using DataONTAP.C.Types.VFiler;
-using DataONTAP.C.Types.VirtualFilerTunnel;
 using DataONTAP.C.Types.Volume;
-using DataONTAP.C.Types.VirtualStorageConsole;
-using DataONTAP.C.Types.VserverFcp;
 using DataONTAP.C.Types.Metrocluster;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     //
     // Get-NcLunStatistics
     //

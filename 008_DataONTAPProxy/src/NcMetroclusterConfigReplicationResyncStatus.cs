@@ -6,16 +6,13 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 using DataONTAP.C.Types.Quota;
-using DataONTAP.C.Types.Report;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.Software;
-using DataONTAP.C.Types.Storage;
-using DataONTAP.C.Types.Transport;
 using System;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// Runs through the entries in a node and detects missing peer replication entries in the replication.config file.

@@ -6,15 +6,13 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.Software;
-using DataONTAP.C.Types.Storage;
-using DataONTAP.C.Types.Transport;
 using DataONTAP.C.Types.Net;
 using System;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>Show the reasons why an MVS LIF could not be placed. Due to the size of this command you are recommended to either use the -instance option or qualify this command to restrict the output to certain attributes.</para>

@@ -6,15 +6,13 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.Software;
-using DataONTAP.C.Types.Storage;
-using DataONTAP.C.Types.Transport;
 using DataONTAP.C.Types.Net;
 using System;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>Display information about the MetroCluster interconnect adapter configuration for an entire MetroCluster configuration or for a specified MetroCluster adapter. For the interconnect to function correctly, the two adapters in each MetroCluster node must use the same port. Cluster ports cannot be used as interconnect ports.</para>

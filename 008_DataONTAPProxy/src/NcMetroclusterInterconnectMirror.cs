@@ -6,14 +6,13 @@ using System.Runtime.InteropServices;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.Software;
-using DataONTAP.C.Types.Transport;
 using DataONTAP.C.Types.Net;
 using System;
 
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// <para>
     /// <para>Displays information about the mirrored cluster connections for an entire MetroCluster configuration or for a specified node.</para>

@@ -2,17 +2,15 @@ using System;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using GaldaLor.PowerShell.Core.Attributes;
-using GaldaLor.PowerShell.Core.Validation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Ndmp;
 using DataONTAP.C.Types.Nfs;
-using DataONTAP.C.Types.Migration;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Enable-NcNdmp and Disable-NcNdmp, which act on one node at a time.
     /// </summary>

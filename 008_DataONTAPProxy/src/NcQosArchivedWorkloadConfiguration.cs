@@ -12,10 +12,10 @@ using this_add_in = DataONTAP.Proxy.NcQosArchivedWorkloadConfiguration;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Qos;
 using DataONTAP.C;
-using DataONTAP.C.Utility;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// *** AUTO-GENERATED CLASS: DO NOT EDIT ***
 	///

@@ -9,12 +9,12 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 
-using DataONTAP.C.Types.SnapMirror;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Quota;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     // This class is for each CmdLet called in PowerShell
     // Original PS cmdlet	Get-NcQuotaPolicyRuleCount
 

@@ -9,12 +9,12 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Quota;
-using PSEnhancedEvents;
 
 using DataONTAP.PowerShell;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcQuotaResize : ProxyCmdlet
     {
         public NcQuotaResize(Runspace runspace) : base(runspace) { cmdletNoun = "NcQuotaResize"; }
@@ -31,7 +31,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Start-NcQuotaResize");
+            PowerShell command = powershell.AddCommand("Start-NcQuotaResize");
             command.AddParameter("Volume", Volume);
             if (VserverContext != null)
             {

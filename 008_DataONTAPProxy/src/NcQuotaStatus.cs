@@ -9,12 +9,12 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Quota;
-using PSEnhancedEvents;
 
 using DataONTAP.PowerShell;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public class NcQuotaStatus : ProxyCmdlet
     {
         public NcQuotaStatus(Runspace runspace) : base(runspace) { cmdletNoun = "NcQuotaStatus"; }
@@ -30,7 +30,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Get-NcQuotaStatus");
+            PowerShell command = powershell.AddCommand("Get-NcQuotaStatus");
             if (Volume != null)
             {
                 command.AddParameter("Volume", Volume);

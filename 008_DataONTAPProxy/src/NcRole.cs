@@ -9,12 +9,12 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types;
 using DataONTAP.C.Types.Job;
 using DataONTAP.C.Types.Security;
-using PSEnhancedEvents;
 
 using DataONTAP.PowerShell;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
         public NcRole(Runspace runspace) : base(runspace) { cmdletNoun = "NcRole"; }
@@ -31,7 +31,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Get-NcRole");
+            PowerShell command = powershell.AddCommand("Get-NcRole");
             if (Role != null)
             {
                 command.AddParameter("Role", Role);
@@ -136,6 +136,7 @@ namespace DataONTAP.Proxy
 #region New
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
 
@@ -152,7 +153,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("New-NcRole");
+            PowerShell command = powershell.AddCommand("New-NcRole");
             // These three are always bound, so a null here reaches the cmdlet as an explicit null
             // value rather than being left unset.
             command.AddParameter("Role", Role);
@@ -211,6 +212,7 @@ namespace DataONTAP.Proxy
 #region Remove
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
 
@@ -227,7 +229,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Remove-NcRole");
+            PowerShell command = powershell.AddCommand("Remove-NcRole");
             command.AddParameter("Role", Role);
             command.AddParameter("Vserver", Vserver);
             command.AddParameter("CommandDirectory", CommandDirectory);
@@ -274,6 +276,7 @@ namespace DataONTAP.Proxy
 #region Set
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     public partial class NcRole : ProxyCmdlet
     {
 
@@ -290,7 +293,7 @@ namespace DataONTAP.Proxy
             }
             PowerShell powershell = PowerShell.Create();
             powershell.Runspace = runspace;
-            PSCommand command = powershell.AddCommand("Set-NcRole");
+            PowerShell command = powershell.AddCommand("Set-NcRole");
             // Role, Vserver and CommandDirectory are added unconditionally, so nulls reach
             // Set-NcRole as explicit values.
             command.AddParameter("Role", Role);

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace DataONTAP.Proxy
 {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Wraps the service processor get and restart commands on the same shared runspace pattern as
 	/// the other proxies.
@@ -106,7 +107,6 @@ namespace DataONTAP.Proxy
 			GaldaLor.Ontapi.Filer.C.NcController[] Controller,
 			[Optional]
 			int? ZapiRetryCount,
-			[Optional]
 			GetAttributes commandSwitches = GetAttributes.NoSwitches
 			)
 		{
@@ -170,7 +170,6 @@ namespace DataONTAP.Proxy
 			GaldaLor.Ontapi.Filer.C.NcController[] Controller,
 			[Optional]
 			int? ZapiRetryCount,
-			[Optional]
 			Get_TemplateAttributes commandSwitches = Get_TemplateAttributes.NoSwitches
 			)
 		{

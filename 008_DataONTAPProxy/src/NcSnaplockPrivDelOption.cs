@@ -1,9 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using DataONTAP.Adapter;
-using DataONTAP.Adapter.RemoteCmdlets;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.Utils;
 using DataONTAP.C.Types;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
@@ -11,11 +8,10 @@ using GaldaLor.Ontapi.Filer.C;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Collections.ObjectModel;
-using System.Data.Services.Client;
-using NTapAdapter = DataONTAP.Adapter.RemoteCmdlets.NTapAdapter;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Set-NcSnaplockPrivDelOption. Enable, Disable and Disallow are separate switches, and
     /// each wrapper sets exactly one of them.

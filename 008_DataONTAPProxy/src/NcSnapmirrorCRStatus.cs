@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Get-NcSnapmirrorCRStatus command: each call builds a new PowerShell pipeline on
     /// the shared runspace, runs it, and converts the output to SnapmirrorCrStatusInfo objects.
@@ -34,7 +35,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildGetCommand(
             SnapmirrorCrStatusInfo DesiredAttributes = null,
             bool? Template = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -98,7 +99,7 @@ namespace DataONTAP.Proxy
         /// <returns><c>SnapmirrorCrStatusInfo</c></returns>
         public virtual IEnumerable<SnapmirrorCrStatusInfo> Get(
             SnapmirrorCrStatusInfo DesiredAttributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapmirrorCRStatusAggregateEligibility. It offers three entry points: filter by
     /// aggregate name, query object, or template. All of them feed the same builder.
@@ -34,7 +35,7 @@ namespace DataONTAP.Proxy
             bool? Template = null,
             SnapmirrorCrStatusAggregateEligibilityInfo Query = null,
             SnapmirrorCrStatusAggregateEligibilityInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -109,7 +110,7 @@ namespace DataONTAP.Proxy
         public virtual IEnumerable<SnapmirrorCrStatusAggregateEligibilityInfo> Get(
             string[] Aggregate = null,
             SnapmirrorCrStatusAggregateEligibilityInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -147,7 +148,7 @@ namespace DataONTAP.Proxy
         public virtual IEnumerable<SnapmirrorCrStatusAggregateEligibilityInfo> Get_ByQuery(
             SnapmirrorCrStatusAggregateEligibilityInfo Query,
             SnapmirrorCrStatusAggregateEligibilityInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapmirrorCRStatusComm, which reports connectivity with peer clusters. Filters
     /// can be peer names, peer UUIDs, a query object, or a template request.
@@ -35,7 +36,7 @@ namespace DataONTAP.Proxy
             bool? Template = null,
             SnapmirrorCrStatusCommInfo Query = null,
             SnapmirrorCrStatusCommInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -122,7 +123,7 @@ namespace DataONTAP.Proxy
             string[] PeerCluster = null,
             string[] PeerClusterUuid = null,
             SnapmirrorCrStatusCommInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -160,7 +161,7 @@ namespace DataONTAP.Proxy
         public virtual IEnumerable<SnapmirrorCrStatusCommInfo> Get_ByQuery(
             SnapmirrorCrStatusCommInfo Query,
             SnapmirrorCrStatusCommInfo Attributes = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapmirrorDestination. Unlike the status wrappers, it adds an Expand switch and
     /// a VserverContext string, and each public method takes a flags enum for its switches.
@@ -41,7 +42,7 @@ namespace DataONTAP.Proxy
             SnapmirrorDestinationInfo Query = null,
             SnapmirrorDestinationInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -185,9 +186,9 @@ namespace DataONTAP.Proxy
             string[] DestinationVserver = null,
             SnapmirrorDestinationInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null,
-            [Optional] GetAttributes commandSwitches
+            GetAttributes commandSwitches = default
         )
         {
             // An omitted commandSwitches defaults to 0, so the & test gives false and -Expand is
@@ -208,9 +209,9 @@ namespace DataONTAP.Proxy
         }
         public virtual IEnumerable<SnapmirrorDestinationInfo> Get_Template(
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null,
-            [Optional] Get_TemplateAttributes commandSwitches
+            Get_TemplateAttributes commandSwitches = default
         )
         {
             // All endpoint filters are nulled and Template is true. Expand still follows the
@@ -247,9 +248,9 @@ namespace DataONTAP.Proxy
             SnapmirrorDestinationInfo Query,
             SnapmirrorDestinationInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null,
-            [Optional] Get_ByQueryAttributes commandSwitches
+            Get_ByQueryAttributes commandSwitches = default
         )
         {
             // Endpoint filters are nulled so only the query object selects records. A null Query

@@ -14,6 +14,7 @@ using DataONTAP.C.Types.Snapmirror;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps Get-NcSnapmirrorHistory. Filters can be operation ID, destination, source, a query
     /// object, or a template request, optionally within a Vserver context.
@@ -37,7 +38,7 @@ namespace DataONTAP.Proxy
             SnapmirrorHistoryInfo Query = null,
             SnapmirrorHistoryInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             bool? Verbose = null,
             ActionPreference? ErrorAction = null,
             int? ZapiRetryCount = null
@@ -141,7 +142,7 @@ namespace DataONTAP.Proxy
             string[] Source = null,
             SnapmirrorHistoryInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -152,7 +153,7 @@ namespace DataONTAP.Proxy
         }
         public virtual IEnumerable<SnapmirrorHistoryInfo> Get_Template(
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {
@@ -185,7 +186,7 @@ namespace DataONTAP.Proxy
             SnapmirrorHistoryInfo Query,
             SnapmirrorHistoryInfo Attributes = null,
             string VserverContext = null,
-            [Optional] NcController[] Controller,
+            NcController[] Controller = null,
             int? ZapiRetryCount = null
         )
         {

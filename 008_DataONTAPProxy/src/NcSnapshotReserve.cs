@@ -8,9 +8,9 @@ using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using DataONTAP.C.Types.Volume;
 using System.Runtime.InteropServices;
-using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps reading and setting the snapshot reserve of volumes.
     /// </summary>

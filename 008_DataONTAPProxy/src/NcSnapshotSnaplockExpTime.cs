@@ -4,9 +4,9 @@ using System.Management.Automation.Runspaces;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using System.Runtime.InteropServices;
-using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the command that sets the SnapLock expiry time of a snapshot.
     /// </summary>

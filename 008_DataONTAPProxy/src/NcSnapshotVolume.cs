@@ -8,9 +8,9 @@ using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C;
 using System.Runtime.InteropServices;
-using ProxyTypes = global::DataONTAP.C.Proxy.Types;
 
 namespace DataONTAP.Proxy {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps snapshot restore of a volume, with separate entry points for ordinary and infinite
     /// volumes because their output types differ.

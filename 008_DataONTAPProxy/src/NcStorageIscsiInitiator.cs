@@ -3,12 +3,12 @@ using System.Management.Automation.Runspaces;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using DataONTAP.C.Cmdlet;
 using DataONTAP.C.Types.StorageIscsiInitiator;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the *-NcStorageIscsiInitiator cmdlets so callers can either build a PowerShell command
     /// to inspect or extend, or build and run it in one call on the runspace passed to the base

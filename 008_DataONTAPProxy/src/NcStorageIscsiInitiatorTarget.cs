@@ -1,11 +1,11 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
-using DataONTAP.C.Cmdlet;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Wraps the Add- and Remove-NcStorageIscsiInitiatorTarget cmdlets in the same
     /// build-then-invoke pattern as the initiator proxy.

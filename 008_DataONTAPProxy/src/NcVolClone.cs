@@ -3,10 +3,10 @@ using System.Management.Automation.Runspaces;
 using System.Runtime.InteropServices;
 using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Structs;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for the Get-NcVolClone and New-NcVolClone cmdlets; every command it builds is bound to
 	/// the runspace handed to the constructor, so all calls share that runspace's session state.

@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Volume;
 using GaldaLor.Ontapi.Filer.C;
-using DataONTAP.C.Structs;
 using System.Collections.Generic;
 
 namespace DataONTAP.Proxy {
+	using PowerShell = System.Management.Automation.PowerShell;
 	/// <summary>
 	/// Proxy for Get, Start and Stop of NcVolCloneSplit, all bound to the shared runspace.
 	/// </summary>

@@ -5,13 +5,14 @@ using System.Management.Automation.Runspaces;
 
 namespace DataONTAP.Proxy
 {
+    using PowerShell = System.Management.Automation.PowerShell;
     /// <summary>
     /// Entry point for the storage toolkit. Every helper this class hands out is bound to the one
     /// runspace held here. Commands issued through different helpers therefore run in the same
     /// PowerShell session and see the same session state, such as loaded modules and session
     /// variables.
     /// </summary>
-    public class Proxy
+    public partial class Proxy
     {
         /// <summary>
         /// Set once by a constructor and never reassigned. The first two constructors create and
@@ -189,9 +190,9 @@ namespace DataONTAP.Proxy
 		public NcLunHasScsiReservation NcLunHasScsiReservation { get { return new NcLunHasScsiReservation(runspace); } }
 		public NcLunInitiatorLoggedIn NcLunInitiatorLoggedIn { get { return new NcLunInitiatorLoggedIn(runspace); } }
 		public NcVserverPeer NcVserverPeer { get { return new NcVserverPeer(runspace); } }
-		public NaController NaController { get { return new NaController(runspace); } }
+		public NaControllerProxy NaController { get { return new NaControllerProxy(runspace); } }
 		public NaHostIscsiTarget NaHostIscsiTarget { get { return new NaHostIscsiTarget(runspace); } }
-		public NcController NcController { get { return new NcController(runspace); } }
+		public NcControllerProxy NcController { get { return new NcControllerProxy(runspace); } }
 		public NcFpolicyServer NcFpolicyServer { get { return new NcFpolicyServer(runspace); } }
 		public NcStorageIscsiInitiator NcStorageIscsiInitiator { get { return new NcStorageIscsiInitiator(runspace); } }
 
@@ -201,13 +202,10 @@ namespace DataONTAP.Proxy
         /// </summary>
         public SerializedString SerializedString { get { return new SerializedString(runspace); } }
         /// <summary>
-        /// Inside this namespace, the type named DateTime resolves to the proxy's own DateTime type
-        /// ahead of System.DateTime, even with the System using directive in place. Name lookup
-        /// checks the enclosing namespace before imported ones, so the Runspace constructor call
-        /// compiles. If that type were renamed or moved out of the namespace, the name would bind
-        /// to System.DateTime, which has no such constructor.
+        /// The helper class is named DateTimeProxy so that DateTime inside this namespace still
+        /// means System.DateTime; the property keeps the name DateTime.
         /// </summary>
-        public DateTime DateTime { get { return new DateTime(runspace); } }
+        public DateTimeProxy DateTime { get { return new DateTimeProxy(runspace); } }
         /// <summary>
         /// Built over the same runspace as the other helpers. Any value it works with comes from
         /// the same session.
@@ -217,7 +215,6 @@ namespace DataONTAP.Proxy
 		public NaUnixUser NaUnixUser { get { return new NaUnixUser(runspace); } }
 		public NaVhd NaVhd { get { return new NaVhd(runspace); } }
 		public NaVhdx NaVhdx { get { return new NaVhdx(runspace); } }
-		public NaVmdk NaVmdk { get { return new NaVmdk(runspace); } }
 		public NaWindowsUser NaWindowsUser { get { return new NaWindowsUser(runspace); } }
 		public NaHostFile NaHostFile { get { return new NaHostFile(runspace); } }
 		public NcConfigBackup NcConfigBackup { get { return new NcConfigBackup(runspace); } }
@@ -436,7 +433,6 @@ namespace DataONTAP.Proxy
 		public NaVfilerDr NaVfilerDr { get { return new NaVfilerDr(runspace); } }
 		public NaVfilerProtocol NaVfilerProtocol { get { return new NaVfilerProtocol(runspace); } }
 		public NaVfilerStatus NaVfilerStatus { get { return new NaVfilerStatus(runspace); } }
-		public NaVirtualDiskAlignment NaVirtualDiskAlignment { get { return new NaVirtualDiskAlignment(runspace); } }
 		public NaVol NaVol { get { return new NaVol(runspace); } }
 		public NaVolAutosize NaVolAutosize { get { return new NaVolAutosize(runspace); } }
 		public NaVolCharmap NaVolCharmap { get { return new NaVolCharmap(runspace); } }
@@ -539,7 +535,6 @@ namespace DataONTAP.Proxy
 		public NcDiskEncrypt NcDiskEncrypt { get { return new NcDiskEncrypt(runspace); } }
 		public NcDiskEncryptStatus NcDiskEncryptStatus { get { return new NcDiskEncryptStatus(runspace); } }
 		public NcDiskOwnerFiler NcDiskOwnerFiler { get { return new NcDiskOwnerFiler(runspace); } }
-		public NcEfficiency NcEfficiency { get { return new NcEfficiency(runspace); } }
 		public NcEmsConfig NcEmsConfig { get { return new NcEmsConfig(runspace); } }
 		public NcEmsDestination NcEmsDestination { get { return new NcEmsDestination(runspace); } }
 		public NcEmsEventCatalog NcEmsEventCatalog { get { return new NcEmsEventCatalog(runspace); } }

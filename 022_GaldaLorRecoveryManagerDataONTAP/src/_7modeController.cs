@@ -16,6 +16,7 @@ using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Snapvault;
 using DataONTAP.Types.System;
 using DataONTAP.Types.Volume;
+using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
 
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
@@ -326,7 +327,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
 
                 // Polls every 250 ms with no upper bound; the loop ends only when the job leaves
                 // the Active state. A null job skips the wait and counts as a failure below.
-                while (copyJob != null && copyJob.State == NdmpCopyState.Active)
+                while (copyJob != null && copyJob.State == NdmpCopyState.RUNNING)
                 {
                     this.Log().Debug("ndmp copy refresh waiting 250ms");
                     Thread.Sleep(250);
@@ -346,7 +347,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                     StopNdmpd();
                 }
 
-                if (copyJob != null && copyJob.State == NdmpCopyState.Successful)
+                if (copyJob != null && copyJob.State == NdmpCopyState.SUCCESS)
                 {
                     // The copied file arrives at the source path name; renaming it to destpath
                     // completes the restore. This only happens after a Successful copy state.
@@ -431,7 +432,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                     NdmpMessageAuthType.Md5, NdmpMessageAuthType.Md5, null, null, null, null, 0
                     ).FirstOrDefault();
 
-                while (copyJob != null && copyJob.State == NdmpCopyState.Active)
+                while (copyJob != null && copyJob.State == NdmpCopyState.RUNNING)
                 {
                     Thread.Sleep(250);
                     copyJob.Refresh();
@@ -447,7 +448,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                     StopNdmpd();
                 }
 
-                if (copyJob != null && copyJob.State == NdmpCopyState.Successful)
+                if (copyJob != null && copyJob.State == NdmpCopyState.SUCCESS)
                 {
                     ontapProxy.NaFile.Rename(fullSourcePath, destFilePath, _controller);
 
@@ -532,8 +533,8 @@ namespace GaldaLor.RecoveryManager.DataONTAP
 
                 var volume = new Volume7Mode
                 {
-                    Name = vol.Name,
-                    Vfiler = vol.OwningVfiler
+                    Name = Convert.ToString(vol.Name),
+                    Vfiler = Convert.ToString(vol.OwningVfiler)
                 };
 
                 return volume;
@@ -567,8 +568,8 @@ namespace GaldaLor.RecoveryManager.DataONTAP
             {
                 var volume = new Volume7Mode
                 {
-                    Name = v.Name,
-                    Vfiler = v.OwningVfiler
+                    Name = Convert.ToString(v.Name),
+                    Vfiler = Convert.ToString(v.OwningVfiler)
                 };
 
                 list.Add(volume);

@@ -3,9 +3,8 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Cifs810;
-using DataONTAP.C.Api;
 using DataONTAP.C.Types.Cifs;
-using NaVersion = GaldaLor.Ontapi.NaVersion;
+using CifsHomeDirectorySearchPath = DataONTAP.C.Types.Cifs.CifsHomeDirectorySearchPath;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
 {

@@ -2,9 +2,7 @@ using System;
 using System.Management.Automation;
 using System.Security.Permissions;
 
-using DataONTAP.C.PowerShell.SDK.Common;
 using DataONTAP.C.Types.Cluster;
-using DataONTAP.C.Types.Node;
 using DataONTAP.C.Types.StorageDisk;
 
 using GaldaLor.Ontapi;
@@ -12,8 +10,6 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;
 using Disk840=GaldaLor.Ontapi.Filer.C.Disk840;
 using Disk930=GaldaLor.Ontapi.Filer.C.Disk930;
-using Disk960=GaldaLor.Ontapi.Filer.C.Disk960;
-using Disk990=GaldaLor.Ontapi.Filer.C.Disk990;
 using Api.Ontapi;
 
 using System.Management.Automation.Provider;

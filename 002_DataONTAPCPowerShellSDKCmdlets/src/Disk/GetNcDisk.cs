@@ -6,8 +6,8 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.StorageDisk810;
 using DataONTAP.PowerShell.SDK;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 using DataONTAP.C.Types.StorageDisk;
+using StorageDiskInfo = DataONTAP.C.Types.StorageDisk.StorageDiskInfo;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk

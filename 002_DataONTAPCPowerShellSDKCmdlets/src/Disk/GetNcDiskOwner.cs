@@ -2,14 +2,13 @@ using System;
 using System.Management.Automation;
 using Api.Ontapi;
 using DataONTAP.C.Types.Disk;
-using DataONTAP.C.PowerShell.SDK.Properties;
+using DiskSanownDetailInfo = DataONTAP.C.Types.Disk.DiskSanownDetailInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;
 using GaldaLor.Ontapi.Filer.C.StorageDisk830;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 using DataONTAP.C.Types.StorageDisk;
 using DataONTAP.C.Types.StorageInitiator;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk

@@ -2,12 +2,11 @@ using System;
 using System.Management.Automation;
 using Api.Ontapi;
 using DataONTAP.C.Types.Disk;
-using DataONTAP.C.PowerShell.SDK.Properties;
+using DiskSanownFilerDetailInfo = DataONTAP.C.Types.Disk.DiskSanownFilerDetailInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Disk810;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Ems;
+using EmsMessageInfo = DataONTAP.C.Types.Ems.EmsMessageInfo;
 using GaldaLor.Ontapi.Filer.C.Ems810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
@@ -100,7 +101,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 
         // Sets the field only when the joined OR string is non-empty, so an absent or empty array
         // leaves it unset.
-        private void SetQueryParameter(String[] parameter, Action<Object> set)
+        private void SetQueryParameter(String[] parameter, Action<object> set)
         {
             var value = GetOrQueryStringFromArguments(parameter);
 
@@ -112,7 +113,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 
         // Overload for numeric sequence numbers, which are also turned into a single OR query
         // string.
-        private void SetQueryParameter(UInt64[] parameter, Action<Object> set)
+        private void SetQueryParameter(UInt64[] parameter, Action<object> set)
         {
             var value = GetOrQueryStringFromArguments(parameter);
 

@@ -6,8 +6,8 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ems810;
 using Api.Ontapi;
 
-using ErrorMessages = DataONTAP.C.PowerShell.SDK.Properties.ErrorMessages;
 using DataONTAP.C.Types.Ems;
+using EmsRoutingInfo = DataONTAP.C.Types.Ems.EmsRoutingInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 {

@@ -2,13 +2,14 @@ using System;
 using System.Management.Automation;
 using Api.Ontapi;
 using DataONTAP.C.Types.File;
+using FileInfo = DataONTAP.C.Types.File.FileInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.File810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.File
 {
-    [Cmdlet(VerbsCommon.Read, "NcDirectory", DefaultParameterSetName = "ByName")]
+    [Cmdlet(VerbsCommunications.Read, "NcDirectory", DefaultParameterSetName = "ByName")]
     [OutputType(typeof(FileInfo))]
     public class ReadNcDirectory : NcVserverCmdlet
     {

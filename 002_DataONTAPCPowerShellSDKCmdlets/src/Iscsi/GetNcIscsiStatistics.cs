@@ -1,9 +1,9 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Iscsi;
+using IscsiStatsInfo = DataONTAP.C.Types.Iscsi.IscsiStatsInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C.Iscsi810;
-using Api = Dot.Lif.Proxy.Api;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.CmdletCommon;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Net;
+using HostsInfo = DataONTAP.C.Types.Net.HostsInfo;
 using GaldaLor.Ontapi.Filer.C.Net810;
 using GaldaLor.Ontapi.Filer.C;
 using Api.Ontapi;

@@ -1,8 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.NcController;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Utility;
-using DataONTAP.C.PowerShell.SDK.PerfChartUtilities;
 using DataONTAP.C.Types.Net;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
@@ -20,7 +17,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
     /// <para type="link">Use-NcController</para>
     /// <para type="link">Get-NcCredential</para>
     /// </summary>
-    [Cmdlet(VerbsData.Enable, "NcNetPortHealthMonitor", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Enable, "NcNetPortHealthMonitor", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(NetPortHealthMonitorInfo))]
     public class EnableNcNetPortHealthMonitor : NcClusterCmdlet
     {

@@ -6,7 +6,6 @@ using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
 using System.Linq;
 using GaldaLor.Ontapi;
-using GaldaLor.Ontapi.Filer.C.Utility;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 {
@@ -15,7 +14,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
     /// The Update-NcQosPolicyReadAhead cmdlet modifies the read-ahead policy settings.  
     ///</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Update, "NcQosPolicyReadAhead",
+    [Cmdlet(VerbsData.Update, "NcQosPolicyReadAhead",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(new string[]{

@@ -1,15 +1,13 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Api.OntapiHelpers;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.PowerShell.SDK.Constants;
-using Api = DataONTAP.C.PowerShell.SDK.Api;
+using SecurityLoginAccountInfo = DataONTAP.C.Types.Security.SecurityLoginAccountInfo;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security810;
 using GaldaLor.Ontapi.Filer.C.Security840;
-using DataONTAP.C.Types.Security.Impl;
-using DataONTAP.C.PowerShell.SDK.EventManagementSystem;
+using SecurityLoginGetIterResult = GaldaLor.Ontapi.Filer.C.Security840.SecurityLoginGetIterResult;
+using SecurityLoginGetIter = GaldaLor.Ontapi.Filer.C.Security840.SecurityLoginGetIter;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security

@@ -1,14 +1,10 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Api.OntapiHelpers;
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.PowerShell.SDK.Constants;
-using Api = DataONTAP.C.PowerShell.SDK.Api;
+using SecurityLoginAccountInfo = DataONTAP.C.Types.Security.SecurityLoginAccountInfo;
 
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security810;
-using DataONTAP.C.Types.Security.Impl;
-using DataONTAP.C.PowerShell.SDK.EventManagementSystem;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
@@ -16,7 +12,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
     /// <summary>
     /// This API locks the specified user account.
     /// </summary>
-    [Cmdlet(VerbsSecurity.Lock, @"NcUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsCommon.Lock, @"NcUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(SecurityLoginAccountInfo))]
     public class LockNcUser : NcClusterCmdlet
     {

@@ -8,9 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security930;
 
 using DataONTAP.C.Types.Security;
-using DataONTAP.C.Types.LicensingV2;
 
-using Api = DataONTAP.C.SDK.Ontapi;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
 {

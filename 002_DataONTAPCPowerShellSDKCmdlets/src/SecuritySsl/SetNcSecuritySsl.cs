@@ -1,16 +1,14 @@
 using System;
-using Api = GaldaLor.Ontapi;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.SecuritySsl840;
-using GaldaLor.Ontapi.Filer.C.Vserver841;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
-using DataONTAP.C.PowerShell.SDK.Cmdlets.Node;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySsl {
+    using Api = GaldaLor.Ontapi;
 /// <summary>
 /// Cmdlet that modifies a vserver's SSL settings and, on success, writes the resulting SSL
 /// configuration to the pipeline. SupportsShouldProcess lets -WhatIf and -Confirm skip the modify

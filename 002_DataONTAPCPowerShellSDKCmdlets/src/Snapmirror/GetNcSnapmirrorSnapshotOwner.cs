@@ -1,10 +1,9 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Snapmirror;
-using GaldaLor.PowerShell.ArgumentCompleters;
 using GaldaLor.Ontapi;
-using DataONTAP.C.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
+using Filer = GaldaLor.Ontapi.Filer;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
 {

@@ -1,8 +1,6 @@
-using DataONTAP.C.PowerShell.SDK.ReflectionHelpers;
 using DataONTAP.C.Types.Cluster;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.ServiceProcessor;
-using DataONTAP.C.Types.SnapMirror;
 using DataONTAP.C.Types.Volume;
 using DataONTAP.C.Types.Vserver;
 using DataONTAP.PowerShell.SDK;
@@ -64,7 +62,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 
 			// Timeout is applied only when the controller is compatible with this API version. The
 			// helper is given the "9.0" label for it.
-			bool use9_0Version = controller.RequireVersion(1, 40) == ApiCompatibility.Compatible;
+			bool use9_0Version = controller.RequireVersion(1, 40);
 			SetVersionSpecificParameter(use9_0Version, "Timeout", "9.0", Timeout, (v) =>
 			{
 						command.Timeout = v;

@@ -1,8 +1,5 @@
 using System.Management.Automation;
-using DataONTAP.C.PowerShell.SDK.Proxy;
 using System;
-using GaldaLor.Ontapi.PowerShell.SDK;
-using SDK2 = DataONTAP.C.SDK.Wafl;
 using DataONTAP.C.Types.Wafl;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Wafl
@@ -14,7 +11,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Wafl
     /// This cmdlet requests that the storage system update the on-disk file system with the current contents of its memory for all, or selected, volumes.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsData.Start, "NcWaflSync")]
+    [Cmdlet(VerbsLifecycle.Start, "NcWaflSync")]
     [OutputTypeAttribute(new string[] { "DataONTAP.C.Types.Wafl.WaflSyncHandle" })]
     public class StartNcWaflSync : NcVserverCmdlet
     {

@@ -7,10 +7,13 @@ using DataONTAP.C.Types.Diagnosis;
 using DataONTAP.C.Types.Ems;
 using DataONTAP.C.Types.Exports;
 using DataONTAP.C.Types.Fc;
+using FcConfig = DataONTAP.C.Types.Fc.FcConfig;
 using DataONTAP.C.Types.Fcp;
+using FcpServiceInfo = GaldaLor.Ontapi.Filer.C.Fcp810.FcpServiceInfo;
+using FcpConfigAdapterInfo = DataONTAP.C.Types.Fcp.FcpConfigAdapterInfo;
 using DataONTAP.C.Types.Net;
 using DataONTAP.C.Types.StorageDisk;
-using DataONTAP.C.Types.SnapMirror;
+using StorageDiskInfo = DataONTAP.C.Types.StorageDisk.StorageDiskInfo;
 using System;
 using System.Management.Automation;
 using System.Collections.Generic;
@@ -26,7 +29,6 @@ using GaldaLor.Ontapi.Filer.C.Ems840;
 using GaldaLor.Ontapi.Filer.C.Exports840;
 using GaldaLor.Ontapi.Filer.C.Fc810;
 using GaldaLor.Ontapi.Filer.C.Fcp810;
-using GaldaLor.Ontapi.GaldaLorException;
 
 namespace DataONTAP.C.PowerShell.SDK
 {

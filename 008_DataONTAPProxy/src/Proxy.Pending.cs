@@ -1,0 +1,11 @@
+// The properties of Proxy whose helper classes do not compile yet (see the project's NotYetCompiling list);
+// they move back into Proxy.cs as their helper classes come into the build.
+namespace DataONTAP.Proxy
+{
+    public partial class Proxy
+    {
+		public NaVmdk NaVmdk { get { return new NaVmdk(runspace); } }
+		public NaVirtualDiskAlignment NaVirtualDiskAlignment { get { return new NaVirtualDiskAlignment(runspace); } }
+		public NcEfficiency NcEfficiency { get { return new NcEfficiency(runspace); } }
+    }
+}
