@@ -6,13 +6,11 @@ namespace VSC.Wizard.Clone
     /// <summary>Summary of the clone wizard's choices, shown before Finish.</summary>
     internal class CloneWizardFinishPanel : WizardPanel
     {
-        private readonly Session session;
         private readonly Label summary;
 
         public CloneWizardFinishPanel(Session session)
             : base("Summary")
         {
-            this.session = session;
             summary = add(null, new Label { AutoSize = true });
         }
 

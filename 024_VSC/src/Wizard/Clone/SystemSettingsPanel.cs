@@ -6,13 +6,11 @@ namespace VSC.Wizard.Clone
     /// <summary>What happens to the clones once they are made.</summary>
     internal class SystemSettingsPanel : WizardPanel
     {
-        private readonly Session session;
         private readonly CheckBox powerOn;
 
         public SystemSettingsPanel(Session session)
             : base("System settings")
         {
-            this.session = session;
             powerOn = addCheckBox("Start the clones once they are made");
         }
 

@@ -6,13 +6,11 @@ namespace VSC.Wizard.Provision
     /// <summary>Summary of the new storage repository, shown before Finish.</summary>
     internal class CreateStorageRepositoryFinishPanel : WizardPanel
     {
-        private readonly Session session;
         private readonly Label summary;
 
         public CreateStorageRepositoryFinishPanel(Session session)
             : base("Summary")
         {
-            this.session = session;
             summary = add(null, new Label { AutoSize = true });
         }
 

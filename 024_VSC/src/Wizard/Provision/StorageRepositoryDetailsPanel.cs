@@ -13,7 +13,6 @@ namespace VSC.Wizard.Provision
     internal class StorageRepositoryDetailsPanel : WizardPanel
     {
         private const double GB = 1024.0 * 1024 * 1024;
-        private readonly Session session;
         private readonly TextBox name;
         private readonly CheckBox automaticName;
         private readonly TextBox containerName;
@@ -27,7 +26,6 @@ namespace VSC.Wizard.Provision
         public StorageRepositoryDetailsPanel(Session session)
             : base("Storage repository details")
         {
-            this.session = session;
             name = add("Storage repository name", new TextBox());
             automaticName = addCheckBox("Choose a free name if this one is taken");
             containerName = add("Controller volume name", new TextBox());

@@ -13,14 +13,12 @@ namespace VSC.Wizard.Provision
     internal class StorageRepositoryTypePanel : WizardPanel
     {
         private readonly Session session;
-        private readonly string uuid;
         private readonly ComboBox protocol;
 
         public StorageRepositoryTypePanel(Session session, string uuid)
             : base("Storage repository type")
         {
             this.session = session;
-            this.uuid = uuid;
             protocol = add("Protocol", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
             protocol.Items.AddRange(new object[] { SrProtocols.NFS, SrProtocols.iSCSI, SrProtocols.FC });
         }

@@ -11,7 +11,6 @@ namespace VSC.Wizard.Provision
     /// </summary>
     internal class TargetControllerPanel : WizardPanel
     {
-        private readonly Session session;
         private readonly TextBox address;
         private readonly TextBox username;
         private readonly TextBox password;
@@ -19,15 +18,11 @@ namespace VSC.Wizard.Provision
         public TargetControllerPanel(Session session, Program.Control purpose)
             : base("Target controller")
         {
-            this.session = session;
-            Purpose = purpose;
             add(null, new Label { Text = "The controller to " + (purpose == Program.Control.CreateStorageRepository ? "create the storage repository on." : purpose + "."), AutoSize = true });
             address = add("Controller address", new TextBox());
             username = add("User name", new TextBox());
             password = add("Password", new TextBox { UseSystemPasswordChar = true });
         }
-
-        public Program.Control Purpose { get; private set; }
 
         public override void enter()
         {
