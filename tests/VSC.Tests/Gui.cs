@@ -33,7 +33,8 @@ namespace VSC.Tests
                     {
                         continue;
                     }
-                    Process started = Process.Start(new ProcessStartInfo("Xvfb", ":" + display + " -screen 0 1024x768x24 -nolisten tcp")
+                    // -terminate: the server ends when its last client (this process) goes away.
+                    Process started = Process.Start(new ProcessStartInfo("Xvfb", ":" + display + " -screen 0 1024x768x24 -nolisten tcp -terminate")
                     {
                         UseShellExecute = false,
                         RedirectStandardError = true
