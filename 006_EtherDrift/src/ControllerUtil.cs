@@ -444,7 +444,7 @@ namespace EtherDrift
                 if (getNcVolResult.Properties["VolumeCloneAttributes"].Value != null)
                 {
                     object getNcVolCloneAttributes = getNcVolResult.Properties["VolumeCloneAttributes"].Value;
-                    cloneChildrenCount = (int?)getNcVolCloneAttributes.GetType().GetProperty("CloneChildCount").GetValue(getNcVolCloneAttributes, null) ?? 0;
+                    cloneChildrenCount = Convert.ToInt32(getNcVolCloneAttributes.GetType().GetProperty("CloneChildCount").GetValue(getNcVolCloneAttributes, null) ?? 0);
                     object volCloneParentAttributes = getNcVolCloneAttributes.GetType().GetProperty("VolumeCloneParentAttributes").GetValue(getNcVolCloneAttributes, null);
                     if (volCloneParentAttributes != null)
                     {
