@@ -1,8 +1,6 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
 {
-    using Data.ONTAP.PowerShell.SDK;
     using DataONTAP.PowerShell.SDK.Cmdlets;
-    using GaldaLor.Manage;
     using GaldaLor.Ontapi.Filer.Volume;
 
     /// <summary>
@@ -19,7 +17,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
         /// The AllowedRaidTypes property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Volume.RaidtypeInfo[] AllowedRaidTypes
+        public DataONTAP.Types.Volume.RaidtypeInfo[] AllowedRaidTypes
         {
             get;
             set;
@@ -63,7 +61,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
         /// The RaidGroupSize property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Volume.RaidgroupSizeInfo[] RaidGroupSize
+        public DataONTAP.Types.Volume.RaidgroupSizeInfo[] RaidGroupSize
         {
             get;
             set;

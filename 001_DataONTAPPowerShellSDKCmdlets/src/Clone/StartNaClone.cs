@@ -2,7 +2,6 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Clone820;
-using DataONTAP.PowerShell.SDK.Errors;
 using DataONTAP.Types.Clone;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone
@@ -133,7 +132,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone
             }
 
             // Decides whether the version-limited options below may be sent.
-            bool clonePost72 = Controller.RequireVersion(1, 20, OntapVersion.six_natures);
+            bool clonePost72 = Controller.RequireVersion(1, 20, OntapVersion.SEVEN_AND_UP);
 
             if (BlockRanges != null && BlockRanges.Length > 0)
             {

@@ -1,8 +1,8 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clone73;
-using DataONTAP.PowerShell.SDK.Errors;
 using DataONTAP.Types.Clone;
+using OpsInfo = GaldaLor.Ontapi.Filer.Clone73.OpsInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Disk811;
 using DataONTAP.Types;
@@ -46,7 +45,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Disk
             {
                 // When the controller fails this version check, the switch is dropped with a
                 // warning and the replace still goes ahead without it.
-                if (!Controller.RequireVersion(1, 17, OntapVersion.SevenMode))
+                if (!Controller.RequireVersion(1, 17, OntapVersion.SEVEN_AND_UP))
                 {
                     WriteWarning("AllowSameCarrier switch only available on Data ONTAP 8.1.1 and up.");
                 }

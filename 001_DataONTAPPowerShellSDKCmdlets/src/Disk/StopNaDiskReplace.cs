@@ -1,9 +1,9 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Utils;
 using GaldaLor.Ontapi.Filer.Disk;
 using DataONTAP.Types;
 using DataONTAP.Types.Disk;
+using DiskDetailInfo = DataONTAP.Types.Disk.DiskDetailInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Disk
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.Validation;
 using GaldaLor.Ontapi.Filer.Fc;
 using DataONTAP.Types.Fc;
+using FcConfigInfo = DataONTAP.Types.Fc.FcConfigInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fc
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Management.Automation;
-using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 using GaldaLor.Ontapi.Filer.Fcp73;
 using DataONTAP.Types.Fcp;
+using FcpPortNameInfo = DataONTAP.Types.Fcp.FcpPortNameInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

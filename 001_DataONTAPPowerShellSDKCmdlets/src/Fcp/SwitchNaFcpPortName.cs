@@ -1,10 +1,10 @@
 using System;
 using System.Management.Automation;
 
-using DataONTAP.PowerShell.SDK.TypePowerShellMappings;
 
 using GaldaLor.Ontapi.Filer.Fcp73;
 using DataONTAP.Types.Fcp;
+using FcpConfigAdapterInfo = GaldaLor.Ontapi.Filer.Fcp73.FcpConfigAdapterInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 {

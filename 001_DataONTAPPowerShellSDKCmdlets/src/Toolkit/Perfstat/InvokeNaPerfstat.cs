@@ -9,8 +9,8 @@ using System.Linq;
 using System.Management.Automation;
 using System.Threading;
 using Api.Ontapi;
-using DataONTAP.PowerShell.SDK.Cmdlets.Common;
-using DataONTAP.PowerShell.SDK.Utility;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
+using SystemInfo = DataONTAP.Types.System.SystemInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
 {

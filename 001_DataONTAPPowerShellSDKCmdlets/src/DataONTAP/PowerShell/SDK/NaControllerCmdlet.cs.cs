@@ -58,6 +58,34 @@ using GaldaLor.Ontapi.Filer.Qtree;
 using GaldaLor.Ontapi.Filer.Ucm821;
 using GaldaLor.Ontapi.Filer.System;
 using DataONTAP.PowerShell.SDK.Cmdlets.Net;
+using RouteInfo = DataONTAP.Types.Net.RouteInfo;
+using CloneId = GaldaLor.Ontapi.Filer.Clone73.CloneId;
+using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
+using VlanInfo = DataONTAP.Types.Net.VlanInfo;
+using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
+using UseradminUserInfo = DataONTAP.Types.Useradmin.UseradminUserInfo;
+using UseradminRoleInfo = DataONTAP.Types.Useradmin.UseradminRoleInfo;
+using UseradminGroupInfo = DataONTAP.Types.Useradmin.UseradminGroupInfo;
+using SnapshotInfo = DataONTAP.Types.Snapshot.SnapshotInfo;
+using SnapmirrorStatusInfo = GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorStatusInfo;
+using QtreeInfo = DataONTAP.Types.Qtree.QtreeInfo;
+using PortsetInfo = GaldaLor.Ontapi.Filer.Portset.PortsetInfo;
+using PolicyInfo = DataONTAP.Types.Fpolicy.PolicyInfo;
+using OpsInfo = GaldaLor.Ontapi.Filer.Clone73.OpsInfo;
+using NetConfigInfo = DataONTAP.Types.Net.NetConfigInfo;
+using LunListInfoResult = GaldaLor.Ontapi.Filer.Lun73.LunListInfoResult;
+using LunListInfo = GaldaLor.Ontapi.Filer.Lun73.LunListInfo;
+using LunInfo = DataONTAP.Types.Lun.LunInfo;
+using LunGetCommentResult = GaldaLor.Ontapi.Filer.Lun73.LunGetCommentResult;
+using LunGetComment = GaldaLor.Ontapi.Filer.Lun73.LunGetComment;
+using IscsiTpgroupListEntryInfo = DataONTAP.Types.Iscsi.IscsiTpgroupListEntryInfo;
+using IscsiSecurityEntryInfo = GaldaLor.Ontapi.Filer.Iscsi.IscsiSecurityEntryInfo;
+using IpspaceConfigInfo = DataONTAP.Types.Net.IpspaceConfigInfo;
+using InitiatorGroupInfo = DataONTAP.Types.Lun.InitiatorGroupInfo;
+using IfgrpInfo = DataONTAP.Types.Net.IfgrpInfo;
+using FcpConfigAdapterInfo = DataONTAP.Types.Fcp.FcpConfigAdapterInfo;
+using FcConfigInfo = DataONTAP.Types.Fc.FcConfigInfo;
+using DiskDetailInfo = DataONTAP.Types.Disk.DiskDetailInfo;
 
 namespace DataONTAP.PowerShell.SDK
 {
@@ -336,7 +364,7 @@ namespace DataONTAP.PowerShell.SDK
         /// <returns></returns>
         public bool RequireVersion(int major, int minor)
         {
-            return RequireVersion(major, minor, OntapVersion.Ontap /*default*/);
+            return RequireVersion(major, minor, OntapVersion.SEVEN_AND_UP /*default*/);
         }
 
         /// <summary>
@@ -372,7 +400,7 @@ namespace DataONTAP.PowerShell.SDK
         /// <param name="minor"></param>
         public void RequireVersionThrow(int major, int minor)
         {
-            RequireVersionThrow(major, minor, OntapVersion.Ontap /*default*/);
+            RequireVersionThrow(major, minor, OntapVersion.SEVEN_AND_UP /*default*/);
         }
 
         /// <summary>
@@ -462,7 +490,7 @@ namespace DataONTAP.PowerShell.SDK
 
             ConnectionType connectionType = Controller.GetConnectionType();
 
-            if ((connectionType == ConnectionType.http) || (connectionType == ConnectionType.ssh))
+            if ((connectionType == ConnectionType.PFILER) || (connectionType == ConnectionType.UNKNOWN))
             {
                 // The connection type is direct
 
@@ -478,7 +506,7 @@ namespace DataONTAP.PowerShell.SDK
 
                 return cli.Invoke(Controller);
             }
-            else if (connectionType == ConnectionType.vfiler)
+            else if (connectionType == ConnectionType.VFILER_TUNNEL)
             {
                 // The connection type is vfiler tunneled
 
@@ -2036,8 +2064,8 @@ namespace DataONTAP.PowerShell.SDK
                     {
                         // Entries with neither a source volume nor a destination aggregate are
                         // skipped as empty.
-                        if (!String.IsNullOrEmpty(volMoveInfo.SourceVolumeName) ||
-                            !String.IsNullOrEmpty(volMoveInfo.DestAggregate))
+                        if (!String.IsNullOrEmpty(volMoveInfo.SourceVolumeName as string) ||
+                            !String.IsNullOrEmpty(volMoveInfo.DestAggregate as string))
                         {
                             WriteObject(volMoveInfo);
                         }

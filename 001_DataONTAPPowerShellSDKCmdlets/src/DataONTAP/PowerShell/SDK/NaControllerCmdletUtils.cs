@@ -16,9 +16,10 @@ namespace DataONTAP.PowerShell.SDK
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer;
     using GaldaLor.Ontapi.Filer.File73;
+    using FileTruncateFile = GaldaLor.Ontapi.Filer.File.FileTruncateFile;
     using GaldaLor.Ontapi.Filer.Volume811;
     using GaldaLor.Ontapi.Filer.System801;
-    using GaldaLor.Ontapi.ErrnoException;
+    using static GaldaLor.Ontapi.ErrnoException;
     using DataONTAP.PowerShell.SDK.Host.Usage;
     using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Credentials;
     using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider;
@@ -738,7 +739,7 @@ namespace DataONTAP.PowerShell.SDK
                 CurrentOperation = progress.CurrentOperation,
                 ParentActivityId = progress.ParentActivityId,
                 PercentComplete = progress.PercentComplete,
-                RecordType = (progress.RecordType == HostUtilities.ProgressRecordType.Processing)
+                RecordType = (progress.RecordType == DataONTAP.HostUtilities.ProgressRecordType.Processing)
                                 ? ProgressRecordType.Processing : ProgressRecordType.Completed,
                 SecondsRemaining = progress.SecondsRemaining
             };
@@ -750,7 +751,7 @@ namespace DataONTAP.PowerShell.SDK
         /// <param name="controller">the controller to be updated with the call count</param>
         public static void UpdateConnectionCount(NaController controller)
         {
-            if (null == controller || controller.GetConnectionType() != ConnectionType.ZAPI)
+            if (null == controller || controller.GetConnectionType() != ConnectionType.PFILER)
             {
                 return;
             }
@@ -877,7 +878,7 @@ namespace DataONTAP.PowerShell.SDK
                 {
                     controller = new NaController(name);
                     controller.Port = 0;
-                    controller.Protocol = Api.Ontapi.ServerProtocol.File;
+                    controller.Protocol = Api.Ontapi.ServerProtocol.RPC;
 
                     if (!SetControllerOntapiVersion(ref controller))
                     {

@@ -1,5 +1,4 @@
 using GaldaLor.Ontapi.Filer.Fpolicy733;
-using GaldaLor.Management;
 namespace DataONTAP.Types.Fpolicy {
     // This class is a composition of API calls: fpolicy-volume-list-info
     // The API response structures map to the structure below.
@@ -7,9 +6,9 @@ namespace DataONTAP.Types.Fpolicy {
 
         public string Name { get; set; }
 
-        public FpolicyVolumesListInfo[] Include { get; set; }
+        public GaldaLor.Ontapi.Filer.Fpolicy733.FpolicyVolumesListInfo[] Include { get; set; }
 
-        public FpolicyVolumesListInfo[] Exclude { get; set; }
+        public GaldaLor.Ontapi.Filer.Fpolicy733.FpolicyVolumesListInfo[] Exclude { get; set; }
 
         /// <summary>
         /// As with the extension list, the volume arrays are shared with the API result.

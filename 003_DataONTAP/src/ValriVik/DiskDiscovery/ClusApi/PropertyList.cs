@@ -2,15 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using DataONTAP.HostUtilities.ClusApi;
 
-namespace ValriVik.DiskDiscovery.ClusApi
+namespace DataONTAP.DiskDiscovery.ClusApi
 {
     /// <summary>
     /// Wraps an unmanaged buffer holding a cluster property or value list and walks it with a
     /// cursor. The buffer is freed through the dispose path, so callers should hold it in a using
     /// block.
     /// </summary>
-    public class PropertyList : ClusterBase
+    public class PropertyList : DisposableBase
     {
         /// <summary>
         /// A single cursor aliased as byte, dword, value-header and IntPtr pointers. Every read

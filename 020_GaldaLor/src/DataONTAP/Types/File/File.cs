@@ -1,10 +1,11 @@
 namespace DataONTAP.Types.File {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Validate;
 
     using DataONTAP.Types;
+    using System = global::System;
 
     /// <summary>
     /// Maps an element whose text content is the scope value itself, so there are no child
@@ -66,7 +67,7 @@ namespace DataONTAP.Types.File {
         private string AggregateUuidField;
         private string FilerIdField;
         private string FilerNameField;
-        private DataONTAP.Types.DigestAlgorithm FingerprintAlgorithmField;
+        private DataONTAP.Types.File.DigestAlgorithm FingerprintAlgorithmField;
         /// <summary>
         /// The DT fields have no setters of their own; only the matching epoch-second setters
         /// assign them.
@@ -136,7 +137,7 @@ namespace DataONTAP.Types.File {
 
         [Required()]
         [XmlElement("fingerprint-algorithm")]
-        public DataONTAP.Types.DigestAlgorithm FingerprintAlgorithm {
+        public DataONTAP.Types.File.DigestAlgorithm FingerprintAlgorithm {
             get {
                 return FingerprintAlgorithmField;
             }

@@ -1,6 +1,8 @@
 namespace GaldaLor.Ontapi.Filer.Cifs{
-   using System.Xml.Serialization;
+   using global::System.Xml.Serialization;
    using GaldaLor.Ontapi.Validate;
+   using System = global::System;
+   using DataONTAP.Types.Cifs;
 
 
    #region "CifsSetupSite"

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using GaldaLor.Ontapi.XmlCore;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types.Ses;
 
@@ -43,7 +42,7 @@ namespace GaldaLor.Ontapi.Filer.Ses73
 	public class StorageShelfGetShelfListResult : ApiResult
 	{
         #region Private members
-        private ShelfInfo[] ShelfListField;
+        private DataONTAP.Types.Ses.ShelfInfo[] ShelfListField;
         #endregion
 
         #region Public properties

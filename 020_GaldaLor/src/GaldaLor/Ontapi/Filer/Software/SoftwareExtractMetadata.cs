@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using GaldaLor.Ontapi.XmlCore;
 using GaldaLor.Ontapi.Validate;
 using DataONTAP.Types.Software;
 
@@ -65,7 +64,7 @@ namespace GaldaLor.Ontapi.Filer.Software
         /// Metadata comes back as an array of element-info items, which is null when the element is
         /// absent.
         /// </summary>
-        private NpmMetaElemInfo[] NpmMetadataField;
+        private DataONTAP.Types.Software.NpmMetaElemInfo[] NpmMetadataField;
         #endregion
 
         #region Public properties

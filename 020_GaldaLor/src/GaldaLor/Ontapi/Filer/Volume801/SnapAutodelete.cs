@@ -2,7 +2,9 @@
 
 namespace GaldaLor.Ontapi.Filer.Volume801
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
+    using System = global::System;
+    using DataONTAP.Types.Volume;
     
     
     /// <summary>

@@ -1,6 +1,7 @@
 using GaldaLor.Ontapi.Validate;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
+	using System = global::System;
 	/// <summary>
 	/// <para>
 	/// Modifies an existing cluster peer.
@@ -208,7 +209,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 		/// 
 		/// </para>
 		/// </summary>
-		[XmlElementAttribute("rpc-connect-timeout", IsNullable=false)]
+		[XmlElementAttribute("rpc-connect-timeout")]
 		public long? RpcConnectTimeout {
 			get {
 				return this.RpcConnectTimeoutField;

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Disk840 {
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
     using DataONTAP.C.Types.Disk;
 
     /// <summary>
@@ -780,10 +780,4 @@ namespace GaldaLor.Ontapi.Filer.C.Disk840 {
         }
     }
     
-    /// <summary>
-    /// Possible responses from disk-unfail
-    /// </summary>
-    [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Disk840.DiskUnfailResult")]
-    public class DiskUnfailResult : ApiResult {
-    }
 }

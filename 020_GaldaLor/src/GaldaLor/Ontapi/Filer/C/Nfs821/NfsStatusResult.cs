@@ -1,5 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Nfs821
 {
+    using System = global::System;
     /// <summary>
     /// Reply to the status check; both flags are required in the reply.
     /// </summary>
@@ -11,7 +12,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs821
         /// <summary>
         /// Required, and never serialized as a nil element because IsNullable is false.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("is-drained", IsNullable=false)]
+        [System.Xml.Serialization.XmlElementAttribute("is-drained")]
         [GaldaLor.Ontapi.Validate.Required]
         public bool? IsDrained
         {

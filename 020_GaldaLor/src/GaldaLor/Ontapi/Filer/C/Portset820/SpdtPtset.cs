@@ -1,7 +1,3 @@
-using DataONTAP.C.APIInfo;
-using DataONTAP.C.Utils;
-using DataONTAP.C.CIM;
-using DataONTAP.C.Types.CIFS;
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
@@ -272,10 +268,5 @@ namespace GaldaLor.Ontapi.Filer.C.Portset820
 		}
 	}
 	
-	/// <summary></summary>
-	[XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Portset820.PortsetRemoveResult")]
-	public class PortsetRemoveResult : ApiResult
-	{
-	}
 	
 }

@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Qos820
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using GaldaLor.Ontapi.Validate;
 
 
@@ -43,11 +43,4 @@ public class QosPolicyGroupRename : NaApi<QosPolicyGroupRenameResult>
 
 }
 
-/// <summary>
-///    <para>The result for the API</para>
-/// </summary>
-[XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Qos820.QosPolicyGroupRenameResult")]
-public class QosPolicyGroupRenameResult : ApiResult
-{
-}
 }

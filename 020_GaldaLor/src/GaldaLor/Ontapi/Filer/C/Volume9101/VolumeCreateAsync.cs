@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume9101 {
-using System;
-using System.Xml.Serialization;
+using global::System;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 /// <summary><para>Creates a volume. </para><para>A volume is a named object in a Vserver with a file system namespace that is typically accessed by NAS clients using a file access protocol such as NFS or CIFS. Every volume resides in an aggregate. Also, a volume can have one or more qtrees. Data stored in a volume can be accessed via clients that use NAS protocols, such as NFS and CIFS and SAN protocols, such as FCP and iSCSI. Creation of volumes with the permissions-type option set to "ntfs", using this API, has been deprecated. Please use [&lt;volume-create-async&gt;] instead. Access to a volume can be restricted via export policies and limited by usage quotas. Export policies typically use IP addresses to grant or deny access to NAS clients. Usage of a volume can be limited via the use of quotas. There are two type of quotas: user quotas and tree quotas (commonly referred to as qtrees). Quotas are tied to a volume so that a user or qtree cannot use more space that a particular limit in a given volume. For non-data-protection volumes, the security style of a volume can be set to one of three modes. Please see [&lt;volume-modify-iter&gt;] for more details on the security styles. This API can be used with volumes hosted on either cluster admin or cluster data Vservers.</para><para>To create a data-protection mirror volume, use "dp" as the "volume-type". To create FlexCache volumes, use "flexcache" as the "volume-type".</para><para>If the "containing-aggr-name" parameter is provided, the volume will be created in that aggregate.</para><para>Usage Considerations:For creating a flexible, thin-provisioned volume, the "space-guarantee" field must be set to "none" and the "space-reserve" field must be set to "none". For creating a traditional, thick-provisioned volume, the "space-guarantee" field must be set to "volume" and the "space-reserve" field must be set to "volume". </para></summary>
 [XmlRoot(ElementName="volume-create-async")]
@@ -50,7 +50,7 @@ public class VolumeCreateAsync : NaApi<VolumeCreateAsyncResult> {
 	/// <summary>
 	/// <para>Optional multiplier applied to the number of aggregates listed in the aggr-list element. This number is not validated but is intended to be used with the list of aggregates to specify the total number of constituents to create. For example, if this multiplier is 4 in a cluster with 10 nodes, FlexGroup volume creation creates 40 constituents. This multiplier should be a multiple of the number of aggregates listed in the aggr-list element. If not, some aggregates receive more constituents than others.</para>
 	/// </summary>
-	[XmlElement("aggr-list-multiplier", IsNullable=false)]
+	[XmlElement("aggr-list-multiplier")]
 	[Range(1.0, 9.22337203685478E+18)]
 	public ulong? AggrListMultiplier {
 		get {

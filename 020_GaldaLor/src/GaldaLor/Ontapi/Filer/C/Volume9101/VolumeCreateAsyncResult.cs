@@ -1,6 +1,6 @@
 namespace GaldaLor.Ontapi.Filer.C.Volume9101 {
-using System;
-using System.Xml.Serialization;
+using global::System;
+using global::System.Xml.Serialization;
 using GaldaLor.Ontapi.Validate;
 ///<summary>Results for "vserver volume create-async"</summary>
 [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.Volume9101.VolumeCreateAsyncResult")]
@@ -14,7 +14,7 @@ public class VolumeCreateAsyncResult : ApiResult {
 	/// <summary>
 	/// <para>Error code, if the volume-create-async operation caused an error.</para>
 	/// </summary>
-	[XmlElement("result-error-code", IsNullable=false)]
+	[XmlElement("result-error-code")]
 	[Range(0L, 4294967295L)]
 	public long? ResultErrorCode {
 		get {

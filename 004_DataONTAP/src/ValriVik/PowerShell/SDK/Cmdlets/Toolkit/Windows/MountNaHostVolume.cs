@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using ValriVik.HostUtilities.Vds;
-using ValriVik.PowerShell.SDK.Host;
+using DataONTAP.HostUtilities.Vds;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

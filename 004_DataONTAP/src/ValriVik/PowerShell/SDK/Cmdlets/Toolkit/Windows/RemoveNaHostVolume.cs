@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using ValriVik.HostUtilities;
-using ValriVik.HostUtilities.File;
-using ValriVik.HostUtilities.Vds;
-using ValriVik.PowerShell.SDK.Cmdlets.Windows;
-using ValriVik.PowerShell.SDK.Host;
+using DataONTAP.HostUtilities;
+using DataONTAP.HostUtilities.File;
+using DataONTAP.HostUtilities.Vds;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
+using DataONTAP.PowerShell.SDK.Cmdlets.Windows;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
@@ -154,7 +154,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 // gives length 2621440.
                 ranges[0].Start = (long)extentInfo.Offset / volumeDisk.BytesPerSector;
                 ranges[0].Length = (long)extentInfo.Size / volumeDisk.BytesPerSector;
-                var file = new ValriVik.HostUtilities.File.File();
+                var file = new DataONTAP.HostUtilities.File.File();
                 file.VerboseCallback = message => WriteVerbose(message);
                 file.ProgressCallback = progress => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
 
