@@ -8,6 +8,25 @@ namespace DataONTAP.Module.Tests
     public class AreaTests
     {
         [Fact]
+        public void Aggr_GetNaAggrWithWildcard_ListsAllAndFiltersSortedByName()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("aggr-list-info",
+                    "<aggregates><aggr-info><name>aggr1</name><state>online</state></aggr-info>" +
+                    "<aggr-info><name>data</name><state>online</state></aggr-info>" +
+                    "<aggr-info><name>aggr0</name><state>online</state></aggr-info></aggregates>");
+
+                PSObject[] aggrs = ps.Run(device.Connect() + "Get-NaAggr aggr*").ToArray();
+
+                Assert.Equal(new[] { "aggr0", "aggr1" }, aggrs.Select(a => a.Properties["Name"].Value.ToString()));
+                // A wildcard is filtered here; the controller is asked for every aggregate.
+                Assert.DoesNotContain("<aggregate>", device.Sent("aggr-list-info").Single());
+            }
+        }
+
+        [Fact]
         public void Snapshot_NewNaSnapshot_CreatesOnTheVolumeAndReturnsTheSnapshot()
         {
             using (Controller device = new Controller())

@@ -86,7 +86,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
                         ReflectionComparer.SortByProperty(result.Aggregates, "Name");
                         foreach (var aggr in result.Aggregates)
                         {
-                            if (ShouldWriteObjectBasedOnWildcard(aggr.Name))
+                            if (ShouldWriteObjectBasedOnWildcard((aggr.Name as string)))
                                 WriteObject(aggr);
                         }
 

@@ -109,8 +109,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
                         AggrOptionInfo ai = o as AggrOptionInfo;
                         aggrApi.AggrSetOption aso = new aggrApi.AggrSetOption();
                         aso.Aggregate = Name;
-                        aso.OptionName = ai.Name;
-                        aso.OptionValue = ai.Value;
+                        aso.OptionName = (ai.Name as string);
+                        aso.OptionValue = (ai.Value as string);
 
                         try
                         {

@@ -259,7 +259,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                     (results.LunCloneList != null) && 
                     (results.LunCloneList.Length > 0))
                 {
-                    foreach (LunCloneListsInfo lun in results.LunCloneList)
+                    foreach (var lun in results.LunCloneList)
                     {
                         // Each clone is written as a full LUN record looked up by path, not as the
                         // bare clone entry.

@@ -99,7 +99,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             // string form.
             if (ParameterSetName.Equals("volume"))
             {
-                Path = Volume.Name;
+                Path = (Volume.Name as string);
             }
             // Adds the /vol/ prefix only when missing; "vol0" becomes "/vol/vol0" and "/vol/vol0"
             // is left as is.

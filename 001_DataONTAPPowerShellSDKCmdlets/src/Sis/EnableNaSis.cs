@@ -97,7 +97,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             // share the rest of the method.
             if (ParameterSetName.Equals("volume"))
             {
-                Path = Volume.Name;
+                Path = (Volume.Name as string);
             }
             // Normalizes to a /vol/ path: "data1" becomes "/vol/data1"; a path already starting
             // with /vol/ is kept.

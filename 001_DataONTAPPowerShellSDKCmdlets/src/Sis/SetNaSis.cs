@@ -175,7 +175,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             // both sets.
             if (ParameterSetName.Equals("volume"))
             {
-                Path = Volume.Name;
+                Path = (Volume.Name as string);
             }
             // Same prefix rule as the other SIS cmdlets: "vol1" becomes "/vol/vol1".
             string pathWithVol = Path.StartsWith("/vol/") ? Path : "/vol/" + Path;

@@ -197,7 +197,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             // Piped VolumeInfo objects supply the path through their Name.
             if (ParameterSetName.Equals("volume"))
             {
-                Path = Volume.Name;
+                Path = (Volume.Name as string);
             }
             // A missing /vol/ prefix is added, so "vol2" becomes "/vol/vol2".
             string pathWithVol = Path.StartsWith("/vol/") ? Path : "/vol/" + Path;

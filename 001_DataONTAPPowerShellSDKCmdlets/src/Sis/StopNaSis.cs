@@ -107,7 +107,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             // For the volume set, Path comes from the piped volume's Name before normalizing.
             if (ParameterSetName.Equals("volume"))
             {
-                Path = Volume.Name;
+                Path = (Volume.Name as string);
             }
             // Prefixes /vol/ when missing, for example "logs" becomes "/vol/logs".
             string pathWithVol = Path.StartsWith("/vol/") ? Path : "/vol/" + Path;

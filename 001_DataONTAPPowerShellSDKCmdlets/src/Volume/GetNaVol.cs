@@ -108,7 +108,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         VolumeInfo volumeInfo = GetVolume(volumeNameOrPattern);
                         // GetVolume has already reported any error, so a null result is just
                         // skipped.
-                        if (volumeInfo == null || !ShouldWriteObjectBasedOnWildcard(volumeInfo.ContainingAggregate, aggregatePattern))
+                        if (volumeInfo == null || !ShouldWriteObjectBasedOnWildcard((volumeInfo.ContainingAggregate as string), aggregatePattern))
                         {
                             // Move on when a volume is specified and the backend returns no data.
                             // The user was just notified of the error.
@@ -147,8 +147,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                 // With several overlapping patterns, one volume can be written more than once.
                 foreach (VolumeInfo volumeInfo in volumeInfos)
                 {
-                    if (ShouldWriteObjectBasedOnWildcard(volumeInfo.Name)
-                        && ShouldWriteObjectBasedOnWildcard(volumeInfo.ContainingAggregate, aggregatePattern))
+                    if (ShouldWriteObjectBasedOnWildcard((volumeInfo.Name as string))
+                        && ShouldWriteObjectBasedOnWildcard((volumeInfo.ContainingAggregate as string), aggregatePattern))
                     {
                         WriteObject(volumeInfo);
                     }
@@ -407,9 +407,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                 {
                     foreach (AggrInfo aggrInfo in response.Aggregates)
                     {
-                        foreach (ContainedVolumeInfo volInfo in aggrInfo.Volumes)
+                        foreach (var volInfo in aggrInfo.Volumes)
                         {
-                            volumeNames.Add(volInfo.Name);
+                            volumeNames.Add(volInfo.Name as string);
                         }
                     }
                 }

@@ -98,9 +98,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             {
                 // One aggregate is written once for each matching volume it holds, so repeats are
                 // expected. Volumes with no containing aggregate are skipped.
-                if (ShouldWriteObjectBasedOnWildcard(volumeInfo.Name) && !string.IsNullOrEmpty(volumeInfo.ContainingAggregate))
+                if (ShouldWriteObjectBasedOnWildcard((volumeInfo.Name as string)) && !string.IsNullOrEmpty(volumeInfo.ContainingAggregate))
                 {
-                    GetAndWriteAggregateToPipeline(volumeInfo.ContainingAggregate);
+                    GetAndWriteAggregateToPipeline((volumeInfo.ContainingAggregate as string));
                 }
             }
 

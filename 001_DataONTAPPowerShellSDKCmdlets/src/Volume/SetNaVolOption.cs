@@ -113,8 +113,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         VolumeOptionInfo option = item as VolumeOptionInfo;
                         VolumeSetOption api = new VolumeSetOption();
                         api.Volume = Name;
-                        api.OptionName = option.Name;
-                        api.OptionValue = option.Value;
+                        api.OptionName = (option.Name as string);
+                        api.OptionValue = (option.Value as string);
                         try
                         {
                             if (ShouldProcess(

@@ -187,7 +187,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         else
                         {
                             status.IsStarted = true;
-                            status.MoveState = info.MoveState;
+                            status.MoveState = (info.MoveState as string);
                         }
                     }
                     else // -ValidateOnly is specified

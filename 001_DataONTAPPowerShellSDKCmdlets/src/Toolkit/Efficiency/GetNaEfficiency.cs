@@ -163,13 +163,13 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
 
                         foreach (AggrInfo aggrInfo in result.Aggregates)
                         {
-                            if (ShouldWriteObjectBasedOnWildcard(aggrInfo.Name))
+                            if (ShouldWriteObjectBasedOnWildcard((aggrInfo.Name as string)))
                             {
                                 EfficiencyInfo aggrEfficiencyInfo = GetAggrEfficiency(aggrInfo);
 
                                 if (Hashtable.IsPresent)
                                 {
-                                    resultHash.Add(aggrInfo.Name, aggrEfficiencyInfo);
+                                    resultHash.Add((aggrInfo.Name as string), aggrEfficiencyInfo);
                                 }
                                 else
                                 {
@@ -214,7 +214,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                             EfficiencyInfo volEfficiencyInfo = GetVolEfficiency(volInfo);
                             if (Hashtable.IsPresent)
                             {
-                                resultHash.Add(volInfo.Name, volEfficiencyInfo);
+                                resultHash.Add((volInfo.Name as string), volEfficiencyInfo);
                             }
                             else
                             {
@@ -248,12 +248,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                     // A volume matched by two different patterns is processed twice.
                     foreach (VolumeInfo volumeInfo in volumesSet)
                     {
-                        if (ShouldWriteObjectBasedOnWildcard(volumeInfo.Name))
+                        if (ShouldWriteObjectBasedOnWildcard((volumeInfo.Name as string)))
                         {
                             EfficiencyInfo volEfficiencyInfo = GetVolEfficiency(volumeInfo);
                             if (Hashtable.IsPresent)
                             {
-                                resultHash.Add(volumeInfo.Name, volEfficiencyInfo);
+                                resultHash.Add((volumeInfo.Name as string), volEfficiencyInfo);
                             }
                             else
                             {
@@ -282,7 +282,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
         private AggrEfficiencyInfo GetAggrEfficiency(AggrInfo aggregate)
         {
             var efficiency = new AggrEfficiencyInfo();
-            efficiency.Name = aggregate.Name;
+            efficiency.Name = (aggregate.Name as string);
 
             // An aggregate that is not online yields an object carrying only its name, with every
             // size left at its default.
@@ -301,7 +301,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
 
             // Raw disk totals must be set before the RAID-DP return below reads them.
             AddAggregateDiskInfo(ref efficiency);
-            efficiency.SnapUsage = GetAggrSnapshotUsage(aggregate.Name);
+            efficiency.SnapUsage = GetAggrSnapshotUsage((aggregate.Name as string));
 
             var returns = new AggrReturnsInfo();
             efficiency.Returns = returns;
@@ -350,7 +350,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                     if (volInfo != null)
                     {
                         VolEfficiencyInfo volEfficiency = GetVolEfficiency(volInfo);
-                        efficiency.Children.Add(volInfo.Name, volEfficiency);
+                        efficiency.Children.Add((volInfo.Name as string), volEfficiency);
 
                         efficiency.TotalVolumeSize += volEfficiency.Capacity;
                         // This is recomputed after every volume, so the final value covers all
@@ -498,7 +498,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
         private VolEfficiencyInfo GetVolEfficiency(VolumeInfo volume)
         {
             var efficiency = new VolEfficiencyInfo();
-            efficiency.Name = volume.Name;
+            efficiency.Name = (volume.Name as string);
 
             if (!volume.State.Contains("online"))
             {
@@ -514,18 +514,18 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                 volume.SizeAvailable.Value : 0;
             // PhysicalUsed and Allocated are set only when the aggregate space listing knew this
             // volume. Otherwise they keep their defaults.
-            if (VolSpaceInfo.ContainsKey(volume.Name))
+            if (VolSpaceInfo.ContainsKey((volume.Name as string)))
             {
-                efficiency.PhysicalUsed = VolSpaceInfo[volume.Name].VolumeUsed.Value;
-                efficiency.Allocated = VolSpaceInfo[volume.Name].VolumeAllocated.Value;
+                efficiency.PhysicalUsed = VolSpaceInfo[(volume.Name as string)].VolumeUsed.Value;
+                efficiency.Allocated = VolSpaceInfo[(volume.Name as string)].VolumeAllocated.Value;
             }
-            efficiency.SnapUsage = GetVolSnapshotUsage(volume.Name);
+            efficiency.SnapUsage = GetVolSnapshotUsage((volume.Name as string));
             // Total size adds the snapshot reserve on top of the usable capacity reported for the
             // volume.
             efficiency.TotalSize = efficiency.Capacity + efficiency.SnapUsage.Reserve;
             efficiency.Reserve = volume.Reserve.Value;
             efficiency.ReserveUsed = volume.ReserveUsedActual.Value;
-            efficiency.SpaceReserve = volume.SpaceReserve;
+            efficiency.SpaceReserve = (volume.SpaceReserve as string);
 
             var returns = new VolReturnsInfo();
             efficiency.Returns = returns;
@@ -578,7 +578,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                 // The LUN list is fetched once per volume and shared by all of its qtrees, which
                 // avoids one controller call per qtree.
                 var luns = GetLunList();
-                var qtrees = GetQtreeList(volume.Name);
+                var qtrees = GetQtreeList((volume.Name as string));
                 efficiency.Children = new Dictionary<string, EfficiencyInfo>();
 
                 foreach (QtreeInfo qTree in qtrees)
@@ -744,7 +744,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
             if (volume.CloneParent != null && volume.CloneParent.Length == 1)
             {
                 var getEstimateParams = new VolumeCloneSplitEstimate();
-                getEstimateParams.Volume = volume.Name;
+                getEstimateParams.Volume = (volume.Name as string);
                 try
                 {
                     VolumeCloneSplitEstimateResult result = getEstimateParams.Invoke(Controller);

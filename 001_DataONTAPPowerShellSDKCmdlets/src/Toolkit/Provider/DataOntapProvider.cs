@@ -613,7 +613,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                         if( 0 == zapiResult.Errno && null != zapiResult.Aggregates ) {
                             AggrInfo aggr = zapiResult.Aggregates[0];
                             file = new FileInfo();
-                            file.Name = aggr.Name;
+                            file.Name = (aggr.Name as string);
                             file.FileType = "directory";
                             file.FileSize = SystemSize;
                         }
@@ -699,7 +699,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                                 files.Add( item );
                             } else if( !"offline".Equals( volume.State ) ) {
                                 item = new FileInfo();
-                                item.Name = volume.Name;
+                                item.Name = (volume.Name as string);
                                 item.FileType = "directory";
                                 item.FileSize = (decimal) SystemSize;
                                 files.Add( item );
@@ -726,7 +726,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                                 files.Add( item );
                             } else {
                                 item = new FileInfo();
-                                item.Name = aggr.Name;
+                                item.Name = (aggr.Name as string);
                                 item.FileType = "directory";
                                 item.FileSize = (decimal) SystemSize;
                                 files.Add( item );
@@ -757,7 +757,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                                         files.Add( item );
                                     } else if( !"offline".Equals( volume.State ) ) {
                                         item = new FileInfo();
-                                        item.Name = volume.Name;
+                                        item.Name = (volume.Name as string);
                                         item.FileType = "directory";
                                         item.FileSize = (decimal) SystemSize;
                                         files.Add( item );
