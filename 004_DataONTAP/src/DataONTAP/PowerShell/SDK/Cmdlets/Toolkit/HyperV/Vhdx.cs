@@ -402,7 +402,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                 this.metadataTable.WriteMetadata(writer, this.MetadataRegion.FileOffset);
 
                 // write out BAT
-                writer.BaseStream.Seek(this.BatRegion.FileOffset, SeekOrigin.Begin);
+                writer.BaseStream.Seek(Convert.ToInt64(this.BatRegion.FileOffset), SeekOrigin.Begin);
                 writer.Write(this.bat.ToByteArray());
             }
         }

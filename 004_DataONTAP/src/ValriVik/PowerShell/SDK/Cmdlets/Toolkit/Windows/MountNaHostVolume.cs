@@ -3,6 +3,8 @@ using System.Linq;
 using System.Management.Automation;
 using DataONTAP.HostUtilities.Vds;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
+using DataONTAP.PowerShell.SDK.Host;
+using DataONTAP.PowerShell.SDK;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

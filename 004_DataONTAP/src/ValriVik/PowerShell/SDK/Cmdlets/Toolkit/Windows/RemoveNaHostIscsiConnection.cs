@@ -1,6 +1,8 @@
 using System;
 using System.Management;
 using System.Management.Automation;
+using DataONTAP.PowerShell.SDK.Host;
+using DataONTAP.PowerShell.SDK;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

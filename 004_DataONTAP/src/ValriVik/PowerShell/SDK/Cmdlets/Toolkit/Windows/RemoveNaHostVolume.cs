@@ -6,6 +6,8 @@ using DataONTAP.HostUtilities.File;
 using DataONTAP.HostUtilities.Vds;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.PowerShell.SDK.Cmdlets.Windows;
+using DataONTAP.PowerShell.SDK.Host;
+using DataONTAP.PowerShell.SDK;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
