@@ -91,5 +91,27 @@ namespace DataONTAP.Module.Tests
                 Assert.Equal("Data ONTAP Release 8.2 7-Mode", ps.Run(device.Connect() + "Get-NaSystemVersion").Single().ToString());
             }
         }
+
+        [Fact]
+        public void Igroup_NewNaIgroup_CreatesWithTheDefaultOsTypeAndReturnsTheGroup()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("igroup-create", "");
+                device.Reply("igroup-list-info",
+                    "<initiator-groups><initiator-group-info><initiator-group-name>hosts</initiator-group-name>" +
+                    "<initiator-group-os-type>windows</initiator-group-os-type></initiator-group-info></initiator-groups>");
+
+                PSObject group = ps.Run(device.Connect() + "New-NaIgroup hosts iscsi").Single();
+
+                Assert.Equal("hosts", group.Properties["InitiatorGroupName"].Value);
+                string create = device.Sent("igroup-create").Single();
+                Assert.Contains("<initiator-group-name>hosts</initiator-group-name>", create);
+                Assert.Contains("<initiator-group-type>iscsi</initiator-group-type>", create);
+                // Without -Type the group is made for Windows hosts.
+                Assert.Contains("<ostype>windows</ostype>", create);
+            }
+        }
     }
 }
