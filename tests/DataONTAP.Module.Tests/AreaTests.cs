@@ -8,6 +8,25 @@ namespace DataONTAP.Module.Tests
     public class AreaTests
     {
         [Fact]
+        public void Aggr_GetNaAggrWithWildcard_ListsAllAndFiltersSortedByName()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("aggr-list-info",
+                    "<aggregates><aggr-info><name>aggr1</name><state>online</state></aggr-info>" +
+                    "<aggr-info><name>data</name><state>online</state></aggr-info>" +
+                    "<aggr-info><name>aggr0</name><state>online</state></aggr-info></aggregates>");
+
+                PSObject[] aggrs = ps.Run(device.Connect() + "Get-NaAggr aggr*").ToArray();
+
+                Assert.Equal(new[] { "aggr0", "aggr1" }, aggrs.Select(a => a.Properties["Name"].Value.ToString()));
+                // A wildcard is filtered here; the controller is asked for every aggregate.
+                Assert.DoesNotContain("<aggregate>", device.Sent("aggr-list-info").Single());
+            }
+        }
+
+        [Fact]
         public void Snapshot_NewNaSnapshot_CreatesOnTheVolumeAndReturnsTheSnapshot()
         {
             using (Controller device = new Controller())
@@ -70,6 +89,28 @@ namespace DataONTAP.Module.Tests
             using (ModuleRunspace ps = new ModuleRunspace())
             {
                 Assert.Equal("Data ONTAP Release 8.2 7-Mode", ps.Run(device.Connect() + "Get-NaSystemVersion").Single().ToString());
+            }
+        }
+
+        [Fact]
+        public void Igroup_NewNaIgroup_CreatesWithTheDefaultOsTypeAndReturnsTheGroup()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("igroup-create", "");
+                device.Reply("igroup-list-info",
+                    "<initiator-groups><initiator-group-info><initiator-group-name>hosts</initiator-group-name>" +
+                    "<initiator-group-os-type>windows</initiator-group-os-type></initiator-group-info></initiator-groups>");
+
+                PSObject group = ps.Run(device.Connect() + "New-NaIgroup hosts iscsi").Single();
+
+                Assert.Equal("hosts", group.Properties["InitiatorGroupName"].Value);
+                string create = device.Sent("igroup-create").Single();
+                Assert.Contains("<initiator-group-name>hosts</initiator-group-name>", create);
+                Assert.Contains("<initiator-group-type>iscsi</initiator-group-type>", create);
+                // Without -Type the group is made for Windows hosts.
+                Assert.Contains("<ostype>windows</ostype>", create);
             }
         }
     }
