@@ -5,6 +5,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
 {
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr840;
+    using DataONTAP.C.Types.Aggr;
 
 
     /// <summary>

@@ -5,6 +5,7 @@ using System.Management.Automation;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
 {
     using GaldaLor.Ontapi.Filer.C;
+    using DataONTAP.C.Types.Aggr;
 
 
     /// <summary>

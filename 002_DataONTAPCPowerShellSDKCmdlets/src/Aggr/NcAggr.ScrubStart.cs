@@ -6,6 +6,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Aggr840;
+    using DataONTAP.C.Types.Volume;
 
 
     /// <summary>

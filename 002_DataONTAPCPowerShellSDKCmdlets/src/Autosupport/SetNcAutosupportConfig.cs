@@ -4,6 +4,7 @@ using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
+using Autosupport930 = GaldaLor.Ontapi.Filer.C.Autosupport930;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
 {

@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
+using Autosupport840 = GaldaLor.Ontapi.Filer.C.Autosupport840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
 {

@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Management.Automation;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using GaldaLor.Ontapi.Filer.C;
+using Autosupport830 = GaldaLor.Ontapi.Filer.C.Autosupport830;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
 {

@@ -3,6 +3,8 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Clone830;
 using GaldaLor.Ontapi.Filer.C.Clone920;
+using CloneDeletionMinimumSize = GaldaLor.Ontapi.Filer.C.Clone920.CloneDeletionMinimumSize;
+using CloneSplitStatus = GaldaLor.Ontapi.Filer.C.Clone920.CloneSplitStatus;
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Clone;
 

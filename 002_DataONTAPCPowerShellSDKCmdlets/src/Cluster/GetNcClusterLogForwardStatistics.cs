@@ -5,6 +5,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
 {
     using System;
     using GaldaLor.Ontapi.Filer.C;
+    using DataONTAP.C.Types.Cluster;
 
     /// <summary>
     /// <para type="synopsis">This command gets log forwarding information from all the nodes in the cluster</para>

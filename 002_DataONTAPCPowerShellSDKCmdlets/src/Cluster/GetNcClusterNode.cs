@@ -4,6 +4,7 @@ using GaldaLor.Ontapi.Filer.C.Cluster820;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
 {
     using GaldaLor.Ontapi.Filer.C;
+    using DataONTAP.C.Types.Cluster;
 
     /// <summary>
     /// <para type="synopsis">Get nodes in a cluster</para>

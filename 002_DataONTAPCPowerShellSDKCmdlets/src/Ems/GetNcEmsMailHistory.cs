@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Ems;
+using EmsMailHistoryInfo = DataONTAP.C.Types.Ems.EmsMailHistoryInfo;
 using GaldaLor.Ontapi.Filer.C.Ems810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems

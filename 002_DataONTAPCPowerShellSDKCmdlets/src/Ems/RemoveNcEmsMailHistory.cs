@@ -7,6 +7,8 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ems810;
 
 using DataONTAP.C.Types.Ems;
+using EmsMailHistoryDestroyIterInfo = DataONTAP.C.Types.Ems.EmsMailHistoryDestroyIterInfo;
+using EmsMailHistoryInfo = DataONTAP.C.Types.Ems.EmsMailHistoryInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 {

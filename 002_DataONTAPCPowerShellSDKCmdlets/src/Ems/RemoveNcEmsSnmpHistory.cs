@@ -8,6 +8,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Ems810;
 
 using DataONTAP.C.Types.Ems;
+using EmsSnmpHistoryDestroyIterInfo = DataONTAP.C.Types.Ems.EmsSnmpHistoryDestroyIterInfo;
 using EmsSnmpHistoryInfo = DataONTAP.C.Types.Ems.EmsSnmpHistoryInfo;
 
 using DataONTAP.PowerShell.SDK;

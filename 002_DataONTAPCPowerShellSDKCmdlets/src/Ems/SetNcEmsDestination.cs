@@ -3,6 +3,7 @@ using System.Management.Automation;
 using Api = Api;
 using Ontapi = GaldaLor.Ontapi;
 using DataONTAP.C.Types.Ems;
+using EmsDestinationInfo = DataONTAP.C.Types.Ems.EmsDestinationInfo;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C.Ems810;

@@ -7,6 +7,7 @@ using GaldaLor.Ontapi.Filer.C.Ems810;
 using Api.Ontapi;
 
 using DataONTAP.C.Types.Ems;
+using EmsRoutingModifyIterInfo = DataONTAP.C.Types.Ems.EmsRoutingModifyIterInfo;
 using EmsRoutingInfo = DataONTAP.C.Types.Ems.EmsRoutingInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems

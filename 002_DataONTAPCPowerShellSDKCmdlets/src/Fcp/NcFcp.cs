@@ -8,6 +8,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fcp
 
     using GaldaLor.Ontapi.Filer.C.Fcp810;
     using GaldaLor.Ontapi.Filer.C.Fcp840;
+    using FcpAdapterConfigUpResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpAdapterConfigUpResult;
+    using FcpAdapterConfigUp = GaldaLor.Ontapi.Filer.C.Fcp840.FcpAdapterConfigUp;
+    using FcpServiceStartResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpServiceStartResult;
+    using FcpNodeGetNameResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpNodeGetNameResult;
+    using FcpNodeGetName = GaldaLor.Ontapi.Filer.C.Fcp840.FcpNodeGetName;
+    using FcpServiceStart = GaldaLor.Ontapi.Filer.C.Fcp840.FcpServiceStart;
     using FcpServiceGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpServiceGetIterResult;
     using FcpServiceGetIter = GaldaLor.Ontapi.Filer.C.Fcp840.FcpServiceGetIter;
     using FcpWwpnaliasGetIterResult = GaldaLor.Ontapi.Filer.C.Fcp840.FcpWwpnaliasGetIterResult;

@@ -1,6 +1,7 @@
 using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Management.Automation;
+using Igroup810 = GaldaLor.Ontapi.Filer.C.Igroup810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Igroup
 {

@@ -3,6 +3,7 @@ using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Management.Automation;
+using Igroup810 = GaldaLor.Ontapi.Filer.C.Igroup810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Igroup
 {

@@ -2,6 +2,7 @@ using DataONTAP.C.Types.Lun;
 using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Management.Automation;
+using Igroup831 = GaldaLor.Ontapi.Filer.C.Igroup831;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Igroup
 {

@@ -11,6 +11,28 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Job930;
+using JobSoftPauseResult = GaldaLor.Ontapi.Filer.C.Job930.JobSoftPauseResult;
+using JobSoftPause = GaldaLor.Ontapi.Filer.C.Job930.JobSoftPause;
+using JobPauseResult = GaldaLor.Ontapi.Filer.C.Job930.JobPauseResult;
+using JobPause = GaldaLor.Ontapi.Filer.C.Job930.JobPause;
+using JobStopResult = GaldaLor.Ontapi.Filer.C.Job930.JobStopResult;
+using JobStop = GaldaLor.Ontapi.Filer.C.Job930.JobStop;
+using JobScheduleIntervalGetResult = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalGetResult;
+using JobScheduleIntervalGet = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalGet;
+using JobScheduleIntervalModifyResult = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalModifyResult;
+using JobScheduleIntervalModify = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalModify;
+using JobScheduleCronGetResult = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleCronGetResult;
+using JobScheduleCronGet = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleCronGet;
+using JobScheduleCronModifyResult = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleCronModifyResult;
+using JobScheduleCronModify = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleCronModify;
+using JobResumeResult = GaldaLor.Ontapi.Filer.C.Job930.JobResumeResult;
+using JobResume = GaldaLor.Ontapi.Filer.C.Job930.JobResume;
+using JobScheduleIntervalDestroyResult = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalDestroyResult;
+using JobScheduleIntervalDestroy = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalDestroy;
+using JobScheduleCronDestroyResult = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleCronDestroyResult;
+using JobScheduleCronDestroy = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleCronDestroy;
+using JobScheduleIntervalGetIterResult = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalGetIterResult;
+using JobScheduleIntervalGetIter = GaldaLor.Ontapi.Filer.C.Job930.JobScheduleIntervalGetIter;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
 {

@@ -3,6 +3,7 @@ using GaldaLor.Ontapi.Filer.C;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
+using Job810 = GaldaLor.Ontapi.Filer.C.Job810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
 {

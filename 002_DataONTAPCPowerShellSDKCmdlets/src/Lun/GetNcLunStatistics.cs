@@ -4,7 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Lun810;
 using DataONTAP.C.Types.Lun;
-using LunStatsInfo = DataONTAP.C.Types.Lun.LunStatsInfo;
+using LunStatsInfo = GaldaLor.Ontapi.Filer.C.Lun810.LunStatsInfo;
 using DataONTAP.PowerShell.SDK;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun

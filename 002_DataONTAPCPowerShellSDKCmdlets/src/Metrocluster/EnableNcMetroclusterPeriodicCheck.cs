@@ -3,10 +3,10 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using System.Management;
-using Api = GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Metrocluster
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para>
     /// Enables automated periodic checking by MetroCluster.

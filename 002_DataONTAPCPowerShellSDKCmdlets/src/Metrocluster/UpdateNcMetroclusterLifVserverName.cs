@@ -4,10 +4,10 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using System.Management;
-using Api = GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Metrocluster;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Metrocluster
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para>
     /// Update the Vserver name for MetroCluster-protected failed LIF placement entries. This API can be executed on a per Vserver basis if only a single Vserver is specified or can be executed on all failed LIF placement entries of the cluster if the -all option is specified.

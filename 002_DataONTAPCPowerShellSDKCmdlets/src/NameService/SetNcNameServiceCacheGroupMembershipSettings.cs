@@ -3,10 +3,10 @@ using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using System.Management;
-using Api = GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Nameservice;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nameservice
 {
+    using Api = GaldaLor.Ontapi.Filer.C;
     /// <summary>
     /// <para>
     /// Modify the name services group membership cache configuration of the specified vserver.

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 
 using DataONTAP.C.Types.Net;
+using NetPortInfo = DataONTAP.C.Types.Net.NetPortInfo;
 using NetIfgrpInfo = DataONTAP.C.Types.Net.NetIfgrpInfo;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
+using Net810 = GaldaLor.Ontapi.Filer.C.Net810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

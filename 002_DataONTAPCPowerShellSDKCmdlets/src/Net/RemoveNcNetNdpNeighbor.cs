@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
+using Net830 = GaldaLor.Ontapi.Filer.C.Net830;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
+using Net820 = GaldaLor.Ontapi.Filer.C.Net820;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

@@ -4,6 +4,7 @@ using System.Management.Automation;
 using DataONTAP.C.Types.Net;
 
 using GaldaLor.Ontapi.Filer.C;
+using Net830 = GaldaLor.Ontapi.Filer.C.Net830;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

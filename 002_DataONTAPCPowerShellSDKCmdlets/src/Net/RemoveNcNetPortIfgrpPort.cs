@@ -3,6 +3,7 @@ using System.Management.Automation;
 using DataONTAP.C.Types.Net;
 
 using GaldaLor.Ontapi.Filer.C;
+using Net810 = GaldaLor.Ontapi.Filer.C.Net810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
 {

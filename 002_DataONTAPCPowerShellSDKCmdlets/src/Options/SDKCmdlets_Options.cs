@@ -4,7 +4,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Options
     using System.Collections;
     using System.Management.Automation; 
     using DataONTAP.C.Types.Options; 
-    using OptionInfo = DataONTAP.C.Types.Options.OptionInfo;
+    using OptionInfo = GaldaLor.Ontapi.Filer.C.Options810.OptionInfo;
     using DataONTAP.PowerShell.SDK;
     using GaldaLor.Ontapi.Filer.C; 
     using GaldaLor.Ontapi.Filer.C.Options810; 

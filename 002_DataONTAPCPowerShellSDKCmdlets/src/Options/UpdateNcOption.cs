@@ -1,5 +1,6 @@
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Options;
+using OptionInfo = GaldaLor.Ontapi.Filer.C.Options810.OptionInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Options810;

@@ -6,7 +6,17 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Perf
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.Perf830;
     using GaldaLor.Ontapi.Filer.C.Perf840;
+    using PerfPresetModify = GaldaLor.Ontapi.Filer.C.Perf840.PerfPresetModify;
+    using PerfPresetModifyResult = GaldaLor.Ontapi.Filer.C.Perf840.PerfPresetModifyResult;
     using GaldaLor.Ontapi.Filer.C.Perf930;
+    using PerfObjectStopResult = GaldaLor.Ontapi.Filer.C.Perf930.PerfObjectStopResult;
+    using PerfObjectStop = GaldaLor.Ontapi.Filer.C.Perf930.PerfObjectStop;
+    using PerfAwaStopResult = GaldaLor.Ontapi.Filer.C.Perf930.PerfAwaStopResult;
+    using PerfAwaStop = GaldaLor.Ontapi.Filer.C.Perf930.PerfAwaStop;
+    using PerfObjectStartResult = GaldaLor.Ontapi.Filer.C.Perf930.PerfObjectStartResult;
+    using PerfObjectStart = GaldaLor.Ontapi.Filer.C.Perf930.PerfObjectStart;
+    using PerfAwaStartResult = GaldaLor.Ontapi.Filer.C.Perf930.PerfAwaStartResult;
+    using PerfAwaStart = GaldaLor.Ontapi.Filer.C.Perf930.PerfAwaStart;
     using GaldaLor.Ontapi;
     
     #region SetNcPerfPreset

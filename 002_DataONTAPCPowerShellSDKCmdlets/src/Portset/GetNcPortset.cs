@@ -9,7 +9,7 @@ using DataONTAP.PowerShell.SDK;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using DataONTAP.C.Types.Portset;
-using PortsetInfo = DataONTAP.C.Types.Portset.PortsetInfo;
+using PortsetInfo = GaldaLor.Ontapi.Filer.C.Portset810.PortsetInfo;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset

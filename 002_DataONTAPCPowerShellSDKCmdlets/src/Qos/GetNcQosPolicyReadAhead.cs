@@ -3,6 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C.Qos810;
 using GaldaLor.Ontapi.Filer.C.Qos820;
 using DataONTAP.C.Types.Qos;
+using QosPolicyReadAheadInfo = DataONTAP.C.Types.Qos.QosPolicyReadAheadInfo;
 using DataONTAP.PowerShell.SDK;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Management.Automation;
 using Api;
 using DataONTAP.C.Types.Qos;
+using QosPolicyDestroyIterInfo = DataONTAP.C.Types.Qos.QosPolicyDestroyIterInfo;
 using QosPolicyInfo = DataONTAP.C.Types.Qos.QosPolicyInfo;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Qos810;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using Api;
 using DataONTAP.C.Types.Qos;
+using QosPolicyReadAheadDestroyIterInfo = DataONTAP.C.Types.Qos.QosPolicyReadAheadDestroyIterInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Qos810;

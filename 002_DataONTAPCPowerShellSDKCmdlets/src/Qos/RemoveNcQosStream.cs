@@ -2,7 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.C.Types.Qos;
-using QosStreamInfo = DataONTAP.C.Types.Qos.QosStreamInfo;
+using QosStreamDestroyIterInfo = DataONTAP.C.Types.Qos.QosStreamDestroyIterInfo;
+using QosStreamInfo = GaldaLor.Ontapi.Filer.C.Qos810.QosStreamInfo;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Qos810;
 

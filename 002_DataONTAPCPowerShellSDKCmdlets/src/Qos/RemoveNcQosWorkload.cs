@@ -6,6 +6,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Qos810;
 using DataONTAP.C.Types.Qos;
+using QosWorkloadDestroyIterInfo = DataONTAP.C.Types.Qos.QosWorkloadDestroyIterInfo;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 {

@@ -5,6 +5,7 @@ using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Security810;
 
 using DataONTAP.C.Types.Security;
+using SecurityLoginRoleInfo = DataONTAP.C.Types.Security.SecurityLoginRoleInfo;
 
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security

@@ -6,6 +6,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ses
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.StorageShelf831;
     using Api.Ontapi;
+    using DataONTAP.C.Types.StorageShelf;
 
     /// <summary>
     /// <para type="synopsis">This command displays the alternate control path connection status.</para>

@@ -3,6 +3,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ses
     using System.Management.Automation;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.StorageShelf831;
+    using DataONTAP.C.Types.StorageShelf;
 
     /// <summary>
     /// <para type="synopsis">This command displays the modules that have alternate control path connection configured.</para>

@@ -3,6 +3,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ses
     using System.Management.Automation;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.StorageShelf831;
+    using DataONTAP.C.Types.StorageShelf;
 
     /// <summary>
     /// <para type="synopsis">This command allows the users to get the firmware-update-summary Information</para>

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Snapshot;
+using Snapshot820 = GaldaLor.Ontapi.Filer.C.Snapshot820;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapshot
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
+using Snapshot820 = GaldaLor.Ontapi.Filer.C.Snapshot820;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapshot
 {

@@ -6,6 +6,10 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Snapshot810;
 using GaldaLor.Ontapi.Filer.C.Snapshot820;
+using SnapshotPolicyGetIter = GaldaLor.Ontapi.Filer.C.Snapshot820.SnapshotPolicyGetIter;
+using SnapshotRestoreFileInfo = GaldaLor.Ontapi.Filer.C.Snapshot820.SnapshotRestoreFileInfo;
+using SnapshotReserveListInfo = GaldaLor.Ontapi.Filer.C.Snapshot820.SnapshotReserveListInfo;
+using SnapshotReclaimableInfo = GaldaLor.Ontapi.Filer.C.Snapshot820.SnapshotReclaimableInfo;
 
 using DataONTAP.C.Types.Snapshot;
 using DataONTAP.PowerShell.SDK;

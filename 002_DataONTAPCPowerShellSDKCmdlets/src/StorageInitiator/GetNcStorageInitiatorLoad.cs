@@ -10,6 +10,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StorageInitiator
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.C.Types.StorageInitiator;
+    using StorageInitiatorLoadInfo = DataONTAP.C.Types.StorageInitiator.StorageInitiatorLoadInfo;
     using GaldaLor.Ontapi.Filer.C.StorageInitiator810;
 
 

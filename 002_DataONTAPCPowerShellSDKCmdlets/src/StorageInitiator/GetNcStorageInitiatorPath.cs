@@ -10,6 +10,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StorageInitiator
     using GaldaLor.Ontapi;
     using GaldaLor.Ontapi.Filer.C;
     using DataONTAP.C.Types.StorageInitiator;
+    using StorageInitiatorPathInfo = DataONTAP.C.Types.StorageInitiator.StorageInitiatorPathInfo;
     using GaldaLor.Ontapi.Filer.C.StorageInitiator810;
 
 

@@ -5,6 +5,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StorageShelf
     using System.Management.Automation;
     using GaldaLor.Ontapi.Filer.C;
     using GaldaLor.Ontapi.Filer.C.StorageShelf840;
+    using DataONTAP.C.Types.StorageShelf;
 
     /// <summary>
     /// <para type="synopsis">Controls the state(on/off) of Location LEDs for a storage Shelf</para>

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.Vmservices;
 using GaldaLor.Ontapi.Filer.C;
+using Vmservices840 = GaldaLor.Ontapi.Filer.C.Vmservices840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VMS
 {

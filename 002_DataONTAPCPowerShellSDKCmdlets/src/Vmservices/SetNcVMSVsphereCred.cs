@@ -3,6 +3,7 @@ using System.Management.Automation;
 using System.Net;
 using DataONTAP.C.Types.Vmservices;
 using GaldaLor.Ontapi.Filer.C;
+using Vmservices840 = GaldaLor.Ontapi.Filer.C.Vmservices840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vmservices
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
+using Vmservices840 = GaldaLor.Ontapi.Filer.C.Vmservices840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vmservices
 {

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using GaldaLor.Ontapi.Filer.C;
+using Volume820 = GaldaLor.Ontapi.Filer.C.Volume820;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
+using Volume810 = GaldaLor.Ontapi.Filer.C.Volume810;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
+using Volume9101 = GaldaLor.Ontapi.Filer.C.Volume9101;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 {

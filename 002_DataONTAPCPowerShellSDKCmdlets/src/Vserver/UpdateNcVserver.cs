@@ -1,5 +1,6 @@
 using DataONTAP.C.PowerShell.SDK.Cmdlets;
 using DataONTAP.C.Types.Vserver;
+using VserverModifyIterInfo = DataONTAP.C.Types.Vserver.VserverModifyIterInfo;
 using VserverInfo = DataONTAP.C.Types.Vserver.VserverInfo;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Vserver810;

@@ -6,6 +6,7 @@ using System.Net;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Net810;
 using DataONTAP.C.Types.Net;
+using NetInterfaceInfo = DataONTAP.C.Types.Net.NetInterfaceInfo;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using GaldaLor.Ontapi;
 

@@ -1,7 +1,9 @@
 using DataONTAP.C.Types.Lun;
+using LunInfo = GaldaLor.Ontapi.Filer.C.Lun810.LunInfo;
 using DataONTAP.C.Types.Qtree;
 using QtreeInfo = DataONTAP.C.Types.Qtree.QtreeInfo;
 using DataONTAP.C.Types.Quota;
+using QuotaInfo = DataONTAP.C.Types.Quota.QuotaInfo;
 using GaldaLor.Ontapi;
 using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.C;

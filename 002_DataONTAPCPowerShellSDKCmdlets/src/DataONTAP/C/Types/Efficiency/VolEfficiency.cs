@@ -1,4 +1,5 @@
 using DataONTAP.C.Types.Qtree;
+using QtreeInfo = DataONTAP.C.Types.Qtree.QtreeInfo;
 using DataONTAP.C.Types.Snapshot;
 using DataONTAP.C.Types.Volume;
 using VolumeAttributes = DataONTAP.C.Types.Volume.VolumeAttributes;
