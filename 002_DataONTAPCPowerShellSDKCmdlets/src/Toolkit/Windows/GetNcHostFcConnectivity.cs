@@ -84,7 +84,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Windows
 
                                 if (connectedInitiator.InitiatorGroupList != null)
                                 {
-                                    foreach (InitiatorGroupListInfo initiatorGroupName in connectedInitiator.InitiatorGroupList)
+                                    foreach (var initiatorGroupName in connectedInitiator.InitiatorGroupList)
                                     {
                                         string s = initiatorGroupName.InitiatorGroupName as string;
                                         if (!String.IsNullOrEmpty(s) && !igroupList.Contains(s))

@@ -3,7 +3,7 @@ namespace DataONTAP.C.PowerShell.SDK
     /// <summary>
     /// The cluster cmdlets whose use is counted in the usage log: each member is a cmdlet name without
     /// its dash, in upper case (Get-NcAggr is GETNCAGGR). The log stores a member's value, so members
-    /// keep their order; new names go before UNKNOWN's place at the end only by appending.
+    /// keep their order.
     /// </summary>
     public enum CmdletIndex : ushort
     {
