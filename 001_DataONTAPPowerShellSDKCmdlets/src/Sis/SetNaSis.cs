@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 
+using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Sis820;
 
@@ -174,7 +175,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             // both sets.
             if (ParameterSetName.Equals("volume"))
             {
-                Path = Volume.Name;
+                Path = (Volume.Name as string);
             }
             // Same prefix rule as the other SIS cmdlets: "vol1" becomes "/vol/vol1".
             string pathWithVol = Path.StartsWith("/vol/") ? Path : "/vol/" + Path;

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 
+using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Sis820;
 
@@ -196,7 +197,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             // Piped VolumeInfo objects supply the path through their Name.
             if (ParameterSetName.Equals("volume"))
             {
-                Path = Volume.Name;
+                Path = (Volume.Name as string);
             }
             // A missing /vol/ prefix is added, so "vol2" becomes "/vol/vol2".
             string pathWithVol = Path.StartsWith("/vol/") ? Path : "/vol/" + Path;

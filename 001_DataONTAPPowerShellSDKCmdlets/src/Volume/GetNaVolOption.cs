@@ -3,11 +3,11 @@ using System.Collections;
 using System.Management.Automation;
 using DataONTAP.Types.Volume;
 
-using Api = GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Volume;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// <para type="description">返回指定卷的属性值列表</para>
     /// <para type="synopsis">返回指定卷的属性值列表。</para>
@@ -49,7 +49,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             api.Volume = Name;
             try
             {
-                VolumeOptionsListInfoResult optionsInfoResult = api.Invoke((Api.Ontapi.INaServer)Controller);
+                VolumeOptionsListInfoResult optionsInfoResult = api.Invoke((global::Api.Ontapi.INaServer)Controller);
                 if (CheckApiResult(optionsInfoResult))
                 {
                     // Null options write nothing, not even an empty hashtable.

@@ -2,11 +2,11 @@ using System;
 using System.Management.Automation;
 using DataONTAP.Types.Volume;
 
-using Api = GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Volume;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {
+    using Api = GaldaLor.Ontapi.Filer;
     /// <summary>
     /// <para type="description">更改卷的属性值</para>
     /// <para type="synopsis">更改卷的属性值。</para>
@@ -90,7 +90,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         string.Format("Are you sure you want to set volume {0} option '{1}' to '{2}'?", api.Volume, api.OptionName, api.OptionValue),
                         "Set volume option value"))
                     {
-                        VolumeSetOptionResult result = api.Invoke((Api.Ontapi.INaServer)Controller);
+                        VolumeSetOptionResult result = api.Invoke((global::Api.Ontapi.INaServer)Controller);
                         // Keeps earlier success: changed is never reset to false by a later
                         // failure.
                         changed = changed || CheckApiResult(result);
@@ -113,8 +113,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         VolumeOptionInfo option = item as VolumeOptionInfo;
                         VolumeSetOption api = new VolumeSetOption();
                         api.Volume = Name;
-                        api.OptionName = option.Name;
-                        api.OptionValue = option.Value;
+                        api.OptionName = (option.Name as string);
+                        api.OptionValue = (option.Value as string);
                         try
                         {
                             if (ShouldProcess(
@@ -122,7 +122,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                                 string.Format("Are you sure you want to set volume {0} option '{1}' to '{2}'?", api.Volume, api.OptionName, api.OptionValue),
                                 "Set volume option value"))
                             {
-                                VolumeSetOptionResult result = api.Invoke((Api.Ontapi.INaServer)Controller);
+                                VolumeSetOptionResult result = api.Invoke((global::Api.Ontapi.INaServer)Controller);
                                 changed = changed || CheckApiResult(result);
                             }
                         }
