@@ -92,14 +92,21 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
-        public void Qtree_RemoveNcQtree_SendsTheDeleteForThePath()
+        public void Qtree_RemoveNcQtree_IsRefusedOnTheClusterAndSendsTheDeleteInTheVserverContext()
         {
             using (var cluster = new StandInCluster())
             {
+                cluster.State("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>vs1</vserver-name><vserver-type>data</vserver-type></vserver-info></attributes-list><num-records>1</num-records>", "vs1");
                 cluster.State("qtree-delete", "");
-                cluster.Ps.Run("Remove-NcQtree /vol/vol1/q1 -Confirm:$false");
-                string body = cluster.Requests("qtree-delete").Single();
-                Assert.Contains("/vol/vol1/q1</qtree>", body);
+
+                cluster.Ps.Run("Remove-NcQtree /vol/vol1/q1 -Confirm:$false", out ErrorRecord[] errors);
+                Assert.Contains("must be directed to a data vserver", Assert.Single(errors).Exception.Message);
+                Assert.Empty(cluster.Requests("qtree-delete"));
+
+                cluster.Ps.Run("Remove-NcQtree /vol/vol1/q1 -VserverContext vs1 -Confirm:$false");
+                var delete = cluster.Stub.Requests.Single(r => r.Api == "qtree-delete");
+                Assert.Equal("vs1", delete.Vfiler);
+                Assert.Contains("/vol/vol1/q1</qtree>", delete.Body);
             }
         }
 

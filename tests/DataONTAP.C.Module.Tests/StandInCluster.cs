@@ -23,6 +23,9 @@ namespace DataONTAP.C.Module.Tests
             Directory.CreateDirectory(StateDir);
             State("system-get-version", "<version>Cluster OS Release 9.6</version><is-clustered>true</is-clustered>");
             State("system-get-ontapi-version", "<major-version>1</major-version><minor-version>130</minor-version>");
+            // One admin vserver: the connection is to the cluster.
+            State("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>cluster1</vserver-name><vserver-type>admin</vserver-type></vserver-info></attributes-list><num-records>1</num-records>");
+            State("cluster-identity-get", "<attributes><cluster-identity-info><cluster-name>cluster1</cluster-name><cluster-uuid>00000000-0000-0000-0000-0000000000c1</cluster-uuid></cluster-identity-info></attributes>");
             Stub = OntapiControllerStub.Start(0, StateDir, User, Password);
             if (connect)
             {
