@@ -6,7 +6,8 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Fcp810;
 using DataONTAP.C.Types.Fcp;
-using FcpAdapterInitiatorsInfo = DataONTAP.C.Types.Fcp.FcpAdapterInitiatorsInfo;
+using FcpConnectedInitiatorInfo = GaldaLor.Ontapi.Filer.C.Fcp810.FcpConnectedInitiatorInfo;
+using FcpAdapterInitiatorsInfo = GaldaLor.Ontapi.Filer.C.Fcp810.FcpAdapterInitiatorsInfo;
 using DataONTAP.C.Types.Igroup;
 using DataONTAP.C.Types.Fc;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
@@ -83,7 +84,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Windows
 
                                 if (connectedInitiator.InitiatorGroupList != null)
                                 {
-                                    foreach (InitiatorGroupListInfo initiatorGroupName in connectedInitiator.InitiatorGroupList)
+                                    foreach (var initiatorGroupName in connectedInitiator.InitiatorGroupList)
                                     {
                                         string s = initiatorGroupName.InitiatorGroupName as string;
                                         if (!String.IsNullOrEmpty(s) && !igroupList.Contains(s))
