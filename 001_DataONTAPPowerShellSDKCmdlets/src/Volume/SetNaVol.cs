@@ -11,7 +11,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
     /// <example>
     /// C:\PS> Set-NaVol vol1 -Offline -CifsDelaySeconds 30
     /// </example>
-    [Cmdlet(VerbsCommon.Set, "NaVol", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High, DefaultParameterSetName = "online")]
+    [Cmdlet(VerbsCommon.Set, "NaVol", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium, DefaultParameterSetName = "online")]
     [OutputType(new string[] { "DataONTAP.Types.Volume.VolumeInfo" })]
     public class SetNaVol : NaControllerCmdlet
     {
