@@ -69,5 +69,46 @@ namespace DataONTAP.Module.Tests
                 Assert.Empty(device.Sent("volume-list-info"));
             }
         }
+        [Fact]
+        public void Volume_SetNaVolAutosize_SendsGrowShrinkAsModeAndDisabledAsIsEnabledFalse()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("volume-autosize-set", "");
+                device.Reply("volume-list-info", "<volumes><volume-info><name>vol1</name></volume-info></volumes>");
+
+                ps.Run(device.Connect() + "Set-NaVolAutosize vol1 -EnableGrowShrink -MaximumSize 50g; Set-NaVolAutosize vol1 -Disabled");
+
+                string[] sent = device.Sent("volume-autosize-set");
+                Assert.Contains("<mode>grow_shrink</mode>", sent[0]);
+                Assert.Contains("<maximum-size>50g</maximum-size>", sent[0]);
+                Assert.DoesNotContain("<is-enabled>", sent[0]);
+                Assert.Contains("<is-enabled>false</is-enabled>", sent[1]);
+                Assert.DoesNotContain("<mode>", sent[1]);
+            }
+        }
+
+        [Fact]
+        public void Vfiler_SetNaVfilerAddressWithInterface_BindsTheAddressesThroughVfilerSetup()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("vfiler-add-ipaddress", "");
+                device.Reply("vfiler-setup", "");
+                device.Reply("vfiler-get-status", "<status>running</status>");
+                device.Reply("vfiler-list-info", "<vfilers><vfiler-info><name>vf1</name></vfiler-info></vfilers>");
+
+                PSObject vfiler = ps.Run(device.Connect() + "Set-NaVfilerAddress vf1 -AddAddresses 10.0.0.6 -Interface e0a -Netmask 255.255.255.0").Single();
+
+                Assert.Equal("vf1", vfiler.Properties["Name"].Value);
+                Assert.Contains("<ipaddress>10.0.0.6</ipaddress>", device.Sent("vfiler-add-ipaddress").Single());
+                string setup = device.Sent("vfiler-setup").Single();
+                Assert.Contains("<interface>e0a</interface>", setup);
+                Assert.Contains("<ipaddress>10.0.0.6</ipaddress>", setup);
+                Assert.Contains("<netmask>255.255.255.0</netmask>", setup);
+            }
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
         [Parameter(ParameterSetName = "plaintext", Position = 0, Mandatory = true, HelpMessage = "The domain to query.")]
         public string Domain { get; set; }
 
-        [Parameter(ParameterSetName = "plaintext", Position = 1, Mandatory = true, HelpMessage = "A domain user who may read the organizational units, as domain\\user.")]
+        [Parameter(ParameterSetName = "plaintext", Position = 1, Mandatory = true, HelpMessage = "A domain user who may read the organizational units.")]
         public string User { get; set; }
 
         [Parameter(ParameterSetName = "plaintext", Position = 2, Mandatory = true, HelpMessage = "Password of the user.")]
