@@ -139,7 +139,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             {
                 try
                 {
-                    VolumeMoveStartResult moveApiResult = api.Invoke((Api.Ontapi.INaServer)Controller);
+                    VolumeMoveStartResult moveApiResult = api.Invoke((global::Api.Ontapi.INaServer)Controller);
                     if (!CheckApiResult(moveApiResult))
                     {
                         // A failed result writes nothing; the error handling is left to
@@ -187,7 +187,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         else
                         {
                             status.IsStarted = true;
-                            status.MoveState = info.MoveState;
+                            status.MoveState = (info.MoveState as string);
                         }
                     }
                     else // -ValidateOnly is specified
