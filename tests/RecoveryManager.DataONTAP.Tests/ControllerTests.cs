@@ -25,6 +25,25 @@ namespace RecoveryManager.DataONTAP.Tests
         }
 
         [Fact]
+        public void SevenModeLooksUpAVolume()
+        {
+            using (Device device = new Device(clustered: false))
+            {
+                // The reply to a by-name volume-list-info. (Listing every volume pages through
+                // volume-list-info-iter-next, which a stand-in answering each API with one reply can't end.)
+                device.Reply("volume-list-info",
+                    "<volumes><volume-info><name>vol2</name><owning-vfiler>vfiler0</owning-vfiler><state>online</state></volume-info></volumes>");
+                IController controller = SevenMode(device, new Proxy());
+
+                Volume7Mode vol = Assert.IsType<Volume7Mode>(controller.GetVolume("vol2"));
+
+                Assert.Equal("vol2", vol.Name);
+                Assert.Equal("vfiler0", vol.Vfiler);
+                Assert.Contains("<volume>vol2</volume>", device.Sent("volume-list-info").Single());
+            }
+        }
+
+        [Fact]
         public void SevenModeQueriesAndStartsNdmp()
         {
             using (Device device = new Device(clustered: false))
