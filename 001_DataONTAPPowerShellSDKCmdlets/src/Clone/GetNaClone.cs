@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clone73;
 using DataONTAP.Types.Clone;
-using OpsInfo = GaldaLor.Ontapi.Filer.Clone73.OpsInfo;
+using OpsInfo = DataONTAP.Types.Clone.OpsInfo;
 using CloneIdInfo = DataONTAP.Types.Clone.CloneIdInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone

@@ -2,9 +2,9 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Clone73;
 using DataONTAP.Types.Clone;
-using OpsInfo = GaldaLor.Ontapi.Filer.Clone73.OpsInfo;
-using CloneIdInfo = GaldaLor.Ontapi.Filer.Clone73.CloneIdInfo;
-using CloneId = GaldaLor.Ontapi.Filer.Clone73.CloneId;
+using OpsInfo = DataONTAP.Types.Clone.OpsInfo;
+using CloneIdInfo = DataONTAP.Types.Clone.CloneIdInfo;
+using CloneId = DataONTAP.Types.Clone.CloneId;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Clone
 {

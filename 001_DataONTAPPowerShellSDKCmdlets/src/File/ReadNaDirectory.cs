@@ -77,7 +77,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
                 string tag = fileListDirectoryIterStartResult.Tag;
                 // The count is read but never used to limit the loop; the loop stops on an empty
                 // batch.
-                int records = fileListDirectoryIterStartResult.Records.Value;
+                long records = fileListDirectoryIterStartResult.Records.Value;
 
                 // Pages are pulled 100 at a time until an empty or missing batch comes back.
                 do

@@ -60,7 +60,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
         /// The Include property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Fpolicy.ExtensionListInfo[] Include
+        public DataONTAP.Types.Fpolicy.ExtensionListInfo[] Include
         {
             get;
             set;
@@ -71,7 +71,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
         /// The Exclude property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Fpolicy.ExtensionListInfo[] Exclude
+        public DataONTAP.Types.Fpolicy.ExtensionListInfo[] Exclude
         {
             get;
             set;

@@ -1,7 +1,7 @@
 using System.Management.Automation;
 using DataONTAP.Types.Fpolicy;
 using GaldaLor.Ontapi.Filer.Fpolicy733;  // monitored operations
-using PolicyInfo = GaldaLor.Ontapi.Filer.Fpolicy733.PolicyInfo;
+using PolicyInfo = DataONTAP.Types.Fpolicy.PolicyInfo;
 using FpolicyVolumesListInfo = GaldaLor.Ontapi.Filer.Fpolicy733.FpolicyVolumesListInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy

@@ -5,7 +5,7 @@ using DataONTAP.Types.License;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.LicenseV2820;
 using GaldaLor.Ontapi.Filer.License;
-using LicenseInfo = GaldaLor.Ontapi.Filer.License.LicenseInfo;
+using LicenseInfo = DataONTAP.Types.License.LicenseInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.License
 {

@@ -7,10 +7,10 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.Types.Nfs;
-using ExportsHostnameInfo = GaldaLor.Ontapi.Filer.Nfs.ExportsHostnameInfo;
-using SecurityRuleInfo = GaldaLor.Ontapi.Filer.Nfs.SecurityRuleInfo;
-using SecFlavorInfo = GaldaLor.Ontapi.Filer.Nfs.SecFlavorInfo;
-using ExportsRuleInfo2 = GaldaLor.Ontapi.Filer.Nfs.ExportsRuleInfo2;
+using ExportsHostnameInfo = DataONTAP.Types.Nfs.ExportsHostnameInfo;
+using SecurityRuleInfo = DataONTAP.Types.Nfs.SecurityRuleInfo;
+using SecFlavorInfo = DataONTAP.Types.Nfs.SecFlavorInfo;
+using ExportsRuleInfo2 = DataONTAP.Types.Nfs.ExportsRuleInfo2;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
 {

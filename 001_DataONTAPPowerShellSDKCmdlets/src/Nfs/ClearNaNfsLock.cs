@@ -8,7 +8,7 @@ using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.Types.Nfs;
 using OwnerInfo = GaldaLor.Ontapi.Filer.Nfs.OwnerInfo;
-using Hostaddr = GaldaLor.Ontapi.Filer.Nfs.Hostaddr;
+using Hostaddr = DataONTAP.Types.Nfs.Hostaddr;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
 {

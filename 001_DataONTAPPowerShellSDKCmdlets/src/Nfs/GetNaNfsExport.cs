@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.Types.Nfs;
-using ExportsRuleInfo2 = GaldaLor.Ontapi.Filer.Nfs.ExportsRuleInfo2;
+using ExportsRuleInfo2 = DataONTAP.Types.Nfs.ExportsRuleInfo2;
 
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs

@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.Types.Nfs;
-using Hostaddr = GaldaLor.Ontapi.Filer.Nfs.Hostaddr;
+using Hostaddr = DataONTAP.Types.Nfs.Hostaddr;
 
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs

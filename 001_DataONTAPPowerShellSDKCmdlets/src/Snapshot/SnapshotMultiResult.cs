@@ -15,7 +15,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
         /// </para>
         /// </summary>
    
-        public GaldaLor.Ontapi.Filer.Snapshot73.VolumeIsSnapcreated[] VolumeIsSnapcreatedList
+        public DataONTAP.Types.Snapshot.VolumeIsSnapcreated[] VolumeIsSnapcreatedList
         {
             get; set;
         }

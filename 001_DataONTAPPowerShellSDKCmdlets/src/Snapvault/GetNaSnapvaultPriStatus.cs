@@ -96,7 +96,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
             {
                 var tag = apixStartResult.Tag;
                 // Read but not used to bound the loop; the loop stops on an empty page instead.
-                int totalRecordCount = apixStartResult.Records.Value;
+                long totalRecordCount = apixStartResult.Records.Value;
                 while (true)
                 {
                     var apixNext = new GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultPrimaryRelationshipStatusListIterNext();

@@ -6,7 +6,7 @@ using DataONTAP.Types.Snapvault;
 using Api.Ontapi;
 using DataONTAP.PowerShell.SDK.Cmdlets.Snapvault;
 using SnapvaultConfigurationInfo = DataONTAP.Types.Snapvault.SnapvaultConfigurationInfo;
-using SnapvaultConfiguration = GaldaLor.Ontapi.Filer.Snapvault.SnapvaultConfiguration;
+using SnapvaultConfiguration = DataONTAP.Types.Snapvault.SnapvaultConfiguration;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 {

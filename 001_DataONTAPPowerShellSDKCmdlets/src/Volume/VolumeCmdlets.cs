@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Volume801;
+using ErrorsWarningsInfo = DataONTAP.Types.Volume.ErrorsWarningsInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 {
