@@ -113,5 +113,22 @@ namespace DataONTAP.Module.Tests
                 Assert.Contains("<ostype>windows</ostype>", create);
             }
         }
+
+        [Fact]
+        public void Perf_GetNaPerfObject_WritesTheObjectsSortedByName()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("perf-object-list-info",
+                    "<objects><object-info><name>volume</name><privilege-level>basic</privilege-level></object-info>" +
+                    "<object-info><name>aggregate</name><privilege-level>basic</privilege-level></object-info></objects>");
+
+                PSObject[] objects = ps.Run(device.Connect() + "Get-NaPerfObject").ToArray();
+
+                Assert.Equal(new[] { "aggregate", "volume" }, objects.Select(o => o.Properties["Name"].Value.ToString()));
+                Assert.Equal("DataONTAP.Types.Perf.ObjectInfo", objects[0].BaseObject.GetType().FullName);
+            }
+        }
     }
 }

@@ -11,11 +11,11 @@ namespace GaldaLor.Ontapi.Filer.File73
 		/// FileInfo here is DataONTAP.Types.File.FileInfo, not System.IO.FileInfo. System.IO is not
 		/// imported.
 		/// </summary>
-		private FileInfo FileInfoField;
+		private DataONTAP.Types.File.FileInfo FileInfoField;
 
 		[XmlElement("file-info")]
 		[Required]
-		public FileInfo FileInfo 
+		public DataONTAP.Types.File.FileInfo FileInfo 
 		{
 			get { return this.FileInfoField; }
 			set { this.FileInfoField = value; }
