@@ -130,5 +130,23 @@ namespace DataONTAP.Module.Tests
                 Assert.Equal("DataONTAP.Types.Perf.ObjectInfo", objects[0].BaseObject.GetType().FullName);
             }
         }
+
+        [Fact]
+        public void Provider_MountedController_ListsTheVolumesOfAnAggregate()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("aggr-list-info", "<aggregates><aggr-info><name>aggr1</name></aggr-info></aggregates>");
+                device.Reply("volume-list-info",
+                    "<volumes><volume-info><containing-aggregate>aggr1</containing-aggregate><name>vol1</name><state>online</state></volume-info>" +
+                    "<volume-info><containing-aggregate>aggr2</containing-aggregate><name>vol2</name><state>online</state></volume-info></volumes>");
+
+                PSObject[] items = ps.Run(device.Connect() +
+                    "$null = New-PSDrive -Name na -PSProvider DataONTAP -Root /; Get-ChildItem na:/aggr/aggr1").ToArray();
+
+                Assert.Equal(new[] { "vol1" }, items.Select(i => i.Properties["Name"].Value.ToString()));
+            }
+        }
     }
 }
