@@ -444,7 +444,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                             // Only the first non-free extent from the end is examined. If it is
                             // not a volume, nothing is resized, even when earlier extents are
                             // volumes.
-                            foundValidExtent = extent.Type == DiskExtentType.Volume;
+                            foundValidExtent = extent.Type == DiskExtentType.Data;
                             break;
                         }
                     }
@@ -681,7 +681,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                     {
                         if (extent.Type != DiskExtentType.Free)
                         {
-                            foundValidExtent = extent.Type == DiskExtentType.Volume;
+                            foundValidExtent = extent.Type == DiskExtentType.Data;
                             break;
                         }
                     }
@@ -1063,7 +1063,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
                     {
                         if (extent.Type != DiskExtentType.Free)
                         {
-                            foundValidExtent = extent.Type == DiskExtentType.Volume;
+                            foundValidExtent = extent.Type == DiskExtentType.Data;
                             break;
                         }
                     }

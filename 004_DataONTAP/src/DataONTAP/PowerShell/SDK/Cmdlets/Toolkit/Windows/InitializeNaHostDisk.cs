@@ -114,11 +114,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 string.Format("Are you sure you want to initialize disk {0}?", DiskIndex), "Initialize Disk"))
             {
                 // 3. Verify and fix the flags of the disk.
-                if (Convert.ToBoolean(disk.Flags & DiskFlags.WriteProtected))
+                if (Convert.ToBoolean(disk.Flags & DiskFlags.ReadOnly))
                 {
                     // Write protection is cleared first, since a protected disk cannot be
                     // initialized.
-                    disk.ClearFlags(DiskFlags.WriteProtected);
+                    disk.ClearFlags(DiskFlags.ReadOnly);
                 }
 
                 // 4. Initialize the disk.

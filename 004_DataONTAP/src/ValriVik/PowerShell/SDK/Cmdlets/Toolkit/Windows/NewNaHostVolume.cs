@@ -148,7 +148,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
             if (disk == null)
             {
                 // Try to initalize the disk
-                disk = InitializeNaHostDisk.InitializeDisk(DiskIndex, PartitionStyle.MBR, _vds, this);
+                disk = InitializeNaHostDisk.InitializeDisk(DiskIndex, PartitionStyle.Mbr, _vds, this);
             }
 
             // This error does not stop processing; partition creation is still attempted on a disk
