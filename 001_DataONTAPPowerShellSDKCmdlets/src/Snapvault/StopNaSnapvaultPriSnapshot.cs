@@ -5,6 +5,8 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Snapvault;
 using GaldaLor.Ontapi.Filer.Snapvault73;
+using SnapvaultPrimaryAbortSnapshotCreate = GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultPrimaryAbortSnapshotCreate;
+using SnapvaultPrimaryAbortSnapshotCreateResult = GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultPrimaryAbortSnapshotCreateResult;
 using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Vfiler;
 using DataONTAP.Types.Snapvault;

@@ -5,6 +5,8 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Snapvault;
 using GaldaLor.Ontapi.Filer.Snapvault73;
+using SnapvaultSecondaryAbortSnapshotCreate = GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultSecondaryAbortSnapshotCreate;
+using SnapvaultSecondaryAbortSnapshotCreateResult = GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultSecondaryAbortSnapshotCreateResult;
 using DataONTAP.Types.Snapshot;
 using DataONTAP.Types.Vfiler;
 using DataONTAP.Types.Snapvault;
