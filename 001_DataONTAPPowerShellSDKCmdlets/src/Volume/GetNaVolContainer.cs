@@ -98,7 +98,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             {
                 // One aggregate is written once for each matching volume it holds, so repeats are
                 // expected. Volumes with no containing aggregate are skipped.
-                if (ShouldWriteObjectBasedOnWildcard((volumeInfo.Name as string)) && !string.IsNullOrEmpty(volumeInfo.ContainingAggregate))
+                if (ShouldWriteObjectBasedOnWildcard((volumeInfo.Name as string)) && !string.IsNullOrEmpty(volumeInfo.ContainingAggregate as string))
                 {
                     GetAndWriteAggregateToPipeline((volumeInfo.ContainingAggregate as string));
                 }

@@ -75,7 +75,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         VolMoveStatusInfo status = statusApiResult.Status[0];
                         if (status != null && status.CutoverWindow != null)
                         {
-                            cutoverInMSec = (status.CutoverWindow) * 1000;
+                            cutoverInMSec = (status.CutoverWindow as decimal?) * 1000;
                         }
                     }
                 }
