@@ -34,6 +34,15 @@ using GaldaLor.Ontapi.Filer.C.Security840;
 using GaldaLor.Ontapi.Filer.C.Audit840;
 using GaldaLor.Ontapi.Filer.C.Snaplock940;
 using DataONTAP.C.Types.ServiceProcessor;
+using ServiceProcessor830 = GaldaLor.Ontapi.Filer.C.ServiceProcessor830;
+using Snaplock940 = GaldaLor.Ontapi.Filer.C.Snaplock940;
+using Snmp810 = GaldaLor.Ontapi.Filer.C.Snmp810;
+using StorageArray840 = GaldaLor.Ontapi.Filer.C.StorageArray840;
+using StoragePort840 = GaldaLor.Ontapi.Filer.C.StoragePort840;
+using TapeMcInfo830 = GaldaLor.Ontapi.Filer.C.TapeMcInfo830;
+using Volume830 = GaldaLor.Ontapi.Filer.C.Volume830;
+using LicenseV2950 = GaldaLor.Ontapi.Filer.C.LicenseV2950;
+using ExternalCacheInfo = DataONTAP.C.Types.System.ExternalCacheInfo;
 
 namespace DataONTAP.C.PowerShell.SDK
 {
