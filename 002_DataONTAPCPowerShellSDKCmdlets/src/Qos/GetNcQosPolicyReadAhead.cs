@@ -80,7 +80,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 
 			// Clusters at ONTAPI 1.20 or later are served by the settings API; older ones by the
 			// policy API, whose records are converted so both paths emit the same output type.
-			if (controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.StrictnessLevel.Nominal)) 
+			if (controller.RequireVersion(1, 20)) 
 			{
 				ProcessRecordSN(controller);
 			}

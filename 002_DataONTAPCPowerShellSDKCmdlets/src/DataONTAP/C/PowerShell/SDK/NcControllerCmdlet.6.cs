@@ -22,8 +22,8 @@ using QtreeInfo = DataONTAP.C.Types.Qtree.QtreeInfo;
 using DataONTAP.C.Types.Quota;
 using DataONTAP.C.Types.SecurityCertificate;
 using DataONTAP.C.Types.System;
-using QosStreamInfo = GaldaLor.Ontapi.Filer.C.Qos810.QosStreamInfo;
-using QosWorkloadInfo = GaldaLor.Ontapi.Filer.C.Qos810.QosWorkloadInfo;
+using QosStreamInfo = DataONTAP.C.Types.Qos.QosStreamInfo;
+using QosWorkloadInfo = DataONTAP.C.Types.Qos.QosWorkloadInfo;
 
 namespace DataONTAP.C.PowerShell.SDK
 {
@@ -436,7 +436,7 @@ namespace DataONTAP.C.PowerShell.SDK
         /// </summary>
         protected QosStreamInfo GetQosStream(NcController controller, long streamId, string workloadUuid)
         {
-            var api = new Qos810.QosStreamGet();
+            var api = new GaldaLor.Ontapi.Filer.C.Qos811.QosStreamGet();
             api.StreamId = streamId;
             api.WorkloadUuid = workloadUuid;
             try
@@ -465,12 +465,12 @@ namespace DataONTAP.C.PowerShell.SDK
         }
 
         /// <summary>
-        /// Looks up a workload by UUID with the Qos810 call. GetQosWorkloadByName below uses the
+        /// Looks up a workload by UUID with the Qos811 call. GetQosWorkloadByName below uses the
         /// name instead.
         /// </summary>
         protected QosWorkloadInfo GetQosWorkload(NcController controller, string workloadUuid)
         {
-            var api = new Qos810.QosWorkloadGet();
+            var api = new GaldaLor.Ontapi.Filer.C.Qos811.QosWorkloadGet();
             api.WorkloadUuid = workloadUuid;
             try
             {
