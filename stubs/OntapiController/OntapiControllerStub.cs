@@ -30,7 +30,9 @@ namespace OntapiController
     /// The device state is a folder: &lt;api-name&gt;.xml holds the reply to that API, either the
     /// children of a passed &lt;results&gt; or a whole &lt;results status=... errno=... reason=...&gt;
     /// element. A subfolder named after a vfiler/vserver holds the replies for requests tunnelled
-    /// to it (vfiler='name' on the envelope); what it lacks comes from the top folder.
+    /// to it (vfiler='name' on the envelope); what it lacks comes from the top folder. A file of
+    /// several &lt;results&gt; elements answers them in turn, the last one from then on (an
+    /// iterator's batches, then its end).
     /// </summary>
     public sealed class OntapiControllerStub : IDisposable
     {
@@ -47,6 +49,7 @@ namespace OntapiController
         private readonly TextWriter log;
         private readonly CancellationTokenSource stop = new CancellationTokenSource();
         private readonly List<StubRequest> requests = new List<StubRequest>();
+        private readonly Dictionary<string, int> answered = new Dictionary<string, int>();
 
         private OntapiControllerStub(int port, string stateDir, string user, string password, bool https, TextWriter log)
         {
@@ -193,7 +196,17 @@ namespace OntapiController
             }
             string text = File.ReadAllText(file).Trim();
             if (text.StartsWith("<?xml")) text = text.Substring(text.IndexOf("?>") + 2).Trim();
-            return text.StartsWith("<results") ? text : "<results status='passed'>" + text + "</results>";
+            if (!text.StartsWith("<results")) return "<results status='passed'>" + text + "</results>";
+            var replies = new XmlDocument { XmlResolver = null };
+            replies.LoadXml("<replies>" + text + "</replies>");
+            XmlNodeList all = replies.DocumentElement.SelectNodes("results");
+            int turn;
+            lock (answered)
+            {
+                answered.TryGetValue(file, out turn);
+                answered[file] = turn + 1;
+            }
+            return all[Math.Min(turn, all.Count - 1)].OuterXml;
         }
 
         private void Log(string line)

@@ -27,6 +27,28 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
+        public void Volume_GetNaVolWithWildcard_PagesTheIteratorToItsEmptyBatchAndEndsIt()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("volume-list-info-iter-start", "<records>3</records><tag>t1</tag>");
+                device.Reply("volume-list-info-iter-next",
+                    "<results status='passed'><records>2</records><volumes><volume-info><name>vol2</name></volume-info>" +
+                    "<volume-info><name>data</name></volume-info></volumes></results>" +
+                    "<results status='passed'><records>1</records><volumes><volume-info><name>vol1</name></volume-info></volumes></results>" +
+                    "<results status='passed'><records>0</records></results>");
+                device.Reply("volume-list-info-iter-end", "");
+
+                PSObject[] volumes = ps.Run(device.Connect() + "Get-NaVol vol*").ToArray();
+
+                Assert.Equal(new[] { "vol1", "vol2" }, volumes.Select(v => (string)v.Properties["Name"].Value));
+                Assert.Equal(3, device.Sent("volume-list-info-iter-next").Length);
+                Assert.Contains("<tag>t1</tag>", device.Sent("volume-list-info-iter-end").Single());
+            }
+        }
+
+        [Fact]
         public void Snapshot_NewNaSnapshot_CreatesOnTheVolumeAndReturnsTheSnapshot()
         {
             using (Controller device = new Controller())
