@@ -17,9 +17,9 @@ namespace DataONTAP.Types.HyperV
         };
 
         /// <summary>
-        /// File Access type. (File or Block)
+        /// File Access type. (NAS share, Block or the controller API)
         /// </summary>
-        public AccessType FileAccessType { get; set; }
+        public DataONTAP.HostUtilities.File.File.FileAccessType FileAccessType { get; set; }
 
         /// <summary>
         /// File physical path on the host.

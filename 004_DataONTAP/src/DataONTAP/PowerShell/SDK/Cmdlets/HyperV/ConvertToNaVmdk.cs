@@ -323,7 +323,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 }
 
                 // set the basepath
-                if (FileControllerInfo.AccessType.FILE == destination.ControllerInfo.FileAccessType)
+                if (DataONTAP.HostUtilities.File.File.FileAccessType.NAS == destination.ControllerInfo.FileAccessType)
                 {
                     // For file access, the controller path replaces the host path. Backslashes
                     // become forward slashes so the extent path is in controller form. hostPath
@@ -391,7 +391,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
                     // The per-range copy path applies only to block access that asks for an
                     // alignment check. File access always goes straight to the clone.
-                    if (extentFile.requiresAlignmentCheck() && extentFile.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+                    if (extentFile.requiresAlignmentCheck() && extentFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                     {
                         // Since we are on block storage, check to see if there are any ranges with an offset that needs to be block aligned
                         CopyOperation copyOp = new CopyOperation();
@@ -647,7 +647,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 }
 
                 // set the basepath
-                if (FileControllerInfo.AccessType.FILE == destination.ControllerInfo.FileAccessType)
+                if (DataONTAP.HostUtilities.File.File.FileAccessType.NAS == destination.ControllerInfo.FileAccessType)
                 {
                     // For file access, the controller path replaces the host path. Backslashes
                     // become forward slashes so the extent path is in controller form. hostPath
@@ -709,7 +709,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
                     // The per-range copy path applies only to block access that asks for an
                     // alignment check. File access always goes straight to the clone.
-                    if (extentFile.requiresAlignmentCheck() && extentFile.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+                    if (extentFile.requiresAlignmentCheck() && extentFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                     {
                         // Since we are on block storage, check to see if there are any ranges with an offset that needs to be block aligned
                         CopyOperation copyOp = new CopyOperation();

@@ -64,7 +64,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         /// </summary>
         public void Perform()
         {
-            if (source.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK || destination.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+            if (source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK || destination.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
             {
                 throw new ArgumentException("Copy offload operation not supported for BLOCK file access types.");
             }
@@ -82,7 +82,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         /// </summary>
         public void Perform(BlockRange[] ranges)
         {
-            if (source.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.FILE || destination.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.FILE)
+            if (source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS || destination.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
             {
                 throw new ArgumentException("Copy offload operation on block ranges not supported for FILE file access types.");
             }
@@ -107,7 +107,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
         public void Perform(long sourceByteOffset, long destinationByteOffset, long byteCount)
         {
-            if (source.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK || destination.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+            if (source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK || destination.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
             {
                 throw new ArgumentException("Copy offload operation not supported for BLOCK file access types.");
             }

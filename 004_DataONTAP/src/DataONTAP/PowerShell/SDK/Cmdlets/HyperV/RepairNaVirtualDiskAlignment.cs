@@ -183,7 +183,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                     // partitions array, so the size calculation and the MBR written later use the
                     // new layout.
                     BlockRange[] ranges = this.GetCloneRanges(partitions, mbr.Heads, mbr.SectorsPerTrack);
-                    long newSize = this.GetAlignedVhdSize(partitions, mbr.Size);
+                    long newSize = this.GetAlignedVhdSize(partitions, (long)mbr.Size);
 
                     if (!isHostBased && orig is BlockHostFile)
                     {
@@ -502,7 +502,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                             }
 
                             // Try to reduce chances for the partition clone to fail
-                            if (source.ControllerInfo.FileAccessType == HostFile.FileAccessTypeEnum.ZapiApi && source.GetController() is GaldaLor.Ontapi.Filer.C.NcController)
+                            if (source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.ZAPI && source.GetController() is GaldaLor.Ontapi.Filer.C.NcController)
                             {
                                 sleep = true;
                             }
@@ -790,7 +790,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                     {
                         // The check is strictly greater, so free space equal to the size counts as
                         // not enough.
-                        return volListInfoResult.Volumes[0].SizeAvailable > size;
+                        return Convert.ToDecimal(volListInfoResult.Volumes[0].SizeAvailable) > size;
                     }
                 }
                 catch (Exception e)

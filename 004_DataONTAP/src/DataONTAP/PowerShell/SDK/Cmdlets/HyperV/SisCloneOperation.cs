@@ -199,7 +199,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             // NFS ranges count 4096-byte blocks, while BLOCK ranges count 512-byte sectors, which
             // is 8 times smaller. Shifting right by 3 divides by 8 and keeps the same byte limits:
             // 16777216 becomes 2097152, and 134217728 becomes 16777216.
-            if (source.FileAccessType == FileControllerInfo.AccessType.NFS)
+            if (source.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
             {
                 MAXRANGELENGTHSIZE >>= 3;
                 MAXRANGESIZE >>= 3;
@@ -208,7 +208,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         
         public void Perform()
         {
-            if (Source.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+            if (Source.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
             {
                 Perform(ConvertToBlockRanges(SourceSectorRange, DestinationSectorRange));
             }
@@ -646,7 +646,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             List<BlockRange> list = new List<BlockRange>();
 
             // block
-            if (Source.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+            if (Source.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
             {
                 // BLOCK offsets and length must be multiples of the 512-byte sector size. They are
                 // then converted to sector units for TrimSectorRanges.
@@ -669,7 +669,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 return ConvertToBlockRanges(sourceTrimmedSectorRanges, destinationTrimmedSectorRanges);
             }
             // filer
-            else if (Source.FileAccessType == FileControllerInfo.AccessType.NFS)
+            else if (Source.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
             {
                 BlockRange range = new BlockRange();
 

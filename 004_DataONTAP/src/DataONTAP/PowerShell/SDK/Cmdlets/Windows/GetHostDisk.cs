@@ -91,7 +91,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Windows
 
             // Uninitialized picks the source list; DataOntap then narrows it, so both switches
             // together return only raw disks with a controller.
-            var disks = this.Uninitialized ? _service.GetUninitializedDisks() : _service.GetAllDiskInfo();
+            System.Collections.Generic.IEnumerable<DiskResource> disks = this.Uninitialized ? _service.GetUninitializedDisks() : _service.GetAllDiskInfo();
 
             if (DataOntap)
             {

@@ -175,7 +175,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 
             // Files reached over CIFS cannot be cloned by this path, so they are rejected before
             // any LUN is created.
-            if (SourceHostFile.ControllerInfo.FileAccessType == FileAccessType.Cifs)
+            if (SourceHostFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
             {
                 WriteError(new ErrorRecord(new ArgumentException("Files on Data ONTAP CIFs shares not supported."), "ArgumentException", ErrorCategory.InvalidArgument, null));
                 return;
@@ -386,7 +386,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             }
 
             // CIFS-hosted files are rejected before CreateLun, so no LUN is left behind.
-            if (SourceHostFile.ControllerInfo.FileAccessType == FileAccessType.Cifs)
+            if (SourceHostFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
             {
                 WriteError(new ErrorRecord(new ArgumentException("Files on Data ONTAP CIFs shares not supported."), "ArgumentException", ErrorCategory.InvalidArgument, null));
                 return;
@@ -702,8 +702,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             else if (Controller is GaldaLor.Ontapi.Filer.C.NcController)
             {
                 GaldaLor.Ontapi.Filer.C.Lun810.LunGetIter naLun = new GaldaLor.Ontapi.Filer.C.Lun810.LunGetIter();
-                naLun.Query = new DataONTAP.C.Types.Lun.LunInfo[1];
-                naLun.Query[0] = new DataONTAP.C.Types.Lun.LunInfo();
+                naLun.Query = new GaldaLor.Ontapi.Filer.C.Lun810.LunInfo[1];
+                naLun.Query[0] = new GaldaLor.Ontapi.Filer.C.Lun810.LunInfo();
                 naLun.Query[0].Path = path;
                 try
                 {

@@ -25,8 +25,9 @@ using FileInfo = System.IO.FileInfo;
 using ProgressRecordType = System.Management.Automation.ProgressRecordType;
 using LunReadRawResult = GaldaLor.Ontapi.Filer.C.Lun810.LunReadRawResult;
 using LunReadRaw = GaldaLor.Ontapi.Filer.C.Lun810.LunReadRaw;
-using LunListInfoResult = GaldaLor.Ontapi.Filer.C.Lun810.LunListInfoResult;
-using LunListInfo = GaldaLor.Ontapi.Filer.C.Lun810.LunListInfo;
+using LunListInfoResult = GaldaLor.Ontapi.Filer.Lun802.LunListInfoResult;
+using LunListInfo = GaldaLor.Ontapi.Filer.Lun802.LunListInfo;
+using LunInfo = GaldaLor.Ontapi.Filer.C.Lun810.LunInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 {
@@ -454,7 +455,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                     // and destination do not share the same position within a group of 16 blocks
                     // are taken out of the clone list. Those ranges are copied instead, first by
                     // XCopy and then by a plain copy if XCopy fails.
-                    if (source.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK && source.requiresAlignmentCheck())
+                    if (source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK && source.requiresAlignmentCheck())
                     {
                         CopyOperation copyOp = new CopyOperation();
                         copyOp.ProgressCallback = delegate(int percent)
@@ -711,11 +712,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                     // Extent file names in a descriptor are relative. This keeps the descriptor's
                     // directory, including the trailing separator, so the file name can be
                     // appended. For example, /vol/v1/vm/a.vmdk gives /vol/v1/vm/.
-                    if (source.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.NFS)
+                    if (source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
                     {
                         filePath = source.ControllerInfo.Path.Substring(0, source.ControllerInfo.Path.LastIndexOf('/') + 1);
                     }
-                    else if (source.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+                    else if (source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                     {
                         // Uses the host path with backslash separators for block access. For other
                         // access types the prefix stays empty.
@@ -764,7 +765,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                                 dynamicParams.SkipUnmap.IsPresent,
                                 UnmapSize));
                         
-                        if (source.requiresAlignmentCheck() && source.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.BLOCK)
+                        if (source.requiresAlignmentCheck() && source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                         {
                             CopyOperation copyOp = new CopyOperation();
                             copyOp.ProgressCallback = delegate(int percentDone)
@@ -895,7 +896,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             AbstractController controller = destination.GetController();
             // Only block-access destinations are accepted, because the clone maps ranges to the
             // destination's sector layout.
-            if (destination.ControllerInfo.FileAccessType == FileControllerInfo.AccessType.NFS)
+            if (destination.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
             {
                 WriteError(new ErrorRecord(new ArgumentException("Converting LUN to VHD in a CIFS share is not supported."), "ArgumentException", ErrorCategory.InvalidArgument, null));
                 return;

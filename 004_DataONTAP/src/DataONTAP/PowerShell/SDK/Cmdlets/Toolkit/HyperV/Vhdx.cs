@@ -765,7 +765,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             long startLba,
             long sizeLba,
             bool skipUnmap,
-            int? unmapSize)
+            int? unmapSize = null)
         {
             // Fixed-layout disks report only blocks that are already allocated. Dynamic disks get
             // missing blocks allocated first, so every block in the range is returned.

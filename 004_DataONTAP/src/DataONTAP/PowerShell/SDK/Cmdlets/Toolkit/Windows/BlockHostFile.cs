@@ -91,7 +91,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 				// collection type throws an invalid cast here.
 				ControllerInfo.ControllerIpAddresses = (List<string>)lunInfo.IpAddresses;
 				ControllerInfo.ControllerName = lunInfo.FilerName;
-				ControllerInfo.FileAccessType = FileControllerInfo.AccessType.BLOCK;
+				ControllerInfo.FileAccessType = DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK;
 				ControllerInfo.HostPath = path;
 				ControllerInfo.Path = lunInfo.LunPath;
 				ControllerInfo.Volume = lunInfo.Volume;
@@ -107,7 +107,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 					if (ScsiService.IsGaldaLorLun(string.Format(@"\\.\PHYSICALDRIVE{0}", diskNumber)))
 					{
 						ControllerInfo.ControllerIpAddresses = new List<string>();
-						ControllerInfo.FileAccessType = FileControllerInfo.AccessType.BLOCK;
+						ControllerInfo.FileAccessType = DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK;
 						ControllerInfo.HostPath = path;
 						// The controller is searched only when there is exactly one serial number;
 						// otherwise the file is accepted as block with no controller name, path or
@@ -142,7 +142,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 
 					if (naController != null)
 					{
-						DataONTAP.Types.Lun.LunInfo l = GetLunInfo(naController, serialNumber);
+						GaldaLor.Ontapi.Filer.Lun802.LunInfo l = GetLunInfo(naController, serialNumber);
 						if (l != null)
 						{
 							ControllerInfo.ControllerIpAddresses.Add(naController.Address.ToString());
@@ -154,7 +154,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 					}	
 					else if (ncController != null)
 					{
-						DataONTAP.C.Types.Lun.LunInfo l = GetCLunInfo(ncController, serialNumber);
+						GaldaLor.Ontapi.Filer.C.Lun810.LunInfo l = GetCLunInfo(ncController, serialNumber);
 						if (l != null)
 						{
 							ControllerInfo.ControllerIpAddresses.Add(ncController.Address.ToString());
@@ -171,7 +171,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 		/// Lists all LUNs and compares serial numbers one by one; any failure of the call is
 		/// swallowed and reported as no match.
 		/// </summary>
-		private DataONTAP.Types.Lun.LunInfo GetLunInfo(NaController c, string serialNumber)
+		private GaldaLor.Ontapi.Filer.Lun802.LunInfo GetLunInfo(NaController c, string serialNumber)
 		{
 			GaldaLor.Ontapi.Filer.Lun802.LunListInfo naInfo = new GaldaLor.Ontapi.Filer.Lun802.LunListInfo();
 			try
@@ -179,7 +179,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 				GaldaLor.Ontapi.Filer.Lun802.LunListInfoResult naResult = naInfo.Invoke(c);
 				if (naResult.Errno == 0 && naResult.Luns != null && naResult.Luns.Length > 0)
 				{
-					foreach (DataONTAP.Types.Lun.LunInfo l in naResult.Luns)
+					foreach (GaldaLor.Ontapi.Filer.Lun802.LunInfo l in naResult.Luns)
 					{
 						if (l.SerialNumber.Equals(serialNumber))
 						{
@@ -195,10 +195,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 		/// The serial number is sent as a query filter, and a result is used only when exactly one
 		/// LUN comes back, so zero or duplicate matches give null.
 		/// </summary>
-		private DataONTAP.C.Types.Lun.LunInfo GetCLunInfo(NcController c, string serialNumber)
+		private GaldaLor.Ontapi.Filer.C.Lun810.LunInfo GetCLunInfo(NcController c, string serialNumber)
 		{
 			GaldaLor.Ontapi.Filer.C.Lun810.LunGetIter cInfo = new GaldaLor.Ontapi.Filer.C.Lun810.LunGetIter();
-			cInfo.Query = new DataONTAP.C.Types.Lun.LunInfo[] { new DataONTAP.C.Types.Lun.LunInfo() };
+			cInfo.Query = new GaldaLor.Ontapi.Filer.C.Lun810.LunInfo[] { new GaldaLor.Ontapi.Filer.C.Lun810.LunInfo() };
 			cInfo.Query[0].SerialNumber = serialNumber;
 			try
 			{

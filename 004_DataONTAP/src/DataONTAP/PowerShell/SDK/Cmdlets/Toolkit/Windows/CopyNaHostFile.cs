@@ -160,8 +160,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 bPerformInterVolume = true;
                 // Both ends on block storage use SCSI XCOPY, and only when the controller meets
                 // the version check. Older controllers stop with an error.
-                if (sourceHostFile.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.BLOCK &&
-                   destHostFile.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.BLOCK)
+                if (sourceHostFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK &&
+                   destHostFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                 {
                     // Set up an XCOPY operation
                     if (sourceHostFile.GetController().RequireVersion(1, 17, OntapVersion.SEVEN_AND_UP))
@@ -247,7 +247,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 
 
                 // Create the desintation file to the proper size
-                if (syncFile.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.BLOCK)
+                if (syncFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                 {
                     WriteVerbose("Creating destination file.");
                     // Block files take the unmap options. SkipUnmap wins over UnmapSize, and a
@@ -273,8 +273,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     // destination that was already done in the step above.
                     if (bPerformInterVolume)
                     {
-                        if (origSyncFile.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.BLOCK &&
-                           syncFile.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.BLOCK)
+                        if (origSyncFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK &&
+                           syncFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                         {
                             //Do XCOPY instead of copy offload
                             try

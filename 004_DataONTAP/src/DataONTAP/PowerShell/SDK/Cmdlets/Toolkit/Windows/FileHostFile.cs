@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.Threading;
 using DataONTAP.C.Types.File;
 using DataONTAP.C.Types.Volume;
-using FileInfo = DataONTAP.C.Types.File.FileInfo;
+using FileInfo = GaldaLor.Ontapi.Filer.C.File810.FileInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
@@ -37,7 +37,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             ControllerInfo = new FileControllerInfo();
             controller = c;
             ControllerInfo.ControllerName = c.Name;
-            ControllerInfo.FileAccessType = FileControllerInfo.AccessType.FILE;
+            ControllerInfo.FileAccessType = DataONTAP.HostUtilities.File.File.FileAccessType.NAS;
             ControllerInfo.Path = volPath;
             ControllerInfo.ControllerIpAddresses = new List<string>();
             ControllerInfo.ControllerIpAddresses.Add(c.Address.ToString());
@@ -85,7 +85,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 			}
 
 			ControllerInfo = new FileControllerInfo();
-			ControllerInfo.FileAccessType = FileControllerInfo.AccessType.FILE;
+			ControllerInfo.FileAccessType = DataONTAP.HostUtilities.File.File.FileAccessType.NAS;
 			ControllerInfo.ControllerName = m.Groups["controller"].Value;
 
 

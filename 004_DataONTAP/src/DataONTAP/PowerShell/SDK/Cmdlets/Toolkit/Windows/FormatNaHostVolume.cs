@@ -119,14 +119,14 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
         }
 
         /// <summary>
-        /// Blocks are freed only for a raw volume with the Reclaim switch on a disk whose friendly
+        /// Blocks are freed only for a simple volume with the Reclaim switch on a disk whose friendly
         /// name has the given prefix. The volume is dismounted around the unmap and mounted again
         /// even if the unmap throws.
         /// </summary>
         private void Format(VdsVolume vol)
         {
             var disk = vol.GetPack().GetDisks().First<VdsDisk>();
-            if (Reclaim && (vol.Type == VolumeType.RAW) && disk.FriendlyName.StartsWith("GALDALOR"))
+            if (Reclaim && (vol.Type == VolumeType.Simple) && disk.FriendlyName.StartsWith("GALDALOR"))
             {
                 Dismount(vol);
                 // If the user refused to force the dismount, neither the reclaim nor the format

@@ -8,8 +8,8 @@ using System.Linq;
 using System.Management;
 using System.Management.Automation;
 using FcpAdapterInitiatorsInfo = DataONTAP.Types.Fcp.FcpAdapterInitiatorsInfo;
-using InitiatorGroupListInfo = GaldaLor.Ontapi.Filer.Fcp802.InitiatorGroupListInfo;
-using FcpConnectedInitiatorInfo = GaldaLor.Ontapi.Filer.Fcp802.FcpConnectedInitiatorInfo;
+using InitiatorGroupListInfo = DataONTAP.Types.Fcp.InitiatorGroupListInfo;
+using FcpConnectedInitiatorInfo = DataONTAP.Types.Fcp.FcpConnectedInitiatorInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {

@@ -99,7 +99,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
         {
             if (!string.IsNullOrEmpty(ControllerInfo.HostPath))
             {
-                FileInfo fi = new FileInfo(ControllerInfo.HostPath);
+                System.IO.FileInfo fi = new System.IO.FileInfo(ControllerInfo.HostPath);
                 return fi.Length;
             }
             FileGetFileInfo ftFileGetFileInfo = new FileGetFileInfo();

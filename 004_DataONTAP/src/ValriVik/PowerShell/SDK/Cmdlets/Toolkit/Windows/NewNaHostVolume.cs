@@ -199,7 +199,7 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 ranges[0].Length = (long)newVolPart.Size / disk.BytesPerSector;
                 var file = new DataONTAP.HostUtilities.File.File();
                 file.VerboseCallback = (string message) => WriteVerbose(message);
-                file.ProgressCallback = (HostUtilities.ProgressRecord progress) => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
+                file.ProgressCallback = (DataONTAP.HostUtilities.ProgressRecord progress) => WriteProgress(NaHostControllerCmdlet.ConvertProgressRecord(progress));
 
                 if (!disk.Index.HasValue)
                 {

@@ -3,6 +3,7 @@ using System.Management;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK.Host;
 using DataONTAP.PowerShell.SDK;
+using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 
 namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
 {
