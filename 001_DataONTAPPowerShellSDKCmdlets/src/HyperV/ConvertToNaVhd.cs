@@ -9,6 +9,7 @@ using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV;
 using DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows;
 using DataONTAP.PowerShell.SDK.Cmdlets.Evteto;
 using DataONTAP.HostUtilities.DiskDiscovery;
+using ProgressRecordType = System.Management.Automation.ProgressRecordType;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {
@@ -537,14 +538,14 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
                     vmdkControllerDir = string.Empty;
 
-                    if (Source.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.NAS)
+                    if (Source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
                     {
                         // The extent files named in the descriptor are relative, so they are
                         // resolved against the descriptor's directory, including the trailing
                         // separator. NAS paths use '/' and block host paths use '\\'.
                         vmdkControllerDir = Source.ControllerInfo.Path.Substring(0, Source.ControllerInfo.Path.LastIndexOf('/') + 1);
                     }
-                    else if (Source.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.BLOCK)
+                    else if (Source.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
                     {
                         vmdkControllerDir = Source.ControllerInfo.HostPath.Substring(0, Source.ControllerInfo.HostPath.LastIndexOf('\\') + 1);
                     }
@@ -659,7 +660,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             Controller = destination.GetController();
 
             // The LUN path needs a block destination; a destination on a NAS share is refused.
-            if (destination.ControllerInfo.FileAccessType == Types.HyperV.FileControllerInfo.AccessType.NAS)
+            if (destination.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.NAS)
             {
                 WriteError(new ErrorRecord(
                     new ArgumentException("Converting LUN to VHD in a CIFS share is not supported."), "ArgumentException", ErrorCategory.InvalidArgument, null));
@@ -1564,8 +1565,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             else if (Controller is GaldaLor.Ontapi.Filer.C.NcController)
             {
                 lunIter = new GaldaLor.Ontapi.Filer.C.Lun810.LunGetIter();
-                lunIter.Query = new DataONTAP.C.Types.Lun.LunInfo[1];
-                lunIter.Query[0] = new DataONTAP.C.Types.Lun.LunInfo();
+                lunIter.Query = new GaldaLor.Ontapi.Filer.C.Lun810.LunInfo[1];
+                lunIter.Query[0] = new GaldaLor.Ontapi.Filer.C.Lun810.LunInfo();
                 lunIter.Query[0].Path = path;
 
                 try

@@ -14,6 +14,7 @@ using DataONTAP.HostUtilities.Vds;
 using File = DataONTAP.HostUtilities.File.File;
 using ProgressRecord = System.Management.Automation.ProgressRecord;
 using HostProgressRecord = DataONTAP.HostUtilities.ProgressRecord;
+using ProgressRecordType = System.Management.Automation.ProgressRecordType;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 {

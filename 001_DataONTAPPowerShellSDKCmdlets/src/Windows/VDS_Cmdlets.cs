@@ -91,7 +91,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Windows
                                 "Set Disk Online")) {
                     // The disk is refreshed after going online so the flag change and output see
                     // the new state.
-                    if ( disk.Status != DiskStatus.Healthy ) {
+                    if ( disk.Status != DiskStatus.Online ) {
                         disk.Online();
                         disk.Refresh();
                     }
