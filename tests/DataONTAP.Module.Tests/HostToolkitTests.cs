@@ -68,6 +68,33 @@ $again[0].StartingLba; $again[0].IsAligned; $again[0].SizeLba
         }
 
         [Fact]
+        public void Mbr_FollowsTheExtendedBootRecordChain_AndRejectsLoopsAndGpt()
+        {
+            object[] r = Run(@"
+$disk = [byte[]]::new(2MB)
+function Entry([int]$at, [int]$slot, [byte]$type, [uint32]$start, [uint32]$size) {
+    $o = $at + 446 + 16 * $slot
+    $disk[$o + 4] = $type
+    [BitConverter]::GetBytes($start).CopyTo($disk, $o + 8)
+    [BitConverter]::GetBytes($size).CopyTo($disk, $o + 12)
+}
+function Read { [" + HyperV + @".MasterBootRecord]::new([IO.MemoryStream]::new($disk), 255, 63, [uint64]2MB).GetPartitions() }
+Entry 0 0 0x0F 2048 2048
+Entry (2048 * 512) 0 7 63 100
+Entry (2048 * 512) 1 5 1024 200
+Entry (3072 * 512) 0 7 64 100
+$p = Read
+$p.Count; $p[0].Ebr.Partition.AbsoluteStartingLba; $p[0].Ebr.Next.Partition.AbsoluteStartingLba; $p[0].Ebr.Next.IsAligned; $p[0].IsAligned
+Entry (3072 * 512) 1 5 0 200
+try { Read } catch { $_.Exception.InnerException.Message }
+[Text.Encoding]::ASCII.GetBytes('EFI PART').CopyTo($disk, 512)
+try { Read } catch { $_.Exception.InnerException.Message }
+");
+            Assert.Equal(new object[] { 1, 2111u, 3136u, true, false,
+                                        "Extended boot record chain contains a loop.", "VHD is a GPT disk." }, r);
+        }
+
+        [Fact]
         public void VmdkDescriptor_WrittenAndParsedBack()
         {
             string path = Path.Combine(dir, "disk.vmdk");
@@ -98,6 +125,23 @@ $footer = [" + HyperV + @".VhdFooter]::new('" + vhd + @"')
 [string]$footer.GetFileType(); (Get-Item '" + vhd + @"').Length
 ");
             Assert.Equal(new object[] { 8UL * 1024 * 1024, 1024u * 1024, true, (byte)0xAA, "FIXED", 4L * 1024 * 1024 + 512 }, r);
+        }
+
+        [Fact]
+        public void VirtualDiskImages_RejectForeignFiles_AndDynamicVhdxRefusesUnallocatedWrites()
+        {
+            string plain = Path.Combine(dir, "plain.bin");
+            string vhdx = Path.Combine(dir, "dynamic.vhdx");
+            File.WriteAllBytes(plain, new byte[4096]);
+            object[] r = Run(LocalHostFile + @"
+try { [DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV.Vhdx]::new([LocalHostFile]::new('" + plain + @"')) } catch { $_.Exception.InnerException.Message }
+try { [" + HyperV + @".VhdFooter]::new('" + plain + @"') } catch { $_.Exception.InnerException.Message }
+$v = [DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV.Vhdx]::new([LocalHostFile]::new('" + vhdx + @"'), [uint64]8MB, [uint32]1MB, $false, $true)
+$v.IsFixed
+try { $v.WriteRaw(0, 512, [byte[]]::new(512)) } catch { $_.Exception.InnerException.Message }
+");
+            Assert.Equal(new object[] { "Valid VHDX signature not found.", "Valid VHD footer not found", false,
+                                        "Attempting to write to unallocated VHDX offset." }, r);
         }
 
         [Fact]
