@@ -4,8 +4,6 @@ namespace DataONTAP.Proxy
 {
     public partial class Proxy
     {
-		public NaVmdk NaVmdk { get { return new NaVmdk(runspace); } }
-		public NaVirtualDiskAlignment NaVirtualDiskAlignment { get { return new NaVirtualDiskAlignment(runspace); } }
 		public NcEfficiency NcEfficiency { get { return new NcEfficiency(runspace); } }
     }
 }

@@ -215,6 +215,7 @@ namespace DataONTAP.Proxy
 		public NaUnixUser NaUnixUser { get { return new NaUnixUser(runspace); } }
 		public NaVhd NaVhd { get { return new NaVhd(runspace); } }
 		public NaVhdx NaVhdx { get { return new NaVhdx(runspace); } }
+		public NaVmdk NaVmdk { get { return new NaVmdk(runspace); } }
 		public NaWindowsUser NaWindowsUser { get { return new NaWindowsUser(runspace); } }
 		public NaHostFile NaHostFile { get { return new NaHostFile(runspace); } }
 		public NcConfigBackup NcConfigBackup { get { return new NcConfigBackup(runspace); } }
@@ -433,6 +434,7 @@ namespace DataONTAP.Proxy
 		public NaVfilerDr NaVfilerDr { get { return new NaVfilerDr(runspace); } }
 		public NaVfilerProtocol NaVfilerProtocol { get { return new NaVfilerProtocol(runspace); } }
 		public NaVfilerStatus NaVfilerStatus { get { return new NaVfilerStatus(runspace); } }
+		public NaVirtualDiskAlignment NaVirtualDiskAlignment { get { return new NaVirtualDiskAlignment(runspace); } }
 		public NaVol NaVol { get { return new NaVol(runspace); } }
 		public NaVolAutosize NaVolAutosize { get { return new NaVolAutosize(runspace); } }
 		public NaVolCharmap NaVolCharmap { get { return new NaVolCharmap(runspace); } }
