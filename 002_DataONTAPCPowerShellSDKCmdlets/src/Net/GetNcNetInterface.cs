@@ -159,7 +159,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
                         // sorting page by page would give an order that restarts on each page.
                         if (string.IsNullOrEmpty(s.Tag) && string.IsNullOrEmpty(result.NextTag))
                         {
-                            result.AttributesList.SortByProperties("Vserver,InterfaceName");
+                            ReflectionComparer.SortByProperties(result.AttributesList, "Vserver,InterfaceName");
                         }
 
                         WriteObjects(controller, result.AttributesList);

@@ -135,7 +135,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
                         // full result, since a sort inside one page of many would mislead.
                         if (string.IsNullOrEmpty(s.Tag) && string.IsNullOrEmpty(result.NextTag))
                         {
-                            result.AttributesList.SortByProperties("Node,Port");
+                            ReflectionComparer.SortByProperties(result.AttributesList, "Node,Port");
                         }
 
                         WriteObjects(controller, result.AttributesList);

@@ -92,7 +92,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
                         if (string.IsNullOrEmpty(s.Tag) && string.IsNullOrEmpty(result.NextTag))
                         {
                             // Sorting applies only when every record came back in one page.
-                            result.AttributesList.SortByProperties("Node,Port");
+                            ReflectionComparer.SortByProperties(result.AttributesList, "Node,Port");
                         }
 
                         foreach (var portInfo in result.AttributesList)

@@ -141,7 +141,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
                         // came in one page.
                         if (string.IsNullOrEmpty(s.Tag) && string.IsNullOrEmpty(result.NextTag))
                         {
-                            result.AttributesList.SortByProperties("Node,InterfaceName");
+                            ReflectionComparer.SortByProperties(result.AttributesList, "Node,InterfaceName");
                         }
 
                         WriteObjects(controller, result.AttributesList);

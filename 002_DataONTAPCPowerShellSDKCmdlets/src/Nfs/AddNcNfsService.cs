@@ -328,11 +328,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
                 SetVersionSpecificParameter(has9V1RootUserNamespaceFeature, "IgnoreNtAclForRoot", "8.3.1",
                     Attributes.IgnoreNtAclForRoot, (bool? v) => createNfsService.IgnoreNtAclForRoot = v);
                 SetVersionSpecificParameter(has9V1RootUserNamespaceFeature, "CachedCredPositiveTtl", "8.3.1",
-                    Attributes.CachedCredPositiveTtl, (int? v) => createNfsService.CachedCredPositiveTtl = v);
+                    Attributes.CachedCredPositiveTtl, (object v) => createNfsService.CachedCredPositiveTtl = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V1RootUserNamespaceFeature, "CachedCredNegativeTtl", "8.3.1",
-                    Attributes.CachedCredNegativeTtl, (int? v) => createNfsService.CachedCredNegativeTtl = v);
+                    Attributes.CachedCredNegativeTtl, (object v) => createNfsService.CachedCredNegativeTtl = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V1RootUserNamespaceFeature, "CachedTransientErrTtl", "8.3.1",
-                    Attributes.CachedTransientErrTtl, (int? v) => createNfsService.CachedTransientErrTtl = v);
+                    Attributes.CachedTransientErrTtl, (object v) => createNfsService.CachedTransientErrTtl = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V1RootUserNamespaceFeature, "SkipRootOwnerWritePermCheck", "8.3.1",
                     Attributes.SkipRootOwnerWritePermCheck, (bool? v) => createNfsService.SkipRootOwnerWritePermCheck = v);
                 bool has9V1NfsV4Features = controller.RequireVersion(1, 40, OntapVersion.Mode7V); //9.0 and up
@@ -346,9 +346,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
                 SetVersionSpecificParameter(has9V2SettingsFeatures, "IsRquotaEnabled", "9.2",
                     Attributes.IsRquotaEnabled, (bool? v) => createNfsService.IsRquotaEnabled = v);
                 SetVersionSpecificParameter(has9V2SettingsFeatures, "FileSessionIoGroupingCount", "9.2",
-                    Attributes.FileSessionIoGroupingCount, (int? v) => createNfsService.FileSessionIoGroupingCount = v);
+                    Attributes.FileSessionIoGroupingCount, (object v) => createNfsService.FileSessionIoGroupingCount = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V2SettingsFeatures, "FileSessionIoGroupingDuration", "9.2",
-                    Attributes.FileSessionIoGroupingDuration, (int? v) => createNfsService.FileSessionIoGroupingDuration = v);
+                    Attributes.FileSessionIoGroupingDuration, (object v) => createNfsService.FileSessionIoGroupingDuration = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V2SettingsFeatures, "IsChecksumEnabledForReplayCache", "9.2",
                     Attributes.IsChecksumEnabledForReplayCache, (bool? v) => createNfsService.IsChecksumEnabledForReplayCache = v);
 
@@ -359,16 +359,16 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
                 SetVersionSpecificParameter(has9V4NfsSettingsFeatures, "IsTcpEnabled", "9.4",
                     Attributes.IsTcpEnabled, (bool? v) => createNfsService.IsTcpEnabled = v);
                 SetVersionSpecificParameter(has9V4NfsSettingsFeatures, "UdpMaxXferSize", "9.4",
-                    Attributes.UdpMaxXferSize, (int? v) => createNfsService.UdpMaxXferSize = v);
+                    Attributes.UdpMaxXferSize, (object v) => createNfsService.UdpMaxXferSize = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V4NfsSettingsFeatures, "TcpMaxXferSize", "9.4",
-                    Attributes.TcpMaxXferSize, (int? v) => createNfsService.TcpMaxXferSize = v);
+                    Attributes.TcpMaxXferSize, (object v) => createNfsService.TcpMaxXferSize = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V4NfsSettingsFeatures, "CachedCredHarvestTimeout", "9.4",
-                   Attributes.CachedCredHarvestTimeout, (int? v) => createNfsService.CachedCredHarvestTimeout = v);
+                   Attributes.CachedCredHarvestTimeout, (object v) => createNfsService.CachedCredHarvestTimeout = Convert.ToInt32(v));
 
                 //9.5 and up
                 bool has9V5NfsSettingsFeatures = controller.RequireVersion(1, 150, OntapVersion.Mode7V);
                 SetVersionSpecificParameter(has9V5NfsSettingsFeatures, "IdleConnectionTimeout", "9.5",
-                    Attributes.IdleConnectionTimeout, (int? v) => createNfsService.IdleConnectionTimeout = v);
+                    Attributes.IdleConnectionTimeout, (object v) => createNfsService.IdleConnectionTimeout = Convert.ToInt32(v));
                 SetVersionSpecificParameter(has9V5NfsSettingsFeatures, "AllowIdleConnection", "9.5",
                     Attributes.AllowIdleConnection, (bool? v) => createNfsService.AllowIdleConnection = v);
                 SetVersionSpecificParameter(has9V5NfsSettingsFeatures, "IsV3HideSnapshot", "9.5",

@@ -105,7 +105,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nfs
             command.Rule[0] = rule;
 
             // Data ONTAP API changes...
-            var is94OrGreater = controller.RequireVersion(1, 40, OntapVersion.Cluster);
+            var is94OrGreater = controller.RequireVersion(1, 40, GaldaLor.Ontapi.OntapVersion.Cluster);
             // CreateMultiClientmatch is only set on controllers at API 1.40 or higher; the helper
             // handles older ones with the "9.0" label.
             this.SetVersionSpecificParameter(is94OrGreater, "CreateMultiClientmatch", "9.0", CreateMultiClientmatch, (v) => { command.CreateMultiClientmatch = v; });

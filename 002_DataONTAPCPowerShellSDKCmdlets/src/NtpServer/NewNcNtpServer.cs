@@ -87,7 +87,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NtpServer
             // KeyId exists only from 9.5 on; the helper checks the controller version and sets the
             // key only when that is allowed.
             var use_zapi_style_required_release = controller.RequireVersion(1, 150);
-            SetVersionSpecificParameter(version: "9.5", versionCheckResult: use_zapi_style_required_release, parameterName: "KeyId", parameterValue: KeyId, zapiSetMethod: (value) => command.KeyId = value);
+            SetVersionSpecificParameter(ontapVersion: "9.5", meetsRequirement: use_zapi_style_required_release, paramName: "KeyId", parameterValue: KeyId, setAction: (value) => command.KeyId = value);
 
             if (ShouldProcess(string.Format(CultureInfo.CurrentCulture, "Creating new ntp server {0}.", ServerName),
                 string.Format(CultureInfo.CurrentCulture, "Are you sure you want to create new ntp server {0}?", ServerName),

@@ -86,7 +86,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Nvme
             var use_zapi_style_required_release = controller.RequireVersion(1, 160);
             // BlockSize is a nullable int, so leaving it unset keeps it out of the request and
             // lets the system choose its own default.
-            SetVersionSpecificParameter(versionCheckResult: use_zapi_style_required_release, parameterName: "BlockSize", version: "9.6", parameterValue: BlockSize, zapiSetMethod: value => input.BlockSize = value);
+            SetVersionSpecificParameter(meetsRequirement: use_zapi_style_required_release, paramName: "BlockSize", ontapVersion: "9.6", parameterValue: BlockSize, setAction: value => input.BlockSize = value);
             try
             {
                 // Nothing is sent to the controller unless ShouldProcess agrees, so -WhatIf and a

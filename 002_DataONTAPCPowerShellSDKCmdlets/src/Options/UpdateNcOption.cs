@@ -36,7 +36,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Options
         /// 
         [Parameter(Mandatory = true,ValueFromPipeline=true)]        
                 
-        public DataONTAP.C.Types.Options.OptionInfo Query { get; set; }
+        public OptionInfo Query { get; set; }
 
         /// <summary>
         /// <para type="description">
@@ -46,7 +46,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Options
         /// 
         [Parameter(Mandatory = true)]        
                 
-        public DataONTAP.C.Types.Options.OptionInfo Attributes { get; set; }
+        public OptionInfo Attributes { get; set; }
 
         /// <summary>
         /// <para type="description">
@@ -130,8 +130,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Options
             bool done = false;
             int successCount = 0;
             int failureCount = 0;
-            List<DataONTAP.C.Types.Options.OptionsModifyIterInfo> successList = new List<DataONTAP.C.Types.Options.OptionsModifyIterInfo>();
-            List<DataONTAP.C.Types.Options.OptionsModifyIterInfo> failureList = new List<DataONTAP.C.Types.Options.OptionsModifyIterInfo>();
+            List<GaldaLor.Ontapi.Filer.C.Options810.OptionsModifyIterInfo> successList = new List<GaldaLor.Ontapi.Filer.C.Options810.OptionsModifyIterInfo>();
+            List<GaldaLor.Ontapi.Filer.C.Options810.OptionsModifyIterInfo> failureList = new List<GaldaLor.Ontapi.Filer.C.Options810.OptionsModifyIterInfo>();
 
             
             try

@@ -170,11 +170,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 			}
 			// ExpectedIopsAllocation is accepted from ONTAPI 1.140, reported to the user as 9.4;
 			// the helper decides how a value given for an older cluster is treated.
-			bool requireVersionExpectedIopsAllocation = controller.RequireVersion(1, 140, GaldaLor.Ontapi.OntapVersion.StrictnessLevel.Nominal);	
+			bool requireVersionExpectedIopsAllocation = controller.RequireVersion(1, 140);	
 			SetVersionSpecificParameter<string>(requireVersionExpectedIopsAllocation, "ExpectedIopsAllocation", "9.4", ExpectedIopsAllocation, v => cmd.ExpectedIopsAllocation = v);
 			
 			// BlockSize needs ONTAPI 1.150, shown as 9.5.
-			bool requireVersionBlockSize = controller.RequireVersion(1, 150, GaldaLor.Ontapi.OntapVersion.StrictnessLevel.Nominal);	
+			bool requireVersionBlockSize = controller.RequireVersion(1, 150);	
 			SetVersionSpecificParameter<string>(requireVersionBlockSize, "BlockSize", "9.5", BlockSize, v => cmd.BlockSize = v);
 			try
 			{

@@ -118,9 +118,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 			cmd.ReturnRecord = true;
 			// MinThroughput requires ONTAPI 1.120, reported as 9.2; IsShared requires 1.140,
 			// reported as 9.4.
-			bool requireVersionMinThroughput = controller.RequireVersion(1, 120, GaldaLor.Ontapi.OntapVersion.StrictnessLevel.Nominal);	
+			bool requireVersionMinThroughput = controller.RequireVersion(1, 120);	
 			SetVersionSpecificParameter<string>(requireVersionMinThroughput, "MinThroughput", "9.2", MinThroughput, v => cmd.MinThroughput = v);
-			bool requireVersionIsShared = controller.RequireVersion(1, 140, GaldaLor.Ontapi.OntapVersion.StrictnessLevel.Nominal);	
+			bool requireVersionIsShared = controller.RequireVersion(1, 140);	
 			// IsShared is nullable so that leaving it out differs from passing false.
 			SetVersionSpecificParameter<Nullable<bool>>(requireVersionIsShared, "IsShared", "9.4", IsShared, v => cmd.IsShared = v);
 			if (ShouldProcess(String.Format("Creating QoS policy group '{0}' for data vserver '{1}'.", Name, Vserver), String.Format("Are you sure you want to create QoS policy group '{0}' for data vserver '{1}'?", Name, Vserver), "Creating QoS policy group"))

@@ -50,7 +50,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
         {
             // The stream is created with a single characteristics entry built from whichever of
             // the four properties were bound. Unset ones are passed as null.
-            var command = new GaldaLor.Ontapi.Filer.C.Qos810.QosStreamCreate
+            var command = new GaldaLor.Ontapi.Filer.C.Qos811.QosStreamCreate
             {
                 WorkloadUuid = WorkloadUuid,
 

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using DataONTAP.C.Types.Qos;
 using QosStreamDestroyIterInfo = DataONTAP.C.Types.Qos.QosStreamDestroyIterInfo;
-using QosStreamInfo = GaldaLor.Ontapi.Filer.C.Qos810.QosStreamInfo;
+using QosStreamInfo = DataONTAP.C.Types.Qos.QosStreamInfo;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Qos810;
+using GaldaLor.Ontapi.Filer.C.Qos811;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Qos810;
+using GaldaLor.Ontapi.Filer.C.Qos811;
 using DataONTAP.C.Types.Qos;
 using QosWorkloadDestroyIterInfo = DataONTAP.C.Types.Qos.QosWorkloadDestroyIterInfo;
 

@@ -187,7 +187,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
         // before being sent.
         protected void ProcessRecordPreSN(NcController controller)
         {
-            GaldaLor.Ontapi.Filer.C.Qos810.QosPolicyReadAheadModifyIter output = new GaldaLor.Ontapi.Filer.C.Qos810.QosPolicyReadAheadModifyIter();
+            GaldaLor.Ontapi.Filer.C.Qos811.QosPolicyReadAheadModifyIter output = new GaldaLor.Ontapi.Filer.C.Qos811.QosPolicyReadAheadModifyIter();
             output.Attributes = new QosPolicyReadAheadInfo[1];
             // Attributes and Query are both converted the same way, so each keeps its own role in
             // the older call.
@@ -223,7 +223,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
                     bool done = false;
                     do 
                     {
-                        GaldaLor.Ontapi.Filer.C.Qos810.QosPolicyReadAheadModifyIterResult results = output.Invoke(controller);
+                        GaldaLor.Ontapi.Filer.C.Qos811.QosPolicyReadAheadModifyIterResult results = output.Invoke(controller);
                         // A failed page exits without writing the partial totals.
                         if (!CheckApiResult(results))
                         {   

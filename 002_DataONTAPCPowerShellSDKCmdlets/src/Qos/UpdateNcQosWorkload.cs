@@ -82,7 +82,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
         protected override void ProcessRecord(NcController controller)
         {
             // Same paged modify pattern, against the workload modify-iter call.
-            GaldaLor.Ontapi.Filer.C.Qos810.QosWorkloadModifyIter output = new GaldaLor.Ontapi.Filer.C.Qos810.QosWorkloadModifyIter();
+            GaldaLor.Ontapi.Filer.C.Qos811.QosWorkloadModifyIter output = new GaldaLor.Ontapi.Filer.C.Qos811.QosWorkloadModifyIter();
             output.Attributes = new QosWorkloadInfo[1];
             output.Attributes[0] = Attributes;
             // Each piped Query object gets its own request and its own summary result.
@@ -118,7 +118,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
                     bool done = false;
                     do 
                     {
-                        GaldaLor.Ontapi.Filer.C.Qos810.QosWorkloadModifyIterResult results = output.Invoke(controller);
+                        GaldaLor.Ontapi.Filer.C.Qos811.QosWorkloadModifyIterResult results = output.Invoke(controller);
                         // A failed page breaks out without writing anything, losing earlier pages'
                         // totals.
                         if (!CheckApiResult(results))

@@ -99,7 +99,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qtree
 
             // Export policy is only supported from 8.2.1; the helper decides how a given value is
             // handled on older controllers.
-            bool supportsExportPolicy = controller.RequireVersion(1, 21, OntapVersion.Major);
+            bool supportsExportPolicy = controller.RequireVersion(1, 21, GaldaLor.Ontapi.OntapVersion.Major);
             SetVersionSpecificParameter(supportsExportPolicy, "ExportPolicy", "8.2.1",
                                         ExportPolicy, v => { command.ExportPolicy = v; });
 

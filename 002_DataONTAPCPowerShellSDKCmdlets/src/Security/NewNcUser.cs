@@ -128,7 +128,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
 
             // Checked once outside the loops because the controller version does not change
             // between Vserver and application pairs.
-            bool supportsVersion1200 = controller.RequireVersion(1, 20, OntapVersion.OntapVersionCompareOperator.GreaterThanOrEqualTo);
+            bool supportsVersion1200 = controller.RequireVersion(1, 20, OntapVersion.GreaterThanOrEqual);
 
             foreach (string vs in this.Vserver)
             {
@@ -159,7 +159,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
 
                     // Evaluated inside the inner loop, so the version check repeats for every pair
                     // even though its result is the same each time.
-                    bool supportsVersion1400 = controller.RequireVersion(1, 40, OntapVersion.OntapVersionCompareOperator.GreaterThanOrEqualTo);
+                    bool supportsVersion1400 = controller.RequireVersion(1, 40, OntapVersion.GreaterThanOrEqual);
 
                     SetVersionSpecificParameter(supportsVersion1400, "IsPasswordHashed", "9.0", IsPasswordHashed, (v) => command.IsPasswordHashed = v);
                     SetVersionSpecificParameter(supportsVersion1400, "IsNsSwitchGroup", "9.0", IsNsSwitchGroup, (v) => command.IsNsSwitchGroup = v);
@@ -173,7 +173,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
                     }
 
                     // Starting from ONTAP 9.3, the parameter 'RemoteSwitchIpaddress' is added
-                    bool supportsVersion1303 = controller.RequireVersion(1, 130, OntapVersion.OntapVersionCompareOperator.GreaterThanOrEqualTo);
+                    bool supportsVersion1303 = controller.RequireVersion(1, 130, OntapVersion.GreaterThanOrEqual);
                     // Both SSH-related values are gated on version 1.130; on older controllers
                     // SetVersionSpecificParameter decides how a supplied value is handled.
                     SetVersionSpecificParameter(supportsVersion1303, "RemoteSwitchIpaddress", "9.3", RemoteSwitchIpaddress, (v) => command.RemoteSwitchIpaddress = v);

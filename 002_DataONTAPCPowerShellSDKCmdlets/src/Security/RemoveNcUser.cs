@@ -77,7 +77,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
 
                     // Evaluated once per pair; below version 1.130, SetVersionSpecificParameter
                     // decides what happens to a supplied RemoteSwitchIpaddress.
-                    bool supportsVersion1303 = controller.RequireVersion(1, 130, OntapVersion.OntapVersionCompareOperator.GreaterThanOrEqualTo);
+                    bool supportsVersion1303 = controller.RequireVersion(1, 130, OntapVersion.GreaterThanOrEqual);
                     SetVersionSpecificParameter(supportsVersion1303, "RemoteSwitchIpaddress", "9.3", RemoteSwitchIpaddress, (v) => command.RemoteSwitchIpaddress = v);
 
                     try

@@ -77,7 +77,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ServiceProcessor
                 return; 
             }
             
-            if(controller.RequireVersion(Major:1, Minor:30, Flags: OntapVersion.cMode))
+            if(controller.RequireVersion(1, 30, OntapVersion.cMode))
             {
                 ServiceProcessorGetIter request = new ServiceProcessorGetIter();
 

@@ -13,7 +13,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snaplock
     /// <para type="link">about_DataONTAP.C_Pipelining</para>
     /// </summary>
     [Cmdlet(VerbsLifecycle.Start, "NcSnaplockLegalHoldBegin", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
-    [OutputType(typeof(Integer))]
+    [OutputType(typeof(long))]
     public class StartNcSnaplockLegalHoldBegin : NcVserverCmdlet
     {
         /// <summary>

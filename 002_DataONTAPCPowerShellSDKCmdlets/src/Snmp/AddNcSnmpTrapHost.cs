@@ -34,7 +34,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp
             bool success = false;
             foreach (var host in Hosts)
             {
-                var command = new GaldaLor.Ontapi.Filer.C.Snmp910.SnmpTraphostAdd();
+                var command = new GaldaLor.Ontapi.Filer.C.Snmp920.SnmpTraphostAdd();
                 command.Host = host;
 
                 // Username is applied only on ONTAP 9.1 or later.

@@ -72,7 +72,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp
             // does not stop the remaining hosts.
             foreach (var host in Hosts)
             {
-                SnmpTraphostDelete input = new Snmp910.SnmpTraphostDelete();
+                Snmp910.SnmpTraphostDelete input = new Snmp910.SnmpTraphostDelete();
                 input.Host = host;
                 // Username is sent only when the controller meets this version;
                 // SetVersionSpecificParameter handles older controllers.

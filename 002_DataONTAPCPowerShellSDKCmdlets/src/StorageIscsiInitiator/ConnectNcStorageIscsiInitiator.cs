@@ -25,7 +25,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StorageIscsiInitiator
     /// </example>
     /// </summary>
     [Cmdlet(VerbsCommunications.Connect, "NcStorageIscsiInitiator", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
-    [OutputType(typeof(DataONTAP.C.Types.Fpolicy.StorageIscsiInitiatorInfo))]
+    [OutputType(typeof(StorageIscsiInitiatorInfo))]
     public class ConnectNcStorageIscsiInitiator : NcClusterCmdlet
     {
         /// <summary>

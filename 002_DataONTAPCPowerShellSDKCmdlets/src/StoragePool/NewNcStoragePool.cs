@@ -203,7 +203,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StoragePool
                     requireDq,
                     "DiskSize",
                     "9.0",
-                    DiskSize.ParseSizeWithUnits(),
+                    OntapiUtils.ParseSizeWithUnits(DiskSize),
                     (v) =>
                     {
                         query.DiskSize = v;

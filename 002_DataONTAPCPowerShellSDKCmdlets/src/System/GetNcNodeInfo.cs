@@ -78,8 +78,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
                 return;
             }
 
-            DataONTAPTypes.System810.SystemGetNodeInfoIter input =
-                new DataONTAPTypes.System810.SystemGetNodeInfoIter();
+            DataONTAPTypes.System820.SystemGetNodeInfoIter input =
+                new DataONTAPTypes.System820.SystemGetNodeInfoIter();
             
             // See if a query has been passed to us, and set the criteria appropriately
             if ("ByQuery".Equals(ParameterSetName)) {

@@ -93,8 +93,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
                 return;
             }
 
-            DataONTAPTypes.System810.SystemImageGetIter input =
-                new DataONTAPTypes.System810.SystemImageGetIter();
+            DataONTAPTypes.System820.SystemImageGetIter input =
+                new DataONTAPTypes.System820.SystemImageGetIter();
             
             // See if a query has been passed to us, and set the criteria appropriately
             if ("ByQuery".Equals(ParameterSetName)) {

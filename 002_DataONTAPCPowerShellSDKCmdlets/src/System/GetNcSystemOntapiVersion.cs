@@ -4,7 +4,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 
-using GaldaLor.Ontapi.Filer.C.System810;
+using GaldaLor.Ontapi.Filer.C.System820;
 
 using DataONTAP.C.Types.System;
 

@@ -75,7 +75,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
             {
                 if (Fill)
                 {
-                    WriteObjectWithoutController(OntapiUtils.PopulateOntapiObjectWithEmptyValues(new VserverInfo()));
+                    WriteObjectWithoutController(GaldaLor.Ontapi.OntapiUtils.PopulateOntapiObjectWithEmptyValues(new VserverInfo()));
                 }
                 else
                 {

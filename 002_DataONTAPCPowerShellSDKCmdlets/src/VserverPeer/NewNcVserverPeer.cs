@@ -67,11 +67,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VserverPeer
             // LocalName is set only through the version check (API 1.40 or later, shown as "9.0"),
             // so how an older controller handles it depends on SetVersionSpecificParameter.
             SetVersionSpecificParameter(
-                isVersionCorrect: isVersionCorrect,
-                targetVersion: "9.0",
-                keyParameterName: nameof(LocalName),
-                keyParameterValue: LocalName,
-                setParameterAction: (x) => {
+                meetsRequirement: isVersionCorrect,
+                ontapVersion: "9.0",
+                paramName: nameof(LocalName),
+                parameterValue: LocalName,
+                setAction: (x) => {
                     command.LocalName = x;
                 });
 

@@ -62,11 +62,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VserverPeerTransition
             // LocalLif is applied only through the version check (API 1.30 or later, shown as
             // "8.3"), using the same helper as LocalName in NewNcVserverPeer.
             SetVersionSpecificParameter(
-                isVersionCorrect: isVersionCorrect,
-                targetVersion: "8.3",
-                keyParameterName: nameof(LocalLif),
-                keyParameterValue: LocalLif,
-                setParameterAction: (x) => {
+                meetsRequirement: isVersionCorrect,
+                ontapVersion: "8.3",
+                paramName: nameof(LocalLif),
+                parameterValue: LocalLif,
+                setAction: (x) => {
                     command.LocalLifs = x;
                 });
 

@@ -54,10 +54,13 @@ namespace DataONTAP.C.Types.Snapshot
     /// <summary>An error of snapshot-multirename for one volume.</summary>
     public class SnapshotMultirenameError : NaSerializable
     {
-        [XmlElement("errno")]
-        public long? Errno { get; set; }
+        [XmlElement("error-number")]
+        public long? ErrorNumber { get; set; }
 
-        [XmlElement("reason")]
-        public string Reason { get; set; }
+        [XmlElement("error-reason")]
+        public string ErrorReason { get; set; }
+
+        [XmlElement("volume-name")]
+        public string VolumeName { get; set; }
     }
 }
