@@ -39,7 +39,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StoragePool
     /// </example>
     [Cmdlet("Get", "NcStoragePoolAvailableCapacity", DefaultParameterSetName = "ByName")]
     [OutputType(new[] { "DataONTAP.C.Types.StoragePool.StoragePoolAvailableCapacityInfo" })]
-    public class GetNcStoragePoolSpareCapacity : NcClusterGetIterCmdlet<GaldaLor.Ontapi.Filer.C.StoragePool830.StoragePoolAvailableCapacityGetIter, StoragePoolAvailableCapacityInfo, GaldaLor.Ontapi.Filer.C.StoragePool830.StoragePoolAvailableCapacityGetIterResult>
+    public class GetNcStoragePoolAvailableCapacity : NcClusterGetIterCmdlet<GaldaLor.Ontapi.Filer.C.StoragePool830.StoragePoolAvailableCapacityGetIter, StoragePoolAvailableCapacityInfo, GaldaLor.Ontapi.Filer.C.StoragePool830.StoragePoolAvailableCapacityGetIterResult>
     {
 
         /// <summary>
@@ -74,8 +74,6 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StoragePool
         }
 
  
-        // The class name differs from the cmdlet noun, which is NcStoragePoolAvailableCapacity, so
-        // the class name cannot be used to find the cmdlet.
         protected override StoragePoolAvailableCapacityInfo GetQuery()
         {
 
