@@ -15,7 +15,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
     [OutputType(new string[] { "DataONTAP.C.Types.Iscsi.IscsiSecurityEntryInfo" })]
     public class SetNcIscsiInitiatorAuth : NcVserverCmdlet
     {
-        public const string DefaultInitiator = "default";
+        private const string DefaultInitiator = "default";
 
         [Parameter(Mandatory = true, Position = 0, ValueFromPipelineByPropertyName = true, HelpMessage = "Initiator to set, or 'default' for the default authentication.")]
         [Alias("InitiatorNodename")]
