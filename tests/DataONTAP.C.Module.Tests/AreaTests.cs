@@ -123,5 +123,20 @@ namespace DataONTAP.C.Module.Tests
                 Assert.Contains("p1</policy-name>", create.Body);
             }
         }
+
+        [Fact]
+        public void Iscsi_SetNcIscsiInitiatorAuthChapInPlainText_SendsTheUserAndEncodedPassword()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("iscsi-initiator-modify-chap-params", "");
+                cluster.State("iscsi-initiator-auth-get-iter", "<attributes-list><iscsi-security-entry-info><initiator>iqn.1</initiator></iscsi-security-entry-info></attributes-list><num-records>1</num-records>");
+                cluster.Ps.Run("Set-NcIscsiInitiatorAuthChap iqn.1 -Username in1 -Password secret1 -VserverContext vs1 | Out-Null");
+                string modify = cluster.Stub.Requests.Single(r => r.Api == "iscsi-initiator-modify-chap-params").Body;
+                Assert.Contains("in1</user-name>", modify);
+                Assert.DoesNotContain("secret1", modify);
+                Assert.Contains("</password>", modify);
+            }
+        }
     }
 }

@@ -115,9 +115,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
 
         #endregion
 
-        // Builds a CHAP modify request for one initiator. Credentials and secrets are filled only
-        // in the chapCredential branch, so the plain-text set sends just Initiator and,
-        // optionally, RemoveOutbound.
+        // Builds a CHAP modify request for one initiator from either the plain-text or the
+        // credential parameters.
         protected override void ProcessRecord(GaldaLor.Ontapi.Filer.C.NcController controller)
         {
             var input = new GaldaLor.Ontapi.Filer.C.Iscsi840.IscsiInitiatorModifyChapParams();
@@ -135,7 +134,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
             {
                 input.Radius = true;
             }
-            else if (ParameterSetName.Equals("chapCredential"))
+            else
             {
                 // The version check decides both the warnings and whether the secrets go into the
                 // passphrase fields or the password fields.
