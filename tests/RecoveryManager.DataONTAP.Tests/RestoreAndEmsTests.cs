@@ -49,10 +49,31 @@ namespace RecoveryManager.DataONTAP.Tests
             return new _7modeController(na, proxy);
         }
 
+        private static GaldaLor.Ontapi.Filer.C.NcController Clustered(Device device, Proxy proxy)
+        {
+            return proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(), null, null, null, null,
+                NcControllerProxy.ConnectAttributes.HTTP).Single();
+        }
+
+        /// <summary>
+        /// ControllerUtil opens a connection on the default ONTAPI ports (443, then 80), so the mirror's
+        /// controller is put in its connection cache under the mirror's connection first.
+        /// </summary>
+        private static void Cache(ControllerConnection connection, string hostname, IController controller)
+        {
+            connection.Hostname = hostname;
+            connection.Username = Device.User;
+            connection.Password = Device.Password;
+            var cache = (Dictionary<string, IController>)typeof(ControllerUtil).GetField("_controllers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (cache)
+            {
+                cache[connection.ToString()] = controller;
+            }
+        }
+
         /// <summary>
         /// Restores dir/a.txt of volume v1 from the newest snapshot of its mirror "vm" (on the second
-        /// device) to dir/a.restored.txt. ControllerUtil opens the mirror's connection on the default
-        /// ONTAPI ports, so the mirror's controller is put in its connection cache first.
+        /// device) to dir/a.restored.txt.
         /// </summary>
         private static bool RestoreFromMirror(Device source, Device mirror, NdmpServerStub ndmp)
         {
@@ -66,14 +87,7 @@ namespace RecoveryManager.DataONTAP.Tests
             mirror.Reply("snapshot-list-info", "<snapshots><snapshot-info><name>hourly.0</name><access-time>1700000000</access-time></snapshot-info></snapshots>");
             Proxy proxy = ProxyWithNdmpPort(ndmp.Port);
             SnapConfig snapMirror = new SnapConfig { Volume = "vm", Destination = "mirror" };
-            snapMirror.Connection.Hostname = "mirror-" + mirror.Port;
-            snapMirror.Connection.Username = Device.User;
-            snapMirror.Connection.Password = Device.Password;
-            var cache = (Dictionary<string, IController>)typeof(ControllerUtil).GetField("_controllers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            lock (cache)
-            {
-                cache[snapMirror.Connection.ToString()] = SevenMode(mirror, proxy);
-            }
+            Cache(snapMirror.Connection, "mirror-" + mirror.Port, SevenMode(mirror, proxy));
             VolumeConfig volume = new VolumeConfig { Volume = "v1" };
             volume.Connection.Username = Device.User;
             volume.Connection.Password = Device.Password;
@@ -162,26 +176,38 @@ namespace RecoveryManager.DataONTAP.Tests
             }
         }
 
-        [Fact(Skip = "Invoke-NcEmsAutosupportLog is not in the module's build yet (002 keeps src/Ems/InvokeNcEmsAutosupportLog.cs out); the clustered EMS entry is dropped as 'Error 1012' until it is")]
-        public void ClusteredSnapshotRestoreLogsToEms()
+        [Fact(Skip = "Invoke-NcEmsAutosupportLog is not in the module's build yet (002 keeps src/Ems/InvokeNcEmsAutosupportLog.cs out): "
+            + "the clustered EMS entry is dropped as 'Error 1012' until it is; passes with it")]
+        public void ClusteredSnapMirrorRestoreLogsToEms()
         {
-            using (Device device = new Device(clustered: true))
+            // Clustered NDMP names a path by vserver and volume; the nodes and their addresses are not
+            // found here (no replies), so the copy runs between the two cluster addresses.
+            string root = NewRoot();
+            Directory.CreateDirectory(Path.Combine(root, "vsm/vm/.snapshot/daily.0/dir"));
+            File.WriteAllText(Path.Combine(root, "vsm/vm/.snapshot/daily.0/dir/a.txt"), Content);
+            using (Device source = new Device(clustered: true))
+            using (Device mirror = new Device(clustered: true))
+            using (NdmpServerStub ndmp = NdmpServerStub.Start(0, root, Device.User, Device.Password))
             {
-                device.Reply("license-v2-list-info", "<licenses><license-v2-info><package>snaprestore</package></license-v2-info></licenses>");
-                device.Reply("snapshot-get-iter",
-                    "<attributes-list><snapshot-info><name>daily.0</name><volume>v1</volume><vserver>vs1</vserver><access-time>1700000000</access-time></snapshot-info></attributes-list><num-records>1</num-records>");
-                device.Reply("file-get-file-info", "<file-info><name>a.txt</name><file-type>file</file-type></file-info>");
-                device.Reply("snapshot-restore-file", "");
-                device.Reply("ems-autosupport-log", "");
-                Proxy proxy = new Proxy();
-                GaldaLor.Ontapi.Filer.C.NcController nc = proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(),
-                    null, null, null, null, NcControllerProxy.ConnectAttributes.HTTP).Single();
+                mirror.Reply("snapshot-get-iter",
+                    "<attributes-list><snapshot-info><name>daily.0</name><volume>vm</volume><vserver>vsm</vserver><access-time>1700000000</access-time></snapshot-info></attributes-list><num-records>1</num-records>");
+                mirror.Reply("file-get-file-info", "<file-info><name>a.txt</name><file-type>file</file-type></file-info>");
+                source.Reply("file-rename-file", "");
+                source.Reply("file-get-file-info", "<file-info><name>a.restored.txt</name><file-type>file</file-type></file-info>");
+                source.Reply("ems-autosupport-log", "");
+                Proxy proxy = ProxyWithNdmpPort(ndmp.Port);
+                SnapConfig snapMirror = new SnapConfig { Volume = "vm", VfilerOrVserver = "vsm", Destination = "mirror" };
+                Cache(snapMirror.Connection, "mirror-" + mirror.Port, new CmodeController(Clustered(mirror, proxy), proxy));
                 VolumeConfig volume = new VolumeConfig { Volume = "v1", VfilerOrVserver = "vs1" };
+                volume.Connection.Username = Device.User;
+                volume.Connection.Password = Device.Password;
 
-                Assert.True(new CmodeController(nc, proxy).RecoverFileFromSnapshot(volume, "dir/a.txt", "dir/b.txt"));
+                Assert.True(new CmodeController(Clustered(source, proxy), proxy).RecoverFileFromSnapMirror(volume, "dir/a.txt", "dir/a.restored.txt", snapMirror));
 
-                Assert.Contains(device.Sent("ems-autosupport-log"), e => e.Contains("<event-description>Snapshot File Restore: successful</event-description>"));
+                Assert.Equal(Content, File.ReadAllText(Path.Combine(root, "vs1/v1/dir/a.txt")));
+                Assert.Contains(source.Sent("ems-autosupport-log"), e => e.Contains("<event-description>SnapMirror File Restore: successful</event-description>"));
             }
+            Directory.Delete(root, true);
         }
     }
 }
