@@ -65,10 +65,7 @@ namespace RecoveryManager.DataONTAP.Tests
             connection.Username = Device.User;
             connection.Password = Device.Password;
             var cache = (Dictionary<string, IController>)typeof(ControllerUtil).GetField("_controllers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            lock (cache)
-            {
-                cache[connection.ToString()] = controller;
-            }
+            cache[connection.ToString()] = controller;
         }
 
         /// <summary>
