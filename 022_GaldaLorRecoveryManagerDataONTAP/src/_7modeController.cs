@@ -326,7 +326,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                     ).FirstOrDefault();
 
                 // Polls every 250 ms with no upper bound; the loop ends only when the job leaves
-                // the Active state. A null job skips the wait and counts as a failure below.
+                // the RUNNING state. A null job skips the wait and counts as a failure below.
                 while (copyJob != null && copyJob.State == NdmpCopyState.RUNNING)
                 {
                     this.Log().Debug("ndmp copy refresh waiting 250ms");
@@ -350,7 +350,7 @@ namespace GaldaLor.RecoveryManager.DataONTAP
                 if (copyJob != null && copyJob.State == NdmpCopyState.SUCCESS)
                 {
                     // The copied file arrives at the source path name; renaming it to destpath
-                    // completes the restore. This only happens after a Successful copy state.
+                    // completes the restore. This only happens after a SUCCESS copy state.
                     ontapProxy.NaFile.Rename(fullSourcePath, destFilePath, _controller);
 
                     EmsLog("SnapVault File Restore: successful", EmsLogLevel.INFO);

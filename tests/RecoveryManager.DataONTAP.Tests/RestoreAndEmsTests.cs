@@ -69,27 +69,29 @@ namespace RecoveryManager.DataONTAP.Tests
         }
 
         /// <summary>
-        /// Restores dir/a.txt of volume v1 from the newest snapshot of its mirror "vm" (on the second
-        /// device) to dir/a.restored.txt.
+        /// Restores dir/a.txt of volume v1 from the newest snapshot that holds it on the second device
+        /// (a SnapMirror destination volume, or a SnapVault secondary's /vol/volume/qtree) to dir/a.restored.txt.
         /// </summary>
-        private static bool RestoreFromMirror(Device source, Device mirror, NdmpServerStub ndmp)
+        private static bool Restore(Device source, Device secondary, NdmpServerStub ndmp, string secondaryVolume, bool vault = false)
         {
-            foreach (Device device in new[] { source, mirror })
+            foreach (Device device in new[] { source, secondary })
             {
                 device.Reply("options-get", "<value>off</value><cluster-constraint>none</cluster-constraint>");
                 device.Reply("system-cli", "<cli-output></cli-output><cli-result-value>0</cli-result-value>");
                 device.Reply("ems-autosupport-log", "");
                 device.Reply("file-get-file-info", "<file-info><name>a.txt</name><file-type>file</file-type><file-size>26</file-size></file-info>");
             }
-            mirror.Reply("snapshot-list-info", "<snapshots><snapshot-info><name>hourly.0</name><access-time>1700000000</access-time></snapshot-info></snapshots>");
+            secondary.Reply("snapshot-list-info", "<snapshots><snapshot-info><name>hourly.0</name><access-time>1700000000</access-time></snapshot-info></snapshots>");
             Proxy proxy = ProxyWithNdmpPort(ndmp.Port);
-            SnapConfig snapMirror = new SnapConfig { Volume = "vm", Destination = "mirror" };
-            Cache(snapMirror.Connection, "mirror-" + mirror.Port, SevenMode(mirror, proxy));
+            SnapConfig snap = new SnapConfig { Volume = secondaryVolume, Destination = "secondary" };
+            Cache(snap.Connection, "secondary-" + secondary.Port, SevenMode(secondary, proxy));
             VolumeConfig volume = new VolumeConfig { Volume = "v1" };
             volume.Connection.Username = Device.User;
             volume.Connection.Password = Device.Password;
 
-            return SevenMode(source, proxy).RecoverFileFromSnapMirror(volume, "dir/a.txt", "dir/a.restored.txt", snapMirror);
+            IController controller = SevenMode(source, proxy);
+            return vault ? controller.RecoverFileFromSnapVault(volume, "dir/a.txt", "dir/a.restored.txt", snap)
+                : controller.RecoverFileFromSnapMirror(volume, "dir/a.txt", "dir/a.restored.txt", snap);
         }
 
         /// <summary>The system-cli requests a device took, without layout whitespace.</summary>
@@ -115,7 +117,7 @@ namespace RecoveryManager.DataONTAP.Tests
             using (Device mirror = new Device(clustered: false))
             using (NdmpServerStub ndmp = NdmpServerStub.Start(0, root, Device.User, Device.Password))
             {
-                Assert.True(RestoreFromMirror(source, mirror, ndmp));
+                Assert.True(Restore(source, mirror, ndmp, "vm"));
 
                 // The copy lands under its own name in the destination's folder, then is renamed.
                 Assert.Equal(Content, File.ReadAllText(Path.Combine(root, "vol/v1/dir/a.txt")));
@@ -132,6 +134,28 @@ namespace RecoveryManager.DataONTAP.Tests
         }
 
         [Fact]
+        public void SnapVaultRestoreCopiesTheFileOfTheQtreeOverNdmp()
+        {
+            // The secondary's path /vol/sv/q1 splits into volume sv and qtree q1; the file is looked for
+            // and copied from the qtree inside the volume's snapshot.
+            string root = NewRoot();
+            Directory.CreateDirectory(Path.Combine(root, "vol/sv/.snapshot/hourly.0/q1/dir"));
+            File.WriteAllText(Path.Combine(root, "vol/sv/.snapshot/hourly.0/q1/dir/a.txt"), Content);
+            using (Device source = new Device(clustered: false))
+            using (Device vault = new Device(clustered: false))
+            using (NdmpServerStub ndmp = NdmpServerStub.Start(0, root, Device.User, Device.Password))
+            {
+                Assert.True(Restore(source, vault, ndmp, "/vol/sv/q1", vault: true));
+
+                Assert.Equal(Content, File.ReadAllText(Path.Combine(root, "vol/v1/dir/a.txt")));
+                Assert.Contains("<path>/vol/sv/.snapshot/hourly.0/q1/dir/a.txt</path>", vault.Sent("file-get-file-info").Single());
+                Assert.Contains(Cli(source), c => c.Contains("<arg>mv</arg><arg>/vol/v1/dir/a.txt</arg><arg>/vol/v1/dir/a.restored.txt</arg>"));
+                Assert.Contains(source.Sent("ems-autosupport-log"), e => e.Contains("SnapVault File Restore: successful"));
+            }
+            Directory.Delete(root, true);
+        }
+
+        [Fact]
         public void SnapMirrorRestoreWhoseCopyFailsRenamesNothing()
         {
             // The snapshot listing names the file, but the mirror's ndmpd finds nothing at that path:
@@ -141,7 +165,7 @@ namespace RecoveryManager.DataONTAP.Tests
             using (Device mirror = new Device(clustered: false))
             using (NdmpServerStub ndmp = NdmpServerStub.Start(0, root, Device.User, Device.Password))
             {
-                Assert.False(RestoreFromMirror(source, mirror, ndmp));
+                Assert.False(Restore(source, mirror, ndmp, "vm"));
 
                 Assert.DoesNotContain(Cli(source), c => c.Contains("<arg>mv</arg>"));
                 Assert.Contains(Cli(source), c => c.Contains("<arg>ndmpd</arg><arg>off</arg>"));
