@@ -50,12 +50,12 @@ namespace NdmpServer
             get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
         }
 
-        public string Root { get; private set; }
-        public string User { get; private set; }
-        public string Password { get; private set; }
+        internal string Root { get; private set; }
+        internal string User { get; private set; }
+        internal string Password { get; private set; }
 
         /// <summary>The folder that holds a controller path.</summary>
-        public string Map(string path)
+        internal string Map(string path)
         {
             return Path.Combine(Root, path.TrimStart('/'));
         }
