@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Ems810;
+using GaldaLor.Ontapi.Filer.C.Ems840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 {
@@ -54,7 +54,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
             {
                 // When Attributes is given, only the fields set on it are requested from the
                 // controller.
-                query.DesiredAttributes = Attributes;
+                query.DesiredAttributes = new[] { Attributes };
             }
             try
             {

@@ -1,6 +1,6 @@
 using System.Management.Automation;
 
-using GaldaLor.Ontapi.Filer.C.Ems810;
+using GaldaLor.Ontapi.Filer.C.Ems840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 {

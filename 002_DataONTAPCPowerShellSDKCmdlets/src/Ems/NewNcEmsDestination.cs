@@ -1,6 +1,6 @@
 using System;
 using System.Management.Automation;
-using GaldaLor.Ontapi.Filer.C.Ems810;
+using GaldaLor.Ontapi.Filer.C.Ems840;
 using DataONTAP.C.Types.Ems;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems

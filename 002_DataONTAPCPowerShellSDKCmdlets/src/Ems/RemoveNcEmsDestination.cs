@@ -1,7 +1,7 @@
 using System.Management.Automation;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Ems810;
+using GaldaLor.Ontapi.Filer.C.Ems840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 {

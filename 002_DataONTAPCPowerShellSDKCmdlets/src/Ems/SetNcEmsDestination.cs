@@ -6,7 +6,7 @@ using DataONTAP.C.Types.Ems;
 using EmsDestinationInfo = DataONTAP.C.Types.Ems.EmsDestinationInfo;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.PowerShell.SDK;
-using GaldaLor.Ontapi.Filer.C.Ems810;
+using GaldaLor.Ontapi.Filer.C.Ems840;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 {
