@@ -65,7 +65,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
                 return;
             }
 
-            var request = new GaldaLor.Ontapi.Filer.C.Aggr810.AggrGetIter();
+            var request = new GaldaLor.Ontapi.Filer.C.Aggr920.AggrGetIter();
             // In ByQuery a null Query sends no filter, so all aggregates are returned.
             if ("ByQuery".Equals(ParameterSetName))
             {

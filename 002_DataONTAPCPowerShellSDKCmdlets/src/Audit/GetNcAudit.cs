@@ -1,5 +1,5 @@
 using DataONTAP.C.Types.Audit;
-using AuditInfo = GaldaLor.Ontapi.Filer.C.Audit810.AuditInfo;
+using AuditInfo = DataONTAP.C.Types.Audit.AuditInfo;
 using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 using GaldaLor.Ontapi.Filer.C.Audit810;

@@ -82,7 +82,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
             {
                 // The size text is converted to a byte count before sending. A value that cannot
                 // be parsed fails here, before ShouldProcess.
-                ulong maxSize = DataONTAP.PowerShell.SDK.NaControllerCmdletUtils.ParseDataSize(SizeLimit);
+                long maxSize = DataONTAP.PowerShell.SDK.NaControllerCmdletUtils.ParseDataSize(SizeLimit);
                 command.SizeLimit = maxSize;
             }
             // The diagnostic limits exist only on 9.0 and later. SetVersionSpecificParameter

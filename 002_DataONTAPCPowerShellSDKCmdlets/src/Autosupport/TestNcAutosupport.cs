@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
+using Autosupport831 = GaldaLor.Ontapi.Filer.C.Autosupport831;
 using DataONTAP.C.Types.Autosupport;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport

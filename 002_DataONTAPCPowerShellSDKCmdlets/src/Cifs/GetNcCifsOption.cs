@@ -42,7 +42,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
             }
             else
             {
-                GaldaLor.Ontapi.Filer.C.Cifs810.CifsOptionsGetIter api = new GaldaLor.Ontapi.Filer.C.Cifs810.CifsOptionsGetIter();
+                GaldaLor.Ontapi.Filer.C.Cifs830.CifsOptionsGetIter api = new GaldaLor.Ontapi.Filer.C.Cifs830.CifsOptionsGetIter();
                 // Only the ByQuery set sends a query; ByName sends none, so every Vserver's
                 // options come back.
                 if ("ByQuery".Equals(ParameterSetName))
@@ -64,7 +64,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
                     bool done = false;
                     do
                     {
-                        GaldaLor.Ontapi.Filer.C.Cifs810.CifsOptionsGetIterResult result = api.Invoke(controller);
+                        GaldaLor.Ontapi.Filer.C.Cifs830.CifsOptionsGetIterResult result = api.Invoke(controller);
                         if (CheckApiResult(result))
                         {
                             // A page with zero records ends the loop even if a next tag was

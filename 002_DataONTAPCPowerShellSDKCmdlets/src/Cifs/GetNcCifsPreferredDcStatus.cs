@@ -128,7 +128,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
                         // because sorting one page would not give a total order.
                         if (String.IsNullOrEmpty(command.Tag) && String.IsNullOrEmpty(next_tag))
                         {
-                            list.SortByProperties(PropertiesToSortBy);
+                            DataONTAP.PowerShell.SDK.ReflectionComparer.SortByProperties(list, PropertiesToSortBy);
                         }
                         foreach (CifsPreferredDcCheckInfo obj in list)
                         {

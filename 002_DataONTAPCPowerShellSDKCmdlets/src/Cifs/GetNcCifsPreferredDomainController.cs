@@ -59,7 +59,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
             }
             else
             {
-                GaldaLor.Ontapi.Filer.C.Cifs810.CifsDomainPreferredDcGetIter api = new GaldaLor.Ontapi.Filer.C.Cifs810.CifsDomainPreferredDcGetIter();
+                GaldaLor.Ontapi.Filer.C.Cifs830.CifsDomainPreferredDcGetIter api = new GaldaLor.Ontapi.Filer.C.Cifs830.CifsDomainPreferredDcGetIter();
                 // A query object given by the caller is used as is; otherwise the Domain filter is
                 // used to build one.
                 if ("ByQuery".Equals(ParameterSetName))
@@ -95,7 +95,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
                     bool done = false;
                     do
                     {
-                        GaldaLor.Ontapi.Filer.C.Cifs810.CifsDomainPreferredDcGetIterResult result = api.Invoke(controller);
+                        GaldaLor.Ontapi.Filer.C.Cifs830.CifsDomainPreferredDcGetIterResult result = api.Invoke(controller);
                         if (CheckApiResult(result))
                         {
                             // A page with zero records ends paging at once.

@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Cifs;
-using GaldaLor.Ontapi.Filer.C.Cifs810;
+using GaldaLor.Ontapi.Filer.C.Cifs830;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs

@@ -125,7 +125,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
                         // order the server returns it.
                         if (String.IsNullOrEmpty(command.Tag) && String.IsNullOrEmpty(next_tag))
                         {
-                            list.SortByProperties(PropertiesToSortBy);
+                            DataONTAP.PowerShell.SDK.ReflectionComparer.SortByProperties(list, PropertiesToSortBy);
                         }
                         foreach (CifsCheckInfo obj in list)
                         {

@@ -85,13 +85,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
         protected override void ProcessRecord(NcController controller)
         {
             CifsServerModify cifsServerModify = new CifsServerModify();
-            bool requireVersionFlag120 = controller.RequireVersion(1, 20, EXCLUDE_VS_POLL_VERSION);
+            bool requireVersionFlag120 = controller.RequireVersion(1, 20);
             SetVersionSpecificParameter<string>(requireVersionFlag120, "AdministrativeStatus", "8.2", AdministrativeStatus, delegate(string v)
             {
                 cifsServerModify.AdministrativeStatus = AdministrativeStatus;
             });
 
-            bool requireVersionFlag130 = controller.RequireVersion(1, 30, EXCLUDE_VS_POLL_VERSION);
+            bool requireVersionFlag130 = controller.RequireVersion(1, 30);
             SetVersionSpecificParameter<string>(requireVersionFlag130, "Comment", "8.3", Comment, delegate(string v)
             {
                 cifsServerModify.Comment = v;
@@ -192,7 +192,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
 
             // API version 1.40 is the boundary reported as Data ONTAP 9.0. Below it, a workgroup
             // cannot be set, and CifsServer and Ou are never applied.
-            bool requireVersionFlag = controller.RequireVersion(1, 40, EXCLUDE_VS_POLL_VERSION);
+            bool requireVersionFlag = controller.RequireVersion(1, 40);
             // The workgroup check is made only after alias calls may already have run, so a
             // terminating error here can still leave alias changes in place.
             if (requireVersionFlag == false && !string.IsNullOrEmpty(Workgroup))

@@ -209,7 +209,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk
                             }
                             foreach (StorageDiskInfo storageDiskInfo in result.AttributesList)
                             {
-                                if (!ownerSpecified || (ownerSpecified && !string.IsNullOrEmpty(storageDiskInfo.DiskOwnershipInfo.OwnerNodeName)))
+                                if (!ownerSpecified || (ownerSpecified && !string.IsNullOrEmpty((string)storageDiskInfo.DiskOwnershipInfo.OwnerNodeName)))
                                     WriteObject(controller, new DiskOwnerInfo(storageDiskInfo));
                             }
                         }

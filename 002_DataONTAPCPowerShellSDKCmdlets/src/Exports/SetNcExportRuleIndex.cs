@@ -1,6 +1,6 @@
 using DataONTAP.C.Types.Exports;
 using ExportRuleInfo = DataONTAP.C.Types.Exports.ExportRuleInfo;
-using GaldaLor.Ontapi.Filer.C.Exports810;
+using GaldaLor.Ontapi.Filer.C.Exports840;
 using System;
 using System.Management.Automation;
 

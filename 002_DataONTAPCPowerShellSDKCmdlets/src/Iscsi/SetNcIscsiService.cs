@@ -122,27 +122,27 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
                 // parameters have, so their range is left to the controller.
                 if (Attributes.MaxErrorRecoveryLevelSpecified)
                 {
-                    input.MaxErrorRecoveryLevel = Attributes.MaxErrorRecoveryLevel;
+                    input.MaxErrorRecoveryLevel = Convert.ToInt64(Attributes.MaxErrorRecoveryLevel);
                 }
                 if (Attributes.RetainTimeoutSpecified)
                 {
-                    input.RetainTimeout = Attributes.RetainTimeout;
+                    input.RetainTimeout = Convert.ToInt64(Attributes.RetainTimeout);
                 }
                 if (Attributes.LoginTimeoutSpecified)
                 {
-                    input.LoginTimeout = Attributes.LoginTimeout;
+                    input.LoginTimeout = Convert.ToInt32(Attributes.LoginTimeout);
                 }
                 if (Attributes.MaxConnPerSessionSpecified)
                 {
-                    input.MaxConnPerSession = Attributes.MaxConnPerSession;
+                    input.MaxConnPerSession = Convert.ToInt32(Attributes.MaxConnPerSession);
                 }
                 if (Attributes.MaxCmdsPerSessionSpecified)
                 {
-                    input.MaxCmdsPerSession = Attributes.MaxCmdsPerSession;
+                    input.MaxCmdsPerSession = Convert.ToInt32(Attributes.MaxCmdsPerSession);
                 }
                 if (Attributes.TcpWindowSizeSpecified)
                 {
-                    input.TcpWindowSize = Attributes.TcpWindowSize;
+                    input.TcpWindowSize = Convert.ToInt32(Attributes.TcpWindowSize);
                 }
             }
             else

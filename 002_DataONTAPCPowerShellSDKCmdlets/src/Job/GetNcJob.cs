@@ -111,7 +111,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
         /// </summary>
         protected void GetJobs(NcController controller, System.Nullable<decimal>[] Id)
         {
-            var input = new GaldaLor.Ontapi.Filer.C.Job810.JobGetIter();
+            var input = new GaldaLor.Ontapi.Filer.C.Job930.JobGetIter();
             // In ByQuery the caller's object is the whole filter; otherwise IDs are joined into
             // one OR query string, and an empty result means no filter, so every job is returned.
             if ("ByQuery".Equals(ParameterSetName))
@@ -188,7 +188,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
         /// </summary>
         protected void GetCompletedJobs(NcController controller, System.Nullable<decimal>[] Id)
         {
-            var input = new GaldaLor.Ontapi.Filer.C.Job810.JobCompletedGetIter();
+            var input = new GaldaLor.Ontapi.Filer.C.Job930.JobCompletedGetIter();
             if ("ByQuery".Equals(ParameterSetName))
             {
                 if (Query != null)

@@ -94,7 +94,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                 return;
             }
 
-            var input = new GaldaLor.Ontapi.Filer.C.Job810.JobHistoryGetIter();
+            var input = new GaldaLor.Ontapi.Filer.C.Job930.JobHistoryGetIter();
             if ("ByQuery".Equals(ParameterSetName))
             {
                 if (Query != null)

@@ -37,7 +37,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
             // connection is refused. Any other connection type passes unchanged.
             if (controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Cdot))
             {
-                if (connectionType == Invoke.ConnectionType.ClusterAdminOnTap)
+                if (connectionType == GaldaLor.Ontapi.ConnectionType.ClusterAdminOnTap)
                 {
                     // A direct cluster admin session has no vserver to tunnel into, so this branch
                     // reports the problem instead of redirecting.
@@ -64,7 +64,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
             {
                 // Below API 1.20 the call belongs to the cluster vserver. A tunnelled session can
                 // be sent back to the cluster by clearing the vserver.
-                if (connectionType == Invoke.ConnectionType.VserverTunnel)
+                if (connectionType == GaldaLor.Ontapi.ConnectionType.VserverTunnel)
                 {
                     WriteVerbose(string.Format("{0} must be directed to the cluster vserver, redirecting.", MyInvocation.MyCommand.Name));
                     // Clearing Vserver changes the controller passed in, so the rest of this
@@ -72,7 +72,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
                     controller.Vserver = null;
                     return true;
                 }
-                else if (connectionType == Invoke.ConnectionType.VserverAdminOnTap)
+                else if (connectionType == GaldaLor.Ontapi.ConnectionType.VserverAdminOnTap)
                 {
                     // A direct login to a data vserver cannot reach the cluster admin vserver, so
                     // there is nothing to redirect.

@@ -35,7 +35,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
             // At API 1.20 and up, only a cluster admin connection is refused.
             if (controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Cdot))
             {
-                if (connectionType == Invoke.ConnectionType.ClusterAdminOnTap)
+                if (connectionType == GaldaLor.Ontapi.ConnectionType.ClusterAdminOnTap)
                 {
                     // A direct cluster admin login has no data vserver to tunnel to, so the cmdlet
                     // stops here.
@@ -60,13 +60,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
             {
                 // Below API 1.20 a tunnelled session is redirected to the cluster by clearing the
                 // vserver. This changes the controller passed in.
-                if (connectionType == Invoke.ConnectionType.VserverTunnel)
+                if (connectionType == GaldaLor.Ontapi.ConnectionType.VserverTunnel)
                 {
                     WriteVerbose(string.Format("{0} must be directed to the cluster vserver, redirecting.", MyInvocation.MyCommand.Name));
                     controller.Vserver = null;
                     return true;
                 }
-                else if (connectionType == Invoke.ConnectionType.VserverAdminOnTap)
+                else if (connectionType == GaldaLor.Ontapi.ConnectionType.VserverAdminOnTap)
                 {
                     WriteVerbose(string.Format("{0} must be directed to the cluster vserver, redirection not possible.", MyInvocation.MyCommand.Name));
                     var sb = new StringBuilder("\n");

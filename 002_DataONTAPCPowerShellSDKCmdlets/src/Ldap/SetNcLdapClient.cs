@@ -186,7 +186,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
             var connectionType = controller.GetConnectionType();
             if (controller.RequireVersion(1, 20, GaldaLor.Ontapi.OntapVersion.Cdot))
             {
-                if (connectionType == Invoke.ConnectionType.ClusterAdminOnTap)
+                if (connectionType == GaldaLor.Ontapi.ConnectionType.ClusterAdminOnTap)
                 {
                     WriteVerbose(string.Format("{0} must be directed to a data vserver, redirection not possible.", MyInvocation.MyCommand.Name));
                     var sb = new StringBuilder("\n");
@@ -207,7 +207,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
             }
             else
             {
-                if (connectionType == Invoke.ConnectionType.VserverTunnel)
+                if (connectionType == GaldaLor.Ontapi.ConnectionType.VserverTunnel)
                 {
                     WriteVerbose(string.Format("{0} must be directed to the cluster vserver, redirecting.", MyInvocation.MyCommand.Name));
                     // Redirection changes the shared controller. Everything later in
@@ -215,7 +215,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
                     controller.Vserver = null;
                     return true;
                 }
-                else if (connectionType == Invoke.ConnectionType.VserverAdminOnTap)
+                else if (connectionType == GaldaLor.Ontapi.ConnectionType.VserverAdminOnTap)
                 {
                     WriteVerbose(string.Format("{0} must be directed to the cluster vserver, redirection not possible.", MyInvocation.MyCommand.Name));
                     var sb = new StringBuilder("\n");

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using DataONTAP.C.Types.LicenseV2;
 using DataONTAP.PowerShell.SDK;
+using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.C;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.License
@@ -40,7 +41,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.License
 
         protected void ProcessLicenseV2(NcController controller)
         {
-            var licenseAdd = new GaldaLor.Ontapi.Filer.C.LicenseV2820.LicenseV2Add
+            var licenseAdd = new GaldaLor.Ontapi.Filer.C.LicenseV2840.LicenseV2Add
             {
                 Codes = License
             };

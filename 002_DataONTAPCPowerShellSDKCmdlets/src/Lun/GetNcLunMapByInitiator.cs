@@ -3,7 +3,7 @@ using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Lun;
-using Lun810 = GaldaLor.Ontapi.Filer.C.Lun810;
+using Lun830 = GaldaLor.Ontapi.Filer.C.Lun830;
 
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
 {
@@ -24,11 +24,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
         /// </summary>
         protected override void ProcessRecord(NcController controller)
         {
-            Lun810.LunInitiatorListMapInfo ontap = new Lun810.LunInitiatorListMapInfo();
+            Lun830.LunInitiatorListMapInfo ontap = new Lun830.LunInitiatorListMapInfo();
             ontap.Initiator = Initiator;
             try
             {
-                Lun810.LunInitiatorListMapInfoResult result = ontap.Invoke(controller);
+                Lun830.LunInitiatorListMapInfoResult result = ontap.Invoke(controller);
                 if (!CheckApiResult(result))
                 {
                     return;

@@ -127,7 +127,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Discovery
             if (engine.Controller != null)
             {
                 // Only outputting FDAs/Clusters
-                if (engine.Controller is Cluster || All.IsPresent)
+                if (engine.Controller is DataONTAP.PowerShell.SDK.Cmdlets.Discovery.Cluster || All.IsPresent)
                     WriteObject(engine.Controller);
             }
         }
@@ -348,7 +348,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Discovery
                 if (de.Controller != null)
                 {
                     // Only outputting FDAs/Clusters
-                    if ((de.Controller is Cluster) || All.IsPresent)
+                    if ((de.Controller is DataONTAP.PowerShell.SDK.Cmdlets.Discovery.Cluster) || All.IsPresent)
                         WriteObject(de.Controller);
                 }
             }

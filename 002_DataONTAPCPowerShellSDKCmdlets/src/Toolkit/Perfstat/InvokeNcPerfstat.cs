@@ -576,7 +576,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
                     foreach (var outputPerNode in nodeOutputs)
                     {
                         if (outputPerNode != null)
-                            outputPerNode.Dispose();
+                            ((IDisposable)outputPerNode).Dispose();
                     }
                 }
                 catch { }

@@ -45,11 +45,11 @@ namespace DataONTAP.C.Types.Disk
         /// </summary>
         public DiskOwnerInfo(StorageDiskInfo obj)
         {
-            Name                = obj.DiskName;
+            Name                = (string)obj.DiskName;
             // This explicit cast throws InvalidOperationException when IsFailed is null, because
             // IsFailed here is a plain bool.
             IsFailed            = (bool)obj.DiskOwnershipInfo.IsFailed;
-            SerialNumber        = obj.DiskInventoryInfo.SerialNumber;
+            SerialNumber        = (string)obj.DiskInventoryInfo.SerialNumber;
             // Each id is copied only when present, so a missing id leaves the field null instead
             // of throwing.
             if (obj.DiskOwnershipInfo.ReservedByNodeId != null)
@@ -58,19 +58,19 @@ namespace DataONTAP.C.Types.Disk
             }
 
             // Names are copied as they are, and null names stay null.
-            Owner               = obj.DiskOwnershipInfo.OwnerNodeName;
+            Owner               = (string)obj.DiskOwnershipInfo.OwnerNodeName;
             if (obj.DiskOwnershipInfo.OwnerNodeId != null)
             {
                 OwnerId             = (long)obj.DiskOwnershipInfo.OwnerNodeId;
             }
 
-            Home                = obj.DiskOwnershipInfo.HomeNodeName;
+            Home                = (string)obj.DiskOwnershipInfo.HomeNodeName;
             if (obj.DiskOwnershipInfo.HomeNodeId != null)
             {
                 HomeId              = (long)obj.DiskOwnershipInfo.HomeNodeId;
             }
 
-            DrHomeOwner         = obj.DiskOwnershipInfo.DrHomeNodeName;
+            DrHomeOwner         = (string)obj.DiskOwnershipInfo.DrHomeNodeName;
             if (obj.DiskOwnershipInfo.DrHomeNodeId != null)
             {
                 DrHomeId            = (long)obj.DiskOwnershipInfo.DrHomeNodeId;
@@ -81,15 +81,15 @@ namespace DataONTAP.C.Types.Disk
                 Pool                = (long)obj.DiskOwnershipInfo.Pool;
             }
 
-            Type                = obj.DiskInventoryInfo.DiskType;
-            Checksum            = obj.DiskInventoryInfo.ChecksumCompatibility;
-            DataOwner           = obj.DiskOwnershipInfo.DataOwner;
+            Type                = (string)obj.DiskInventoryInfo.DiskType;
+            Checksum            = (string)obj.DiskInventoryInfo.ChecksumCompatibility;
+            DataOwner           = (string)obj.DiskOwnershipInfo.DataOwner;
             if (obj.DiskOwnershipInfo.DataOwnerId != null)
             {
                 DataOwnerId         = (long)obj.DiskOwnershipInfo.DataOwnerId;
             }
 
-            RootOwner           = obj.DiskOwnershipInfo.RootOwner;
+            RootOwner           = (string)obj.DiskOwnershipInfo.RootOwner;
             if (obj.DiskOwnershipInfo.RootOwnerId != null)
             {
                 RootOwnerId         = (long)obj.DiskOwnershipInfo.RootOwnerId;

@@ -1,5 +1,5 @@
 using DataONTAP.C.Types.Lun;
-using LunInfo = GaldaLor.Ontapi.Filer.C.Lun810.LunInfo;
+using LunInfo = DataONTAP.C.Types.Lun.LunInfo;
 using DataONTAP.C.Types.Qtree;
 using QtreeInfo = DataONTAP.C.Types.Qtree.QtreeInfo;
 using DataONTAP.C.Types.Quota;
@@ -7,9 +7,9 @@ using QuotaInfo = DataONTAP.C.Types.Quota.QuotaInfo;
 using GaldaLor.Ontapi;
 using static GaldaLor.Ontapi.ErrnoException;
 using GaldaLor.Ontapi.Filer.C;
-using GaldaLor.Ontapi.Filer.C.Lun810;
+using GaldaLor.Ontapi.Filer.C.Lun830;
 using GaldaLor.Ontapi.Filer.C.Qtree810;
-using GaldaLor.Ontapi.Filer.C.Quota810;
+using GaldaLor.Ontapi.Filer.C.Quota840;
 using System;
 using global::System.Collections.Generic;
 
@@ -97,7 +97,7 @@ namespace DataONTAP.C.Types.Efficiency
                 }
                 else
                 {
-                    QuotaInfo currentQuota = null;
+                    DataONTAP.C.Types.Quota.Quota currentQuota = null;
                     if (result.AttributesList != null)
                     {
                         // Any result other than exactly one record leaves HasTreeQuota false and
