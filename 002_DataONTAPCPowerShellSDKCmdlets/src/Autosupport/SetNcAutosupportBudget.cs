@@ -89,11 +89,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
             // decides whether each value is applied, and the version label appears in its message.
             bool is9_0orLater = controller.RequireVersion(1, 40, OntapVersion.Corleone);//1.40
             // The time is converted to whole-unit text in seconds, for example "2m" becomes "120".
-            // The parse result is dereferenced with .Value before the version check, even when
-            // DiagnosticTimeLimit was not given.
-            this.SetVersionSpecificParameter(is9_0orLater, "DiagnosticTimeLimit", "9.0", OntapiUtils.ParseTimeSpanWithUnits(this.DiagnosticTimeLimit).Value.TotalSeconds.ToString(),
+            // A limit that was not given is not parsed and not sent.
+            this.SetVersionSpecificParameter(is9_0orLater, "DiagnosticTimeLimit", "9.0", this.DiagnosticTimeLimit == null ? null : OntapiUtils.ParseTimeSpanWithUnits(this.DiagnosticTimeLimit).Value.TotalSeconds.ToString(),
                 (string v) => command.DiagnosticTimeLimit = v);
-            this.SetVersionSpecificParameter(is9_0orLater, "DiagnosticSizeLimit", "9.0", OntapiUtils.ParseSizeWithUnits(DiagnosticSizeLimit), (decimal? v) => command.DiagnosticSizeLimit = v);
+            this.SetVersionSpecificParameter(is9_0orLater, "DiagnosticSizeLimit", "9.0", DiagnosticSizeLimit == null ? null : OntapiUtils.ParseSizeWithUnits(DiagnosticSizeLimit), (decimal? v) => command.DiagnosticSizeLimit = v);
 
             if (ShouldProcess(
                               string.Format("Setting AutoSupport budget for node {0} subsystem {1}.", Node, Subsystem),
