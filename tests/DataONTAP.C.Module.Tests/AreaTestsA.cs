@@ -66,6 +66,7 @@ namespace DataONTAP.C.Module.Tests
                 dynamic audit = Run(cluster, "Get-NcAudit").Single();
                 Assert.True((bool)audit.CliGet);
                 Assert.False((bool)audit.CliSet);
+                Assert.Equal("DataONTAP.C.Types.Audit.AuditInfo", Run(cluster, "Get-NcAudit -Template").Single().GetType().FullName);
             }
         }
 
@@ -195,6 +196,24 @@ namespace DataONTAP.C.Module.Tests
                     "<lun-map-info><path>/vol/v1/lun1</path><lun-id>1</lun-id></lun-map-info></lun-maps>");
                 Assert.Equal(new[] { "/vol/v1/lun1", "/vol/v1/lun2" }, Run(cluster, "Get-NcLunMapByInitiator iqn.1998-01.com.example:host1").Select(m => (string)m.Path));
                 Assert.Contains("<initiator>iqn.1998-01.com.example:host1</initiator>", Sent(cluster, "lun-initiator-list-map-info"));
+            }
+        }
+
+        [Fact]
+        public void Toolkit_InvokeNcPerfstat_NamesTheNodeWithoutAManagementAddress()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("system-node-get-iter", "<attributes-list><node-details-info><node>node1</node></node-details-info></attributes-list><num-records>1</num-records>");
+                cluster.State("system-get-node-info-iter", "<attributes-list><system-info><system-name>node1</system-name></system-info></attributes-list><num-records>1</num-records>");
+                cluster.State("system-node-get", "<attributes><node-details-info><node>node1</node></node-details-info></attributes>");
+                cluster.State("net-interface-get-iter", "<num-records>0</num-records>");
+                string dir = System.IO.Path.Combine(cluster.StateDir, "perfstat");
+                System.IO.Directory.CreateDirectory(dir);
+                cluster.Ps.Run("Invoke-NcPerfstat '" + dir + "' -Time 2 -Confirm:$false", out ErrorRecord[] errors);
+                Assert.Equal("Could not determine node node1 mgmt IP", Assert.Single(errors).Exception.Message);
+                Assert.Contains("<firewall-policy>mgmt</firewall-policy>", Sent(cluster, "net-interface-get-iter"));
+                Assert.Single(System.IO.Directory.GetDirectories(dir, "perfstat_*"));
             }
         }
 

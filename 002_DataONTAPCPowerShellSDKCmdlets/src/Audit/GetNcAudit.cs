@@ -26,7 +26,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Audit
         {
             // On controllers that meet API version 1.40 in cluster mode, the newer API is used,
             // and it has only Get flags.
-            if (controller.RequireVersion(1, 40, OntapVersion.CDOT))
+            if (controller != null && controller.RequireVersion(1, 40, OntapVersion.CDOT))
             {
                 if (ParameterSetName.Equals(TypeTemplateParameterSet))
                 {

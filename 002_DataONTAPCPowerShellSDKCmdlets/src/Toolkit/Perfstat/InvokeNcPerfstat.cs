@@ -393,10 +393,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
                 // the finally block skips the null writer.
                 if (string.IsNullOrEmpty(nodeMgmtIps[i]))
                 {
-                    // The message formats the empty IP, not the node name, so the node cannot be
-                    // identified from the text.
                     WriteError(new ErrorRecord(
-                        new InvalidOperationException(string.Format("Could not determine node {0} mgmt IP", nodeMgmtIps[i])), 
+                        new InvalidOperationException(string.Format("Could not determine node {0} mgmt IP", nodes[i].SystemName)), 
                         "NodeMgmtIpNotFound", ErrorCategory.InvalidResult, controller));
                         continue;
                 }
