@@ -226,7 +226,17 @@ namespace DataONTAP.C.Module.Tests
                     "<rentavel-attributes><size-total>1000</size-total><size-used>400</size-used><size-available>600</size-available><snapshot-reserve-size>0</snapshot-reserve-size></rentavel-attributes>" +
                     "<volume-sis-attributes><deduplication-space-saved>100</deduplication-space-saved><compression-space-saved>50</compression-space-saved></volume-sis-attributes>" +
                     "</volume-attributes></attributes-list><num-records>1</num-records>");
+                // The volume's qtrees, their tree quotas and LUNs are read in the volume's vserver.
+                cluster.State("qtree-list-iter", "<attributes-list><qtree-info><qtree>q1</qtree><volume>vol1</volume><vserver>vs1</vserver></qtree-info></attributes-list><num-records>1</num-records>", "vs1");
+                cluster.State("quota-report-iter", "<attributes-list><quota><disk-limit>2</disk-limit><disk-used>1</disk-used><tree>q1</tree></quota></attributes-list><num-records>1</num-records>", "vs1");
+                cluster.State("lun-get-iter", "<attributes-list><lun-info><path>/vol/vol1/q1/lun1</path><size>300</size><size-used>100</size-used></lun-info></attributes-list><num-records>1</num-records>", "vs1");
                 dynamic vol = Run(cluster, "Get-NcEfficiency vol1").Single();
+                Assert.Equal(2048m, (decimal)vol.QuotaCommitted);
+                Assert.Equal(1048m, (decimal)vol.QuotaOverCommit);
+                Assert.Equal(30m, (decimal)vol.LunOverprovisionPercent);
+                dynamic qtree = vol.Qtrees["q1"];
+                Assert.True((bool)qtree.HasTreeQuota);
+                Assert.Equal(200m, (decimal)qtree.Luns["/vol/vol1/q1/lun1"].Free);
                 Assert.Equal("vol1", (string)vol.Name);
                 Assert.Equal(1000m, (decimal)vol.Capacity);
                 Assert.Equal(100m, (decimal)vol.Returns.Dedupe);
