@@ -537,6 +537,7 @@ namespace DataONTAP.Proxy
 		public NcDiskEncrypt NcDiskEncrypt { get { return new NcDiskEncrypt(runspace); } }
 		public NcDiskEncryptStatus NcDiskEncryptStatus { get { return new NcDiskEncryptStatus(runspace); } }
 		public NcDiskOwnerFiler NcDiskOwnerFiler { get { return new NcDiskOwnerFiler(runspace); } }
+		public NcEfficiency NcEfficiency { get { return new NcEfficiency(runspace); } }
 		public NcEmsConfig NcEmsConfig { get { return new NcEmsConfig(runspace); } }
 		public NcEmsDestination NcEmsDestination { get { return new NcEmsDestination(runspace); } }
 		public NcEmsEventCatalog NcEmsEventCatalog { get { return new NcEmsEventCatalog(runspace); } }

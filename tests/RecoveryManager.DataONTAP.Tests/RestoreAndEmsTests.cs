@@ -197,8 +197,7 @@ namespace RecoveryManager.DataONTAP.Tests
             }
         }
 
-        [Fact(Skip = "Invoke-NcEmsAutosupportLog is not in the module's build yet (002 keeps src/Ems/InvokeNcEmsAutosupportLog.cs out): "
-            + "the clustered EMS entry is dropped as 'Error 1012' until it is; passes with it")]
+        [Fact]
         public void ClusteredSnapMirrorRestoreLogsToEms()
         {
             // Clustered NDMP names a path by vserver and volume; the nodes and their addresses are not
