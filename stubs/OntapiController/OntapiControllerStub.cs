@@ -78,6 +78,12 @@ namespace OntapiController
             get { return ((IPEndPoint)listener.LocalEndpoint).Port; }
         }
 
+        /// <summary>The self-signed certificate of an HTTPS stand-in (null over HTTP), for a client to trust.</summary>
+        public X509Certificate2 Certificate
+        {
+            get { return certificate; }
+        }
+
         /// <summary>The requests taken so far, oldest first.</summary>
         public IReadOnlyList<StubRequest> Requests
         {
