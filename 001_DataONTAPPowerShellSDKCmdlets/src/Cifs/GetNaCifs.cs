@@ -10,7 +10,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
     /// the reply object's type is.
     /// </summary>
     [Cmdlet(VerbsCommon.Get, "NaCifs")]
-    [OutputType(typeof(CifsConfigInfo))]
+    [OutputType(typeof(DataONTAP.Types.Cifs.CifsConfigInfo))]
     public class GetNaCifs : NaControllerCmdlet
     {
         protected override void ProcessRecord()
@@ -26,7 +26,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
 
                 // Every field is copied as it comes, so fields missing from the reply show up as
                 // their default values in the output.
-                var cifsConfigInfo = new CifsConfigInfo();
+                var cifsConfigInfo = new DataONTAP.Types.Cifs.CifsConfigInfo();
                 cifsConfigInfo.ADSite = result.ADSite;
                 cifsConfigInfo.AuthType = result.AuthType;
                 cifsConfigInfo.DCConnection = result.DCConnection;

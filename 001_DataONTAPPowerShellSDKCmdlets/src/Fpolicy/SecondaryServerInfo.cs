@@ -1,7 +1,7 @@
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
 {
     using GaldaLor.Ontapi.Filer.Fpolicy;
-    using GaldaLor.Ontapi.Filer.Vfiler;
+    using DataONTAP.Types.Vfiler;
     /// <summary>
     /// <para type="synopsis">
     /// DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy.SecondaryServerInfo.

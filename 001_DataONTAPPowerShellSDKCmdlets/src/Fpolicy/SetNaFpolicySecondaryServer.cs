@@ -44,12 +44,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
                           {
                               PolicyName = Name
                           };
-            cmd.SecondaryServers = new SecondaryServerInfo[ServerIp.Length];
+            cmd.SecondaryServers = new DataONTAP.Types.Fpolicy.SecondaryServerInfo[ServerIp.Length];
             for (int i = 0; i < ServerIp.Length; i++)
             {
                 // Address strings are wrapped as given, with no local parsing or format check;
                 // duplicates are kept.
-                var srv = new SecondaryServerInfo {ServerIp = new DataONTAP.Types.Vfiler.IpAddress {Address = ServerIp[i]}};
+                var srv = new DataONTAP.Types.Fpolicy.SecondaryServerInfo {ServerIp = new DataONTAP.Types.Vfiler.IpAddress {Address = ServerIp[i]}};
                 cmd.SecondaryServers[i] = srv;
             }
 

@@ -31,7 +31,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
 
                 // The address is copied as-is. Per the help text, it is only meaningful when the
                 // service is enabled.
-                var record = new IsnsStatus
+                var record = new DataONTAP.Types.Iscsi.IsnsStatus
                 {
                     IsIsnsEnabled = apiResponse.IsIsnsEnabled,
                     IsnsEntityId = apiResponse.IsnsEntityId,

@@ -54,10 +54,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
             }
             else if (ParameterSetName.Equals("list"))
             {
-                List<Types.Nfs.PathnameInfo> pathnames = new List<Types.Nfs.PathnameInfo>();
+                List<PathnameInfo> pathnames = new List<PathnameInfo>();
                 foreach (string path in Paths)
                 {
-                    Types.Nfs.PathnameInfo pathnameInfo = new Types.Nfs.PathnameInfo();
+                    PathnameInfo pathnameInfo = new PathnameInfo();
                     pathnameInfo.Name = path;
                     pathnames.Add(pathnameInfo);
                 }

@@ -6,7 +6,7 @@ using GaldaLor.Ontapi.Filer.Snapmirror;
 using GaldaLor.Ontapi.Filer.Snapmirror820;
 using GaldaLor.Ontapi.Filer.Snapmirror73;
 using DataONTAP.Types.Snapmirror;
-using SnapmirrorScheduleInfo = GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorScheduleInfo;
+using SnapmirrorScheduleInfo = DataONTAP.Types.Snapmirror.SnapmirrorScheduleInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 {

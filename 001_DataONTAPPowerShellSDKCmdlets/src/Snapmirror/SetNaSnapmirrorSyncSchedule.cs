@@ -6,7 +6,7 @@ using GaldaLor.Ontapi.Filer.Snapmirror;
 using GaldaLor.Ontapi.Filer.Snapmirror820;
 using GaldaLor.Ontapi.Filer.Snapmirror73;
 using DataONTAP.Types.Snapmirror;
-using SnapmirrorSyncScheduleInfo = GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSyncScheduleInfo;
+using SnapmirrorSyncScheduleInfo = DataONTAP.Types.Snapmirror.SnapmirrorSyncScheduleInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 {

@@ -457,7 +457,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
             // more than one top-level element.
             settings.ConformanceLevel = ConformanceLevel.Fragment;
             XmlReader r = XmlReader.Create(sr, settings);
-            EmsMessage ems = null;
+            DataONTAP.Types.System.EmsMessage ems = null;
             bool inLogRecord = false;
             try
             {
@@ -470,7 +470,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
                             if (r.Name.Equals("LR"))
                             {
                                 inLogRecord = true;
-                                ems = new EmsMessage();
+                                ems = new DataONTAP.Types.System.EmsMessage();
                                 ems.Date = r.GetAttribute("d");
                                 ems.GenerationAndSequence = r.GetAttribute("id");
                                 ems.NodeName = r.GetAttribute("n");

@@ -27,7 +27,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
                     return;
                 }
 
-                SystemOntapiVersion ver = new SystemOntapiVersion();
+                DataONTAP.Types.System.SystemOntapiVersion ver = new DataONTAP.Types.System.SystemOntapiVersion();
                 ver.MajorVersion = result.MajorVersion;
                 ver.MinorVersion = result.MinorVersion;
                 // NodeOntapiDetails is passed through as returned; it is not copied per node.

@@ -55,7 +55,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Turnup
         /// </summary>
         public void SetPassword()
         {
-            Useradmin.UseradminUserModifyPassword modifyPasswordCmd = new Useradmin.UseradminUserModifyPassword();
+            GaldaLor.Ontapi.Filer.Useradmin.UseradminUserModifyPassword modifyPasswordCmd = new GaldaLor.Ontapi.Filer.Useradmin.UseradminUserModifyPassword();
             modifyPasswordCmd.UserName = ROOT_USER;
             modifyPasswordCmd.NewPassword = _config.NewPassword;
             // The password is changed on the controller first; the stored credentials are updated

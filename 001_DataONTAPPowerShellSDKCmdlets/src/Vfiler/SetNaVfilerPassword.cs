@@ -8,7 +8,7 @@ using DataONTAP.PowerShell.SDK.Commands;
 using System.Net;
 using VfilerInfo = DataONTAP.Types.Vfiler.VfilerInfo;
 using IpbindingInfo = DataONTAP.Types.Vfiler.IpbindingInfo;
-using VfnetInfo = GaldaLor.Ontapi.Filer.Vfiler73.VfnetInfo;
+using VfnetInfo = DataONTAP.Types.Vfiler.VfnetInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
 {
