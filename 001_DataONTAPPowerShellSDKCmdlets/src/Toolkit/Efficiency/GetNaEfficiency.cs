@@ -24,6 +24,7 @@ using LunInfo = DataONTAP.Types.Lun.LunInfo;
 using VolumeInfo = DataONTAP.Types.Volume.VolumeInfo;
 using SnapshotInfo = GaldaLor.Ontapi.Filer.Snapshot73.SnapshotInfo;
 using DiskDetailInfo = DataONTAP.Types.Disk.DiskDetailInfo;
+using ContainedVolumeInfo = GaldaLor.Ontapi.Filer.C.Aggr810.ContainedVolumeInfo;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
 {
@@ -286,18 +287,18 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
 
             // An aggregate that is not online yields an object carrying only its name, with every
             // size left at its default.
-            if (!aggregate.State.Contains("online"))
+            if (!(aggregate.State as string).Contains("online"))
             {
                 return efficiency;
             }
 
             // Already in bytes
-            efficiency.Capacity = aggregate.SizeTotal.HasValue ?
-                aggregate.SizeTotal.Value : 0;
-            efficiency.Used = aggregate.SizeUsed.HasValue ?
-                aggregate.SizeUsed.Value : 0;
-            efficiency.Free = aggregate.SizeAvailable.HasValue ?
-                aggregate.SizeAvailable.Value : 0;
+            efficiency.Capacity = aggregate.SizeTotal != null ?
+                Convert.ToDecimal(aggregate.SizeTotal) : 0;
+            efficiency.Used = aggregate.SizeUsed != null ?
+                Convert.ToDecimal(aggregate.SizeUsed) : 0;
+            efficiency.Free = aggregate.SizeAvailable != null ?
+                Convert.ToDecimal(aggregate.SizeAvailable) : 0;
 
             // Raw disk totals must be set before the RAID-DP return below reads them.
             AddAggregateDiskInfo(ref efficiency);
@@ -305,7 +306,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
 
             var returns = new AggrReturnsInfo();
             efficiency.Returns = returns;
-            if (aggregate.RaidStatus.Contains("raid_dp"))
+            if ((aggregate.RaidStatus as string).Contains("raid_dp"))
             {
                 // The RAID-DP return is raw data-disk capacity minus half of all raw disk
                 // capacity. For example, 10 TB raw with 8 TB on data disks gives 8 - 5 = 3 TB. If
@@ -346,7 +347,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                 efficiency.Children = new Dictionary<string, EfficiencyInfo>();
                 foreach (ContainedVolumeInfo contVolInfo in aggregate.Volumes)
                 {
-                    VolumeInfo volInfo = GetVolume(contVolInfo.Name);
+                    VolumeInfo volInfo = GetVolume(contVolInfo.Name as string);
                     if (volInfo != null)
                     {
                         VolEfficiencyInfo volEfficiency = GetVolEfficiency(volInfo);
@@ -500,18 +501,18 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
             var efficiency = new VolEfficiencyInfo();
             efficiency.Name = (volume.Name as string);
 
-            if (!volume.State.Contains("online"))
+            if (!(volume.State as string).Contains("online"))
             {
                 return efficiency;
             }
 
             // Already in bytes
-            efficiency.Capacity = volume.SizeTotal.HasValue ?
-                volume.SizeTotal.Value : 0;
-            efficiency.Used = volume.SizeUsed.HasValue ?
-                volume.SizeUsed.Value : 0;
-            efficiency.Free = volume.SizeAvailable.HasValue ?
-                volume.SizeAvailable.Value : 0;
+            efficiency.Capacity = volume.SizeTotal != null ?
+                Convert.ToDecimal(volume.SizeTotal) : 0;
+            efficiency.Used = volume.SizeUsed != null ?
+                Convert.ToDecimal(volume.SizeUsed) : 0;
+            efficiency.Free = volume.SizeAvailable != null ?
+                Convert.ToDecimal(volume.SizeAvailable) : 0;
             // PhysicalUsed and Allocated are set only when the aggregate space listing knew this
             // volume. Otherwise they keep their defaults.
             if (VolSpaceInfo.ContainsKey((volume.Name as string)))
@@ -523,8 +524,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
             // Total size adds the snapshot reserve on top of the usable capacity reported for the
             // volume.
             efficiency.TotalSize = efficiency.Capacity + efficiency.SnapUsage.Reserve;
-            efficiency.Reserve = volume.Reserve.Value;
-            efficiency.ReserveUsed = volume.ReserveUsedActual.Value;
+            efficiency.Reserve = Convert.ToDecimal(volume.Reserve);
+            efficiency.ReserveUsed = Convert.ToDecimal(volume.ReserveUsedActual);
             efficiency.SpaceReserve = (volume.SpaceReserve as string);
 
             var returns = new VolReturnsInfo();
@@ -535,9 +536,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                 // The dedupe-specific saving is preferred, and the overall SIS saving is used when
                 // that is absent. Compression counts only when the controller reports it.
                 returns.Dedupe = volume.Sis.SisInfo.DedupSaved != null ?
-                    (decimal)volume.Sis.SisInfo.DedupSaved : (decimal)volume.Sis.SisInfo.SizeSaved;
+                    Convert.ToDecimal(volume.Sis.SisInfo.DedupSaved) : Convert.ToDecimal(volume.Sis.SisInfo.SizeSaved);
                 returns.Compression = volume.Sis.SisInfo.CompressSaved != null ?
-                    (decimal)volume.Sis.SisInfo.CompressSaved : 0;
+                    Convert.ToDecimal(volume.Sis.SisInfo.CompressSaved) : 0;
             }
             else
             {
@@ -1196,7 +1197,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                     {
                         foreach (ContainedVolumeInfo vol in aggrInfo.Volumes)
                         {
-                            volNames.Add(vol.Name);
+                            volNames.Add(vol.Name as string);
                         }
                     }
                 }

@@ -40,6 +40,14 @@ namespace DataONTAP.Types.Volume
     {
     }
 
+    /// <summary>A volume's sis element (the type of VolumeInfo.Sis): the status stands on it, or in its sis-info child on 7-mode.</summary>
+    [XmlType("DataONTAP.Types.Volume.Sis")]
+    public class Sis : GaldaLor.Ontapi.Filer.C.Volume810.SisInfo
+    {
+        [XmlElement("sis-info")]
+        public DataONTAP.Types.Volume.SisInfo SisInfo { get; set; }
+    }
+
     /// <summary>The SnapAutodeleteInfo of GaldaLor.Ontapi.Filer.C.Volume810 under this namespace's name.</summary>
     [XmlType("DataONTAP.Types.Volume.SnapAutodeleteInfo")]
     public class SnapAutodeleteInfo : GaldaLor.Ontapi.Filer.C.Volume810.SnapAutodeleteInfo

@@ -74,7 +74,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810 {
 		private object ReserveRequiredField;
 		private object ReserveUsedField;
 		private object ReserveUsedActualField;
-		private SisInfo SisField;
+		private global::DataONTAP.Types.Volume.Sis SisField;
 		private object SizeAvailableField;
 		private object SizeTotalField;
 		private object SizeUsedField;
@@ -596,7 +596,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810 {
 		/// Returns dedupe status information.
 		/// </summary>
 		[XmlElement("sis", Order=37, IsNullable=false)]
-		public SisInfo Sis {
+		public global::DataONTAP.Types.Volume.Sis Sis {
 			// IsNullable=false on nested records (sis, snap-autodelete, transition,
 			// volume-64bit-upgrade) means a null reference is omitted from the output rather than
 			// written as xsi:nil.
