@@ -187,9 +187,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 
                 if (this.Schedule.MaxTransferRate.HasValue)
                 {
-                    // The value from a schedule object goes through unchanged, without the 1024
-                    // division that byValue applies.
-                    invokeState.MaxTransferRate = this.Schedule.MaxTransferRate.Value;
+                    // A schedule object holds the rate in bytes per second, like the parameter.
+                    invokeState.MaxTransferRate = this.Schedule.MaxTransferRate.Value / 1024L;
                 }
                 if (Schedule.IsCompressed.HasValue)
                 {
@@ -269,7 +268,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 
                 if (this.Schedule.MaxTransferRate.HasValue)
                 {
-                    invokeState.MaxTransferRate = this.Schedule.MaxTransferRate.Value;
+                    invokeState.MaxTransferRate = this.Schedule.MaxTransferRate.Value / 1024L;
                 }
             }
 
@@ -330,7 +329,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 
                 if (this.Schedule.MaxTransferRate.HasValue)
                 {
-                    invokeState.MaxTransferRate = this.Schedule.MaxTransferRate.Value;
+                    invokeState.MaxTransferRate = this.Schedule.MaxTransferRate.Value / 1024L;
                 }
             }
 
