@@ -15,7 +15,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// The LoadedPathnames property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] LoadedPathnames
+        public DataONTAP.Types.Nfs.PathnameInfo[] LoadedPathnames
         {
             get;
             set;
@@ -26,7 +26,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// The ExportedPathnames property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] ExportedPathnames
+        public DataONTAP.Types.Nfs.PathnameInfo[] ExportedPathnames
         {
             get;
             set;

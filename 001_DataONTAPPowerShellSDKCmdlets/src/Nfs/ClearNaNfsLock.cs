@@ -7,7 +7,7 @@ using GaldaLor.Ontapi.Filer;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.Types.Nfs;
-using OwnerInfo = GaldaLor.Ontapi.Filer.Nfs.OwnerInfo;
+using OwnerInfo = DataONTAP.Types.Nfs.OwnerInfo;
 using Hostaddr = DataONTAP.Types.Nfs.Hostaddr;
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs

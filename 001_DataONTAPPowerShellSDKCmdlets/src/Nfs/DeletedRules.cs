@@ -15,7 +15,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// The DeletedPathnames property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] DeletedPathnames
+        public DataONTAP.Types.Nfs.PathnameInfo[] DeletedPathnames
         {
             get;
             set;
@@ -26,7 +26,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
         /// The UnexportedPathnames property.
         /// </para>
         /// </summary>
-        public GaldaLor.Ontapi.Filer.Nfs.PathnameInfo[] UnexportedPathnames
+        public DataONTAP.Types.Nfs.PathnameInfo[] UnexportedPathnames
         {
             get;
             set;

@@ -6,7 +6,7 @@ using GaldaLor.Ontapi;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.Types.Nfs;
 using ExportsHostnameInfo = GaldaLor.Ontapi.Filer.Nfs.ExportsHostnameInfo;
-using PathnameInfo = GaldaLor.Ontapi.Filer.Nfs.PathnameInfo;
+using PathnameInfo = DataONTAP.Types.Nfs.PathnameInfo;
 
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs

@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Filer.Nfs;
 using DataONTAP.Types.Nfs;
-using SecFlavorInfo = GaldaLor.Ontapi.Filer.Nfs.SecFlavorInfo;
+using SecFlavorInfo = DataONTAP.Types.Nfs.SecFlavorInfo;
 
 
 namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs

@@ -54,10 +54,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
             }
             else if (ParameterSetName.Equals("list"))
             {
-                List<PathnameInfo> pathnames = new List<PathnameInfo>();
+                List<Types.Nfs.PathnameInfo> pathnames = new List<Types.Nfs.PathnameInfo>();
                 foreach (string path in Paths)
                 {
-                    PathnameInfo pathnameInfo = new PathnameInfo();
+                    Types.Nfs.PathnameInfo pathnameInfo = new Types.Nfs.PathnameInfo();
                     pathnameInfo.Name = path;
                     pathnames.Add(pathnameInfo);
                 }

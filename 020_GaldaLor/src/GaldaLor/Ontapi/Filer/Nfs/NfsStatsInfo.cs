@@ -1,4 +1,5 @@
 using GaldaLor.Ontapi.Validate;
+using DataONTAP.Types.Nfs;
 using System;
 using System.Xml;
 using System.Xml.Schema;
