@@ -76,6 +76,8 @@ namespace DataONTAP.Module.Tests
 
                 PSObject rules = ps.Run(device.Connect() + "Remove-NaNfsExport /vol/vol1 -Confirm:$false").Single();
 
+                // The type the module declares and the proxy's Remove casts to.
+                Assert.Equal("DataONTAP.Types.Nfs.DeletedRules", rules.BaseObject.GetType().FullName);
                 Assert.Equal("/vol/vol1", ((object[])rules.Properties["DeletedPathnames"].Value).Single().ToString());
                 string delete = device.Sent("nfs-exportfs-delete-rules").Single();
                 Assert.Contains("<name>/vol/vol1</name>", delete);
@@ -107,18 +109,21 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
-        public void Snapmirror_SetNaSnapmirrorScheduleFromAScheduleObject_SendsItsFieldsAsGiven()
+        public void Snapmirror_SetNaSnapmirrorScheduleFromTheScheduleGetNaSnapmirrorScheduleRead_SendsItsFieldsAsGiven()
         {
             using (Controller device = new Controller())
             using (ModuleRunspace ps = new ModuleRunspace())
             {
+                device.Reply("snapmirror-list-schedule",
+                    "<snapmirror-schedules><snapmirror-schedule-info><days-of-month>*</days-of-month><days-of-week>*</days-of-week>" +
+                    "<destination-location>fas2:vol2</destination-location><hours>*</hours><is-compressed>true</is-compressed>" +
+                    "<max-transfer-rate>2048</max-transfer-rate><minutes>5</minutes><source-location>fas1:vol1</source-location>" +
+                    "<tcp-window-size>65536</tcp-window-size></snapmirror-schedule-info></snapmirror-schedules>");
                 device.Reply("snapmirror-set-schedule", "");
                 device.Reply("snapmirror-get-status", "");
 
                 ps.Run(device.Connect() +
-                    "$s = New-Object DataONTAP.Types.Snapmirror.SnapmirrorScheduleInfo -Property @{ DestinationLocation = 'fas2:vol2'; " +
-                    "SourceLocation = 'fas1:vol1'; Minutes = '5'; Hours = '*'; DaysOfMonth = '*'; DaysOfWeek = '*'; " +
-                    "MaxTransferRate = 2048; IsCompressed = $true; TcpWindowSize = 65536 }; " +
+                    "$s = Get-NaSnapmirrorSchedule fas2:vol2; " +
                     "Set-NaSnapmirrorSchedule fas2:vol2 fas1:vol1 -Schedule $s -Confirm:$false");
 
                 string set = device.Sent("snapmirror-set-schedule").Single();
@@ -126,7 +131,7 @@ namespace DataONTAP.Module.Tests
                 Assert.Contains("<minutes>5</minutes>", set);
                 Assert.Contains("<is-compressed>true</is-compressed>", set);
                 Assert.Contains("<tcp-window-size>65536</tcp-window-size>", set);
-                // The object keeps the KB/s it is given (as in a reply) as bytes per second; the request takes KB/s.
+                // The object keeps the reply's KB/s as bytes per second; the request takes KB/s.
                 Assert.Contains("<max-transfer-rate>2048</max-transfer-rate>", set);
                 Assert.Contains("<location>fas2:vol2</location>", device.Sent("snapmirror-get-status").Single());
             }

@@ -139,7 +139,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
                         return;
                     }
 
-                    AddedRules rules = new AddedRules();
+                    DataONTAP.Types.Nfs.AddedRules rules = new DataONTAP.Types.Nfs.AddedRules();
                     rules.LoadedPathnames = result.LoadedPathnames;
                     rules.ExportedPathnames = result.ExportedPathnames;
 

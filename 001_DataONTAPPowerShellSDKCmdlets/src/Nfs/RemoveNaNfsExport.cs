@@ -11,7 +11,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
     /// Removes export rules from the /etc/exports file.
     /// </summary>
     [Cmdlet(VerbsCommon.Remove, "NaNfsExport", DefaultParameterSetName = "list", SupportsShouldProcess = true, SupportsTransactions = false, ConfirmImpact = ConfirmImpact.Medium)]
-    [OutputType(typeof(DeletedRules))]
+    [OutputType(typeof(DataONTAP.Types.Nfs.DeletedRules))]
     public class RemoveNaNfsExport : NaControllerCmdlet
     {
         #region Params
@@ -77,7 +77,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nfs
                     {
                         return;
                     }
-                    DeletedRules ret = new DeletedRules();
+                    DataONTAP.Types.Nfs.DeletedRules ret = new DataONTAP.Types.Nfs.DeletedRules();
                     ret.DeletedPathnames = res.DeletedPathnames;
                     ret.UnexportedPathnames = res.UnexportedPathnames;
                     WriteObject(ret);

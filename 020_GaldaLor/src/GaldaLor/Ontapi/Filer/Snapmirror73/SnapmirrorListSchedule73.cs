@@ -28,12 +28,12 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorListScheduleResult")]
     public class SnapmirrorListScheduleResult: ApiResult {
         
-        private SnapmirrorScheduleInfo[] SnapmirrorSchedulesField;
+        private DataONTAP.Types.Snapmirror.SnapmirrorScheduleInfo[] SnapmirrorSchedulesField;
         
         [System.Xml.Serialization.XmlArrayAttribute("snapmirror-schedules")]
         [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-schedule-info")]
         [Required]
-        public SnapmirrorScheduleInfo[] SnapmirrorSchedules {
+        public DataONTAP.Types.Snapmirror.SnapmirrorScheduleInfo[] SnapmirrorSchedules {
             get {
                 return this.SnapmirrorSchedulesField;
             }

@@ -28,12 +28,12 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror73 {
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorListSyncScheduleResult")]
     public class SnapmirrorListSyncScheduleResult: ApiResult {
         
-        private SnapmirrorSyncScheduleInfo[] SnapmirrorSyncSchedulesField;
+        private DataONTAP.Types.Snapmirror.SnapmirrorSyncScheduleInfo[] SnapmirrorSyncSchedulesField;
         
         [System.Xml.Serialization.XmlArrayAttribute("snapmirror-sync-schedules")]
         [System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-sync-schedule-info")]
         [Required]
-        public SnapmirrorSyncScheduleInfo[] SnapmirrorSyncSchedules {
+        public DataONTAP.Types.Snapmirror.SnapmirrorSyncScheduleInfo[] SnapmirrorSyncSchedules {
             get {
                 return this.SnapmirrorSyncSchedulesField;
             }
