@@ -5,6 +5,11 @@ using Xunit;
 
 namespace DataONTAP.C.Module.Tests
 {
+    /// <summary>The credential cache is one file per user: its tests run alone, after the others.</summary>
+    [CollectionDefinition("CredentialCache", DisableParallelization = true)]
+    public class CredentialCacheCollection { }
+
+    [Collection("CredentialCache")]
     public class ConnectTests
     {
         [Fact]
