@@ -8,6 +8,7 @@ using Xunit;
 namespace RecoveryManager.DataONTAP.Tests
 {
     /// <summary>The two controllers over the proxy, connected to the controller stand-in.</summary>
+    [Collection("ControllerUtil")]
     public class ControllerTests
     {
         private static IController SevenMode(Device device, Proxy proxy)

@@ -17,8 +17,10 @@ namespace RecoveryManager.DataONTAP.Tests
 {
     /// <summary>
     /// A file restored from a SnapMirror destination through an NDMP copy between two controller
-    /// stand-ins (ONTAPI) and the NDMP stand-in; EMS entries sent to the controller.
+    /// stand-ins (ONTAPI) and the NDMP stand-in; EMS entries sent to the controller. ControllerUtil's
+    /// connection cache is not thread-safe: these run one at a time with ControllerTests.
     /// </summary>
+    [Collection("ControllerUtil")]
     public class RestoreAndEmsTests
     {
         private const string Content = "bytes of the mirrored file";
