@@ -305,7 +305,8 @@ namespace OntapiController
         {
             using (RSA rsa = RSA.Create(2048))
             {
-                var request = new CertificateRequest("CN=localhost", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                // A subject of its own, so that a client trusting it can't take another stand-in's certificate for it.
+                var request = new CertificateRequest("CN=localhost, OU=" + Guid.NewGuid().ToString("N"), rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
                 var san = new SubjectAlternativeNameBuilder();
                 san.AddDnsName("localhost");
                 san.AddIpAddress(IPAddress.Loopback);
