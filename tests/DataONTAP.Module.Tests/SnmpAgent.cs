@@ -2,7 +2,7 @@
 // controller discovery (Find-NaController, Find-NcController) asks. It listens on 127.0.0.1 and a free
 // UDP port, decodes BER Get / GetNext requests and answers them from a table of OID -> value
 // (string: OCTET STRING, int/long: INTEGER, IPAddress: IpAddress, SnmpAgent.Oid: OBJECT IDENTIFIER).
-// Requests with another community go unanswered, as a real agent drops them.
+// Requests with another community, and datagrams it can't read, go unanswered, as a real agent drops them.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -64,10 +64,28 @@ namespace DataONTAP.Module.Tests
                 {
                     return;
                 }
-                byte[] reply = Answer(request);
-                if (reply != null)
+                byte[] reply;
+                try
                 {
-                    udp.Send(reply, reply.Length, from);
+                    reply = Answer(request);
+                }
+                catch (Exception)
+                {
+                    continue; // not an SNMP message this agent reads (a stray datagram): dropped
+                }
+                try
+                {
+                    if (reply != null)
+                    {
+                        udp.Send(reply, reply.Length, from);
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
                 }
             }
         }
