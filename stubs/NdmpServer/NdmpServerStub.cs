@@ -14,7 +14,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
-using System.Text;
 using System.Threading;
 using DataONTAP.PowerShell.SDK.Cmdlets.Ndmp;
 using DataONTAP.PowerShell.SDK.Cmdlets.Ndmp.Message;
@@ -304,23 +303,9 @@ namespace NdmpServer
             {
                 string user = reader.ReadString();
                 byte[] digest = reader.ReadBytes(16);
-                return challenge != null && user == server.User && digest.SequenceEqual(Md5Digest(server.Password, challenge));
+                return challenge != null && user == server.User && digest.SequenceEqual(NdmpConnection.Md5Digest(server.Password, challenge));
             }
             return false;
-        }
-
-        /// <summary>
-        /// NDMP's MD5 digest: over 128 bytes holding the password at the start, the 64-byte challenge
-        /// ending 'password length' bytes before the end, and the password again in those last bytes.
-        /// </summary>
-        private static byte[] Md5Digest(string password, byte[] challenge)
-        {
-            byte[] pwd = Encoding.UTF8.GetBytes(password);
-            byte[] message = new byte[128];
-            Array.Copy(pwd, 0, message, 0, pwd.Length);
-            Array.Copy(challenge, 0, message, 64 - pwd.Length, 64);
-            Array.Copy(pwd, 0, message, 128 - pwd.Length, pwd.Length);
-            return MD5.HashData(message);
         }
 
         private Dictionary<string, string> ReadEnvironment()

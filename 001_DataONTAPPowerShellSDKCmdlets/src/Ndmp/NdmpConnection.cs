@@ -364,7 +364,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Ndmp
         /// The NDMP MD5 digest: MD5 over 128 bytes holding the password, the 64-byte challenge
         /// ending 'password length' bytes before the end, and the password again at the end.
         /// </summary>
-        private static byte[] Md5Digest(string password, byte[] challenge)
+        internal static byte[] Md5Digest(string password, byte[] challenge)
         {
             byte[] pwd = Encoding.UTF8.GetBytes(password ?? string.Empty);
             byte[] message = new byte[128];
