@@ -19,7 +19,7 @@ namespace DataONTAP.C.Module.Tests
             return new SnmpAgent(new Dictionary<string, object>
             {
                 { "1.3.6.1.2.1.1.1.0", "cluster description" },
-                { "1.3.6.1.2.1.1.2.0", new SnmpAgent.Oid("1.3.6.1.4.1.789.2.5") },
+                { "1.3.6.1.2.1.1.2.0", new Lextm.SharpSnmpLib.ObjectIdentifier("1.3.6.1.4.1.789.2.5") },
                 { "1.3.6.1.2.1.1.4.0", "storage team" },
                 { "1.3.6.1.2.1.1.5.0", "node-01.example.com" },
                 { "1.3.6.1.2.1.1.6.0", "rack 4" },

@@ -17,7 +17,7 @@ namespace DataONTAP.Module.Tests
             return new Dictionary<string, object>
             {
                 { "1.3.6.1.2.1.1.1.0", "Release 8.2 7-Mode" },
-                { "1.3.6.1.2.1.1.2.0", new SnmpAgent.Oid(objectId) },
+                { "1.3.6.1.2.1.1.2.0", new Lextm.SharpSnmpLib.ObjectIdentifier(objectId) },
                 { "1.3.6.1.2.1.1.4.0", "storage team" },
                 { "1.3.6.1.2.1.1.5.0", name },
                 { "1.3.6.1.2.1.1.6.0", "rack 4" },
