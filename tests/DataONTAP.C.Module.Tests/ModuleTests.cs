@@ -30,5 +30,16 @@ namespace DataONTAP.C.Module.Tests
                 Assert.Equal("Get", (string)help.Verb);
             }
         }
+
+        [Fact]
+        public void GetNcCommand_ListsACmdletAddedToTheHelpFile()
+        {
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                dynamic help = ps.Run("Get-NcCommand Get-NcAggrSpace").Single();
+                Assert.Equal("aggr", (string)help.Category);
+                Assert.Equal(new[] { "aggr-space-get-iter" }, (string[])help.Api);
+            }
+        }
     }
 }
