@@ -222,9 +222,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Exports
                         };
 
                         ExportRuleCreateResult createResult = create.Invoke(controller);
-                        // The created rule is not written to the pipeline, although the cmdlet
-                        // declares ExportRuleInfo as its output type.
-                        CheckApiResult(createResult);
+                        if (CheckApiResult(createResult))
+                        {
+                            GetAndWriteExportRuleToPipeline(controller, create.PolicyName, (uint)create.RuleIndex);
+                        }
                     }
                 }
                 catch (Exception e)

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using DataONTAP.PowerShell.SDK;
 using DataONTAP.C.Types.Perf;
-using CounterInfo = GaldaLor.Ontapi.Filer.C.Perf810.CounterInfo;
+using CounterInfo = DataONTAP.C.Types.Perf.CounterInfo;
 
 
 

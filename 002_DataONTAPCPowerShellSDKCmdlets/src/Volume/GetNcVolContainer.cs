@@ -24,7 +24,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 
         protected override void ProcessRecord(NcController controller)
         {
-            foreach (VolumeAttributes volumeAttributes in GetVolume(controller, Name))
+            var volumes = GetVolume(controller, Name);
+            // A failed query has written its error and returns null.
+            if (volumes == null)
+                return;
+            foreach (VolumeAttributes volumeAttributes in volumes)
             {
                 // Volumes without id attributes or a containing aggregate name are skipped rather
                 // than written with blanks.

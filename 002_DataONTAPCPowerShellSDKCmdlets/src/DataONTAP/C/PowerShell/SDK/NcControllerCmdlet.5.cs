@@ -21,7 +21,7 @@ using Lun830 = GaldaLor.Ontapi.Filer.C.Lun830;
 using Metrocluster830 = GaldaLor.Ontapi.Filer.C.Metrocluster830;
 using NameMapping810 = GaldaLor.Ontapi.Filer.C.NameMapping810;
 using JobInfo = GaldaLor.Ontapi.Filer.C.Job810.JobInfo;
-using UnixGroupInfo = GaldaLor.Ontapi.Filer.C.NameMapping810.UnixGroupInfo;
+using UnixGroupInfo = DataONTAP.C.Types.NameMapping.UnixGroupInfo;
 
 namespace DataONTAP.C.PowerShell.SDK
 {

@@ -6,6 +6,8 @@ using GaldaLor.Ontapi.Validate;
 using DataONTAP.C.Types.Quota;
 
 namespace GaldaLor.Ontapi.Filer.C.Quota810 {
+    using Quota = DataONTAP.C.Types.Quota.Quota;
+
     /// <summary>
     /// Report page by page. Send the previous NextTag in Tag to continue; Path, Query and
     /// DesiredAttributes narrow the output.

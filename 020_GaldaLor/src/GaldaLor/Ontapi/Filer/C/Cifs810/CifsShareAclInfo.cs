@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs810
 {
     using global::System;
     using global::System.Xml.Serialization;
+    using DataONTAP.C.Types.Cifs;
     /// <summary>
     /// Share name with the list of per-user access rights; both are Required.
     /// </summary>

@@ -43,7 +43,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 		/// <summary>
 		/// A null array is not serialized, so the request carries no "desired-attributes" element.
 		/// </summary>
-		private DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapter[] DesiredAttributesField;
+		private DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapterSwitch[] DesiredAttributesField;
 		
 		/// <summary>
 		/// Nullable so that "not set" can be told apart from any real count. The bounds go up to
@@ -60,10 +60,10 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 		public bool MaxRecordsSpecified;
 		
 		/// <summary>
-		/// Serialized as "query" with one "metrocluster-interconnect-adapter" item per entry. A
+		/// Serialized as "query" with one "metrocluster-interconnect-adapter-switch" item per entry. A
 		/// null array sends no query element.
 		/// </summary>
-		private DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapter[] QueryField;
+		private DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapterSwitch[] QueryField;
 		
 		/// <summary>
 		/// Holds the paging cookie between calls. Null leaves out the "tag" element.
@@ -141,9 +141,9 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 		///                 </p>
 		///             
 		/// </summary>
-		[System.Xml.Serialization.XmlArrayItemAttribute("metrocluster-interconnect-adapter")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("metrocluster-interconnect-adapter-switch")]
 		[System.Xml.Serialization.XmlArray("desired-attributes")]
-		public DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapter[] DesiredAttributes {
+		public DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapterSwitch[] DesiredAttributes {
 			get {
 				// Returns the stored array without copying it.
 				return this.DesiredAttributesField;
@@ -187,9 +187,9 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 		///                 </p>
 		///             
 		/// </summary>
-		[System.Xml.Serialization.XmlArrayItemAttribute("metrocluster-interconnect-adapter")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("metrocluster-interconnect-adapter-switch")]
 		[System.Xml.Serialization.XmlArray("query")]
-		public DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapter[] Query {
+		public DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapterSwitch[] Query {
 			get {
 				// Returns the stored query array itself.
 				return this.QueryField;
@@ -241,7 +241,7 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 		/// Holds one page of records. The page can be null if the reply has no "attributes-list"
 		/// element.
 		/// </summary>
-		private DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapter[] AttributesListField;
+		private DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapterSwitch[] AttributesListField;
 		
 		/// <summary>
 		/// Holds the paging cookie read from "next-tag".
@@ -260,9 +260,9 @@ namespace GaldaLor.Ontapi.Filer.C.Metrocluster830 {
 		///                                     </p>
 		///                                 
 		/// </summary>
-		[System.Xml.Serialization.XmlArrayItemAttribute("metrocluster-interconnect-adapter")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("metrocluster-interconnect-adapter-switch")]
 		[System.Xml.Serialization.XmlArray("attributes-list")]
-		public DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapter[] AttributesList {
+		public DataONTAP.C.Types.Metrocluster.MetroclusterInterconnectAdapterSwitch[] AttributesList {
 			get {
 				// Returns the array as deserialized from the reply.
 				return this.AttributesListField;

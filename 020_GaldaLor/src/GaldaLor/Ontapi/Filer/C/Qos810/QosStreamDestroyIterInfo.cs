@@ -3,6 +3,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos810
   using global::System;
   using global::System.ComponentModel;
   using global::System.Xml.Serialization;
+  using DataONTAP.C.Types.Qos;
   
   ///<summary>
   ///<b>Attributes</b><br>

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using System.Management.Automation;
 using GaldaLor.Ontapi.Validate;
+using DataONTAP.C.Types.Security;
 
 namespace GaldaLor.Ontapi.Filer.C.Security810
 {

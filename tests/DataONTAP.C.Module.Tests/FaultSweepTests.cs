@@ -1,0 +1,79 @@
+using System;
+using System.Linq;
+using System.Management.Automation;
+using Xunit;
+
+namespace DataONTAP.C.Module.Tests
+{
+    /// <summary>Cmdlets that fail in their own code instead of sending their request, and the error paths behind them.</summary>
+    public class FaultSweepTests
+    {
+        // Runs each Get-Nc cmdlet that needs no mandatory parameter once and names each error that comes from the
+        // cmdlet's code: a value it can't convert or cast, a member that is missing, a null it reads through.
+        private const string GetSweep = @"
+foreach ($cmd in Get-Command -Module DataONTAP -Verb Get -Noun 'Nc*' | Where-Object CommandType -eq Cmdlet) {
+  $set = $cmd.ParameterSets | Where-Object { $_.IsDefault -or $cmd.ParameterSets.Count -eq 1 }
+  if ($set.Parameters | Where-Object IsMandatory) { continue }
+  $Error.Clear()
+  try { & $cmd.Name -ErrorAction SilentlyContinue | Out-Null } catch { }
+  foreach ($e in @($Error)) {
+    for ($x = $(if ($e.Exception) { $e.Exception } else { $e }); $x; $x = $x.InnerException) {
+      if ($x -is [InvalidCastException] -or $x -is [NullReferenceException] -or $x -is [MissingMemberException] -or
+          ($x -is [ArgumentException] -and $x.Message -match 'cannot be converted')) {
+        '{0}: {1}: {2}' -f $cmd.Name, $x.GetType().FullName, $x.Message; break
+      }
+    }
+  }
+}";
+
+        [Fact]
+        public void EveryGetNcCmdletWithoutMandatoryParameters_OnTheClusterAndInAVserver_FailsOnlyWithTheControllersAnswer()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>vs1</vserver-name><vserver-type>data</vserver-type></vserver-info></attributes-list><num-records>1</num-records>", "vs1");
+                string[] faults = cluster.Ps.Run(GetSweep).Select(o => o.ToString()).ToArray();
+                cluster.Ps.Run(cluster.ConnectScript() + " -Vserver vs1 -HTTP | Out-Null");
+                faults = faults.Concat(cluster.Ps.Run(GetSweep).Select(o => "[vs1] " + o)).ToArray();
+                Assert.True(faults.Length == 0, string.Join(Environment.NewLine, faults));
+                // The sweep reached the controller: the cmdlets named in the issue sent their requests.
+                Assert.NotEmpty(cluster.Requests("quota-list-entries-iter"));
+                Assert.NotEmpty(cluster.Requests("cifs-security-get-iter"));
+            }
+        }
+
+        [Fact]
+        public void Volume_GetNcVolContainer_WhenTheVolumeQueryFails_WritesThatFailureOnly()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("volume-get-iter", "<results status='failed' errno='13001' reason='volume query refused'/>");
+                cluster.Ps.Run("Get-NcVolContainer vol1", out ErrorRecord[] errors);
+                Assert.Contains("volume query refused", Assert.Single(errors).Exception.Message);
+            }
+        }
+
+        [Fact]
+        public void Exports_NewNcExportRule_WritesTheRuleItCreated()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>vs1</vserver-name><vserver-type>data</vserver-type></vserver-info></attributes-list><num-records>1</num-records>", "vs1");
+                string rule = "<export-rule-info><policy-name>p1</policy-name><rule-index>3</rule-index><client-match>10.0.0.0/8</client-match>" +
+                    "<ro-rule><security-flavor>sys</security-flavor></ro-rule><rw-rule><security-flavor>sys</security-flavor></rw-rule></export-rule-info>";
+                cluster.State("export-rule-get-create-defaults", "<defaults>" + rule + "</defaults>");
+                cluster.State("export-rule-create", "");
+                cluster.State("export-rule-get", "<attributes>" + rule + "</attributes>");
+
+                dynamic created = cluster.Ps.Run("New-NcExportRule p1 -ClientMatch 10.0.0.0/8 -ReadOnlySecurityFlavor sys -ReadWriteSecurityFlavor sys -VserverContext vs1 -Confirm:$false").Single();
+                Assert.Equal("p1", created.PolicyName.ToString());
+                Assert.Equal("3", created.RuleIndex.ToString());
+                // The rule read back is the one the create call made: its policy and index.
+                string get = cluster.Requests("export-rule-get").Single();
+                Assert.Matches("<policy-name[^>]*>p1</policy-name>", get);
+                Assert.Matches("<rule-index[^>]*>3</rule-index>", get);
+                Assert.Matches("<rule-index[^>]*>3</rule-index>", cluster.Requests("export-rule-create").Single());
+            }
+        }
+    }
+}
