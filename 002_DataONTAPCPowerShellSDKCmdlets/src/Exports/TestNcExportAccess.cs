@@ -61,6 +61,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Exports
         /// <param name="controller">Data ONTAP controller</param>
         protected override void ProcessRecord(NcController controller)
         {
+            // The Template set writes the base cmdlet's empty record and sends nothing.
+            if ("Template".Equals(ParameterSetName))
+            {
+                base.ProcessRecord(controller);
+                return;
+            }
             // All five fields are mandatory in the ByName set, so the query is always sent with
             // every field filled in.
             var query = new ExportCheckAccessGetIter

@@ -42,6 +42,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StorageShelf
         /// </summary>
         protected override void ProcessRecord(NcController controller)
         {
+            // The Template set writes the base cmdlet's empty record and sends nothing.
+            if ("Template".Equals(ParameterSetName))
+            {
+                base.ProcessRecord(controller);
+                return;
+            }
             // Despite the GetIter base type, this cmdlet makes a single-entry get call for one
             // shelf bay.
             var api = new StorageShelfDrawerSlotGet();

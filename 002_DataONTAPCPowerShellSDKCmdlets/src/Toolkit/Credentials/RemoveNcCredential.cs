@@ -162,9 +162,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Credentials
             StorageSystemsManager sm = new StorageSystemsManager();
             StorageSystems existingController = sm.GetStorageSystems(string.Empty);  // blank to retrieve ALL
 
-            if (existingController != null)
+            // An empty store comes back without a storageSystems list.
+            if (existingController != null && existingController.storageSystems != null)
             {
-                // This assumes storageSystems is non-null whenever the store itself is returned.
                 foreach (var storageController in existingController.storageSystems)
                 {
                     if (storageController.SystemName.Equals(name, StringComparison.InvariantCultureIgnoreCase))

@@ -617,6 +617,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
         {
             // Both query arguments are null, so every node in the cluster is listed.
             List<NodeDetailsInfo> nodes = this.GetNode(controller, (NodeDetailsInfo)null, (NodeDetailsInfo)null);
+            // A failed node query has written its error and returns null.
+            if (nodes == null)
+                yield break;
 
             foreach (var node in nodes)
             {

@@ -519,7 +519,8 @@ namespace DataONTAP.C.PowerShell.SDK
 
         protected void GetAndWriteVolumeToPipeline(NcController controller, string name)
         {
-            foreach (object volume in GetVolume(controller, name))
+            // A failed query has written its error and returns null.
+            foreach (object volume in GetVolume(controller, name) ?? new List<VolumeAttributes>())
             {
                 WriteObject(controller, volume);
             }
@@ -527,7 +528,8 @@ namespace DataONTAP.C.PowerShell.SDK
 
         protected void GetAndWriteVolumeToPipeline(NcController controller, VolumeAttributes queryAttributes)
         {
-            foreach (object volume in GetVolume(controller, queryAttributes))
+            // A failed query has written its error and returns null.
+            foreach (object volume in GetVolume(controller, queryAttributes) ?? new List<VolumeAttributes>())
             {
                 WriteObject(controller, volume);
             }
