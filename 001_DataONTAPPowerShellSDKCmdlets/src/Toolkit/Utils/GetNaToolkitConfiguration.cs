@@ -21,9 +21,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
         protected override void ProcessRecord()
         {
             string dir = System.IO.Path.GetDirectoryName(MethodBase.GetCurrentMethod().DeclaringType.Assembly.Location);
-            // This path uses a hard-coded backslash, unlike the Set cmdlet, which uses
-            // Path.DirectorySeparatorChar.
-            string settingsFile = string.Format("{0}\\LogSettings.xml", dir);
+            string settingsFile = string.Format("{0}" + System.IO.Path.DirectorySeparatorChar + "LogSettings.xml", dir);
             XmlDocument doc = new XmlDocument();
             doc.Load(settingsFile);
             ToolkitConfiguration conf = new ToolkitConfiguration();
