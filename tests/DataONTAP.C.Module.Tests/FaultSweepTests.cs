@@ -75,5 +75,21 @@ foreach ($cmd in Get-Command -Module DataONTAP -Verb Get -Noun 'Nc*' | Where-Obj
                 Assert.Matches("<rule-index[^>]*>3</rule-index>", cluster.Requests("export-rule-create").Single());
             }
         }
+
+        [Fact]
+        public void Flexcache_GetNcFlexcachePolicy_OnTheCluster_Sends_AndFromATunnelledVserver_IsRedirectedToTheCluster()
+        {
+            using (var cluster = new StandInCluster(connect: false))
+            {
+                cluster.State("system-get-ontapi-version", "<major-version>1</major-version><minor-version>21</minor-version>");
+                cluster.State("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>vs1</vserver-name><vserver-type>data</vserver-type></vserver-info></attributes-list><num-records>1</num-records>", "vs1");
+                cluster.State("flexcache-cache-policy-get-iter", "<attributes-list><flexcache-cache-policy-info><vserver>vs1</vserver><cache-policy-name>p1</cache-policy-name></flexcache-cache-policy-info></attributes-list><num-records>1</num-records>");
+                cluster.Ps.Run(cluster.ConnectScript() + " -HTTP | Out-Null");
+                Assert.Equal("p1", cluster.Ps.Run("Get-NcFlexcachePolicy").Single().Properties["CachePolicyName"].Value);
+                cluster.Ps.Run(cluster.ConnectScript() + " -Vserver vs1 -HTTP | Out-Null");
+                Assert.Equal("p1", cluster.Ps.Run("Get-NcFlexcachePolicy").Single().Properties["CachePolicyName"].Value);
+                Assert.Equal(2, cluster.Requests("flexcache-cache-policy-get-iter").Length);
+            }
+        }
     }
 }

@@ -76,7 +76,6 @@ namespace GaldaLor.Ontapi
 		NaServer = CLUSTER,
 		DataCmode = CLUSTER,
 		ZAPIConnection = CLUSTER,
-		DataFilerapi = CLUSTER,
 		DataOntapsdk = CLUSTER,
 
 		// vserver reached through the cluster (tunnel)
@@ -92,6 +91,7 @@ namespace GaldaLor.Ontapi
 		ClusterTunneledDataVserver = VSERVER_TUNNEL,
 		HostVserver = VSERVER_TUNNEL,
 		DFM = VSERVER_TUNNEL,
+		DataOntapapi = VSERVER_TUNNEL,
 
 		// vserver connected directly
 		SSH = VSERVER_DIRECT,
@@ -103,7 +103,7 @@ namespace GaldaLor.Ontapi
 		ClusterNode = VSERVER_DIRECT,
 		DataConnection = VSERVER_DIRECT,
 		DataVserver = VSERVER_DIRECT,
-		DataOntapapi = VSERVER_DIRECT,
+		DataFilerapi = VSERVER_DIRECT,
 		DataOntapVserver = VSERVER_DIRECT,
 		DataOntapsdkSsh = VSERVER_DIRECT,
 		filer = VSERVER_DIRECT,
