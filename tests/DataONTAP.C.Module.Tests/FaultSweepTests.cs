@@ -8,33 +8,15 @@ namespace DataONTAP.C.Module.Tests
     /// <summary>Cmdlets that fail in their own code instead of sending their request, and the error paths behind them.</summary>
     public class FaultSweepTests
     {
-        // Runs each Get-Nc cmdlet that needs no mandatory parameter once and names each error that comes from the
-        // cmdlet's code: a value it can't convert or cast, a member that is missing, a null it reads through.
-        private const string GetSweep = @"
-foreach ($cmd in Get-Command -Module DataONTAP -Verb Get -Noun 'Nc*' | Where-Object CommandType -eq Cmdlet) {
-  $set = $cmd.ParameterSets | Where-Object { $_.IsDefault -or $cmd.ParameterSets.Count -eq 1 }
-  if ($set.Parameters | Where-Object IsMandatory) { continue }
-  $Error.Clear()
-  try { & $cmd.Name -ErrorAction SilentlyContinue | Out-Null } catch { }
-  foreach ($e in @($Error)) {
-    for ($x = $(if ($e.Exception) { $e.Exception } else { $e }); $x; $x = $x.InnerException) {
-      if ($x -is [InvalidCastException] -or $x -is [NullReferenceException] -or $x -is [MissingMemberException] -or
-          ($x -is [ArgumentException] -and $x.Message -match 'cannot be converted')) {
-        '{0}: {1}: {2}' -f $cmd.Name, $x.GetType().FullName, $x.Message; break
-      }
-    }
-  }
-}";
-
         [Fact]
         public void EveryGetNcCmdletWithoutMandatoryParameters_OnTheClusterAndInAVserver_FailsOnlyWithTheControllersAnswer()
         {
             using (var cluster = new StandInCluster())
             {
                 cluster.State("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>vs1</vserver-name><vserver-type>data</vserver-type></vserver-info></attributes-list><num-records>1</num-records>", "vs1");
-                string[] faults = cluster.Ps.Run(GetSweep).Select(o => o.ToString()).ToArray();
+                string[] faults = cluster.Ps.Run(DataONTAP.Module.Tests.GetSweep.Script("Nc")).Select(o => o.ToString()).ToArray();
                 cluster.Ps.Run(cluster.ConnectScript() + " -Vserver vs1 -HTTP | Out-Null");
-                faults = faults.Concat(cluster.Ps.Run(GetSweep).Select(o => "[vs1] " + o)).ToArray();
+                faults = faults.Concat(cluster.Ps.Run(DataONTAP.Module.Tests.GetSweep.Script("Nc")).Select(o => "[vs1] " + o)).ToArray();
                 Assert.True(faults.Length == 0, string.Join(Environment.NewLine, faults));
                 // The sweep reached the controller: the cmdlets named in the issue sent their requests.
                 Assert.NotEmpty(cluster.Requests("quota-list-entries-iter"));

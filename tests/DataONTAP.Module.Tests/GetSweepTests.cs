@@ -12,25 +12,6 @@ namespace DataONTAP.Module.Tests
     /// <summary>Every Get-Na cmdlet that needs no mandatory parameter, against the controller stand-in.</summary>
     public class GetSweepTests
     {
-        // Runs each Get-Na cmdlet (the host ones too) that needs no mandatory parameter once, reads every property of
-        // what it writes, and names each error that comes from the cmdlet's code: a value it can't convert or cast, a
-        // member or assembly that is missing, a null it reads through.
-        private const string GetSweep = @"
-foreach ($cmd in Get-Command -Module DataONTAP -Verb Get -Noun 'Na*' | Where-Object CommandType -eq Cmdlet) {
-  $set = $cmd.ParameterSets | Where-Object { $_.IsDefault -or $cmd.ParameterSets.Count -eq 1 }
-  if (-not $set -or ($set.Parameters | Where-Object IsMandatory)) { continue }
-  $Error.Clear()
-  try { & $cmd.Name -ErrorAction SilentlyContinue | ForEach-Object { foreach ($p in $_.PSObject.Properties) { $null = $p.Value } } } catch { }
-  foreach ($e in @($Error)) {
-    for ($x = $(if ($e.Exception) { $e.Exception } else { $e }); $x; $x = $x.InnerException) {
-      if ($x -is [InvalidCastException] -or $x -is [NullReferenceException] -or $x -is [MissingMemberException] -or
-          $x -is [TypeLoadException] -or $x -is [IO.FileLoadException] -or ($x -is [ArgumentException] -and $x.Message -match 'cannot be converted')) {
-        '{0}: {1}: {2}' -f $cmd.Name, $x.GetType().FullName, $x.Message; break
-      }
-    }
-  }
-}";
-
         [Fact]
         public void EveryGetNaCmdletWithoutMandatoryParameters_UnansweredAnsweredAndInAVfiler_FailsOnlyWithTheControllersAnswer()
         {
@@ -38,11 +19,11 @@ foreach ($cmd in Get-Command -Module DataONTAP -Verb Get -Noun 'Na*' | Where-Obj
             using (ModuleRunspace ps = new ModuleRunspace())
             {
                 ps.Run(device.Connect());
-                List<string> faults = ps.Run(GetSweep).Select(o => o.ToString()).ToList();
+                List<string> faults = ps.Run(GetSweep.Script("Na")).Select(o => o.ToString()).ToList();
                 AnswerEveryApi(device);
-                faults.AddRange(ps.Run(GetSweep).Select(o => "[answered] " + o));
+                faults.AddRange(ps.Run(GetSweep.Script("Na")).Select(o => "[answered] " + o));
                 ps.Run(device.Connect().Replace("-Credential $cred", "-Credential $cred -Vfiler vf1"));
-                faults.AddRange(ps.Run(GetSweep).Select(o => "[vf1] " + o));
+                faults.AddRange(ps.Run(GetSweep.Script("Na")).Select(o => "[vf1] " + o));
 
                 Assert.True(faults.Count == 0, string.Join(Environment.NewLine, faults));
                 // The sweep reached the controller, with the answers read into the cmdlets' objects.

@@ -1,5 +1,3 @@
-using System.Diagnostics;
-using System.IO;
 using System.Management.Automation;
 using Xunit;
 
@@ -33,23 +31,8 @@ namespace DataONTAP.Module.Tests
             using (Controller device = new Controller())
             {
                 // In pwsh itself, not a hosted runspace: the service check loads the ServiceController assembly pwsh carries.
-                ProcessStartInfo start = new ProcessStartInfo("dotnet")
-                {
-                    WorkingDirectory = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(ModuleRunspace.ModuleManifest), "..", "..")),
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true,
-                };
-                foreach (string arg in new[] { "pwsh", "-NoProfile", "-NonInteractive", "-Command", "Import-Module '" +
-                    ModuleRunspace.ModuleManifest + "'; " + device.Connect() + "Add-NaHostIscsiTargetPortal -Confirm:$false 3>&1" })
-                {
-                    start.ArgumentList.Add(arg);
-                }
-                using (Process pwsh = Process.Start(start))
-                {
-                    string output = pwsh.StandardOutput.ReadToEnd() + pwsh.StandardError.ReadToEnd();
-                    pwsh.WaitForExit();
-                    Assert.Contains("Microsoft iSCSI Initiator Service is not running.", output);
-                }
+                string output = ModuleRunspace.RunInPwsh(ModuleRunspace.ModuleManifest, device.Connect() + "Add-NaHostIscsiTargetPortal -Confirm:$false 3>&1");
+                Assert.Contains("Microsoft iSCSI Initiator Service is not running.", output);
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
@@ -51,6 +52,27 @@ namespace DataONTAP.Module.Tests
         public void Dispose()
         {
             runspace.Dispose();
+        }
+
+        /// <summary>
+        /// Runs a script in a pwsh process of its own after importing manifest (a module folder that this process has
+        /// not loaded, or what only pwsh itself loads); returns what it wrote to standard output.
+        /// </summary>
+        public static string RunInPwsh(string manifest, string script)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
+            // dotnet finds the pwsh tool from the repository's tool manifest.
+            start.WorkingDirectory = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(ModuleManifest), "..", ".."));
+            foreach (string arg in new[] { "pwsh", "-NoProfile", "-NonInteractive", "-Command", "Import-Module '" + manifest + "'; " + script })
+            {
+                start.ArgumentList.Add(arg);
+            }
+            using (Process p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output.Trim();
+            }
         }
 
         private static string FindManifest()

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -31,19 +30,7 @@ namespace DataONTAP.Module.Tests
 
         private string Pwsh(string script)
         {
-            ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
-            // dotnet finds the pwsh tool from the repository's tool manifest.
-            start.WorkingDirectory = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(ModuleRunspace.ModuleManifest), "..", ".."));
-            foreach (string arg in new[] { "pwsh", "-NoProfile", "-NonInteractive", "-Command", "Import-Module '" + Path.Combine(dir, "DataONTAP.psd1") + "'; " + script })
-            {
-                start.ArgumentList.Add(arg);
-            }
-            using (Process p = Process.Start(start))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return output.Trim();
-            }
+            return ModuleRunspace.RunInPwsh(Path.Combine(dir, "DataONTAP.psd1"), script);
         }
 
         [Fact]
