@@ -237,46 +237,7 @@ namespace DataONTAP.C.PowerShell.SDK
 
         protected List<DataONTAP.C.Types.Net.NetInterfaceInfo> GetNetInterface(NcController controller, string name)
         {
-            List<DataONTAP.C.Types.Net.NetInterfaceInfo> result = new List<DataONTAP.C.Types.Net.NetInterfaceInfo>();
-            ErrorRecord errorRecord;
-            var api = new GaldaLor.Ontapi.Filer.C.Net940.NetInterfaceGetIter();
-            api.MaxRecords = controller.MaxIterRecords;
-            api.Query = new [] { new DataONTAP.C.Types.Net.NetInterfaceInfo()
-                {
-                    InterfaceName = name,
-                } };
-            try
-            {
-                bool allRecordsRetrieved = false;
-                do
-                {
-                    var apiResult = api.Invoke(controller);
-                    if (!CheckApiResult(apiResult, out errorRecord))
-                    {
-                        WriteError(errorRecord);
-                        break;
-                    }
-                    if (apiResult.AttributesList != null)
-                    {
-                        result.AddRange(apiResult.AttributesList);
-                    }
-                    if (string.IsNullOrEmpty(apiResult.NextTag))
-                    {
-                        allRecordsRetrieved = true;
-                    }
-                    else
-                    {
-                        api.Tag = apiResult.NextTag;
-                    }
-                }
-                while (!allRecordsRetrieved);
-            }
-            catch (Exception e)
-            {
-                WriteError(new ErrorRecord(e, "NetInterfaceGetIterFailed", ErrorCategory.InvalidOperation, controller));
-                return null;
-            }
-            return result;
+            return GetNetInterface(controller, new DataONTAP.C.Types.Net.NetInterfaceInfo() { InterfaceName = name }, null);
         }
 
         protected List<DataONTAP.C.Types.Net.NetInterfaceInfo> GetNetInterface(NcController controller, DataONTAP.C.Types.Net.NetInterfaceInfo query, DataONTAP.C.Types.Net.NetInterfaceInfo attributes)
@@ -1554,46 +1515,10 @@ namespace DataONTAP.C.PowerShell.SDK
 
         protected List<DataONTAP.C.Types.Volume.VolumeAttributes> GetVolume(NcController controller, string name)
         {
-            List<DataONTAP.C.Types.Volume.VolumeAttributes> result = new List<DataONTAP.C.Types.Volume.VolumeAttributes>();
-            ErrorRecord errorRecord;
-            var api = new GaldaLor.Ontapi.Filer.C.Volume940.VolumeGetIter();
-            api.MaxRecords = controller.MaxIterRecords;
-            api.Query = new [] { new DataONTAP.C.Types.Volume.VolumeAttributes()
+            return GetVolume(controller, new DataONTAP.C.Types.Volume.VolumeAttributes()
                 {
                     VolumeIdAttributes = new DataONTAP.C.Types.Volume.VolumeIdAttributes() { Name = name },
-                } };
-            try
-            {
-                bool allRecordsRetrieved = false;
-                do
-                {
-                    var apiResult = api.Invoke(controller);
-                    if (!CheckApiResult(apiResult, out errorRecord))
-                    {
-                        WriteError(errorRecord);
-                        break;
-                    }
-                    if (apiResult.AttributesList != null)
-                    {
-                        result.AddRange(apiResult.AttributesList);
-                    }
-                    if (string.IsNullOrEmpty(apiResult.NextTag))
-                    {
-                        allRecordsRetrieved = true;
-                    }
-                    else
-                    {
-                        api.Tag = apiResult.NextTag;
-                    }
-                }
-                while (!allRecordsRetrieved);
-            }
-            catch (Exception e)
-            {
-                WriteError(new ErrorRecord(e, "VolumeGetIterFailed", ErrorCategory.InvalidOperation, controller));
-                return null;
-            }
-            return result;
+                });
         }
 
         protected List<DataONTAP.C.Types.Volume.VolumeAttributes> GetVolume(NcController controller, DataONTAP.C.Types.Volume.VolumeAttributes query)
