@@ -106,8 +106,11 @@ namespace VirtualizationAPI
                             {
                                 // The flag is set just around the blocking call. It is cleared on
                                 // return, on a web error and in the outer catch, so while this
-                                // loop runs it is true only during the wait itself.
+                                // loop runs it is true only during the wait itself. A stop that
+                                // came after the loop's check, before the flag was up, sent no
+                                // cancel: the thread ends here instead of waiting out the timeout.
                                 m_VMMigrationWaitForUpdate = true;
+                                if (m_StopVMMig_Thread) break;
                                 m_Log.TraceEvent(System.Diagnostics.TraceEventType.Information, (int)MAgentLogs.METHODSTUB, "CEsxServer::WaitForVMMigrationEvent() - Entering WaitForUpdates");
                                 // An empty version asks for the full current state. After that,
                                 // the last updateset.version is passed, so only changes since then

@@ -112,7 +112,8 @@ namespace VimApi
 
         /// <summary>
         /// With no version, the current values of every filter of this session; with a version, the
-        /// changes after it, waiting for one until Timeout or CancelWaitForUpdates.
+        /// changes after it, waiting for one until Timeout or CancelWaitForUpdates. A cancel that comes
+        /// before the wait has begun ends the next wait.
         /// </summary>
         public UpdateSet WaitForUpdates(ManagedObjectReference _this, string version)
         {
@@ -120,7 +121,6 @@ namespace VimApi
             DateTime deadline = DateTime.Now.AddMilliseconds(Timeout);
             lock (host)
             {
-                m_Cancel = false;
                 long since = string.IsNullOrEmpty(version) ? -1 : long.Parse(version);
                 while (true)
                 {
