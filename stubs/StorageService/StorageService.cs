@@ -51,16 +51,28 @@ namespace StorageServiceStandIn
         private readonly ServiceHost host;
         private readonly Dictionary<string, string> addresses = new Dictionary<string, string>();
 
+        /// <remarks>A free port may be taken by another process between choosing it and opening the host; then the ports are chosen again.</remarks>
         public StorageServiceHost(StorageModel model)
         {
-            host = new ServiceHost(new StorageService(model));
-            Add(typeof(SDDiscovery_v10), "Discovery");
-            Add(typeof(SDProvision_v10), "Provision");
-            Add(typeof(SDProvision_Deprecated), "ProvisionDeprecated");
-            Add(typeof(SDDataset_v10), "Dataset");
-            Add(typeof(SDSnapshot_Deprecated), "SnapshotDeprecated");
-            Add(typeof(SDSnapRemote_v10), "SnapRemote");
-            host.Open();
+            for (int attempt = 1; ; attempt++)
+            {
+                host = new ServiceHost(new StorageService(model));
+                Add(typeof(SDDiscovery_v10), "Discovery");
+                Add(typeof(SDProvision_v10), "Provision");
+                Add(typeof(SDProvision_Deprecated), "ProvisionDeprecated");
+                Add(typeof(SDDataset_v10), "Dataset");
+                Add(typeof(SDSnapshot_Deprecated), "SnapshotDeprecated");
+                Add(typeof(SDSnapRemote_v10), "SnapRemote");
+                try
+                {
+                    host.Open();
+                    return;
+                }
+                catch (Exception e) when (attempt < 5 && (e is SocketException || e is AddressAlreadyInUseException))
+                {
+                    host.Abort();
+                }
+            }
         }
 
         private void Add(Type contract, string name)
