@@ -77,7 +77,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
 
                     // The API call result needs to be looked at before proceeding.
                     if (!CheckApiResult(result))
-                        break;
+                        continue;
 
                     if (result.Aggregates != null)
                     {
