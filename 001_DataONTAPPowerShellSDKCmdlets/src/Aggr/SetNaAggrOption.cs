@@ -122,7 +122,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
                                 aggrApi.AggrSetOptionResult result = aso.Invoke(Controller);
                                 // The OR keeps isModified true once any set succeeds. For example,
                                 // an ok, fail, ok sequence still triggers one read-back.
-                                isModified = isModified || CheckApiResult(result);
+                                isModified = CheckApiResult(result) || isModified;
                             }
                         }
                         catch (Exception ex)

@@ -123,7 +123,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                                 "Set volume option value"))
                             {
                                 VolumeSetOptionResult result = api.Invoke((global::Api.Ontapi.INaServer)Controller);
-                                changed = changed || CheckApiResult(result);
+                                changed = CheckApiResult(result) || changed;
                             }
                         }
                         catch (Exception e)
