@@ -115,6 +115,25 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
+        public void Clock_SetNaTime_SendsTheDateTimeAsUtcSecondsAndNothingWithoutATime()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("clock-set-clock", "");
+                device.Reply("clock-get-clock", "<local-time>86400</local-time><utc-time>86400</utc-time>");
+
+                ps.Run(device.Connect() + "Set-NaTime -DateTime ([datetime]'1970-01-02') -Utc");
+                string id = ps.Run("try { Set-NaTime; 'ran' } catch { $_.FullyQualifiedErrorId }").Single().ToString();
+
+                string set = device.Sent("clock-set-clock").Single();
+                Assert.Contains("<time>86400</time>", set);
+                Assert.Contains("<is-utc-clock>true</is-utc-clock>", set);
+                Assert.StartsWith("TimeNotSpecified,", id);
+            }
+        }
+
+        [Fact]
         public void Igroup_NewNaIgroup_CreatesWithTheDefaultOsTypeAndReturnsTheGroup()
         {
             using (Controller device = new Controller())

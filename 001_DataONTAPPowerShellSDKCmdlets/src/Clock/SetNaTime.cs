@@ -73,8 +73,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Clock
         {
             ClockSetClock api = new ClockSetClock();
 
-            // No other parameter set is handled, so the default "local" set reaches the controller
-            // with Time left at its default value.
+            // No other parameter set is handled, so the default "local" set is rejected below
+            // rather than sending Time at its default value.
             if (ParameterSetName.Equals("time"))
             {
                 api.Time = Time;
@@ -86,12 +86,16 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Clock
             {
                 // The value is converted to UTC first, so seconds since 1970 UTC are sent. For
                 // example, 1970-01-02 00:00 UTC gives 86400.
-                TimeSpan tSpan = DateTime.ToUniversalTime() - new System.DateTime(1970, 1, 1);
+                TimeSpan tSpan = (UTC.IsPresent ? System.DateTime.SpecifyKind(DateTime, DateTimeKind.Utc) : DateTime.ToUniversalTime()) - new System.DateTime(1970, 1, 1);
                 // Casting to int truncates fractions and only holds dates before 2038, when the
                 // count passes Int32.MaxValue.
                 api.Time = (int)tSpan.TotalSeconds;
-                // The seconds computed above are already UTC, but the UTC flag sent is false.
-                api.IsUtcClock = false;
+                // The seconds computed above are already UTC, so the UTC flag sent is true.
+                api.IsUtcClock = true;
+            }
+            else
+            {
+                ThrowTerminatingError(new ErrorRecord(new ArgumentException("Specify a Time or DateTime value."), "TimeNotSpecified", ErrorCategory.InvalidArgument, null));
             }
 
             try
