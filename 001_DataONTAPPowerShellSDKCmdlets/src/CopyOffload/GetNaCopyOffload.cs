@@ -40,9 +40,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.CopyOffload
                 {
                     return;
                 }
-                // CopyStatus is passed as a single object, and PowerShell enumerates an array when
-                // writing it. If it is null, nothing is emitted.
-                WriteObject(res.CopyStatus);
+                // CopyStatus is written with enumeration requested, so each status in the array is
+                // emitted as its own object. If it is null, a single null is written.
+                WriteObject(res.CopyStatus, true);
             }
             catch (System.Exception exception)
             {
