@@ -212,21 +212,22 @@ namespace DataONTAP.PowerShell.SDK
             }
 
             // check for credentials
-            if (Credential == null)
+            PSCredential credential = Credential;
+            if (credential == null)
             {
                 logger.Debug("No credentials provided, consulting cache");
                 WriteVerbose("No credentials provided, consulting cache");
-                Credential = GetCachedCredentials(filer);
-                if (Credential != null)
+                credential = GetCachedCredentials(filer);
+                if (credential != null)
                 {
                     logger.Debug("Found cached credentials");
                     WriteVerbose("Found cached credentials");
                 }
             }
-            if (forceSecure && Credential == null)
+            if (forceSecure && credential == null)
             {
-                Credential = this.Host.UI.PromptForCredential("Windows PowerShell Credential Request", "Enter your credentials.", null, "");
-                if (Credential == null)
+                credential = this.Host.UI.PromptForCredential("Windows PowerShell Credential Request", "Enter your credentials.", null, "");
+                if (credential == null)
                 {
                     WriteError(new ErrorRecord(new ArgumentNullException("Credentials not provided in cmdlet argument or credentials cache."), "CredentialsNotSpecified", ErrorCategory.InvalidArgument, null));
                     return;
@@ -235,13 +236,13 @@ namespace DataONTAP.PowerShell.SDK
 
             // if we have credentials, try HTTP/HTTPS first unless user requested RPC
             // if that fails, try RPC
-            if (Credential != null && !(bool)RPC)
+            if (credential != null && !(bool)RPC)
             {
                 try
                 {
                     logger.Debug("Trying HTTP/HTTPS");
                     WriteVerbose("Trying HTTP/HTTPS");
-                    blnSuccess = ConnectHTTP(filer, Credential);
+                    blnSuccess = ConnectHTTP(filer, credential);
                 }
                 catch (Exception e)
                 {
