@@ -134,6 +134,22 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
+        public void Clock_GetNaTime_UncrossesTheControllersUtcAndLocalFields()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                // The controller's fields are crossed: local-time holds the UTC value, utc-time the local one.
+                device.Reply("clock-get-clock", "<local-time>86400</local-time><utc-time>82800</utc-time>");
+
+                PSObject time = ps.Run(device.Connect() + "Get-NaTime").Single();
+
+                Assert.Equal(86400L, time.Properties["UtcTime"].Value);
+                Assert.Equal(82800L, time.Properties["LocalTime"].Value);
+            }
+        }
+
+        [Fact]
         public void Igroup_NewNaIgroup_CreatesWithTheDefaultOsTypeAndReturnsTheGroup()
         {
             using (Controller device = new Controller())

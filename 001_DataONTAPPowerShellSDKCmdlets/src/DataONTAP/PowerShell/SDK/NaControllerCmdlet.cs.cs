@@ -2017,7 +2017,7 @@ namespace DataONTAP.PowerShell.SDK
                 if (result.LocalTime != null)
                 {
                     // fix first
-                    result.LocalTime = clockUtc + utcOffset;
+                    result.LocalTime = clockUtc - utcOffset;
                     localTime_DateTime = origin.AddSeconds((double)result.LocalTime);
                     localTime_DateTime.ToString();
                 }
