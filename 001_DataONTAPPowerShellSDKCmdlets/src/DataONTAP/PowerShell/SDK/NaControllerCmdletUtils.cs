@@ -694,7 +694,8 @@ namespace DataONTAP.PowerShell.SDK
             }
             else
             {
-                last_two_digits_index = s.Length - 3;
+                s = s.Substring(1);
+                last_two_digits_index = s.Length - 2;
             }
 
             byte[] bytes = new byte[s.Length / 2];
