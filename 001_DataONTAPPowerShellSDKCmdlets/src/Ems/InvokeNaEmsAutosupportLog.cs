@@ -128,7 +128,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Ems
             var api = new EmsAutosupportLog();
 
             api.AppVersion = AppVersion;
-            api.AutoSupport = false;
+            api.AutoSupport = GenerateAutosupport.IsPresent;
             api.Category = Category;
             // The computer name, event source and version accept empty strings, and these are
             // passed through unchanged. Category and description reject empty values during
