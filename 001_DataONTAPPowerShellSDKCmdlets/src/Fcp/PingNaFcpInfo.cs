@@ -105,9 +105,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fcp
 				ontapiRequest.PortIdOrWwpn = FcpWwpn;
 			}			
 
-			// When PingCount is not given its value is 0, which is still sent; ValidateRange only
+			// When PingCount is not given the documented default of 3 is sent; ValidateRange only
 			// checks supplied values from 1 to 16.
-			ontapiRequest.PingCount = PingCount;			
+			ontapiRequest.PingCount = this.MyInvocation.BoundParameters.ContainsKey("PingCount") ? PingCount : 3;			
 			ontapiRequest.Payload = this.Payload;
 			
 			try
