@@ -185,6 +185,28 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
+        public void File_WriteNaFile_AppendsPipedItemsAndNoOverwriteTruncatesNothing()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("file-truncate-file", "");
+                device.Reply("file-write-file", "");
+
+                ps.Run(device.Connect() + "'a','b' | Write-NaFile /etc/notes; Write-NaFile /etc/keep c -NoOverwrite");
+
+                string[] writes = device.Sent("file-write-file");
+                Assert.Equal(3, writes.Length);
+                Assert.Contains("<offset>0</offset>", writes[0]);
+                Assert.Contains("<data>61</data>", writes[0]);
+                Assert.Contains("<offset>-1</offset>", writes[1]);
+                Assert.Contains("<data>2062</data>", writes[1]);
+                Assert.Contains("<overwrite>false</overwrite>", writes[2]);
+                Assert.Contains("<path>/etc/notes</path>", device.Sent("file-truncate-file").Single());
+            }
+        }
+
+        [Fact]
         public void Efficiency_GetNaEfficiencyOfAVolume_CountsItsSizesAndDedupeAndCompressionReturns()
         {
             using (Controller device = new Controller())

@@ -95,16 +95,18 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
 
         #endregion
 
+        private bool _recordWritten;
+
         protected override void ProcessRecord()
         {
             // In the "string" set the pieces of Data are joined with single spaces and
             // ASCII-encoded, so characters outside ASCII do not reach the file unchanged. For
-            // example, "a","b" becomes the three bytes of "a b".
+            // example, "a","b" becomes the three bytes of "a b", whether given at once or piped.
             if (this.ParameterSetName.Equals("string"))
             {
                 // Convert the input data into a byte array
 
-                RawData = Encoding.ASCII.GetBytes(string.Join(" ", Data));
+                RawData = Encoding.ASCII.GetBytes((_recordWritten ? " " : "") + string.Join(" ", Data));
             }
 
             FileWriteFile fileWrite = new FileWriteFile();
@@ -123,9 +125,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
             }
             else
             {
-                // Without Offset or an append switch, writing starts at 0, which leads to the
-                // truncate below unless NoTruncate is set.
-                fileWrite.Offset = 0;
+                // Without Offset or an append switch, the first record starts at 0, which leads to the
+                // truncate below unless NoTruncate is set; later pipeline records are appended.
+                fileWrite.Offset = _recordWritten ? -1 : 0;
+                _recordWritten = true;
             }
 
             // Overwrite is set only when NoOverwrite is given; otherwise the request's own default
@@ -144,7 +147,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaFile
             // Truncate the file when the file is going to be completely
             // overwritten
 
-            if ((fileWrite.Offset == 0) && !NoTruncate)
+            if ((fileWrite.Offset == 0) && !NoTruncate && !NoOverwrite)
             {
                 // This runs before the write, with no ShouldProcess check, and an explicit Offset
                 // of 0 also triggers it. Without it, shorter data written over a longer file would
