@@ -918,6 +918,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets
             protected override void ProcessRecord()
             {
                 var request = new LunStatsListInfo();
+                wildcardPattern = null;
                 if (!string.IsNullOrEmpty(Path))
                 {
                     if (!WildcardPattern.ContainsWildcardCharacters(Path))

@@ -52,6 +52,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
         protected override void ProcessRecord()
         {
             GaldaLor.Ontapi.Filer.Lun810.LunListInfo lunListInfoApi = new GaldaLor.Ontapi.Filer.Lun810.LunListInfo();
+            wildcardPattern = null;
 
             if (!string.IsNullOrEmpty(Path))
             {

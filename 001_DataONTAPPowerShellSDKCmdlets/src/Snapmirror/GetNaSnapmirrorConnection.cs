@@ -38,6 +38,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
         protected override void ProcessRecord()
         {
             SnapmirrorListConnections invokeState = new SnapmirrorListConnections();
+            this.wildcardPattern = null;
 
             if (!string.IsNullOrEmpty(this.Name))
             {

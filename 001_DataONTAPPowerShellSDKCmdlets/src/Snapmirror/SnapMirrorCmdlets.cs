@@ -132,6 +132,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
         protected override void ProcessRecord()
         {
             SnapmirrorGetStatus request = new SnapmirrorGetStatus();
+            wildcardPattern = null;
 
             if (!string.IsNullOrEmpty(Location))
             {

@@ -35,6 +35,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
         protected override void ProcessRecord()
         {            
             var api = new GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultPrimaryDestinationsListInfo();
+            wildcardPattern = null;
             // Wildcard text is never sent to the controller, because it would be taken as a
             // literal path.
             if(!string.IsNullOrEmpty(SourcePath) && !WildcardPattern.ContainsWildcardCharacters(SourcePath))

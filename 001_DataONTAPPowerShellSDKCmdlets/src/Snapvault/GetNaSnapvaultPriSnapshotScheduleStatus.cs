@@ -35,6 +35,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
             
             // Data ONTAP 7.3 data structure
             var api = new GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultPrimarySnapshotScheduleStatusListInfo();            
+            wildcardPattern = null;
             // Literal names filter on the controller; wildcard names fetch all and match against
             // each record's volume name.
             if(!string.IsNullOrEmpty(VolumeName) && !WildcardPattern.ContainsWildcardCharacters(VolumeName))

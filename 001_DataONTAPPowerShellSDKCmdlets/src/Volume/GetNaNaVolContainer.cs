@@ -25,6 +25,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
         {
             ErrorRecord Error;
             var VolumeListInfo = new GaldaLor.Ontapi.Filer.Volume.VolumeListInfo();
+            wildcardPattern = null;
 
             // A plain name is filtered by the controller; a name with wildcards lists all volumes
             // and filters locally below.
