@@ -214,7 +214,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
                         {
                             // The sort above does not affect lookups, since Contains scans the
                             // whole list either way.
-                            availableApis.Add(systemApiInfo.Name.ToString());
+                            availableApis.Add(systemApiInfo.Name.ToString().ToLowerInvariant());
                         }
                     }
                 }

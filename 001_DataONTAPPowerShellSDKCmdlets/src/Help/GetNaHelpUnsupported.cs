@@ -88,8 +88,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
         /// </summary>
         protected override void ProcessRecord()
         {
-            // API names are compared exactly, while MamlParser lowercases the help-file names, so
-            // the controller's names must be lowercase to match.
+            // API names are compared exactly; the controller's names are lowercased below, as
+            // MamlParser lowercases the help-file names, so both sides match.
             List<string> availableApis = new List<string>();
 
             // Get the list of apis available on the controller
@@ -117,7 +117,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
                     {
                         // If the reply has no API list, every cmdlet that needs an API is reported
                         // as unsupported.
-                        availableApis.Add(systemApiInfo.Name);
+                        availableApis.Add(systemApiInfo.Name.ToLowerInvariant());
                     }
                 }
             }

@@ -176,7 +176,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Help
                         ReflectionComparer.SortByProperty((Array)result.Apis, "Name");
                         foreach (var apiInfo in result.Apis)
                         {
-                            apis.Add(apiInfo.Name.ToString());
+                            apis.Add(apiInfo.Name.ToString().ToLowerInvariant());
                         }
                     }
                 }
