@@ -89,9 +89,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Help
                     // Make sure a value exists
                     if (!string.IsNullOrEmpty(alertSet))
                     {
-                        // Only CRLF line breaks split the alert set. With LF-only text the whole
-                        // block is one line, and a match on it would take in the following text.
-                        string[] lines = System.Text.RegularExpressions.Regex.Split(alertSet, "\r\n");
+                        // CRLF, LF and CR line breaks all split the alert set, so each line is
+                        // matched on its own.
+                        string[] lines = System.Text.RegularExpressions.Regex.Split(alertSet, "\r\n|\r|\n");
 
                         foreach (string line in lines)
                         {
