@@ -462,6 +462,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                         "Converting VMDK to VHD."))
                 {
                     LogCmdlet(Dest.GetController());
+                    ApiError = false;
 
                     WriteVerbose("Parsing VMDK descriptor.");
                     vmdkDescriptor = new VmdkDescriptor(Source);
@@ -718,6 +719,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 "Create VHD from LUN"))
             {
                 LogCmdlet(destination.GetController());
+                ApiError = false;
 
                 destination.VerboseCallback = (message) => WriteVerbose(message);
 
@@ -1059,6 +1061,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 }
 
                 LogCmdlet(destinationHFile.GetController());
+                ApiError = false;
 
                 // Determine which blocks can be sis cloned, which blocks can be host copied,
                 // and which blocks should be XCOPY'd (mostly meta data).
@@ -1394,10 +1397,18 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 {
                     buffer = Convert.FromBase64String(lunReadRawResult.EncodedData);
                 }
+                else
+                {
+                    WriteError(new ErrorRecord(
+                        new Exception(string.Format("Could not read LUN {0}.", path)),
+                        "ApiError", ErrorCategory.OperationStopped, null));
+                    ApiError = true;
+                }
             }
             catch(Exception ex)
             {
                 WriteError(new ErrorRecord(ex, "ApiException", ErrorCategory.OperationStopped, null));
+                ApiError = true;
             }
 
             return buffer;
