@@ -120,18 +120,21 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             {
                 // If the footer cannot be read, the error is ignored and processing continues with
                 // the file as given.
+                bool isDynamicVhd = false;
                 try
                 {
                     VhdFooter footer = new VhdFooter(Name);
 
-                    if (footer.GetFileType() == VhdFileType.DYNAMIC)
-                    {
-                        ThrowTerminatingError(new ErrorRecord(new ArgumentException("VHD file is a dynamic VHD."), "File dynamic VHD", ErrorCategory.InvalidArgument, null));
-                    }
+                    isDynamicVhd = footer.GetFileType() == VhdFileType.DYNAMIC;
                 }
                 catch
                 {
                     //Unable to read rootdir path footer - not a VHD file.
+                }
+
+                if (isDynamicVhd)
+                {
+                    ThrowTerminatingError(new ErrorRecord(new ArgumentException("VHD file is a dynamic VHD."), "File dynamic VHD", ErrorCategory.InvalidArgument, null));
                 }
             }
 
