@@ -31,6 +31,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         private ulong size = 0;
 
         private List<MbrPartition> partitions = new List<MbrPartition>();
+        private List<int> slots = new List<int>();
 
 
         public MasterBootRecord(Toolkit.HyperV.Vhdx disk)
@@ -110,6 +111,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
                     // Save to partition object
                     partitions.Add(partition);
+                    slots.Add(i);
 
                     // Read EBRs, if it exists
                     if (partition.IsExtendedBootRecord)
@@ -183,6 +185,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
                     // Save to partition object
                     partitions.Add(partition);
+                    slots.Add(i);
 
                     // Read EBRs, if it exists
                     if (partition.IsExtendedBootRecord == true)
@@ -234,9 +237,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             foreach (MbrPartition p in partitions)
             {
                 byte[] b = p.ToByteArray();
-                // Entries are written in list order, so skipped empty slots shift later partitions
-                // to lower positions.
-                Array.Copy(b, 0, mbr, 446 + (index * 16), 16);
+                // Each entry is written back into the slot it was read from, so empty slots stay
+                // where they were.
+                Array.Copy(b, 0, mbr, 446 + (slots[index] * 16), 16);
                 index++;
             }
 
