@@ -349,6 +349,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                         {
                             using (dstBw = new BinaryWriter(vhdHFile.OpenWrite()))
                             {
+                                dstBw.BaseStream.Seek(Convert.ToInt64(vhdxFile.Size), SeekOrigin.Begin);
                                 dstBw.Write(vhdFooter.vhdFooter);
                             }
                         }
@@ -1468,6 +1469,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             // ... otherwise use the ONTAPI names.
             using (BinaryWriter bw = new BinaryWriter(Dest.OpenWrite()))
             {
+                bw.BaseStream.Seek(size, SeekOrigin.Begin);
                 bw.Write(vhdFooter.vhdFooter);
             }
 

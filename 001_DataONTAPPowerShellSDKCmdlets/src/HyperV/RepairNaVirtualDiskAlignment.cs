@@ -378,6 +378,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 // write vhd footer via API.
                 using (BinaryWriter output = new BinaryWriter(file.OpenWrite()))
                 {
+                    output.BaseStream.Seek(size, SeekOrigin.Begin);
                     output.Write(vhdFooter.vhdFooter);
                 }
             }
@@ -385,8 +386,6 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
         private void PerformAlignLunCopyOffload(MasterBootRecord mbr, HostFile source, HostFile destination, Int64 newSize, BlockRange[] ranges)
         {
-            CreateDestinationFile(destination, newSize, dynamicParams.SkipUnmap.IsPresent, UnmapSize);
-
             // pick a temporary LUN path in the same dir as source.
             string tempLunPath = String.Format("{0}-tmp.{1}", source.ControllerInfo.Path, DateTime.Now.Ticks);
 
@@ -405,6 +404,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             string oldShareState = String.Empty;
             try
             {
+                CreateDestinationFile(destination, newSize, dynamicParams.SkipUnmap.IsPresent, UnmapSize);
                 CreateLun(tempLunPath, newSize, base.Controller);
                 lunCreated = true;
                 // The source LUN's share state is read so it can be put back in finally. A LUN
@@ -1023,11 +1023,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 try
                 {
                     // The rename goes through the controller's CLI "mv" at advanced privilege. A
-                    // failure reason or CLI output is reported only as a warning.
+                    // failure reason ends the command; CLI output is reported as a warning.
                     FilerSystem.SystemCliResult mvResult = this.InvokeSystemCli(mvCmd, "advanced");
                     if (!this.CheckApiResult(mvResult))
                     {
                         this.WriteWarning(mvResult.FailureReason);
+                        throw new SystemException(mvResult.FailureReason);
                     }
                     else if (!String.IsNullOrEmpty(mvResult.CliOutput))
                     {

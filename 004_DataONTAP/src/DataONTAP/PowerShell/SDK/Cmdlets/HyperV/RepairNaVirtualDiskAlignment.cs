@@ -236,6 +236,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             {
                 using (BinaryWriter writer = new BinaryWriter(file.OpenWrite()))
                 {
+                    writer.BaseStream.Seek(size, SeekOrigin.Begin);
                     writer.Write(footer.vhdFooter);
                 }
             }
