@@ -143,7 +143,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
             // Calculate the number of seconds since 1/1/2000
             double timestamp = Math.Truncate((DateTime.Now - DateTime.Parse("1/1/2000")).TotalSeconds) + 24000;
-            bdata = BitConverter.GetBytes(timestamp);
+            bdata = BitConverter.GetBytes((UInt32)timestamp);
             ConvertToNetworkByteOrder(bdata);
             bdata.CopyTo(vhdFooter, 24);
 

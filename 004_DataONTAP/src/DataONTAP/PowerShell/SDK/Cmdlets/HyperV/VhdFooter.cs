@@ -94,7 +94,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV{
             byte[] dataOffset = BitConverter.GetBytes(ulong.MaxValue);
             dataOffset.CopyTo(this.vhdFooter, 16);
             // Seconds since midnight of the first of January 2000, plus a fixed 24000 seconds.
-            byte[] timeStamp = BitConverter.GetBytes(Math.Truncate((DateTime.Now - DateTime.Parse("1/1/2000")).TotalSeconds) + 24000);
+            byte[] timeStamp = BitConverter.GetBytes((uint)(Math.Truncate((DateTime.Now - DateTime.Parse("1/1/2000")).TotalSeconds) + 24000));
             this.ConvertToNetworkByteOrder(timeStamp);
             timeStamp.CopyTo(this.vhdFooter, 24);
             Encoding.ASCII.GetBytes("VDSK").CopyTo(this.vhdFooter, 28);
