@@ -20,7 +20,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
     /// </summary>
     #endregion Add-NaIscsiInterfaceAccess
     [Cmdlet(VerbsCommon.Add, "NaIscsiInterfaceAccess", 
-        ConfirmImpact = ConfirmImpact.High,DefaultParameterSetName = "ByName")]
+        SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High,DefaultParameterSetName = "ByName")]
     public class AddNaIscsiInterfaceAccess : NaControllerCmdlet
     {
         #region Cmdlet Parameters
