@@ -43,7 +43,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
                         var iscsiResult = apiCall.Invoke(Controller);
                         // Once true, updated stays true, so a later failure does not suppress the
                         // output for earlier successes.
-                        updated = updated || CheckApiResult(iscsiResult);
+                        updated = CheckApiResult(iscsiResult) || updated;
                     }
                 }
                 catch (Exception e)
