@@ -20,7 +20,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
     /// </summary>
     #endregion Remove-NaIscsiInterfaceAccess
     [Cmdlet(VerbsCommon.Remove, "NaIscsiInterfaceAccess", 
-        ConfirmImpact = ConfirmImpact.High,DefaultParameterSetName = "ByName")]
+        SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High,DefaultParameterSetName = "ByName")]
     public class RemoveNaIscsiInterfaceAccess : NaControllerCmdlet
     {
         #region Cmdlet Parameters
