@@ -72,11 +72,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
                         string.Format("Are you sure you want to remove interface {0} from iSCSI target portal group {1}?", interfaceEntry, Tag),
                         "Remove interface from iSCSI target portal group"))
                     {
-                        // The short-circuit means the result check runs only until one removal
-                        // succeeds. Later results are not checked once successful is true.
+                        // The result check runs for every removal, before it is combined with
+                        // earlier results.
                         var apiResponse = system.Invoke(Controller);
                         // one successful get is enough to get the object back
-                        successful = successful || CheckApiResult(apiResponse);
+                        successful = CheckApiResult(apiResponse) || successful;
                     }
                 }
                 catch (Exception ex)
