@@ -99,16 +99,16 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Iscsi
                 OutboundPassword = networkCredential.Password;
             }
 
-            // Only non-empty values are set on the request, so fields left out keep their current
-            // values on the controller.
+            // Only non-empty values, and an inbound password when given, are set on the request,
+            // so fields left out keep their current values on the controller.
             var system = new IscsiInitiatorModifyChapParams { Initiator = Initiator };
 
             // set optional (0..1) parameters
             if (!string.IsNullOrEmpty(Username))
                 system.UserName = Username;
-            // An empty password is accepted by the parameter but never sent. Passwords that are
+            // An empty password is sent to remove the existing password. Passwords that are
             // sent are encoded with ARCFour.EncryptAndEncode first.
-            if (!string.IsNullOrEmpty(Password))
+            if (Password != null)
                 system.Password = ARCFour.EncryptAndEncode(Password);
             if (!string.IsNullOrEmpty(OutboundUsername))
                 system.OutboundUserName = OutboundUsername;
