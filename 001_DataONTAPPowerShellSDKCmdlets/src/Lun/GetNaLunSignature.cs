@@ -134,7 +134,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
             {
                 LunReadRawResult result = (LunReadRawResult)readRawApi.Invoke(controller);
 
-                if (result.APIStatus.Equals(result.APIStatus))
+                if (!string.IsNullOrEmpty(result.EncodedData))
                 {
                     hasGptSig = true;
 
@@ -144,7 +144,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                     // MBR.
                     for (int i = 0; i < 8; i++)
                     {
-                        if (id[i] != gptIdentifier[i])
+                        if (i >= id.Length || id[i] != gptIdentifier[i])
                         {
                             hasGptSig = false;
                         }
