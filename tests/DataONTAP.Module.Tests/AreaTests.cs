@@ -172,6 +172,36 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
+        public void Lun_SetNaLunSignatureOnAGptLun_WritesTheBackupHeadersOwnChecksum()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                // A 1 MiB LUN of 512-byte sectors: "EFI PART" at 512, then the 92-byte primary header
+                // (LBA 1, backup at LBA 2047, entries at LBA 2) and the backup header (LBA 2047,
+                // primary at LBA 1, entries at LBA 2015).
+                device.Reply("lun-read-raw",
+                    "<results status='passed'><encoded-data>RUZJIFBBUlQ=</encoded-data></results>" +
+                    "<results status='passed'><encoded-data>RUZJIFBBUlQAAAEAXAAAAKqqqqoAAAAAAQAAAAAAAAD/BwAAAAAAACIAAAAAAAAA3gcAAAAAAAAAAQIDBAUGBwgJCgsMDQ4PAgAAAAAAAACAAAAAgAAAAHhWNBI=</encoded-data></results>" +
+                    "<results status='passed'><encoded-data>RUZJIFBBUlQAAAEAXAAAALu7u7sAAAAA/wcAAAAAAAABAAAAAAAAACIAAAAAAAAA3gcAAAAAAAAAAQIDBAUGBwgJCgsMDQ4P3wcAAAAAAACAAAAAgAAAAHhWNBI=</encoded-data></results>");
+                device.Reply("lun-get-geometry", "<bytes-per-sector>512</bytes-per-sector><size>1048576</size>");
+                device.Reply("lun-write-raw", "");
+                device.Reply("lun-list-info", "<luns><lun-info><path>/vol/vol1/lun1</path></lun-info></luns>");
+                device.Reply("lun-get-comment", "<comment></comment>");
+
+                ps.Run(device.Connect() + "Set-NaLunSignature /vol/vol1/lun1 -GptSignature 03020100-0504-0706-0809-0a0b0c0d0e0f -Confirm:$false");
+
+                string[] writes = device.Sent("lun-write-raw");
+                Assert.Equal(4, writes.Length);
+                // Each header's CRC32 is taken over its own 92 bytes with the CRC field zeroed.
+                Assert.Contains("<encoded-data>GlvmSQ==</encoded-data>", writes[2]);
+                Assert.Contains("<offset>528</offset>", writes[2]);
+                Assert.Contains("<encoded-data>EXWU+g==</encoded-data>", writes[3]);
+                Assert.Contains("<offset>1048080</offset>", writes[3]);
+            }
+        }
+
+        [Fact]
         public void Perf_GetNaPerfObject_WritesTheObjectsSortedByName()
         {
             using (Controller device = new Controller())

@@ -190,8 +190,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
         }
 
         /// <summary>
-        /// Recomputes the CRC32 over the 92-byte primary GPT header and writes it to both the
-        /// primary and backup headers.
+        /// Recomputes the CRC32 over the 92-byte primary GPT header and over the 92-byte backup
+        /// header, and writes each into its own header.
         /// </summary>
         private void WriteChecksum()
         {
@@ -244,8 +244,26 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
                     if (CheckApiResult(writeResult))
                     {
-                        // The same CRC goes to the backup header, so this assumes both headers
-                        // hash to the same value.
+                        // The backup header's fields differ from the primary's, so its CRC is
+                        // computed from its own contents.
+                        LunReadRaw backupReadApi = new LunReadRaw
+                        {
+                            Length = 92,
+                            Offset = lunSize - lunSectorSize,
+                            Path = Path
+                        };
+                        LunReadRawResult backupResults = (LunReadRawResult)backupReadApi.Invoke(Controller);
+                        if (!CheckApiResult(backupResults))
+                        {
+                            return;
+                        }
+                        byte[] backupBytes = Convert.FromBase64String(backupResults.EncodedData);
+                        if (backupBytes.Length != 92)
+                        {
+                            return;
+                        }
+                        temp.CopyTo(backupBytes, 16);
+                        writeApi.EncodedData = Convert.ToBase64String(BitConverter.GetBytes(Crc32.Compute(backupBytes)));
                         writeApi.Offset = lunSize - lunSectorSize + 16;
                         writeResult = (LunWriteRawResult)writeApi.Invoke(Controller);
                         CheckApiResult(writeResult);
