@@ -42,6 +42,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Nameservice
 		/// </summary>
 		[Parameter(Mandatory = true, 
 				   ParameterSetName = "username")]
+		[AllowEmptyString]
 		public string Domain { get; set; }
 
 		/// <summary>
