@@ -54,7 +54,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
                 {
                     return;
                 }
-                interfaces = naResult.InterfaceConfigInfo;
+                interfaces = naResult.InterfaceConfigInfo ?? new InterfaceConfigInfo[] { };
             }
             catch (System.Exception e)
             {
