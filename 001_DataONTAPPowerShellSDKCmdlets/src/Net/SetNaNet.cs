@@ -427,7 +427,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
                     if (!this.ActiveOnly.IsPresent)
                     {
                         WriteVerbose("Peristing active config.");
-                        SetNaNetPersistentConfig.SetNetPersistentFromActive(this);
+                        CheckApiResult(SetNaNetPersistentConfig.SetNetPersistentFromActive(this));
                     }
 
                     GetAndWriteNetworkInterfaceToPipeline(InterfaceName);
