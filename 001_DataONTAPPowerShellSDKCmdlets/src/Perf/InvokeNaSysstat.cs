@@ -619,6 +619,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
 
                     // Discard the unused result
                     perfDataMap1 = perfDataMap2;
+                    perfDataMap2 = new Dictionary<string, GaldaLor.Ontapi.Filer.Perf.PerfObjectGetInstancesResult>();
 
                     nextPollTime += sampleDurationMsec;
                     --iCounts;
@@ -1356,6 +1357,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
         private PerfInfo ParseAllPerfData(Dictionary<string, GaldaLor.Ontapi.Filer.Perf.PerfObjectGetInstancesResult> perfDataMap1,
             Dictionary<string, GaldaLor.Ontapi.Filer.Perf.PerfObjectGetInstancesResult> perfDataMap2, DateTime sampleTime)
         {
+            if (null == perfDataMap1["system"])
+            {
+                return null;
+            }
+
             return (new AllPerfInfo()
                 {
                     Controller = Controller.Name,
