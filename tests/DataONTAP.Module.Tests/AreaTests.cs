@@ -86,6 +86,23 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
+        public void Qtree_GetNaQtreeOfPipedQtreePaths_QueriesEachPathsVolumeForItsQtree()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("qtree-list",
+                    "<results status='passed'><qtrees><qtree-info><volume>vol1</volume><qtree>q1</qtree></qtree-info></qtrees></results>" +
+                    "<results status='passed'><qtrees><qtree-info><volume>vol2</volume><qtree>q2</qtree></qtree-info></qtrees></results>");
+
+                PSObject[] qtrees = ps.Run(device.Connect() + "'/vol/vol1/q1', '/vol/vol2/q2' | Get-NaQtree").ToArray();
+
+                Assert.Equal(new[] { "q1", "q2" }, qtrees.Select(q => (string)q.Properties["Qtree"].Value));
+                Assert.Contains("<volume>vol2</volume>", device.Sent("qtree-list")[1]);
+            }
+        }
+
+        [Fact]
         public void Options_SetNaOption_SetsAndReturnsWhatTheControllerStored()
         {
             using (Controller device = new Controller())

@@ -31,10 +31,21 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Qtree
             set;
         }
 
+        private bool qtreeNameFromPath;
+        private string qtreeNameSetFromPath;
+        private string qtreeNameBeforePath;
+
         protected override void ProcessRecord()
         {
             string volume = "";
             string qtree = "";
+
+            // a qtree name taken from the previous record's path does not carry over to this record
+            if (this.qtreeNameFromPath && Object.ReferenceEquals(this.QtreeName, this.qtreeNameSetFromPath))
+            {
+                this.QtreeName = this.qtreeNameBeforePath;
+            }
+            this.qtreeNameFromPath = false;
 
             // form volume, qtree from path
             if (String.IsNullOrEmpty(this.QtreeName) && !String.IsNullOrEmpty(this.VolumeName))
@@ -42,6 +53,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Qtree
                 if (NaControllerCmdletUtils.GetQtreePathComponents(this.VolumeName, out volume, out qtree))
                 {
                     this.VolumeName = volume;
+                    this.qtreeNameBeforePath = this.QtreeName;
+                    this.qtreeNameSetFromPath = qtree;
+                    this.qtreeNameFromPath = true;
                     this.QtreeName = qtree;
                 }
             }
@@ -90,7 +104,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Qtree
                         WriteObject(info);
                     }
                     else if (!WildcardPattern.ContainsWildcardCharacters(this.QtreeName) &&
-                        info.Qtree.Equals(this.QtreeName))
+                        String.Equals(info.Qtree, this.QtreeName))
                     {
                         WriteObject(info);
                     }
@@ -109,6 +123,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Qtree
             }
 
             // if a volume wasn't supplied, or wildcards are supplied, use the iterator 
+            this.wildcardPattern = null;
             if (!String.IsNullOrEmpty(this.VolumeName) &&
                 WildcardPattern.ContainsWildcardCharacters(this.VolumeName))
             {
@@ -181,7 +196,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Qtree
                                     WriteObject(info);
                                 }
                                 else if (!WildcardPattern.ContainsWildcardCharacters(this.QtreeName) &&
-                                    info.Qtree.Equals(this.QtreeName))
+                                    String.Equals(info.Qtree, this.QtreeName))
                                 {
                                     WriteObject(info);
                                 }
