@@ -154,7 +154,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Qtree
                         "Modify qtree security style"))
                         {
                             SystemCliResult apiResult = this.InvokeSystemCli(cmd_string, "admin");
-                            mod_succeeded = mod_succeeded || this.CheckApiResult(apiResult);
+                            mod_succeeded = this.CheckApiResult(apiResult) || mod_succeeded;
                             WriteVerbose(apiResult.CliOutput);
                         }
                     }
