@@ -31,11 +31,16 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Radius
     public class DisableNaRadius : NaControllerCmdlet
     {
         /// <summary>
-        /// Sends the stop request with no ShouldProcess check, and writes nothing to the pipeline
+        /// Sends the stop request after a ShouldProcess check, and writes nothing to the pipeline
         /// on success.
         /// </summary>
         protected override void ProcessRecord()
         {
+			if (!ShouldProcess("radius service", "Stop"))
+			{
+				return;
+			}
+
 			var api = new RadiusServiceStop();
 
 			try
