@@ -20,9 +20,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
         public string Path { get; set; }
 
         /// <summary>
-        /// This has no Parameter attribute, so PowerShell does not bind it from the command line.
+        /// Bound from the command line.
         /// It is only read by the 1.9+ path.
         /// </summary>
+        [Parameter(HelpMessage = "Ignore the checkpoint and restart reallocation from the beginning.")]
         public SwitchParameter IgnoreCheckpoint { get; set; }
 
         protected override void ProcessRecord()
