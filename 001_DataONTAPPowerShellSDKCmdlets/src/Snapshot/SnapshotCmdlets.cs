@@ -88,7 +88,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapshot
 
         // Schedule is valid only in the "multiple" set. Its presence is what picks that branch,
         // and the individual count parameters cannot be combined with it.
-        [Parameter(ParameterSetName = "multiple", Position = 1, Mandatory = true, HelpMessage = "Schedule object, as returned by Get-NaSnapshotSchedule.")]
+        [Parameter(ParameterSetName = "multiple", Position = 1, Mandatory = true, ValueFromPipeline = true, HelpMessage = "Schedule object, as returned by Get-NaSnapshotSchedule.")]
         public DataONTAP.Types.Snapshot.SnapshotSchedule Schedule { get; set; }
         #endregion
 
