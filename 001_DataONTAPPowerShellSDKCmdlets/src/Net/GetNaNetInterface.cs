@@ -38,6 +38,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
             else if (!WildcardPattern.ContainsWildcardCharacters(Name))
             {
                 naApi.InterfaceName = Name;
+                wildcardPattern = null;
             }
             else
             {

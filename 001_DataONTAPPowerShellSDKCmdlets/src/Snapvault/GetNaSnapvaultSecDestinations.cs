@@ -46,6 +46,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
             {
                 wildcardPattern = new WildcardPattern(SourcePath, wildcardOptions);
             }
+            else
+            {
+                wildcardPattern = null;
+            }
             try
             {
                 var result = api.Invoke(Controller);
