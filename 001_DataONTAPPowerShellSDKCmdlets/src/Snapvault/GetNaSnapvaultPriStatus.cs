@@ -49,7 +49,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                         return;
                     }
                     
-                    snapvaultStatusInfo = result.Status;
+                    snapvaultStatusInfo = result.Status ?? new SnapvaultStatusInfo[0];
                 }
                 catch (Exception e)
                 {
@@ -57,8 +57,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     // Returns after handling so the sort never runs on a failed call.
                     return;
                 }
-                // Assumes Status is non-null on success; a null array here would throw outside the
-                // try.
+                // A success without any Status gives an empty array, so nothing is written.
                 ReflectionComparer.SortByProperty(snapvaultStatusInfo, "SourcePath");
                 foreach (var item in snapvaultStatusInfo)
                 {

@@ -68,7 +68,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     {
                         return;
                     }
-                    statusList = apiResult.Status;
+                    statusList = apiResult.Status ?? new SnapvaultStatusInfo[0];
 
                 }
                 catch (Exception e)
@@ -88,6 +88,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
             }
             else
             {
+                wildcardPattern = null;
                 if (!String.IsNullOrEmpty(this.Path) &&
                     WildcardPattern.ContainsWildcardCharacters(this.Path))
                 {
