@@ -55,7 +55,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snmp
                         var results = addCommand.Invoke(Controller);
                         // Once true, the flag stays true; any single success causes the status to
                         // be written.
-                        addedHost = addedHost || CheckApiResult(results);
+                        addedHost = CheckApiResult(results) || addedHost;
                     }
                 }
                 catch (Exception ex)
