@@ -55,7 +55,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snmp
                         var results = deleteCommand.Invoke(Controller);
                         // Once a removal has succeeded, the flag stays true even if later hosts
                         // fail.
-                        removedHost = removedHost || CheckApiResult(results);
+                        removedHost = CheckApiResult(results) || removedHost;
                     }
                 }
                 catch (Exception ex)
