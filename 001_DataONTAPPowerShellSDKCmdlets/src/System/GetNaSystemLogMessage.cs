@@ -478,9 +478,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.NaSystem
                                 ems.Priority = r.GetAttribute("p");
                                 ems.SystemTime = r.GetAttribute("t");
                                 // The "t" attribute is Unix seconds. For example, "86400" gives
-                                // 1970-01-02 00:00. A missing or non-numeric value throws and ends
+                                // 1970-01-02 00:00 UTC, shown in local time. A missing or non-numeric value throws and ends
                                 // this file's parse through HandleApiException.
-                                ems.SystemTimeDT = new DateTime(1970, 1, 1).AddSeconds(long.Parse(ems.SystemTime));
+                                ems.SystemTimeDT = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(long.Parse(ems.SystemTime)).ToLocalTime();
                                 
                             }
                             else if (inLogRecord)
