@@ -117,6 +117,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 
       protected override void ProcessRecord()
       {
+         ApiError = false;
+
          // An omitted or empty type falls back to windows_2008 before validation.
          if (string.IsNullOrEmpty(Type))
          {
@@ -312,12 +314,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
       }
 
       // This maps one BAT entry to block ranges. The source sectors are cut from the host file's
-      // extents, starting at the entry's file byte offset divided by the VHDX logical sector size.
+      // extents, starting at the entry's file byte offset divided by the 512-byte host sector size.
       // The destination is the entry's LBA range on the LUN.
       private BlockRange[] GetBlockRangeChunkVhdxToLun(VHDX_BAT_FILE_OFFSET offset, SECTOR_RANGE[] sourceFileRanges, int vhdLogicalSectorSize, int vhdxLogicalSectorSize)
       {
          SECTOR_RANGE[] trimmedSourceRanges = SisCloneOperation.TrimSectorRanges(sourceFileRanges,
-             Convert.ToInt64(offset.FileByteOffset / (ulong)vhdxLogicalSectorSize),
+             Convert.ToInt64(offset.FileByteOffset / (ulong)vhdLogicalSectorSize),
              Convert.ToInt64(offset.SizeLba));
 
          SECTOR_RANGE[] destinationRanges = new SECTOR_RANGE[]
@@ -580,7 +582,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 
       // Data is sent in base64 chunks of at most 16 KiB, each at its own offset. For example,
       // 17408 bytes go as 16384 bytes at offset, then 1024 bytes at offset + 16384. A nonzero
-      // Errno returns false without setting ApiError. An exception sets ApiError.
+      // Errno or an exception sets ApiError and returns false.
       private Boolean WriteRawToLun(string path, long offset, byte[] data)
       {
          // Write the data in blocks of 16k.
@@ -609,6 +611,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                }
                else
                {
+                  WriteError(new ErrorRecord(new InvalidOperationException(String.Format("Raw write to LUN {0} failed with error {1}.", path, result.Errno)),
+                     "ApiError", ErrorCategory.WriteError, Controller));
+                  ApiError = true;
                   return false;
                }
             }
