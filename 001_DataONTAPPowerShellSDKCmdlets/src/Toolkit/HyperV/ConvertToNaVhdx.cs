@@ -1169,10 +1169,16 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                 {
                     sector = Convert.FromBase64String(lunReadRawResult.EncodedData);
                 }
+                else
+                {
+                    WriteError(new ErrorRecord(new Exception(string.Format("Could not read LUN {0}.", path)), "ApiError", ErrorCategory.InvalidOperation, null));
+                    ApiError = true;
+                }
             }
             catch (Exception e)
             {
                 WriteError(new ErrorRecord(e, "ApiException", ErrorCategory.InvalidOperation, null));
+                ApiError = true;
             }
 
             return sector;

@@ -1033,7 +1033,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
 
                     // The tail is read from the LUN at the aligned offset and written into the
                     // VHDX at the sector just past the cloned part. ReadLun returns an empty array
-                    // when the read fails.
+                    // and sets ApiError when the read fails.
                     byte[] data = ReadLun(controller, source.ControllerInfo.Path, lunAlignedSize, lunDataSize);
                     vhdxFile.WriteRaw(Convert.ToUInt64(fileBlock), Convert.ToUInt32(lunDataSize), data);
                 }
@@ -1428,15 +1428,21 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             {
                 LunReadRawResult rawBytes = apiLunReadRaw.Invoke(controller);
                 // The LUN data comes back base64-encoded. A nonzero errno or an exception leaves
-                // the buffer as an empty array.
+                // the buffer as an empty array and sets ApiError.
                 if (rawBytes.Errno == 0)
                 {
                     buffer = Convert.FromBase64String(rawBytes.EncodedData);
+                }
+                else
+                {
+                    WriteError(new ErrorRecord(new Exception(string.Format("Could not read LUN {0}.", path)), "ApiError", ErrorCategory.InvalidOperation, null));
+                    ApiError = true;
                 }
             }
             catch (Exception e)
             {
                 WriteError(new ErrorRecord(e, "ApiException", ErrorCategory.InvalidOperation, null));
+                ApiError = true;
             }
             return buffer;
         }
