@@ -69,7 +69,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
     }
 
     /// <summary>
-    /// The values are sparse (3 and 4 are unused) and are stored on disk, so they must not be
+    /// The values are sparse (4 and 5 are unused) and are stored on disk, so they must not be
     /// renumbered.
     /// </summary>
     public enum VhdxBatEntryState
@@ -77,7 +77,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
         PAYLOAD_BLOCK_NOT_PRESENT           = 0,
         PAYLOAD_BLOCK_UNDEFINED             = 1,
         PAYLOAD_BLOCK_ZERO                  = 2,
-        PAYLOAD_BLOCK_UNMAPPED              = 5,
+        PAYLOAD_BLOCK_UNMAPPED              = 3,
         PAYLOAD_BLOCK_FULLY_PRESENT         = 6,
         PAYLOAD_BLOCK_PARTIALLY_PRESENT     = 7
     }
