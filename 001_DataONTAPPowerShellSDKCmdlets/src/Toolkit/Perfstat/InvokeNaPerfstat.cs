@@ -91,6 +91,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
             //Get vfilers
             VfilerInfo[] vfilers = GetVfilers();
 
+            if (!ShouldProcess(Controller.Name, "Invoke perfstat"))
+            {
+                return;
+            }
+
             //Create output directory
             string runDirectoryName = String.Format("perfstat_{0}", DateTime.Now.ToString("yyyyMMdd_HHmmss"));
             // From here on Directory points to the new timestamped run folder, not the folder the

@@ -353,6 +353,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
                     "DirectoryNotFound", 
                     ErrorCategory.InvalidArgument, null));
             }
+
+            if (!ShouldProcess(controller.Name, "Invoke perfstat"))
+            {
+                return;
+            }
+
             // Second resolution: two runs started in the same second into the same directory share
             // a folder, because CreateDirectory does not fail on an existing path.
             timestamp = string.Format("perfstat_{0}", DateTime.Now.ToString("yyyyMMdd_HHmmss"));
