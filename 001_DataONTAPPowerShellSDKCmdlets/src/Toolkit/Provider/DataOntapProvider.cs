@@ -113,15 +113,21 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                     }
                 }
                 if( ShouldProcess( string.Format( "Deleting directory {0}", path ), string.Format( "Are you sure you want to delete directory {0}?", path ), "Delete directory" ) ) {
-                    RemoveDirectory( path );
+                    if( !RemoveDirectory( path ) ) {
+                        throw new ArgumentException( string.Format( "Could not delete directory {0}", path ) );
+                    }
                 }
             } else if( "file".Equals( file.FileType ) ) {
                 if( ShouldProcess( string.Format( "Deleting file {0}", path ), string.Format( "Are you sure you want to delete file {0}?", path ), "Delete file" ) ) {
-                    RemoveFile( path );
+                    if( !RemoveFile( path ) ) {
+                        throw new ArgumentException( string.Format( "Could not delete file {0}", path ) );
+                    }
                 }
             } else if( "symlink".Equals( file.FileType ) ) {
                 if( ShouldProcess( string.Format( "Deleting symlink {0}", path ), string.Format( "Are you sure you want to delete symlink {0}?", path ), "Delete symlink" ) ) {
-                    RemoveFile( path );
+                    if( !RemoveFile( path ) ) {
+                        throw new ArgumentException( string.Format( "Could not delete symlink {0}", path ) );
+                    }
                 }
             } else {
                 throw new ArgumentException( string.Format( "Cannot move file type of {0}", file.FileType ) );
@@ -146,10 +152,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                 throw new ArgumentNullException( "New name not specified" );
             }
 
-            // The ShouldProcess check is part of this condition. If a volume rename is declined,
-            // control falls to the aggregate check and then to the file branch below.
-            if( IsVolumePath( path ) && ShouldProcess( string.Format( "Renaming volume {0} to {1}.", path, newName ), string.Format( "Are you sure you want to rename volume {0} to {1}?", path, newName ), "Rename volume" ) ) {
-                RenameVolume( path, newName );
+            // A volume path is handled only by the volume branch. If a volume rename is declined,
+            // nothing is renamed.
+            if( IsVolumePath( path ) ) {
+                if( ShouldProcess( string.Format( "Renaming volume {0} to {1}.", path, newName ), string.Format( "Are you sure you want to rename volume {0} to {1}?", path, newName ), "Rename volume" ) ) {
+                    RenameVolume( path, newName );
+                }
             } else if( IsAggregatePath( path ) ) {
                 if( ShouldProcess( string.Format( "Renaming aggregate {0} to {1}.", path, newName ), string.Format( "Are you sure you want to rename aggregate {0} to {1}?", path, newName ), "Rename aggregate" ) ) {
                     RenameAggregate( path, newName );
@@ -230,7 +238,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                     // Recursion follows real subdirectories only. "." and ".." are excluded so the
                     // walk cannot loop.
                     if( !".".Equals( file.Name, StringComparison.InvariantCultureIgnoreCase ) && !"..".Equals( file.Name, StringComparison.InvariantCultureIgnoreCase ) && "directory".Equals( file.FileType, StringComparison.InvariantCultureIgnoreCase ) ) {
-                        string childPath = path + "/" + file.Name;
+                        string childPath = "/".Equals( path ) ? path + file.Name : path + "/" + file.Name;
                         GetChildItems( childPath, true );
                     }
                 }
@@ -348,7 +356,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                         }
 
                         // Different volume so attempt copy offload
-                        string copyId = FileCopy( sourcePath, appendedPath, (int) sourceFile.FileSize.Value );
+                        string copyId = FileCopy( sourcePath, appendedPath, (int) Math.Min( sourceFile.FileSize.Value, int.MaxValue ) );
                         // A non-empty id means an offload is running. The source is deleted only
                         // when the wait reports completed, so a failed offload leaves both copies.
                         // An empty id means the inline copy finished, so the source is deleted at
@@ -380,7 +388,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                         }
 
                         // Different volume so attempt copy offload
-                        string copyId = FileCopy( sourcePath, destinationPath, (int) sourceFile.FileSize.Value );
+                        string copyId = FileCopy( sourcePath, destinationPath, (int) Math.Min( sourceFile.FileSize.Value, int.MaxValue ) );
                         if( !string.IsNullOrEmpty (copyId) ) {
                             if (CopyOffloadWait(copyId)) {
                                 RemoveFile(sourcePath);
@@ -458,7 +466,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                     }
 
                     try {
-                        FileCopy( path, copyPath, (int) srcFile.FileSize.Value );
+                        FileCopy( path, copyPath, (int) Math.Min( srcFile.FileSize.Value, int.MaxValue ) );
                     } catch( Exception e ) {
                         logger.Debug( e );
                         throw e;
