@@ -102,9 +102,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
                             // Existing appender refs are all removed first, so the result holds
                             // only console and/or file refs as chosen now, and no duplicates pile
                             // up over repeated calls.
-                            foreach(XmlNode currentAppender in currentAppenders)
+                            for(int i = currentAppenders.Count - 1; i >= 0; i--)
                             {
-                                currentAppender.ParentNode.RemoveChild(currentAppender);
+                                currentAppenders[i].ParentNode.RemoveChild(currentAppenders[i]);
                             }
                             // In the "console" set with no file, the logger ends up with just the
                             // console appender.
