@@ -293,10 +293,13 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     }
                     else
                     {
-                        WriteVerbose("Creating destination file.");
-                        // Non-block destinations are created here, because the earlier quick
-                        // create runs only for block destinations.
-                        dest.QuickCreate(sourceInfo.Length);
+                        if (dest.ControllerInfo.FileAccessType != FileControllerInfo.AccessType.BLOCK)
+                        {
+                            WriteVerbose("Creating destination file.");
+                            // Non-block destinations are created here, because the earlier quick
+                            // create runs only for block destinations.
+                            dest.QuickCreate(sourceInfo.Length);
+                        }
 
                         copyOffloadOperation.ErrorCallback = (Exception ex) => WriteCloneError(ex);
                         copyOffloadOperation.ProgressCallback = (int percent) => WriteCloneProgress(percent);

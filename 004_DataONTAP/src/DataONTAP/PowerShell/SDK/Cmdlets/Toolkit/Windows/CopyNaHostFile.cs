@@ -269,8 +269,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 // Setup syncop and do sync
                 try
                 {
-                    // On the offloaded-copy branch the destination is created again. For a block
-                    // destination that was already done in the step above.
+                    // On the offloaded-copy branch only a non-block destination is created here. A
+                    // block destination was already created in the step above.
                     if (bPerformInterVolume)
                     {
                         if (origSyncFile.ControllerInfo.FileAccessType == DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK &&
@@ -295,8 +295,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                         }
                         else
                         {
-                            WriteVerbose("Creating destination file.");
-                            syncFile.QuickCreate(srcFile.Length);
+                            if (syncFile.ControllerInfo.FileAccessType != DataONTAP.HostUtilities.File.File.FileAccessType.BLOCK)
+                            {
+                                WriteVerbose("Creating destination file.");
+                                syncFile.QuickCreate(srcFile.Length);
+                            }
 
                             // Errors reported by the callback do not throw. They only set ApiError
                             // through WriteCloneError, and the cleanup below reads that flag.
