@@ -177,9 +177,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                         // IsControllerEqual can match it later.
                         if (this is FileHostFile && ControllerInfo.ControllerIpAddresses != null && ControllerInfo.ControllerIpAddresses.Count == 1)
                         {
+                            currController = (NcController)currController.GetMemberwiseClone();
                             if (ContainsCifsDataLif(ref currController, ControllerInfo.ControllerIpAddresses[0])) // handle case when the filer is file path points to is Vserver with cifs data LIF
                             {
-                                // This mutates both the shared cmdlet controller, by setting its
+                                // This mutates a clone of the cmdlet controller, by setting its
                                 // Vserver, and ControllerInfo.
                                 ControllerInfo.ControllerIpAddresses.Add(currController.Address.ToString());
                                 controller = currController;
