@@ -477,6 +477,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             {
                 base.WriteError(new ErrorRecord(new ArgumentException(String.Concat("Disk ", DiskIndex.ToString(), " is not online")),
                     "InvalidDiskIndex", ErrorCategory.InvalidArgument, null));
+                return;
             }
 
             // confirm that they really want to create the volume

@@ -151,14 +151,14 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 disk = InitializeNaHostDisk.InitializeDisk(DiskIndex, PartitionStyle.Mbr, _vds, this);
             }
 
-            // This error does not stop processing; partition creation is still attempted on a disk
-            // that is not online.
+            // A disk that is not online gets an error and no partition.
             if (disk.Status != DiskStatus.Online)
             {
                 WriteError(new ErrorRecord(
                     new System.ArgumentException($"Disk {DiskIndex.ToString()} is not online"),
                     "InvalidDiskIndex", ErrorCategory.InvalidArgument, null
                     ));
+                return;
             }
 
             if (!ShouldProcess(
