@@ -85,6 +85,16 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 
                     ManagementBaseObject outParams = sessionObject.InvokeMethod("RemoveConnection", inParams, options);
 
+                    uint returnValue = outParams == null ? 0 : Convert.ToUInt32(outParams["ReturnValue"]);
+                    if (returnValue != 0)
+                    {
+                        WriteError(new ErrorRecord(new InvalidOperationException(String.Format(
+                            "RemoveConnection returned {0} for connection {1} on iSCSI session {2}.",
+                            returnValue, ConnectionId, SessionId)),
+                            "RemoveConnection failed", ErrorCategory.InvalidOperation, null));
+                        return;
+                    }
+
                     // The session is read back after removal so the output shows the remaining
                     // connections.
                     WriteObject(GetNaHostIscsiSession.GetIscsiSessionInfo(SessionId));

@@ -77,7 +77,16 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     // Caps the WMI call at 60 seconds so a hung initiator cannot block the
                     // pipeline indefinitely.
                     var options = new InvokeMethodOptions(null, TimeSpan.FromSeconds(60));
-                    session.InvokeMethod("RemoveConnection", inParams, options);
+                    var outParams = session.InvokeMethod("RemoveConnection", inParams, options);
+                    uint returnValue = outParams == null ? 0 : Convert.ToUInt32(outParams["ReturnValue"]);
+                    if (returnValue != 0)
+                    {
+                        WriteError(new ErrorRecord(
+                            new InvalidOperationException($"RemoveConnection returned {returnValue} for connection {ConnectionId} on iSCSI session {SessionId}."),
+                            "RemoveConnection failed", ErrorCategory.InvalidOperation, null
+                            ));
+                        return;
+                    }
                     // The session is re-read after removal, so the output shows the connections
                     // that remain.
                     WriteObject(GetNaHostIscsiSession.GetIscsiSessionInfo(SessionId));
