@@ -148,6 +148,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     return;
                 }
 
+                bool lunMapped = false;
                 try
                 {
                     // Update the LUN disk signature so we can mount it/sign it on the host.
@@ -163,6 +164,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     {
                         return;
                     }
+                    lunMapped = true;
 
                     // Wait for the host to recognize the change.
                     WriteVerbose("Waiting for host to recognize mounted temporary LUN.");
@@ -176,6 +178,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 
                     // Make sure the disk is online.
                     disk = SetDiskOnline((uint)disk.HostDiskIndex);
+                    if (disk == null)
+                    {
+                        WriteError(new ErrorRecord(new Exception("Could not find host disk of the temp LUN."), "Mount Error", ErrorCategory.InvalidResult, null));
+                        return;
+                    }
 
                     // This is read before the volume wait, so a drive path that shows up later is
                     // not picked up here.
@@ -229,7 +236,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     // temporary LUN. For example, "E:\data\a.vhd" on volume "E:\" becomes
                     // "\data\a.vhd" under the temporary mount point.
                     string relativeFilePath = filePhysDiskInfo.File.Substring(filePhysDiskInfo.VolumeMountPoint.Length);
-                    string relativeSnapshotFilePath = tempLunMountPoint + relativeFilePath;
+                    string relativeSnapshotFilePath = tempLunMountPoint.TrimEnd('\\', '/') + "\\" + relativeFilePath.TrimStart('\\', '/');
                     FileInfo snapshotFileInfo = new FileInfo(relativeSnapshotFilePath);
                     if (!snapshotFileInfo.Exists)
                     {
@@ -282,6 +289,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     // Cleanup runs on success, on error returns and on exceptions alike.
                     if (!String.IsNullOrEmpty(createdLunPath))
                     {
+                        if (lunMapped)
+                        {
+                            UnmapLunFromIgroup(createdLunPath, fileLunInfo.IGroupName);
+                        }
                         RemoveLun(createdLunPath);
                     }
                 }
@@ -659,6 +670,24 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             }
 
             return true;
+        }
+
+        private bool UnmapLunFromIgroup(string path, string initiator)
+        {
+            GaldaLor.Ontapi.Filer.Lun.LunUnmap lunUnmap = new GaldaLor.Ontapi.Filer.Lun.LunUnmap();
+            lunUnmap.Path = path;
+            lunUnmap.InitiatorGroup = initiator;
+
+            try
+            {
+                GaldaLor.Ontapi.Filer.Lun.LunUnmapResult result = lunUnmap.Invoke(Controller);
+                return CheckApiResult(result);
+            }
+            catch (Exception ex)
+            {
+                WriteError(new ErrorRecord(ex, "API Error", ErrorCategory.InvalidResult, Controller));
+                return false;
+            }
         }
 
         /// <summary>

@@ -141,7 +141,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                 }
 
                 // Every return inside this block still runs the finally clause, so the temporary
-                // LUN is destroyed on both success and failure.
+                // LUN is unmapped and destroyed on both success and failure.
+                bool lunMapped = false;
                 try
                 {
                     // Change LUN serial number so it can be mounted (this is a manual process for file level backups only)
@@ -158,6 +159,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     {
                         return;
                     }
+                    lunMapped = true;
 
                     // Wait for the host to see it and have a volume mounted on it
                     WriteVerbose("Waiting for host to recognize mounted temporary LUN.");
@@ -169,6 +171,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 
                     // Just in case the host newly discovered the disk and did not automount it
                     tempDisk = SetDiskOnline(tempDisk.HostDiskIndex.Value);
+                    if (tempDisk == null)
+                    {
+                        WriteError(new ErrorRecord(new Exception("Could not find host disk of the temp LUN."),
+                            "Mount Error", ErrorCategory.InvalidResult, null));
+                        return;
+                    }
 
                     // The drive path is read before any volume polling. If it is empty, a mount
                     // point must come from -MountPoint.
@@ -226,7 +234,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     WriteVerbose("Finding file to restore in temporary LUN.");
                     // Verify existence of file to restore
                     var relativePath = physicalDiskInfo.File.Substring(physicalDiskInfo.VolumeMountPoint.Length);
-                    var fullPath = tempMountPoint + relativePath;
+                    var fullPath = tempMountPoint.TrimEnd('\\', '/') + "\\" + relativePath.TrimStart('\\', '/');
                     var fileInfo = new System.IO.FileInfo(fullPath);
                     if (!fileInfo.Exists)
                     {
@@ -272,6 +280,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     // delete snap-backed lun
                     if (!string.IsNullOrEmpty(tempLunPath))
                     {
+                        if (lunMapped)
+                        {
+                            UnmapLunFromIgroup(tempLunPath, originalLunInfo.IGroupName);
+                        }
                         RemoveLun(tempLunPath);
                     }
                 }
@@ -692,6 +704,25 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             }
 
             return true;
+        }
+
+        private bool UnmapLunFromIgroup(string path, string initiator)
+        {
+            var lunUnmap = new GaldaLor.Ontapi.Filer.Lun.LunUnmap
+            {
+                Path = path,
+                InitiatorGroup = initiator
+            };
+
+            try
+            {
+                return CheckApiResult(lunUnmap.Invoke(Controller));
+            }
+            catch (Exception e)
+            {
+                WriteError(new ErrorRecord(e, "API Error", ErrorCategory.InvalidResult, Controller));
+                return false;
+            }
         }
 
         /// <summary>
