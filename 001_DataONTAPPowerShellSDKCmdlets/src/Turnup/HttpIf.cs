@@ -15,6 +15,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Turnup
         private static readonly ILog logger =
             LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
+        private static readonly object s_certCallbackLock = new object();
+
         private string m_sIpAddress;
         public string IPAddress
         {
@@ -155,6 +157,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Turnup
 
             // Keep the callback as we may override it below in SSL mode
 
+            if (secure)
+            {
+                System.Threading.Monitor.Enter(s_certCallbackLock);
+            }
             System.Net.Security.RemoteCertificateValidationCallback cb =
                 ServicePointManager.ServerCertificateValidationCallback;
 
@@ -247,6 +253,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Turnup
                 {
                     // Restore the old callback
                     ServicePointManager.ServerCertificateValidationCallback = cb;
+                    System.Threading.Monitor.Exit(s_certCallbackLock);
                 }
             }
 
