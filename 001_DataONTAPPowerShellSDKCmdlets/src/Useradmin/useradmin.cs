@@ -297,9 +297,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
             // get group
             UseradminGroupInfo modGrp = null;
             GaldaLor.Ontapi.Filer.Useradmin.UseradminGroupList groupList = new GaldaLor.Ontapi.Filer.Useradmin.UseradminGroupList();
-            // Verbose is not set here, unlike Set-NaGroup. The record is sent back with whatever
-            // detail this plain listing returns.
+            // Verbose is set here, as in Set-NaGroup, so the listing includes the group's roles
+            // that the modify request sends back.
             groupList.GroupName = this.Group;
+            groupList.Verbose = true;
             
             try
             {
