@@ -51,7 +51,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
                             OntapFiler73.VfilerAllowProtocolResult result = request.Invoke(Controller);
                             // Keep success once set; a later failure must not hide an earlier
                             // change from the output.
-                            success = success || CheckApiResult(result);
+                            success = CheckApiResult(result) || success;
                         }
                     }
                     catch (Exception exception)
@@ -76,7 +76,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
                         if (ShouldProcess(string.Format("Removing protocol {0} from vfiler {1}.", protocol, Name), string.Format("Are you sure you want to remove protocol {0} from vfiler {1}?", protocol, Name), "Remove protocol from vfiler"))
                         {
                             OntapFiler73.VfilerDisallowProtocolResult result = request.Invoke(Controller);
-                            success = success || CheckApiResult(result);
+                            success = CheckApiResult(result) || success;
                         }
                     }
                     catch (Exception exception)

@@ -88,7 +88,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                             {
                                 SnapshotAutodeleteSetOptionResult r = (SnapshotAutodeleteSetOptionResult)s.Invoke(Controller);
 
-                                success = success || CheckApiResult(r);
+                                success = CheckApiResult(r) || success;
                             }
                         }
                         catch (System.Exception e) // Catch and handle more specific exceptions for more targeted user warning
