@@ -52,7 +52,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
                             OntapFiler73.VfilerAddStorageResult result = request.Invoke(Controller);
                             // Once any call succeeds, success stays true regardless of later
                             // failures.
-                            success = success || CheckApiResult(result);
+                            success = CheckApiResult(result) || success;
                         }
                     }
                     catch (Exception exception)
@@ -77,7 +77,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Vfiler
                         if (ShouldProcess(string.Format("Removing storage path {0} from vfiler {1}.", storagePath, Name), string.Format("Are you sure you want to remove storage path {0} from vfiler {1}?", storagePath, Name), "Remove storage path from vfiler"))
                         {
                             OntapFiler73.VfilerRemoveStorageResult result = request.Invoke(Controller);
-                            success = success || CheckApiResult(result);
+                            success = CheckApiResult(result) || success;
                         }
                     }
                     catch (Exception exception)
