@@ -70,6 +70,27 @@ namespace DataONTAP.Module.Tests
             }
         }
         [Fact]
+        public void Volume_GetNaVolContainerPipedAWildcardThenAName_WritesTheAggregateOfEach()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("volume-list-info",
+                    "<results status='passed'><volumes><volume-info><containing-aggregate>aggr1</containing-aggregate><name>vol1</name></volume-info>" +
+                    "<volume-info><containing-aggregate>aggr2</containing-aggregate><name>data</name></volume-info></volumes></results>" +
+                    "<results status='passed'><volumes><volume-info><containing-aggregate>aggr2</containing-aggregate><name>data</name></volume-info></volumes></results>");
+                device.Reply("aggr-list-info",
+                    "<results status='passed'><aggregates><aggr-info><name>aggr1</name></aggr-info></aggregates></results>" +
+                    "<results status='passed'><aggregates><aggr-info><name>aggr2</name></aggr-info></aggregates></results>");
+
+                PSObject[] aggrs = ps.Run(device.Connect() + "'vol*', 'data' | Get-NaVolContainer").ToArray();
+
+                Assert.Equal(new[] { "aggr1", "aggr2" }, aggrs.Select(a => a.Properties["Name"].Value.ToString()));
+                Assert.Contains("<volume>data</volume>", device.Sent("volume-list-info")[1]);
+            }
+        }
+
+        [Fact]
         public void Volume_SetNaVolAutosize_SendsGrowShrinkAsModeAndDisabledAsIsEnabledFalse()
         {
             using (Controller device = new Controller())

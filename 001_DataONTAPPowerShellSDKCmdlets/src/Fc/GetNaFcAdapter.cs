@@ -52,6 +52,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fc
         /// <summary>Current processing record.</summary>
         protected override void ProcessRecord()
         {
+            wildcardPattern = null;
             // The pattern is built only for wildcard names; exact names are compared
             // case-insensitively below instead.
             if (!string.IsNullOrEmpty(Adapter) && WildcardPattern.ContainsWildcardCharacters(Adapter))

@@ -30,6 +30,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
         /// </summary>
         protected override void ProcessRecord()
         {
+            wildcardPattern = null;
             if (!string.IsNullOrEmpty(Name))
             {
                 wildcardPattern = new WildcardPattern(Name, wildcardOptions);

@@ -31,6 +31,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
         /// </summary>
         protected override void ProcessRecord()
         {
+            wildcardPattern = null;
             bool hasWild = WildcardPattern.ContainsWildcardCharacters(Destination);
             if (!string.IsNullOrEmpty(Destination))
             {

@@ -21,6 +21,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Reallocate
 
         protected override void ProcessRecord()
         {
+            wildcardPattern = null;
             // Use more specific API depending on whether path provided and wildcard.
             if (!string.IsNullOrEmpty(Path) && !WildcardPattern.ContainsWildcardCharacters(Path))
             {

@@ -33,6 +33,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
         /// </summary>
         protected override void ProcessRecord()
         {            
+            wildcardPattern = null;
             if (!string.IsNullOrEmpty(SecondaryPath) && !WildcardPattern.ContainsWildcardCharacters(SecondaryPath))
             {
                 GetAndWriteSnapvaultSecondaryToPipeline(SecondaryPath);

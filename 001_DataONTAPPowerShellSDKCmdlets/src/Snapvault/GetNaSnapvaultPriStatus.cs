@@ -34,6 +34,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
         /// </summary>
         protected override void ProcessRecord()
         {
+            wildcardPattern = null;
             if (!string.IsNullOrEmpty(Path) && !WildcardPattern.ContainsWildcardCharacters(Path))
             {
                 // if we have single volume name, call SnapvaultPrimaryGetRelationshipStatus                

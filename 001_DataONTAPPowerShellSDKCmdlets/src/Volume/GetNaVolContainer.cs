@@ -54,6 +54,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
         {
 
             VolumeListInfo request = new VolumeListInfo();
+            wildcardPattern = null;
             if (!string.IsNullOrEmpty(Name))
             {
                 if (!WildcardPattern.ContainsWildcardCharacters(Name))
