@@ -63,7 +63,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             try
             {
                 VolumeAutosizeGetResult response = request.Invoke(Controller);
-                CheckApiResult(response);
+                if (!CheckApiResult(response))
+                {
+                    return;
+                }
 
                 // Sizes that cannot be parsed are left as 0. When autosize is off, the size
                 // strings can be empty, so 0 means "unset or unreadable" and not a real zero-byte

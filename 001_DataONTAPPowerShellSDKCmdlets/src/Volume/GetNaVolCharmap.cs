@@ -54,7 +54,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             try
             {
                 VolumeCharmapGetResult response = request.Invoke(Controller);
-                CheckApiResult(response);
+                if (!CheckApiResult(response))
+                {
+                    return;
+                }
 
                 // Null is written as an empty string, so the caller always gets a string, even
                 // when no charmap is set.

@@ -54,9 +54,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             try
             {
                 VolumeSizeResult response = request.Invoke(Controller);
-                // The result is not checked here, so a failed call still goes on to parse the size
-                // and write an object.
-                CheckApiResult(response);
+                // The result is checked here, so a failed call stops before parsing the size
+                // and writing an object.
+                if (!CheckApiResult(response))
+                {
+                    return;
+                }
 
                 // If the size cannot be parsed it stays 0, and a SizeInfo is still written.
                 long size = 0;
