@@ -69,6 +69,26 @@ namespace DataONTAP.Module.Tests
                 Assert.Empty(device.Sent("volume-list-info"));
             }
         }
+
+        [Fact]
+        public void Volume_InvokeNaVolMoveCutoverThatSucceeds_WritesTheMoveStatus()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("volume-move-cutover", "");
+                device.Reply("volume-move-status", "<status><vol-move-status-info><source-volume-name>vol1</source-volume-name><dest-aggregate>aggr2</dest-aggregate>" +
+                    "<cutover-window>30</cutover-window><move-state>cutover</move-state></vol-move-status-info></status>");
+
+                ErrorRecord[] errors;
+                PSObject status = ps.Run(device.Connect() + "Invoke-NaVolMoveCutover vol1 -Confirm:$false", out errors).Single();
+
+                Assert.Empty(errors);
+                Assert.Equal("aggr2", status.Properties["DestAggregate"].Value);
+                Assert.Contains("<source-volume>vol1</source-volume>", device.Sent("volume-move-cutover").Single());
+            }
+        }
+
         [Fact]
         public void Volume_GetNaVolContainerPipedAWildcardThenAName_WritesTheAggregateOfEach()
         {

@@ -123,10 +123,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                 try
                 {
                     VolumeMoveCutoverResult cutoverApiResult = cutoverApi.Invoke((global::Api.Ontapi.INaServer)Controller);
-                    if (!CheckApiResult(cutoverApiResult))
+                    if (CheckApiResult(cutoverApiResult))
                     {
-                        // Status is written only when the cutover result fails the check; a
-                        // successful cutover writes nothing.
+                        // Status is written only when the cutover result passes the check; a
+                        // failed cutover writes nothing.
                         GetAndWriteVolMoveStatusToPipeline(Volume);
                     }
                 }
