@@ -74,7 +74,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         SnapshotAutodeleteInfo sainfo = o as SnapshotAutodeleteInfo;
 
                         SnapshotAutodeleteSetOption s = new SnapshotAutodeleteSetOption();
-                        s.Volume = TargetName;
+                        s.Volume = StripVolumePrefix(TargetName);
                         s.OptionName = sainfo.OptionName;
                         s.OptionValue = sainfo.OptionValue;
 
