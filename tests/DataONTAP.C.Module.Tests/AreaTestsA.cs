@@ -56,6 +56,17 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Aggr_RemoveNcAggrWithPlex_DestroysOnlyThatPlex()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("aggr-destroy", "");
+                cluster.Ps.Run("Remove-NcAggr aggr1 -Plex plex1 -Confirm:$false");
+                Assert.Contains("<aggregate>aggr1</aggregate><plex>plex1</plex>", Sent(cluster, "aggr-destroy"));
+            }
+        }
+
+        [Fact]
         public void Audit_GetNcAudit_ReadsAuditGetBelowApi140()
         {
             using (var cluster = new StandInCluster(connect: false))

@@ -52,10 +52,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
         /// <param name="controller">Controller</param>
         protected override void ProcessRecord(NcController controller)
         {
-            // Destroys the whole aggregate. The Plex parameter is bound but never copied to the
-            // command, so only the aggregate name is sent.
+            // Destroys the whole aggregate, or only the given plex when Plex is set.
             var command = new AggrDestroy();
             command.Aggregate = this.Name;
+            command.Plex = this.Plex;
 
             try
             {
