@@ -221,12 +221,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
                     "Modifying object store configuration."))
                 {
                     var result = command.Invoke(controller);
-                    // The read-back uses the old ObjectStoreName even when NewObjectStoreName was
-                    // applied. After a rename, that lookup is by a name the configuration may no
-                    // longer have.
+                    // The read-back uses NewObjectStoreName when it was applied (not with CheckOnly),
+                    // so that a renamed configuration is looked up by its current name.
                     if (CheckApiResult(result))
                     {
-                        GetAndWriteAggregateObjectStoreConfigToPipeline(controller, ObjectStoreName);
+                        GetAndWriteAggregateObjectStoreConfigToPipeline(controller, string.IsNullOrEmpty(command.NewObjectStoreName) || command.CheckOnly == true ? ObjectStoreName : NewObjectStoreName);
                     }
                 }
             }
