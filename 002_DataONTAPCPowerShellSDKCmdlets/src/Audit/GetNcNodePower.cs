@@ -52,9 +52,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Audit
                 SystemNodePowerGetResult result = request.Invoke(controller);
                 if (CheckApiResult(result))
                 {
-                    // Only the first returned record is written, even if the pattern matches
-                    // several nodes.
-                    WriteObject(controller, result.Attributes[0]);
+                    // Every returned record is written, one for each node the pattern matches.
+                    foreach (var info in result.Attributes)
+                    {
+                        WriteObject(controller, info);
+                    }
                 }
             }
             catch (Exception ex)
