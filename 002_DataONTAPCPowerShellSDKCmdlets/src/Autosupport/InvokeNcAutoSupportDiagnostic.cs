@@ -442,10 +442,11 @@ Possible values:
                                 // MaxFailureCount of 2, the third failing node goes to
                                 // CheckApiResult. A null MaxFailureCount never matches, so
                                 // failures are unlimited.
+                                var stop = false;
                                 if (!(ContinueOnFailure.IsPresent &&
                                       numFailed != MaxFailureCount))
                                 {
-                                    CheckApiResult(result);
+                                    stop = !CheckApiResult(result);
                                 }
                                 var res = new AutosupportResultInfo
                                 {
@@ -457,13 +458,21 @@ Possible values:
                                 // still recorded when CheckApiResult returns.
                                 numFailed++;
                                 failureList.Add(res);
+                                if (stop)
+                                {
+                                    break;
+                                }
                             }
                         }
                         catch (Exception e)
                         {
-                            // Exceptions are handled per node and the loop then moves on, so later
-                            // nodes are still tried.
+                            // Exceptions are handled per node; the loop moves on to later nodes
+                            // only with ContinueOnFailure.
                             HandleApiException(e);
+                            if (!ContinueOnFailure.IsPresent)
+                            {
+                                break;
+                            }
                         }
                     }
 
