@@ -320,7 +320,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
                                 // CheckApiResult; with it, that happens only once failureCount
                                 // equals MaxFailureCount, so with a limit of 2 the third failure
                                 // is checked.
-                                if ( ! ContinueOnFailure.IsPresent || failureCount == MaxFailureCount )
+                                bool stopLoop = ! ContinueOnFailure.IsPresent || failureCount == MaxFailureCount;
+                                if ( stopLoop )
                                     CheckApiResult( results );
 
                                 // Whatever CheckApiResult does, the failure is still recorded with
@@ -333,14 +334,19 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
 
                                 failureCount++;
                                 failureList.Add( result );
+
+                                if ( stopLoop )
+                                    break;
                             }
 
                         }
                         catch ( Exception e )
                         {
-                            // An exception for one node is handled and the loop goes on to the
-                            // next node.
+                            // An exception for one node is handled; the loop goes on to the
+                            // next node only with ContinueOnFailure.
                             HandleApiException(e);
+                            if ( ! ContinueOnFailure.IsPresent )
+                                break;
                         }
                     
                     }
