@@ -318,9 +318,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
             }
             else
             {
-                // Query.NodeName is dereferenced without a null check, so a Query with no node set
-                // fails here and not at the Node check below.
-                if (Query != null && !string.IsNullOrEmpty(Query.NodeName.ToString()))
+                // A Query with no node set leaves NodeName as passed, so the Node check below
+                // still applies.
+                if (Query != null && !string.IsNullOrEmpty(Convert.ToString(Query.NodeName)))
                 {
                     // This is the inverse of the '|' join on the newer path: each name becomes one
                     // separate per-node call.
