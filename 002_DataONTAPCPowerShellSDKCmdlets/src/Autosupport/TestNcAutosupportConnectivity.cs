@@ -28,19 +28,18 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Autosupport
 
         /// <summary>
         /// Builds the iterator query. A null result means no filter is applied, so every node is
-        /// checked, but Force is then dropped too.
+        /// checked.
         /// </summary>
         protected override AutosupportConnectivityCheckInfo GetQuery()
         {
             string queryNode = GetOrQueryStringFromArguments(Node);
 
-            // Force is carried only when a node filter exists, because the query object is created
-            // only in that case.
-            if (!String.IsNullOrEmpty(queryNode))
+            // The query object is created when a node filter exists or when Force is requested.
+            if (!String.IsNullOrEmpty(queryNode) || Force.IsPresent)
             {
                 AutosupportConnectivityCheckInfo query = new AutosupportConnectivityCheckInfo
                 {
-                    NodeName = queryNode,
+                    NodeName = String.IsNullOrEmpty(queryNode) ? null : queryNode,
                     Force = Force.IsPresent
                 };
                 return query;
