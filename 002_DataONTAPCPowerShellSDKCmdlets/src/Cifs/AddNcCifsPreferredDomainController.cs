@@ -25,10 +25,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
 
 
         /// <summary>
-        /// The parameter is mandatory, but it is sent only when the controller meets the version
+        /// The parameter is optional, and it is sent only when the controller meets the version
         /// check below.
         /// </summary>
-        [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = @"Skip Configuration Validation")]
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, HelpMessage = @"Skip Configuration Validation")]
         public bool? SkipConfigValidation { get; set; }
 
 
