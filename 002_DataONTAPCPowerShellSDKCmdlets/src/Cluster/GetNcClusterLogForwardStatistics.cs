@@ -46,7 +46,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <summary>
         /// <para type="description">Node name for which you would like to retrieve log forwarding information.</para>
         /// </summary>
-        [Parameter(Position = 0, ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true,
+        [Parameter(Position = 2, ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true,
             HelpMessage = "One or more node(s) for which you want to retrieve information.")]
         [Alias("Nodes")]
         public string[] Node { get; set; }
