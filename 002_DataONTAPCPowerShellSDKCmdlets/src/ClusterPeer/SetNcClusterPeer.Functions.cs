@@ -114,9 +114,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterPeer
             var supports_1_30 = controller.RequireVersion( 1, 30, OntapVersion.C );
             SetVersionSpecificParameter<string>(supports_1_30, "AuthStatusAdmin", "8.3", AuthStatusAdmin, (v) => command.AuthStatusAdmin = v);
             SetVersionSpecificParameter<string>(supports_1_30, "Passphrase", "8.3", Passphrase, (v) => command.Passphrase = v);
-            // The value is not converted to UTC before subtracting the epoch, so a local time is
-            // sent with its local offset included.
-            SetVersionSpecificParameter<DateTime?>(supports_1_30, "OfferExpiration", "8.3", OfferExpiration, (v) => command.OfferExpiration = (long)(v.Value - epoch).TotalSeconds );
+            // The value is converted to UTC before subtracting the epoch, so a local time is
+            // sent without its local offset.
+            SetVersionSpecificParameter<DateTime?>(supports_1_30, "OfferExpiration", "8.3", OfferExpiration, (v) => command.OfferExpiration = (long)(v.Value.ToUniversalTime() - epoch).TotalSeconds );
 
             var supports_1_31 = controller.RequireVersion( 1, 31, OntapVersion.C ); 
             // Only a non-empty IPspace name is passed on, so an empty string is dropped without a
