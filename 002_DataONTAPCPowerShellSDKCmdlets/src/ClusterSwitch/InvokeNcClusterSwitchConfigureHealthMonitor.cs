@@ -6,7 +6,7 @@ using GaldaLor.Ontapi.Filer.C.ClusterSwitch960;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterSwitch
 {
     /// <summary>
-    /// ShouldProcess is declared but never called, so -WhatIf still sends the request to the
+    /// ShouldProcess is called before the request is sent, so -WhatIf does not send the request to the
     /// controller.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "NcClusterSwitchConfigureHealthMonitor", SupportsShouldProcess = true,
@@ -33,6 +33,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterSwitch
 
             clusterSwitchConfigureHealthMonitor.Node = Node;
             clusterSwitchConfigureHealthMonitor.PackageUrl = PackageUrl;
+
+            if (!ShouldProcess(Node, "Configure cluster switch health monitor with package " + PackageUrl))
+            {
+                return;
+            }
 
             try
             {
