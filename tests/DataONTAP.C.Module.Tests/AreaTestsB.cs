@@ -40,6 +40,19 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void ClusterSwitch_NewNcClusterSwitchWithWhatIf_RegistersNothing()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("cluster-switch-create", "");
+                cluster.Ps.Run("New-NcClusterSwitch 10.0.0.5 sw1 NX3232C cluster-network -WhatIf");
+                Assert.Empty(cluster.Requests("cluster-switch-create"));
+                cluster.Ps.Run("New-NcClusterSwitch 10.0.0.5 sw1 NX3232C cluster-network -Confirm:$false");
+                Assert.Contains(">sw1</device>", AreaB.Request(cluster, "cluster-switch-create"));
+            }
+        }
+
+        [Fact]
         public void Net_GetNcNetInterface_SortsASinglePageByVserverAndName()
         {
             using (var cluster = new StandInCluster())

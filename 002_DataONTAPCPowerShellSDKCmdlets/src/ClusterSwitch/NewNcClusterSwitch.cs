@@ -6,8 +6,8 @@ using GaldaLor.Ontapi.Filer.C.ClusterSwitch960;
 namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterSwitch
 {
     /// <summary>
-    /// Registers a switch for monitoring. This cmdlet also never calls ShouldProcess, so -WhatIf
-    /// does not stop the create call.
+    /// Registers a switch for monitoring. This cmdlet calls ShouldProcess, so -WhatIf
+    /// and -Confirm are honoured before the create call.
     /// </summary>
     [Cmdlet(VerbsCommon.New, "NcClusterSwitch", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Low)]
@@ -76,6 +76,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterSwitch
 
             // Type is mandatory; "Switch Network" in the help text names what it identifies.
             clusterSwitchCreate.Type = Type;
+
+            if (!ShouldProcess(Device))
+            {
+                return;
+            }
 
             try
             {
