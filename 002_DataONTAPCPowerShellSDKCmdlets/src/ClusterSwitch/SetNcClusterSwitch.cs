@@ -193,8 +193,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterSwitch
 				ClusterSwitchModifyObject.Type = Type;
 			}
 		
-			// The cmdlet declares SupportsShouldProcess, but ShouldProcess is never called, so
-			// -WhatIf and -Confirm do not stop this call.
+			// The cmdlet declares SupportsShouldProcess, so -WhatIf and -Confirm are honoured
+			// before this call.
+			if (!ShouldProcess(this.Device))
+			{
+				return;
+			}
 			try 
 			 {
                     // execute ONTAPI
