@@ -51,10 +51,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ClusterSwitch
 			// at all.
 			ClusterSwitchPollModifyObject.PollingInterval = PollingInterval;
 		
-			// ShouldProcess is not called even though it is declared, so -WhatIf still changes the
-			// interval.
+			// ShouldProcess is consulted before the call, so -WhatIf and -Confirm can skip the change.
 			try 
 			 {
+                    if (!ShouldProcess("cluster switch polling interval", "Set-NcClusterSwitchPoll"))
+                        return;
                     // execute ONTAPI
 				    ClusterSwitchPollModifyResult ClusterSwitchPollModifyResult = ClusterSwitchPollModifyObject.Invoke(NcController);
 				    Boolean isSuccess = CheckApiResult(ClusterSwitchPollModifyResult);
