@@ -50,6 +50,28 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Connect_SeveralNames_UsesEachNamesOwnCachedCredential()
+        {
+            using (var cluster = new StandInCluster(connect: false))
+            {
+                cluster.Ps.Run("$cred = New-Object System.Management.Automation.PSCredential('admin', (ConvertTo-SecureString 'secret' -AsPlainText -Force)); " +
+                    "Add-NcCredential 127.1 -Credential $cred | Out-Null; " +
+                    "$other = New-Object System.Management.Automation.PSCredential('other', (ConvertTo-SecureString 'pw2' -AsPlainText -Force)); " +
+                    "Add-NcCredential localhost -Credential $other | Out-Null");
+                try
+                {
+                    cluster.Ps.Run("Connect-NcController 127.1,localhost -HTTP -Port " + cluster.Stub.Port, out ErrorRecord[] errors);
+                    Assert.Contains(cluster.Stub.Requests, r => r.User == "other");
+                    Assert.NotEmpty(errors);
+                }
+                finally
+                {
+                    cluster.Ps.Run("Remove-NcCredential 127.1 -Confirm:$false; Remove-NcCredential localhost -Confirm:$false");
+                }
+            }
+        }
+
+        [Fact]
         public void Credentials_AreAddedListedUsedByConnectAndRemoved()
         {
             using (var cluster = new StandInCluster(connect: false))

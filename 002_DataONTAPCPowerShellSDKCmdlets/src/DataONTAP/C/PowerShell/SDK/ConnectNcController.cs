@@ -162,22 +162,23 @@ namespace DataONTAP.C.PowerShell.SDK
                 filer.TimeoutMsec = Timeout.Value;
             }
 
-            if (this.Credential == null)
+            PSCredential credential = this.Credential;
+            if (credential == null)
             {
                 logger.Debug("No credentials provided, consulting cache");
                 WriteVerbose("No credentials provided, consulting cache");
-                this.Credential = this.GetCachedCredentials(filer);
-                if (this.Credential != null)
+                credential = this.GetCachedCredentials(filer);
+                if (credential != null)
                 {
                     logger.Debug("Found cached credentials");
                     WriteVerbose("Found cached credentials");
                 }
             }
 
-            if (this.Credential == null)
+            if (credential == null)
             {
-                this.Credential = this.Host.UI.PromptForCredential("Windows PowerShell Credential Request", "Enter your credentials.", null, "");
-                if (this.Credential == null)
+                credential = this.Host.UI.PromptForCredential("Windows PowerShell Credential Request", "Enter your credentials.", null, "");
+                if (credential == null)
                 {
                     WriteError(new ErrorRecord(new ArgumentNullException("Credentials not provided in cmdlet argument or credentials cache."), "CredentialsNotSpecified", ErrorCategory.InvalidArgument, null));
                     return;
@@ -188,7 +189,7 @@ namespace DataONTAP.C.PowerShell.SDK
             {
                 logger.Debug("Trying HTTP/HTTPS");
                 WriteVerbose("Trying HTTP/HTTPS");
-                success = this.ConnectHTTP(filer, this.Credential);
+                success = this.ConnectHTTP(filer, credential);
             }
             catch (Exception e)
             {
@@ -212,6 +213,7 @@ namespace DataONTAP.C.PowerShell.SDK
                 logger.DebugFormat("Failed to connect to {0}", filer.Name);
                 WriteVerbose(string.Format("Failed to connect to {0}", filer.Name));
                 filer = null;
+                return;
             }
             else
             {
