@@ -350,10 +350,10 @@ namespace DataONTAP.C.PowerShell.SDK
                     // done here on the client.
                     foreach (StorageArrayPort port in results.ArrayPorts)
                     {
-                        // A port is written only when both its WWPN and its WWNN equal the
-                        // arguments. Several matching ports are all written, and no match writes
-                        // nothing and raises no error.
-                        if (port.Wwpn.Equals(wwpn) && port.Wwnn.Equals(wwnn)) 
+                        // A port is written only when its WWPN equals the argument and, when a
+                        // WWNN is given, its WWNN equals it too. Several matching ports are all
+                        // written, and no match writes nothing and raises no error.
+                        if (port.Wwpn.Equals(wwpn) && (string.IsNullOrEmpty(wwnn) || string.Equals(port.Wwnn, wwnn))) 
                         {
                             WriteObject(controller, port);
                         }
