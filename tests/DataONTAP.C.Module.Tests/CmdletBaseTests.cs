@@ -55,6 +55,20 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void WithNoCurrentController_ATemplateAndAPipedTransientControllerStillRun()
+        {
+            using (var cluster = new StandInCluster(connect: false))
+            {
+                object template = cluster.Ps.Run("Get-NcExportPolicy -Template").Single().BaseObject;
+                Assert.Equal("DataONTAP.C.Types.Exports.ExportPolicyInfo", template.GetType().FullName);
+
+                cluster.State(Policies, "<attributes-list><export-policy-info><policy-name>p1</policy-name><vserver>vs1</vserver></export-policy-info></attributes-list><num-records>1</num-records>");
+                dynamic policy = cluster.Ps.Run(cluster.ConnectScript() + " -HTTP -Transient | Get-NcExportPolicy").Single();
+                Assert.Equal("p1", (string)policy.PolicyName);
+            }
+        }
+
+        [Fact]
         public void GetIter_SendsTheQueryAndTheVserverContext()
         {
             using (var cluster = new StandInCluster())

@@ -225,11 +225,14 @@ namespace DataONTAP.C.PowerShell.SDK
             // Resolution happens here as well as in ProcessRecord because the usage count below
             // needs Controller before any record runs. When the parameter comes from the pipeline
             // it may be bound only later, and ProcessRecord resolves it again.
-            GetController();
+            if (!"Template".Equals(ParameterSetName) && SessionState.PSVariable.Get("global:CurrentNcController") != null)
+            {
+                GetController();
+            }
 
             // Usage is counted once per target controller per invocation. If CmdletUsageLog.Load
             // returns null for a controller, that controller is not counted.
-            foreach (var aController in Controller)
+            foreach (var aController in Controller ?? new NcController[0])
             {
                 var log = DataONTAP.PowerShell.SDK.Host.Usage.CmdletUsageLog.Load(aController.GetControllerId());
                 if (log != null)
