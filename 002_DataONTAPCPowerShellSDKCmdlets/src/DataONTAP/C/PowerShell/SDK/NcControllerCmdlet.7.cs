@@ -540,9 +540,9 @@ namespace DataONTAP.C.PowerShell.SDK
                     var offset = (clock.LocalTime != null && clock.UtcTime != null) ? clock.LocalTime - clock.UtcTime : null;
                     result.UtcTime = (clock.UtcTime != null) ? clock.UtcTime : null;
                     // LocalTime is computed from UtcTime and the offset rather than copied from
-                    // the reply. The nullable subtraction makes it null whenever UtcTime or the
+                    // the reply. The nullable addition makes it null whenever UtcTime or the
                     // offset is missing.
-                    result.LocalTime = (clock.UtcTime != null && offset != null) ? clock.UtcTime - offset : null;
+                    result.LocalTime = (clock.UtcTime != null && offset != null) ? clock.UtcTime + offset : null;
                     // Both DateTime fields are converted from the Unix time values assigned just
                     // above, so those assignments must come first.
                     result.LocalTimeDT = NaControllerCmdletUtils.ConvertUnixTimeToDateTime(result.LocalTime, true);
