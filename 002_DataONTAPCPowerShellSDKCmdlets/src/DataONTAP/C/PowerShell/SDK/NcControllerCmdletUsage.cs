@@ -542,10 +542,17 @@ namespace DataONTAP.C.PowerShell.SDK
                 object myWin32OS = null;
                 if (DataONTAP.PowerShell.SDK.Host.HostUtils.IsWindows())
                 {
-                    myWin32OS = new ManagementObjectSearcher("SELECT CAPTION FROM Win32_OperatingSystem")
-                    .Get()
-                    .Cast<ManagementObject>()
-                    .Select(x => x.GetPropertyValue("Caption")).FirstOrDefault();
+                    try
+                    {
+                        myWin32OS = new ManagementObjectSearcher("SELECT CAPTION FROM Win32_OperatingSystem")
+                        .Get()
+                        .Cast<ManagementObject>()
+                        .Select(x => x.GetPropertyValue("Caption")).FirstOrDefault();
+                    }
+                    catch (Exception ex)
+                    {
+                        logger.Debug("NcControllerCmdletUsage.Report OS caption query failed", ex);
+                    }
                 }
                 // Uses the Windows caption from WMI when it is available, and otherwise the .NET
                 // OS version string.
@@ -702,9 +709,9 @@ namespace DataONTAP.C.PowerShell.SDK
             }
             #endregion
 
-            // Host-only mode sends one message through nodes[0]. This assumes at least one node
-            // was found.
-            int numNodes = hostOnlyLogging ? 1 : nodes.Length;
+            // Host-only mode sends one message through nodes[0], and nothing when no node was
+            // found.
+            int numNodes = hostOnlyLogging ? Math.Min(1, nodes.Length) : nodes.Length;
             if (numNodes == 0)
                 return; // no more work to do if there are no nodes
 
