@@ -151,6 +151,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
                     }
                     else    // If the type isn't an array...
                     {
+                        // With All, only reference-type properties are initialized.
+                        if (All.IsPresent && t.IsValueType)
+                        {
+                            continue;
+                        }
+
                         // For a value type this yields its default value, for example 0 for an
                         // int.
                         var obj = Activator.CreateInstance(t);
