@@ -20,7 +20,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Diagnosis
     ///     <para>PS C:\>Remove-NcDiagnosisAlert -Node my_Node -Monitor my_Monitor -AlertId my_AlertId -AlertingResource my_AlertingResource</para>
     /// </example>
     [Cmdlet(VerbsCommon.Remove, "NcDiagnosisAlert", SupportsShouldProcess = true)]
-    internal class RemoveNcDiagnosisAlert : NcClusterCmdlet
+    public class RemoveNcDiagnosisAlert : NcClusterCmdlet
     {
 
         [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "Node hosting the health monitor.")]
