@@ -63,9 +63,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
 
                     if (CheckApiResult(results))
                     {
-                        // Only the source filter, not the newly created copy, is read back and
+                        // Only the newly created copy, not the source filter, is read back and
                         // written out.
-                        GetAndWriteEventFilterToPipeline(controller, FilterName);
+                        GetAndWriteEventFilterToPipeline(controller, NewFilterName);
                     }
                 }
             }
