@@ -17,7 +17,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
         [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "Name of the event filter")]
         public string FilterName { get; set; }
 
-        [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The destinations for the event notification")]
+        [Parameter(Position = 1, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The destinations for the event notification")]
         public string[] Destinations { get; set; }
 
         protected override void ProcessRecord(NcController controller)
