@@ -117,11 +117,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ems
                 }
                 else 
                 {
-                    // Only reached when Attributes is null; the destination Name array is copied
-                    // into the attributes to modify.
+                    // Only reached when Attributes is null; the destination names, joined as for the
+                    // query, are copied into the attributes to modify.
                     api.Attributes = new EventNotificationDestination[1];
                     api.Attributes[0] = new EventNotificationDestination();
-                    api.Attributes[0].Name = Name;
+                    api.Attributes[0].Name = GetOrQueryStringFromArguments(Name);
                 }
                 
                 // Asking for both lists lets the results below list each destination that changed
