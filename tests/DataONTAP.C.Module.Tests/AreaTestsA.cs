@@ -145,6 +145,19 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Exports_TestNcExportAccess_WritesTheAccessTheControllerReports()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("vserver-get-iter", DataVserver, "vs1");
+                cluster.State("export-check-access-get-iter", "<attributes-list><export-check-info><access>read</access><volume>vol1</volume><client-ip>10.0.0.1</client-ip></export-check-info></attributes-list><num-records>1</num-records>", "vs1");
+                dynamic check = Run(cluster, "Test-NcExportAccess vol1 10.0.0.1 nfs3 sys read -VserverContext vs1").Single();
+                Assert.Equal("read", check.Access.ToString());
+                Assert.Contains("<client-ip>10.0.0.1</client-ip>", Sent(cluster, "export-check-access-get-iter"));
+            }
+        }
+
+        [Fact]
         public void Iscsi_SetNcIscsiService_SendsTheValuesOfTheAttributesObject()
         {
             using (var cluster = new StandInCluster())

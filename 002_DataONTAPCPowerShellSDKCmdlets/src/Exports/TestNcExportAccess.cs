@@ -87,9 +87,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Exports
                     "Testing Export Access"))
                 {
                     var result = query.Invoke(controller);
-                    // Only the call's success is checked here; no result object is written from
-                    // this method.
-                    CheckApiResult(result);
+                    // The call's success is checked, then the check records are written to the
+                    // pipeline.
+                    if (CheckApiResult(result) && result.AttributesList != null)
+                    {
+                        WriteObjects(controller, result.AttributesList);
+                    }
                 }
             }
             catch (Exception ex)
