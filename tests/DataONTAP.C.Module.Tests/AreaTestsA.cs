@@ -158,6 +158,26 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void File_WriteNcFile_AppendsEachPipedLineAfterTheFirst()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("vserver-get-iter", DataVserver, "vs1");
+                cluster.State("file-truncate-file", "", "vs1");
+                cluster.State("file-write-file", "", "vs1");
+                cluster.Ps.Run("'a','b' | Write-NcFile /vol/vol1/f.txt -VserverContext vs1");
+                string[] writes = cluster.Requests("file-write-file").Select(Plain).ToArray();
+                Assert.Equal(2, writes.Length);
+                Assert.Contains("<offset>0</offset>", writes[0]);
+                Assert.Contains("<data>61</data>", writes[0]);
+                // The second line goes after the first, on a new line, and the file is truncated only once.
+                Assert.Contains("<offset>-1</offset>", writes[1]);
+                Assert.Contains("<data>0a62</data>", writes[1]);
+                Assert.Single(cluster.Requests("file-truncate-file"));
+            }
+        }
+
+        [Fact]
         public void Iscsi_SetNcIscsiService_SendsTheValuesOfTheAttributesObject()
         {
             using (var cluster = new StandInCluster())

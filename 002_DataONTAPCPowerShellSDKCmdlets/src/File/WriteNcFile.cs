@@ -119,10 +119,15 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.File
 
         #region Methods
 
+        // The controllers (with their vservers) that an earlier pipeline record was written to.
+        private readonly System.Collections.Generic.HashSet<NcController> _writtenTo = new System.Collections.Generic.HashSet<NcController>();
+
         protected override void ProcessRecord(NcController controller)
         {
             // An offset of -1 asks the write API to append at the end of the file.
             const int appendOffset = -1;
+
+            bool recordWritten = _writtenTo.Contains(controller);
 
             // Add the \vol prefix to Path.
             Path = AddVolumePrefix(Path);
@@ -131,27 +136,29 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.File
             // same raw-byte write below.
             if (ParameterSetName.Equals("string"))
             {
+                string prefix = (recordWritten && Offset == null && !Append && !AppendLine) ? (Separator ?? "\n") : "";
                 if (this.Separator != null)
                 {
                     // An empty Separator is allowed and concatenates lines with nothing between,
                     // e.g. "a","b" becomes "ab"; a null Separator falls back to a newline.
-                    RawData = Encoding.ASCII.GetBytes(String.Join(Separator, Data));
+                    RawData = Encoding.ASCII.GetBytes(prefix + String.Join(Separator, Data));
                 }
                 else
                 {
-                    RawData = Encoding.ASCII.GetBytes(String.Join("\n", Data));
+                    RawData = Encoding.ASCII.GetBytes(prefix + String.Join("\n", Data));
                 }
             }
 
             FileWriteFile command = new FileWriteFile();
             command.Path = Path;
 
-            // Offset wins over Append and AppendLine; with none of them the write starts at 0.
+            // Offset wins over Append and AppendLine; with none of them the first record starts at 0
+            // and later pipeline records append.
             if (Offset != null)
             {
                 command.Offset = Offset.Value;
             }
-            else if (Append || AppendLine)
+            else if (Append || AppendLine || recordWritten)
             {
                 command.Offset = appendOffset;
             }
@@ -193,6 +200,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.File
             {
                 HandleApiException(ex);
             }
+
+            _writtenTo.Add(controller);
         }
 
         /// <summary>
