@@ -97,9 +97,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Flexcache
                 // and later.
                 return true;
             }
-            else if (ct == ConnectionType.DataVserver) //Pre 8.2, Cluster Vserver for the call
+            else if (ct == ConnectionType.Cluster) //Pre 8.2, Cluster Vserver for the call
             {
-                // Before 8.2 the call needs a data vserver, so a DataVserver connection type is
+                // Before 8.2 the call needs a data vserver, so a cluster admin connection is
                 // rejected here.
                 WriteVerbose(String.Format("{0} must be directed to a data vserver, redirection not possible.", this.MyInvocation.MyCommand.Name));
                 System.Text.StringBuilder sb = new System.Text.StringBuilder("\n");
