@@ -20,7 +20,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.HaInterconnect
         /// <para>Property is of type: Host</para>
         /// <para>Attributes: non-creatable, non-modifiable</para>
         /// </summary> 
-        [Parameter( Position = 0, ParameterSetName = "ByName", Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "The node to which this auto-reset configuration belongs." )]
+        [Parameter( Position = 0, ParameterSetName = "ByName", Mandatory = false, ValueFromPipelineByPropertyName = true, HelpMessage = "The node to which this auto-reset configuration belongs." )]
         [Alias( "Node" )]
         public string[] NodeName { get; set; }
         #endregion
