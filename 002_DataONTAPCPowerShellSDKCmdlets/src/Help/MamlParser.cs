@@ -84,9 +84,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Help
                     string alert = commandNode.SelectSingleNode(".//maml:alertSet", xmlNameSpaceManager).InnerText;
                     if (!string.IsNullOrEmpty(alert))
                     {
-                        // Only CRLF line breaks are split; a file with LF-only endings gives one
-                        // line, so only its first label can match.
-                        foreach (String s in Regex.Split(alert, "\r\n"))
+                        // Both CRLF and LF line breaks are split, so each label is read from its
+                        // own line.
+                        foreach (String s in Regex.Split(alert, "\r?\n"))
                         {
                             Match match = apiPattern.Match(s);
                             if (match.Success)
