@@ -115,9 +115,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                 // schedule must match both when both are given.
                 string str_Name = GetOrQueryStringFromArguments(Name);
                 string str_Type = GetOrQueryStringFromArguments(Type);
-                // The query is built only when a name or type was given; otherwise all schedules
-                // are listed and -JobScheduleCluster is not used.
-                if (!string.IsNullOrEmpty(str_Name) || !string.IsNullOrEmpty(str_Type))
+                // The query is built only when a name, type or cluster owner was given; otherwise
+                // all schedules are listed.
+                if (!string.IsNullOrEmpty(str_Name) || !string.IsNullOrEmpty(str_Type) || !string.IsNullOrEmpty(JobScheduleCluster))
                 {
                     var query = new JobScheduleInfo();
                     if (!string.IsNullOrEmpty(str_Name))
