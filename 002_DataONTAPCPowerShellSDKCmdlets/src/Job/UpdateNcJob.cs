@@ -22,13 +22,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public JobInfo Query { get; set; }
 
-        // Suspend and Soft share the "Suspend" parameter set and both are mandatory there, so Soft
-        // must be given with Suspend.
+        // Suspend and Soft share the "Suspend" parameter set; Suspend is mandatory there and Soft
+        // is optional, selecting a soft pause instead of a normal pause.
         [Parameter(Mandatory = true, ParameterSetName = "Suspend")]
         [Alias(new string[] { "Pause" })]
         public SwitchParameter Suspend { get; set; }
 
-        [Parameter(Mandatory = true, ParameterSetName = "Suspend")]
+        [Parameter(Mandatory = false, ParameterSetName = "Suspend")]
         public SwitchParameter Soft { get; set; }
 
         [Parameter(Mandatory = true, ParameterSetName = "Resume")]
