@@ -220,6 +220,23 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Ldap_SetNcLdapClient_LeavesLdapsAndReferralChasingAloneWhenNotGiven()
+        {
+            using (var cluster = new StandInCluster(connect: false))
+            {
+                cluster.State("system-get-ontapi-version", "<major-version>1</major-version><minor-version>190</minor-version>");
+                cluster.State("vserver-get-iter", DataVserver, "vs1");
+                cluster.State("ldap-client-modify", "", "vs1");
+                cluster.Ps.Run(cluster.ConnectScript() + " -HTTP | Out-Null");
+                cluster.Ps.Run("Set-NcLdapClient ldap1 -Schema RFC-2307 -VserverContext vs1 -Confirm:$false", out ErrorRecord[] errors);
+                string modify = Sent(cluster, "ldap-client-modify");
+                Assert.Contains("<schema>RFC-2307</schema>", modify);
+                Assert.DoesNotContain("ldaps-enabled", modify);
+                Assert.DoesNotContain("referral-enabled", modify);
+            }
+        }
+
+        [Fact]
         public void License_AddNcLicense_ReportsTheCodesTheControllerRefused()
         {
             using (var cluster = new StandInCluster())

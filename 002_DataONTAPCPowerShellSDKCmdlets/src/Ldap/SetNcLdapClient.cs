@@ -367,15 +367,20 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
 
             var useNcVersion1Sv15Args = controller.RequireVersion(1, 150, GaldaLor.Ontapi.OntapVersion.Cdot);
             SetVersionSpecificParameter(useNcVersion1Sv15Args, "GroupMembershipFilter", "9.5", GroupMembershipFilter, delegate(string v) { ldapClientModify.GroupMembershipFilter = v; });
-            // ReferralEnabled is a plain bool, so its false default is passed whether or not the
-            // user gave it.
-            SetVersionSpecificParameter(useNcVersion1Sv15Args, "ReferralEnabled", "9.5", ReferralEnabled, delegate(bool v) { ldapClientModify.ReferralEnabled = v; });
+            // ReferralEnabled is a plain bool, so it is passed only when the user gave it.
+            if (MyInvocation.BoundParameters.ContainsKey("ReferralEnabled"))
+            {
+                SetVersionSpecificParameter(useNcVersion1Sv15Args, "ReferralEnabled", "9.5", ReferralEnabled, delegate(bool v) { ldapClientModify.ReferralEnabled = v; });
+            }
 
 
             var useNcVersion1Sv19Args = controller.RequireVersion(1, 190, GaldaLor.Ontapi.OntapVersion.Cdot);
-            // ldapsEnabled is also a plain bool, so it is always passed on API 1.190 and up, with
-            // false when omitted.
-            SetVersionSpecificParameter(useNcVersion1Sv19Args, "ldapsEnabled", "9.9", ldapsEnabled, delegate(bool v) { ldapClientModify.LdapsEnabled = v; });
+            // ldapsEnabled is also a plain bool, so it is passed on API 1.190 and up only when
+            // the user gave it.
+            if (MyInvocation.BoundParameters.ContainsKey("ldapsEnabled"))
+            {
+                SetVersionSpecificParameter(useNcVersion1Sv19Args, "ldapsEnabled", "9.9", ldapsEnabled, delegate(bool v) { ldapClientModify.LdapsEnabled = v; });
+            }
 
             string confirmation = string.Format("Modifying LDAP client {0}.", Name);
             string warning = string.Format("Are you sure you want to modify LDAP client {0}?", Name);
