@@ -106,7 +106,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lock
     /// Breaks the specified lock(s) in the cluster Data ONTAP volumes.
     /// </summary>
     /// <exception cref="NcApiException">If the API call to the controller fails.</exception>
-    [Cmdlet("Remove", "NcLock", DefaultParameterSetName = "ByName", SupportsShouldProcess = true)]
+    [Cmdlet("Remove", "NcLock", DefaultParameterSetName = "ByName", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LockInfo), typeof(LockBreakIterInfo), ParameterSetName = new string[] { "ByName", "ByTemplate" })]
     public class RemoveNcLock : NcControllerCmdlet
     {
