@@ -92,9 +92,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
             string p_Ipspace = GetOrQueryStringFromArguments(Ipspace);
             string p_BroadcastDomain = GetOrQueryStringFromArguments(BroadcastDomain);
 
-            // The filter is built only when Ipspace is set, so BroadcastDomain given alone is
-            // ignored and every record is returned.
-            if (!string.IsNullOrEmpty(p_Ipspace))
+            // The filter is built when Ipspace or BroadcastDomain is set; otherwise every
+            // record is returned.
+            if (!string.IsNullOrEmpty(p_Ipspace) || !string.IsNullOrEmpty(p_BroadcastDomain))
             {
                 return new NetSubnetsForBroadcastDomainInfo
                 {
