@@ -125,9 +125,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
     {
       try
       {
-        // Host must be an IP literal; a host name fails Parse with FormatException and ends in the
-        // terminating error below, not a DNS lookup.
-        if (IPAddress.Parse(Host).AddressFamily == AddressFamily.InterNetwork)
+        // A Host that is not an IP literal (a host name) is passed as is to cluster ping, which
+        // resolves it on the cluster.
+        IPAddress hostAddress;
+        if (!IPAddress.TryParse(Host, out hostAddress) || hostAddress.AddressFamily == AddressFamily.InterNetwork)
         {
 
           NetClusterPing command = new NetClusterPing();
@@ -349,7 +350,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
       }
       catch (FormatException formatException)
       {
-        // The error ID says IPv6, but this catch gets any Host that did not parse as an address.
+        // The error ID says IPv6, but this catch gets any FormatException raised while handling Host.
         ThrowTerminatingError(new ErrorRecord(formatException, "InvalidIPv6Address", ErrorCategory.InvalidArgument, Host));
       }
     }
