@@ -312,12 +312,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
             SetVersionSpecificParameter(supportsIpspace, "Ipspace", "8.3",
                 Ipspace, v => command.Ipspace = v);
 
-            // On API 1.40 or later the switch is always passed on, as true or false, because
-            // IsPresent is never null. An absent switch therefore sends false rather than leaving
-            // the setting alone.
+            // On API 1.40 or later the switch is passed on only when it was bound, as true or
+            // false. An absent switch leaves the setting alone.
             bool supportsIgnoreHealthStatusSwitch = controller.RequireVersion(1, 40);
             SetVersionSpecificParameter<bool?>(supportsIgnoreHealthStatusSwitch, "IgnoreHealthStatus", "9.0",
-                IgnoreHealthStatus.IsPresent, v => command.IgnoreHealthStatus = v);
+                MyInvocation.BoundParameters.ContainsKey("IgnoreHealthStatus") ? (bool?)IgnoreHealthStatus.IsPresent : null,
+                v => command.IgnoreHealthStatus = v);
             // From API 1.40 onward MtuAdmin is never sent: a supplied value only produces a
             // warning, and the field is forced to null. Mtu is the way to change the MTU there.
             if (supportsIgnoreHealthStatusSwitch)
