@@ -70,8 +70,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
         /// <summary>
         /// <para type="description">The set of result attributes that are required.  Can be used as a short-hand rather than specifying multiple Result* parameters.  Any Result* parameters will override the contents of this parameter.</para>
         /// </summary>
-        [Parameter(Position = 0, ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true)]
-        [Parameter(Position = 0, ParameterSetName = "ByQuery", ValueFromPipelineByPropertyName = true)]
+        [Parameter(ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true)]
+        [Parameter(ParameterSetName = "ByQuery", ValueFromPipelineByPropertyName = true)]
         [Alias("DesiredAttributes")]
         public LifCapacityInfo Attributes { get; set; }
 
