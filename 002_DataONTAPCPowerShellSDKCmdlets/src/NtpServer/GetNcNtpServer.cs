@@ -131,11 +131,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NtpServer
         }
 
         /// <summary>
-        /// Id is an int, not a nullable int, so when it is not given it stays 0 and the query still
-        /// filters on Id = 0.
+        /// Id is an int, not a nullable int, so when it is not given it stays 0; the bound
+        /// parameters decide whether to filter on Id.
         /// </summary>
         protected override D.NtpKeyInfo GetQuery()
         {
+            if (!MyInvocation.BoundParameters.ContainsKey("Id"))
+                return null;
             return new D.NtpKeyInfo()
             {
                 Id = Id
