@@ -41,11 +41,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Perf
         public System.Management.Automation.PSCredential Credential { get; set; }
 
         /// <summary>
-        /// Name shares position 0 with SourceUri.
+        /// Name takes position 1, after SourceUri.
         /// </summary>
         [Parameter(
             Mandatory = true,
-            Position = 0,
+            Position = 1,
             ValueFromPipelineByPropertyName = true,
             HelpMessage = "Name of the performance preset.")]
         [Alias(new[] { "Preset" })]
