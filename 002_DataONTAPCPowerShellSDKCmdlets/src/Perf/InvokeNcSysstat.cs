@@ -223,6 +223,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Perf
             // two snapshots, so the first output appears only after one full interval.
             var lastRecord = collector.Collect(controller);
 
+            var remaining = Count;
+
             while (true)
             {
                 // Interval is in seconds; for example, 5 gives a 5000 ms wait. A value of 0 or
@@ -257,12 +259,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Perf
                 // DoFineGrainedSleep reports by throwing.
                 if (Count != null)
                 {
-                    // This changes the bound parameter itself. The check comes after a sample has
-                    // been written, so a Count of 0 or below still produces one round of output,
-                    // the same as a Count of 1.
-                    Count = Count - 1;
+                    // This changes a local copy, so the bound parameter keeps its value for every
+                    // run. The check comes after a sample has been written, so a Count of 0 or
+                    // below still produces one round of output, the same as a Count of 1.
+                    remaining = remaining - 1;
 
-                    if (Count.Value <= 0)
+                    if (remaining.Value <= 0)
                     {
                         break;
                     }
