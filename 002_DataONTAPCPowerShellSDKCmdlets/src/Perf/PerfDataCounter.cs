@@ -284,8 +284,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Perf
             {
                 CounterData counterBaseData1 = GetCounterData(perfData1, baseCounter);
                 CounterData counterBaseData2 = GetCounterData(perfData2, baseCounter);
-                // Unlike the Percentage counter, a missing base counter here is not checked and
-                // will throw on the null value.
+                // As in the Percentage counter, a missing base counter leaves the results at zero.
+                if (counterBaseData1 == null || counterBaseData2 == null)
+                {
+                    return;
+                }
                 decimalsBase1 = GetDecimalData(counterBaseData1.Value.ToString());
                 decimalsBase2 = GetDecimalData(counterBaseData2.Value.ToString());
 
