@@ -86,7 +86,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
 		/// This element may also be populated based on the value of the selected PowerShell parameter set.
 		/// 
 		/// </summary>
-		[Parameter(Position=0, ValueFromPipelineByPropertyName=true, HelpMessage="Policy group shared state. Default: true.")]
+		[Parameter(ValueFromPipelineByPropertyName=true, HelpMessage="Policy group shared state. Default: true.")]
 		public Nullable<bool> IsShared
 		{
 			get;
