@@ -54,8 +54,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             }
             try
             {
-                // This command declares ShouldProcess support but calls the API without asking for
-                // confirmation, so -WhatIf does not stop the request.
+                // This command declares ShouldProcess support, so -WhatIf or a declined -Confirm
+                // stops the request before the API is called.
+                if (!ShouldProcess(this.Vserver))
+                {
+                    return;
+                }
                 SecurityKeyManagerExternalAddServersResult output = input.Invoke(controller);
                 CheckApiResult(output);
             }

@@ -7,7 +7,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
 {
     /// <summary>
     /// Migrates keys from one Vserver to another. It supports -WhatIf and -Confirm at medium
-    /// impact, yet the call is made without a ShouldProcess check in this method.
+    /// impact, and the call is made only after a ShouldProcess check in this method.
     /// </summary>
     [Cmdlet("Move", "NcSecurityKeyManagerKey", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     public class MoveNcSecurityKeyManagerKey : NcControllerCmdlet
@@ -51,6 +51,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             apiSecurityKeyManagerKeyMigrate.ToVserver = ToVserver;
 
             
+
+            if (!ShouldProcess(FromVserver, "Migrate keys to Vserver " + ToVserver))
+            {
+                return;
+            }
 
             try
             {
