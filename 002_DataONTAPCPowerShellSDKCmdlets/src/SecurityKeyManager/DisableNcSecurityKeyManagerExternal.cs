@@ -30,13 +30,15 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
         #region Invoke API
         /// <summary>
         /// Disables the external key manager for one Vserver and writes nothing. ConfirmImpact is
-        /// High, but no ShouldProcess check is made before the call.
+        /// High, and a ShouldProcess check is made before the call.
         /// </summary>
         protected override void ProcessRecord(NcController controller)
         {
             var input = new SecurityKeyManagerExternalDisable();
 
             input.Vserver = this.Vserver;
+            if (!ShouldProcess(this.Vserver, "Disable external key manager"))
+                return;
             try
             {
                 // The result is passed only to CheckApiResult, so success leaves no output in the

@@ -94,8 +94,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             }
             try
             {
-                // Declares ShouldProcess support, yet the call is made without a confirmation
-                // check.
+                // ShouldProcess is checked before the call, so -WhatIf or a declined -Confirm
+                // stops the request.
+                if (!ShouldProcess(this.Vserver, "Enable external key manager"))
+                {
+                    return;
+                }
                 SecurityKeyManagerExternalEnableResult output = input.Invoke(controller);
                 CheckApiResult(output);
             }
