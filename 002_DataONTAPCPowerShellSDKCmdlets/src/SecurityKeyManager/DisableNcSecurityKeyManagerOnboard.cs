@@ -30,13 +30,15 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
         #region Invoke API
         /// <summary>
         /// Disables the Onboard Key Manager for the given Vserver with one request and writes
-        /// nothing. ConfirmImpact is High, but no ShouldProcess check is made.
+        /// nothing. ConfirmImpact is High, and ShouldProcess is checked before the request.
         /// </summary>
         protected override void ProcessRecord(NcController controller)
         {
             var input = new SecurityKeyManagerOnboardDisable();
 
             input.Vserver = this.Vserver;
+            if (!ShouldProcess(this.Vserver, "Disable Onboard Key Manager"))
+                return;
             try
             {
                 // The result is checked only for errors, so a caller learns of success only
