@@ -82,8 +82,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             input.Vserver = this.Vserver;
             try
             {
-                // No ShouldProcess check is made before the call, and a successful result writes
+                // ShouldProcess is checked before the call, and a successful result writes
                 // nothing.
+                if (!ShouldProcess(this.Vserver, "Enable Onboard Key Manager"))
+                {
+                    return;
+                }
                 SecurityKeyManagerOnboardEnableResult output = input.Invoke(controller);
                 CheckApiResult(output);
             }
