@@ -31,7 +31,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             try 
             {
     
-                    // The sync runs without a ShouldProcess check.
+                    // The sync runs only after a ShouldProcess check.
+                    if (!ShouldProcess(Vserver))
+                        return;
                     SecurityKeyManagerOnboardSyncResult response = request.Invoke(controller);
                     CheckApiResult(response); 
    
