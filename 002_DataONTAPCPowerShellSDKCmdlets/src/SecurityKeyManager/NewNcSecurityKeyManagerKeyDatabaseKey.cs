@@ -51,6 +51,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
 				querySecurityKeyManagerKeyDatabaseCreate.Passphrase = Passphrase;
 			}
 
+            if (!this.ShouldProcess(KeyTag ?? String.Empty, "Create key database key"))
+            {
+                return;
+            }
+
             try
             {
                 var results = querySecurityKeyManagerKeyDatabaseCreate.Invoke(controller);
