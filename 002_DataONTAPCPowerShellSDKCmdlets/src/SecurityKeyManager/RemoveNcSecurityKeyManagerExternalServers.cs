@@ -49,6 +49,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             // KeyServers is set only when given. A null list leaves the field unset instead of
             // sending an empty set.
             if (KeyServers != null) { apiSecurityKeyManagerExternalRemoveServers.KeyServers = KeyServers; }
+
+            if (!ShouldProcess(this.Vserver, "Remove external key servers")) { return; }
             
 
             try
