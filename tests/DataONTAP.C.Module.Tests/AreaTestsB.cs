@@ -253,6 +253,19 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void SecurityKeyManager_RemoveNcSecurityKeyManagerKeyDatabaseKey_SendsNothingUnderWhatIf()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("security-key-manager-key-database-delete-key", "");
+                AreaB.Run(cluster, "Remove-NcSecurityKeyManagerKeyDatabaseKey k1 -WhatIf");
+                Assert.Empty(cluster.Requests("security-key-manager-key-database-delete-key"));
+                AreaB.Run(cluster, "Remove-NcSecurityKeyManagerKeyDatabaseKey k1 -Confirm:$false");
+                Assert.Contains("<key-id>k1</key-id>", AreaB.Request(cluster, "security-key-manager-key-database-delete-key"));
+            }
+        }
+
+        [Fact]
         public void Snmp_AddNcSnmpTrapHost_AddsEachHostWithTheUserAndWritesTheStatus()
         {
             using (var cluster = new StandInCluster())

@@ -31,6 +31,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
                     // Any failure from the call or from result checking is routed to
                     // HandleApiException, so one bad key ID does not end the whole pipeline with
                     // an unhandled throw.
+                    if (!ShouldProcess(KeyId, "Remove security key database key"))
+                    {
+                        return;
+                    }
                     SecurityKeyManagerKeyDatabaseDeleteKeyResult response = request.Invoke(controller);
                     CheckApiResult(response); 
    
