@@ -45,10 +45,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             try 
             {
     
-                    // There is no ShouldProcess check here, so the change is applied even under
-                    // -WhatIf.
-                    SecurityKeyManagerExternalModifyResult response = request.Invoke(controller);
-                    CheckApiResult(response); 
+                    // The change is applied only when ShouldProcess allows it, so -WhatIf and
+                    // -Confirm are honoured.
+                    if (ShouldProcess(this.Vserver, "Modify security key manager external configuration"))
+                    {
+                        SecurityKeyManagerExternalModifyResult response = request.Invoke(controller);
+                        CheckApiResult(response); 
+                    }
    
             }
             catch (Exception e)
