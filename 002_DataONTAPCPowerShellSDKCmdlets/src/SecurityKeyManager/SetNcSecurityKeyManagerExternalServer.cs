@@ -49,9 +49,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             try 
             {
     
-                    // The modify runs without a ShouldProcess check.
-                    SecurityKeyManagerExternalModifyServerResult response = request.Invoke(controller);
-                    CheckApiResult(response); 
+                    // The modify runs only after a ShouldProcess check.
+                    if (ShouldProcess(KeyServer))
+                    {
+                        SecurityKeyManagerExternalModifyServerResult response = request.Invoke(controller);
+                        CheckApiResult(response); 
+                    }
    
             }
             catch (Exception e)
