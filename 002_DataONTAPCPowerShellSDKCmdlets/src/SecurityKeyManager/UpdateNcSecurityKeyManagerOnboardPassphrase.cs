@@ -34,7 +34,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecurityKeyManager
             try 
             {
     
-                    // No confirmation step is performed before the update is sent.
+                    // The update is sent only once ShouldProcess confirms it.
+                    if (!ShouldProcess(this.Vserver, "Update onboard key manager passphrase")) return;
                     SecurityKeyManagerOnboardUpdatePassphraseResult response = request.Invoke(controller);
                     CheckApiResult(response); 
    
