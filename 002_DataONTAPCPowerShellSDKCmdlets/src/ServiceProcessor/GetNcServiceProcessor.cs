@@ -175,8 +175,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ServiceProcessor
                 ServiceProcessorGet request = new ServiceProcessorGet();
                 
                 // Only the first node is used, and the filters for type, status and IP are
-                // ignored. Node must be non-empty here or indexing fails.
-                request.Node = Node[0];
+                // ignored. With no node given, no node is set on the request.
+                if (Node != null && Node.Length > 0)
+                {
+                    request.Node = Node[0];
+                }
 
                 if(Attributes != null)
                 {
