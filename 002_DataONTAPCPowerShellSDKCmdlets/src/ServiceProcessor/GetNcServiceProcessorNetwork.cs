@@ -110,13 +110,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ServiceProcessor
             // take the iterator.
             if (!controller.RequireVersion(1,30))
             {
-                // Only the first Node and AddressType are used here, and both must be supplied:
-                // either array being null throws before the try block, and LinkStatus is ignored
+                // Only the first Node and AddressType are used here; a missing one is sent as
+                // null, and LinkStatus is ignored
                 // on this path.
                 var req = new ServiceProcessorNetworkGet
                 {
-                    Node = Node[0],
-                    AddressType = AddressType[0]
+                    Node = Node?[0],
+                    AddressType = AddressType?[0]
                 };
                 if (null != Attributes)
                     req.DesiredAttributes = new ServiceProcessorNetworkInfo[] {Attributes};
