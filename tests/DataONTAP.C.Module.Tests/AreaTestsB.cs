@@ -89,6 +89,32 @@ namespace DataONTAP.C.Module.Tests
                 Assert.Contains(">node1|node2</node>", AreaB.Request(cluster, "service-processor-get-iter"));
             }
         }
+
+        [Fact]
+        public void ServiceProcessor_SetNcServiceProcessorNetwork_SendsOnlyTheFieldsSetOnTheAttributes()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("service-processor-network-modify", "");
+                cluster.State("service-processor-network-get-iter", "<attributes-list><service-processor-network-info><node>node1</node><address-type>ipv4</address-type><ip-address>10.0.0.5</ip-address></service-processor-network-info></attributes-list><num-records>1</num-records>");
+                dynamic net = AreaB.Run(cluster, "$a = Set-NcServiceProcessorNetwork -Template; $a.IpAddress = '10.0.0.5'; Set-NcServiceProcessorNetwork node1 ipv4 -Attributes $a").Single();
+                Assert.Equal("10.0.0.5", (string)net.IpAddress);
+                string modify = AreaB.Request(cluster, "service-processor-network-modify");
+                Assert.Contains("<ip-address>10.0.0.5</ip-address>", modify);
+                Assert.DoesNotContain("dhcp", modify);
+            }
+        }
+
+        [Fact]
+        public void ServiceProcessor_SetNcServiceProcessorNetwork_NarrowsTheQueryToTheAddressType()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("service-processor-network-modify-iter", "<num-succeeded>0</num-succeeded><num-failed>0</num-failed>");
+                AreaB.Run(cluster, "$q = Set-NcServiceProcessorNetwork -Template; $q.Node = 'node1'; Set-NcServiceProcessorNetwork -Query $q -AddressType ipv6 -Disable");
+                Assert.Contains(">ipv6</address-type>", AreaB.Request(cluster, "service-processor-network-modify-iter"));
+            }
+        }
     }
 
     /// <summary>Storage objects: created in a data vserver or on the cluster, version-gated values sent or withheld.</summary>

@@ -185,15 +185,14 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ServiceProcessor
                 }
                 else
                 {
-                    // Every field is copied from Attributes without any null checks. The ToString
-                    // calls and the Int32 cast fail if the corresponding field is unset on the
-                    // supplied object.
+                    // Fields are copied from Attributes only when they are set on the supplied
+                    // object, so unset fields leave the device's current value alone.
                     request.IsEnabled = Attributes.IsEnabled;
-                    request.Dhcp = Attributes.Dhcp.ToString();
-                    request.IpAddress = Attributes.IpAddress.ToString();
-                    request.Netmask = Attributes.Netmask.ToString();
-                    request.PrefixLength = (Int32)Attributes.PrefixLength;
-                    request.GatewayIpAddress = Attributes.GatewayIpAddress.ToString();
+                    if (Attributes.Dhcp != null) request.Dhcp = Attributes.Dhcp.ToString();
+                    if (Attributes.IpAddress != null) request.IpAddress = Attributes.IpAddress.ToString();
+                    if (Attributes.Netmask != null) request.Netmask = Attributes.Netmask.ToString();
+                    if (Attributes.PrefixLength != null) request.PrefixLength = (Int32)Attributes.PrefixLength;
+                    if (Attributes.GatewayIpAddress != null) request.GatewayIpAddress = Attributes.GatewayIpAddress.ToString();
                 }
 
                 if(ShouldProcess(
@@ -221,8 +220,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ServiceProcessor
                 ServiceProcessorNetworkModifyIter request = new ServiceProcessorNetworkModifyIter();                
                 if ("ByQuery".Equals(ParameterSetName))
                 {
-                    // The caller's query object is sent as given, with AddressType ignored in this
-                    // set.
+                    // The caller's query object is sent as given, narrowed by AddressType when it
+                    // is supplied.
+                    if (!String.IsNullOrEmpty(AddressType)) Query.AddressType = AddressType;
                     request.Query = new ServiceProcessorNetworkInfo[] { Query };
                 }
                 else
