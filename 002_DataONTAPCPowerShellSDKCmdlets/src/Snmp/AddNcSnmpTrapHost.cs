@@ -50,7 +50,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp
                     {
                         var result = command.Invoke(controller);
                         // One success is enough to write the status, even if other hosts failed.
-                        success = success || CheckApiResult(result);
+                        success = CheckApiResult(result) || success;
                     }
                 }
                 catch (Exception ex)
