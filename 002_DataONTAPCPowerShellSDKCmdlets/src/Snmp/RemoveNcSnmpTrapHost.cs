@@ -87,7 +87,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snmp
                         var output = input.Invoke(controller);
                         // statusFlag becomes true once any host delete succeeds and stays true, so
                         // partial success still writes the status.
-                        statusFlag = statusFlag || CheckApiResult(output);
+                        statusFlag = CheckApiResult(output) || statusFlag;
                     }
                 }
                 catch (Exception e)
