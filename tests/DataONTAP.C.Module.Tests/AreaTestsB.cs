@@ -204,6 +204,20 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void StorageBridge_GetNcStorageBridge_AsksForTheGivenFiltersAsOrQueries()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("storage-bridge-get-iter", "<attributes-list><storage-bridge-info><name>b1</name><vendor>atto</vendor></storage-bridge-info></attributes-list><num-records>1</num-records>");
+                Assert.Equal("b1", (string)AreaB.Run(cluster, "Get-NcStorageBridge -Vendor atto").Single().Name);
+                Assert.Equal("b1", (string)AreaB.Run(cluster, "Get-NcStorageBridge -Name b1,b2").Single().Name);
+                string[] gets = cluster.Requests("storage-bridge-get-iter");
+                Assert.Contains(">atto</vendor>", gets[0]);
+                Assert.Contains(">b1|b2</name>", gets[1]);
+            }
+        }
+
+        [Fact]
         public void StoragePool_NewNcStoragePool_SendsTheDiskSizeInBytes()
         {
             using (var cluster = new StandInCluster())

@@ -105,11 +105,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StorageBridge
 			string vendorQuery = this.GetOrQueryStringFromArguments(this.Vendor);
 			string ipQuery = this.GetOrQueryStringFromArguments(this.IPAddress);
 			string statusQuery = this.GetOrQueryStringFromArguments(this.Status);
-            if (!string.IsNullOrEmpty(nameQuery))
+            if (!string.IsNullOrEmpty(nameQuery) || !string.IsNullOrEmpty(vendorQuery) || !string.IsNullOrEmpty(ipQuery) || !string.IsNullOrEmpty(statusQuery))
             {
                 return new StorageBridgeInfo()
             {
-                        Name = Name, 
+                        Name = nameQuery, 
                         Vendor = vendorQuery, 
                         Address = ipQuery, 
                         Status = statusQuery, 
