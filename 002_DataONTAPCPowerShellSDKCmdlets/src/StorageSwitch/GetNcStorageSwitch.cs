@@ -64,11 +64,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.StorageSwitch
             if (!(string.IsNullOrEmpty(nameQuery)) || !(string.IsNullOrEmpty(vendorQuery)) ||
                 !(string.IsNullOrEmpty(ipAddressQuery)) || !(string.IsNullOrEmpty(statusQuery)))
             {
-                // Name is assigned the raw array rather than nameQuery, unlike the other three
-                // fields, which take the built query strings.
+                // Each field takes its built query string.
                 return new DataONTAP.C.Types.StorageSwitch.StorageSwitchInfo
                 {
-                    Name = Name,
+                    Name = nameQuery,
                     Vendor = vendorQuery,
                     IpAddress = ipAddressQuery,
                     Status = statusQuery
