@@ -71,6 +71,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
             }
 
             input.ReplacePackage = ReplacePackage.IsPresent;
+            input.IgnoreCompatibility = IgnoreCompatibility.IsPresent;
             input.Setdefault = SetDefault.IsPresent;
 
             // 1.30 corresponds to the "8.3" minimum named in the warning and in the call below.
