@@ -129,9 +129,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Credentials
                         if (!CredentialExists(controller.Name, dataProtectionScope))
                         {
                             WriteError(new ErrorRecord(new ArgumentException(string.Format("Credential for {0} in the {1} scope not found.", controller.Name, dataProtectionScope)), "CredentialNotFound", ErrorCategory.InvalidArgument, null));
-                            // break stops processing any remaining controllers in this record
-                            // after the first one whose credential is not found.
-                            break;
+                            // continue skips this controller and moves on to the remaining
+                            // controllers in this record.
+                            continue;
                         }
 
                         if (!sm.RemoveStorageSystem(controller.Name, dataProtectionScope))
