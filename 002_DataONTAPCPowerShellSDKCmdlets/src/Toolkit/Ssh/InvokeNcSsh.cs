@@ -514,7 +514,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Ssh
 
                                 string sp = "  ";
                                 string address = QuoteArgument(userToUse + "@" + controller.Address.ToString());
-                                string arg = sp + "-pw" + sp + QuoteArgument(passToUse);
+                                string arg = (usePrivateKey ? (String.IsNullOrEmpty(PrivateKeyFile) ? "" : sp + "-i" + sp + QuoteArgument(PrivateKeyFile)) : sp + "-pw" + sp + QuoteArgument(passToUse));
                                 string cm = commandToRun;
 
                                 p.StartInfo.FileName = "cmd.exe";
@@ -570,7 +570,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Ssh
 
                             string sp = "  ";
                             string address = QuoteArgument(userToUse + "@" + controller.Address.ToString());
-                            string arg = sp + "-pw" + sp + QuoteArgument(passToUse);
+                            string arg = (usePrivateKey ? (String.IsNullOrEmpty(PrivateKeyFile) ? "" : sp + "-i" + sp + QuoteArgument(PrivateKeyFile)) : sp + "-pw" + sp + QuoteArgument(passToUse));
                             string cm = commandToRun;
 
                             p.StartInfo.FileName = "cmd.exe";
