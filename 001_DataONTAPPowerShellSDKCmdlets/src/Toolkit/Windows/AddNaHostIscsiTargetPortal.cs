@@ -93,7 +93,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                             loginFlags += 0x20;
                             }
 
-                        informationSpecified += 0x20;
+                        informationSpecified += 0x80;
 
                         loginOptions["InformationSpecified"] = informationSpecified;
                         loginOptions["LoginFlags"] = loginFlags;

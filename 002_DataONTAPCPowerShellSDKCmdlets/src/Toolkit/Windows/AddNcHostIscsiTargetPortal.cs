@@ -169,7 +169,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Windows
                             loginFlags |= 0x20;    // TARGET_LOGIN_RADIUS_MUTUAL_AUTH
                         }
 
-                        informationSpecified |= 0x20;
+                        informationSpecified |= 0x80;
 
                         options["InformationSpecified"] = informationSpecified;  // TARGET_LOGIN_INFO_SPECIFIED_AUTHTYPE
                         options["LoginFlags"] = loginFlags;
