@@ -30,7 +30,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VirtualMachine
         /// <summary>
         /// <para type="description">Specify to filter by proxy server that can reach the provider.</para>
         /// </summary>
-        [Parameter(Position = 0, ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true, HelpMessage = "Specify to filter by proxy server that can reach the provider.")]
+        [Parameter(Position = 1, ParameterSetName = "ByName", ValueFromPipelineByPropertyName = true, HelpMessage = "Specify to filter by proxy server that can reach the provider.")]
         [Alias("ServerName", "Proxy")]
         public string[] ProxyServer { get; set; }
 
