@@ -22,7 +22,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
         /// <para type="description">This specifies the name of the FlexGroup you want the limits for.</para>
         /// </summary>
         [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "This specifies the name of the FlexGroup you want the limits for.")]
-        [Alias("Name, Volume")]
+        [Alias("Name", "Volume")]
         public string VolumeName { get; set; }
 
         #endregion
