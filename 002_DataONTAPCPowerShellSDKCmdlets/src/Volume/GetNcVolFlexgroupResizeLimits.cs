@@ -21,7 +21,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
         /// <para type="description">This specifies the name of the FlexGroup you want the limit for.</para>
         /// </summary>
         [Parameter(Position = 0, Mandatory = true, ValueFromPipelineByPropertyName = true, HelpMessage = "This specifies the name of the FlexGroup you want the limit for.")]
-        [Alias("Volume, Name")]
+        [Alias("Volume", "Name")]
         public string VolumeName { get; set; }
 
         #endregion
