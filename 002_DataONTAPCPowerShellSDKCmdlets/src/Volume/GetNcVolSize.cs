@@ -29,9 +29,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
             try
             {
                 var result = api.Invoke(controller);
-                // A failed result is not returned early, so the conversion below still runs on
-                // whatever was received.
-                CheckApiResult(result);
+                // A failed result is returned early, so the conversion below only runs on a
+                // successful result.
+                if (!CheckApiResult(result))
+                {
+                    return;
+                }
                
                 // Convert data sizes from human-readable strings into Int64
                 long volumeSize = 0;
