@@ -26,6 +26,17 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Volume_GetNcVolumeEncryption_SendsTheVolumeFilterWithoutAVserver()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("volume-encryption-get-iter", "<num-records>0</num-records>");
+                Run(cluster, "Get-NcVolumeEncryption -Volume vol1");
+                Assert.Matches("<volume[^>]*>vol1</volume>", cluster.Requests("volume-encryption-get-iter").Single());
+            }
+        }
+
+        [Fact]
         public void Lun_GetNcLun_ReturnsTheLuns()
         {
             using (var cluster = new StandInCluster())

@@ -48,9 +48,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
         {
             string vserver = GetOrQueryStringFromArguments(this.Vserver);
             string volume = GetOrQueryStringFromArguments(this.Volume);
-            // A query object is built only when a vserver filter is present. A Volume filter given
-            // on its own is dropped, and null is returned for the base class to handle.
-            if (!String.IsNullOrEmpty(vserver))
+            // A query object is built only when a vserver or volume filter is present. Otherwise
+            // null is returned for the base class to handle.
+            if (!String.IsNullOrEmpty(vserver) || !String.IsNullOrEmpty(volume))
             {
                 return new VolumeEncryptionInfo
                 {
