@@ -45,9 +45,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
         {
             string vserver = GetOrQueryStringFromArguments(this.Vserver);
             string volume = GetOrQueryStringFromArguments(this.Volume);
-            // A query is built only when a vserver filter is given. A Volume filter on its own is
-            // dropped, and null is returned for the base class to handle.
-            if (!String.IsNullOrEmpty(vserver))
+            // A query is built when a vserver or volume filter is given. Otherwise null is
+            // returned for the base class to handle.
+            if (!String.IsNullOrEmpty(vserver) || !String.IsNullOrEmpty(volume))
             {
                 return new VolumeEncryptionConversionInfo
                 {
