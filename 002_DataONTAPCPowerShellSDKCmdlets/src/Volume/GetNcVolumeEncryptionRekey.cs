@@ -45,9 +45,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
         {
             string vserver = GetOrQueryStringFromArguments(this.Vserver);
             string volume = GetOrQueryStringFromArguments(this.Volume);
-            // Without a vserver filter, the Volume filter is dropped and null is returned for the
+            // Without a vserver or volume filter, null is returned for the
             // base class to handle.
-            if (!String.IsNullOrEmpty(vserver))
+            if (!String.IsNullOrEmpty(vserver) || !String.IsNullOrEmpty(volume))
             {
                 return new VolumeEncryptionRekeyInfo
                 {
