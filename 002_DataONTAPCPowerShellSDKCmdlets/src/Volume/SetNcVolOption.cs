@@ -126,10 +126,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 							{
 								VolumeSetOptionResult result = request.Invoke(controller);
 
-								// The short-circuit also skips CheckApiResult for every later
-								// option once one has succeeded, so failures after the first
-								// success go unchecked.
-								isChanged = isChanged || CheckApiResult(result);
+								// CheckApiResult is called first, so every option's result is
+								// checked even after an earlier option has succeeded.
+								isChanged = CheckApiResult(result) || isChanged;
 							}
 						}
 						catch (System.Exception e)
