@@ -79,6 +79,19 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Vserver_AddNcVserverAggregate_TakesTheVserverAndTheAggregatesByPosition()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("vserver-add-aggregates", "");
+                AreaB.Run(cluster, "Add-NcVserverAggregate vs1 aggr1 -Confirm:$false");
+                string request = AreaB.Request(cluster, "vserver-add-aggregates");
+                Assert.Contains("<vserver-name>vs1</vserver-name>", request);
+                Assert.Contains("<aggr-name>aggr1</aggr-name>", request);
+            }
+        }
+
+        [Fact]
         public void ServiceProcessor_GetNcServiceProcessor_AsksForTheNodesAsOneOrQuery()
         {
             using (var cluster = new StandInCluster())

@@ -31,7 +31,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
         /// One or more aggregates to add to the vserver aggregate list.
         /// </para>
         /// </summary>
-        [Parameter(Mandatory = true, Position = 0, ValueFromPipelineByPropertyName = true, HelpMessage = "One or more aggregates to add to the vserver aggregate list.")]
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true, HelpMessage = "One or more aggregates to add to the vserver aggregate list.")]
         public string[] Aggregate { get; set; }
 
         // Changes happen only after ShouldProcess confirms. On success the vserver is read back
