@@ -92,6 +92,20 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Vserver_SetNcVserverHttpProxy_LeavesOutThePortAndAuthenticationNotGiven()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("vserver-http-proxy-modify", "");
+                AreaB.Run(cluster, "Set-NcVserverHttpProxy -Vserver vs1 -ProxyServer proxy1 -Confirm:$false");
+                string request = AreaB.Request(cluster, "vserver-http-proxy-modify");
+                Assert.Contains("<server>proxy1</server>", request);
+                Assert.DoesNotContain("<port>", request);
+                Assert.DoesNotContain("<is-auth-enabled>", request);
+            }
+        }
+
+        [Fact]
         public void ServiceProcessor_GetNcServiceProcessor_AsksForTheNodesAsOneOrQuery()
         {
             using (var cluster = new StandInCluster())

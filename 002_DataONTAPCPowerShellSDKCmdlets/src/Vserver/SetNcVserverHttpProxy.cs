@@ -13,8 +13,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
     [OutputType(new string[] { "DataONTAP.C.Types.Vserver.VserverInfo" })]
     public class SetNcVserverHttpProxy : NcClusterCmdlet
     {
-        // ProxyPort and IsAuthEnabled are plain value types, so leaving them out sends 0 and
-        // false, not "unchanged".
+        // ProxyPort and IsAuthEnabled are plain value types, so they are only sent when
+        // explicitly bound.
         [Parameter(ValueFromPipelineByPropertyName = true,
             HelpMessage = "Specifies the HTTP proxy hostname or IP address")]
         public String ProxyServer { get; set; }
@@ -50,9 +50,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
         {
             VserverHttpProxyModify command = new VserverHttpProxyModify();
 
-            // Server and Port are always set, even when ProxyServer is null.
+            // Server is always set, even when ProxyServer is null.
             command.Server = ProxyServer;
-            command.Port = ProxyPort;
+            if (MyInvocation.BoundParameters.ContainsKey("ProxyPort"))
+                command.Port = ProxyPort;
             // Vserver and Ipspace are set on their own; nothing here makes sure only one is given.
             if (!String.IsNullOrEmpty(this.Vserver))
                 command.Vserver = this.Vserver;
@@ -62,7 +63,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
                 command.Password = Password;
             if (!String.IsNullOrEmpty(Ipspace))
                 command.Ipspace = Ipspace;
-            command.IsAuthEnabled = IsAuthEnabled;
+            if (MyInvocation.BoundParameters.ContainsKey("IsAuthEnabled"))
+                command.IsAuthEnabled = IsAuthEnabled;
             // Always sent: an absent switch counts as false.
             command.SkipConfigValidation = (bool)SkipConfigValidation;
 
