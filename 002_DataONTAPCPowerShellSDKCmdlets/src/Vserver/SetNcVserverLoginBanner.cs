@@ -116,7 +116,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
                     // Takes the names for the read-back from the query's Vserver string split on
                     // commas. A query with no Vserver, or with a pattern instead of names, reads
                     // back something other than what was changed.
-                    Vservers = ((string)Query.Vserver).Split(new char[] { ',' });
+                    if (Query.Vserver != null)
+                        Vservers = ((string)Query.Vserver).Split(new char[] { ',' });
                 }
 
                 if (ContinueOnFailure.IsPresent)
