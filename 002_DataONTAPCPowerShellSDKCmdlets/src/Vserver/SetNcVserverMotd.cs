@@ -129,7 +129,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vserver
                     // Read-back names come from splitting the query's Vserver string on commas. A
                     // missing Vserver or a pattern gives a read-back that does not match the
                     // change.
-                    Vservers = ((string)Query.Vserver).Split(new char[] { ',' });
+                    if (Query.Vserver != null)
+                        Vservers = ((string)Query.Vserver).Split(new char[] { ',' });
                 }                
 
                 if (ContinueOnFailure.IsPresent)
