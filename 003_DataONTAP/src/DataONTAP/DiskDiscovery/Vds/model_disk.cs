@@ -92,7 +92,7 @@ namespace DataONTAP.DiskDiscovery.Vds
         /// </summary>
         void GetProperties([Out] out DiskProperties diskProperties);
 
-        void GetPack([Out] IVdsPack pack);
+        void GetPack([Out] out IVdsPack pack);
 
         void GetIdentificationData(IntPtr lunInfo);
 
@@ -100,6 +100,7 @@ namespace DataONTAP.DiskDiscovery.Vds
         /// On return, diskExtents points to numberOfExtents consecutive DiskExtent records, so the
         /// caller walks it as an array of that length.
         /// </summary>
+        [PreserveSig]
         unsafe uint QueryExtents([Out] out DiskExtent *diskExtents, 
             [Out] out Int32 numberOfExtents);
     }
