@@ -105,7 +105,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 
             // If no destination is given, it defaults to the source path with the extension
             // changed to .vmdk.
-            if (String.IsNullOrEmpty(DestinationVmdk)) {
+            if (String.IsNullOrEmpty(DestinationVmdk) || !MyInvocation.BoundParameters.ContainsKey("DestinationVmdk")) {
                 DestinationVmdk = Path.ChangeExtension(SourceVhdx, ".vmdk");
             }
 
@@ -313,7 +313,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             FileInfo fileInfo;
             long vmdkSize;
 
-            if (String.IsNullOrEmpty(DestinationVmdk))
+            if (String.IsNullOrEmpty(DestinationVmdk) || !MyInvocation.BoundParameters.ContainsKey("DestinationVmdk"))
             {
                 DestinationVmdk = Path.ChangeExtension(SourceVhd, ".vmdk");
             }

@@ -169,7 +169,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         protected void ProcessVhdxToVmdk()
         {
             // if the destination file is null, create a new one with a .vmdk extension
-            if (string.IsNullOrEmpty(DestinationVmdk))
+            if (string.IsNullOrEmpty(DestinationVmdk) || !MyInvocation.BoundParameters.ContainsKey("DestinationVmdk"))
             {
                 // With no destination given, the VMDK goes beside the source with the same name
                 // and a .vmdk extension.
@@ -400,7 +400,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                         copyOp.ErrorCallback = (ex) => WriteError(new ErrorRecord(ex, "ApiException", ErrorCategory.InvalidOperation, null));
 
                         copyOp.Source = SourceVhdx;
-                        copyOp.Destination = DestinationVmdk;
+                        copyOp.Destination = basePath + extent.Filename;
 
                         for (int r = 0; r < ranges.Count; r++)
                         {
@@ -474,7 +474,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         protected void ProcessVhdToVmdk()
         {
             // if the destination file is null, create a new one with a .vmdk extension
-            if (string.IsNullOrEmpty(DestinationVmdk))
+            if (string.IsNullOrEmpty(DestinationVmdk) || !MyInvocation.BoundParameters.ContainsKey("DestinationVmdk"))
             {
                 // With no destination given, the VMDK goes beside the source with the same name
                 // and a .vmdk extension.
@@ -718,7 +718,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                         copyOp.ErrorCallback = (ex) => WriteError(new ErrorRecord(ex, "ApiException", ErrorCategory.InvalidOperation, null));
 
                         copyOp.Source = SourceVhd;
-                        copyOp.Destination = DestinationVmdk;
+                        copyOp.Destination = basePath + extent.Filename;
 
                         for (int r = 0; r < ranges.Count; r++)
                         {
