@@ -68,6 +68,25 @@ $again[0].StartingLba; $again[0].IsAligned; $again[0].SizeLba
         }
 
         [Fact]
+        public void Mbr_WritesAnEntryBackIntoItsOwnSlot_AfterAnEmptySlot()
+        {
+            object[] r = Run(@"
+$disk = [byte[]]::new(1MB)
+$disk[446 + 16 + 4] = 7
+[BitConverter]::GetBytes([uint32]63).CopyTo($disk, 446 + 16 + 8)
+[BitConverter]::GetBytes([uint32]1000).CopyTo($disk, 446 + 16 + 12)
+$disk[510] = 0x55; $disk[511] = 0xAA
+$mbr = [" + HyperV + @".MasterBootRecord]::new([IO.MemoryStream]::new($disk), 255, 63, [uint64]1MB)
+$mbr.GetPartitions()[0].SetStartingLba(64)
+$table = $mbr.ToByteArray()
+$table[446 + 4]
+$again = [" + HyperV + @".MasterBootRecord]::new([IO.MemoryStream]::new($table + [byte[]]::new(1024)), 255, 63, [uint64]1MB).GetPartitions()
+$again.Count; $again[0].StartingLba
+");
+            Assert.Equal(new object[] { (byte)0, 1, 64u }, r);
+        }
+
+        [Fact]
         public void Mbr_FollowsTheExtendedBootRecordChain_AndRejectsLoopsAndGpt()
         {
             object[] r = Run(@"

@@ -22,6 +22,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 	private byte sectorsPerTrack;
 	private ulong size;
 	private List<MbrPartition> partitions = new List<MbrPartition>();
+	private List<int> slots = new List<int>();
 	
         public byte Heads
 	{
@@ -122,13 +123,14 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 				// StartingLba from CHS when the LBA field is zero.
 				part.SetDiskGeometry(heads, sectorsPerTrack);
 				partitions.Add(part);
+				slots.Add(i);
 			
 				//If this is an extended boot record
             			if(part.IsExtendedBootRecord)
             			{
                 			//Read the ebr from disk
                 			byte[] buffer = new byte[512];
-					ReadBytesFunc(part.StartingLba*512, 512, buffer);
+					ReadBytesFunc((long)part.StartingLba*512, 512, buffer);
                 			ExtendedBootRecord current = new ExtendedBootRecord(buffer, part.StartingLba, heads, sectorsPerTrack);
 					partitions[partitions.Count-1].Ebr = current;
 					HashSet<uint> visitedOffsets = new HashSet<uint> { part.StartingLba };
@@ -195,12 +197,13 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 {
                     part.SetDiskGeometry(heads, sectorsPerTrack);
                     partitions.Add(part);
+                    slots.Add(i);
                     //If this is an extended boot record
                     if (part.IsExtendedBootRecord)
                     {
                         //Read the ebr from disk
                         byte[] buffer = new byte[512];
-                        disk.Seek(part.StartingLba * 512, SeekOrigin.Begin);
+                        disk.Seek((long)part.StartingLba * 512, SeekOrigin.Begin);
                         disk.Read(buffer, 0, 512);
                         ExtendedBootRecord current = new ExtendedBootRecord(buffer, part.StartingLba, heads, sectorsPerTrack);
                         partitions[partitions.Count - 1].Ebr = current;
@@ -240,7 +243,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 		foreach(MbrPartition part in partitions)
 		{
 			byte[] p = part.ToByteArray();
-			Array.Copy(p, 0, mbr, 446+(i++*16), 16);			
+			Array.Copy(p, 0, mbr, 446+(slots[i++]*16), 16);			
 		}
 	
 		byte[] fixedMbr = new byte[512];
@@ -311,10 +314,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         public uint StartingLba { get; private set; }
         public uint SizeLba { get; private set; }
         /// <summary>
-        /// Multiplied as uint, so sizes of 8 million sectors or more wrap before being widened to
-        /// long.
+        /// Widened to long before multiplying, so sizes of 8 million sectors or more don't wrap.
         /// </summary>
-        public long SizeInBytes { get { return SizeLba * 512; } }
+        public long SizeInBytes { get { return (long)SizeLba * 512; } }
         /// <summary>
         /// Offset is the LBA of the containing extended boot record, so this is the position from
         /// the start of the disk.
