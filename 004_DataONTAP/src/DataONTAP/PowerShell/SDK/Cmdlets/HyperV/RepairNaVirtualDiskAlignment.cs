@@ -245,7 +245,15 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         private void PerformAlignLunCopyOffload(MasterBootRecord mbr, HostFile source, HostFile destination, long newSize, BlockRange[] ranges)
         {
             // Step 1:  Create the destination VHD and transfer the VHD header to it
-            CreateDestinationFile(destination, newSize, dynamicParams.SkipUnmap.IsPresent, UnmapSize);
+            try
+            {
+                CreateDestinationFile(destination, newSize, dynamicParams.SkipUnmap.IsPresent, UnmapSize);
+            }
+            catch (Exception ex)
+            {
+                CleanUpAfterError(destination, source.ControllerInfo.HostPath, destination.ControllerInfo.HostPath);
+                ThrowTerminatingError(new ErrorRecord(ex, "AlignmentFailed", ErrorCategory.InvalidOperation, null));
+            }
 
             // Step 2:  Create a temorary LUN to hold the aligned partitions and then clone the data from the original to a temporary destination
             string lun = String.Format("{0}-tmp.{1}", source.ControllerInfo.Path, DateTime.Now.Ticks);
@@ -259,6 +267,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             GaldaLor.Ontapi.Filer.NaController controller = source.GetController() as GaldaLor.Ontapi.Filer.NaController;
             if (controller == null)
             {
+                CleanUpAfterError(destination, origPath, destPath);
                 throw new ArgumentException("Source controller must be 7-Mode to perform LUN copy offload.");
             }
 
@@ -842,12 +851,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 try
                 {
                     // Controller-side renames use the CLI "mv" command in advanced mode. A failed
-                    // result only gives a warning, but an exception ends the command.
+                    // result or an exception ends the command.
                     GaldaLor.Ontapi.Filer.System.SystemCliResult result = InvokeSystemCli(args, "advanced", Controller as GaldaLor.Ontapi.Filer.NaController);
 
                     if (!CheckApiResult(result))
                     {
-                        base.WriteWarning(result.FailureReason);
+                        throw new SystemException(result.FailureReason);
                     }
                     else if (!string.IsNullOrEmpty(result.CliOutput))
                     {
