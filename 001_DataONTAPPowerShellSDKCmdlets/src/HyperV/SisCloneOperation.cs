@@ -204,6 +204,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 {
                     // Start the clone op and wait for it to finish.
                     CloneId cloneId = StartCloneOperation(currentRange);
+                    if (cloneId == null)
+                    {
+                        // The start failure has already gone to ApiErrorCallback.
+                        return;
+                    }
                     // The status is polled only when the controller does not meet version 1.15.
                     // Otherwise the loop moves on after starting the clone without waiting for it.
                     if (!Controller.RequireVersion(1, 15))
@@ -959,13 +964,15 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                     argList.Add(dst);
                 }
 
-                argList.Add("-r");
-
-                // ranges is assumed to be non-null here. The CLI takes each range as
+                // A whole-file clone has no ranges. The CLI takes each range as
                 // source:destination:count after -r.
-                foreach (BlockRange rng in ranges)
+                if (ranges != null)
                 {
-                    argList.Add(String.Format("{0}:{1}:{2}", rng.SourceBlockNumber, rng.DestinationBlockNumber, rng.BlockCount));
+                    argList.Add("-r");
+                    foreach (BlockRange rng in ranges)
+                    {
+                        argList.Add(String.Format("{0}:{1}:{2}", rng.SourceBlockNumber, rng.DestinationBlockNumber, rng.BlockCount));
+                    }
                 }
 
                 ReportVerbose(String.Join(" ", argList.ToArray()));
@@ -1009,6 +1016,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 {
                     return res.CloneId;
                 }
+                ApiResult failure = new ApiResult();
+                failure.Errno = res.Errno;
+                failure.FailureReason = res.FailureReason;
+                ReportApiError(ApiResult.CreateErrnoException(failure));
             }
             catch (Exception ex)
             {

@@ -260,6 +260,11 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 if (Controller is GaldaLor.Ontapi.Filer.NaController)
                 {
                     CloneId cloneId = StartCloneOperation(ranges_subset);
+                    if (cloneId == null)
+                    {
+                        // The start failure has already gone to ApiErrorCallback.
+                        return;
+                    }
 
                     // Only these older API versions are polled here. On newer versions the loop
                     // moves to the next batch without waiting for this one.
@@ -445,10 +450,13 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 {
                     cliargs.Add(destination);
                 }
-                cliargs.Add("-r");
-                foreach (BlockRange blockrange in ranges)
+                if (ranges != null)
                 {
-                    cliargs.Add(String.Format("{0}:{1}:{2}", blockrange.SourceBlockNumber, blockrange.DestinationBlockNumber, blockrange.BlockCount));
+                    cliargs.Add("-r");
+                    foreach (BlockRange blockrange in ranges)
+                    {
+                        cliargs.Add(String.Format("{0}:{1}:{2}", blockrange.SourceBlockNumber, blockrange.DestinationBlockNumber, blockrange.BlockCount));
+                    }
                 }
 
                 ReportVerbose(String.Join(" ", cliargs.ToArray()));
@@ -484,12 +492,19 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 }
                 try
                 {
-                    // On a non-zero Errno the method returns null. The caller's UpdateState then
-                    // returns null, and the wait loop is skipped.
+                    // On a non-zero Errno the error is reported and the method returns null, which
+                    // ends the caller's operation.
                     var result = request.Invoke((GaldaLor.Ontapi.Filer.NaController)Controller);
                     if (result.Errno == 0)
                     {
                         cloneId = result.CloneId;
+                    }
+                    else
+                    {
+                        var apiResult = new GaldaLor.Ontapi.ApiResult();
+                        apiResult.Errno = result.Errno;
+                        apiResult.FailureReason = result.FailureReason;
+                        ReportApiError(ApiResult.CreateErrnoException(apiResult));
                     }
                 }
                 catch (Exception ex)
