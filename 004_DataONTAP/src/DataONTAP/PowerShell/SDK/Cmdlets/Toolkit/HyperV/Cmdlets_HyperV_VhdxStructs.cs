@@ -74,7 +74,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
     }
 
     /// <summary>
-    /// Values follow the on-disk block allocation table state codes; 3 and 4 are not used, so the
+    /// Values follow the on-disk block allocation table state codes; 4 and 5 are not used, so the
     /// numbering must stay as written.
     /// </summary>
     public enum VhdxBatEntryState
@@ -82,7 +82,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
         PAYLOAD_BLOCK_NOT_PRESENT = 0,
         PAYLOAD_BLOCK_UNDEFINED = 1,
         PAYLOAD_BLOCK_ZERO = 2,
-        PAYLOAD_BLOCK_UNMAPPED = 5,
+        PAYLOAD_BLOCK_UNMAPPED = 3,
         PAYLOAD_BLOCK_FULLY_PRESENT = 6,
         PAYLOAD_BLOCK_PARTIALLY_PRESENT = 7
     }
