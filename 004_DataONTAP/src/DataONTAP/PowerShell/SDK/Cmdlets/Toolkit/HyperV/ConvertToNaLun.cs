@@ -82,6 +82,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
         /// </summary>
         protected override void ProcessRecord()
         {
+            ApiError = false;
+
             // Host file and sector mapping depend on Windows APIs, so other platforms stop here.
             if (!HostUtils.IsWindows())
             {
@@ -307,7 +309,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             // remove any aligned padding in the VHDX BAT table from the sector locations on the backing storage
             SECTOR_RANGE[] fileSectorRanges = SisCloneOperation.TrimSectorRanges(
                 sourceFileRanges, 
-                Convert.ToInt64(offset.FileByteOffset / (ulong)vhdxLogicalSectorSize),
+                Convert.ToInt64(offset.FileByteOffset / (ulong)vhdLogicalSectorSize),
                 Convert.ToInt64(offset.SizeLba));
 
             // On the LUN side, the entry's logical LBA and length are used unchanged. The file and
@@ -593,8 +595,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                 {
                     Api.LunWriteRawResult naElem = naApi.Invoke(Controller);
 
-                    // A nonzero errno stops the write and returns false without setting ApiError,
-                    // so the caller's flag only changes through the exception path.
+                    // A nonzero errno stops the write, sets ApiError and returns false.
                     if (naElem.Errno == 0)
                     {
                         toWrite -= blockSize;
@@ -602,6 +603,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                     }
                     else
                     {
+                        WriteError(new ErrorRecord(new InvalidOperationException(String.Format("Raw write to LUN {0} failed with errno {1}.", path, naElem.Errno)), "ApiError", ErrorCategory.InvalidOperation, Controller));
+                        ApiError = true;
                         return false;
                     }
                 }
