@@ -482,10 +482,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                             {
                                 if(!copyOp.PerformXCopy(vhdxRanges[i]))
                                 {
-                                    // The result of the plain copy is stored in ApiError as
-                                    // returned. A later range overwrites the value from an earlier
-                                    // one.
-                                    ApiError = copyOp.PerformCopy(vhdxRanges[i]);
+                                    // PerformCopy returns true when the copy failed, so a failed
+                                    // plain copy sets ApiError. A later range does not clear a
+                                    // failure recorded by an earlier one.
+                                    ApiError |= copyOp.PerformCopy(vhdxRanges[i]);
                                 }
                                 // Removing an entry shifts the rest of the list down, so the index
                                 // is stepped back to avoid skipping the next range.
@@ -792,7 +792,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                                 {
                                     if(!copyOp.PerformXCopy(vhdxRanges[j]))
                                     {
-                                        ApiError = copyOp.PerformCopy(vhdxRanges[j]);
+                                        ApiError |= copyOp.PerformCopy(vhdxRanges[j]);
                                     }
                                     vhdxRanges.Remove(vhdxRanges[j]);
                                     --j;
