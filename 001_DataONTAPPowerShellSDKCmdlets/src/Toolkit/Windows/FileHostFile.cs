@@ -146,7 +146,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                             }
                             else
                             {
-                                path = string.Format("/vol/{0}/{1}", volume, relativePath);
+                                path = string.Format("/vol/{0}{1}/{2}", volume, innerResponse.CifsShares[0].MountPoint.TrimEnd('/'), relativePath);
                             }
                         }
                     }

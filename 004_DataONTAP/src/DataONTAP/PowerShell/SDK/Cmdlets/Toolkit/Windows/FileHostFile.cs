@@ -153,7 +153,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 					if (nextIterResult.CifsShares.Length == 1)
 					{
 						// A mount point outside /vol/ is taken as relative to the root volume, for
-						// example /share with root vol0 gives /vol/vol0/rel.
+						// example /share with root vol0 gives /vol/vol0/share/rel.
 						if (nextIterResult.CifsShares[0].MountPoint.StartsWith("/vol/"))
 						{
 							controllerPath = nextIterResult.CifsShares[0].MountPoint + @"/" + relativePath;
@@ -167,7 +167,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 							}
 							else
 							{
-								controllerPath = string.Format(@"/vol/{0}/{1}", rootVolumeName, relativePath);
+								controllerPath = string.Format(@"/vol/{0}{1}/{2}", rootVolumeName, nextIterResult.CifsShares[0].MountPoint.TrimEnd('/'), relativePath);
 							}
 						}
 					}
