@@ -1016,10 +1016,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 {
                     return res.CloneId;
                 }
-                ApiResult failure = new ApiResult();
-                failure.Errno = res.Errno;
-                failure.FailureReason = res.FailureReason;
-                ReportApiError(ApiResult.CreateErrnoException(failure));
+                ReportApiError(ApiResult.CreateErrnoException(res));
             }
             catch (Exception ex)
             {

@@ -501,10 +501,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                     }
                     else
                     {
-                        var apiResult = new GaldaLor.Ontapi.ApiResult();
-                        apiResult.Errno = result.Errno;
-                        apiResult.FailureReason = result.FailureReason;
-                        ReportApiError(ApiResult.CreateErrnoException(apiResult));
+                        ReportApiError(ApiResult.CreateErrnoException(result));
                     }
                 }
                 catch (Exception ex)
