@@ -184,8 +184,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                         return;
                     }
 
-                    // This is read before the volume wait, so a drive path that shows up later is
-                    // not picked up here.
+                    // This is read here and again after the volume wait.
                     string tempLunMountPoint = disk.HostDrivePath;
 
                     // If the user hasn't asked us to mount the volume and it doesn't come with a mount point, then mount it ourselves.
@@ -211,6 +210,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                             WriteError(new ErrorRecord(new Exception("Could not find host disk volume of the temp LUN."), "Mount Error", ErrorCategory.InvalidResult, null));
                             return;
                         }
+                        tempLunMountPoint = disk.HostDrivePath;
                     }
 
                     // -MountPoint is applied only when the host gave the volume no drive path. Any

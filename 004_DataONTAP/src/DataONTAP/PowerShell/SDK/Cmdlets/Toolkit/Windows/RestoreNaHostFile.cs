@@ -178,8 +178,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                         return;
                     }
 
-                    // The drive path is read before any volume polling. If it is empty, a mount
-                    // point must come from -MountPoint.
+                    // The drive path is read here and again after any volume polling. If it is
+                    // empty, a mount point must come from -MountPoint.
                     string tempMountPoint = tempDisk.HostDrivePath;
 
                     // Any modern host should automount or remount the volume, but we need something in case it doesn't
@@ -212,6 +212,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                             return;
                         }
 
+                        tempMountPoint = tempDisk.HostDrivePath;
                     }
 
                     if (string.IsNullOrEmpty(tempMountPoint))
