@@ -200,8 +200,6 @@ namespace DataONTAP.PowerShell.SDK
 
                     result.Port = 443; // Set Port first
                     result.Protocol = Api.Ontapi.ServerProtocol.HTTPS;
-                    ServicePointManager.ServerCertificateValidationCallback = 
-                        (obj, certificate, chain, errors) => { return true; };
 
                     if (!SetControllerOntapiVersion(ref result))
                     {
