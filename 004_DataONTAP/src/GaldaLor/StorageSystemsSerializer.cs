@@ -102,7 +102,7 @@ namespace GaldaLor
                 }
                 catch (Exception e)
                 {
-                    result = string.Empty;
+                    result = File.Exists(fileLocation) ? null : string.Empty;
                 }
 
                 return result;
@@ -140,23 +140,30 @@ namespace GaldaLor
 
                 if (dataProtectionScope == DataProtectionScope.CurrentUser)
                 {
-                    windowsUserName = WindowsIdentity.GetCurrent().Name;
+                    windowsUserName = HostUtils.IsWindows() ? WindowsIdentity.GetCurrent().Name : Environment.UserName;
                 }
                 
                 StorageSystemsCollection storageSystemsCollection = new StorageSystemsCollection();
-                StorageSystems.StorageSystem storageSystem = new StorageSystems.StorageSystem(system.Trim(), user.Trim(), password, protocol, windowsUserName);
+                StorageSystems.StorageSystem storageSystem = new StorageSystems.StorageSystem(system.Trim(), StringCrypt.EncryptStringWithPassword(user.Trim(), dataProtectionScope), StringCrypt.EncryptStringWithPassword(password, dataProtectionScope), protocol, windowsUserName);
                 string readXml = GetStorageSystems();
+                if (readXml == null)
+                {
+                    return false;
+                }
                 if (readXml != null && readXml != string.Empty)
                 {
                     try
                     {
                         storageSystems = (StorageSystems)Deserialize(readXml);
-                        if ((storageSystems != null) && (storageSystems.storageSystems != null))
+                        if (storageSystems != null)
                         {
 
-                            foreach (StorageSystems.StorageSystem s in storageSystems.storageSystems)
+                            if (storageSystems.storageSystems != null)
                             {
-                                storageSystemsCollection.Add(s);
+                                foreach (StorageSystems.StorageSystem s in storageSystems.storageSystems)
+                                {
+                                    storageSystemsCollection.Add(s);
+                                }
                             }
                             storageSystemsCollection.Add(storageSystem);
                             result = Serialize(storageSystemsCollection, storageSystemsCollection.GetType());
@@ -229,6 +236,10 @@ namespace GaldaLor
                 StorageSystemsCollection storageSystemsCollection = new StorageSystemsCollection();
                 StorageSystems.StorageSystem storageSystem = new StorageSystems.StorageSystem(system, protectedUserName, protectedpassword, protocol, windowsUserName);
                 string readXml = GetStorageSystems();
+                if (readXml == null)
+                {
+                    return false;
+                }
                 if (readXml != null && readXml != string.Empty)
                 {
                     try
@@ -382,7 +393,14 @@ namespace GaldaLor
 
                 if (dataProtectionScope == DataProtectionScope.CurrentUser)
                 {
-                    windowsUserName = WindowsIdentity.GetCurrent().Name;
+                    if (HostUtils.IsWindows())
+                    {
+                        windowsUserName = WindowsIdentity.GetCurrent().Name;
+                    }
+                    else
+                    {
+                        windowsUserName = Environment.UserName;
+                    }
                 }
                 string readXml = GetStorageSystems();
                 if (readXml != null && readXml != string.Empty)

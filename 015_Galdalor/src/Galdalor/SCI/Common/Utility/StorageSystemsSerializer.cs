@@ -133,7 +133,7 @@ namespace Galdalor.SCI.Common.Utility
                 hostUserName = OperatingSystem.IsWindows() ? WindowsIdentity.GetCurrent().Name : Environment.UserName;
             }
             StorageSystemsCollection systemCollection = new StorageSystemsCollection();
-            StorageSystems.StorageSystem newSystem = new StorageSystems.StorageSystem(system.Trim(), user.Trim(), password, protocol, hostUserName);
+            StorageSystems.StorageSystem newSystem = new StorageSystems.StorageSystem(system.Trim(), StringCrypt.EncryptStringWithPassword(user.Trim(), dataProtectionScope), StringCrypt.EncryptStringWithPassword(password, dataProtectionScope), protocol, hostUserName);
             String xmlStream = GetStorageSystems();
             if (xmlStream != null && xmlStream != String.Empty)
             {
