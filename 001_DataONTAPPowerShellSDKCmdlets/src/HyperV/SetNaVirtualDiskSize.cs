@@ -704,7 +704,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                         }
                         if (vdsVolume == null)
                         {
-                            WriteVerbose("No volume found on VHD file, nothing to shrink");
+                            WriteVerbose("No volume found on VHD file, limiting shrink to free space");
+                            UInt64 freeSpace = vhdFileDisk.GetContiguousFreeSpace();
+                            if (newDataSize < currentDataSize - (long)freeSpace)
+                            {
+                                throw new Exception("There is not enough reclaimable space to shrink to specified size");
+                            }
                         }
                         else
                         {

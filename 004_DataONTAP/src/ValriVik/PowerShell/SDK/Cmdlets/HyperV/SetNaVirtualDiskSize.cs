@@ -725,7 +725,13 @@ namespace ValriVik.PowerShell.SDK.Cmdlets.HyperV
 
                         if (volume == null)
                         {
-                            WriteVerbose("No volume found on VHD file, nothing to shrink");
+                            WriteVerbose("No volume found on VHD file, limiting shrink to free space");
+
+                            ulong lastExtentSize = disk.GetContiguousFreeSpace();
+                            if (newDataSize < currentDataSize - (long)lastExtentSize)
+                            {
+                                throw new Exception("There is not enough reclaimable space to shrink to specified size");
+                            }
                         }
                         else
                         {
