@@ -71,16 +71,20 @@ namespace DataONTAP.HostUtilities.ClusApi
         public void SetPrivateProperties(IList<ClusterProperty> properties)
         {
             // The list is built in a 4096-byte buffer and only UsedSize bytes are sent, so large
-            // property sets must fit that buffer. The return code of the control call is not
-            // checked here.
+            // property sets must fit that buffer. A nonzero return code from the control call
+            // surfaces as a Win32Exception.
             PropertyList plist = new PropertyList(4096);
 
             plist.SetProperties(properties);
 
             uint bytesReturned;
-            ClusterInvoke.ClusterResourceControl(hResource, IntPtr.Zero,
+            var Return = ClusterInvoke.ClusterResourceControl(hResource, IntPtr.Zero,
                             ControlCodes.CLUSCTL_RESOURCE_SET_PRIVATE_PROPERTIES,
                             plist.Buffer, plist.UsedSize, IntPtr.Zero, 0, out bytesReturned);
+            if (Return != 0)
+            {
+                throw new System.ComponentModel.Win32Exception((int)Return);
+            }
         }
 
         public IList<ClusterProperty> GetPrivateProperties()
