@@ -22,7 +22,7 @@ namespace DataONTAP.HostUtilities.Vss
 	    
 	    void GetAlternateLocationMappingCount(out ushort count);
 	    
-	    void GetAlternateLocationMapping(out ushort index, out IntPtr filedesc);
+	    void GetAlternateLocationMapping(ushort index, out IntPtr filedesc);
 
 		void SetBackupMetadata([MarshalAs(UnmanagedType.LPWStr)]string data);
 
