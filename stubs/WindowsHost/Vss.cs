@@ -150,7 +150,7 @@ namespace WindowsHost
             mappings = 0;
         }
 
-        public void GetAlternateLocationMapping(out ushort index, out IntPtr filedesc) { throw VssErrors.Error(VssErrors.VSS_E_OBJECT_NOT_FOUND, "No mapping"); }
+        public void GetAlternateLocationMapping(ushort index, out IntPtr filedesc) { throw VssErrors.Error(VssErrors.VSS_E_OBJECT_NOT_FOUND, "No mapping"); }
 
         public void GetBackupSchema(out int schemaMask) { schemaMask = 0; }
 

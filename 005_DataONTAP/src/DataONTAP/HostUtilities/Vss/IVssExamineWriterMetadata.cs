@@ -31,7 +31,7 @@ namespace DataONTAP.HostUtilities.Vss
         void GetRestoreMethod(out VSS_RESTORE_METHOD method, [MarshalAs(UnmanagedType.BStr)]out string service, 
             [MarshalAs(UnmanagedType.BStr)]out string userProcedure, out VSS_WRITER_RESTORE writerRestore, out bool rebootRequired, out ushort mappings);
 
-        void GetAlternateLocationMapping(out ushort index, out IntPtr filedesc);
+        void GetAlternateLocationMapping(ushort index, out IntPtr filedesc);
 
         void GetBackupSchema([MarshalAs(UnmanagedType.I4)]out int schemaMask);
 
