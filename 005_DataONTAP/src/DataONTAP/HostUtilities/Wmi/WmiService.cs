@@ -56,7 +56,7 @@ namespace DataONTAP.HostUtilities.Wmi
         /// <returns>the label for the volume, which is probably actually read from the enclosed partition</returns>
         public string GetVolNameByDeviceId(string deviceId)
         {
-            var escapedDeviceId = deviceId == null ? null : deviceId.Replace("'", "\\'");
+            var escapedDeviceId = deviceId == null ? null : deviceId.Replace("\\", "\\\\").Replace("'", "\\'");
             var query = String.Format("Select Name from Win32_Volume where DeviceId='{0}'", escapedDeviceId);
             if (StandIn != null) {
                 return StandIn.Query(@"root\cimv2", query).Select(v => (string)v["Name"]).FirstOrDefault();
