@@ -59,6 +59,21 @@ namespace HostUtilities.Tests
         }
 
         [Fact]
+        public void PropertiesLargerThanTheBuffer_GrowItAndReadBack()
+        {
+            var properties = Enumerable.Range(0, 200).Select(i => new ClusterProperty { Name = "P" + i, PropertyFormat = CLUSTER_PROPERTY_FORMAT.Dword, PropertyType = CLUSTER_PROPERTY_TYPE.CLUSPROP_TYPE_LIST_VALUE, Value = (uint)i }).ToList();
+            using (var list = new PropertyList(16))
+            {
+                list.SetProperties(properties);
+                var read = list.GetProperties();
+
+                Assert.Equal(properties.Select(p => p.Name), read.Select(p => p.Name));
+                Assert.Equal(properties.Select(p => p.Value), read.Select(p => p.Value));
+                Assert.True(list.UsedSize <= list.BufferSize);
+            }
+        }
+
+        [Fact]
         public void ItemLengthPadsDataToFourBytes_AndAnEndMarkerIsOneDword()
         {
             Assert.Equal(16u, new CLUSPROP_VALUE { Syntax = 0x00010003, ByteLength = 6 }.ItemLength);

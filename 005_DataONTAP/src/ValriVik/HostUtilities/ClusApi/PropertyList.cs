@@ -170,13 +170,12 @@ namespace DataONTAP.HostUtilities.ClusApi
 
         public unsafe void MoveNextGrow()
         {
-            // The offset of the next entry must fit inside the buffer. When it does not, the
-            // buffer grows with 1024 bytes of slack.
+            // The next entry's header and a fixed-size value (16 bytes) must fit inside the buffer.
+            // When they do not, the buffer grows with 1024 bytes of slack and the cursor moves with it.
             var newSize = (uint)((nint)_helper.bytePtr - (nint)Buffer) / 1 + _helper.valuePtr->ItemLength;
-            if (newSize >= BufferSize)
+            if (newSize + 16 > BufferSize)
                 Reallocate(newSize + 1024, true);
-            ref var ptr = ref _helper.bytePtr;
-            ptr += _helper.valuePtr->ItemLength;
+            _helper.Position = Buffer + (nint)newSize;
             UsedSize = newSize;
         }
 
@@ -255,6 +254,7 @@ namespace DataONTAP.HostUtilities.ClusApi
                 case CLUSTER_PROPERTY_FORMAT.ExpandSz:
                 case CLUSTER_PROPERTY_FORMAT.ExpandedSz:
                     var tmp = ((string)value) + "\0";
+                    EnsureSpace(8 + tmp.Length * 2L);
                     Marshal.Copy(tmp.ToCharArray(), 0, (nint)_helper.dataPtr, tmp.Length);
                     _helper.valuePtr->ByteLength = (uint)(tmp.Length * 2); // UNICODE
                     break;
@@ -263,11 +263,13 @@ namespace DataONTAP.HostUtilities.ClusApi
                         value = new[] { (string)value };
                     // Strings are separated by nulls and the list ends with a double null.
                     var tmpArray = string.Join("\0", (string[])value) + "\0\0";
+                    EnsureSpace(8 + tmpArray.Length * 2L);
                     Marshal.Copy(tmpArray.ToCharArray(), 0, (nint)_helper.dataPtr, tmpArray.Length);
                     _helper.valuePtr->ByteLength = (uint)(tmpArray.Length * 2); // UNICODE
                     break;
                 default:
                     var barray = (byte[])value;
+                    EnsureSpace(8 + barray.Length);
                     Marshal.Copy(barray, 0, (nint)_helper.dataPtr, barray.Length);
                     _helper.valuePtr->ByteLength = (uint)barray.Length;
                     break;
@@ -288,6 +290,15 @@ namespace DataONTAP.HostUtilities.ClusApi
         /// Bytes from the cursor to the end of the buffer.
         /// </summary>
         public unsafe long BytesRemaining => BufferSize - ((nint)_helper.bytePtr - (nint)Buffer) / 1;
+
+        private unsafe void EnsureSpace(long bytes)
+        {
+            if (BytesRemaining >= bytes)
+                return;
+            var offset = (nint)_helper.bytePtr - (nint)Buffer;
+            Reallocate((uint)(offset + bytes) + 1024, true);
+            _helper.Position = Buffer + offset;
+        }
 
         #endregion
     }
