@@ -4,7 +4,7 @@ namespace DataONTAP.DiskDiscovery.Vds
 {
     /// <summary>
     /// These are bit flags and a disk can carry several at once. For example, BootDisk |
-    /// PageFileDisk is 0x180. Test them with a mask, not with ==.
+    /// PageFileDisk is 0x300. Test them with a mask, not with ==.
     /// </summary>
     [Flags]
     public enum DiskFlags
@@ -17,10 +17,11 @@ namespace DataONTAP.DiskDiscovery.Vds
         StyleConvertible = 0x10,
         Clustered = 0x20,
         ReadOnly = 0x40,
-        BootDisk = 0x80,
-        PageFileDisk = 0x100,
-        HibernationFileDisk = 0x200,
-        CrashDumpDisk = 0x400
+        SystemDisk = 0x80,
+        BootDisk = 0x100,
+        PageFileDisk = 0x200,
+        HibernationFileDisk = 0x400,
+        CrashDumpDisk = 0x800
     }
 
 

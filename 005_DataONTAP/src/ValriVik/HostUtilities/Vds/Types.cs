@@ -541,10 +541,11 @@ namespace DataONTAP.HostUtilities.Vds
         StyleConvertible = 0x00000010,
         Clustered = 0x00000020,
         ReadOnly = 0x00000040,
-        BootDisk = 0x00000080,
-        PageFileDisk = 0x00000100,
-        HibernationFileDisk = 0x00000200,
-        CrashDumpDisk = 0x00000400
+        SystemDisk = 0x00000080,
+        BootDisk = 0x00000100,
+        PageFileDisk = 0x00000200,
+        HibernationFileDisk = 0x00000400,
+        CrashDumpDisk = 0x00000800
     }
 
     public enum DiskExtentType
