@@ -25,6 +25,17 @@ namespace HostUtilities.Tests
         }
 
         [Fact]
+        public void AVolumeInUse_IsFormattedWhenForced()
+        {
+            var model = Host.AddDisk(1 * GB).Initialize(PartitionStyle.Mbr).CreateVolume(100 * MB, "H:");
+            model.InUse = true;
+            var volume = VdsService.GetVdsService().GetVdsVolumes().Single();
+
+            volume.Format(true, "Forced", 4096);
+            Assert.Equal("Forced", volume.GetFileSystemProperties().Label);
+        }
+
+        [Fact]
         public void PartitionsThatDoNotFitTheDisk_AreRefusedBeforeVdsIsAsked()
         {
             Host.AddDisk(10 * MB).Initialize(PartitionStyle.Gpt);

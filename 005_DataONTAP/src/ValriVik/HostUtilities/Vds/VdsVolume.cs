@@ -220,7 +220,7 @@ namespace DataONTAP.HostUtilities.Vds
             this.Mount();
             IVdsAsync async;
             // The file system is always NTFS, whatever is in RecommendedFileSystemType.
-            InstanceMF.Format(FileSystemType.Ntfs, label, clusterSize, false, true, false, out async);
+            InstanceMF.Format(FileSystemType.Ntfs, label, clusterSize, force, true, false, out async);
             VDS_ASYNC_OUTPUT asyncOutput = new VDS_ASYNC_OUTPUT();
             try
             {
@@ -429,7 +429,7 @@ namespace DataONTAP.HostUtilities.Vds
 
             //look for empty extents on this disk that could be added
             //to this volume. Volume must already occupy at least one space
-            for (var i = extents.Count - 1; i > 1; i--)
+            for (var i = extents.Count - 1; i > 0; i--)
             {
                 var extent = extents[i];
                 if (extent.Type != DiskExtentType.Free)
