@@ -477,10 +477,10 @@ namespace EtherDrift
                 volume.ExportPolicyName = exportPolicyName;
                 volume.IsVServerRoot = isVserverRoot;
                 volume.IsInconsistent = isInconsistent;
-                // Both flags turn on when the volume is either a data-protection mirror or a
-                // load-sharing mirror. Source and destination therefore always match here.
+                // A data-protection mirror is a destination only. A load-sharing mirror sets both
+                // flags.
                 volume.IsSnapMirrorDestination = isDataProtectionMirror ? true : isLoadSharingMirror;
-                volume.IsSnapMirrorSource = isDataProtectionMirror ? true : isLoadSharingMirror;
+                volume.IsSnapMirrorSource = isDataProtectionMirror ? false : isLoadSharingMirror;
                 volume.SisSavedSize = deduplicationSpaceSavedSize;
                 volume.SisSavedPercentage = deduplicationSpaceSavedPercentage;
                 // Deduplication details need a separate query, so they are fetched only when asked

@@ -105,6 +105,20 @@ namespace EtherDrift.Tests
         }
 
         [Fact]
+        public void AMirrorDestinationIsNotASource()
+        {
+            NtapDataVServer vserver = Connect();
+            string mirror = Volume("vol1_dst", "online", 1048576).Replace("<is-data-protection-mirror>false", "<is-data-protection-mirror>true");
+            Reply("volume-get-iter", "<attributes-list>" + mirror + "</attributes-list><num-records>1</num-records>");
+
+            new ControllerUtil(accessor).PopulateVolumes(vserver);
+
+            NtapVolume volume = vserver.Volumes["vol1_dst"];
+            Assert.True(volume.IsSnapMirrorDestination);
+            Assert.False(volume.IsSnapMirrorSource);
+        }
+
+        [Fact]
         public void AFailedQueryLeavesTheCache()
         {
             NtapDataVServer vserver = Connect();
