@@ -421,8 +421,8 @@ namespace VirtualizationAPI
                         // If the LUN no longer has an RDM but the device is still on the VM, the
                         // disk is re-added from the saved file name, controller, unit and
                         // capacity. It is then deleted again with owner and iSCSI set, so the
-                        // mapping file is destroyed. The recursive call's result is not used, and
-                        // control then reaches the rethrow below. It runs before this call's
+                        // mapping file is destroyed. The recursive call's result is returned to
+                        // the caller. It runs before this call's
                         // finally block, so this call still holds the migration lock when the
                         // recursive call takes it again.
                         if (CheckRDMExistsForLUN(ref hostStorageDeviceInfo) == false)
@@ -433,7 +433,7 @@ namespace VirtualizationAPI
                                 if (reAddVirtualDisk(strDiskFileName, iControllerKey, iUnitNumber, lOldCapacity))
                                 {
                                     m_Log.TraceEvent(TraceEventType.Critical, (int)Trace.Fail, "CEsxServer::DeleteRawDeviceMapping(): ReAdd RDM to VM :successfull-again delete RDM");
-                                    DeleteRawDeviceMapping(strInputDeviceName, strInputLUNuuid, true, true);
+                                    return DeleteRawDeviceMapping(strInputDeviceName, strInputLUNuuid, true, true);
                                 }
                             }
                             else
@@ -559,7 +559,7 @@ namespace VirtualizationAPI
 
                             // If the registry was updated that means we need to base all our actions on the basis of that
                             m_Log.TraceEvent(TraceEventType.Information, (int)Trace.DataFlow, "CEsxServer::DeleteGetLunInformation()- Supported IBM Product {0}", strProductId);
-                            if (strProductId.Contains(scsiLun.model) == true)
+                            if (strProductId == null || strProductId.Contains(scsiLun.model) == true)
                             {
                                 m_Log.TraceEvent(TraceEventType.Information, (int)Trace.DataFlow, "CEsxServer::GetDeleteLunInformation()- This is supported Device {0}", scsiLun.canonicalName);
                             }
