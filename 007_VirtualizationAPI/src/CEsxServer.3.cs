@@ -228,7 +228,7 @@ namespace VirtualizationAPI
 
         /// <summary>
         /// Timer callback: it reconnects when there is no session and otherwise refreshes the
-        /// current one. Exceptions are logged and rethrown on the timer thread.
+        /// current one. Exceptions are logged and the tick ends; the next tick tries again.
         /// </summary>
         private void ConnectionKeepAlive( object state )
         {
@@ -269,14 +269,14 @@ namespace VirtualizationAPI
                 m_Log.TraceEvent( TraceEventType.Critical, ( int ) EventID.General,
                          "CEsxServer::ConnectionKeepAlive() - Caught SoapException:\n\tMessage: {0}\n\tDetail: {1}\n\tActor: " +
                          "{2}\n\tCode: {3}\n\tXML Detail: {4}", e.Message, e.Detail, e.Actor, e.Code, e.Detail.OuterXml );
-                throw e;
+                return;
             }
             catch( Exception e )
             {
                 m_Log.TraceEvent( TraceEventType.Critical, ( int ) EventID.General,
                     "CEsxServer::ConnectionKeepAlive() - Caught Exception:\n\tName: {0}\n"
                     + "]tMessage: {1}\n]tTrace: {2}", e.GetType().Name, e.Message, e.StackTrace );
-                throw e;
+                return;
             }
             
             m_Log.TraceEvent( TraceEventType.Verbose, ( int ) TraceEventID.API_GENERAL, 
