@@ -364,7 +364,7 @@ namespace VirtualizationAPI
 
                                     // Connection and permission faults lead to a sleep, a
                                     // reconnect and removal of stale mapping files, and then the
-                                    // attempt loop is left.
+                                    // next attempt is made.
                                     if ((fault.fault is HostNotConnected) || (fault.fault is HostNotReachable) || (fault.fault is HostCommunication) || (fault.fault is NoPermission))
                                     {
                                         m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - Controller '{0}' for LUN Serial No'{1}and LUN Name {2}'", nControllerKey, strLunSerialNo, strLunName);
@@ -381,7 +381,7 @@ namespace VirtualizationAPI
                                         m_Log.TraceEvent(TraceEventType.Information, 4, "CEsxServer::MapVirtualDisk() - Retry the waitforupdates");
                                         m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - backing filename:{0}", ((VirtualDeviceFileBackingInfo)backingInfo).fileName);
                                         DeleteStaleRDMPFiles();
-                                        break;
+                                        continue;
                                     }
                                     else
                                     {
@@ -410,7 +410,7 @@ namespace VirtualizationAPI
                                 m_Log.TraceEvent(TraceEventType.Information, 4, "CEsxServer::MapVirtualDisk() - Retry the waitforupdates");
                                 m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - backing filename:{0}", ((VirtualDeviceFileBackingInfo)backingInfo).fileName);
                                 DeleteStaleRDMPFiles();
-                                break;
+                                continue;
                             }
                         }
                         else
@@ -439,7 +439,8 @@ namespace VirtualizationAPI
                         m_Log.TraceEvent(TraceEventType.Critical, 1, "CEsxServer::MapVirtualDisk(): ***Web Exception***: {0}", webEx.Message);
                         // The slot is freed using the key and unit number already written into the
                         // spec, since scsiContUnit is scoped to the try block.
-                        m_ControllerList.UpdateControllerInfo(vdCfgSpec[0].device.controllerKey, vdCfgSpec[0].device.unitNumber, false);
+                        if (vdCfgSpec[0] != null && vdCfgSpec[0].device != null && vdCfgSpec[0].device.unitNumberSpecified)
+                            m_ControllerList.UpdateControllerInfo(vdCfgSpec[0].device.controllerKey, vdCfgSpec[0].device.unitNumber, false);
                         count--;
                         m_Log.TraceEvent(TraceEventType.Critical, 1, "CEsxServer::MapVirtualDisk(): go for retry: {0}", count);
                         continue;
