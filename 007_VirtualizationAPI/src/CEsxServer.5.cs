@@ -330,6 +330,10 @@ namespace VirtualizationAPI
                         if (e.Message.Contains(CESXStringConstants.OPERATIONTIMEDOUT))
                         {
                             m_Log.TraceEvent(System.Diagnostics.TraceEventType.Warning, 3, "CEsxServer::ExecuteVIMAPI(): ***Operation Timed Out***: {0}", e.Message);
+                            if (executeCommandRetryCount <= 0)
+                            {
+                                throw e;
+                            }
                             continue;
                         }
                         else if (e.Message.Contains(CESXStringConstants.OBJNOLONGEREXISTS))
