@@ -441,7 +441,7 @@ namespace VirtualizationAPI
 								parameters.Close();
 
 								m_Log.TraceEvent(TraceEventType.Information, (int) Category.Debug, "CEsxServer::GetLunInformation()- Supported IBM Product {0}",ibmDevices);
-								if (ibmDevices.Contains(renrilioLun.model))
+								if (ibmDevices == null || ibmDevices.Contains(renrilioLun.model))
 								{
 									m_Log.TraceEvent(TraceEventType.Information, (int) Category.Debug, "CEsxServer::GetLunInformation()- This is supported Device {0}",renrilioLun.canonicalName);
 								}

@@ -41,6 +41,17 @@ namespace VirtualizationAPI.Tests
         }
 
         [Fact]
+        public void AnIbmLunWithoutAListOfSupportedModelsDoesNotStopAMapping()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                standIn.Host.PresentLun("IBMLUN000001", CESXStringConstants.VENDOR_IBM, "2145            ");
+                uint controllerKey;
+                Assert.Equal(VIR_API_STATUS.eSuccess, standIn.Server.MapVirtualDisk(StandIn.Serial, 0, "datastore1", "filer1", 1024, false, null, false, out controllerKey));
+            }
+        }
+
+        [Fact]
         public void UnknownAdaptersAndPortsAreRefused()
         {
             using (StandIn standIn = new StandIn())
