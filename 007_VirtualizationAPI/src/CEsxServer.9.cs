@@ -221,7 +221,7 @@ namespace VirtualizationAPI
                                             // host, which matches the one just read, so no refresh
                                             // happens on start. A refresh runs only when the
                                             // reported host differs.
-                                            if (runtimeinfo.host.Value.ToString() != sName)
+                                            if (null == runtimeinfo || runtimeinfo.host.Value.ToString() != sName)
                                             {
                                                 m_VMMigrationInProgress = true;
                                                 // The host reference must be fetched first, because
