@@ -655,6 +655,7 @@ namespace VirtualizationAPI
                 else
                 {
 
+                    datastoreMoRef = null;
                     m_Log.TraceEvent(TraceEventType.Verbose, 5, "CEsxServer::GetDatastoreMoRef(): Couldn't find the VM Datastore");
                 }
             }
