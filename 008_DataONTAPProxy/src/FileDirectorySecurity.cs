@@ -98,10 +98,10 @@ namespace DataONTAP.Proxy
 			if (Vserver != null) cmd.AddParameter("Vserver", Vserver);
 			if (Template.HasValue && Template.Value) cmd.AddParameter("Template");
 			// Query and Attributes are objects. The wrappers pass Missing.Value rather than null
-			// for the ones they don't use, and Missing.Value is not null, so that value passes
-			// this check and is sent on.
-			if (Query != null) cmd.AddParameter("Query", Query);
-			if (Attributes != null) cmd.AddParameter("Attributes", Attributes);
+			// for the ones they don't use (as C# does for an omitted optional object), so that
+			// placeholder is left out like a null.
+			if (Query != null && !(Query is Missing)) cmd.AddParameter("Query", Query);
+			if (Attributes != null && !(Attributes is Missing)) cmd.AddParameter("Attributes", Attributes);
 			if (Controller != null) cmd.AddParameter("Controller", Controller);
 			if (Verbose.HasValue && Verbose.Value) cmd.AddParameter("Verbose");
 			if (ErrorAction != null) cmd.AddParameter("ErrorAction", ErrorAction);
@@ -111,9 +111,9 @@ namespace DataONTAP.Proxy
 
 		public virtual IEnumerable<FileDirectorySecurityPolicyTask> Get([System.Runtime.InteropServices.Optional] System.String[] Name, [System.Runtime.InteropServices.Optional] System.String[] Path, [System.Runtime.InteropServices.Optional] System.String[] Vserver, [System.Runtime.InteropServices.Optional] System.Object Attributes, [System.Runtime.InteropServices.Optional] NcController[] Controller, [System.Runtime.InteropServices.Optional] System.Nullable<System.Int32> ZapiRetryCount)
 		{
-			// Query gets Missing.Value and Template gets null, so this wrapper runs a plain lookup
+			// Query and Template get null, so this wrapper runs a plain lookup
 			// by name, path and vserver.
-			PowerShell cmd = BuildGetCommand(Name, Path, Vserver, null, Missing.Value, Attributes, Controller, null, null, ZapiRetryCount);
+			PowerShell cmd = BuildGetCommand(Name, Path, Vserver, null, null, Attributes, Controller, null, null, ZapiRetryCount);
 			var rawResults = Invoke(cmd);
 			return InterpretPowerShellResults<FileDirectorySecurityPolicyTask>(rawResults);
 		}

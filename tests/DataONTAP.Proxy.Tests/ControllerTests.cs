@@ -49,6 +49,22 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void ClusteredPolicyTaskGetByNameSendsOnlyTheNameQuery()
+        {
+            using (Device device = new Device(clustered: true))
+            {
+                device.Reply("file-directory-security-policy-task-get-iter", "<num-records>0</num-records>");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                GaldaLor.Ontapi.Filer.C.NcController controller = proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(),
+                    null, null, null, null, NcControllerProxy.ConnectAttributes.HTTP).Single();
+                proxy.NcFileDirectorySecurityPolicyTask.Get(new[] { "policy1" }, Controller: new[] { controller }).ToArray();
+
+                Assert.Contains(">policy1</policy-name>", device.Sent("file-directory-security-policy-task-get-iter").Single());
+            }
+        }
+
+        [Fact]
         public void ControllerErrorBecomesProxyCmdletException()
         {
             using (Device device = new Device(clustered: false))
