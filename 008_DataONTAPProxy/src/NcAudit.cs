@@ -340,8 +340,9 @@ namespace DataONTAP.Proxy
                 command.AddParameter("OntapiGet", OntapiGet);
             }
             // Attributes is typed as Object because the cmdlet accepts anything that can be cast
-            // to a Hashtable. No type check is made before it is forwarded.
-            if ((Attributes != null))
+            // to a Hashtable. Apart from the missing-value placeholder, no type check is made before
+            // it is forwarded.
+            if ((Attributes != null) && !(Attributes is Missing))
             {
                 command.AddParameter("Attributes", Attributes);
             }

@@ -65,6 +65,24 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void ClusteredAuditSetWithFlagsSendsThoseFlags()
+        {
+            using (Device device = new Device(clustered: true))
+            {
+                device.Reply("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>cluster1</vserver-name><vserver-type>admin</vserver-type></vserver-info></attributes-list><num-records>1</num-records>");
+                device.Reply("audit-modify", "");
+                device.Reply("audit-log-config-get", "");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                GaldaLor.Ontapi.Filer.C.NcController controller = proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(),
+                    null, null, null, null, NcControllerProxy.ConnectAttributes.HTTP).Single();
+                proxy.NcAudit.Set(CliGet: true, Controller: new[] { controller }).ToArray();
+
+                Assert.Contains("<cli-get>true</cli-get>", device.Sent("audit-modify").Single());
+            }
+        }
+
+        [Fact]
         public void ControllerErrorBecomesProxyCmdletException()
         {
             using (Device device = new Device(clustered: false))
