@@ -144,11 +144,12 @@ namespace DataONTAP.Proxy
 		}
 		
 		/// <summary>
-		/// The GUID is not nullable here, so a GptSignature value is always sent on this path.
+		/// The GUID is not nullable here; if omitted it arrives as an all-zero GUID, which is then
+		/// left out of the command.
 		/// </summary>
 		public virtual System.Collections.Generic.IEnumerable<Lun.LunInfo> Set_gpt([Optional]System.Guid GptSignature, System.String Path, NaController Controller = null)
 		{
-			var results = Invoke(BuildSetCommand(null, GptSignature, null, Path, Controller));
+			var results = Invoke(BuildSetCommand(null, GptSignature == System.Guid.Empty ? (System.Nullable<System.Guid>)null : GptSignature, null, Path, Controller));
 			return InterpretPowerShellResults<Lun.LunInfo>(results);
 		}
 	}

@@ -143,8 +143,8 @@ namespace DataONTAP.Proxy
         }
 
         /// <summary>
-        /// GptSignature is a non-nullable Guid, so it is always sent; if omitted it arrives as an
-        /// all-zero Guid.
+        /// GptSignature is a non-nullable Guid; if omitted it arrives as an all-zero Guid, which is
+        /// then left out of the command.
         /// </summary>
         public virtual System.Collections.Generic.IEnumerable<LunInfo> Set_gpt(
             string Path,
@@ -154,7 +154,7 @@ namespace DataONTAP.Proxy
             [Optional] Int32? ZapiRetryCount
             )
         {
-            PowerShell cmd = this.BuildSetCommand(Path, null, GptSignature, VserverContext, Controller, null, null, ZapiRetryCount);
+            PowerShell cmd = this.BuildSetCommand(Path, null, GptSignature == Guid.Empty ? (Guid?)null : GptSignature, VserverContext, Controller, null, null, ZapiRetryCount);
             Collection<PSObject> result = this.Invoke(cmd);
             return this.InterpretPowerShellResults<LunInfo>(result);
         }

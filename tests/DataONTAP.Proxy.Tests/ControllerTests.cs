@@ -83,6 +83,29 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void ClusteredLunGptSignatureLeftOutWritesANewSignatureNotZeros()
+        {
+            using (Device device = new Device(clustered: true))
+            {
+                // A 1 MiB LUN of 512-byte sectors whose GPT header ("EFI PART") holds the disk GUID 00 01 .. 0f at byte 56.
+                device.Reply("lun-get-geometry", "<bytes-per-sector>512</bytes-per-sector><size>1048576</size>");
+                device.Reply("lun-read-raw",
+                    "<encoded-data>RUZJIFBBUlQAAAEAXAAAAKqqqqoAAAAAAQAAAAAAAAD/BwAAAAAAACIAAAAAAAAA3gcAAAAAAAAAAQIDBAUGBwgJCgsMDQ4PAgAAAAAAAACAAAAAgAAAAHhWNBI=</encoded-data>");
+                device.Reply("lun-write-raw", "");
+                device.Reply("lun-get-iter", "<attributes-list><lun-info><path>/vol/vol1/lun1</path></lun-info></attributes-list><num-records>1</num-records>");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                GaldaLor.Ontapi.Filer.C.NcController controller = proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(),
+                    null, null, null, null, NcControllerProxy.ConnectAttributes.HTTP).Single();
+                proxy.NcLunSignature.Set_gpt("/vol/vol1/lun1", Controller: new[] { controller }).ToArray();
+
+                string write = device.Sent("lun-write-raw").First();
+                string data = write.Substring(write.IndexOf("<encoded-data>") + 14).Split('<')[0];
+                Assert.NotEqual(new byte[16], System.Convert.FromBase64String(data).Skip(56).Take(16).ToArray());
+            }
+        }
+
+        [Fact]
         public void ControllerErrorBecomesProxyCmdletException()
         {
             using (Device device = new Device(clustered: false))
