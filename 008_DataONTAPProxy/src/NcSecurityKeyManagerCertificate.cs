@@ -121,8 +121,8 @@ namespace DataONTAP.Proxy
         }
 
         /// <summary>
-        /// Unlike the other template forms, the Template switch here is taken from a flag, so
-        /// calling with NoSwitches sends neither Template nor any target.
+        /// The Template switch is always sent, so calling with NoSwitches also
+        /// returns a template object; the Template flag is accepted for callers that set it.
         /// </summary>
         public enum Update_TemplateAttributes
         {
@@ -132,9 +132,9 @@ namespace DataONTAP.Proxy
 
         public virtual IEnumerable<DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult> Update_Template([Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, [Optional] System.Nullable<System.Int32> ZapiRetryCount, [Optional] Update_TemplateAttributes commandSwitches)
         {
-            // With the Template flag unset, this builds an Update carrying only the controller and
+            // This builds a template request carrying only the Template switch, controller and
             // retry count.
-            PowerShell powerShellCmd = BuildUpdateCommand(null, null, (((commandSwitches & Update_TemplateAttributes.Template) == Update_TemplateAttributes.Template) ? ((System.Boolean?)true) : null), Controller, null, null, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildUpdateCommand(null, null, (System.Boolean?)true, Controller, null, null, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult>(psResult);
