@@ -1164,8 +1164,8 @@ namespace DataONTAP.Proxy
             [Optional] UpdateAttributes commandSwitches)
         {
             // This is a positional call. The seventh argument is FlexGroupVolume, which is passed
-            // as the literal true, so every Update call sends the FlexGroupVolume switch whatever
-            // the flags say. ContinueOnFailure and InfiniteVolume come from commandSwitches.
+            // as null, so Update never sends the FlexGroupVolume switch. ContinueOnFailure and
+            // InfiniteVolume come from commandSwitches.
             var PowerShellCommand = BuildUpdateCommand(
                 Query,
                 Attributes,
@@ -1173,7 +1173,7 @@ namespace DataONTAP.Proxy
                 MaxFailureCount,
                 VserverContext,
                 (commandSwitches & UpdateAttributes.InfiniteVolume) != 0,
-                true,
+                null,
                 Controller,
                 null,
                 null,

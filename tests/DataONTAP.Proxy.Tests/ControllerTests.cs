@@ -106,6 +106,25 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void ClusteredVolumeUpdateModifiesFlexibleVolumesWithoutTheFlexGroupCall()
+        {
+            using (Device device = new Device(clustered: true))
+            {
+                device.Reply("volume-modify-iter", "<num-succeeded>1</num-succeeded><num-failed>0</num-failed>");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                GaldaLor.Ontapi.Filer.C.NcController controller = proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(),
+                    null, null, null, null, NcControllerProxy.ConnectAttributes.HTTP).Single();
+                var query = new DataONTAP.C.Types.Volume.VolumeAttributes { VolumeIdAttributes = new DataONTAP.C.Types.Volume.VolumeIdAttributes { Name = "vol1" } };
+                var attributes = new DataONTAP.C.Types.Volume.VolumeAttributes { VolumeIdAttributes = new DataONTAP.C.Types.Volume.VolumeIdAttributes { Comment = "c1" } };
+                proxy.NcVol.Update(query, attributes, Controller: new[] { controller }).ToArray();
+
+                Assert.Single(device.Sent("volume-modify-iter"));
+                Assert.Empty(device.Sent("volume-modify-iter-async"));
+            }
+        }
+
+        [Fact]
         public void ControllerErrorBecomesProxyCmdletException()
         {
             using (Device device = new Device(clustered: false))
