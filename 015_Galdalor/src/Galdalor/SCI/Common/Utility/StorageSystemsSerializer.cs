@@ -89,7 +89,7 @@ namespace Galdalor.SCI.Common.Utility
             }
             catch (Exception)
             {
-                xmlStream = string.Empty;
+                xmlStream = File.Exists(fileLocation) ? null : string.Empty;
             }
             return xmlStream;
         }
@@ -140,8 +140,9 @@ namespace Galdalor.SCI.Common.Utility
                 try
                 {
                     storageSystems = (StorageSystems)Deserialize(xmlStream);
-                    if (storageSystems != null && storageSystems.storageSystems != null)
+                    if (storageSystems != null)
                     {
+                        if (storageSystems.storageSystems != null)
                         foreach (StorageSystems.StorageSystem system1 in storageSystems.storageSystems)
                         {
                             systemCollection.Add(system1);
@@ -155,7 +156,7 @@ namespace Galdalor.SCI.Common.Utility
                     returnValue = false;
                 }
             }
-            else
+            else if (xmlStream != null)
             {
                 systemCollection.Add(newSystem);
                 returnValue = Serialize(systemCollection, systemCollection.GetType());
@@ -279,7 +280,7 @@ namespace Galdalor.SCI.Common.Utility
                     returnValue = false;
                 }
             }
-            else
+            else if (xmlStream != null)
             {
                 systemCollection.Add(newSystem);
                 returnValue = Serialize(systemCollection, systemCollection.GetType());
