@@ -61,9 +61,8 @@ namespace Galdalor.PowerShell.EventLogger
             }
             catch (Exception ex)
             {
-                // Writing the failure to the same log that just failed can throw again; nothing
-                // here catches that second exception.
-                NPSTKEventLog.WriteEntry(Convert.ToString(ex.Message), EventLogEntryType.Warning);
+                // Failures go to the console because the log that just failed may fail again.
+                System.Console.WriteLine("Event log write failure" + Convert.ToString(ex.Message));
             }
         }
     }
