@@ -118,6 +118,8 @@ namespace SyviVia.Reader
                     }
 
                     sourceDataTable.TableName = tableName;
+                    startRowIndex = listObject.StartRow;
+                    startColumnIndex = listObject.StartColumn;
                 }
                 else
                 {
@@ -139,20 +141,20 @@ namespace SyviVia.Reader
                             throw new ArgumentException("Table cell not found: ", startCellValue);
                         }
 
-                        // The range ends at the first blank row below the start cell, or at the
-                        // last row in the Rows collection if no blank row comes first. First()
-                        // throws when no row after the start cell satisfies either test.
-                        int lastRowIndex = worksheet.Cells.Rows.Cast<Row>().First(row => row.Index > startCell.Row && (row.IsBlank || row.Index == worksheet.Cells.Rows.Count - 1)).Index;
-                        // The end row moves one row further while it is below the row count, so
-                        // the export count includes that row. With a start cell on row 2 and a
-                        // blank row at 6, the end becomes 7 and five rows are exported: a header
-                        // plus four data rows.
-                        if (lastRowIndex < worksheet.Cells.Rows.Count)
+                        // The range ends before the first blank or missing row below the start
+                        // cell, or at the last data row if no blank row comes first.
+                        int lastRowIndex = Enumerable.Range(startCell.Row + 1, worksheet.Cells.MaxDataRow - startCell.Row).Where(i => worksheet.Cells.CheckRow(i)?.IsBlank ?? true).DefaultIfEmpty(worksheet.Cells.MaxDataRow + 1).First() - 1;
+                        // The end row moves one row further so the export count includes that
+                        // row. With a start cell on row 2 and a blank row at 6, the end becomes
+                        // 6 and four rows are exported: a header plus three data rows.
+                        if (lastRowIndex <= worksheet.Cells.MaxDataRow)
                         {
                             lastRowIndex += 1;
                         }
 
                         sourceDataTable = worksheet.Cells.ExportDataTableAsString(startCell.Row, startCell.Column, lastRowIndex - startCell.Row, worksheet.Cells.MaxDisplayRange.ColumnCount - startCell.Column, true);
+                        startRowIndex = startCell.Row;
+                        startColumnIndex = startCell.Column;
                     }
                     else
                     {
@@ -174,6 +176,12 @@ namespace SyviVia.Reader
                     sourceDataTable.TableName = worksheet.Name;
                 }
 
+                //add hyperlinks using embedded formula
+                if (worksheet.Cells.Find("=HYPERLINK", null, new FindOptions { LookInType = LookInType.OnlyFormulas }) != null)
+                {
+                    PopulateCellsUsingHyperlinkFormula(worksheet, sourceDataTable, startRowIndex, startColumnIndex);
+                }
+
                 //remove fake column names like "Column1" from caption
                 sourceDataTable.Columns.Cast<DataColumn>().Where(c => c.Caption.StartsWith("Column")).ToList().ForEach(c => sourceDataTable.Columns.Remove(c));
 
@@ -187,12 +195,6 @@ namespace SyviVia.Reader
                 if (worksheet.Hyperlinks.Count(h => !h.Area.Equals(CellArea.CreateCellArea(0, 0, 0, 0))) > 0)
                 {
                     PopulateCellsUsingWorksheetHyperlink(worksheet, sourceDataTable);
-                }
-
-                //add hyperlinks using embedded formula
-                if (worksheet.Cells.Find("=HYPERLINK", null, new FindOptions { LookInType = LookInType.OnlyFormulas }) != null)
-                {
-                    PopulateCellsUsingHyperlinkFormula(worksheet, sourceDataTable, startRowIndex, startColumnIndex);
                 }
 
                 //return early if there is no targetDataTable
@@ -287,9 +289,9 @@ namespace SyviVia.Reader
                                     // gives 2048 * 1024 / 1024^2 = 2. With no unit in the caption
                                     // the power is 1 and the number stays in KiB.
                                     var kibExtrapolated = long.Parse(checkValue.Replace("K", "")) * Math.Pow(1024, 1) / Math.Pow(1024, power);
-                                    // The invariant culture keeps the decimal point as '.' before
-                                    // the number is parsed again with the current culture.
-                                    checkConversion = kibExtrapolated.ToString(CultureInfo.InvariantCulture);
+                                    // The current culture writes the separators that the number
+                                    // is parsed back with below.
+                                    checkConversion = kibExtrapolated.ToString(CultureInfo.CurrentCulture);
                                 }
                                 else
                                 {
@@ -541,9 +543,13 @@ namespace SyviVia.Reader
                     continue;
                 }
 
-                // The column of the first cell showing this text is applied to the table. This
-                // assumes the table's columns line up with the sheet's columns from column A.
-                int columnNum = worksheet.Cells.Find(hyperlink.TextToDisplay, null, findOptions).Column;
+                // The column of the first table cell showing this text is the one whose matching
+                // cells receive the link.
+                int columnNum = sourceDataTable.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray.Select((o, i) => new { Text = Convert.ToString(o), Index = i })).Where(x => x.Text == hyperlink.TextToDisplay).Select(x => x.Index).DefaultIfEmpty(-1).First();
+                if (columnNum < 0)
+                {
+                    continue;
+                }
                 foreach (DataRow dataRow in sourceDataTable.Rows.Cast<DataRow>().Where(r => Convert.ToString(r.ItemArray[columnNum]) == hyperlink.TextToDisplay))
                 {
                     dataRow[columnNum] = $"<a href=\"{WebUtility.HtmlEncode(hyperlink.Address)}\">{WebUtility.HtmlEncode(hyperlink.TextToDisplay)}</a>";
@@ -575,7 +581,15 @@ namespace SyviVia.Reader
                 // header row. A formula on sheet row 5 with startRowIndex 0 writes to table row 4.
                 // This holds only when the export began at startRowIndex and startColumnIndex, and
                 // no columns or rows were removed before this step.
-                sourceDataTable.Rows[cell.Row - startRowIndex - 1][cell.Column - startColumnIndex] = $"<a href=\"{WebUtility.HtmlEncode(hyperlinkUrl)}\">{WebUtility.HtmlEncode(hyperlinkText)}</a>";
+                // Formula cells outside the exported range are skipped.
+                int rowNum = cell.Row - startRowIndex - 1;
+                int columnNum = cell.Column - startColumnIndex;
+                if (rowNum < 0 || rowNum >= sourceDataTable.Rows.Count || columnNum < 0 || columnNum >= sourceDataTable.Columns.Count)
+                {
+                    continue;
+                }
+
+                sourceDataTable.Rows[rowNum][columnNum] = $"<a href=\"{WebUtility.HtmlEncode(hyperlinkUrl)}\">{WebUtility.HtmlEncode(hyperlinkText)}</a>";
             }
         }
     }

@@ -367,6 +367,9 @@ namespace Aspose.Cells
         }
 
         public int MaxDataColumn => (Xl.LastColumnUsed()?.ColumnNumber() ?? 0) - 1;
+        public int MaxDataRow => (Xl.LastRowUsed()?.RowNumber() ?? 0) - 1;
+        /// <summary>The row if it holds anything, else null (as for a row never written).</summary>
+        public Row CheckRow(int row) => Xl.Row(row + 1).IsEmpty() ? null : new Row(Xl.Row(row + 1));
         public Cell LastCell => Xl.LastCellUsed() == null ? null : this[Xl.LastRowUsed().RowNumber() - 1, MaxDataColumn];
 
         public Range CreateRange(int firstRow, int firstColumn, int totalRows, int totalColumns) =>

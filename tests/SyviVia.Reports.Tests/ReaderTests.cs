@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using ClosedXML.Excel;
 using Xunit;
 using ReaderExcel = SyviVia.Reader.Excel;
@@ -88,6 +89,32 @@ namespace SyviVia.Reports.Tests
             Assert.NotNull(hosts);
             Assert.Equal(new[] { "alpha", "beta" }, new[] { hosts.Rows[0]["Host"], hosts.Rows[1]["Host"] });
             Assert.Equal("<a href=\"https://site.example/a\">North</a>", hosts.Rows[0]["Site"]);
+        }
+
+        [Fact]
+        public void ReadsATableFromItsStartCellUpToTheBlankRowBelowIt()
+        {
+            string path = SaveWorkbook(xl =>
+            {
+                var ws = xl.AddWorksheet("Volumes");
+                ws.Cell("A1").Value = "Volume report";
+                ws.Cell("A3").Value = "Name";
+                ws.Cell("B3").Value = "Size";
+                ws.Cell("A4").Value = "vol1";
+                ws.Cell("B4").Value = "10";
+                ws.Cell("A5").Value = "vol2";
+                ws.Cell("B5").Value = "20";
+                ws.Cell("A7").Value = "Totals";
+                ws.Cell("B7").Value = "30";
+            });
+            var target = new DataTable("Volumes");
+            target.Columns.Add("Name", typeof(string));
+            target.Columns.Add("Size", typeof(long));
+
+            using var workbook = new Aspose.Cells.Workbook(path);
+            ReaderExcel.ExportDataTable(workbook, target, "Volumes", "Name");
+
+            Assert.Equal(new[] { "vol1", "vol2" }, target.Rows.Cast<DataRow>().Select(r => r["Name"])); // the blank row 6 is not a volume
         }
 
         [Fact]
