@@ -215,19 +215,19 @@ public static class XmlRepository<T, TU> where T : class, new() where TU : IXmlM
                         if (!dataTable.Columns.Contains(prop.Name))
                         {
                             var column = dataTable.Columns.Add(prop.Name, prop.PropertyType);
-                            // Puts the new column at the property's position so the ItemArray
-                            // built below lines up with the columns.
+                            // Puts the new column at the property's position.
                             column.SetOrdinal(i);
                         }
 
                         // Null property values are stored as empty strings.
-                        values.Add(prop.GetValue(objectToAdd, null) != null
+                        var value = prop.GetValue(objectToAdd, null) != null
                             ? prop.GetValue(objectToAdd, null)?.ToString()
-                            : "");
+                            : "";
+                        values.Add(value);
+                        newRow[prop.Name] = (object?)value ?? DBNull.Value;
                         i++;
                     });
 
-                    newRow.ItemArray = values.ToArray();
                     dataTable.Rows.Add(newRow);
                     dataSet.WriteXml(pathToXml ?? throw new InvalidOperationException());
                     break;

@@ -16,6 +16,12 @@ namespace SyviVia.Tests
         public string? GetXmlPath() => Path;
     }
 
+    public class OlderStore : IXmlModelConfig
+    {
+        public static string Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"syvivia-{System.Guid.NewGuid():N}.xml");
+        public string? GetXmlPath() => Path;
+    }
+
     public class XmlRepositoryTests
     {
         private static XmlParameter P(string key, string value) => new XmlParameter { XmlKey = key, Value = value };
@@ -43,6 +49,23 @@ namespace SyviVia.Tests
             Assert.True(XmlRepository<LoggedCommand, TempStore>.DeleteFile());
             Assert.False(File.Exists(TempStore.Path));
             Assert.Empty(XmlRepository<LoggedCommand, TempStore>.GetAll());
+        }
+
+        [Fact]
+        public void Repository_AddsByColumnNameToAFileWithAnotherColumnOrder()
+        {
+            var dataSet = new System.Data.DataSet("LoggedData");
+            var table = dataSet.Tables.Add("LoggedCommand");
+            table.Columns.Add("Command");
+            table.Columns.Add("Module");
+            table.Rows.Add("Get-NaVol", "DataONTAP");
+            dataSet.WriteXml(OlderStore.Path);
+
+            Assert.True(XmlRepository<LoggedCommand, OlderStore>.Add(new LoggedCommand { Module = "DataONTAP.C", Command = "Get-NcVol" }));
+
+            var added = XmlRepository<LoggedCommand, OlderStore>.FirstOrDefault(new[] { P("Command", "Get-NcVol") });
+            Assert.Equal("DataONTAP.C", added?.Module);
+            Assert.True(XmlRepository<LoggedCommand, OlderStore>.DeleteFile());
         }
     }
 }
