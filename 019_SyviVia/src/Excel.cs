@@ -520,7 +520,7 @@ namespace SyviVia
                         else
                         {
                             // Remove columns flagged for removal and mark them as removed from the worksheet
-                            foreach (DataColumn dataColumn in from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemoveColumnIfEmpty"].ExtendedPropertyIsTrue() select dataColumn)
+                            foreach (DataColumn dataColumn in from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemoveColumnIfEmpty"].ExtendedPropertyIsTrue() orderby dataColumn.Ordinal descending select dataColumn)
                             {
                                 // Deletes by data column ordinal, which assumes the table starts
                                 // in column A. The RemovedFromWorksheet flag lets the diff code
@@ -1423,7 +1423,7 @@ namespace SyviVia
                             // number of earlier columns deleted from the sheet. For example, with
                             // the table at A3 (StartRow 2), row index 4 and ordinal 5, and one
                             // earlier column removed, the cell is row 7, column 4 (zero-based).
-                            Aspose.Cells.Cell? cell = worksheet.ListObjects.Count > 0 ? worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + worksheet.ListObjects[0].StartRow + 1, worksheet.ListObjects[0].StartColumn + colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemovedFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()] : worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + 1, colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemoveFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()];
+                            Aspose.Cells.Cell? cell = worksheet.ListObjects.Count > 0 ? worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + worksheet.ListObjects[0].StartRow + 1, worksheet.ListObjects[0].StartColumn + colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemovedFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()] : worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + 1, colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemovedFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()];
                             cell.SetStyle(diffStyles["ColumnDiff"], diffStyleFlags["ColumnDiff"]);
 
                             int commentIndex = worksheet.Comments.Add(cell.Name);
@@ -1470,7 +1470,7 @@ namespace SyviVia
                 for (int c = 0; c < colsInError.Length; c++)
                 {
                     DataColumn colWithErrors = colsInError[c];
-                    Aspose.Cells.Cell? cell = worksheet.ListObjects.Count > 0 ? worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + worksheet.ListObjects[0].StartRow + 1, worksheet.ListObjects[0].StartColumn + colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemoveFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()] : worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + 1, colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemoveFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()];
+                    Aspose.Cells.Cell? cell = worksheet.ListObjects.Count > 0 ? worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + worksheet.ListObjects[0].StartRow + 1, worksheet.ListObjects[0].StartColumn + colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemovedFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()] : worksheet.Cells[dataTable.Rows.IndexOf(dataRow) + 1, colWithErrors.Ordinal - (from DataColumn dataColumn in dataTable.Columns where dataColumn.ExtendedProperties["RemovedFromWorksheet"].ExtendedPropertyIsTrue() && dataColumn.Ordinal < colWithErrors.Ordinal select dataColumn).Count()];
 
                     // Severity level - schema version decides how multiple errors are separated
                     string[]? rowErrors = ((string?)dataTable.Rows[dataTable.Rows.IndexOf(dataRow)].GetColumnError(colWithErrors.Ordinal)).Split(Version.Parse(dataTable.DataSet.ExtendedProperties["SchemaVersion"].ToString()) == Version.Parse("0.0.1") || Version.Parse(dataTable.DataSet.ExtendedProperties["SchemaVersion"].ToString()) >= Version.Parse("3.5.0") ? new[] { "\n--------\n" } : new[] { "\r\n", "\n" }, StringSplitOptions.None); // to accomodate old and new tables

@@ -98,6 +98,36 @@ namespace SyviVia.Reports.Tests
         }
 
         [Fact]
+        public void RemovesEveryColumnFlaggedForRemoval()
+        {
+            string template = MakeTemplate(xl =>
+            {
+                xl.CustomProperties.Add("SmartMarked", true);
+                var ws = xl.AddWorksheet("Hosts");
+                string[] columns = { "Name", "Spare1", "Spare2", "Size" };
+                for (int c = 0; c < columns.Length; c++)
+                {
+                    ws.Cell(1, c + 1).Value = columns[c];
+                    ws.Cell(2, c + 1).Value = "&=Hosts." + columns[c];
+                }
+                ws.Range("A1:D2").CreateTable("_Hosts");
+            });
+            string output = Path.Combine(_dir, "marked.xlsx");
+            var dataSet = Inventory();
+            var hosts = dataSet.Tables["Hosts"];
+            hosts.Columns.Add("Spare1").ExtendedProperties["RemoveColumnIfEmpty"] = "true";
+            hosts.Columns.Add("Spare2").ExtendedProperties["RemoveColumnIfEmpty"] = "true";
+            hosts.Columns["Spare1"].SetOrdinal(1);
+            hosts.Columns["Spare2"].SetOrdinal(2);
+
+            Excel.GenerateDocument(dataSet, output, template, null, null, null, null, null, null, null);
+
+            using var xl = new XLWorkbook(output);
+            var sheet = xl.Worksheet("Hosts");
+            Assert.Equal(new[] { "Name", "Size" }, sheet.Row(1).CellsUsed().Select(c => c.GetString()));
+        }
+
+        [Fact]
         public void MarksTheChangesOfADiffReport()
         {
             string template = MakeTemplate(xl =>
