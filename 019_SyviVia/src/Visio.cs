@@ -136,7 +136,7 @@ namespace SyviVia
                     builder.CurrentParagraph.ParagraphFormat.StyleName = "Caption";
                     // Returns the builder to the node after the image, so the next page's break
                     // and image follow this figure rather than the caption.
-                    builder.MoveTo(shapeImage.NextSibling);
+                    builder.MoveTo(shapeImage.NextSibling ?? shapeImage.ParentParagraph);
                 }
             }
         }

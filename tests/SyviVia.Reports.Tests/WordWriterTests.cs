@@ -148,6 +148,26 @@ namespace SyviVia.Reports.Tests
         }
 
         [Fact]
+        public void DrawingsGoIntoAnEmptyParagraphUnderTheAppendix()
+        {
+            string template = Path.Combine(_dir, "appendix.dotx");
+            using (var doc = WordprocessingDocument.Create(template, WordprocessingDocumentType.Template))
+            {
+                doc.AddMainDocumentPart().Document = new Document(new Body(
+                    Para("Normal", Text("Report")),
+                    Para("Normal", Text("Contents")),
+                    Para("Heading1", new BookmarkStart { Id = "0", Name = "Diagrams_Start" }, Text("Appendix A"), new BookmarkEnd { Id = "0" }),
+                    Para("Normal")));
+            }
+            string output = Path.Combine(_dir, "appendix.docx");
+
+            Word.GenerateDocument(new DataSet(), output, template, MakeDrawing(), null, null, null, null, null);
+
+            using var result = WordprocessingDocument.Open(output, false);
+            Assert.Equal(2, result.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Drawing.Wordprocessing.Inline>().Count());
+        }
+
+        [Fact]
         public void ATemplateWithoutTheDrawingBookmarkIsStillSavedThenRefused()
         {
             string template = Path.Combine(_dir, "plain.dotx");
