@@ -300,9 +300,9 @@ namespace SyviVia
         private static void RemoveEmptySections(Document document)
         {
             // Removes sections with no tables and more than 10 paragraphs. A section with 10 or
-            // fewer paragraphs is kept, even without tables. The Where clause is evaluated lazily
-            // over the live collection while sections are being removed from it.
-            foreach (var section in document.Sections.Cast<Section>().Where(section => section.Body.Tables.Count == 0 && section.Body.Paragraphs.Count > 10))
+            // fewer paragraphs is kept, even without tables. The matching sections are collected
+            // into a list before any of them is removed.
+            foreach (var section in document.Sections.Cast<Section>().Where(section => section.Body.Tables.Count == 0 && section.Body.Paragraphs.Count > 10).ToList())
             {
                 section.Remove();
             }
