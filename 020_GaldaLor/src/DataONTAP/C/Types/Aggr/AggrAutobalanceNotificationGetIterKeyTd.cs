@@ -13,13 +13,15 @@ namespace DataONTAP.C.Types.Aggr
     public class AggrAutobalanceNotificationGetIterKeyTd : NaSerializable
     {
         /// <summary>
-        /// This iterator key has a single part, unlike the node-scoped autobalance keys, which have
-        /// two.
+        /// This iterator key has two parts: the node UUID and the notification identifier inside
+        /// the node.
         /// </summary>
         private object Key0Field;
 
+        private object Key1Field;
+
         ///<summary>
-        ///Identifier of the notification inside the node
+        ///UUID of the node
         ///</summary>
         [XmlElement("key-0")]
         public object Key0
@@ -31,6 +33,22 @@ namespace DataONTAP.C.Types.Aggr
             set
             {
                 OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key0Field);
+            }
+        }
+
+        ///<summary>
+        ///Identifier of the notification inside the node
+        ///</summary>
+        [XmlElement("key-1")]
+        public object Key1
+        {
+            get
+            {
+                return Key1Field;
+            }
+            set
+            {
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out Key1Field);
             }
         }
 
