@@ -260,9 +260,10 @@ namespace DataONTAP.C.Types.Autosupport
 			}
 		}
 		/// <summary>
-		/// This property has no XmlIgnore, unlike the other derived values, so XmlSerializer treats
-		/// it as a serializable member too.
+		/// This property has XmlIgnore, like the other derived values, so XmlSerializer leaves
+		/// it out of the XML.
 		/// </summary>
+		[global::System.Xml.Serialization.XmlIgnore]
 		public TimeSpan? TimeLimitTS { get; set; }
 		[global::System.Xml.Serialization.XmlIgnore]
 		public GaldaLor.Ontapi.Filer.C.NcController NcController { get; set; }

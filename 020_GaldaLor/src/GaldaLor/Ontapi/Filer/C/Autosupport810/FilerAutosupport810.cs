@@ -87,9 +87,9 @@ public class AutosupportBudgetInfo : NaSerializable
     public bool TimeLimitSpecified;
 
     /// <summary>
-    /// Without XmlIgnore this property is part of the XML contract, so renaming it changes
-    /// serialized output.
+    /// Derived from TimeLimit and marked XmlIgnore, so it is not written to the XML.
     /// </summary>
+    [XmlIgnore]
     public TimeSpan? TimeLimitTS { get; set; }    
 
     [XmlIgnore]
