@@ -79,8 +79,9 @@ namespace DataONTAP.C.Types.Autosupport
         [XmlIgnoreAttribute()]
         public bool LastModificationTimestampSpecified;
         /// <summary>
-        /// This property has no XmlIgnore, so it is serialized alongside the raw timestamp field.
+        /// This property is excluded from XML, so only the raw timestamp field is serialized.
         /// </summary>
+        [XmlIgnore]
         public DateTime? LastModificationTimestampDT { get; set; }
         /// <summary>
         /// Caches the controller that was used to retrieve the current object.

@@ -544,8 +544,9 @@ public class AutosupportHistoryInfo : NaSerializable
     public bool LastModificationTimestampSpecified;
 
     /// <summary>
-    /// Not marked XmlIgnore, so the serializer treats it as an element too.
+    /// Marked XmlIgnore, so only the raw timestamp is serialized.
     /// </summary>
+    [XmlIgnore]
     public DateTime? LastModificationTimestampDT { get; set; }    
 
     [XmlElement("node-name")]
