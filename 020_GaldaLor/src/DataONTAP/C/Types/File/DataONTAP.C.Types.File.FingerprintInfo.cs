@@ -371,12 +371,12 @@ namespace DataONTAP.C.Types.File
             // every assignment.
             set { GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.Decimal, value, out this.VolumeExpiryDateField, out this.VolumeExpiryDateSpecified); this.VolumeExpiryDateDT = GaldaLor.Ontapi.OntapiUtils.ConvertUnixTimeToDateTime(this.VolumeExpiryDateField, true); 
 							// Adds uint.MaxValue/2+1 = 2147483648 seconds (about 68 years) to the
-							// converted date. This happens whenever the wraparound flag holds a
-							// value, whether true or false. The flag must therefore be set before
+							// converted date. This happens only when the wraparound flag is true
+							// and a date was converted. The flag must therefore be set before
 							// this property, or the shift is skipped. XML reads
 							// "is-volume-expiry-date-wraparound" ahead of "volume-expiry-date", so
 							// deserialization keeps that order.
-							if(IsVolumeExpiryDateWraparound != null) this.VolumeExpiryDateDT = this.VolumeExpiryDateDT.Value.AddSeconds((double)(uint.MaxValue/2+1));
+							if(IsVolumeExpiryDateWraparound == true && this.VolumeExpiryDateDT.HasValue) this.VolumeExpiryDateDT = this.VolumeExpiryDateDT.Value.AddSeconds((double)(uint.MaxValue/2+1));
 			}
         }
         
