@@ -46,7 +46,7 @@ namespace DataONTAP.C.Types.File
 				// The wraparound adjustment reads IsChangedTimeWraparoundSpecified at the moment
 				// ChangedTime is set. If the flag is assigned after ChangedTime, for example
 				// because its element comes later in the XML, the date is not shifted.
-				if (this.IsChangedTimeWraparoundSpecified)
+				if (this.IsChangedTimeWraparoundSpecified && this.isChangedTimeWraparound == true)
 					ChangedTimeDT = ChangedTimeDT.Value.AddSeconds(((uint)int.MaxValue) + 1);
 			}
         }
@@ -184,8 +184,8 @@ namespace DataONTAP.C.Types.File
         public bool GroupIdSpecified;
 
         /// <summary>
-        /// Only whether this flag was set matters to ChangedTime, not its value. A false that was
-        /// set still counts as set and still triggers the shift.
+        /// ChangedTime is shifted only when this flag is set and true. A false that was
+        /// set does not trigger the shift.
         /// </summary>
         [XmlElement("is-changed-time-wraparound")]
         public bool? IsChangedTimeWraparound
@@ -199,8 +199,8 @@ namespace DataONTAP.C.Types.File
         public bool IsChangedTimeWraparoundSpecified;
 
         /// <summary>
-        /// Drives the RetentionTime adjustment, not ChangedTime. Again, setting it to false still
-        /// counts as set.
+        /// Drives the RetentionTime adjustment, not ChangedTime. Again, setting it to false does
+        /// not trigger the shift.
         /// </summary>
         [XmlElement("is-wraparound")]
         public bool? IsWraparound
@@ -280,7 +280,7 @@ namespace DataONTAP.C.Types.File
                 RetentionTimeDT = OntapiUtils.ConvertUnixTimeToDateTime(retentionTime, true);
 				// Depends on IsWraparoundSpecified already being set when RetentionTime is
 				// assigned, so the order of assignment matters.
-				if (this.IsWraparoundSpecified)
+				if (this.IsWraparoundSpecified && this.isWraparound == true)
 					RetentionTimeDT = RetentionTimeDT.Value.AddSeconds(((uint)int.MaxValue) + 1);
 			}
         }
