@@ -29,11 +29,11 @@ namespace DataONTAP.C.Types.Iscsi {
         ///      <li><b>total</b>: Total number of SCSI commands received since boot.
         ///      </ul>        /// </summary>
         public override string ToString() {
-            // Throws a NullReferenceException when Info has not been set.
-            return Info.ToString();
+            // Returns an empty string when Info has not been set.
+            return Info == null ? string.Empty : Info.ToString();
         }
         /// <summary>
-        /// Info has no Required mark and no null guard, unlike the key wrapper's ToString.
+        /// Info has no Required mark and may be null.
         /// </summary>
         [XmlElement("iscsi-cdb-stats-info")]
         public DataONTAP.C.Types.Iscsi.IscsiCdbStatsInfo Info {

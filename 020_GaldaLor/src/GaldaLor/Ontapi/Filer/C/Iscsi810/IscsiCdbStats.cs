@@ -20,9 +20,8 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi810
 		public IscsiCdbStatsInfo Info { get; set; }
 		public override string ToString()
 		{
-			// Throws NullReferenceException when no info element was read, because Info is not
-			// checked.
-			return Info.ToString();
+			// Returns an empty string when no info element was read.
+			return Info == null ? string.Empty : Info.ToString();
 		}
 	}
 }
