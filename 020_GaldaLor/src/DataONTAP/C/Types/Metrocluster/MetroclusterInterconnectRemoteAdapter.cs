@@ -27,7 +27,7 @@ namespace DataONTAP.C.Types.Metrocluster
         private object RemotePartnerNodeNameField;
 
         /// <summary>
-        /// Only the port id setter updates this flag; the port-name setter shown never changes
+        /// The port id setter updates this flag; the port-name setter likewise updates
         /// RemoteAdapterPortNameSpecified.
         /// </summary>
         [XmlIgnore]
@@ -90,7 +90,8 @@ namespace DataONTAP.C.Types.Metrocluster
             }
             set
             {
-                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out RemoteAdapterPortNameField);;
+                OntapiUtils.UpdateOntapiValueField(OntapiType.String, value, out RemoteAdapterPortNameField, out bool _RemoteAdapterPortNameValueSpecified);
+                this.RemoteAdapterPortNameSpecified = _RemoteAdapterPortNameValueSpecified;
             }
         }
 
