@@ -53,7 +53,7 @@ public class SecFlavorInfo : NaSerializable
     {
     	// Calls Flavor.ToString(), so the output is whatever object OntapiUtils stored for the
     	// flavor.
-    	return Flavor.ToString();
+    	return Flavor == null ? string.Empty : Flavor.ToString();
     }
 }
 
