@@ -358,14 +358,35 @@ namespace DataONTAP.C.Types.Security
             get { return this.PasswordExpirationDurationField; }
             set
             {
-                // This is stored as a string, yet the next step still passes it to the days
-                // conversion.
+                // This is stored as a string, and the next step reads it as a duration string.
                 OntapiUtils.UpdateOntapiValueField(OntapiType.String, value,
                     out this.PasswordExpirationDurationField);
 
                 // The span is derived only after the string is stored, so it always tracks the
                 // stored value.
-                PasswordExpirationDurationTS = OntapiUtils.ConvertDaysToTimeSpan(PasswordExpirationDurationField);
+                PasswordExpirationDurationTS = ConvertDurationToTimeSpan(PasswordExpirationDurationField);
+            }
+        }
+
+        private static TimeSpan? ConvertDurationToTimeSpan(System.Object duration)
+        {
+            if (duration == null) return null;
+            string text = duration.ToString().Trim();
+            int days;
+            if (int.TryParse(text, out days)) return OntapiUtils.ConvertDaysToTimeSpan(duration);
+            text = text.ToUpperInvariant();
+            if (!text.StartsWith("P", StringComparison.Ordinal)) text = "P" + text;
+            try
+            {
+                return XmlConvert.ToTimeSpan(text);
+            }
+            catch (FormatException)
+            {
+                return null;
+            }
+            catch (OverflowException)
+            {
+                return null;
             }
         }
 
