@@ -74,9 +74,9 @@ namespace DataONTAP.C.Types.ServiceProcessor
             }
             set
             {
-                // The array is stored as given. This setter leaves SeqlistSpecified unchanged; the
-                // flag is set separately.
+                // The array is stored as given. This setter also marks SeqlistSpecified as set.
                 this.SeqlistField = value;
+                this.SeqlistSpecified = true;
             }
         }
 
