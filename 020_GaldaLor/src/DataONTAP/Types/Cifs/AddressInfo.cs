@@ -49,13 +49,20 @@ namespace DataONTAP.Types.Cifs {
             }
         }
         /// <summary>
-        /// Both hostname element names listed in HostnameChoiceType map to this one property, and
-        /// HostnameType records which of them was used.
+        /// Filled from the hostname element, or from hotsname through Hotsname.
         /// </summary>
         [XmlElement("hostname")]
         [XmlChoiceIdentifier("HostnameType")]
         public string Hostname {
             get { return this.HostnameField; }
+            set { this.HostnameField = value; }
+        }
+        /// <summary>
+        /// The second element name of HostnameChoiceType: read into Hostname, never written.
+        /// </summary>
+        [XmlElement("hotsname")]
+        public string Hotsname {
+            get { return null; }
             set { this.HostnameField = value; }
         }
         [XmlElement("ip-address")]
