@@ -49,10 +49,10 @@ namespace DataONTAP.Types.Cifs {
         public System.Nullable<long> ReadSize
         {
             get { return this.ReadSizeField; }
-            // Converts kilobytes to bytes, so 8 becomes 8192. A null input is stored as 0, which
-            // means "not reported" and a true zero cannot be told apart. The multiply is
-            // unchecked, so values above long.MaxValue / 1024 wrap around.
-            set {this.ReadSizeField = value.HasValue ? value.Value * 1024 : 0; }
+            // Converts kilobytes to bytes, so 8 becomes 8192. A null input stays null, meaning
+            // "not reported". The multiply is unchecked, so values above long.MaxValue / 1024
+            // wrap around.
+            set {this.ReadSizeField = value * 1024; }
         }
         [XmlElement("suspicious-per-sec")]
         [Required]
@@ -76,9 +76,9 @@ namespace DataONTAP.Types.Cifs {
         [Required]
         public System.Nullable<long> WriteSize {
             get { return this.WriteSizeField; }
-            // Same conversion as ReadSize: kilobytes × 1024, with null stored as 0. Assigning a
+            // Same conversion as ReadSize: kilobytes × 1024, with null kept as null. Assigning a
             // byte value back through the setter multiplies it again.
-            set {this.WriteSizeField = value.HasValue ? value.Value * 1024 : 0; }
+            set {this.WriteSizeField = value * 1024; }
 
         }
     }

@@ -225,9 +225,9 @@ namespace GaldaLor.Ontapi.Filer.Cifs{
       [XmlElement("read-size")]
       public long? ReadSize{
          get { return this.ReadSizeField; }
-         // Stores the incoming value multiplied by 1024, so assigning 4 stores 4096. Null is
-         // stored as 0 rather than null, which means this member never reads back as null.
-         set { this.ReadSizeField = value.HasValue ? value.Value * 1024 : 0; }
+         // Stores the incoming value multiplied by 1024, so assigning 4 stores 4096. Null stays
+         // null.
+         set { this.ReadSizeField = value * 1024; }
       }
 
       [Required]
@@ -255,8 +255,8 @@ namespace GaldaLor.Ontapi.Filer.Cifs{
       [XmlElement("write-size")]
       public long? WriteSize{
          get { return this.WriteSizeField; }
-         // Same scaling as ReadSize: assigning 3 stores 3072, and null becomes 0.
-         set { this.WriteSizeField = value.HasValue ? value.Value * 1024 : 0; }
+         // Same scaling as ReadSize: assigning 3 stores 3072, and null stays null.
+         set { this.WriteSizeField = value * 1024; }
       }
 
       /// <summary>
