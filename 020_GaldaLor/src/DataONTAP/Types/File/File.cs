@@ -265,7 +265,7 @@ namespace DataONTAP.Types.File {
 
         [Required()]
         [XmlElement("formatted-snaplock-compliance-clock")]
-        private string FormattedSnaplockComplianceClock {
+        public string FormattedSnaplockComplianceClock {
             get {
                 return FormattedSnaplockComplianceClockField;
             }
