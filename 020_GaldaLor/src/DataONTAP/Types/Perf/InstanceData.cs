@@ -70,9 +70,10 @@ namespace DataONTAP.Types.Perf
         }
         
         /// <summary>
-        /// There is no XmlElement attribute, so this maps by its property name rather than a
-        /// hyphenated tag. Setting it also refreshes TimestampDT, so the two always agree.
+        /// Maps to the lower-case "timestamp" element. Setting it also refreshes TimestampDT,
+        /// so the two always agree.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("timestamp")]
         public long? Timestamp
         {
             get
