@@ -75,8 +75,10 @@ public class ReallocateJobInfo : GaldaLor.Ontapi.NaSerializable {
             // Cleared first so a value that fails to parse never leaves the time span from an
             // earlier interval behind.
             this.IntervalTSField = null; // clear existing time span value
-            // Regex.Match throws on null, so a missing interval cannot be assigned through this
-            // setter.
+            // Regex.Match throws on null, so a missing interval is stored without a time span.
+            if (value == null) {
+                return;
+            }
             Match m = intervalPattern.Match(value);
             if (m.Success) {
                 int number = 0;
