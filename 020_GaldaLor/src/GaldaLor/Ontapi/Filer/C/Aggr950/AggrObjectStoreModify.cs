@@ -17,8 +17,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr950
         private string ObjectStoreNameField;
         
         /// <summary>
-        /// This is a plain long with no Specified flag, so size-limit is always serialized, and 0
-        /// is sent when it is left unset.
+        /// This is a plain long; size-limit is serialized only when SizeLimitSpecified is set.
         /// </summary>
         private long SizeLimitField;
         
@@ -68,6 +67,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr950
             set
             {
                 this.SizeLimitField = value;
+                this.SizeLimitSpecified = true;
             }
         }
         
@@ -86,6 +86,10 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr950
                 this.TieringFullnessThresholdSpecified = value.HasValue;
             }
         }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SizeLimitSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
