@@ -66,6 +66,9 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820 {
 
 		private long TrendDecompressedFileSizeLimitField;
 
+		[XmlIgnore]
+		public bool TrendDecompressedFileSizeLimitSpecified;
+
 		private Nullable<long> TrendDecompressionLayersLimitField;
 
 		[XmlIgnore]
@@ -199,13 +202,16 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820 {
 		}
 
 		/// <summary>
-		/// This is a plain long with no Specified flag, so it is always serialized. An unset
-		/// instance sends 0 and overwrites the current limit.
+		/// This is a plain long; its Specified flag is set by the setter, so an unset instance
+		/// does not send the element.
 		/// </summary>
 		[XmlElement("trend-decompressed-file-size-limit")]
 		public long TrendDecompressedFileSizeLimit {
 			get { return this.TrendDecompressedFileSizeLimitField; }
-			set { this.TrendDecompressedFileSizeLimitField = value; }
+			set {
+				this.TrendDecompressedFileSizeLimitField = value;
+				TrendDecompressedFileSizeLimitSpecified = true;
+			}
 		}
 
 		[XmlElement("trend-decompression-layers-limit")]
