@@ -331,12 +331,8 @@ namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
 		/// </summary>
 		private string PlaintextField;
 
-		/// <summary>
-		/// The item element here is autosupport-compliance-info, while the iterator request and
-		/// result below use autosupport-compliant-info.
-		/// </summary>
 		[System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
-		[System.Xml.Serialization.XmlArrayItemAttribute("autosupport-compliance-info")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("autosupport-compliant-info")]
 		public DataONTAP.C.Types.Autosupport.AutosupportCompliantInfo[] DesiredAttributes {
 			get {
 				return this.DesiredAttributesField;
@@ -380,7 +376,7 @@ namespace GaldaLor.Ontapi.Filer.C.Autosupport820 {
 		private DataONTAP.C.Types.Autosupport.AutosupportCompliantInfo[] AttributesField;
 
 		[System.Xml.Serialization.XmlArrayAttribute("attributes")]
-		[System.Xml.Serialization.XmlArrayItemAttribute("autosupport-compliance-info")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("autosupport-compliant-info")]
 		[GaldaLor.Ontapi.Validate.Required()]
 		public DataONTAP.C.Types.Autosupport.AutosupportCompliantInfo[] Attributes {
 			get {
