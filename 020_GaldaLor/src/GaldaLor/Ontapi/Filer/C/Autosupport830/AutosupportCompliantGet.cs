@@ -22,7 +22,7 @@ namespace GaldaLor.Ontapi.Filer.C.Autosupport830
     /// Optional. Limits which fields of the compliance record come back.
     /// </summary>
     [XmlArray("desired-attributes")]
-    [XmlArrayItem("autosupport-compliance-info")]
+    [XmlArrayItem("autosupport-compliant-info")]
     public DataONTAP.C.Types.Autosupport.AutosupportCompliantInfo[] DesiredAttributes
     {
       get
