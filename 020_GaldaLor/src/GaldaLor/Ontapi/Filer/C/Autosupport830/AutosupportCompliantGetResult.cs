@@ -14,7 +14,7 @@ namespace GaldaLor.Ontapi.Filer.C.Autosupport830
     /// Required even when empty, so the check catches a reply that has no attributes element.
     /// </summary>
     [XmlArray("attributes")]
-    [XmlArrayItem("autosupport-compliance-info")]
+    [XmlArrayItem("autosupport-compliant-info")]
     [Required]
     public DataONTAP.C.Types.Autosupport.AutosupportCompliantInfo[] Attributes
     {
