@@ -12,10 +12,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
 	{
 		
 		/// <summary>
-		/// This is a non-nullable Int64, so it is always serialized. If never set, 0 is sent rather
-		/// than the element being left out.
+		/// This is a non-nullable Int64, so it is serialized only once HashStoreMaxSize is
+		/// assigned, through the Specified pattern.
 		/// </summary>
 		private Int64 HashStoreMaxSizeField;
+		
+		[XmlIgnore]
+		public bool HashStoreMaxSizeSpecified;
 		
 		private String HashStorePathField;
 		
@@ -41,6 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
 			}
 			set {
 				this.HashStoreMaxSizeField = value;
+				this.HashStoreMaxSizeSpecified = true;
 			}
 		}
 		
@@ -668,10 +672,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
 		public bool FlushHashesSpecified;
 		
 		/// <summary>
-		/// Non-nullable, so modify always sends hash-store-max-size, 0 if unset. Set it explicitly
-		/// so the setting is not changed unintentionally.
+		/// Non-nullable, so modify sends hash-store-max-size only once HashStoreMaxSize is
+		/// assigned, through the Specified pattern.
 		/// </summary>
 		private Int64 HashStoreMaxSizeField;
+		
+		[XmlIgnore]
+		public bool HashStoreMaxSizeSpecified;
 		
 		private String HashStorePathField;
 		
@@ -699,6 +706,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
 			}
 			set {
 				this.HashStoreMaxSizeField = value;
+				this.HashStoreMaxSizeSpecified = true;
 			}
 		}
 		
