@@ -12,10 +12,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821 {
     public class CifsBranchcacheCreate : NaApi<CifsBranchcacheCreateResult> {
         
         /// <summary>
-        /// A plain long with no Specified flag, so XmlSerializer always writes it, as 0 when it was
-        /// never set.
+        /// A plain long paired with a Specified flag, so XmlSerializer writes it only when it was
+        /// set.
         /// </summary>
         private long HashStoreMaxSizeField;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HashStoreMaxSizeSpecified;
         
         private string HashStorePathField;
         
@@ -41,6 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821 {
             }
             set {
                 this.HashStoreMaxSizeField = value;
+                HashStoreMaxSizeSpecified = true;
             }
         }
         
