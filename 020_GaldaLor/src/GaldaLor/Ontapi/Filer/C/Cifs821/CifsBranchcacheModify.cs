@@ -20,10 +20,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821 {
         public bool FlushHashesSpecified;
 
         /// <summary>
-        /// A non-nullable long with no Specified flag, so it is always serialized, as 0 when unset,
-        /// even when only other fields are being changed.
+        /// A non-nullable long. It is serialized only while HashStoreMaxSizeSpecified is true,
+        /// which the setter sets.
         /// </summary>
         private long HashStoreMaxSizeField;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HashStoreMaxSizeSpecified;
         
         private string HashStorePathField;
         
@@ -52,6 +55,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs821 {
             }
             set {
                 this.HashStoreMaxSizeField = value;
+                HashStoreMaxSizeSpecified = true;
             }
         }
         
