@@ -15,10 +15,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
     [System.Xml.Serialization.XmlRootAttribute("cifs-branchcache-create")]
     public class CifsBranchcacheCreate : NaApi<CifsBranchcacheCreateResult> {
         /// <summary>
-        /// This is a plain long with no Specified flag, so it is always serialized. Leaving it
-        /// unset sends 0 rather than omitting the element.
+        /// This is a plain long; HashStoreMaxSizeSpecified keeps it out of the request when never
+        /// assigned.
         /// </summary>
         private long HashStoreMaxSizeField;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HashStoreMaxSizeSpecified;
 
         private string HashStorePathField;
 
@@ -44,6 +47,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
             }
             set {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
 

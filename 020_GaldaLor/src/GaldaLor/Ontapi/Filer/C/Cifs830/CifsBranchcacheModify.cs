@@ -10,7 +10,7 @@ using DataONTAP.C.Types.Cifs;
 namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
     using System = global::System;
     /// <summary>
-    /// Modify request. Except for HashStoreMaxSize, fields left null are not sent.
+    /// Modify request. Fields left unset are not sent.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("cifs-branchcache-modify")]
     public class CifsBranchcacheModify : NaApi<CifsBranchcacheModifyResult> {
@@ -20,10 +20,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
         public bool FlushHashesSpecified;
 
         /// <summary>
-        /// This is not nullable and has no Specified flag, so every modify sends
-        /// hash-store-max-size, and a default of 0 overwrites the stored value.
+        /// This is not nullable, so HashStoreMaxSizeSpecified marks whether
+        /// hash-store-max-size is sent.
         /// </summary>
         private long HashStoreMaxSizeField;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HashStoreMaxSizeSpecified;
 
         private string HashStorePathField;
 
@@ -54,6 +57,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs830 {
             }
             set {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
 
