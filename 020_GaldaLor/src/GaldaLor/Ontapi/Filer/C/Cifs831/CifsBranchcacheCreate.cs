@@ -6,18 +6,21 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831{
     
     
     /// <summary>
-    /// Only hash-store-path is Required. return-record is sent only when set, and
-    /// hash-store-max-size is always sent.
+    /// Only hash-store-path is Required. return-record and hash-store-max-size are sent
+    /// only when set.
     /// </summary>
     [XmlRoot("cifs-branchcache-create")]
     public class CifsBranchcacheCreate : NaApi<CifsBranchcacheCreateResult>
     {
         
         /// <summary>
-        /// This is a plain long with no Specified member, so it is written as 0 when never
+        /// This is a plain long; HashStoreMaxSizeSpecified keeps it out of the request when never
         /// assigned.
         /// </summary>
         private long HashStoreMaxSizeField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HashStoreMaxSizeSpecified;
         
         private string HashStorePathField;
         
@@ -46,6 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831{
             set
             {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
         
