@@ -30,12 +30,15 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs831
 		public Boolean FlushHashesSpecified;
 
 		/// <summary>
-		/// This is a plain long with no Specified companion, so it carries no "not set" state. A
-		/// value is present even when the caller never assigns one.
+		/// This is a plain long. Setting it also sets HashStoreMaxSizeSpecified, so the element is
+		/// written only when the caller assigns a value.
 		/// </summary>
 		private long HashStoreMaxSizeField;
 		[ System.Xml.Serialization.XmlElementAttribute("hash-store-max-size")]
-		public long HashStoreMaxSize { get { return this.HashStoreMaxSizeField; } set { this.HashStoreMaxSizeField = value; }  }
+		public long HashStoreMaxSize { get { return this.HashStoreMaxSizeField; } set { this.HashStoreMaxSizeField = value; HashStoreMaxSizeSpecified = true; }  }
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Boolean HashStoreMaxSizeSpecified;
 
 		private String HashStorePathField;
 		[ System.Xml.Serialization.XmlElementAttribute("hash-store-path") ]
