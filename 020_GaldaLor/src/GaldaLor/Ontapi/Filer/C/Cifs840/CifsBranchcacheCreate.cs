@@ -13,10 +13,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
     public class CifsBranchcacheCreate : NaApi<CifsBranchcacheCreateResult> {
 
         /// <summary>
-        /// A non-nullable long with no Specified flag, so "hash-store-max-size" is always emitted,
-        /// as 0 when never assigned.
+        /// A non-nullable long with a Specified flag, so "hash-store-max-size" is only emitted
+        /// when a value is assigned.
         /// </summary>
         private long HashStoreMaxSizeField;
+
+        [XmlIgnore]
+        public bool HashStoreMaxSizeSpecified;
 
         private string HashStorePathField;
 
@@ -51,6 +54,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
             }
             set {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
         /// <summary>
