@@ -24,8 +24,8 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
         private System.Nullable<bool> FlushHashesField;
         
         /// <summary>
-        /// This is a plain long with no Specified companion. XmlSerializer therefore always writes
-        /// "hash-store-max-size", and writes 0 when the property was never assigned.
+        /// This is a plain long with a Specified companion. XmlSerializer writes
+        /// "hash-store-max-size" only after the property has been assigned.
         /// </summary>
         private long HashStoreMaxSizeField;
         
@@ -88,8 +88,14 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs840 {
                 // Any long is accepted here, including negative numbers. No Range attribute limits
                 // it.
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
+		/// <summary>
+		/// XmlIgnore keeps the flag out of the payload. Set by the HashStoreMaxSize setter.
+		/// </summary>
+		[XmlIgnoreAttribute()]
+        public bool HashStoreMaxSizeSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hash-store-path")]
