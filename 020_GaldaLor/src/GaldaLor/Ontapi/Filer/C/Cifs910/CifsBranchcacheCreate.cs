@@ -14,11 +14,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs910 {
     public class CifsBranchcacheCreate : NaApi<GaldaLor.Ontapi.Filer.C.Cifs910.CifsBranchcacheCreateResult> {
         
         /// <summary>
-        /// Plain long, not nullable, with no Specified flag, so hash-store-max-size is always
-        /// serialized; an unset value goes out as 0, which the server raises to the 32 MB floor of
-        /// 33554432 bytes.
+        /// Plain long, not nullable; hash-store-max-size is serialized only after it has been set,
+        /// so an unset value is left out of the request and the server's default applies.
         /// </summary>
         private long HashStoreMaxSizeField;
+        
+        [XmlIgnore()]
+        public bool HashStoreMaxSizeSpecified;
         
         private string HashStorePathField;
         
@@ -57,6 +59,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs910 {
             }
             set {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
         

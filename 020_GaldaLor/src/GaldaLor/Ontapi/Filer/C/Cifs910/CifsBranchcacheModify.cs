@@ -22,11 +22,13 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs910 {
         public bool FlushHashesSpecified;
         
         /// <summary>
-        /// Not nullable and has no Specified flag, so every modify request carries
-        /// hash-store-max-size; an unset 0 is raised by the server to 33554432, which can shrink an
-        /// existing larger store.
+        /// Not nullable; hash-store-max-size is serialized only after it has been set, so an
+        /// unset value is left out and the existing store size stays.
         /// </summary>
         private long HashStoreMaxSizeField;
+        
+        [XmlIgnore()]
+        public bool HashStoreMaxSizeSpecified;
         
         /// <summary>
         /// A null path is omitted from the XML, leaving the current path unchanged.
@@ -102,6 +104,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs910 {
             }
             set {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
         
