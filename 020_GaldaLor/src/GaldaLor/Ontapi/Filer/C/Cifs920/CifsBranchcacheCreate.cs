@@ -20,9 +20,11 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs920
     public class CifsBranchcacheCreate : NaApi<CifsBranchcacheCreateResult>  
     {
         /// <summary>
-        /// Plain long with no Specified flag, so it is always written, and sent as 0 when not set.
+        /// Plain long paired with HashStoreMaxSizeSpecified, so it is written only when set.
         /// </summary>
         private long HashStoreMaxSizeField;
+        [XmlIgnore]
+        public bool HashStoreMaxSizeSpecified;
         private string HashStorePathField;
         private string OperatingModeField;
         private Nullable<bool> ReturnRecordField;
@@ -47,6 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs920
             set
             {
                 HashStoreMaxSizeField = value;
+                HashStoreMaxSizeSpecified = true;
             }
         }
         [XmlElement("hash-store-path")]
