@@ -25,10 +25,11 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs920
         [XmlIgnore]
         public bool FlushHashesSpecified;
         /// <summary>
-        /// Not nullable, so every modify sends this value, and 0 when untouched, which can
-        /// overwrite the current size.
+        /// Not nullable, so this value is sent only once it has been set.
         /// </summary>
         private long HashStoreMaxSizeField;
+        [XmlIgnore]
+        public bool HashStoreMaxSizeSpecified;
         private string HashStorePathField;
         private string OperatingModeField;
         private string ServerKeyField;
@@ -56,6 +57,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs920
             set
             {
                 HashStoreMaxSizeField = value;
+                HashStoreMaxSizeSpecified = true;
             }
         }
         /// <summary>
