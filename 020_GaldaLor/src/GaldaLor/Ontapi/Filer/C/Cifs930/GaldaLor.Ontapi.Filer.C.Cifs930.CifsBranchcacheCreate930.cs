@@ -11,8 +11,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
 	[System.Xml.Serialization.XmlRootAttribute("cifs-branchcache-create")]
 	public class CifsBranchcacheCreate : NaApi<CifsBranchcacheCreateResult> {
 		/// <summary>
-		/// This is a non-nullable long with no Specified flag, so the element is always serialized
-		/// and sends 0 when unset.
+		/// This is a non-nullable long; the element is serialized only once a value has been set.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("hash-store-max-size")]
 		public long HashStoreMaxSize
@@ -22,9 +21,12 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
 			}
 			set {
 				this.HashStoreMaxSizeField = value;
+				this.HashStoreMaxSizeSpecified = true;
 			}
 		}
         private long HashStoreMaxSizeField;
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool HashStoreMaxSizeSpecified;
         
 		[System.Xml.Serialization.XmlElementAttribute("hash-store-path")]
 		[Required]
