@@ -25,8 +25,8 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
 		public bool FlushHashesSpecified;
         
 		/// <summary>
-		/// Non-nullable with no Specified flag, so this is always sent; leaving it unset sends 0
-		/// rather than keeping the current size.
+		/// Sent only once assigned; leaving it unset omits the element
+		/// and keeps the current size.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("hash-store-max-size")]
 		public long HashStoreMaxSize
@@ -36,9 +36,12 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
 			}
 			set {
 				this.HashStoreMaxSizeField = value;
+				this.HashStoreMaxSizeSpecified = true;
 			}
 		}
         private long HashStoreMaxSizeField;
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool HashStoreMaxSizeSpecified;
         
 		/// <summary>
 		/// Not required here, unlike Create; a null value omits the element.
