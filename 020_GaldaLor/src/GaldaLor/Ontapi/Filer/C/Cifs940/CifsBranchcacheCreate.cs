@@ -15,7 +15,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs940
     {
 
         /// <summary>
-        /// Not nullable and has no Specified flag, so hash-store-max-size is always written, as 0
+        /// Not nullable; paired with HashStoreMaxSizeSpecified, so hash-store-max-size is omitted
         /// when it is never set.
         /// </summary>
         private long hashStoreMaxSizeField;
@@ -50,6 +50,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs940
             }
             set {
                 this.hashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
 
@@ -120,6 +121,10 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs940
                 this.versionsField = value;
             }
         }
+
+        /// <summary>Indicates whether the HashStoreMaxSize property is specified.</summary>
+        [XmlIgnore()]
+        public bool HashStoreMaxSizeSpecified;
 
         /// <summary>Indicates whether the ReturnRecord property is specified.</summary>
         [XmlIgnore()]
