@@ -20,8 +20,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs940
         private bool? flushHashesField;
 
         /// <summary>
-        /// Not nullable, so hash-store-max-size is always sent, as 0 when never assigned, even
-        /// though this is a modify request.
+        /// Paired with HashStoreMaxSizeSpecified, so hash-store-max-size is sent only when it is set.
         /// </summary>
         private long hashStoreMaxSizeField;
 
@@ -63,6 +62,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs940
             }
             set {
                 this.hashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
 
@@ -122,6 +122,10 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs940
         /// <summary>Indicates whether the FlushHashes property is specified.</summary>
         [XmlIgnore()]
         public bool FlushHashesSpecified;
+
+        /// <summary>Indicates whether the HashStoreMaxSize property is specified.</summary>
+        [XmlIgnore()]
+        public bool HashStoreMaxSizeSpecified;
 
     }
 
