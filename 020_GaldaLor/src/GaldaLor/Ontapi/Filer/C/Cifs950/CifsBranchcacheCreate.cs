@@ -28,13 +28,16 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs950
             set
             {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
         /// <summary>
-        /// A plain long with no Specified flag, so it is always serialized. An unset value goes out
-        /// as 0 rather than being left out.
+        /// Serialized only when HashStoreMaxSizeSpecified is true. An unset value is left out
+        /// rather than sent as 0.
         /// </summary>
         private long HashStoreMaxSizeField;
+        [XmlIgnore]
+        public bool HashStoreMaxSizeSpecified;
 
         /// <summary>For configuring the hash store path, which is only supported on flexible
 
