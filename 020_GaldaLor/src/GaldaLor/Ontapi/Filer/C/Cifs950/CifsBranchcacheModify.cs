@@ -56,12 +56,15 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs950
             set
             {
                 this.HashStoreMaxSizeField = value;
+                this.HashStoreMaxSizeSpecified = true;
             }
         }
         /// <summary>
-        /// Always serialized, so an unset value is sent as 0.
+        /// Serialized only once a value has been set.
         /// </summary>
         private long HashStoreMaxSizeField;
+        [XmlIgnore]
+        public bool HashStoreMaxSizeSpecified;
 
         /// <summary>For changing the hash store path, which is only supported on flexible
 
