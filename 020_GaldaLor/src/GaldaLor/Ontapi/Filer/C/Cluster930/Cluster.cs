@@ -114,7 +114,6 @@ public class ClusterAddNodeResult : ApiResult {
     private System.Decimal? ResultJobidField;
     
     [System.Xml.Serialization.XmlElement("result-status")]
-    [GaldaLor.Ontapi.Validate.Required()]
     public string ResultStatus {
         get {
             return this.ResultStatusField;
