@@ -996,8 +996,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer830
         }
 
         /// <summary>
-        /// The only required field. Every other element is optional, apart from offer-expiration,
-        /// which is always written.
+        /// The only required field. Every other element is optional.
         /// </summary>
         private string ClusterNameField;
         ///<summary>
@@ -1013,10 +1012,12 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer830
         }
 
         /// <summary>
-        /// This is a plain long with no Specified member, so XmlSerializer always writes
-        /// offer-expiration, as 0 when it was never assigned.
+        /// This is a plain long, so offer-expiration is written only once a value has been
+        /// assigned, through the Specified member.
         /// </summary>
         private long OfferExpirationField;
+        [XmlIgnore]
+        public bool OfferExpirationSpecified;
         ///<summary>
         ///<para>Human readable value indicating when the authentication credential is scheduled to expire.</para>
         ///</summary>
@@ -1024,7 +1025,11 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer830
         public long OfferExpiration
         {
             get { return OfferExpirationField; }
-            set { OfferExpirationField = value; }
+            set
+            {
+                OfferExpirationField = value;
+                OfferExpirationSpecified = true;
+            }
         }
 
         private string PassphraseField;
