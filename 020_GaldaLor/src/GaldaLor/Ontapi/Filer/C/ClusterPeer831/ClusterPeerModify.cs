@@ -19,10 +19,13 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer831{
         private string IpspaceNameField;
         
         /// <summary>
-        /// This is a plain long with no Specified member, so it is always written, as 0 when never
-        /// set.
+        /// This is a plain long; it is written only while OfferExpirationSpecified is true, which
+        /// the setter manages.
         /// </summary>
         private long OfferExpirationField;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OfferExpirationSpecified;
         
         private string PassphraseField;
         
@@ -105,6 +108,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer831{
             set
             {
                 this.OfferExpirationField = value;
+                this.OfferExpirationSpecified = true;
             }
         }
         
