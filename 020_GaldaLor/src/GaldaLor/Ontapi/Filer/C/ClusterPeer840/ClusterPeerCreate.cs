@@ -148,7 +148,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 			}
 
 			set {
-				this.OfferExpirationField = Convert.ToInt32(value);
+				this.OfferExpirationField = Convert.ToInt64(value);
 				// The flag reflects whether the caller passed a value, so a null assignment marks
 				// offer-expiration as not to be sent.
 				this.OfferExpirationSpecified = value.HasValue;

@@ -170,7 +170,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940
             }
             set
             {
-                this.OfferExpirationField = Convert.ToInt32(value);
+                this.OfferExpirationField = Convert.ToInt64(value);
                 this.OfferExpirationSpecified = value != null;
             }
         }

@@ -142,8 +142,8 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
         }
 
         /// <summary>
-        /// The setter converts the value through Convert.ToInt32. A value outside the Int32 range,
-        /// -2147483648 to 2147483647, throws OverflowException, and null stores 0 with
+        /// The setter converts the value through Convert.ToInt64, so the whole long range is kept,
+        /// and null stores 0 with
         /// OfferExpirationSpecified set to false.
         /// </summary>
         [XmlElement("offer-expiration")]
@@ -152,7 +152,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
                 return this.OfferExpirationField;
             }
             set {
-                this.OfferExpirationField = System.Convert.ToInt32(value);
+                this.OfferExpirationField = System.Convert.ToInt64(value);
                 this.OfferExpirationSpecified = value.HasValue;
             }
         }

@@ -102,9 +102,8 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
             set
             {
                 // Convert turns a null input into 0 and clears OfferExpirationSpecified, so the
-                // element is then left out. A value outside the Int32 range makes Convert throw
-                // OverflowException. For example, 3000000000 throws and is not stored.
-                this.OfferExpirationField = Convert.ToInt32(value); OfferExpirationSpecified = value.HasValue;
+                // element is then left out.
+                this.OfferExpirationField = Convert.ToInt64(value); OfferExpirationSpecified = value.HasValue;
             }
         }
         /// <summary>

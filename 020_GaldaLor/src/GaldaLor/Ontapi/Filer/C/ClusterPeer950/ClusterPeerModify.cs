@@ -97,8 +97,8 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
             set
             {
                 // Convert stores 0 for null and clears the flag, so the element is left out of the
-                // request. Values beyond the Int32 range throw OverflowException.
-                this.OfferExpirationField = Convert.ToInt32(value); OfferExpirationSpecified = value.HasValue;
+                // request.
+                this.OfferExpirationField = Convert.ToInt64(value); OfferExpirationSpecified = value.HasValue;
             }
         }
         [XmlIgnore()]
