@@ -153,11 +153,14 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer840 {
 			}
 
 			set {
-				// This is a plain long with no Specified flag, so XmlSerializer always writes
-				// offer-expiration, 0 included.
+				// This is a plain long, so the Specified flag keeps offer-expiration out of the
+				// request unless a value was set.
 				this.OfferExpirationField = value;
+				this.OfferExpirationSpecified = true;
 			}
 		}
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool OfferExpirationSpecified;
 
 		/// <summary>
 		/// <para>
