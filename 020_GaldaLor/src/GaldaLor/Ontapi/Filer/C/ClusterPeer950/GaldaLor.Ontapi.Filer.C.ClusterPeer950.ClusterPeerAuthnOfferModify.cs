@@ -29,9 +29,9 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer950
         public Nullable<long> OfferExpiration
         {
             get { return this.OfferExpirationField; }
-            // Unlike the other Specified setters, this one sets the flag to true on any
-            // assignment, including null.
-            set { this.OfferExpirationField = value; this.OfferExpirationSpecified = true; }
+            // Like the other Specified setters, this one sets the flag only when a
+            // value is assigned, and clears it on null.
+            set { this.OfferExpirationField = value; this.OfferExpirationSpecified = value.HasValue; }
         }
 
         /// <summary>
