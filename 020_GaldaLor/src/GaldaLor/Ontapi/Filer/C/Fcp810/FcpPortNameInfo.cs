@@ -48,9 +48,10 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp810 {
                 return this.IsUsedField;
             }
             set {
-                // Only the value is stored here; IsUsedSpecified is not updated, unlike the other
-                // nullable bool setters, so the flag has to be set separately.
+                // The value is stored here and IsUsedSpecified follows whether a value is present,
+                // like the other nullable bool setters.
                 this.IsUsedField = value;
+                this.IsUsedSpecified = value.HasValue;
             }
         }
         
