@@ -119,7 +119,7 @@ namespace GaldaLor.Ontapi.Filer.C.File810 {
         /// Required, yet an empty page is valid when NumRecords is 0. Callers should treat a null
         /// array the same as an empty one.
         /// </summary>
-        private DataONTAP.C.Types.File.FileInfo[] AttributesListField;
+        private DataONTAP.C.Types.File.FileInfo[] AttributesListField = new DataONTAP.C.Types.File.FileInfo[0];
         
         /// <summary>
         /// A null or missing next-tag is the only sign in this type that no further pages remain. A

@@ -126,7 +126,7 @@ namespace GaldaLor.Ontapi.Filer.C.File820 {
     ///	</summary>
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.File820.FileListDirectoryIterResult")]
     public class FileListDirectoryIterResult : ApiResult {
-        private FileInfo[] AttributesListField;
+        private FileInfo[] AttributesListField = new FileInfo[0];
         ///	<summary>
         ///	Args.<br>
         ///	Optional = <c>false</c>

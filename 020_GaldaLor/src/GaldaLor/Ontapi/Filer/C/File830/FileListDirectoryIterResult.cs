@@ -13,10 +13,10 @@ namespace GaldaLor.Ontapi.Filer.C.File830
     {
         #region FileListDirectoryIterResult Fields
         /// <summary>
-        /// Validated as required, so the directory listing must include the attributes-list element
-        /// even when it has no file-info entries.
+        /// Validated as required; starts as an empty array so a reply that omits the attributes-list
+        /// element when it has no file-info entries still passes.
         /// </summary>
-        private DataONTAP.C.Types.File.FileInfo[] AttributesListField;
+        private DataONTAP.C.Types.File.FileInfo[] AttributesListField = new DataONTAP.C.Types.File.FileInfo[0];
         private string NextTagField;
         /// <summary>
         /// Nullable so a missing num-records can be caught by the Required check; the range caps it
