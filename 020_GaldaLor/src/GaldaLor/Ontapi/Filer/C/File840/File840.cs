@@ -171,10 +171,13 @@ namespace GaldaLor.Ontapi.Filer.C.File840
 
         private long? fileIndexField;
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FileIndexSpecified;
+
         private string jobUuidField;
 
         /// <summary>
-        /// FileIndex has no Specified flag, so XmlSerializer writes it only when it is not null. It
+        /// FileIndex has a Specified flag kept in step by its setter, so it is written only when it is not null. It
         /// must fall within the unsigned 32-bit range.
         /// </summary>
         [Ontapi.Validate.Range(0L, 4294967295L)]
@@ -185,6 +188,7 @@ namespace GaldaLor.Ontapi.Filer.C.File840
             }
             set {
                 this.fileIndexField = value;
+                this.FileIndexSpecified = value.HasValue;
             }
         }
 
