@@ -210,12 +210,15 @@ namespace GaldaLor.Ontapi.Filer.C.File940
 
     /// <summary>
     /// Destroys a file copy job by its JobUuid. FileIndex is optional and limited to 0..4294967295.
-    /// It has no Specified flag, so XmlSerializer handles its null case by itself.
+    /// A FileIndexSpecified flag, set by the setter, leaves file-index out of the request when null.
     /// </summary>
     [XmlRootAttribute("file-copy-destroy", Namespace="", IsNullable=false)]
     public class FileCopyDestroy : NaApi<FileCopyDestroyResult>
     {
         private long? FileIndexField;
+        
+        [XmlIgnore()]
+        public bool FileIndexSpecified;
         
         private string JobUuidField;
         
@@ -230,6 +233,7 @@ namespace GaldaLor.Ontapi.Filer.C.File940
             set
             {
                 this.FileIndexField = value;
+                this.FileIndexSpecified = value != null;
             }
         }
         
