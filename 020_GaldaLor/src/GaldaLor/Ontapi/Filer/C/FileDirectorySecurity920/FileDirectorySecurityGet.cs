@@ -1,4 +1,5 @@
 using GaldaLor.Ontapi.Validate;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920
@@ -178,7 +179,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920
         ///0x20      Archive
         ///0x80      Normal
         ///0x400     Reparse-Point</remarks>
-        [XmlElementAttribute("dos-attributes")]
+        [XmlIgnoreAttribute()]
         public long? DosAttributes
         {
             get { return this.DosAttributesField; }
@@ -190,6 +191,24 @@ namespace GaldaLor.Ontapi.Filer.C.FileDirectorySecurity920
         
         [XmlIgnoreAttribute()]
         public bool DosAttributesSpecified;
+        
+        /// <remarks>
+        ///The dos-attributes element as sent on the wire, a hex string with prepended 0x.</remarks>
+        [XmlElementAttribute("dos-attributes")]
+        public string DosAttributesText
+        {
+            get { return this.DosAttributesField == null ? null : "0x" + this.DosAttributesField.Value.ToString("x", CultureInfo.InvariantCulture); }
+            set
+            {
+                string s = value == null ? null : value.Trim();
+                if (string.IsNullOrEmpty(s))
+                    this.DosAttributes = null;
+                else if (s.StartsWith("0x") || s.StartsWith("0X"))
+                    this.DosAttributes = long.Parse(s.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture);
+                else
+                    this.DosAttributes = long.Parse(s, NumberStyles.Integer, CultureInfo.InvariantCulture);
+            }
+        }
         
         
         private string EffectiveStyleField;
