@@ -36,10 +36,12 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit820 {
         private long[] RotateScheduleMinuteField;
         private long[] RotateScheduleMonthField;
         /// <summary>
-        /// This field has no Specified flag and is not nullable. That means rotate-size is always
-        /// written, and it is written as 0 when it was never set.
+        /// This field is not nullable; its Specified flag, set by the setter, leaves rotate-size
+        /// out until a value is assigned.
         /// </summary>
         private long RotateSizeField;
+        [XmlIgnore]
+        public bool RotateSizeSpecified;
 
         /// <remarks/>
         [XmlElement("destination")]
@@ -148,6 +150,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit820 {
             }
             set {
                 this.RotateSizeField = value;
+                this.RotateSizeSpecified = true;
             }
         }
     }

@@ -46,10 +46,13 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit821 {
         private long[] rotateScheduleMonthField;
         
         /// <summary>
-        /// RotateSize is a plain long with no Specified flag, so it is always serialized, as zero
-        /// when never set, unlike the nullable RotateSize in FileserviceAuditConfigModify.
+        /// RotateSize is a plain long, unlike the nullable RotateSize in FileserviceAuditConfigModify;
+        /// its Specified flag keeps it out of the request until a value is assigned.
         /// </summary>
         private long rotateSizeField;
+
+        [XmlIgnoreAttribute()]
+        public bool RotateSizeSpecified;
 
         /// <summary>
         /// Destination is the only field marked Required on this request, so validation fails when
@@ -153,8 +156,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit821 {
             }
         }
         /// <summary>
-        /// Because this value is not nullable, creating a config always sends rotate-size, even
-        /// when zero was never meant.
+        /// Creating a config sends rotate-size only after a value is assigned.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("rotate-size")]
         public long RotateSize {
@@ -163,6 +165,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit821 {
             }
             set {
                 this.rotateSizeField = value;
+                this.RotateSizeSpecified = true;
             }
         }
     }
