@@ -34,10 +34,12 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit830
 		private long[] RotateScheduleMinuteField;
 		private long[] RotateScheduleMonthField;
 		/// <summary>
-		/// RotateSize is a plain long with no Specified flag, so it is always serialized, as 0 when
-		/// never set.
+		/// RotateSize is a plain long; its Specified flag is set by the property setter, so the
+		/// element is left out when never set.
 		/// </summary>
 		private long RotateSizeField;
+		[XmlIgnore]
+		public bool RotateSizeSpecified;
 		#endregion
 
 		#region Properties
@@ -169,7 +171,7 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit830
 		public long RotateSize
 		{
 			get { return this.RotateSizeField; }
-			set { this.RotateSizeField = value; }
+			set { this.RotateSizeField = value; this.RotateSizeSpecified = true; }
 		}
 
 		#endregion
