@@ -24,10 +24,12 @@ public class FileserviceAuditConfigCreate : NaApi<FileserviceAuditConfigCreateRe
     private long[] RotateScheduleMinuteField;
     private long[] RotateScheduleMonthField;
     /// <summary>
-    /// RotateSize is a plain long with no Specified flag, so it is always serialized, as 0 when
-    /// never set. The modify request uses a nullable instead so it can be left out.
+    /// RotateSize is a plain long whose Specified flag is set by its setter, so it is serialized
+    /// only once assigned. The modify request uses a nullable instead so it can be left out.
     /// </summary>
     private long RotateSizeField;
+    [XmlIgnore]
+    public bool RotateSizeSpecified;
     [Required()]
     [XmlElementAttribute("destination")]
     public string Destination {
@@ -146,6 +148,7 @@ public class FileserviceAuditConfigCreate : NaApi<FileserviceAuditConfigCreateRe
         }
         set {
             this.RotateSizeField = value;
+            this.RotateSizeSpecified = true;
         }
     }
 }
