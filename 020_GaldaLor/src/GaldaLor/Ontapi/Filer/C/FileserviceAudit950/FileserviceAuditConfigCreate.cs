@@ -367,8 +367,8 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
         }
         
         /// <summary>
-        /// Not nullable and has no Specified flag, so rotate-size is always written. Left unset it
-        /// sends 0, which the summary says turns off size-based rotation.
+        /// Not nullable, but paired with a Specified flag, so rotate-size is written only once set.
+        /// An explicit 0 is sent, which the summary says turns off size-based rotation.
         /// </summary>
         private long RotateSizeField;
         
@@ -388,7 +388,14 @@ namespace GaldaLor.Ontapi.Filer.C.FileserviceAudit950 {
             }
             set {
                 this.RotateSizeField = value;
+                this.RotateSizeSpecified = true;
             }
         }
+        
+        /// <summary>
+        /// Specifies if rotate-size is specified for request
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RotateSizeSpecified;
     }
 }
