@@ -27,8 +27,12 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache810
         /// <summary>
         /// DesiredAttributes is a single element here, not an array, unlike the iter requests.
         /// </summary>
-        [XmlElement("desired-attributes")]
+        [XmlIgnore]
         public DataONTAP.C.Types.Flexcache.FlexcacheInfo DesiredAttributes { get { return DesiredAttributesField; } set { DesiredAttributesField = value;  } }
+
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("flexcache-info")]
+        public DataONTAP.C.Types.Flexcache.FlexcacheInfo[] DesiredAttributesList { get { return DesiredAttributesField == null ? null : new[] { DesiredAttributesField }; } set { DesiredAttributesField = (value != null && value.Length > 0) ? value[0] : null; } }
     }
 
     /// <summary>
@@ -42,8 +46,12 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache810
         /// <summary>
         /// Attributes is a single FlexcacheInfo and is marked Required.
         /// </summary>
-        [XmlElement("attributes")]
+        [XmlIgnore]
         [Required]
         public DataONTAP.C.Types.Flexcache.FlexcacheInfo Attributes { get { return AttributesField; } set { AttributesField = value;  } }
+
+        [XmlArray("attributes")]
+        [XmlArrayItem("flexcache-info")]
+        public DataONTAP.C.Types.Flexcache.FlexcacheInfo[] AttributesList { get { return AttributesField == null ? null : new[] { AttributesField }; } set { AttributesField = (value != null && value.Length > 0) ? value[0] : null; } }
     }
 }

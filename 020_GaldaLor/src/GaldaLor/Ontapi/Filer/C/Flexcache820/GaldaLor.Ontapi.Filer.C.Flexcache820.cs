@@ -1105,7 +1105,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// <value>
         /// The DesiredAttributes.
         /// </value>
-        [System.Xml.Serialization.XmlElementAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DataONTAP.C.Types.Flexcache.FlexcacheInfo DesiredAttributes {
             get {
                 return this.DesiredAttributesField;
@@ -1114,6 +1114,10 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
                 this.DesiredAttributesField = value;
             }
         }
+
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("flexcache-info")]
+        public DataONTAP.C.Types.Flexcache.FlexcacheInfo[] DesiredAttributesList { get { return DesiredAttributesField == null ? null : new[] { DesiredAttributesField }; } set { DesiredAttributesField = (value != null && value.Length > 0) ? value[0] : null; } }
     }
 
     /// <remarks/>
@@ -1135,7 +1139,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// <value>
         /// The Attributes.
         /// </value>
-        [XmlElement("attributes")]
+        [XmlIgnore]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Flexcache.FlexcacheInfo Attributes {
             get {
@@ -1145,6 +1149,10 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
                 this.AttributesField = value;
             }
         }
+
+        [XmlArray("attributes")]
+        [XmlArrayItem("flexcache-info")]
+        public DataONTAP.C.Types.Flexcache.FlexcacheInfo[] AttributesList { get { return AttributesField == null ? null : new[] { AttributesField }; } set { AttributesField = (value != null && value.Length > 0) ? value[0] : null; } }
     }
 
     /// <remarks/>
