@@ -22,6 +22,7 @@ namespace GaldaLor.Ontapi.Filer.C.HaInterconnect840
 		/// Holds ResetTimeout as a TimeSpan, taking the value as milliseconds; it is refreshed on
 		/// every ResetTimeout set.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
 		public System.Nullable<System.TimeSpan> ResetTimeoutTS;
 		
 		[System.Xml.Serialization.XmlElement("is-enabled")]
