@@ -52,8 +52,9 @@ namespace GaldaLor.Ontapi.Filer.C.Igroup810
 	    {
 	      get { return InitiatorGroupAluaEnabledField; }
 	      set {
-	      	// Only the value is stored here; InitiatorGroupAluaEnabledSpecified is left as it was.
+	      	// A null assignment clears InitiatorGroupAluaEnabledSpecified, so the element is omitted.
 	      	InitiatorGroupAluaEnabledField = value;
+	      	InitiatorGroupAluaEnabledSpecified = value.HasValue;
 	      }
 	    }
 	
@@ -103,9 +104,10 @@ namespace GaldaLor.Ontapi.Filer.C.Igroup810
 	    {
 	      get { return InitiatorGroupThrottleBorrowField; }
 	      set {
-	      	// Only the value is stored here; InitiatorGroupThrottleBorrowSpecified is left as it
-	      	// was.
+	      	// A null assignment clears InitiatorGroupThrottleBorrowSpecified, so the element is
+	      	// omitted.
 	      	InitiatorGroupThrottleBorrowField = value;
+	      	InitiatorGroupThrottleBorrowSpecified = value.HasValue;
 	      }
 	    }
 	
@@ -164,8 +166,9 @@ namespace GaldaLor.Ontapi.Filer.C.Igroup810
 	    {
 	      get { return InitiatorGroupVsaEnabledField; }
 	      set {
-	      	// Only the value is stored here; InitiatorGroupVsaEnabledSpecified is left as it was.
+	      	// A null assignment clears InitiatorGroupVsaEnabledSpecified, so the element is omitted.
 	      	InitiatorGroupVsaEnabledField = value;
+	      	InitiatorGroupVsaEnabledSpecified = value.HasValue;
 	      }
 	    }
 	
