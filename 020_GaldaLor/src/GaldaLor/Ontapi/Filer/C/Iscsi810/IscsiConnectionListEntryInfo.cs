@@ -63,8 +63,8 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi810
 	    public  Nullable<Boolean>        HasSession 
 	    {
 	      get { return HasSessionField; }
-	      // Only the value is stored here; HasSessionSpecified is left as it was.
-	      set { HasSessionField = value; }
+	      // HasSessionSpecified follows whether a value is present, so null leaves the element out.
+	      set { HasSessionField = value; HasSessionSpecified = value.HasValue; }
 	    }
 	
 	    /// <summary>
