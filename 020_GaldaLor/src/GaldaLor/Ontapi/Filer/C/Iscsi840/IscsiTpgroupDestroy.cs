@@ -11,8 +11,12 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi840
         
         private int TpgroupTagField;
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TpgroupTagSpecified;
+
         /// <summary>
-        /// Non-nullable and marked required, so 0 is sent when the value is left unset.
+        /// Non-nullable and marked required; the setter marks it specified, so it is left out
+        /// rather than sent as 0 when never set.
         /// </summary>
         [GaldaLor.Ontapi.Validate.Required()]
         [GaldaLor.Ontapi.Validate.Range(0L, 65535L)]
@@ -23,6 +27,7 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi840
             }
             set {
                 this.TpgroupTagField = value;
+                this.TpgroupTagSpecified = true;
             }
         }
     }

@@ -13,10 +13,12 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi920
 	public class IscsiTpgroupDestroy: NaApi<IscsiTpgroupDestroyResult>
 	{
 		/// <summary>
-		/// This is a non-nullable int, so it is always sent. When never assigned, it sends 0, which
-		/// lies inside the valid range.
+		/// This is a non-nullable int; its Specified flag, set by the setter, leaves tpgroup-tag
+		/// out until a value is assigned, rather than sending 0.
 		/// </summary>
 		int TpgroupTagField;
+		[XmlIgnore]
+		public bool TpgroupTagSpecified;
         /// <summary>
         /// <para>
         /// The tag number of the iSCSI target portal group to destroy.
@@ -30,7 +32,7 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi920
 		public int TpgroupTag
 		{
 			get { return this.TpgroupTagField; }
-			set { this.TpgroupTagField = value; }
+			set { this.TpgroupTagField = value; this.TpgroupTagSpecified = true; }
 		}
 	}
 }
