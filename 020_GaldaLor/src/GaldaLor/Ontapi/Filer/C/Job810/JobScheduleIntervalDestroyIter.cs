@@ -72,7 +72,7 @@ namespace GaldaLor.Ontapi.Filer.C.Job810 {
 		/// <summary>
 		/// Required and a single element; one pattern selects what gets deleted.
 		/// </summary>
-		[XmlElement("query")]
+		[XmlIgnore]
         [Required()]
 		public JobScheduleIntervalInfo Query {
 			get {
@@ -80,6 +80,16 @@ namespace GaldaLor.Ontapi.Filer.C.Job810 {
 			}
 			set {
 				this.QueryField = value;
+			}
+		}
+		[XmlArray("query")]
+		[XmlArrayItem("job-schedule-interval-info")]
+		public JobScheduleIntervalInfo[] QueryItems {
+			get {
+				return this.QueryField == null ? null : new JobScheduleIntervalInfo[] { this.QueryField };
+			}
+			set {
+				this.QueryField = (value != null && value.Length > 0) ? value[0] : null;
 			}
 		}
 		/// <summary>

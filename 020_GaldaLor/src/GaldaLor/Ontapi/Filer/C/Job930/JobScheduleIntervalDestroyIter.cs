@@ -120,7 +120,7 @@ namespace GaldaLor.Ontapi.Filer.C.Job930 {
         /// <summary>
         /// A query which specifies which job schedule or subset to destroy.
         /// </summary>
-        [System.Xml.Serialization.XmlElement("query")]
+        [System.Xml.Serialization.XmlIgnore]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Job.JobScheduleIntervalInfo Query {
             get {
@@ -128,6 +128,16 @@ namespace GaldaLor.Ontapi.Filer.C.Job930 {
             }
             set {
                 this.QueryField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlArray("query")]
+        [System.Xml.Serialization.XmlArrayItem("job-schedule-interval-info")]
+        public DataONTAP.C.Types.Job.JobScheduleIntervalInfo[] QueryItems {
+            get {
+                return this.QueryField == null ? null : new DataONTAP.C.Types.Job.JobScheduleIntervalInfo[] { this.QueryField };
+            }
+            set {
+                this.QueryField = (value != null && value.Length > 0) ? value[0] : null;
             }
         }
 
