@@ -52,7 +52,7 @@ namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
         /// <summary>
         /// Required, so a valid reply always carries the settings.
         /// </summary>
-        [XmlElement("attributes")]
+        [XmlIgnore]
         [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.C.Types.Kerberos.KerberosConfigInfo Attributes {
             get {
@@ -60,6 +60,20 @@ namespace GaldaLor.Ontapi.Filer.C.Kerberos810 {
             }
             set {
                 this.AttributesField = value;
+            }
+        }
+
+        /// <summary>
+        /// Maps the kerberos-config-info child of the attributes element onto Attributes.
+        /// </summary>
+        [XmlArray("attributes")]
+        [XmlArrayItem("kerberos-config-info")]
+        public DataONTAP.C.Types.Kerberos.KerberosConfigInfo[] AttributesItems {
+            get {
+                return this.AttributesField == null ? null : new DataONTAP.C.Types.Kerberos.KerberosConfigInfo[] { this.AttributesField };
+            }
+            set {
+                this.AttributesField = (value != null && value.Length > 0) ? value[0] : null;
             }
         }
     }
