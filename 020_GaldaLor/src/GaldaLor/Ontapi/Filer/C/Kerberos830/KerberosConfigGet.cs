@@ -71,7 +71,7 @@ namespace GaldaLor.Ontapi.Filer.C.Kerberos830
         /// </li>
         /// </ul></para>
         /// </summary>
-        [XmlArrayAttribute("Attributes")]
+        [XmlArrayAttribute("attributes")]
         [XmlArrayItemAttribute("kerberos-config-info")]
         [Required]
         public KerberosConfigInfo[] Attributes
