@@ -38,7 +38,7 @@ namespace GaldaLor.Ontapi.Filer.C.Kerberos950
   [XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Kerberos950.KerberosConfigGetResult")]
   public class KerberosConfigGetResult : ApiResult
   {
-    [XmlArray("Attributes")]
+    [XmlArray("attributes")]
     [XmlArrayItem("kerberos-config-info")]
     [Required]
     public DataONTAP.C.Types.Kerberos.KerberosConfigInfo[] Attributes { get; set; }
