@@ -24,6 +24,8 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
 	    /// value deletes only the rule at that position.
 	    /// </summary>
 	    private int? PositionField;
+	    [XmlIgnore]
+	    public bool PositionSpecified;
 
         /// <summary>
         /// The UNIX-to-Windows name mapping or Windows-to-UNIX name mapping to change.
@@ -57,16 +59,17 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// Required when the position of the name mapping to be deleted is known.
         /// If omitted, all name-mapping rules are deleted.
         /// </summary>
-		[XmlElement("position"), Required, GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
+		[XmlElement("position"), GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
 		public int? Position
 		{
-			// The property is marked Required, yet a null value is still serialized by omission,
+			// A null value is serialized by omission,
 			// and that omission triggers the delete-all behavior.
 			get { return this.PositionField; }
 			set
 			{
 				// When set, the value must lie between 1 and 2147483647.
 				this.PositionField = value;
+				this.PositionSpecified = value.HasValue;
 			}
 		}
 	}
