@@ -39,6 +39,8 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
 	    /// the rule at the end of the list.
 	    /// </summary>
 	    private int? PositionField;
+	    [XmlIgnore]
+	    public bool PositionSpecified;
 
 	    /// <summary>
 	    /// Required; this string replaces the text matched by the pattern.
@@ -152,7 +154,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// Position in the Name Mapping list where new name mapping should
         /// be inserted. The position must be consecutive and start from 1.
         /// </summary>
-		[XmlElement("position"), Required, GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
+		[XmlElement("position"), GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
 		public int? Position
 		{
 			// A set value must lie between 1 and 2147483647, and positions must stay consecutive
@@ -162,6 +164,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
 			{
 				// Existing rules at or after this position are expected to shift down by one.
 				this.PositionField = value;
+				this.PositionSpecified = value.HasValue;
 			}
 		}
 
