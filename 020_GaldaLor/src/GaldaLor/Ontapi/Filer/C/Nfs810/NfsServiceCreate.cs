@@ -233,10 +233,13 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs810 {
         private string Nfsv41ImplementationIdNameField;
         
         /// <summary>
-        /// Unlike the other numeric options this is a plain long with no Specified flag, so it is
-        /// always serialized; an untouched request sends 0.
+        /// Unlike the other numeric options this is a plain long; its Specified flag is set by the
+        /// setter, so an untouched request leaves the element out.
         /// </summary>
         private long Nfsv41ImplementationIdTimeField;
+        
+        [XmlIgnore()]
+        public bool Nfsv41ImplementationIdTimeSpecified;
         
         private string NtfsUnixSecurityOpsField;
         
@@ -769,9 +772,10 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs810 {
                 return this.Nfsv41ImplementationIdTimeField;
             }
             set {
-                // Any value, including 0 or a negative number, is stored and later serialized;
-                // nothing here marks the element as optional.
+                // Any value, including 0 or a negative number, is stored and later serialized
+                // once assigned here.
                 this.Nfsv41ImplementationIdTimeField = value;
+                this.Nfsv41ImplementationIdTimeSpecified = true;
             }
         }
         

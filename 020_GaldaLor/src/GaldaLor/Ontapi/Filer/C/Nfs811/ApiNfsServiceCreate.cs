@@ -172,10 +172,13 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs811 {
         private string Nfsv41ImplementationIdNameField;
 
         /// <summary>
-        /// This is a plain long with no Specified flag, so it is always serialized; an unset value
-        /// goes out as 0, not omitted.
+        /// This is a plain long; its Specified flag is set by the setter, so an unset value is
+        /// omitted.
         /// </summary>
         private long Nfsv41ImplementationIdTimeField;
+
+        [XmlIgnore]
+        public bool Nfsv41ImplementationIdTimeSpecified;
 
         /// <summary>
         /// Holds one of the strings listed in the property comment; nothing here checks it, so a
@@ -617,13 +620,13 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs811 {
         /// </summary>
         [XmlElement("nfsv41-implementation-id-time")]
         public long Nfsv41ImplementationIdTime {
-            // Unlike the other numeric settings, this cannot be left out of the request; callers
-            // that do not set it send 0.
+            // Sent once assigned; callers that do not set it leave it out.
             get {
                 return this.Nfsv41ImplementationIdTimeField;
             }
             set {
                 this.Nfsv41ImplementationIdTimeField = value;
+                this.Nfsv41ImplementationIdTimeSpecified = true;
             }
         }
 
