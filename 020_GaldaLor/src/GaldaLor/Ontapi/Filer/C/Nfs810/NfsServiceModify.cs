@@ -54,8 +54,8 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs810
         private string Nfsv41ImplementationIdDomainField;
         private string Nfsv41ImplementationIdNameField;
         /// <summary>
-        /// This is a plain long with no Specified flag, unlike its neighbours, so it is written on
-        /// every request whether or not it was assigned.
+        /// This is a plain long, unlike its neighbours, so its Specified flag is set whenever the
+        /// property is assigned and the element is written only after that.
         /// </summary>
         private long Nfsv41ImplementationIdTimeField;
         private string NtfsUnixSecurityOpsField;
@@ -622,8 +622,15 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs810
         public long Nfsv41ImplementationIdTime
         {
             get { return this.Nfsv41ImplementationIdTimeField; }
-            set { this.Nfsv41ImplementationIdTimeField = value; }
+            set { this.Nfsv41ImplementationIdTimeField = value; this.Nfsv41ImplementationIdTimeSpecified = true; }
         }
+
+        /// <summary>
+        /// Indicates whether the <see cref="Nfsv41ImplementationIdTime" /> property is specified.
+        /// </summary>
+        /// <remarks>This is a helper field for XML serialization that you shouldn't call directly.</remarks>
+        [XmlIgnore]
+        public bool Nfsv41ImplementationIdTimeSpecified;
 
         /// <summary>
         /// Gets or sets the value of the <c>ntfs-unix-security-ops</c> element.
