@@ -796,8 +796,10 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs811
 			set
 			{
 				this.Nfsv41ImplementationIdTimeField = value;
+				this.Nfsv41ImplementationIdTimeSpecified = true;
 			}
 		}
+		[XmlIgnore] public bool Nfsv41ImplementationIdTimeSpecified;
 
 		/// <summary>
 		/// Only "fail" and "ignore" are described as values. A null value omits the element.
