@@ -551,13 +551,13 @@ namespace GaldaLor.Ontapi.Filer.C.Nvme940
     }
         
     /// <summary>
-    /// No new size field is present in this request; it carries only the path and the shrink-check
-    /// flag.
+    /// This request carries the path, the new size and the shrink-check flag.
     /// </summary>
     [XmlRoot("nvme-namespace-resize")]
     public class NvmeNamespaceResize: NaApi<NvmeNamespaceResizeResult> {
 
         private string PathField;
+        private long SizeField;
         private bool? SkipShrinkCheckField;
 
         [XmlElement("path")]
@@ -575,6 +575,12 @@ namespace GaldaLor.Ontapi.Filer.C.Nvme940
         public bool? SkipShrinkCheck {
             get { return this.SkipShrinkCheckField; }
             set { this.SkipShrinkCheckField = value; }
+        }
+        [XmlElement("size")]
+        [Required]
+        public long Size {
+            get { return this.SizeField; }
+            set { this.SizeField = value; }
         }
     }
 

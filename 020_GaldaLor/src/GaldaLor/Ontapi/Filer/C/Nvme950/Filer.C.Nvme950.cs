@@ -794,6 +794,10 @@ namespace GaldaLor.Ontapi.Filer.C.Nvme950
                 this.SkipShrinkCheckField = value;
             }
         }
+        
+        [System.Xml.Serialization.XmlElementAttribute("size")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public long Size { get; set; }
     }
     
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Nvme950.NvmeNamespaceResizeResult", IsNullable=false)]

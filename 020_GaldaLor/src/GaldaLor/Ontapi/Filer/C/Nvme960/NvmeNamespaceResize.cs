@@ -51,6 +51,10 @@ namespace GaldaLor.Ontapi.Filer.C.Nvme960 {
             }
         }
         private bool? SkipShrinkCheckField;
+
+        [System.Xml.Serialization.XmlElement("size")]
+        [GaldaLor.Ontapi.Validate.Required]
+        public long Size { get; set; }
     }
 
     [System.Xml.Serialization.XmlRoot("results", Namespace = "GaldaLor.Ontapi.Filer.C.Nvme960.NvmeNamespaceResizeResult")]
