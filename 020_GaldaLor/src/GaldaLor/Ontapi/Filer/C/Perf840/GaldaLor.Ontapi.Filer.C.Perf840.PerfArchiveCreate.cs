@@ -37,7 +37,6 @@ namespace GaldaLor.Ontapi.Filer.C.Perf840
         /// name.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("archive")]
-        [GaldaLor.Ontapi.Validate.Required]
         public string Archive
         {
             get
