@@ -25,10 +25,17 @@ public class QosPolicyGroupGet : NaApi<QosPolicyGroupGetResult>
     /// <para>Identifies the fields of interest in the qos-policy-group-info.
     ///  If not present, all fields are returned.</para>
     /// </summary>
-    [XmlElementAttribute("desired-attributes")]
+    [XmlIgnore]
     public DataONTAP.C.Types.Qos.QosPolicyGroupInfo DesiredAttributes {
         get { return this.DesiredAttributesField; }
         set { this.DesiredAttributesField = value; }
+    }
+
+    [XmlArray("desired-attributes")]
+    [XmlArrayItem("qos-policy-group-info")]
+    public DataONTAP.C.Types.Qos.QosPolicyGroupInfo[] DesiredAttributesItems {
+        get { return this.DesiredAttributesField == null ? null : new DataONTAP.C.Types.Qos.QosPolicyGroupInfo[] { this.DesiredAttributesField }; }
+        set { this.DesiredAttributesField = (value != null && value.Length > 0) ? value[0] : null; }
     }
 
     /// <summary>

@@ -18,7 +18,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos920
         /// <summary>
         /// Null asks for all attributes; a single element, not an array, unlike the iterating call.
         /// </summary>
-        [XmlElement("desired-attributes")]
+        [XmlIgnore]
         public QosPolicyGroupInfo DesiredAttributes
         {
             get
@@ -28,6 +28,23 @@ namespace GaldaLor.Ontapi.Filer.C.Qos920
             set
             {
                 this.DesiredAttributesField = value;
+            }
+        }
+
+        /// <summary>
+        /// Serialized form of DesiredAttributes, wrapped in its info element.
+        /// </summary>
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("qos-policy-group-info")]
+        public QosPolicyGroupInfo[] DesiredAttributesItems
+        {
+            get
+            {
+                return this.DesiredAttributesField == null ? null : new QosPolicyGroupInfo[] { this.DesiredAttributesField };
+            }
+            set
+            {
+                this.DesiredAttributesField = (value != null && value.Length > 0) ? value[0] : null;
             }
         }
 

@@ -346,13 +346,20 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
         /// <summary>
         /// &lt;desired-attributes&gt;
         /// </summary>
-        [XmlElement("desired-attributes")]
+        [XmlIgnore]
         public QosPolicyGroupInfo DesiredAttributes
         {
             get { return this.DesiredAttributesField; }
             set { this.DesiredAttributesField = value; }
         }
         private QosPolicyGroupInfo DesiredAttributesField;
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("qos-policy-group-info")]
+        public QosPolicyGroupInfo[] DesiredAttributesItems
+        {
+            get { return this.DesiredAttributesField == null ? null : new QosPolicyGroupInfo[] { this.DesiredAttributesField }; }
+            set { this.DesiredAttributesField = (value != null && value.Length > 0) ? value[0] : null; }
+        }
         /// <summary>
         /// &lt;policy-group&gt;
         /// </summary>

@@ -13,7 +13,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos940
 		/// <summary>
 		/// Optional template limiting which fields of the group the controller returns.
 		/// </summary>
-		[System.Xml.Serialization.XmlElementAttribute("desired-attributes")]
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public DataONTAP.C.Types.Qos.QosPolicyGroupInfo DesiredAttributes
 		{
 			get
@@ -24,6 +24,14 @@ namespace GaldaLor.Ontapi.Filer.C.Qos940
 			{
 				this.DesiredAttributesField = value;
 			}
+		}
+
+		[System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("qos-policy-group-info")]
+		public DataONTAP.C.Types.Qos.QosPolicyGroupInfo[] DesiredAttributesItems
+		{
+			get { return this.DesiredAttributesField == null ? null : new DataONTAP.C.Types.Qos.QosPolicyGroupInfo[] { this.DesiredAttributesField }; }
+			set { this.DesiredAttributesField = (value != null && value.Length > 0) ? value[0] : null; }
 		}
 
 		/// <summary>

@@ -19,8 +19,16 @@ namespace GaldaLor.Ontapi.Filer.C.Qos950
         /// <summary>
         /// <para>XmlElement desired_attributes element</para>
         /// </summary>
-        [XmlElement("desired-attributes")]
+        [XmlIgnore]
         public QosPolicyGroupInfo DesiredAttributes { get; set; }
+
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("qos-policy-group-info")]
+        public QosPolicyGroupInfo[] DesiredAttributesItems
+        {
+            get { return DesiredAttributes == null ? null : new QosPolicyGroupInfo[] { DesiredAttributes }; }
+            set { DesiredAttributes = (value != null && value.Length > 0) ? value[0] : null; }
+        }
         #endregion
 
         #region policy_group (Required)
