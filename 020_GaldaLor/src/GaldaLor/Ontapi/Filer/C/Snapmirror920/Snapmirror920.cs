@@ -933,7 +933,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror920
     public partial class SnapmirrorGetDpPersonalityResult : ApiResult {
         private DataONTAP.C.Types.Snapmirror.SnapmirrorDpPersonalityInfo[] AttributesField;
         [XmlArray("attributes")]
-        [XmlArrayItem("snapmirror-get-dp-personality")]
+        [XmlArrayItem("snapmirror-dp-personality-info")]
         [Required]
         public SnapmirrorDpPersonalityInfo[] Attributes {
             get {
