@@ -11,11 +11,10 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror930 {
         private DataONTAP.C.Types.Snapmirror.SnapmirrorDpPersonalityInfo[] AttributesField;
         
         /// <summary>
-        /// Items are read under the element name snapmirror-get-dp-personality, not the info type's
-        /// own name.
+        /// Items are read under the info type's own element name, snapmirror-dp-personality-info.
         /// </summary>
         [global::System.Xml.Serialization.XmlArray("attributes")]
-        [global::System.Xml.Serialization.XmlArrayItem("snapmirror-get-dp-personality")]
+        [global::System.Xml.Serialization.XmlArrayItem("snapmirror-dp-personality-info")]
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         public DataONTAP.C.Types.Snapmirror.SnapmirrorDpPersonalityInfo[] Attributes {
             get {
