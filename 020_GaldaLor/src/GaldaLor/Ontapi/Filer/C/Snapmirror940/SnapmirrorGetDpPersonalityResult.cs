@@ -9,7 +9,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
 
         /// <summary>
         /// Marked Required, so a response without an attributes element fails validation. Items are
-        /// read from elements named snapmirror-get-dp-personality.
+        /// read from elements named snapmirror-dp-personality-info.
         /// </summary>
         private DataONTAP.C.Types.Snapmirror.SnapmirrorDpPersonalityInfo[] AttributesField;
 
@@ -18,7 +18,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror940 {
         ///<para>Attributes: required</para>
         /// </summary>
         [XmlArray("attributes")]
-        [XmlArrayItem("snapmirror-get-dp-personality")]
+        [XmlArrayItem("snapmirror-dp-personality-info")]
         [GaldaLor.Ontapi.Validate.Required]
         public DataONTAP.C.Types.Snapmirror.SnapmirrorDpPersonalityInfo[] Attributes {
             get {
