@@ -1176,12 +1176,11 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror960
         private SnapmirrorDpPersonalityInfo[] AttributesField;
         				
         /// <summary>
-        /// Item elements are named snapmirror-get-dp-personality, not
-        /// snapmirror-dp-personality-info as in the request, so items under another name are not
-        /// read into this array.
+        /// Item elements are named snapmirror-dp-personality-info, as in the request, so items
+        /// under another name are not read into this array.
         /// </summary>
         [XmlArray("attributes")]			
-        [XmlArrayItem("snapmirror-get-dp-personality")]				
+        [XmlArrayItem("snapmirror-dp-personality-info")]				
         [Required()]				
         public SnapmirrorDpPersonalityInfo[] Attributes
         {
