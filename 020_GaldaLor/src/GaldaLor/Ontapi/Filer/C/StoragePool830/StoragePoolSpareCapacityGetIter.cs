@@ -164,7 +164,7 @@ namespace GaldaLor.Ontapi.Filer.C.StoragePool830 {
 		///                 which can be useful if the caller is only interested in
 		///                 the number of records that match the query.
 		/// </summary>
-		[GaldaLor.Ontapi.Validate.RangeAttribute(1L, 4294967295L)]
+		[GaldaLor.Ontapi.Validate.RangeAttribute(0L, 4294967295L)]
 		[System.Xml.Serialization.XmlElementAttribute("max-records")]
 		public System.Nullable<long> MaxRecords {
 			get {
