@@ -190,11 +190,11 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810 {
 		
 
 		/// <summary>
-		/// The declared range means a valid page holds at least one record and never more than 100.
+		/// The declared range allows a page with no records and never more than 100.
 		/// </summary>
 		[XmlElement("num-records")]
 		[Required]
-		[Range(1, 100)]
+		[Range(0, 100)]
 		public int? NumRecords {
 			get {
 				return this.NumRecordsField;
