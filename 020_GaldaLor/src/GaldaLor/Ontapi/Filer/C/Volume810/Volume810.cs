@@ -675,10 +675,10 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
         }
 
         /// <summary>
-        /// Range 1 to 10 caps the page size; 0 is outside it, and null omits max-records.
+        /// Any positive page size is accepted; 0 is outside the range, and null omits max-records.
         /// </summary>
         [XmlElement("max-records")]
-        [Range(1, 10)]
+        [Range(1, int.MaxValue)]
         public int? MaxRecords
         {
             get

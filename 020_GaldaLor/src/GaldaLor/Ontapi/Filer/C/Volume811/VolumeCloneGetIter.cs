@@ -86,11 +86,10 @@ namespace GaldaLor.Ontapi.Filer.C.Volume811
 		/// be a positive integer. Default value: 10
 		/// </summary>
 		[XmlElement("max-records")]
-		[Range(1L, 10L)]
+		[Range(1L, int.MaxValue)]
 		public int? MaxRecords
 		{
-			// Capped at 10 rather than the 100 allowed by the flash iterator, so 35 clones take 4
-			// calls.
+			// Any positive value is accepted; a larger page size means fewer calls.
 			get
 			{ 
 				return MaxRecordsField; 
