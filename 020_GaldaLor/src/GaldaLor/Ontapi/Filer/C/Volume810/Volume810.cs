@@ -768,12 +768,11 @@ namespace GaldaLor.Ontapi.Filer.C.Volume810
         }
 
         /// <summary>
-        /// Required, 0 to 10; 0 means an empty page, and the bound matches the request's MaxRecords
-        /// cap of 10.
+        /// Required and non-negative; 0 means an empty page.
         /// </summary>
         [XmlElement("num-records")]
         [Required]
-        [Range(0, 10)]
+        [Range(0L, int.MaxValue)]
         public int? NumRecords
         {
             get

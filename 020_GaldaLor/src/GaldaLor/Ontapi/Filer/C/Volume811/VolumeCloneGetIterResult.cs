@@ -56,10 +56,10 @@ namespace GaldaLor.Ontapi.Filer.C.Volume811
 		/// </summary>
 		[XmlElement("num-records")]
 		[Required]
-		[Range(0L, 10L)]
+		[Range(0L, int.MaxValue)]
 		public int? NumRecords
 		{
-			// In 0 to 10, bounded like the request's max-records.
+			// Non-negative; any count the server returns for this page.
 			get
 			{ 
 				return NumRecordsField; 
