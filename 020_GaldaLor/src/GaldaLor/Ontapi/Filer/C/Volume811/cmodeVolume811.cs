@@ -820,8 +820,8 @@ namespace GaldaLor.Ontapi.Filer.C.Volume811 {
     public class VolumeModifyIterAsync : NaApi<VolumeModifyIterAsyncResult> {
         
         /// <summary>
-        /// Unlike VolumeModifyIter, Attributes and Query are single VolumeAttributes elements here
-        /// rather than wrapped arrays, so they go out as a bare "attributes" or "query" element.
+        /// Unlike VolumeModifyIter, Attributes and Query are single VolumeAttributes values here
+        /// rather than arrays; each goes out as one "volume-attributes" item inside its wrapper.
         /// </summary>
         private VolumeAttributes AttributesField;
         
@@ -914,7 +914,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume811 {
         /// specified query input are processed.
         /// 
         /// </summary>
-        [XmlElement("query")]
+        [XmlIgnore()]
         [Validate.Required()]
         public VolumeAttributes Query {
             get {
@@ -922,6 +922,18 @@ namespace GaldaLor.Ontapi.Filer.C.Volume811 {
             }
             set {
                 this.QueryField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlArray("query")]
+        [XmlArrayItem("volume-attributes")]
+        public VolumeAttributes[] QueryItems {
+            get {
+                return (this.QueryField == null) ? null : new VolumeAttributes[] { this.QueryField };
+            }
+            set {
+                this.QueryField = (value == null || value.Length == 0) ? null : value[0];
             }
         }
         
@@ -1007,7 +1019,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume811 {
         /// volume is not owned by the vserver.
         /// 
         /// </summary>
-        [XmlElement("attributes")]
+        [XmlIgnore()]
         [Validate.Required()]
         public VolumeAttributes Attributes {
             get {
@@ -1015,6 +1027,18 @@ namespace GaldaLor.Ontapi.Filer.C.Volume811 {
             }
             set {
                 this.AttributesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlArray("attributes")]
+        [XmlArrayItem("volume-attributes")]
+        public VolumeAttributes[] AttributesItems {
+            get {
+                return (this.AttributesField == null) ? null : new VolumeAttributes[] { this.AttributesField };
+            }
+            set {
+                this.AttributesField = (value == null || value.Length == 0) ? null : value[0];
             }
         }
     }
