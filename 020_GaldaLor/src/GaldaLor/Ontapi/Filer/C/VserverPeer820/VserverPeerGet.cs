@@ -19,7 +19,7 @@ namespace GaldaLor.Ontapi.Filer.C.VserverPeer820
         /// <summary>
         /// desired attributes
         /// </summary>
-        [XmlElement("desired-attributes")]
+        [XmlIgnore]
         public VserverPeerInfo DesiredAttributes {
             // Null leaves desired-attributes out of the request.
             get {
@@ -27,6 +27,19 @@ namespace GaldaLor.Ontapi.Filer.C.VserverPeer820
             }
             set {
                 this.DesiredAttributesField = value;
+            }
+        }
+        /// <summary>
+        /// desired attributes as written in the request, inside vserver-peer-info
+        /// </summary>
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("vserver-peer-info")]
+        public VserverPeerInfo[] DesiredAttributesList {
+            get {
+                return this.DesiredAttributesField == null ? null : new VserverPeerInfo[] { this.DesiredAttributesField };
+            }
+            set {
+                this.DesiredAttributesField = (value == null || value.Length == 0) ? null : value[0];
             }
         }
         /// <summary>
