@@ -59,8 +59,8 @@ namespace GaldaLor.Ontapi.Filer.Cifs733 {
             }
             set {
                 // The reply gives kilobytes and this stores bytes, so 4 becomes 4096; a missing
-                // value becomes 0, not null, so the property never reads back as null.
-                this.ReadSizeField = (value.HasValue ? value.Value * 1024 : 0);
+                // value stays null.
+                this.ReadSizeField = value * 1024;
             }
         }
         
@@ -102,8 +102,8 @@ namespace GaldaLor.Ontapi.Filer.Cifs733 {
                 return this.WriteSizeField;
             }
             set {
-                // Same kilobyte-to-byte scaling as ReadSize: 10 becomes 10240, and null becomes 0.
-                this.WriteSizeField = (value.HasValue ? value.Value * 1024 : 0);
+                // Same kilobyte-to-byte scaling as ReadSize: 10 becomes 10240, and null stays null.
+                this.WriteSizeField = value * 1024;
             }
         }
     }
