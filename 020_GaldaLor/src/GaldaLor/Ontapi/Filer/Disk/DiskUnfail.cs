@@ -48,8 +48,8 @@ namespace GaldaLor.Ontapi.Filer.Disk {
             }
             set {
                 this.MakeSpareField = value;
-                // Any assignment, even null, marks "make-spare" for output.
-                this.MakeSpareSpecified = true;
+                // Only a non-null assignment marks "make-spare" for output.
+                this.MakeSpareSpecified = value.HasValue;
             }
         }
         
