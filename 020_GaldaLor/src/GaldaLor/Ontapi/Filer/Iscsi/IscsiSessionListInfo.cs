@@ -43,8 +43,8 @@ namespace GaldaLor.Ontapi.Filer.Iscsi
             set
             {
                 this.TsihField = value;
-                // Any assignment, including null, marks tsih for sending.
-                this.TsihSpecified = true;
+                // A non-null assignment marks tsih for sending.
+                this.TsihSpecified = value.HasValue;
             }
         }
     }
