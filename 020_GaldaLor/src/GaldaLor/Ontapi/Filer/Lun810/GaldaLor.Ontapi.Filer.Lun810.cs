@@ -602,7 +602,7 @@ namespace GaldaLor.Ontapi.Filer.Lun810 {
             }
         }
 
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute("comment")]
         public string Comment {
             get {
                 return this.CommentField;
