@@ -79,9 +79,9 @@ namespace GaldaLor.Ontapi.Filer.Perf
 		/// <summary>
         /// Timestamp of this instance.
         /// </summary>
+		[XmlElement("timestamp")]
 		public long? Timestamp {
-			// This property has no XmlElement attribute, so the serializer maps it under its
-			// default element name rather than a hyphenated one.
+			// This property is mapped explicitly to the lowercase element name used in replies.
 			get {
 				return TimestampField;
 			}
