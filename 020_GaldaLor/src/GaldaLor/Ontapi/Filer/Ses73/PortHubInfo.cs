@@ -76,7 +76,7 @@ namespace GaldaLor.Ontapi.Filer.Ses73
         /// The difference in nanoseconds betwee this port's clock values and the clock values of the port that is being used as the clock master. There could be more than one PortHubInfo with this value as minint in the same HbaEnclosurePort struct, but all but one will represent a port that is not connected to a disk drive or other downstream device. The master clock could be this port or a downstream port. 
         /// </summary>
         [XmlElement("clock-delta")]
-		[Range(2147483647, 2147483648)]
+		[Range(-2147483648, 2147483647)]
 		[Required]
 		public long? ClockDelta {
 			get {
