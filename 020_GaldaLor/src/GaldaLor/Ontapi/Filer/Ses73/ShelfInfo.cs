@@ -135,7 +135,7 @@ namespace GaldaLor.Ontapi.Filer.Ses73{
         
         [System.Xml.Serialization.XmlArrayAttribute("phy-expander-list")]
 
-        [System.Xml.Serialization.XmlArrayItemAttribute("phy_expander_info", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("phy-expander-info", IsNullable=false)]
 
         public PhyExpanderInfo[] PhyExpanderList {
 
