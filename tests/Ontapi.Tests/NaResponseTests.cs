@@ -5,6 +5,8 @@ using Xunit;
 using V810 = GaldaLor.Ontapi.Filer.C.Vserver810;
 using V840 = GaldaLor.Ontapi.Filer.C.Volume840;
 using N820 = GaldaLor.Ontapi.Filer.C.Net820;
+using K830 = GaldaLor.Ontapi.Filer.C.Kerberos830;
+using SM920 = GaldaLor.Ontapi.Filer.C.Snapmirror920;
 
 namespace Ontapi.Tests
 {
@@ -57,6 +59,28 @@ namespace Ontapi.Tests
             var result = new N820.NetHostsGetIter().Invoke(device.Cluster());
 
             Assert.Equal(("10.0.0.1", "h1"), (result.AttributesList.Single().HostIpAddress, result.AttributesList.Single().Hostname));
+        }
+
+        [Fact]
+        public void KerberosConfigIsReadFromTheAttributesElement()
+        {
+            using var device = new Device().Reply("kerberos-config-get",
+                "<attributes><kerberos-config-info><interface-name>lif1</interface-name><is-kerberos-enabled>true</is-kerberos-enabled></kerberos-config-info></attributes>");
+
+            var result = new K830.KerberosConfigGet { InterfaceName = "lif1" }.Invoke(device.Cluster());
+
+            Assert.Equal(("lif1", true), (result.Attributes.Single().InterfaceName, result.Attributes.Single().IsKerberosEnabled));
+        }
+
+        [Fact]
+        public void DpPersonalityItemsAreRead()
+        {
+            using var device = new Device().Reply("snapmirror-get-dp-personality",
+                "<attributes><snapmirror-dp-personality-info></snapmirror-dp-personality-info></attributes>");
+
+            var result = new SM920.SnapmirrorGetDpPersonality().Invoke(device.Cluster());
+
+            Assert.Single(result.Attributes);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Xml.Linq;
 using System.Net;
 using System.Net.Sockets;
 using GaldaLor.Ontapi;
@@ -6,7 +7,13 @@ using GaldaLor.Ontapi.Filer.C.Sis830;
 using Xunit;
 using Api.Ontapi;
 using C810 = GaldaLor.Ontapi.Filer.C.System810;
+using Cifs820 = GaldaLor.Ontapi.Filer.C.Cifs820;
 using S801 = GaldaLor.Ontapi.Filer.System801;
+using A950 = GaldaLor.Ontapi.Filer.C.FileserviceAudit950;
+using H840 = GaldaLor.Ontapi.Filer.C.HaInterconnect840;
+using Nfs810 = GaldaLor.Ontapi.Filer.C.Nfs810;
+using Qos920 = GaldaLor.Ontapi.Filer.C.Qos920;
+using V811 = GaldaLor.Ontapi.Filer.C.Volume811;
 
 namespace Ontapi.Tests
 {
@@ -42,6 +49,64 @@ namespace Ontapi.Tests
         }
 
         [Fact]
+        public void UnsetRotateSizeIsLeftOutOfTheRequest()
+        {
+            using var device = new Device().Reply("fileservice-audit-config-create", "");
+
+            new A950.FileserviceAuditConfigCreate { Destination = "/audit", RotateScheduleHour = new long[] { 0 } }.Invoke(device.Cluster());
+
+            Assert.DoesNotContain("rotate-size", device.Stub.Requests.Single().Body);
+        }
+
+        [Fact]
+        public void HelperFieldIsLeftOutOfTheRequest()
+        {
+            using var device = new Device().Reply("ha-interconnect-modify-auto-reset-configuration", "");
+
+            new H840.HaInterconnectModifyAutoResetConfiguration { NodeName = "n1", ResetTimeout = 1500 }.Invoke(device.Cluster());
+
+            Assert.DoesNotContain("ResetTimeoutTS", device.Stub.Requests.Single().Body);
+        }
+
+        [Fact]
+        public void UnsetImplementationIdTimeIsLeftOutOfTheModify()
+        {
+            using var device = new Device().Reply("nfs-service-modify", "");
+
+            new Nfs810.NfsServiceModify { IsNfsv3Enabled = true }.Invoke(device.Cluster());
+
+            Assert.DoesNotContain("nfsv41-implementation-id-time", device.Stub.Requests.Single().Body);
+        }
+
+        [Fact]
+        public void DesiredAttributesOfPolicyGroupGetHoldTheInfoElement()
+        {
+            using var device = new Device().Reply("qos-policy-group-get", "<attributes><qos-policy-group-info/></attributes>");
+
+            new Qos920.QosPolicyGroupGet { PolicyGroup = "pg1", DesiredAttributes = new DataONTAP.C.Types.Qos.QosPolicyGroupInfo() }.Invoke(device.Cluster());
+
+            var desired = XDocument.Parse(device.Stub.Requests.Single().Body).Descendants().Single(e => e.Name.LocalName == "desired-attributes");
+            Assert.Equal("qos-policy-group-info", desired.Elements().Single().Name.LocalName);
+        }
+
+        [Fact]
+        public void AsyncVolumeModifySendsQueryAndAttributesAsVolumeAttributes()
+        {
+            using var device = new Device().Reply("volume-modify-iter-async", "<num-succeeded>1</num-succeeded><num-failed>0</num-failed>");
+            var api = new V811.VolumeModifyIterAsync
+            {
+                Query = new DataONTAP.C.Types.Volume.VolumeAttributes { Name = "vol1" },
+                Attributes = new DataONTAP.C.Types.Volume.VolumeAttributes { Name = "vol2" }
+            };
+
+            api.Invoke(device.Cluster());
+
+            string body = device.Stub.Requests.Single().Body;
+            Assert.Matches(@"<query>\s*<volume-attributes>", body);
+            Assert.Matches(@"<attributes>\s*<volume-attributes>", body);
+        }
+
+        [Fact]
         public void FailedApiIsThrownAsItsErrnoException()
         {
             using var device = new Device().Reply("system-get-version", "<results status='failed' errno='2' reason='No such entry'/>");
@@ -61,6 +126,18 @@ namespace Ontapi.Tests
 
             Assert.Equal("failed", result.APIStatus);
             Assert.Equal(13005, result.Errno);
+        }
+
+        [Fact]
+        public void ModifyLeavesOutTheSizeItWasNotGiven()
+        {
+            using var device = new Device().Reply("cifs-branchcache-modify", "");
+
+            new Cifs820.CifsBranchcacheModify { OperatingMode = "disable" }.Invoke(device.Cluster());
+
+            string body = device.Stub.Requests.Single().Body;
+            Assert.Contains("<operating-mode>disable</operating-mode>", body);
+            Assert.DoesNotContain("hash-store-max-size", body);
         }
 
         [Fact]

@@ -1,0 +1,44 @@
+using System.Linq;
+using Xunit;
+using P7 = GaldaLor.Ontapi.Filer.Perf;
+using F820 = GaldaLor.Ontapi.Filer.C.File820;
+
+namespace Ontapi.Tests
+{
+    /// <summary>Values of the output data types as a reply from the stand-in fills them.</summary>
+    public class TypesReadFromRepliesTests
+    {
+        [Fact]
+        public void PerfInstanceKeepsItsTimestamp()
+        {
+            using var device = new Device().Reply("perf-object-get-instances",
+                "<instances><instance-data><name>vol1</name><timestamp>1700000000</timestamp></instance-data></instances><timestamp>1700000000</timestamp>");
+
+            var result = new P7.PerfObjectGetInstances { Objectname = "volume" }.Invoke(device.Filer());
+
+            Assert.Equal(1700000000L, result.Instances.Single().Timestamp);
+        }
+
+        [Fact]
+        public void VolumeExpiryDateWithoutWraparoundIsNotShifted()
+        {
+            using var device = new Device().Reply("file-get-fingerprint",
+                "<fingerprint><is-volume-expiry-date-wraparound>false</is-volume-expiry-date-wraparound><volume-expiry-date>1700000000</volume-expiry-date></fingerprint>");
+
+            var result = new F820.FileGetFingerprint { Path = "/vol/vol1/f" }.Invoke(device.Cluster());
+
+            Assert.Equal(2023, result.Fingerprint.VolumeExpiryDateDT.Value.Year);
+        }
+
+        [Fact]
+        public void CifsAddressHostnameIsReadUnderEitherName()
+        {
+            using var device = new Device().Reply("cifs-list-config",
+                "<DC-connection><connection-info><connected-address><address-info><hotsname>dc1</hotsname><ip-address>10.0.0.1</ip-address></address-info></connected-address></connection-info></DC-connection>");
+
+            var result = new GaldaLor.Ontapi.Filer.Cifs.CifsListConfig().Invoke(device.Filer());
+
+            Assert.Equal("dc1", result.DCConnection[0].ConnectedAddress[0].Hostname);
+        }
+    }
+}
