@@ -170,11 +170,11 @@ namespace DataONTAP.HostUtilities.ClusApi
 
         public unsafe void MoveNextGrow()
         {
-            // The next entry's header and a fixed-size value (16 bytes) must fit inside the buffer.
-            // When they do not, the buffer grows with 1024 bytes of slack and the cursor moves with it.
-            var newSize = (uint)((nint)_helper.bytePtr - (nint)Buffer) / 1 + _helper.valuePtr->ItemLength;
-            if (newSize + 16 > BufferSize)
-                Reallocate(newSize + 1024, true);
+            // The next entry's header and a fixed-size value (16 bytes) must fit inside the buffer;
+            // EnsureSpace grows it with 1024 bytes of slack and moves the cursor with it.
+            var itemLength = _helper.valuePtr->ItemLength;
+            EnsureSpace(itemLength + 16L);
+            var newSize = (uint)((nint)_helper.bytePtr - (nint)Buffer) + itemLength;
             _helper.Position = Buffer + (nint)newSize;
             UsedSize = newSize;
         }
