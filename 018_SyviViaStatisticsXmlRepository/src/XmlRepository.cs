@@ -206,8 +206,6 @@ public static class XmlRepository<T, TU> where T : class, new() where TU : IXmlM
 
                     var newRow = dataTable.NewRow();
 
-                    var values = new List<string?>();
-
                     var i = 0;
                     objectToAdd.GetType().GetProperties().ToList().ForEach(prop =>
                     {
@@ -223,7 +221,6 @@ public static class XmlRepository<T, TU> where T : class, new() where TU : IXmlM
                         var value = prop.GetValue(objectToAdd, null) != null
                             ? prop.GetValue(objectToAdd, null)?.ToString()
                             : "";
-                        values.Add(value);
                         newRow[prop.Name] = (object?)value ?? DBNull.Value;
                         i++;
                     });
