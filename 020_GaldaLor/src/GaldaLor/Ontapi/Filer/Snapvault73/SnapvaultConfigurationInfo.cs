@@ -100,11 +100,17 @@ namespace GaldaLor.Ontapi.Filer.Snapvault73
             }
         }
         /// <summary>
-        /// This flag controls "max-transfer-rate", the XML name of MaxTransferRateKB, and it is set
-        /// by that setter.
+        /// This flag controls "max-transfer-rate", the XML name of MaxTransferRateKB, through
+        /// MaxTransferRateKBSpecified, and it is set by that setter.
         /// </summary>
         [XmlIgnore]
         public bool MaxTransferRateSpecified;
+        [XmlIgnore]
+        public bool MaxTransferRateKBSpecified
+        {
+            get { return MaxTransferRateSpecified; }
+            set { MaxTransferRateSpecified = value; }
+        }
         [XmlElement("primary-path")]
         [Required]
         public string PrimaryPath { get; set; }
