@@ -289,7 +289,7 @@ namespace GaldaLor.Ontapi.Filer.StorageAdapter802 {
         }
 
         [GaldaLor.Ontapi.Validate.Required()]
-        [System.Xml.Serialization.XmlElementAttribute("redundant", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("is-redundant", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool? IsRedundant {
             get {
                 return this.IsRedundantField;
