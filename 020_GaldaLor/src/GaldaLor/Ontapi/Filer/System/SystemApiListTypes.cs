@@ -24,7 +24,6 @@ namespace GaldaLor.Ontapi.Filer.System{using global::System.Xml.Serialization;
         /// </summary>
         [XmlArray("type-entries")]
         [XmlArrayItem("system-api-type-entry-info")]
-        [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.Types.System.SystemApiTypeEntryInfo[] TypeEntries
         {
             get
