@@ -34,6 +34,16 @@ namespace Ontapi.Tests
         }
 
         [Fact]
+        public void AHostNameWhoseFirstAddressIsIPv6IsNotBracketedInTheUri()
+        {
+            using var device = new Device().Reply("system-get-version", "<version>Release 9.1</version><is-clustered>true</is-clustered>");
+            var controller = device.Cluster();
+            controller.Address = IPAddress.IPv6Loopback;
+
+            Assert.Equal("passed", new C810.SystemGetVersion().Invoke(controller).APIStatus);
+        }
+
+        [Fact]
         public void VfilerRequestsAreTunnelledToTheVfiler()
         {
             using var device = new Device()

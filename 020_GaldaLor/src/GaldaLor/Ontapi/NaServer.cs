@@ -314,9 +314,10 @@ namespace GaldaLor.Ontapi
 
         protected string getURI()
         {
-            return (address.AddressFamily == AddressFamily.InterNetworkV6)
-                ? string.Format("{0}[{1}]:{2}{3}", getURIPrefix(), name, port, Uri)
-                : getURIPrefix() + name + ":" + port + Uri;
+            string host = string.IsNullOrEmpty(name) ? address.ToString() : name;
+            return (host.Contains(":"))
+                ? string.Format("{0}[{1}]:{2}{3}", getURIPrefix(), host, port, Uri)
+                : getURIPrefix() + host + ":" + port + Uri;
         }
 
         private string getCredentialsString()
