@@ -49,8 +49,8 @@ namespace GaldaLor.Ontapi
 
         public static int ConvertDateTimeToUnixTime(DateTime time)
         {
-            // The origin takes the input's Kind, so no time-zone conversion happens; a local time
-            // is measured as if it were UTC.
+            // A local time is first converted to UTC; the origin then takes the input's Kind.
+            if (time.Kind == DateTimeKind.Local) { time = time.ToUniversalTime(); }
             DateTime origin = new DateTime(1970, 1, 1, 0, 0, 0, time.Kind); // UNIX time origin is 1970 Jan 1 Greenwhich Mean Time
             TimeSpan diff = time - origin;
 
@@ -170,9 +170,8 @@ namespace GaldaLor.Ontapi
             }
             else
             {
-                // Other types, such as strings, are parsed as Int64; this path ignores
-                // returnNullForZero, so zero gives the epoch.
-                return OntapiUtils.ConvertUnixTimeToDateTime(OntapiUtils.GetInt64FromObject(time));
+                // Other types, such as strings, are parsed as Int64.
+                return OntapiUtils.ConvertUnixTimeToDateTime(OntapiUtils.GetInt64FromObject(time), returnNullForZero);
             }
         }
 
