@@ -37,7 +37,7 @@ namespace GaldaLor.RecoveryManager.Configuration
 
         public override string ToString()
         {
-            return string.Format("Username: {0}; Password: {1}", Username, Password);
+            return string.Format("Username: {0}; Password: {1}", Username, "********");
         }
 
         public override bool Equals(object obj)
