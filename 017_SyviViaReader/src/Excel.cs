@@ -142,15 +142,10 @@ namespace SyviVia.Reader
                         }
 
                         // The range ends before the first blank or missing row below the start
-                        // cell, or at the last data row if no blank row comes first.
-                        int lastRowIndex = Enumerable.Range(startCell.Row + 1, worksheet.Cells.MaxDataRow - startCell.Row).Where(i => worksheet.Cells.CheckRow(i)?.IsBlank ?? true).DefaultIfEmpty(worksheet.Cells.MaxDataRow + 1).First() - 1;
-                        // The end row moves one row further so the export count includes that
-                        // row. With a start cell on row 2 and a blank row at 6, the end becomes
-                        // 6 and four rows are exported: a header plus three data rows.
-                        if (lastRowIndex <= worksheet.Cells.MaxDataRow)
-                        {
-                            lastRowIndex += 1;
-                        }
+                        // cell, or after the last data row if no blank row comes first. With a
+                        // start cell on row 2 and a blank row at 6, the end is 6 and four rows are
+                        // exported: a header plus three data rows.
+                        int lastRowIndex = Enumerable.Range(startCell.Row + 1, worksheet.Cells.MaxDataRow - startCell.Row).Where(i => worksheet.Cells.CheckRow(i)?.IsBlank ?? true).DefaultIfEmpty(worksheet.Cells.MaxDataRow + 1).First();
 
                         sourceDataTable = worksheet.Cells.ExportDataTableAsString(startCell.Row, startCell.Column, lastRowIndex - startCell.Row, worksheet.Cells.MaxDisplayRange.ColumnCount - startCell.Column, true);
                         startRowIndex = startCell.Row;
