@@ -1,5 +1,5 @@
 // Stand-in for the spreadsheet part of the paid Aspose library (namespace Aspose.Cells): only the members that
-// 017_SyviViaReader and 019_SyviVia call. Workbooks are read and written by ClosedXML; .xls and .csv files are read
+// SyviVia.Reader and SyviVia call. Workbooks are read and written by ClosedXML; .xls and .csv files are read
 // by ExcelDataReader. Row and column indexes are zero-based, as the callers use them.
 using System;
 using System.Collections;

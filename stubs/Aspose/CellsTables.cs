@@ -1,5 +1,5 @@
 // Stand-in for the tables, pivot tables, table styles and smart-marker designer of the paid Aspose spreadsheet
-// library: only the members that 017_SyviViaReader and 019_SyviVia call, over ClosedXML tables and pivot tables.
+// library: only the members that SyviVia.Reader and SyviVia call, over ClosedXML tables and pivot tables.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Plain stand-in for the drawing part of the paid Aspose library (namespace Aspose.Diagram), for 019_SyviVia: no served
+// Plain stand-in for the drawing part of the paid Aspose library (namespace Aspose.Diagram), for SyviVia: no served
 // package reads or renders drawing files. It reads the page list (names, background flags, page sizes) of a .vsdx
 // package, and "renders" a page as a blank white PNG of the page's size at 96 dpi, so that the report code around it runs.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the word-processing part of the paid Aspose library (namespace Aspose.Words): only the members that
-// 019_SyviVia calls. Documents are read, merged and written with the Open XML SDK (DocumentFormat.OpenXml). Page
+// SyviVia calls. Documents are read, merged and written with the Open XML SDK (DocumentFormat.OpenXml). Page
 // layout and PDF output need a renderer, which no served package provides: UpdatePageLayout does nothing and a PDF
 // save is refused.
 using System;

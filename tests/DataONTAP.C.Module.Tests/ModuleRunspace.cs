@@ -73,7 +73,7 @@ namespace DataONTAP.C.Module.Tests
                     return candidate;
                 }
             }
-            throw new FileNotFoundException("artifacts/DataONTAP/DataONTAP.psd1 (build 002_DataONTAPCPowerShellSDKCmdlets first)");
+            throw new FileNotFoundException("artifacts/DataONTAP/DataONTAP.psd1 (build DataONTAP.C first)");
         }
     }
 }

@@ -140,7 +140,7 @@ namespace EtherDrift.Tests
                     return candidate;
                 }
             }
-            throw new FileNotFoundException("artifacts/DataONTAP/DataONTAP.psd1 (build 002_DataONTAPCPowerShellSDKCmdlets first)");
+            throw new FileNotFoundException("artifacts/DataONTAP/DataONTAP.psd1 (build DataONTAP.C first)");
         }
     }
 }
