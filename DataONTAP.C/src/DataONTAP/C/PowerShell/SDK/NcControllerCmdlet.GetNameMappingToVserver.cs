@@ -1,4 +1,4 @@
-// Get* helpers that the GetAndWrite*ToPipeline wrappers of NcControllerCmdlet.11.cs/.12.cs and some cmdlets call:
+// Get* helpers that the GetAndWrite*ToPipeline wrappers of NcControllerCmdlet.WriteKerberosToServiceProcessor.cs/.WriteServiceProcessorToVserver.cs and some cmdlets call:
 // each reads one ONTAPI *-get-iter (or *-get) request, filtered by the given values, like the helpers in the other pieces.
 using System;
 using System.Collections.Generic;
