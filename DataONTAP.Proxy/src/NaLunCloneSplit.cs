@@ -28,7 +28,7 @@ namespace DataONTAP.Proxy
             // Verbose defaults to on, so every wrapper call asks for verbose output unless false
             // is passed explicitly.
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             // A new PowerShell instance per call, so parameters from one command never leak into
@@ -73,7 +73,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildStartCommand(string Path, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();
@@ -117,7 +117,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildStopCommand(string Path, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

@@ -22,7 +22,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildGetCommand(string Path, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();
@@ -63,7 +63,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildSetCommand(string Path, string Comment, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

@@ -40,7 +40,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildTestCommand([Optional]NaController Controller, [Optional]bool? CFMode, [Optional]bool? SSI, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

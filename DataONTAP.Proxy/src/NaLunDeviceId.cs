@@ -21,7 +21,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildSetCommand(string Path, [Optional]string ID, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

@@ -22,7 +22,7 @@ namespace DataONTAP.Proxy
         {
             // Verbose defaults to true, matching every other wrapper here.
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

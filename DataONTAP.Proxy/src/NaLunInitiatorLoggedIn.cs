@@ -22,7 +22,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildConfirmCommand(string Initiator, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

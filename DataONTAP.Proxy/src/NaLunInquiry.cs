@@ -21,7 +21,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildGetCommand(string Igroup, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

@@ -31,7 +31,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildAddCommand(string Path, string InitiatorGroup, [Optional]int? ID, [Optional]bool? Force, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();
@@ -85,7 +85,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildGetCommand(string Path, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();
@@ -125,7 +125,7 @@ namespace DataONTAP.Proxy
         public virtual PowerShell BuildRemoveCommand(string Path, string InitiatorGroup, [Optional]NaController Controller, [Optional]bool? Verbose, [Optional]ActionPreference? ErrorAction)
         {
             if (!Verbose.HasValue) {
-            	Verbose = (bool) true;
+            	Verbose = true;
             }
 
             PowerShell command = PowerShell.Create();

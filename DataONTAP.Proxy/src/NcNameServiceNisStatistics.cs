@@ -228,7 +228,7 @@ namespace DataONTAP.Proxy
             }
             // Confirm is always false so the reset runs without an interactive prompt, which a
             // code-driven runspace cannot answer.
-            cmd.AddParameter("Confirm", (bool) false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
                 cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);

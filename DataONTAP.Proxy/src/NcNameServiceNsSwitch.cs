@@ -200,7 +200,7 @@ namespace DataONTAP.Proxy
                 cmd.AddParameter("ErrorAction", ErrorAction);
             }
             // Confirm false skips the prompt that a creating cmdlet may otherwise raise.
-            cmd.AddParameter("Confirm", (bool) false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
                 cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
@@ -265,7 +265,7 @@ namespace DataONTAP.Proxy
                 cmd.AddParameter("ErrorAction", ErrorAction);
             }
             // Confirm is forced to false so the removal never waits on an interactive prompt.
-            cmd.AddParameter("Confirm", (bool) false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
                 cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);

@@ -61,7 +61,7 @@ namespace DataONTAP.Proxy
                 cmd.AddParameter("ErrorAction", ErrorAction);
             }
             // Confirm false keeps the change from prompting in a non-interactive runspace.
-            cmd.AddParameter("Confirm", (bool) false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
                 cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);

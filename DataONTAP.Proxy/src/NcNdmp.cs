@@ -52,7 +52,7 @@ namespace DataONTAP.Proxy
                 cmd.AddParameter("ErrorAction", ErrorAction);
             }
             // Confirm false lets the disable run without a prompt.
-            cmd.AddParameter("Confirm", (bool) false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
                 cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
@@ -106,7 +106,7 @@ namespace DataONTAP.Proxy
             {
                 cmd.AddParameter("ErrorAction", ErrorAction);
             }
-            cmd.AddParameter("Confirm", (bool) false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
                 cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);

@@ -34,9 +34,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">Indicates the name of the external log server to which forwarded logs are sent.</para>
         /// </summary>
         [Parameter(
-            Position = (int)0,
-            Mandatory = (bool)true,
-            ValueFromPipelineByPropertyName = (bool)true,
+            Position = 0,
+            Mandatory = true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = @"Destination address that the log messages will be forwarded to. Can be a hostname or IP address.")]
         [Alias("Address", "DestinationAddress")]
         public string Destination { get; set; }
@@ -45,9 +45,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">Indicates the port number on the log forwarding destination host to which forwarded logs are sent. Default port is "514".</para>
         /// </summary>
         [Parameter(
-            Position = (int)1,
-            Mandatory = (bool)false,
-            ValueFromPipelineByPropertyName = (bool)true,
+            Position = 1,
+            Mandatory = false,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = @"The destination port used to forward the message.")]
         [Alias("DestinationPort")]
         public ushort? Port { get; set; }
@@ -56,8 +56,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">Use -Facility to indicate the type of software generating the message. Default facility type is "user".</para>
         /// </summary>
         [Parameter(
-            Mandatory = (bool)false,
-            ValueFromPipelineByPropertyName = (bool)true,
+            Mandatory = false,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = @"Facility code used to indicate the type of software that generated the message.
 Possible values: 
     'kern'      - kernel messages,
@@ -84,7 +84,7 @@ Possible values:
         /// The default protocol is "UDP_unencrypted"</para>
         /// </summary>
         [Parameter(
-            ValueFromPipelineByPropertyName = (bool)true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = @"The log forwarding protocol.")]
         public string Protocol { get; set; }
 
@@ -92,7 +92,7 @@ Possible values:
         /// <para type="description">Specifies whether the destination server identity is verified or not, when using TLS protocol.</para>
         /// </summary>
         [Parameter(
-            ValueFromPipelineByPropertyName = (bool)true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = @"Specifies whether the destination server identity is verified or not.")]
         public bool? IsServerVerified { get; set; }
 

@@ -15,9 +15,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">Node to unjoin from the cluster.</para>
         /// </summary>
         [Parameter(
-            Position = (int) 0,
-            Mandatory = (bool) true,
-            ValueFromPipelineByPropertyName = (bool) true,
+            Position = 0,
+            Mandatory = true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = "Node to unjoin from the cluster.")]
         public string Node { get; set; }
 
@@ -25,7 +25,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">Skip checks to determine if the cluster will lose quorum if the node is removed. If this option is used, the cluster may fail if it loses quorum as a result of removing the node.</para>
         /// </summary>
         [Parameter(
-            ValueFromPipelineByPropertyName = (bool) true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = "Specify to skip quorum checks when unjoining a node.")]
         public SwitchParameter SkipQuorumCheck { get; set; }
 
@@ -33,7 +33,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">If true, forces data ONTAP to forcibly remove the node out of the cluster, even if data ONTAP has identified that the targeted node is down. If the down node is not unjoined and comes back online after being ejected, the node could start serving the other nodes with stale configuration information.</para>
         /// </summary>
         [Parameter(
-            ValueFromPipelineByPropertyName = (bool) true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = "Force node to unjoin.")]
         public SwitchParameter Force { get; set; }
 

@@ -21,9 +21,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">Indicates the name of the external log server to which forwarded logs are sent.</para>
         /// </summary>
         [Parameter(
-            Position = (int)0,
-            Mandatory = (bool)true,
-            ValueFromPipelineByPropertyName = (bool)true,
+            Position = 0,
+            Mandatory = true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = @"Destination address that the log messages will be forwarded to. Can be a hostname or IP address.")]
         [Alias("Address", "DestinationAddress")]
         public string Destination { get; set; }
@@ -32,9 +32,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
         /// <para type="description">Indicates the port number on the log forwarding destination host to which forwarded logs are sent.</para>
         /// </summary>
         [Parameter(
-            Position = (int)1,
-            Mandatory = (bool)true,
-            ValueFromPipelineByPropertyName = (bool)true,
+            Position = 1,
+            Mandatory = true,
+            ValueFromPipelineByPropertyName = true,
             HelpMessage = @"The destination port used to forward the message.")]
         [Alias("DestinationPort")]
         public UInt16 Port { get; set; }
