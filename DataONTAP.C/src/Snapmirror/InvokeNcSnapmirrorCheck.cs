@@ -425,7 +425,7 @@ The number of entries in CheckFileListDestination cannot exceed the length of Ch
                 // The user's size string is parsed by ParseDataSize and integer-divided by 1024,
                 // so values below 1024 become 0. For example, a value that parses to 2048 is sent
                 // as 2.
-                long? maxTransferRate = (NaControllerCmdletUtils.ParseDataSize(MaxTransferRate) / 1024);
+                long? maxTransferRate = (NaControllerCmdletUtils.ParseDataSize(MaxTransferRate) / NaControllerCmdletUtils.KB);
                 // The rate is guarded by the same 8.3 flag as the file list and SourceSnapshot.
                 SetVersionSpecificParameter(supports83, "MaxTransferRate", "8.3", maxTransferRate, v => command.MaxTransferRate = v);
             }

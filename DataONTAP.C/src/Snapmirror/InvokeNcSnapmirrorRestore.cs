@@ -174,7 +174,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
             {
                 // The parsed size is divided by 1024 before sending, so a parsed value of 10240
                 // goes out as 10; any remainder under 1024 is dropped by integer division.
-                restoreCommand.MaxTransferRate = NaControllerCmdletUtils.ParseDataSize(MaxTransferRate) / 1024;
+                restoreCommand.MaxTransferRate = NaControllerCmdletUtils.ParseDataSize(MaxTransferRate) / NaControllerCmdletUtils.KB;
             }
 
             if (!String.IsNullOrEmpty(TransferPriority))

@@ -187,19 +187,19 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 					// Sizes go to the cluster as whole kilobytes, and integer division drops any
 					// remainder. For example, "1g" parsed as 1073741824 bytes becomes "1048576k",
 					// and 1500 bytes becomes "1k".
-					long l = NaControllerCmdletUtils.ParseDataSize(MaximumSize) / 1024;
+					long l = NaControllerCmdletUtils.ParseDataSize(MaximumSize) / NaControllerCmdletUtils.KB;
 					request.MaximumSize = l.ToString() + "k";
 				}
 
 				if (!String.IsNullOrEmpty(IncrementSize))
 				{
-					long l = NaControllerCmdletUtils.ParseDataSize(IncrementSize) / 1024;
+					long l = NaControllerCmdletUtils.ParseDataSize(IncrementSize) / NaControllerCmdletUtils.KB;
 					request.IncrementSize = l.ToString() + "k";
 				}
 
 				if (!String.IsNullOrEmpty(MinimumSize))
 				{
-					long l = NaControllerCmdletUtils.ParseDataSize(MinimumSize) / 1024;
+					long l = NaControllerCmdletUtils.ParseDataSize(MinimumSize) / NaControllerCmdletUtils.KB;
 					request.MinimumSize = l.ToString() + "k";
 				}
 
@@ -326,13 +326,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 
 				if (!String.IsNullOrEmpty(MaximumSize))
 				{
-					long l = NaControllerCmdletUtils.ParseDataSize(MaximumSize) / 1024;
+					long l = NaControllerCmdletUtils.ParseDataSize(MaximumSize) / NaControllerCmdletUtils.KB;
 					request.MaximumSize = l.ToString() + "k";
 				}
 
 				if (!String.IsNullOrEmpty(IncrementSize))
 				{
-					long l = NaControllerCmdletUtils.ParseDataSize(IncrementSize) / 1024;
+					long l = NaControllerCmdletUtils.ParseDataSize(IncrementSize) / NaControllerCmdletUtils.KB;
 					request.IncrementSize = l.ToString() + "k";
 				}
 			}
