@@ -65,8 +65,8 @@ namespace DataONTAP.Proxy
             PowerShell ps = BuildGetCommand(
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrFilerInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrFilerInfo>(results);
         }
 
     }

@@ -66,8 +66,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<MediascrubDetailInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<MediascrubDetailInfo>(results);
         }
 
     }

@@ -125,8 +125,8 @@ namespace DataONTAP.Proxy
                 Controller,
                 MirrorDisks);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrInfo>(results);
         }
 
         /// <summary>
@@ -153,8 +153,8 @@ namespace DataONTAP.Proxy
                 null,
                 VictimAggregate);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrInfo>(results);
         }
 
         /// <summary>
@@ -202,8 +202,8 @@ namespace DataONTAP.Proxy
                 NewName,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrInfo>(results);
         }
 
     }

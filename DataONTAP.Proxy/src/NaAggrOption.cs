@@ -75,8 +75,8 @@ namespace DataONTAP.Proxy
                 (commandSwitches & GetAttributes.Hashtable) > 0,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrOptionInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrOptionInfo>(results);
         }
 
         /// <summary>
@@ -134,8 +134,8 @@ namespace DataONTAP.Proxy
                 null,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrInfo>(results);
         }
 
         /// <summary>
@@ -156,8 +156,8 @@ namespace DataONTAP.Proxy
                 Options,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrInfo>(results);
         }
 
     }

@@ -73,8 +73,8 @@ namespace DataONTAP.Proxy
                 DiskType,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrInfo>(results);
         }
 
     }

@@ -65,8 +65,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<ScrubDetailInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<ScrubDetailInfo>(results);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<ScrubDetailInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<ScrubDetailInfo>(results);
         }
 
         /// <summary>
@@ -157,8 +157,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<ScrubDetailInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<ScrubDetailInfo>(results);
         }
 
         /// <summary>
@@ -203,8 +203,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<ScrubDetailInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<ScrubDetailInfo>(results);
         }
 
         /// <summary>
@@ -249,8 +249,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<ScrubDetailInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<ScrubDetailInfo>(results);
         }
 
     }

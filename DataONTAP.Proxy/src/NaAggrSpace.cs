@@ -65,8 +65,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Controller);
 
-            Collection<PSObject> loc_cremains = Invoke(ps);
-            return this.InterpretPowerShellResults<AggrSpaceInfo>(loc_cremains);
+            Collection<PSObject> results = Invoke(ps);
+            return this.InterpretPowerShellResults<AggrSpaceInfo>(results);
         }
 
     }
