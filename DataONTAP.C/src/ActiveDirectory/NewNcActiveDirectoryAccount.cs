@@ -106,20 +106,20 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ActiveDirectory
 
             // GetNetworkCredential exposes the password as plain text so it can be placed in the
             // request.
-            var adminOcred = this.AdminCredential.GetNetworkCredential();
+            var adminNetworkCredential = this.AdminCredential.GetNetworkCredential();
 
             // A domain-qualified credential becomes user@domain. For example, CORP\admin is sent
             // as "admin@CORP". A bare user name is sent unchanged.
-            if (!string.IsNullOrEmpty(adminOcred.Domain))
+            if (!string.IsNullOrEmpty(adminNetworkCredential.Domain))
             {
-                accountCreate.AdminUsername = adminOcred.UserName + "@" + adminOcred.Domain;
+                accountCreate.AdminUsername = adminNetworkCredential.UserName + "@" + adminNetworkCredential.Domain;
             }
             else
             {
-                accountCreate.AdminUsername = adminOcred.UserName;
+                accountCreate.AdminUsername = adminNetworkCredential.UserName;
             }
 
-            accountCreate.AdminPassword = adminOcred.Password;
+            accountCreate.AdminPassword = adminNetworkCredential.Password;
 
             // The credential is read before confirmation, so -WhatIf still needs a credential,
             // although nothing is sent.

@@ -41,20 +41,20 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ActiveDirectory
             ActiveDirectoryAccountDelete accountDelete = new ActiveDirectoryAccountDelete();
 
             // The password is read as plain text here because the request carries it as a string.
-            var adminOcred = this.AdminCredential.GetNetworkCredential();
+            var adminNetworkCredential = this.AdminCredential.GetNetworkCredential();
 
             // A domain-qualified credential becomes user@domain, as in the create cmdlet. For
             // example, CORP\admin becomes "admin@CORP".
-            if (!string.IsNullOrEmpty(adminOcred.Domain))
+            if (!string.IsNullOrEmpty(adminNetworkCredential.Domain))
             {
-                accountDelete.AdminUsername = adminOcred.UserName + "@" + adminOcred.Domain;
+                accountDelete.AdminUsername = adminNetworkCredential.UserName + "@" + adminNetworkCredential.Domain;
             }
             else
             {
-                accountDelete.AdminUsername = adminOcred.UserName;
+                accountDelete.AdminUsername = adminNetworkCredential.UserName;
             }
 
-            accountDelete.AdminPassword = adminOcred.Password;
+            accountDelete.AdminPassword = adminNetworkCredential.Password;
 
             // ConfirmImpact is High, so PowerShell prompts by default, before the request is sent.
             if (ShouldProcess(string.Format("Deleting Active Directory account for this Vserver."), string.Format("Are you sure you want to delete the Active Directory account for this Vserver?"), "Deleting Active Directory account"))

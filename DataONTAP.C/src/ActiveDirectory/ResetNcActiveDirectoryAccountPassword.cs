@@ -43,20 +43,20 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ActiveDirectory
             ActiveDirectoryAccountPasswordReset accountPasswordReset = new ActiveDirectoryAccountPasswordReset();
 
             // The password is used in plain text because the request carries it as a string.
-            var adminOcred = this.AdminCredential.GetNetworkCredential();
+            var adminNetworkCredential = this.AdminCredential.GetNetworkCredential();
 
             // A domain-qualified credential is sent as user@domain. For example, CORP\admin
             // becomes "admin@CORP". A bare user name is sent as given.
-            if (!string.IsNullOrEmpty(adminOcred.Domain))
+            if (!string.IsNullOrEmpty(adminNetworkCredential.Domain))
             {
-                accountPasswordReset.AdminUsername = adminOcred.UserName + "@" + adminOcred.Domain;
+                accountPasswordReset.AdminUsername = adminNetworkCredential.UserName + "@" + adminNetworkCredential.Domain;
             }
             else
             {
-                accountPasswordReset.AdminUsername = adminOcred.UserName;
+                accountPasswordReset.AdminUsername = adminNetworkCredential.UserName;
             }
 
-            accountPasswordReset.AdminPassword = adminOcred.Password;
+            accountPasswordReset.AdminPassword = adminNetworkCredential.Password;
 
             if (ShouldProcess(string.Format("Resetting password for the machine account in Active Directory."), string.Format("Are you sure you want to reset the password for the machine account in Active Directory?"), "Resetting password"))
             {

@@ -91,20 +91,20 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ActiveDirectory
 
                 // Domain and AdminCredential are mandatory only in "modify", so this is the only
                 // branch that reads them.
-                var adminOcred = this.AdminCredential.GetNetworkCredential();
+                var adminNetworkCredential = this.AdminCredential.GetNetworkCredential();
 
                 // A domain-qualified credential is sent as user@domain. For example, CORP\admin
                 // becomes "admin@CORP".
-                if (!string.IsNullOrEmpty(adminOcred.Domain))
+                if (!string.IsNullOrEmpty(adminNetworkCredential.Domain))
                 {
-                    accountModify.AdminUsername = adminOcred.UserName + "@" + adminOcred.Domain;
+                    accountModify.AdminUsername = adminNetworkCredential.UserName + "@" + adminNetworkCredential.Domain;
                 }
                 else
                 {
-                    accountModify.AdminUsername = adminOcred.UserName;
+                    accountModify.AdminUsername = adminNetworkCredential.UserName;
                 }
 
-                accountModify.AdminPassword = adminOcred.Password;
+                accountModify.AdminPassword = adminNetworkCredential.Password;
 
                 // The modified account is written to the pipeline only after confirmation and a
                 // successful result.

@@ -49,10 +49,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
                     {
                         // The result maps Storage* response IDs to Filer* properties, and no
                         // readback query is made.
-                        var nccsCopedInfo = new CifsShadowCopyAddFilesResult();
-                        nccsCopedInfo.FilerShadowCopyId = result.StorageShadowCopyId;
-                        nccsCopedInfo.FilerShadowCopySetId = result.StorageShadowCopySetId;
-                        WriteObject(controller, nccsCopedInfo);
+                        var shadowCopyResult = new CifsShadowCopyAddFilesResult();
+                        shadowCopyResult.FilerShadowCopyId = result.StorageShadowCopyId;
+                        shadowCopyResult.FilerShadowCopySetId = result.StorageShadowCopySetId;
+                        WriteObject(controller, shadowCopyResult);
                     }
                 }
             }

@@ -39,14 +39,14 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
                     return;
                 // The output echoes the requested Path because the select-attribute reply carries
                 // no path of its own, so piped results stay traceable to their LUN.
-                var ums = new LunSelectAttribute 
+                var lunSelectAttribute = new LunSelectAttribute 
                     {
                         Path = Path,
                         CreationTimestamp = apiResult.CreationTimestampDT, 
                         PreviousSerial = apiResult.PreviousSerial,
                         SelectAttribute = apiResult.SelectAttribute
                     };
-                WriteObject(controller, ums);
+                WriteObject(controller, lunSelectAttribute);
             } 
             catch (Exception e)
             {

@@ -78,13 +78,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
             
             // RequireVersion gates the two match-required options; SetVersionSpecificParameter
             // receives the result and the user value for each.
-            bool isicm90org= controller.RequireVersion(1,40,OntapVersion.Cluster);
+            bool is90OrLater= controller.RequireVersion(1,40,OntapVersion.Cluster);
             
-            SetVersionSpecificParameter(isicm90org, "IsSourceAddressMatchRequired", "9.0",
+            SetVersionSpecificParameter(is90OrLater, "IsSourceAddressMatchRequired", "9.0",
                 IsSourceAddressMatchRequired,
                 v => command.RequireSourceAddressMatch = v);
                 
-            SetVersionSpecificParameter(isicm90org, "IsPacketQueryMatchRequired", "9.0",
+            SetVersionSpecificParameter(is90OrLater, "IsPacketQueryMatchRequired", "9.0",
                 IsPacketQueryMatchRequired,
                 v => command.RequirePacketQueryMatch = v );
                 

@@ -185,9 +185,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     mo.Put();
 
                     // output targetportal setting added
-                    foreach (var jaba in GetNaHostIscsiTarget.GetHostIscsiTargetsOnPortal(portalAddress, this.Port))
+                    foreach (var target in GetNaHostIscsiTarget.GetHostIscsiTargetsOnPortal(portalAddress, this.Port))
                     {
-                        WriteObjectWithoutController(jaba);
+                        WriteObjectWithoutController(target);
                     }
                 }
             }

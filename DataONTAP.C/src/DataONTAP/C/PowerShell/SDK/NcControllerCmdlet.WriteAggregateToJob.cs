@@ -542,9 +542,9 @@ namespace DataONTAP.C.PowerShell.SDK
         /// <param name="controller">An instance of NcController class. Provides the connection for communicating with the system.</param>
         protected void GetAndWriteCifsTrustedDomainsToPipeline(NcController controller)
         {
-            foreach (var cisSymlink in GetCifsTrustedDomain(controller))
+            foreach (var trustedDomain in GetCifsTrustedDomain(controller))
             {
-                WriteObject(controller, cisSymlink);
+                WriteObject(controller, trustedDomain);
             }
             return;
         }
