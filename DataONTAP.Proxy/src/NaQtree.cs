@@ -56,7 +56,7 @@ namespace DataONTAP.Proxy
             }
             // Verbose is a switch, so it is added without a value; the comparison with true
             // handles the nullable type.
-            if (((bool)(Verbose == true)))
+            if (Verbose == true)
             {
                 powerShellCommand.AddParameter("Verbose");
             }
@@ -110,7 +110,7 @@ namespace DataONTAP.Proxy
             {
                 powerShellCommand.AddParameter("Controller", Controller);
             }
-            if (((bool)(Verbose == true)))
+            if (Verbose == true)
             {
                 powerShellCommand.AddParameter("Verbose");
             }
@@ -173,7 +173,7 @@ namespace DataONTAP.Proxy
                 powerShellCommand.AddParameter("QtreeInfo", QtreeInfo);
             }
             // A null Force counts as false, so the switch is added only when asked for.
-            if (((bool)(Force == true)))
+            if (Force == true)
             {
                 powerShellCommand.AddParameter("Force");
             }
@@ -181,7 +181,7 @@ namespace DataONTAP.Proxy
             {
                 powerShellCommand.AddParameter("Controller", Controller);
             }
-            if (((bool)(Verbose == true)))
+            if (Verbose == true)
             {
                 powerShellCommand.AddParameter("Verbose");
             }
@@ -262,7 +262,7 @@ namespace DataONTAP.Proxy
             {
                 powerShellCommand.AddParameter("Controller", Controller);
             }
-            if (((bool)(Verbose == true)))
+            if (Verbose == true)
             {
                 powerShellCommand.AddParameter("Verbose");
             }
@@ -341,7 +341,7 @@ namespace DataONTAP.Proxy
             {
                 powerShellCommand.AddParameter("Controller", Controller);
             }
-            if (((bool)(Verbose == true)))
+            if (Verbose == true)
             {
                 powerShellCommand.AddParameter("Verbose");
             }

@@ -33,7 +33,7 @@ namespace DataONTAP.Proxy {
                 cmd = cmd.AddParameter("Facility", Facility);
             }
             // Force is a switch: it is added only when true.
-            if ((bool)(Force != null && Force == true)){
+            if (Force != null && Force == true){
                 cmd = cmd.AddParameter("Force");
             }
             if ((Protocol != null)){

@@ -47,7 +47,7 @@ namespace DataONTAP.Proxy {
             }
             // Template is sent as a bare switch and only when true; false and null both leave it
             // out.
-            if ((bool)(Template != null && Template == true)){
+            if (Template != null && Template == true){
                 cmd = cmd.AddParameter("Template");
             }
             // A null filter is left off rather than passed as $null, so the cmdlet falls back to

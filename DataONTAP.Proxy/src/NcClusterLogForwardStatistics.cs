@@ -49,7 +49,7 @@ namespace DataONTAP.Proxy {
                 cmd = cmd.AddParameter("Log", Log);
             }
             // Template is a switch, added only when explicitly true.
-            if ((bool)(Template != null && Template == true)){
+            if (Template != null && Template == true){
                 cmd = cmd.AddParameter("Template");
             }
             // Query and Attributes are sent only when given, so an absent value is not passed as

@@ -35,7 +35,7 @@ namespace DataONTAP.Proxy {
                 cmd = cmd.AddParameter("Name", Name);
             }
             // Template is a switch, added only when explicitly true.
-            if ((bool)(Template != null && Template == true)){
+            if (Template != null && Template == true){
                 cmd = cmd.AddParameter("Template");
             }
             if ((Query != null)){

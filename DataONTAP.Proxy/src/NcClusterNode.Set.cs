@@ -33,7 +33,7 @@ namespace DataONTAP.Proxy {
                 cmd = cmd.AddParameter("NodeEligible", NodeEligible);
             }
             // SkipQuorumCheck is a switch, added only when true.
-            if ((bool)(SkipQuorumCheck != null && SkipQuorumCheck == true)){
+            if (SkipQuorumCheck != null && SkipQuorumCheck == true){
                 cmd = cmd.AddParameter("SkipQuorumCheck");
             }
             if ((Controller != null)){
