@@ -8,7 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
-using this_add_in = DataONTAP.Proxy.NcQosArchivedWorkloadConfiguration;
 using GaldaLor.Ontapi.Filer.C;
 using DataONTAP.C.Types.Qos;
 using DataONTAP.C;
