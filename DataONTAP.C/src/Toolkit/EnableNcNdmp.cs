@@ -72,8 +72,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit
             {
                 sysCli.Priv = priv;
             }
-            var result = sysCli.Invoke(controller);
-            return result;
+            return sysCli.Invoke(controller);
         }
     }
 }

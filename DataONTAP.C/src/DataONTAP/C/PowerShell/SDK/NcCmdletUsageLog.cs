@@ -136,8 +136,7 @@ namespace DataONTAP.C.PowerShell.SDK
                     reader = new StreamReader(file.OpenRead());
                     var ser = new XmlSerializer(typeof(NcCmdletUsageLog));
 
-                    var log = (NcCmdletUsageLog)ser.Deserialize(reader);
-                    return log;
+                    return (NcCmdletUsageLog)ser.Deserialize(reader);
                 }
                 catch (Exception e)
                 {
@@ -152,8 +151,7 @@ namespace DataONTAP.C.PowerShell.SDK
                 }
             }
 
-            var newLog = new NcCmdletUsageLog(controllerUuid);
-            return newLog;
+            return new NcCmdletUsageLog(controllerUuid);
         }
 
         /// <summary>

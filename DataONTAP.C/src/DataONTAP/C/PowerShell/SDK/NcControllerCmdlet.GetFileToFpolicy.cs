@@ -93,8 +93,7 @@ namespace DataONTAP.C.PowerShell.SDK
                 }
                 // A successful result is wrapped as a new FileSpaceReservationInfo built from the
                 // whole response.
-                var info = data != null ? new FileSpaceReservationInfo(data) : null;
-                return info;
+                return data != null ? new FileSpaceReservationInfo(data) : null;
             }
             catch (Exception createException)
             {
