@@ -94,11 +94,11 @@ namespace VirtualizationAPI
                             status = V_HBA_STATUS.V_HBA_STATUS_ERROR;
                         }
 
-                        m_Log.TraceEvent(TraceEventType.Information, LogCategory.Info, "CEsxServer::GetAdapterName() - Found adapter {0} at index {1}", ((HostHostBusAdapter)((HostFibreChannelHba)m_FcpAdapterList[(int)nAdapterIndex])).key, nAdapterIndex);
+                        m_Log.TraceEvent(TraceEventType.Information, LogCategory.Info, "CEsxServer::GetAdapterName() - Found adapter {0} at index {1}", ((HostFibreChannelHba)m_FcpAdapterList[(int)nAdapterIndex]).key, nAdapterIndex);
 
                         // For FC, the name is the host's adapter key. For iSCSI, it is the
                         // adapter's iSCSI name.
-                        strAdapterName = ((HostHostBusAdapter)((HostFibreChannelHba)m_FcpAdapterList[(int)nAdapterIndex])).key;
+                        strAdapterName = ((HostFibreChannelHba)m_FcpAdapterList[(int)nAdapterIndex]).key;
                         status = V_HBA_STATUS.V_HBA_STATUS_OK;
 
                     }
@@ -314,7 +314,7 @@ namespace VirtualizationAPI
                     // "0000:05:00.1" gives 1. Split always returns at least one element. If that
                     // part is not a decimal number, Convert throws, and the exception is logged
                     // and rethrown below.
-                    string[] strArrayPci = ((HostHostBusAdapter)fchba).pci.Split('.');
+                    string[] strArrayPci = fchba.pci.Split('.');
                     if (strArrayPci.Length > 0)
                     {
                         portAttributes.nPortFcId = Convert.ToUInt32(strArrayPci[strArrayPci.Length - 1]);
@@ -323,19 +323,19 @@ namespace VirtualizationAPI
                     portAttributes.nPortType = (UInt32)fchba.portType;
                     // The host status string is mapped to FCPortState. Anything other than
                     // "online", "offline" or "fault", including null, becomes Other.
-                    if (((HostHostBusAdapter)fchba).status == "online")
+                    if (fchba.status == "online")
                         portAttributes.nPortState = (UInt32)FCPortState.ePortState_Online;
-                    else if (((HostHostBusAdapter)fchba).status == "offline")
+                    else if (fchba.status == "offline")
                         portAttributes.nPortState = (UInt32)FCPortState.ePortState_Offline;
-                    else if (((HostHostBusAdapter)fchba).status == "fault")
+                    else if (fchba.status == "fault")
                         portAttributes.nPortState = (UInt32)FCPortState.ePortState_Failure;
                     else
                         portAttributes.nPortState = (UInt32)FCPortState.ePortState_Other;
 
                     // In this method the symbolic name is the adapter key, while
                     // GetPortAttributesByWWN uses the PCI string.
-                    portAttributes.strPortSymbolicName = ((HostHostBusAdapter)fchba).key;
-                    portAttributes.strOSDeviceName = ((HostHostBusAdapter)fchba).device;
+                    portAttributes.strPortSymbolicName = fchba.key;
+                    portAttributes.strOSDeviceName = fchba.device;
                     portAttributes.nPortSpeed = (UInt32)fchba.speed;
                     portAttributes.nNumberofDiscoveredPorts = 0;
 
@@ -428,24 +428,24 @@ namespace VirtualizationAPI
                     {
                         portAttributes.PortWWN.strwwn = portWWN;
                         portAttributes.NodeWWN.strwwn = FormatWWN(fchba.nodeWorldWideName);
-                        string[] strArrayPci = ((HostHostBusAdapter)fchba).pci.Split('.');
+                        string[] strArrayPci = fchba.pci.Split('.');
                         if (strArrayPci.Length > 0)
                         {
                             portAttributes.nPortFcId = Convert.ToUInt32(strArrayPci[strArrayPci.Length - 1]);
                         }
 
                         portAttributes.nPortType = (UInt32)fchba.portType;
-                        if (((HostHostBusAdapter)fchba).status == "online")
+                        if (fchba.status == "online")
                             portAttributes.nPortState = (UInt32)FCPortState.ePortState_Online;
-                        else if (((HostHostBusAdapter)fchba).status == "offline")
+                        else if (fchba.status == "offline")
                             portAttributes.nPortState = (UInt32)FCPortState.ePortState_Offline;
-                        else if (((HostHostBusAdapter)fchba).status == "fault")
+                        else if (fchba.status == "fault")
                             portAttributes.nPortState = (UInt32)FCPortState.ePortState_Failure;
                         else
                             portAttributes.nPortState = (UInt32)FCPortState.ePortState_Other;
 
-                        portAttributes.strPortSymbolicName = ((HostHostBusAdapter)fchba).pci;
-                        portAttributes.strOSDeviceName = ((HostHostBusAdapter)fchba).device;
+                        portAttributes.strPortSymbolicName = fchba.pci;
+                        portAttributes.strOSDeviceName = fchba.device;
                         portAttributes.nPortSpeed = (UInt32)fchba.speed;
                         portAttributes.nNumberofDiscoveredPorts = 0;
 

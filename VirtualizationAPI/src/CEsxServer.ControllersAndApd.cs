@@ -359,7 +359,7 @@ namespace VirtualizationAPI
                         OptionValue AdvOption = new OptionValue();
                         AdvOption.key = CESXStringConstants.VMFS3_FAILOPENIFAPD;
                         // The value is written as a 64-bit integer.
-                        AdvOption.value = (object)(Convert.ToInt64(1));
+                        AdvOption.value = Convert.ToInt64(1);
                         OptionValue[] arrAdvOption = new OptionValue[] { AdvOption };
                         m_VimService.UpdateOptions(m_HostAdvanceOption, arrAdvOption);
                     }
@@ -391,7 +391,7 @@ namespace VirtualizationAPI
 					{
 						OptionValue AdvOption = new OptionValue();
 						AdvOption.key = CESXStringConstants.VMFS3_FAILOPENIFAPD;
-						AdvOption.value = (object)(Convert.ToInt64(0));
+						AdvOption.value = Convert.ToInt64(0);
 						OptionValue[] arrAdvOption = new OptionValue[] { AdvOption };
 						m_VimService.UpdateOptions(m_HostAdvanceOption, arrAdvOption);
 					}
@@ -536,7 +536,7 @@ namespace VirtualizationAPI
 					{
 						// Matches the exact runtime type name, so a subclass of VmfsDatastoreInfo
 						// would not match.
-						if (((Object)dsInfo).GetType().Name.Equals("VmfsDatastoreInfo"))
+						if (dsInfo.GetType().Name.Equals("VmfsDatastoreInfo"))
 						{
 							VmfsDatastoreInfo VmfsDSInfo = (VmfsDatastoreInfo)((Object)dsInfo);
 							HostVmfsVolume vmfsInfo= VmfsDSInfo.vmfs;

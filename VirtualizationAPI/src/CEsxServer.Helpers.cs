@@ -48,14 +48,14 @@ namespace VirtualizationAPI
 							VirtualDisk vdisk = (VirtualDisk)vd[i];
 							// Getting the controller key and unit number for all the disks present
 							m_VdiskList.Add(count, vdisk);
-							int key = (int)vdisk.controllerKey;
-							int unitNumber = (int)vdisk.unitNumber;
+							int key = vdisk.controllerKey;
+							int unitNumber = vdisk.unitNumber;
 							m_Log.TraceEvent(TraceEventType.Information,(int)Category.Debug,"CEsxServer::InitializeLSILogicAdapters() - Adding Virtual disk with controller key {0} unit number {1}",key.ToString(),unitNumber.ToString());
 							count++;
 							if( vdisk.backing.GetType().Name.IndexOf("VirtualDiskRawDiskMappingVer1BackingInfo") >= 0)
 							{
 								String lunUuid = ((VirtualDiskRawDiskMappingVer1BackingInfo)vdisk.backing).lunUuid;
-								String filename = ((VirtualDeviceFileBackingInfo)(VirtualDiskRawDiskMappingVer1BackingInfo)vdisk.backing).fileName;
+								String filename = ((VirtualDiskRawDiskMappingVer1BackingInfo)vdisk.backing).fileName;
 								String DeviceName = ((VirtualDiskRawDiskMappingVer1BackingInfo)vdisk.backing).deviceName;
 								String mode = ((VirtualDiskRawDiskMappingVer1BackingInfo)vdisk.backing).compatibilityMode;
 								// Virtual-compatibility RDMs stay in the disk table but are kept

@@ -326,7 +326,7 @@ namespace VirtualizationAPI
                         // whose names contain it are also cast to VirtualDisk.
                         if (virtualDevices[i].GetType().Name.IndexOf("VirtualDisk") >= 0)
                         {
-                            VirtualDisk diskDevice = (VirtualDisk)virtualDevices[i] as VirtualDisk;
+                            VirtualDisk diskDevice = (VirtualDisk)virtualDevices[i];
                             // Only disks backed by a raw disk mapping are collected. Virtual disks
                             // on datastore files are never compared or removed.
                             if (diskDevice.backing.GetType().Name.IndexOf("VirtualDiskRawDiskMappingVer1BackingInfo") >= 0)
@@ -442,7 +442,7 @@ namespace VirtualizationAPI
 
                         if (hostScsiLun.uuid == staleDiskList[staleCounter])
                         {
-                            String deviceName = ((HostDevice)hostScsiLun).deviceName;
+                            String deviceName = hostScsiLun.deviceName;
 
                             // Status holds the outcome of the last deletion attempted, so a later
                             // success overwrites an earlier failure.

@@ -262,7 +262,7 @@ namespace VirtualizationAPI
                     //physical default no support for snapshots
                     backingInfo.diskMode = "";
 
-                    m_Log.TraceEvent(TraceEventType.Information, 4, "backingInfo.compatibilityMode: {0}+ backingInfo.deviceName {1}+ backingInfo.fileName {2}", backingInfo.compatibilityMode, backingInfo.deviceName, ((VirtualDeviceFileBackingInfo)backingInfo).fileName);
+                    m_Log.TraceEvent(TraceEventType.Information, 4, "backingInfo.compatibilityMode: {0}+ backingInfo.deviceName {1}+ backingInfo.fileName {2}", backingInfo.compatibilityMode, backingInfo.deviceName, backingInfo.fileName);
                     //New RDM backingInfo
                     vdCfgSpec[0].device.backing = backingInfo;
 
@@ -379,7 +379,7 @@ namespace VirtualizationAPI
                                         this.ConnectToEsxServer();
                                         m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - Reconnected");
                                         m_Log.TraceEvent(TraceEventType.Information, 4, "CEsxServer::MapVirtualDisk() - Retry the waitforupdates");
-                                        m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - backing filename:{0}", ((VirtualDeviceFileBackingInfo)backingInfo).fileName);
+                                        m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - backing filename:{0}", backingInfo.fileName);
                                         DeleteStaleRDMPFiles();
                                         continue;
                                     }
@@ -408,7 +408,7 @@ namespace VirtualizationAPI
                                 this.ConnectToEsxServer();
                                 m_Log.TraceEvent(TraceEventType.Information, 4, "CEsxServer::MapVirtualDisk() - Reconnected");
                                 m_Log.TraceEvent(TraceEventType.Information, 4, "CEsxServer::MapVirtualDisk() - Retry the waitforupdates");
-                                m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - backing filename:{0}", ((VirtualDeviceFileBackingInfo)backingInfo).fileName);
+                                m_Log.TraceEvent(TraceEventType.Warning, 3, "CEsxServer::MapVirtualDisk() - backing filename:{0}", backingInfo.fileName);
                                 DeleteStaleRDMPFiles();
                                 continue;
                             }

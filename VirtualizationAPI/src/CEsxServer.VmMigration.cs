@@ -439,7 +439,7 @@ namespace VirtualizationAPI
                             {
                                 String uniqueId = ((VirtualDiskRawDiskMappingVer1BackingInfo)rdmdisk.backing).lunUuid;
                                 String rdmName = ((VirtualDiskRawDiskMappingVer1BackingInfo)rdmdisk.backing).deviceName;
-                                String path = ((VirtualDeviceFileBackingInfo)((VirtualDiskRawDiskMappingVer1BackingInfo)rdmdisk.backing)).fileName;
+                                String path = ((VirtualDiskRawDiskMappingVer1BackingInfo)rdmdisk.backing).fileName;
                                 // When lunUuid is present, the whole value is compared with
                                 // lun.uuid using CompareTo, which is culture-sensitive. The device
                                 // name is used only when lunUuid is null.

@@ -504,7 +504,7 @@ namespace VirtualizationAPI
                                                                     new Object[] { TaskInfoState.success, TaskInfoState.error }
                                                                      };
 
-                            Object[] results = (Object[])WaitForValues(taskMor, filterProps, endWaitProps, expectedVals);
+                            Object[] results = WaitForValues(taskMor, filterProps, endWaitProps, expectedVals);
 
                             // receive response
                         }
@@ -576,7 +576,7 @@ namespace VirtualizationAPI
 
                 // The results are read in filterProps order: results[0] is info.state and
                 // results[1] is info.error. Reordering filterProps would break both reads.
-                Object[] results = (Object[])WaitForValues(taskMoRef, filterProps, endWaitProps, expectedVals);
+                Object[] results = WaitForValues(taskMoRef, filterProps, endWaitProps, expectedVals);
 
                 if (results[0].Equals(TaskInfoState.success))
                 {
