@@ -15,8 +15,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         public new ValidationResult Validate()
         {
             ControllerConnectionValidator validator = new ControllerConnectionValidator();
-            var result = validator.Validate(this);
-            return result;
+            return validator.Validate(this);
         }
         #endregion
 

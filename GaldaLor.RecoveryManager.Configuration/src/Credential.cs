@@ -16,8 +16,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         public ValidationResult Validate()
         {
             CredentialValidator validator = new CredentialValidator();
-            var result = validator.Validate(this);
-            return result;
+            return validator.Validate(this);
         }
         #endregion
         #region Properties

@@ -33,8 +33,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         {
             get
             {
-                var path = Path.Combine(DEFAULT_CONFIG_DIR, "settings.json");
-                return path;
+                return Path.Combine(DEFAULT_CONFIG_DIR, "settings.json");
             }
         }
         [JsonIgnore]
@@ -42,8 +41,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         {
             get
             {
-                string path = Path.Combine(LOG_DIRECTORY, "RecoveryManager.Service.log");
-                return path;
+                return Path.Combine(LOG_DIRECTORY, "RecoveryManager.Service.log");
             }
         }
         [JsonIgnore]
@@ -51,8 +49,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         {
             get
             {
-                string path = Path.Combine(DEFAULT_CONFIG_DIR, "logs");
-                return path;
+                return Path.Combine(DEFAULT_CONFIG_DIR, "logs");
             }
         }
         #endregion
@@ -103,8 +100,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         public ValidationResult Validate()
         {
             ServiceConfigurationValidator validator = new ServiceConfigurationValidator();
-            var result = validator.Validate(this);
-            return result;
+            return validator.Validate(this);
         }
         #endregion
 

@@ -15,8 +15,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         public new ValidationResult Validate()
         {
             SnapConfigValidator validator = new SnapConfigValidator();
-            var result = validator.Validate(this);
-            return result;
+            return validator.Validate(this);
         }
         #endregion
 

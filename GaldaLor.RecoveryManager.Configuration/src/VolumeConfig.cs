@@ -14,8 +14,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         public ValidationResult Validate()
         {
             VolumeConfigValidator validator = new VolumeConfigValidator();
-            var result = validator.Validate(this);
-            return result;
+            return validator.Validate(this);
         }
         #endregion
         #region Properties

@@ -30,9 +30,7 @@ namespace GaldaLor.RecoveryManager.Util
       path1 = path1.TrimStart('/');
       path2 = path2.TrimStart('/');
 
-      var path = string.Format("/{0}/{1}", path1, path2);
-
-      return path;
+      return string.Format("/{0}/{1}", path1, path2);
     }
 
     public static string PathCombine(params string[] paths)
