@@ -65,7 +65,7 @@ namespace GaldaLor.Ontapi
         /// An error number in this list, together with remaining retries, makes Invoke wait one
         /// second and send the request again.
         /// </summary>
-        int[] RetryErrNos = new int[] { 12,13, 51, 15698};
+        int[] RetryErrNos = new int[] { (int)Errno.EONTAPI_ENOMEM, (int)Errno.EONTAPI_EACCES, (int)Errno.EONTAPI_ENETUNREACH, (int)Errno.EVSERVERNOTFOUND };
         /// <summary>
         /// These are matched against FailureReason ignoring case. They are checked only when Errno
         /// is non-zero and no listed number matched.
