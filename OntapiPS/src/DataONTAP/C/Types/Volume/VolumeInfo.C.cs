@@ -138,7 +138,7 @@ namespace DataONTAP.C.Types.Volume {
         /// This controller reference is the only field with no XML mapping; it lives and dies with
         /// the object instance.
         /// </summary>
-        private GaldaLor.Ontapi.Filer.C.NcController _ncCntrlrFld;
+        private GaldaLor.Ontapi.Filer.C.NcController NcControllerField;
         
         private object OwningVfilerField;
         
@@ -688,10 +688,10 @@ namespace DataONTAP.C.Types.Volume {
             // message; it holds in-process context only and must be set by the caller after
             // deserialization.
             get {
-                return this._ncCntrlrFld;
+                return this.NcControllerField;
             }
             set {
-                this._ncCntrlrFld = value;
+                this.NcControllerField = value;
             }
         }
         
