@@ -73,9 +73,7 @@ namespace GaldaLor.Ontapi
             }
 
             // UNIX time origin is 1970 Jan 1 Greenwich Mean Time
-            DateTime localTime = new DateTime(1970, 1, 1).AddSeconds((double)time.Value);
-
-            return localTime;
+            return new DateTime(1970, 1, 1).AddSeconds((double)time.Value);
         }
 
         public static DateTime? ConvertUnixTimeToDateTime(long? time, bool returnNullForZero)
@@ -114,9 +112,7 @@ namespace GaldaLor.Ontapi
             }
 
             // UNIX time origin is 1970 Jan 1 Greenwhich Mean Time
-            DateTime localTime = new DateTime(1970, 1, 1).AddSeconds(Convert.ToDouble(time.Value));
-
-            return localTime;
+            return new DateTime(1970, 1, 1).AddSeconds(Convert.ToDouble(time.Value));
         }
 
         public static DateTime? ConvertUnixTimeToDateTime(decimal? time, bool returnNullForZero)
