@@ -72,8 +72,8 @@ namespace VirtualizationAPI
 									// whole name is taken.
 									if(lunUuid == null && null != DeviceName)
 									{
-										int temp = DeviceName.IndexOf(".");
-										lunUuid = DeviceName.Substring(temp+1);
+										int dotIndex = DeviceName.IndexOf(".");
+										lunUuid = DeviceName.Substring(dotIndex+1);
 									}
 									// A uuid shorter than 42 characters, or a missing file name,
 									// leaves this LUN out of both RDM tables.

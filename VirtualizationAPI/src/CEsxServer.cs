@@ -181,10 +181,10 @@ namespace VirtualizationAPI
             m_Log.TraceEvent(TraceEventType.Verbose, 5, "Start CEsxServer::GetHostNameFromUrl ", strUrl);
             
             string sHostName; 
-            int dummy;
+            int hostStart;
 
-            dummy = strUrl.IndexOf("//") + 2;
-            sHostName = strUrl.Substring(dummy);
+            hostStart = strUrl.IndexOf("//") + 2;
+            sHostName = strUrl.Substring(hostStart);
             // The port-and-path form is tried first. If "/sdk" were cut first, ":443" would
             // remain, giving "[fe80::1]:443".
             if (sHostName.IndexOf(":443/sdk") > 0)
