@@ -143,7 +143,7 @@ namespace GaldaLor.Ontapi
         /// virtual host name or physical IP address (IPv4 or IPv6) of the controller
         /// </param>
         public AbstractController(string hostName)
-            : base(hostName, URI, 443)
+            : base(hostName, URI, (int)Api.Ontapi.ServerPort.HttpsSecurePort)
         {
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace GaldaLor.Ontapi
         /// virtual IP address (IPv4 or IPv6) or physical IP address (IPv4 or IPv6) of the controller
         /// </param>
         public AbstractController(IPAddress ipAddress)
-            : base(ipAddress, URI, 443)
+            : base(ipAddress, URI, (int)Api.Ontapi.ServerPort.HttpsSecurePort)
         {
         }
 
