@@ -170,9 +170,9 @@ namespace VirtualizationAPI
 					SCSIControllerType controllerType = sLSIAdapter.enumSCSIControllerType;
 					uint lsiBus = sLSIAdapter.nBus;
 					// Check for free unit numbers on this controller
-					for(uint unitNumber = 0; unitNumber <= 15; unitNumber++)
+					for(uint unitNumber = 0; unitNumber <= MAX_UNITS_PER_CONTROLLER; unitNumber++)
 					{
-						if (unitNumber != 7)
+						if (unitNumber != m_nReservedUnitNumber)
 						{
 							bool bUsed = false;
 							for(int j = 0; j < m_VdiskList.Count; j++)
@@ -370,7 +370,7 @@ namespace VirtualizationAPI
 
 				// The host HBAs are rescanned up to three times. WAITING_TIME is slept after every
 				// pass without a match, including the last one. The method then returns false.
-				for (int attempts = 0; attempts < 3; attempts++)
+				for (int attempts = 0; attempts < RETRY_COUNT; attempts++)
 				{
 					ExecuteVIMAPI(VIMSDKAPI.RescanAllHba, m_HostStorageSystemMoRef);
 

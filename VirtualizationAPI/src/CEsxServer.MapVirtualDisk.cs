@@ -236,9 +236,9 @@ namespace VirtualizationAPI
                         // Only the last 120 characters are kept, which preserves the serial, LUN
                         // id and ".vmdk" at the end. For example, a 130-character name loses its
                         // first 10 characters.
-                        if (strRDMName.Length > 120)
+                        if (strRDMName.Length > MAX_RDMNAME_LENGTH)
                         {
-                            strRDMName = strRDMName.Remove(0, strRDMName.Length - 120);
+                            strRDMName = strRDMName.Remove(0, strRDMName.Length - MAX_RDMNAME_LENGTH);
                             m_Log.TraceEvent(TraceEventType.Information, 4, "CEsxServer::MapVirtualDisk::trim the strRDMName: {0}", strRDMName);
                         }
 
