@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.C.Types.System;
 using DataONTAP.C.Types;
-using Helper = DataONTAP.C;
-using FieldType = DataONTAP.C;
 
 using GaldaLor.Ontapi.Filer.C.System910;
 

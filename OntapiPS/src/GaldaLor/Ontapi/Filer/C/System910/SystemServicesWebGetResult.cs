@@ -2,8 +2,6 @@ using System.Xml.Serialization;
 using GaldaLor.Ontapi.Filer;
 using DataONTAP.C.Types.System;
 using DataONTAP.C.Types;
-using Helper = DataONTAP.C;
-using FieldType = DataONTAP.C;
 
 
 
