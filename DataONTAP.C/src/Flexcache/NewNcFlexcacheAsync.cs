@@ -123,10 +123,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Flexcache
             }
             // The version check result gates the locking flag; on older controllers the helper
             // handles the parameter instead of setting it on the request.
-            var galdaLor = controller.RequireVersion(1, 190);
+            var supports99 = controller.RequireVersion(1, 190);
             // Because this is a plain bool, it always holds a value (false when omitted), so the
             // helper cannot tell an omitted switch from an explicit false.
-            SetVersionSpecificParameter<bool>(galdaLor, "IsGlobalFileLockingEnabled", "9.9", isGlobalFileLockingEnabled, (v) =>
+            SetVersionSpecificParameter<bool>(supports99, "IsGlobalFileLockingEnabled", "9.9", isGlobalFileLockingEnabled, (v) =>
             {
                 command.IsGlobalFileLockingEnabled = v;
             });
