@@ -56,7 +56,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     "Create SnapVault primary snapshot"))
                 {
                     // The cast to INaServer selects the Invoke overload that takes that interface.
-                    var result = api.Invoke((INaServer)Controller);
+                    var result = api.Invoke(Controller);
                     CheckApiResult(result);
                 }
             }
@@ -85,7 +85,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     string.Format("Are you sure you want to create SnapVault primary snapshot for schedule {0} on volume {1}?", ScheduleName, VolumeName),
                     "Create SnapVault primary snapshot"))
                 {
-                    GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultPrimaryInitiateSnapshotCreateResult result = api.Invoke((INaServer)Controller);
+                    GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultPrimaryInitiateSnapshotCreateResult result = api.Invoke(Controller);
                     CheckApiResult(result);
                 }
             }

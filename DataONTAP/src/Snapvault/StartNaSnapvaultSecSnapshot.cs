@@ -61,7 +61,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     string.Format("Are you sure you want to create SnapVault secondary snapshot for schedule {0} on volume {1}?", ScheduleName, VolumeName),
                     "Create SnapVault secondary snapshot"))
                 {
-                    var result = api.Invoke((INaServer)Controller);
+                    var result = api.Invoke(Controller);
                     CheckApiResult(result);
                 }
             }

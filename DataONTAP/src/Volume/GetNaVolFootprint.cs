@@ -42,7 +42,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             iterStartApi.Volume = Name;
             try
             {
-                VolumeFootprintListInfoIterStartResult iterStartResult = iterStartApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                VolumeFootprintListInfoIterStartResult iterStartResult = iterStartApi.Invoke(Controller);
                 if (CheckApiResult(iterStartResult))
                 {
                     iterTag = iterStartResult.Tag;
@@ -63,7 +63,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                 {
                     try
                     {
-                        VolumeFootprintListInfoIterNextResult iterNextResult = iterNextApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                        VolumeFootprintListInfoIterNextResult iterNextResult = iterNextApi.Invoke(Controller);
                         if (! CheckApiResult(iterNextResult))
                         {
                             break;
@@ -93,7 +93,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                 iterEndApi.Tag = iterTag;
                 try
                 {
-                    VolumeFootprintListInfoIterEndResult iterEndResult = iterEndApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                    VolumeFootprintListInfoIterEndResult iterEndResult = iterEndApi.Invoke(Controller);
                     CheckApiResult(iterEndResult);
                 }
                 catch (Exception e)

@@ -49,7 +49,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             api.Volume = Name;
             try
             {
-                VolumeOptionsListInfoResult optionsInfoResult = api.Invoke((global::Api.Ontapi.INaServer)Controller);
+                VolumeOptionsListInfoResult optionsInfoResult = api.Invoke(Controller);
                 if (CheckApiResult(optionsInfoResult))
                 {
                     // Null options write nothing, not even an empty hashtable.

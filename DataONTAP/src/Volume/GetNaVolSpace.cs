@@ -41,7 +41,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             iterStartApi.Volume = Name;
             try
             {
-                RentaVelListInfoIterStartResult iterStartResult = iterStartApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                RentaVelListInfoIterStartResult iterStartResult = iterStartApi.Invoke(Controller);
                 if (CheckApiResult(iterStartResult))
                 {
                     iterTag = iterStartResult.Tag;
@@ -62,7 +62,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                 {
                     try
                     {
-                        RentaVelListInfoIterNextResult iterNextResult = iterNextApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                        RentaVelListInfoIterNextResult iterNextResult = iterNextApi.Invoke(Controller);
                         if (!CheckApiResult(iterNextResult))
                         {
                             break;
@@ -90,7 +90,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                 iterEndApi.Tag = iterTag;
                 try
                 {
-                    RentaVelListInfoIterEndResult iterEndResult = iterEndApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                    RentaVelListInfoIterEndResult iterEndResult = iterEndApi.Invoke(Controller);
                     CheckApiResult(iterEndResult);
                 }
                 catch (Exception e)

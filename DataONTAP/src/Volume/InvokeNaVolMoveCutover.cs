@@ -67,7 +67,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                     // to wait before we timeout this API call
                     VolumeMoveStatus statusApi = new VolumeMoveStatus();
                     statusApi.SourceVolume = Volume;
-                    VolumeMoveStatusResult statusApiResult = statusApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                    VolumeMoveStatusResult statusApiResult = statusApi.Invoke(Controller);
                     // Only a single status record is trusted; zero or several records leave the
                     // window unknown.
                     if (statusApiResult.Errno == 0 && statusApiResult.Status != null && statusApiResult.Status.Length == 1)
@@ -122,7 +122,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
 
                 try
                 {
-                    VolumeMoveCutoverResult cutoverApiResult = cutoverApi.Invoke((global::Api.Ontapi.INaServer)Controller);
+                    VolumeMoveCutoverResult cutoverApiResult = cutoverApi.Invoke(Controller);
                     if (CheckApiResult(cutoverApiResult))
                     {
                         // Status is written only when the cutover result passes the check; a

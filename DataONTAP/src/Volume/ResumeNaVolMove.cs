@@ -116,7 +116,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             {
                 try
                 {
-                    VolumeMoveResumeResult resumeApiResult = api.Invoke((global::Api.Ontapi.INaServer)Controller);
+                    VolumeMoveResumeResult resumeApiResult = api.Invoke(Controller);
                     if (!CheckApiResult(resumeApiResult))
                     {
                         // A failed result writes nothing; the error handling is left to

@@ -90,7 +90,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         string.Format("Are you sure you want to set volume {0} option '{1}' to '{2}'?", api.Volume, api.OptionName, api.OptionValue),
                         "Set volume option value"))
                     {
-                        VolumeSetOptionResult result = api.Invoke((global::Api.Ontapi.INaServer)Controller);
+                        VolumeSetOptionResult result = api.Invoke(Controller);
                         // Keeps earlier success: changed is never reset to false by a later
                         // failure.
                         changed = changed || CheckApiResult(result);
@@ -122,7 +122,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                                 string.Format("Are you sure you want to set volume {0} option '{1}' to '{2}'?", api.Volume, api.OptionName, api.OptionValue),
                                 "Set volume option value"))
                             {
-                                VolumeSetOptionResult result = api.Invoke((global::Api.Ontapi.INaServer)Controller);
+                                VolumeSetOptionResult result = api.Invoke(Controller);
                                 changed = CheckApiResult(result) || changed;
                             }
                         }

@@ -139,7 +139,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
             {
                 try
                 {
-                    VolumeMoveStartResult moveApiResult = api.Invoke((global::Api.Ontapi.INaServer)Controller);
+                    VolumeMoveStartResult moveApiResult = api.Invoke(Controller);
                     if (!CheckApiResult(moveApiResult))
                     {
                         // A failed result writes nothing; the error handling is left to
