@@ -25,7 +25,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
             {
                 if (ShouldProcess("Disabling cluster failover", "Are you sure you want to disable cluster failover?", "Disable cluster failover"))
                 {
-                    invokeResult = (NcApi.CfServiceDisableResult)invokeElem.Invoke(Controller);
+                    invokeResult = invokeElem.Invoke(Controller);
                     if (CheckApiResult(invokeResult))
                     {
                         GetAndWriteClusterStatusToPipeline();

@@ -24,7 +24,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
             {
                 if (ShouldProcess("Enabling cluster failover", "Are you sure you want to enable cluster failover?", "Enable cluster failover"))
                 {
-                    invokeResult = (NcApi.CfServiceEnableResult)invokeElem.Invoke(Controller);
+                    invokeResult = invokeElem.Invoke(Controller);
                     if (CheckApiResult(invokeResult))
                     {
                         GetAndWriteClusterStatusToPipeline();

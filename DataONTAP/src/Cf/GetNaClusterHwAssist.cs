@@ -22,7 +22,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
 
             try
             {
-                NcApi.CfHwassistStatusResult invokeResult = (NcApi.CfHwassistStatusResult)invokeElem.Invoke(Controller);
+                NcApi.CfHwassistStatusResult invokeResult = invokeElem.Invoke(Controller);
 
                 if (CheckApiResult(invokeResult))
                 {

@@ -26,7 +26,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
 
             try
             {
-                NcApi.CfHwassistStatsResult invokeResult = (NcApi.CfHwassistStatsResult)invokeElem.Invoke(Controller);
+                NcApi.CfHwassistStatsResult invokeResult = invokeElem.Invoke(Controller);
 
                 if (CheckApiResult(invokeResult))
                 {

@@ -23,7 +23,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
 
             try
             {
-                invokeResult = (NcApi.CfGetPartnerResult)invokeElem.Invoke(Controller);
+                invokeResult = invokeElem.Invoke(Controller);
                 if (!CheckApiResult(invokeResult, out errRecord))
                 {
                     WriteError(errRecord);

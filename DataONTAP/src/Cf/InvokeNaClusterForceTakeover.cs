@@ -37,7 +37,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
             {
                 if (ShouldProcess("Forcing cluster takeover", "Are you sure you want to force cluster takeover?", "Force cluster takeover"))
                 {
-                    invokeResult = (NcApi.CfForceTakeoverResult)invokeElem.Invoke(Controller);
+                    invokeResult = invokeElem.Invoke(Controller);
                     if (CheckApiResult(invokeResult))
                     {
                         GetAndWriteClusterStatusToPipeline();

@@ -36,7 +36,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
             {
                 if (ShouldProcess("Initiating cluster giveback", "Are you sure you want to initiate cluster giveback?", "Initiate cluster giveback"))
                 {
-                    invokeResult = (NcApi.CfGivebackResult)invokeElem.Invoke(Controller);
+                    invokeResult = invokeElem.Invoke(Controller);
                     if (CheckApiResult(invokeResult))
                     {
                         GetAndWriteClusterStatusToPipeline();

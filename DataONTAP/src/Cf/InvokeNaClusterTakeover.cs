@@ -36,7 +36,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cf
             {
                 if (ShouldProcess("Initiating cluster takeover", "Are you sure you want to initiate cluster takeover?", "Initiate cluster takeover"))
                 {
-                    invokeResult = (NcApi.CfTakeoverResult)invokeElem.Invoke(Controller);
+                    invokeResult = invokeElem.Invoke(Controller);
                     if (CheckApiResult(invokeResult))
                     {
                         GetAndWriteClusterStatusToPipeline();

@@ -25,7 +25,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
             
             try
             {
-                NcApi.CifsBranchcacheHashStatResult invokeResult = (NcApi.CifsBranchcacheHashStatResult)invokeElem.Invoke(Controller);
+                NcApi.CifsBranchcacheHashStatResult invokeResult = invokeElem.Invoke(Controller);
 
                 if (CheckApiResult(invokeResult))
                 {

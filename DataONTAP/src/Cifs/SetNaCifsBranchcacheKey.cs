@@ -36,7 +36,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
             {
                 try
                 {
-                    NcApi.CifsBranchcacheSetKeyResult invokeResult = (NcApi.CifsBranchcacheSetKeyResult)invokeElem.Invoke(Controller);
+                    NcApi.CifsBranchcacheSetKeyResult invokeResult = invokeElem.Invoke(Controller);
 
                     CheckApiResult(invokeResult);
                 }

@@ -108,7 +108,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
                     string.Format("{0}.", Share), "Are you sure you want to set access control entry for CIFS share " +
                     string.Format("{0}?", Share), "Set CIFS share access control entry"))
                 {
-                    NcApi.CifsShareAceSetResult invokeResult = (NcApi.CifsShareAceSetResult)invokeElem.Invoke(Controller);
+                    NcApi.CifsShareAceSetResult invokeResult = invokeElem.Invoke(Controller);
                     if (CheckApiResult(invokeResult))
                     {
                         GetAndWriteCifsShareToPipeline(Share);
@@ -186,7 +186,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
                     try
                     {
                         // Go ahead and do it, since we already asked.
-                        NcApi.CifsShareAceSetResult invokeResult = (NcApi.CifsShareAceSetResult)invokeElem.Invoke(Controller);
+                        NcApi.CifsShareAceSetResult invokeResult = invokeElem.Invoke(Controller);
 
                         CheckApiResult(invokeResult);
                     }

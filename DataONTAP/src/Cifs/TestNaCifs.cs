@@ -19,7 +19,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
 
             try
             {
-                NcApi.CifsStatusResult ncResult = (NcApi.CifsStatusResult)api.Invoke(Controller);
+                NcApi.CifsStatusResult ncResult = api.Invoke(Controller);
                 if (!CheckApiResult(ncResult))
                 {
                     return;

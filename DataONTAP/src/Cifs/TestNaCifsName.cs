@@ -156,7 +156,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
 
             try
             {
-                NcApi.CifsSetupVerifyNameResult ncResult = (NcApi.CifsSetupVerifyNameResult)api.Invoke(Controller);
+                NcApi.CifsSetupVerifyNameResult ncResult = api.Invoke(Controller);
 
                 if (!CheckApiResult(ncResult))
                 {

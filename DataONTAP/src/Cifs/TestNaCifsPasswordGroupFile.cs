@@ -34,7 +34,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Cifs
 
             try
             {
-                NcApi.CifsSetupVerifyPasswdAndGroupResult ncResult = (NcApi.CifsSetupVerifyPasswdAndGroupResult)api.Invoke(Controller);
+                NcApi.CifsSetupVerifyPasswdAndGroupResult ncResult = api.Invoke(Controller);
 
                 if (!CheckApiResult(ncResult))
                 {

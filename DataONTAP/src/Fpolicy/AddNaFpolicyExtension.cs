@@ -92,7 +92,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
                     string.Format("Are you sure you want to add to the {0} extension list for fpolicy {1}?", api.SetName, api.PolicyName),
                     "Adding to extension list"))
                 {
-                    results = (FpolicyExtensionsResult)api.Invoke(Controller);
+                    results = api.Invoke(Controller);
                     if(CheckApiResult(results))
                     {
                         // After a successful add, the whole updated policy is written out, not

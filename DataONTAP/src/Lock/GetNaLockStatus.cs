@@ -105,7 +105,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lock
             LockStatusIterStartResult startResult = null;
             try
             {
-                startResult = (LockStatusIterStartResult)startApi.Invoke(Controller);
+                startResult = startApi.Invoke(Controller);
 
                 if (!CheckApiResult(startResult))
                 {
@@ -136,7 +136,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lock
                     LockStatusIterNextResult nextResult = null;
                     try
                     {
-                        nextResult = (LockStatusIterNextResult)nextApi.Invoke(Controller);
+                        nextResult = nextApi.Invoke(Controller);
 
                         if (!CheckApiResult(nextResult))
                         {
@@ -168,7 +168,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lock
                 end.Tag = tag;
                 try
                 {
-                    LockStatusIterEndResult endResult = (LockStatusIterEndResult)end.Invoke(Controller);
+                    LockStatusIterEndResult endResult = end.Invoke(Controller);
                     CheckApiResult(endResult);
                 }
                 catch (System.Exception e)

@@ -101,7 +101,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                GaldaLor.Ontapi.Filer.Lun810.LunListInfoResult results = (GaldaLor.Ontapi.Filer.Lun810.LunListInfoResult)lunListInfoApi.Invoke(Controller);
+                GaldaLor.Ontapi.Filer.Lun810.LunListInfoResult results = lunListInfoApi.Invoke(Controller);
 
                 if (!CheckApiResult(results))
                 {
@@ -183,7 +183,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                LunGetAttributeResult results = (LunGetAttributeResult)api.Invoke(Controller);
+                LunGetAttributeResult results = api.Invoke(Controller);
 
                 // The output echoes the requested Name beside the value the controller returned.
                 if (CheckApiResult(results))
@@ -253,7 +253,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                GaldaLor.Ontapi.Filer.Lun73.LunCloneListInfoResult results = (GaldaLor.Ontapi.Filer.Lun73.LunCloneListInfoResult)api.Invoke(Controller);
+                GaldaLor.Ontapi.Filer.Lun73.LunCloneListInfoResult results = api.Invoke(Controller);
 
                 // A null or empty clone list writes nothing and raises no error.
                 if (CheckApiResult(results) && 

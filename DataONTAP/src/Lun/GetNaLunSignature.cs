@@ -74,7 +74,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                LunReadRawResult rawApiResult = (LunReadRawResult)readRawApi.Invoke(Controller);
+                LunReadRawResult rawApiResult = readRawApi.Invoke(Controller);
 
                 if(CheckApiResult(rawApiResult))
                 {
@@ -85,7 +85,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                         // The same request object is reused, so only the offset changes; the
                         // length stays 16.
                         readRawApi.Offset = secondaryGptLocation;
-                        rawApiResult = (LunReadRawResult)readRawApi.Invoke(Controller);
+                        rawApiResult = readRawApi.Invoke(Controller);
                         byte[] rawResults2 = Convert.FromBase64String(rawApiResult.EncodedData);
 
                         // Guid(byte[]) needs exactly 16 bytes, the length read here.
@@ -132,7 +132,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                LunReadRawResult result = (LunReadRawResult)readRawApi.Invoke(controller);
+                LunReadRawResult result = readRawApi.Invoke(controller);
 
                 if (!string.IsNullOrEmpty(result.EncodedData))
                 {
@@ -172,7 +172,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                LunGetGeometryResult result = (LunGetGeometryResult)api.Invoke(Controller);
+                LunGetGeometryResult result = api.Invoke(Controller);
                 if (CheckApiResult(result))
                 {
                     lunSectorSize = result.BytesPerSector.Value;
@@ -231,7 +231,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                GaldaLor.Ontapi.Filer.Lun802.LunGetTargetDeviceIdResult results = (GaldaLor.Ontapi.Filer.Lun802.LunGetTargetDeviceIdResult)api.Invoke(Controller);
+                GaldaLor.Ontapi.Filer.Lun802.LunGetTargetDeviceIdResult results = api.Invoke(Controller);
                 if (CheckApiResult(results))
                 {
                     WriteObject(results.TargetDeviceId);

@@ -65,7 +65,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                         string.Format("Are you sure you want to set LUN attribute '{0}' to '{1}'?", Name, Value),
                         "Setting LUN attribute"))
                 {
-                    LunSetAttributeResult result = (LunSetAttributeResult)api.Invoke(Controller);
+                    LunSetAttributeResult result = api.Invoke(Controller);
                     if (CheckApiResult(result))
                     {
                         LunAttribute attr = new LunAttribute();

@@ -135,7 +135,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                 LunWriteRawResult writeResults;
                 try
                 {
-                    writeResults = (LunWriteRawResult)writeRawApi.Invoke(Controller);
+                    writeResults = writeRawApi.Invoke(Controller);
 
                     if (CheckApiResult(writeResults))
                     {
@@ -144,7 +144,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                             // The backup GUID is written only after the primary write succeeds;
                             // the same payload and length are kept.
                             writeRawApi.Offset = sigOffsetBackup;
-                            writeResults = (LunWriteRawResult)writeRawApi.Invoke(Controller);
+                            writeResults = writeRawApi.Invoke(Controller);
                             if (CheckApiResult(writeResults))
                             {
                                 // Changing the GUID inside a GPT header means its header checksum
@@ -172,7 +172,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
             try
             {
-                LunGetGeometryResult result = (LunGetGeometryResult)api.Invoke(Controller);
+                LunGetGeometryResult result = api.Invoke(Controller);
                 if (CheckApiResult(result))
                 {
                     lunSectorSize = result.BytesPerSector.Value;
@@ -205,7 +205,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
             byte[] readBytes = { };
             try
             {
-                LunReadRawResult rawResults = (LunReadRawResult)rawApi.Invoke(Controller);
+                LunReadRawResult rawResults = rawApi.Invoke(Controller);
                 if (!CheckApiResult(rawResults))
                 {
                     return;
@@ -240,7 +240,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
 
                 try
                 {
-                    LunWriteRawResult writeResult = (LunWriteRawResult)writeApi.Invoke(Controller);
+                    LunWriteRawResult writeResult = writeApi.Invoke(Controller);
 
                     if (CheckApiResult(writeResult))
                     {
@@ -252,7 +252,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                             Offset = lunSize - lunSectorSize,
                             Path = Path
                         };
-                        LunReadRawResult backupResults = (LunReadRawResult)backupReadApi.Invoke(Controller);
+                        LunReadRawResult backupResults = backupReadApi.Invoke(Controller);
                         if (!CheckApiResult(backupResults))
                         {
                             return;
@@ -265,7 +265,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Lun
                         temp.CopyTo(backupBytes, 16);
                         writeApi.EncodedData = Convert.ToBase64String(BitConverter.GetBytes(Crc32.Compute(backupBytes)));
                         writeApi.Offset = lunSize - lunSectorSize + 16;
-                        writeResult = (LunWriteRawResult)writeApi.Invoke(Controller);
+                        writeResult = writeApi.Invoke(Controller);
                         CheckApiResult(writeResult);
                     }
                 }

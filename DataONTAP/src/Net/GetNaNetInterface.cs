@@ -50,7 +50,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
             InterfaceConfigInfo[] interfaces = new InterfaceConfigInfo[] { };
             try
             {
-                NetIfconfigGetResult naResult = (NetIfconfigGetResult)naApi.Invoke(Controller);
+                NetIfconfigGetResult naResult = naApi.Invoke(Controller);
                 if (!CheckApiResult(naResult))
                 {
                     return;

@@ -39,7 +39,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
             NetIpspaceList cdot8Api = new NetIpspaceList();
             try
             {
-                NetIpspaceListResult cdot8Result = (NetIpspaceListResult)cdot8Api.Invoke(Controller);
+                NetIpspaceListResult cdot8Result = cdot8Api.Invoke(Controller);
                 // Output still depends on whether the list is present, so a failed call writes
                 // nothing unless it returned a list.
                 CheckApiResult(cdot8Result); // Even if it did fail, the following code should continue on

@@ -23,7 +23,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
             NetConfigGetPersistent naApi = new NetConfigGetPersistent();
             try
             {
-                NetConfigGetPersistentResult naResult = (NetConfigGetPersistentResult)naApi.Invoke(Controller);
+                NetConfigGetPersistentResult naResult = naApi.Invoke(Controller);
                 // The result is not used to stop early. Output then depends only on whether the
                 // config is present.
                 CheckApiResult(naResult);

@@ -37,7 +37,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
             try
             {
                 GaldaLor.Ontapi.Filer.Perf.PerfObjectCounterListInfoResult naResult
-                    = (GaldaLor.Ontapi.Filer.Perf.PerfObjectCounterListInfoResult)(naRequest.Invoke(Controller));
+                    = naRequest.Invoke(Controller);
                 if (!CheckApiResult(naResult))
                 {
                     return;

@@ -80,7 +80,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
             PerfObjectGetInstancesIterStartResult naResult = null;
             try
             {
-                naResult = (PerfObjectGetInstancesIterStartResult)(naRequest.Invoke(Controller));
+                naResult = naRequest.Invoke(Controller);
                 if (!CheckApiResult(naResult))
                 {
                     return;
@@ -118,7 +118,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
                     PerfObjectGetInstancesIterNextResult naNextResult = null;
                     try
                     {
-                        naNextResult = (PerfObjectGetInstancesIterNextResult)(naNextRequest.Invoke(Controller));
+                        naNextResult = naNextRequest.Invoke(Controller);
                         if (!CheckApiResult(naNextResult))
                         {
                             break;
@@ -148,7 +148,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
                 naEndRequest.Tag = iterKey;
                 try
                 {
-                    PerfObjectGetInstancesIterEndResult naEndResult = (PerfObjectGetInstancesIterEndResult)(naEndRequest.Invoke(Controller));
+                    PerfObjectGetInstancesIterEndResult naEndResult = naEndRequest.Invoke(Controller);
                     CheckApiResult(naEndResult);
                 }
                 catch (Exception e)

@@ -44,7 +44,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
             PerfObjectInstanceListInfoIterStartResult naResult = null;
             try
             {
-                naResult = (PerfObjectInstanceListInfoIterStartResult)(naRequest.Invoke(Controller));
+                naResult = naRequest.Invoke(Controller);
                 if (!CheckApiResult(naResult))
                 {
                     return;
@@ -71,7 +71,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
                     PerfObjectInstanceListInfoIterNextResult naNextResult = null;
                     try
                     {
-                        naNextResult = (PerfObjectInstanceListInfoIterNextResult)(naNextRequest.Invoke(Controller));
+                        naNextResult = naNextRequest.Invoke(Controller);
                         if (!CheckApiResult(naNextResult))
                         {
                             break;
@@ -99,7 +99,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
                 naEndRequest.Tag = iterKey;
                 try
                 {
-                    PerfObjectInstanceListInfoIterEndResult naEndResult = (PerfObjectInstanceListInfoIterEndResult)(naEndRequest.Invoke(Controller));
+                    PerfObjectInstanceListInfoIterEndResult naEndResult = naEndRequest.Invoke(Controller);
                     CheckApiResult(naEndResult);
                 }
                 catch (Exception e)

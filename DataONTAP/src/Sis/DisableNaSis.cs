@@ -116,7 +116,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
                     string.Format("Are you sure you want to disable dedupe on {0}?", Path),
                     "Disable dedupe"))
                 {
-                    SisDisableResult response = (SisDisableResult)request.Invoke(Controller);
+                    SisDisableResult response = request.Invoke(Controller);
                     if (CheckApiResult(response))
                     {
                         // The volume is read back with the prefixed path only after success, so

@@ -115,7 +115,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
                     string.Format("Are you sure you want to enable dedupe on {0}?", Path),
                     "Enable dedupe"))
                 {
-                    SisEnableResult response = (SisEnableResult)request.Invoke(Controller);
+                    SisEnableResult response = request.Invoke(Controller);
                     if (CheckApiResult(response))
                     {
                         // Writes the refreshed VolumeInfo, matching the declared output type, only

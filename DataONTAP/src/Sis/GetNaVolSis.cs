@@ -80,7 +80,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
             DataONTAP.Types.Volume.VolumeInfo[] volumes = new DataONTAP.Types.Volume.VolumeInfo[0];
             try 
             {
-                GaldaLor.Ontapi.Filer.Volume801.VolumeListInfoResult response = (GaldaLor.Ontapi.Filer.Volume801.VolumeListInfoResult) request.Invoke(Controller);
+                GaldaLor.Ontapi.Filer.Volume801.VolumeListInfoResult response = request.Invoke(Controller);
                 if (!CheckApiResult(response))
                 {
                     return;

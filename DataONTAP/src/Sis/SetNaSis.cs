@@ -243,7 +243,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
                     string.Format("Are you sure you want to set the dedupe schedule on {0}?", Path),
                     "Set dedupe schedule"))
                 {
-                    SisSetConfigResult response = (SisSetConfigResult)command.Invoke(Controller);
+                    SisSetConfigResult response = command.Invoke(Controller);
                     if (CheckApiResult(response))
                     {
                         // Success writes the volume back to the pipeline with its new settings.

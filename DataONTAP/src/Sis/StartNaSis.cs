@@ -268,7 +268,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
                     string.Format("Are you sure you want to start dedupe on {0}?", Path),
                     "Start dedupe"))
                 {
-                    SisStartResult response = (SisStartResult)command.Invoke(Controller);
+                    SisStartResult response = command.Invoke(Controller);
                     if (CheckApiResult(response))
                     {
                         // After a successful start the volume is read back and written out.

@@ -129,7 +129,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Sis
                     string.Format("Are you sure you want to stop dedupe on {0}?", Path),
                     "Stop dedupe"))
                 {
-                    SisStopResult response = (SisStopResult)request.Invoke(Controller);
+                    SisStopResult response = request.Invoke(Controller);
                     if (CheckApiResult(response))
                     {
                         // The refreshed volume is written only on success.

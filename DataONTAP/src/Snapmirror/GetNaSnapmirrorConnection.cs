@@ -56,7 +56,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 
             try
             {
-                SnapmirrorListConnectionsResult apires = (SnapmirrorListConnectionsResult)invokeState.Invoke(Controller);
+                SnapmirrorListConnectionsResult apires = invokeState.Invoke(Controller);
 
                 // A null or empty connection list writes nothing at all rather than raising an
                 // error.

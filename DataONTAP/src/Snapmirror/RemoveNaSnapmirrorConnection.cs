@@ -48,7 +48,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
                 {
                     // Nothing is written to the pipeline on success; a failed removal is only
                     // reported through CheckApiResult.
-                    SnapmirrorDeleteConnectionResult apires = (SnapmirrorDeleteConnectionResult)invokeState.Invoke(Controller);
+                    SnapmirrorDeleteConnectionResult apires = invokeState.Invoke(Controller);
 
                     CheckApiResult(apires);
                 }

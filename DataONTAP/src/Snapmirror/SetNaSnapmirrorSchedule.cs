@@ -211,7 +211,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
                 {
                     // Invoke returns a base result that is cast to the result type of the same
                     // form; mixing forms here would throw an InvalidCastException.
-                    GaldaLor.Ontapi.Filer.Snapmirror820.SnapmirrorSetScheduleResult apires = (GaldaLor.Ontapi.Filer.Snapmirror820.SnapmirrorSetScheduleResult)invokeState.Invoke(Controller);
+                    GaldaLor.Ontapi.Filer.Snapmirror820.SnapmirrorSetScheduleResult apires = invokeState.Invoke(Controller);
 
                     if (this.CheckApiResult(apires))
                     {
@@ -279,7 +279,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
                     String.Format("Are you sure you want to set SnapMirror schedule for destination {0}?", this.Destination),
                     "Set SnapMirror schedule"))
                 {
-                    GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSetScheduleResult apires = (GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSetScheduleResult)invokeState.Invoke(Controller);
+                    GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSetScheduleResult apires = invokeState.Invoke(Controller);
 
                     if (this.CheckApiResult(apires))
                     {
@@ -342,7 +342,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
                     String.Format("Are you sure you want to set SnapMirror schedule for destination {0}?", this.Destination),
                     "Set SnapMirror schedule"))
                 {
-                    GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetScheduleResult apires = (GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetScheduleResult)invokeState.Invoke(Controller);
+                    GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetScheduleResult apires = invokeState.Invoke(Controller);
 
                     if (this.CheckApiResult(apires))
                     {

@@ -178,7 +178,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
                     String.Format("Are you sure you want to set SnapMirror sync schedule for destination {0}?", this.Destination),
                     "Set SnapMirror sync schedule"))
                 {
-                    GaldaLor.Ontapi.Filer.Snapmirror820.SnapmirrorSetSyncScheduleResult apires = (GaldaLor.Ontapi.Filer.Snapmirror820.SnapmirrorSetSyncScheduleResult)invokeState.Invoke(Controller);
+                    GaldaLor.Ontapi.Filer.Snapmirror820.SnapmirrorSetSyncScheduleResult apires = invokeState.Invoke(Controller);
 
                     if (this.CheckApiResult(apires))
                     {
@@ -233,7 +233,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
                     String.Format("Are you sure you want to set SnapMirror sync schedule for destination {0}?", this.Destination),
                     "Set SnapMirror sync schedule"))
                 {
-                    GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSetSyncScheduleResult apires = (GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSetSyncScheduleResult)invokeState.Invoke(Controller);
+                    GaldaLor.Ontapi.Filer.Snapmirror.SnapmirrorSetSyncScheduleResult apires = invokeState.Invoke(Controller);
 
                     if (this.CheckApiResult(apires))
                     {
@@ -293,7 +293,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
                     String.Format("Are you sure you want to set SnapMirror sync schedule for destination {0}?", this.Destination),
                     "Set SnapMirror sync schedule"))
                 {
-                    GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetSyncScheduleResult apires = (GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetSyncScheduleResult)invokeState.Invoke(Controller);
+                    GaldaLor.Ontapi.Filer.Snapmirror73.SnapmirrorSetSyncScheduleResult apires = invokeState.Invoke(Controller);
 
                     if (this.CheckApiResult(apires))
                     {

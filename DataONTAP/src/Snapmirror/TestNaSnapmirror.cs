@@ -27,7 +27,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
             SnapmirrorGetStatus invokeState = new SnapmirrorGetStatus();
             try
             {
-                SnapmirrorGetStatusResult apires = (SnapmirrorGetStatusResult)invokeState.Invoke(Controller);
+                SnapmirrorGetStatusResult apires = invokeState.Invoke(Controller);
 
                 if (!CheckApiResult(apires))
                 {

@@ -45,7 +45,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapmirror
 
             try
             {
-                SnapmirrorGetVolumeStatusResult apires = (SnapmirrorGetVolumeStatusResult)invokeState.Invoke(Controller);
+                SnapmirrorGetVolumeStatusResult apires = invokeState.Invoke(Controller);
 
                 if (!CheckApiResult(apires))
                 {

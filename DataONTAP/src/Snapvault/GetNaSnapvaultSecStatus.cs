@@ -60,7 +60,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 try
                 {
                     SnapvaultSecondaryGetRelationshipStatusResult apiResult =
-                        (SnapvaultSecondaryGetRelationshipStatusResult) apiObject.Invoke(
+                        apiObject.Invoke(
                             this.Controller);
                     // When the result check fails, nothing is written and the cmdlet returns for
                     // this pipeline record.
@@ -134,7 +134,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 
                         try
                         {
-                            iterNextResult = (SnapvaultSecondaryRelationshipStatusListIterNextResult) apiObject.Invoke(
+                            iterNextResult = apiObject.Invoke(
                                 this.Controller);
                             if (!CheckApiResult(iterNextResult))
                             {
@@ -179,7 +179,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     try
                     {
                         SnapvaultSecondaryRelationshipStatusListIterEndResult apiResult =
-                            (SnapvaultSecondaryRelationshipStatusListIterEndResult) apiObjectEnd.Invoke(
+                            apiObjectEnd.Invoke(
                                 this.Controller);
                         // The end result is checked only so that errors get reported. Nothing
                         // further depends on it.

@@ -56,7 +56,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 
             try
             {
-                SnapvaultGetSoftlocksResult apiResult = (SnapvaultGetSoftlocksResult) apiObject.Invoke(this.Controller);
+                SnapvaultGetSoftlocksResult apiResult = apiObject.Invoke(this.Controller);
 
                 // When the result check fails, the cmdlet returns without writing anything.
                 if (!CheckApiResult(apiResult))

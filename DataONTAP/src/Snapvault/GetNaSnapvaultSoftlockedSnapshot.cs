@@ -48,7 +48,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 
             try
             {
-                SnapvaultGetAllSoftlockedSnapshotsResult apiResult = (SnapvaultGetAllSoftlockedSnapshotsResult) apiObject.Invoke(this.Controller);
+                SnapvaultGetAllSoftlockedSnapshotsResult apiResult = apiObject.Invoke(this.Controller);
 
                 if (!CheckApiResult(apiResult))
                 {

@@ -72,7 +72,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     String.Format("Are you sure you want to release SnapVault relationship for path {0}?", PrimaryPath),
                     "Release SnapVault relationship"))
                 {
-                    SnapvaultPrimaryReleaseRelationshipResult apiResult = (SnapvaultPrimaryReleaseRelationshipResult) apiObject.Invoke(Controller);
+                    SnapvaultPrimaryReleaseRelationshipResult apiResult = apiObject.Invoke(Controller);
                     // The result is checked only so that errors get reported. The cmdlet writes no
                     // output on success.
                     CheckApiResult(apiResult);

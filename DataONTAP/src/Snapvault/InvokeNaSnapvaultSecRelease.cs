@@ -70,7 +70,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     String.Format("Are you sure you want to release SnapVault relationship for path {0}?", SecondaryPath),
                     "Release SnapVault relationship"))
                 {
-                    SnapvaultSecondaryReleaseRelationshipResult apiResult = (SnapvaultSecondaryReleaseRelationshipResult) apiObject.Invoke(Controller);
+                    SnapvaultSecondaryReleaseRelationshipResult apiResult = apiObject.Invoke(Controller);
                     // The result is checked only so that errors get reported. The cmdlet writes no
                     // output on success.
                     CheckApiResult(apiResult);

@@ -55,7 +55,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                     String.Format("Are you sure you want to delete SnapVault relationship for path {0}?", this.SecondaryPath),                   "Delete SnapVault relationship"))
                 {
                     SnapvaultSecondaryDeleteRelationshipResult apiResult =
-                        (SnapvaultSecondaryDeleteRelationshipResult) apiObject.Invoke(this.Controller);
+                        apiObject.Invoke(this.Controller);
                     // The result is checked only so that errors get reported. The cmdlet writes no
                     // output on success.
                     CheckApiResult(apiResult);

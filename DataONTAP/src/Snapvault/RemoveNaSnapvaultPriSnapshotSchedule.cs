@@ -73,7 +73,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 {
                     
                     SnapvaultPrimaryDeleteSnapshotScheduleResult apiResult =
-                        (SnapvaultPrimaryDeleteSnapshotScheduleResult) apiObject.Invoke(Controller);
+                        apiObject.Invoke(Controller);
                     // The result is checked only so that errors get reported. The cmdlet writes no
                     // output on success.
                     CheckApiResult(apiResult);

@@ -74,7 +74,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 {
                     
                     SnapvaultSecondaryDeleteSnapshotScheduleResult apiResult =
-                        (SnapvaultSecondaryDeleteSnapshotScheduleResult) apiObject.Invoke(Controller);
+                        apiObject.Invoke(Controller);
                     // The result is checked only so that errors get reported. The cmdlet writes no
                     // output on success.
                     CheckApiResult(apiResult);

@@ -74,7 +74,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                                  String.Format("Are you sure you want to remove softlock for snapshot {0} on volume {1}?", Snapshot, Volume),
                                  "Remove snapshot softlock"))
                 {
-                    SnapvaultRemoveSoftlockResult apiResult = (SnapvaultRemoveSoftlockResult) apiObject.Invoke(this.Controller);
+                    SnapvaultRemoveSoftlockResult apiResult = apiObject.Invoke(this.Controller);
 
                     // The result is checked only so that errors get reported. The cmdlet writes no
                     // output on success.

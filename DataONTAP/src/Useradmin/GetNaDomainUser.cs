@@ -65,7 +65,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
             api.GroupName = Group;
             try
             {
-                UseradminDomainuserListResult result = (UseradminDomainuserListResult)api.Invoke(Controller);
+                UseradminDomainuserListResult result = api.Invoke(Controller);
                 if (!CheckApiResult(result))
                 {
                     return;

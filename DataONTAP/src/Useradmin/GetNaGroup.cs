@@ -59,7 +59,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
             }
             try
             {
-                UseradminGroupListResult result = (UseradminGroupListResult)api.Invoke(this.Controller);
+                UseradminGroupListResult result = api.Invoke(this.Controller);
                 if (!(this.CheckApiResult(result)))
                 {
                     return;

@@ -47,7 +47,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
             }
             try
             {
-                UseradminRoleListResult result = (UseradminRoleListResult)api.Invoke(this.Controller);
+                UseradminRoleListResult result = api.Invoke(this.Controller);
                 if (!(this.CheckApiResult(result)))
                 {
                     return;

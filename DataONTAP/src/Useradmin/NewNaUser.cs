@@ -142,7 +142,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Useradmin
                 if (ShouldProcess(String.Format("Adding user {0}.", User), String.Format("Are you sure you want to add user {0}?", User),
                     "Add user"))
                 {
-                    UseradminUserAddResult result = (UseradminUserAddResult) api.Invoke(Controller);
+                    UseradminUserAddResult result = api.Invoke(Controller);
                     if (!this.CheckApiResult(result))
                     {
                         return;

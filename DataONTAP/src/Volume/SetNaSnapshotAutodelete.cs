@@ -49,7 +49,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         string.Format("Are you sure you want to set volume {0} snapshot autodelete option '{1}' to '{2}'?",
                         s.Volume, s.OptionName, s.OptionValue), "Set snapshot autodelete option value"))
                     {
-                        SnapshotAutodeleteSetOptionResult r = (SnapshotAutodeleteSetOptionResult)s.Invoke(Controller);
+                        SnapshotAutodeleteSetOptionResult r = s.Invoke(Controller);
 
                         if (CheckApiResult(r))
                         {
@@ -86,7 +86,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                                 string.Format("Are you sure you want to set volume {0} snapshot autodelete option '{1}' to '{2}'?",
                                 s.Volume, s.OptionName, s.OptionValue), "Set snapshot autodelete option value"))
                             {
-                                SnapshotAutodeleteSetOptionResult r = (SnapshotAutodeleteSetOptionResult)s.Invoke(Controller);
+                                SnapshotAutodeleteSetOptionResult r = s.Invoke(Controller);
 
                                 success = CheckApiResult(r) || success;
                             }

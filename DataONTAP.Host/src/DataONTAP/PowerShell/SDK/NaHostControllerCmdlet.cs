@@ -239,7 +239,7 @@ namespace DataONTAP.PowerShell.SDK
             bool ret = false;
             try
             {
-                SystemGetOntapiVersionResult res = (SystemGetOntapiVersionResult)(new SystemGetOntapiVersion().Invoke(controller));
+                SystemGetOntapiVersionResult res = new SystemGetOntapiVersion().Invoke(controller);
                 if (res.Errno == 0)
                 {
                     ret = true;
@@ -303,7 +303,7 @@ namespace DataONTAP.PowerShell.SDK
 
                 // Invoke the API.
                 //
-                GaldaLor.Ontapi.Filer.System.SystemCliResult result = (GaldaLor.Ontapi.Filer.System.SystemCliResult)cli.Invoke(controller);
+                GaldaLor.Ontapi.Filer.System.SystemCliResult result = cli.Invoke(controller);
                 if (!CheckApiResult(result))
                 {
                     return result;

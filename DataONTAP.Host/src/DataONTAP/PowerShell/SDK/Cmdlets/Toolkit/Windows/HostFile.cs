@@ -106,7 +106,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             ftFileGetFileInfo.Path = ControllerInfo.Path;
             try
             {
-                FileGetFileInfoResult res = (FileGetFileInfoResult)ftFileGetFileInfo.Invoke(GetController());
+                FileGetFileInfoResult res = ftFileGetFileInfo.Invoke(GetController());
                 // Any API error or empty result returns 0 instead of throwing.
                 if(null != res && res.Errno == 0 &&
                   null != res.FileInfo)
@@ -232,7 +232,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             GaldaLor.Ontapi.Filer.C.System810.SystemGetVersion ontapiCall = new GaldaLor.Ontapi.Filer.C.System810.SystemGetVersion();
             try
             {
-                GaldaLor.Ontapi.Filer.C.System810.SystemGetVersionResult res = (GaldaLor.Ontapi.Filer.C.System810.SystemGetVersionResult)ontapiCall.Invoke(c);
+                GaldaLor.Ontapi.Filer.C.System810.SystemGetVersionResult res = ontapiCall.Invoke(c);
                 if (res.Errno == 0)
                 {
                    // A version reply without IsClustered is treated as 7-Mode.
@@ -277,7 +277,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             netGetIter.Query[0] = query;
             try
             {
-                GaldaLor.Ontapi.Filer.C.Net810.NetInterfaceGetIterResult res = (GaldaLor.Ontapi.Filer.C.Net810.NetInterfaceGetIterResult)netGetIter.Invoke(controller);
+                GaldaLor.Ontapi.Filer.C.Net810.NetInterfaceGetIterResult res = netGetIter.Invoke(controller);
                 if (res.Errno == 0)
                 {
                     // Only an exact single match counts. Zero matches or several make the match
