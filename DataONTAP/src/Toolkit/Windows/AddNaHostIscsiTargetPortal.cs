@@ -69,12 +69,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                         loginOptions["Username"] = nc.UserName.ToCharArray();
                         loginOptions["Password"] = nc.Password.ToCharArray();
 
-                        informationSpecified += (uint)(0x20 + 0x40 + 0x80);
+                        informationSpecified += IscsiLogin.UsernameSpecified + IscsiLogin.PasswordSpecified + IscsiLogin.AuthTypeSpecified;
 
                         if (RadiusVerify)
                             {
                             loginOptions["AuthType"] = 2;
-                            loginFlags += 0x20;
+                            loginFlags += IscsiLogin.UseRadiusVerification;
                             }
 
                         loginOptions["InformationSpecified"] = informationSpecified;
@@ -85,15 +85,15 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
                     else if (ParameterSetName.Equals("chap-radius"))
                         {
                         loginOptions["AuthType"] = (MutualChap ? 2 : 1);
-                        loginFlags += 0x10;
+                        loginFlags += IscsiLogin.UseRadiusResponse;
 
                         if (RadiusVerify)
                             {
                             loginOptions["AuthType"] = 2;
-                            loginFlags += 0x20;
+                            loginFlags += IscsiLogin.UseRadiusVerification;
                             }
 
-                        informationSpecified += 0x80;
+                        informationSpecified += IscsiLogin.AuthTypeSpecified;
 
                         loginOptions["InformationSpecified"] = informationSpecified;
                         loginOptions["LoginFlags"] = loginFlags;
