@@ -335,7 +335,7 @@ namespace DataONTAP.HostUtilities.Vds
         {
             // Leaves 2 MB out of the free run as padding. For example, 100 MB free gives a 98 MB
             // partition, and less than 3 MB free is rejected.
-            long partitionSize = (long)GetContiguousFreeSpace() - (2 * 1048576);  // Free space minus padding at start and end of disk
+            long partitionSize = (long)GetContiguousFreeSpace() - (2 * MB);  // Free space minus padding at start and end of disk
 
             if (partitionSize < MB)
             {
@@ -353,7 +353,7 @@ namespace DataONTAP.HostUtilities.Vds
         public Guid CreatePartition(long size)
         {
             ulong startingOffset = GetAlignedStartingOffset();
-            uint minAlignment = 1048576;  // 1MB
+            uint minAlignment = MB;
 
             if (size < MB)
             {
