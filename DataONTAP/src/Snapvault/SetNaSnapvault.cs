@@ -213,7 +213,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
             // cannot be sent as empty. Only non-empty values such as 'on', 'off' or 'default'
             // reach the request.
             if (!String.IsNullOrEmpty(this.UseCompression))
-                configuration.UseCompression = (string) this.UseCompression;
+                configuration.UseCompression = this.UseCompression;
             snapvaultConfiguration.Configuration = configuration;
             input.Configuration = snapvaultConfiguration;
 

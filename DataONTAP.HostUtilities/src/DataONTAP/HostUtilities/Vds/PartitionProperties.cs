@@ -23,7 +23,7 @@ namespace DataONTAP.HostUtilities.Vds
             get { return Style == PartitionStyle.Gpt ? (UInt64?)Info.Gpt.Attributes : null; }
         }
         public string GptName {
-            get { return Style == PartitionStyle.Gpt ? (string)Info.Gpt.Name : null; }
+            get { return Style == PartitionStyle.Gpt ? Info.Gpt.Name : null; }
         }
 
         public Byte? MbrPartitionType {
