@@ -708,8 +708,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
         {
             NetConfigSetPersistent server = new NetConfigSetPersistent();
             server.NetConfigInfo = config;
-            ApiResult result = server.Invoke(cmdlet.Controller);
-            return result;
+            return server.Invoke(cmdlet.Controller);
         }
 
         /// <summary>
@@ -723,8 +722,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
             if (getResult.Errno != 0)
                 return getResult;
 
-            ApiResult setResult = SetNetPersistent(cmdlet, activeConfig);
-            return setResult;
+            return SetNetPersistent(cmdlet, activeConfig);
         }
 
         #endregion

@@ -296,9 +296,7 @@ namespace DataONTAP.HostUtilities.ClusApi
             // disk and volume calls rely on it.
             string typeName = getTypeName(hListeningResource);
 
-            Resource res = new Resource(hListeningResource, ResourceName, typeName);
-
-            return res;
+            return new Resource(hListeningResource, ResourceName, typeName);
         }
 
         public class Status

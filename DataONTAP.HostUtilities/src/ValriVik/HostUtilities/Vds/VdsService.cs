@@ -258,9 +258,7 @@ namespace DataONTAP.HostUtilities.Vds
             // The id must be a VDS object id; a volume GUID path will not resolve.
             Instance.GetObject(VdsId, ObjectType.Volume, out thing);
 
-            VdsVolume vol = new VdsVolume((IVdsVolume)thing);
-
-            return vol;
+            return new VdsVolume((IVdsVolume)thing);
         }
     }
 }
