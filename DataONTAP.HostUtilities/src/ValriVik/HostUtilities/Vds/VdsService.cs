@@ -253,12 +253,12 @@ namespace DataONTAP.HostUtilities.Vds
         /// <returns>The VdsVolume object</returns>
         public VdsVolume GetVolume(Guid VdsId)
         {
-            object thing = null;
+            object volumeObject = null;
 
             // The id must be a VDS object id; a volume GUID path will not resolve.
-            Instance.GetObject(VdsId, ObjectType.Volume, out thing);
+            Instance.GetObject(VdsId, ObjectType.Volume, out volumeObject);
 
-            return new VdsVolume((IVdsVolume)thing);
+            return new VdsVolume((IVdsVolume)volumeObject);
         }
     }
 }
