@@ -131,7 +131,6 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         if (resumeApiResult.ErrorsWarnings.Length == 1 && 
                             string.IsNullOrEmpty(resumeApiResult.ErrorsWarnings[0].ErrorWarning))
                         {
-                            //bug319937
                             status.ErrorWarningCount = 0;
                         }
                         else

@@ -154,7 +154,6 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Volume
                         if (moveApiResult.ErrorsWarnings.Length == 1 &&
                             string.IsNullOrEmpty(moveApiResult.ErrorsWarnings[0].ErrorWarning))
                         {
-                            //bug319937
                             status.ErrorWarningCount = 0;
                         }
                         else

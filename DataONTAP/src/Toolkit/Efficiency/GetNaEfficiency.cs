@@ -242,7 +242,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                             volumesSet = GetVolumesIter(null);
                         }
                         // now need to sort volume list because iterator API doesn't sort
-                        // correctly due to Data ONTAP bug 306487
+                        // correctly due to a Data ONTAP bug
                         ReflectionComparer.SortByProperty(volumesSet, "Name");
                     }
 
