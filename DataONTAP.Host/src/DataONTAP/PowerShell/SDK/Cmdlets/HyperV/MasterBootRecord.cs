@@ -273,18 +273,18 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             {
                 sectorsPerTrack = 17;
                 cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
-                realHeads = (cylinderTimesHeads + (long)1023) / (long)1024;
+                realHeads = (cylinderTimesHeads + 1023) / 1024;
 
                 if (realHeads < 4)
                     realHeads = 4;
 
-                if (cylinderTimesHeads >= (realHeads * (long)1024) || realHeads > 16)
+                if (cylinderTimesHeads >= (realHeads * 1024) || realHeads > 16)
                 {
                     sectorsPerTrack = 31;
                     realHeads = 16;
                     cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
                 }
-                if (cylinderTimesHeads >= (realHeads * (long)1024))
+                if (cylinderTimesHeads >= (realHeads * 1024))
                 {
                     sectorsPerTrack = 63;
                     realHeads = 16;

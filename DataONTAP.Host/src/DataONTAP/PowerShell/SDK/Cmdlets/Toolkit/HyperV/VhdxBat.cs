@@ -35,10 +35,10 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             this.init(virtualDiskSize, blockSize, logicalSectorSize);
             for (int i = 0; i < entries.Length; i++)
             {
-                entries[i] = (ulong)0;
+                entries[i] = 0;
             }
             // Set entry 0 to state 2
-            entries[0] = (ulong)2;
+            entries[0] = 2;
         }
 
         /// <summary>
