@@ -77,29 +77,29 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
         {
             decimal byteValue = Convert.ToDecimal(Value.Value);
 
-            if (byteValue >= 1152921504606846976L)
+            if (byteValue >= NaControllerCmdletUtils.EB)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "} EB", (byteValue / 1152921504606846976L)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "} EB", (byteValue / NaControllerCmdletUtils.EB)));
             }
-            else if (byteValue >= 1125899906842624L)
+            else if (byteValue >= NaControllerCmdletUtils.PB)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "} PB", (byteValue / 1125899906842624L)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "} PB", (byteValue / NaControllerCmdletUtils.PB)));
             }
-            else if (byteValue >= 1099511627776L)
+            else if (byteValue >= NaControllerCmdletUtils.TB)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "} TB", (byteValue / 1099511627776L)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "} TB", (byteValue / NaControllerCmdletUtils.TB)));
             }
-            else if (byteValue >= 1073741824)
+            else if (byteValue >= NaControllerCmdletUtils.GB)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "} GB", (byteValue / 1073741824)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "} GB", (byteValue / NaControllerCmdletUtils.GB)));
             }
-            else if (byteValue >= 1048576)
+            else if (byteValue >= NaControllerCmdletUtils.MB)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "} MB", (byteValue / 1048576)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "} MB", (byteValue / NaControllerCmdletUtils.MB)));
             }
-            else if (byteValue >= 1024)
+            else if (byteValue >= NaControllerCmdletUtils.KB)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "} KB", (byteValue / 1024)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "} KB", (byteValue / NaControllerCmdletUtils.KB)));
             }
             else if (byteValue > 0)
             {
@@ -116,29 +116,29 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Utils
         {
             decimal decimalValue = Convert.ToDecimal(Value.Value);
 
-            if (decimalValue >= 1000000000000000000L)
+            if (decimalValue >= NaControllerCmdletUtils.EXA)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "}E", (decimalValue / 1000000000000000000L)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "}E", (decimalValue / NaControllerCmdletUtils.EXA)));
             }
-            else if (decimalValue >= 1000000000000000L)
+            else if (decimalValue >= NaControllerCmdletUtils.PETA)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "}P", (decimalValue / 1000000000000000L)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "}P", (decimalValue / NaControllerCmdletUtils.PETA)));
             }
-            else if (decimalValue >= 1000000000000L)
+            else if (decimalValue >= NaControllerCmdletUtils.TERA)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "}T", (decimalValue / 1000000000000L)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "}T", (decimalValue / NaControllerCmdletUtils.TERA)));
             }
-            else if (decimalValue >= 1000000000)
+            else if (decimalValue >= NaControllerCmdletUtils.GIGA)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "}G", (decimalValue / 1000000000)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "}G", (decimalValue / NaControllerCmdletUtils.GIGA)));
             }
-            else if (decimalValue >= 1000000)
+            else if (decimalValue >= NaControllerCmdletUtils.MEGA)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "}M", (decimalValue / 1000000)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "}M", (decimalValue / NaControllerCmdletUtils.MEGA)));
             }
-            else if (decimalValue >= 1000)
+            else if (decimalValue >= NaControllerCmdletUtils.KILO)
             {
-                WriteObject(String.Format("{0:" + NumberFormatString + "}k", (decimalValue / 1000)));
+                WriteObject(String.Format("{0:" + NumberFormatString + "}k", (decimalValue / NaControllerCmdletUtils.KILO)));
             }
             else
             {
