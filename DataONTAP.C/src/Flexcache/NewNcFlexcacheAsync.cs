@@ -100,7 +100,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Flexcache
             {
                 command.AggrListMultiplier = AggrListMultiplier;
             }
-            if (!String.IsNullOrEmpty((string)AutoProvisionAs))
+            if (!String.IsNullOrEmpty(AutoProvisionAs))
             {
                 command.AutoProvisionAs = AutoProvisionAs;
             }
@@ -109,11 +109,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Flexcache
             {
                 command.AggrList = AggrList;
             }
-            if (!String.IsNullOrEmpty((string)JunctionPath))
+            if (!String.IsNullOrEmpty(JunctionPath))
             {
                 command.JunctionPath = JunctionPath;
             }
-            if (!String.IsNullOrEmpty((string)OriginVserver))
+            if (!String.IsNullOrEmpty(OriginVserver))
             {
                 command.OriginVserver = OriginVserver;
             }
