@@ -73,7 +73,7 @@ namespace GaldaLor.Ontapi
             }
 
             // UNIX time origin is 1970 Jan 1 Greenwich Mean Time
-            return new DateTime(1970, 1, 1).AddSeconds((double)time.Value);
+            return new DateTime(1970, 1, 1).AddSeconds(time.Value);
         }
 
         public static DateTime? ConvertUnixTimeToDateTime(long? time, bool returnNullForZero)
@@ -97,7 +97,7 @@ namespace GaldaLor.Ontapi
             DateTime origin = new DateTime(1970, 1, 1, 0, 0, 0, kind);
             // With Kind Utc the result is shifted into local time by ToLocalTime below; with
             // Unspecified, ToLocalTime treats the value as UTC as well.
-            DateTime localTime = origin.AddSeconds((double)time.Value);
+            DateTime localTime = origin.AddSeconds(time.Value);
 
             // For example, 86400 with Kind Utc gives 1970-01-02 00:00 UTC, shown in the machine's
             // local zone.
@@ -154,7 +154,7 @@ namespace GaldaLor.Ontapi
 
             if (time is int)
             {
-                return OntapiUtils.ConvertUnixTimeToDateTime((long)(int)time, returnNullForZero);
+                return OntapiUtils.ConvertUnixTimeToDateTime((int)time, returnNullForZero);
             }
             else if (time is long)
             {
@@ -186,7 +186,7 @@ namespace GaldaLor.Ontapi
             }
 
             long? value;
-            if (time is int) { value = (long)(int)time; }
+            if (time is int) { value = (int)time; }
             else if (time is long) { value = (long)time; }
             else { value = OntapiUtils.GetInt64FromObject(time); }
 
@@ -219,7 +219,7 @@ namespace GaldaLor.Ontapi
 
             if (useconds is int)
             {
-                return OntapiUtils.ConvertMicrosecondsToTimeSpan((long)(int)useconds);
+                return OntapiUtils.ConvertMicrosecondsToTimeSpan((int)useconds);
             }
             else if (useconds is long)
             {
@@ -256,7 +256,7 @@ namespace GaldaLor.Ontapi
 
             if (mseconds is int)
             {
-                return OntapiUtils.ConvertMillisecondsToTimeSpan((long)(int)mseconds);
+                return OntapiUtils.ConvertMillisecondsToTimeSpan((int)mseconds);
             }
             else if (mseconds is long)
             {

@@ -44,7 +44,7 @@ namespace DataONTAP.Types.Aggr
         /// sizes use decimal and a Range up to 18446744073709551615.
         /// </summary>
         [XmlElement("fs-aggregate-metadata")]
-        [Range(0, (double) 18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public decimal? FsAggregateMetadata
         {
             get { return FsAggregateMetadataField; }
@@ -246,7 +246,7 @@ namespace DataONTAP.Types.Aggr
         public bool FsTotalReservedSpaceSpecified;
 
         [XmlElement("fs-used-including-snapshot-reserve")]
-        [Range(0, (double) 18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public decimal? FsUsedIncludingSnapshotReserve
         {
             get { return FsUsedIncludingSnapshotReserveField; }
@@ -257,7 +257,7 @@ namespace DataONTAP.Types.Aggr
         public bool FsUsedIncludingSnapshotReserveSpecified;
 
         [XmlElement("fs-volume-footprints")]
-        [Range(0, (double) 18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public decimal? FsVolumeFootprints
         {
             get { return FsVolumeFootprintsField; }

@@ -35,7 +35,7 @@ namespace DataONTAP.Types.Aggr
         /// </summary>
         [XmlElement("volume-allocated")]
         [Required]
-        [Range(0, (double) 18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public decimal? VolumeAllocated
         {
             get { return VolumeAllocatedField; }
@@ -52,7 +52,7 @@ namespace DataONTAP.Types.Aggr
 
         [XmlElement("volume-used")]
         [Required]
-        [Range(0, (double) 18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public decimal? VolumeUsed
         {
             get { return VolumeUsedField; }

@@ -253,7 +253,7 @@ namespace DataONTAP.Types.Disk
 			set { _hostAdapter = value; }
 		}
 		
-		[XmlElement("id"), Required, Range((long)int.MinValue, int.MaxValue)]
+		[XmlElement("id"), Required, Range(int.MinValue, int.MaxValue)]
 		public int? Id
 		{
 			get { return _id; }
@@ -521,7 +521,7 @@ namespace DataONTAP.Types.Disk
 				// The value is boxed and passed through Convert.ToInt64, which returns 0 for a
 				// null object. So clearing ShmTimeInterval yields the span for 0 seconds, not a
 				// null span.
-				_shmTimeIntervalTS = OntapiUtils.ConvertSecondsToTimeSpan((long?)Convert.ToInt64((object)value));
+				_shmTimeIntervalTS = OntapiUtils.ConvertSecondsToTimeSpan(Convert.ToInt64(value));
 			}
 		}
 		

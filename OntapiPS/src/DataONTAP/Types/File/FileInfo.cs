@@ -30,7 +30,7 @@ namespace DataONTAP.Types.File {
                 // The raw field keeps the original unsigned value; only the DateTime uses the
                 // signed reading.
                 this.AccessedTimestampField = value;
-                this.AccessedTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : (long?)_tempdatetimeField, true);
+                this.AccessedTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : _tempdatetimeField, true);
             }
         }
 
@@ -84,7 +84,7 @@ namespace DataONTAP.Types.File {
                     _tempdatetimeField = System.BitConverter.ToInt32(array, 0);
                 }
                 this.ChangedTimestampField = value;
-                this.ChangedTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : (long?)_tempdatetimeField, true);
+                this.ChangedTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : _tempdatetimeField, true);
             }
         }
 
@@ -110,7 +110,7 @@ namespace DataONTAP.Types.File {
                     _tempdatetimeField = System.BitConverter.ToInt32(array, 0);
                 }
                 this.CreationTimestampField = value;
-                this.CreationTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : (long?)_tempdatetimeField, true);
+                this.CreationTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : _tempdatetimeField, true);
             }
         }
 
@@ -243,7 +243,7 @@ namespace DataONTAP.Types.File {
                     _tempdatetimeField = System.BitConverter.ToInt32(array, 0);
                 }
                 this.ModifiedTimestampField = value;
-                this.ModifiedTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : (long?)_tempdatetimeField, true);
+                this.ModifiedTimestampDTField = OntapiUtils.ConvertUnixTimeToDateTime(_tempdatetimeField == null ? null : _tempdatetimeField, true);
             }
         }
 

@@ -31,7 +31,7 @@ namespace DataONTAP.Types.Flash {
             set {
                 // A value above roughly 8589934591 overflows long when multiplied. In the default
                 // unchecked context it wraps instead of throwing.
-                this.CapacityField = value == null ? null : (long?)((long)(long)value * 1073741824L);
+                this.CapacityField = value == null ? null : (long)value * 1073741824L;
             }
         }
 
@@ -56,7 +56,7 @@ namespace DataONTAP.Types.Flash {
             set {
                 this.LastChangeTimeField = value;
                 // The value is read as Unix epoch seconds; null gives a null DateTime.
-                this.LastChangeTimeDT = OntapiUtils.ConvertUnixTimeToDateTime(value == null ? null : (long?)value, true);
+                this.LastChangeTimeDT = OntapiUtils.ConvertUnixTimeToDateTime(value == null ? null : value, true);
             }
         }
 
@@ -114,7 +114,7 @@ namespace DataONTAP.Types.Flash {
             // a two-day TimeSpan.
             set {
                 this.ServiceTimeField = value;
-                this.ServiceTimeTS = OntapiUtils.ConvertHoursToTimeSpan(value == null ? null : (int?)value);
+                this.ServiceTimeTS = OntapiUtils.ConvertHoursToTimeSpan(value == null ? null : value);
             }
         }
 

@@ -66,13 +66,13 @@ namespace DataONTAP.Types.Flash {
                 // 1h30m.
                 if (
                 "hours".Equals(value)){
-                    this.ThresholdValueTS = OntapiUtils.ConvertHoursToTimeSpan(ThresholdValue == null ? null : (int?)ThresholdValue);
+                    this.ThresholdValueTS = OntapiUtils.ConvertHoursToTimeSpan(ThresholdValue == null ? null : ThresholdValue);
                 } else if (
                 "minutes".Equals(value)){
-                    this.ThresholdValueTS = OntapiUtils.ConvertMinutesToTimeSpan(ThresholdValue == null ? null : (int?)ThresholdValue);
+                    this.ThresholdValueTS = OntapiUtils.ConvertMinutesToTimeSpan(ThresholdValue == null ? null : ThresholdValue);
                 } else if (
                 "seconds".Equals(value)){
-                    this.ThresholdValueTS = OntapiUtils.ConvertSecondsToTimeSpan(ThresholdValue == null ? null : (int?)ThresholdValue);
+                    this.ThresholdValueTS = OntapiUtils.ConvertSecondsToTimeSpan(ThresholdValue == null ? null : ThresholdValue);
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace DataONTAP.Types.Lun
 
                 // The product is not checked, so a block count above long.MaxValue / 4096 wraps
                 // around.
-                this.bytesCompleted = value == null ? null : (long?)(value * 4096);
+                this.bytesCompleted = value == null ? null : value * 4096;
             }
 
             get
@@ -54,7 +54,7 @@ namespace DataONTAP.Types.Lun
             {
                 this.blocksTotal = value;
 
-                this.bytesTotal = value == null ? null : (long?)(value * 4096);
+                this.bytesTotal = value == null ? null : value * 4096;
             }
 
             get

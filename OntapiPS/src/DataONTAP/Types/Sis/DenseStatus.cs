@@ -483,7 +483,7 @@ namespace DataONTAP.Types.Sis
                 this.LastOperationBeginTimestampSpecified = true;
                 // The int is widened to long before conversion; a null input is passed through as
                 // a null long.
-                this.LastOperationBeginTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime((Nullable<long>)value, true);
+                this.LastOperationBeginTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime(value, true);
             }
         }
         
@@ -529,7 +529,7 @@ namespace DataONTAP.Types.Sis
                 this.LastOperationEndTimestampSpecified = true;
                 // Widened to long before conversion; a stored 0 still passes through the same
                 // conversion as any other value.
-                this.LastOperationEndTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime((Nullable<long>)value, true);
+                this.LastOperationEndTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime(value, true);
             }
         }
         

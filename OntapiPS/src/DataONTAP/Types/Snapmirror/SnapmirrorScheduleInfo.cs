@@ -104,7 +104,7 @@ namespace DataONTAP.Types.Snapmirror
             // The incoming value is multiplied by 1024 before it is stored, so a read returns 1024
             // times the assigned value: 10 becomes 10240. Reading and assigning back multiplies
             // again.
-            set { this.MaxTransferRateField = value.HasValue ? ((long?)(value.Value * ((long)(1024)))) : ((long?)(null)); this.MaxTransferRateSpecified = true; }
+            set { this.MaxTransferRateField = value.HasValue ? value.Value * 1024 : null; this.MaxTransferRateSpecified = true; }
         }
 
         /// <summary>

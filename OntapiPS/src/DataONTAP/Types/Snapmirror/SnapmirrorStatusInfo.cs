@@ -193,7 +193,7 @@ namespace DataONTAP.Types.Snapmirror
             get { return this.LastTransferSizeField; }
             // Stored value is 1024 times the assigned one: 5 becomes 5120. There is no Specified
             // flag, so this element is always written.
-            set { this.LastTransferSizeField = value.HasValue ? ((long?)(value.Value * ((long)(1024)))) : ((long?)(null)); }
+            set { this.LastTransferSizeField = value.HasValue ? value.Value * 1024 : null; }
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace DataONTAP.Types.Snapmirror
         {
             get { return this.TransferProgressField; }
             // Stored as 1024 times the assigned value, so 2 becomes 2048.
-            set { this.TransferProgressField = value.HasValue ? ((long?)(value.Value * ((long)(1024)))) : ((long?)(null)); }
+            set { this.TransferProgressField = value.HasValue ? value.Value * 1024 : null; }
         }
 
         /// <summary>

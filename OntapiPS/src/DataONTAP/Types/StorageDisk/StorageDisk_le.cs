@@ -356,7 +356,7 @@ namespace DataONTAP.Types.StorageDisk
         private string _vendor;
                
         [global::System.Xml.Serialization.XmlElementAttribute("bytes-per-sector")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((long)0, (long)65535)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 65535)]
         public int? BytesPerSector
         {
             get
@@ -371,7 +371,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("capacity-sectors")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 18446744073709551615)]
         public decimal? CapacitySectors
         {
             get
@@ -464,7 +464,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("grown-defect-list-count")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 18446744073709551615)]
         public decimal? GrownDefectListCount
         {
             get
@@ -479,7 +479,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("health-monitor-time-interval")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)9.22337203685478E+18)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, (double)9.22337203685478E+18)]
         public decimal? HealthMonitorTimeInterval
         {
             get
@@ -536,7 +536,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("media-scrub-count")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 18446744073709551615)]
         public decimal? MediaScrubCount
         {
             get
@@ -551,7 +551,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("media-scrub-last-done-time-interval")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)9.22337203685478E+18)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, (double)9.22337203685478E+18)]
         public decimal? MediaScrubLastDoneTimeInterval
         {
             get
@@ -579,7 +579,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("right-size-sectors")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 18446744073709551615)]
         public decimal? RightSizeSectors
         {
             get
@@ -762,7 +762,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("home-node-id")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? HomeNodeId
         {
             get
@@ -804,7 +804,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("owner-node-id")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? OwnerNodeId
         {
             get
@@ -832,7 +832,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("pool")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? Pool
         {
             get
@@ -847,7 +847,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("reserved-by-node-id")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? ReservedByNodeId
         {
             get
@@ -1010,7 +1010,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElement("physical-blocks")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 18446744073709551615)]
         public decimal? PhysicalBlocks
         {
             get
@@ -1051,7 +1051,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElement("used-blocks")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 18446744073709551615)]
         public decimal? UsedBlocks
         {
             get
@@ -1166,7 +1166,7 @@ namespace DataONTAP.Types.StorageDisk
         }
         
         [global::System.Xml.Serialization.XmlElement("zeroing-percent-complete")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((long)0, (long)100)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 100)]
         public int? ZeroingPercentComplete
         {
             get

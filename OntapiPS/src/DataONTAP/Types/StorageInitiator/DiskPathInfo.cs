@@ -167,7 +167,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("initiator-io-kbps")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> InitiatorIoKbps {
             get {
                 return this.InitiatorIoKbpsField;
@@ -180,7 +180,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("initiator-iops")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> InitiatorIops {
             get {
                 return this.InitiatorIopsField;
@@ -193,7 +193,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("initiator-lun-in-use-count")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> InitiatorLunInUseCount {
             get {
                 return this.InitiatorLunInUseCountField;
@@ -242,7 +242,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lun-io-kbps")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> LunIoKbps {
             get {
                 return this.LunIoKbpsField;
@@ -255,7 +255,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lun-iops")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> LunIops {
             get {
                 return this.LunIopsField;
@@ -268,7 +268,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lun-number")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(65535)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 65535)]
         public System.Nullable<int> LunNumber {
             get {
                 return this.LunNumberField;
@@ -305,7 +305,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-io-kbps")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> PathIoKbps {
             get {
                 return this.PathIoKbpsField;
@@ -318,7 +318,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-iops")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> PathIops {
             get {
                 return this.PathIopsField;
@@ -331,7 +331,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-link-errors")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> PathLinkErrors {
             get {
                 return this.PathLinkErrorsField;
@@ -344,7 +344,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-lun-in-use-count")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> PathLunInUseCount {
             get {
                 return this.PathLunInUseCountField;
@@ -357,7 +357,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-quality")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> PathQuality {
             get {
                 return this.PathQualityField;
@@ -384,7 +384,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("target-io-kbps")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> TargetIoKbps {
             get {
                 return this.TargetIoKbpsField;
@@ -397,7 +397,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("target-iops")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> TargetIops {
             get {
                 return this.TargetIopsField;
@@ -410,7 +410,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("target-lun-in-use-count")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> TargetLunInUseCount {
             get {
                 return this.TargetLunInUseCountField;
@@ -459,7 +459,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tpgn")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> Tpgn {
             get {
                 return this.TpgnField;

@@ -72,7 +72,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("error-id")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> ErrorId {
             get {
                 return this.ErrorIdField;
@@ -97,7 +97,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("error-type")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> ErrorType {
             get {
                 return this.ErrorTypeField;

@@ -53,7 +53,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("io-count")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> IoCount {
             get {
                 return this.IoCountField;
@@ -66,7 +66,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lun-number")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(65535)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 65535)]
         public System.Nullable<int> LunNumber {
             get {
                 return this.LunNumberField;

@@ -93,7 +93,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("initiator-io-kbps")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> InitiatorIoKbps {
             get {
                 return this.InitiatorIoKbpsField;
@@ -106,7 +106,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("initiator-iops")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> InitiatorIops {
             get {
                 return this.InitiatorIopsField;
@@ -119,7 +119,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("initiator-lun-in-use-count")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> InitiatorLunInUseCount {
             get {
                 return this.InitiatorLunInUseCountField;
@@ -168,7 +168,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-io-kbps")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> PathIoKbps {
             get {
                 return this.PathIoKbpsField;
@@ -181,7 +181,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-iops")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> PathIops {
             get {
                 return this.PathIopsField;
@@ -194,7 +194,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-link-errors")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> PathLinkErrors {
             get {
                 return this.PathLinkErrorsField;
@@ -207,7 +207,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-lun-in-use-count")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> PathLunInUseCount {
             get {
                 return this.PathLunInUseCountField;
@@ -220,7 +220,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("path-quality")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public System.Nullable<long> PathQuality {
             get {
                 return this.PathQualityField;
@@ -233,7 +233,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("target-io-kbps")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> TargetIoKbps {
             get {
                 return this.TargetIoKbpsField;
@@ -246,7 +246,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("target-iops")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> TargetIops {
             get {
                 return this.TargetIopsField;
@@ -259,7 +259,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("target-lun-in-use-count")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> TargetLunInUseCount {
             get {
                 return this.TargetLunInUseCountField;
@@ -296,7 +296,7 @@ namespace DataONTAP.Types.StorageInitiator {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tpgn")]
         [global::GaldaLor.Ontapi.Validate.Required()]
-        [global::GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [global::GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> Tpgn {
             get {
                 return this.TpgnField;

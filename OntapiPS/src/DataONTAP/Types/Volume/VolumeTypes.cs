@@ -22,7 +22,7 @@ public class CloneSplitDetailInfo : NaSerializable
             // until BlocksScanned is set and follows every later set; 10 blocks give 40960 bytes.
             // The long multiply is unchecked and wraps silently for counts above about 2.25e15
             // blocks.
-            this.BytesScannedField = (value == null) ? ((long?) null) : (value * 4096L);
+            this.BytesScannedField = (value == null) ? null : (value * 4096L);
         }
     }
 
@@ -38,7 +38,7 @@ public class CloneSplitDetailInfo : NaSerializable
             this.BlocksUpdatedField = value;
             // Same 4096-byte scaling as BytesScanned, so BytesUpdated is null exactly when
             // BlocksUpdated is null.
-            this.BytesUpdatedField = (value == null) ? ((long?) null) : (value * 4096L);
+            this.BytesUpdatedField = (value == null) ? null : (value * 4096L);
         }
     }
 
@@ -125,7 +125,7 @@ public class CloneSplitEstimateInfo : NaSerializable
             this.EstimateBlocksField = value;
             // EstimateBytes is derived from EstimateBlocks at 4096 bytes per block; 250 blocks
             // give 1024000 bytes.
-            this.EstimateBytesField = (value == null) ? ((long?) null) : (value * 4096L);
+            this.EstimateBytesField = (value == null) ? null : (value * 4096L);
         }
     }
 
@@ -169,7 +169,7 @@ public class CompressionStatus : NaSerializable
             // The field keeps bytes, not the kilobytes received, so the getter returns a figure
             // 1024 times the element value; 3 gives 3072. Reading this back and assigning it again
             // multiplies by 1024 a second time.
-            this.DataScannedField = (value == null) ? ((long?) null) : (value * 1024L); 
+            this.DataScannedField = (value == null) ? null : (value * 1024L); 
             // The Specified flag becomes true even when null is assigned, unlike
             // PercentageComplete in MediascrubDetailInfo, which clears it for null.
             this.DataScannedSpecified = true;
@@ -189,7 +189,7 @@ public class CompressionStatus : NaSerializable
         {
             // Rate is scaled from kilobytes to bytes like DataScanned, so a round trip through the
             // setter likewise compounds the factor.
-            this.RateField = (value == null) ? ((long?) null) : (value * 1024L); 
+            this.RateField = (value == null) ? null : (value * 1024L); 
             this.RateSpecified = true;
         }
     }
@@ -206,7 +206,7 @@ public class CompressionStatus : NaSerializable
         set 
         {
             // Scaled by 1024 on set; assigning the getter's value back would multiply it again.
-            this.SharedSkippedDataField = (value == null) ? ((long?) null) : (value * 1024L); 
+            this.SharedSkippedDataField = (value == null) ? null : (value * 1024L); 
             this.SharedSkippedDataSpecified = true;
         }
     }
@@ -223,7 +223,7 @@ public class CompressionStatus : NaSerializable
         set 
         {
             // Scaled by 1024 on set; the Specified flag is set even for null.
-            this.SnapshotSkippedDataField = (value == null) ? ((long?) null) : (value * 1024L); 
+            this.SnapshotSkippedDataField = (value == null) ? null : (value * 1024L); 
             this.SnapshotSkippedDataSpecified = true;
         }
     }

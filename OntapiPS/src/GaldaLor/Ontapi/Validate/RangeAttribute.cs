@@ -30,13 +30,13 @@ namespace GaldaLor.Ontapi.Validate
 
         public RangeAttribute(long max)
         {
-            this.maximum = (decimal)max;
+            this.maximum = max;
         }
 
         public RangeAttribute(long min, long max)
         {
-            this.minimum = (decimal)min;
-            this.maximum = (decimal)max;
+            this.minimum = min;
+            this.maximum = max;
         }
 
         /// <summary>

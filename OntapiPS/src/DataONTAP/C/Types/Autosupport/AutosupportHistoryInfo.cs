@@ -72,7 +72,7 @@ namespace DataONTAP.C.Types.Autosupport
                     Int32? ts = LastModificationTimestampField as Int32?;
                     // The 32-bit timestamp is widened to Int64 before the Unix-time conversion,
                     // and a missing value is passed on as null.
-                    LastModificationTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime(ts.HasValue ? (Int64?)ts : null);
+                    LastModificationTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime(ts.HasValue ? ts : null);
                 }
             }
         }

@@ -114,7 +114,7 @@ namespace DataONTAP.C.Types.ClusterImage {
             set {
                 // The cast is a no-op because value is already typed, and the array is stored by
                 // reference, not copied.
-                NduNodeUpdateListField = (NduNodeUpdateInfo[])value;
+                NduNodeUpdateListField = value;
             }
         }
 
@@ -244,7 +244,7 @@ namespace DataONTAP.C.Types.ClusterImage {
             set {
                 // The reference is stored as given, so later changes to the object are visible
                 // through this property.
-                PhaseCommentsField = (PhaseCommentInfo)value;
+                PhaseCommentsField = value;
             }
         }
 

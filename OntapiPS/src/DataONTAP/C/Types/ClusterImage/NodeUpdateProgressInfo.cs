@@ -35,7 +35,7 @@ namespace DataONTAP.C.Types.ClusterImage {
             get { return NodeUpdateTaskInfoListField; }
             set {
                 // The array is stored by reference without copying or validation.
-                NodeUpdateTaskInfoListField = (NodeUpdateTaskInfo[])value;
+                NodeUpdateTaskInfoListField = value;
             }
         }
     }

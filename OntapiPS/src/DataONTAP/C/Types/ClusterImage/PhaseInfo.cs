@@ -57,7 +57,7 @@ namespace DataONTAP.C.Types.ClusterImage {
             get { return StepInfoListField; }
             set {
                 // The array is assigned by reference and may be null when no step list is present.
-                StepInfoListField = (StepInfo[])value;
+                StepInfoListField = value;
             }
         }
     }

@@ -376,7 +376,7 @@ namespace DataONTAP.C.Types.File
 							// this property, or the shift is skipped. XML reads
 							// "is-volume-expiry-date-wraparound" ahead of "volume-expiry-date", so
 							// deserialization keeps that order.
-							if(IsVolumeExpiryDateWraparound == true && this.VolumeExpiryDateDT.HasValue) this.VolumeExpiryDateDT = this.VolumeExpiryDateDT.Value.AddSeconds((double)(uint.MaxValue/2+1));
+							if(IsVolumeExpiryDateWraparound == true && this.VolumeExpiryDateDT.HasValue) this.VolumeExpiryDateDT = this.VolumeExpiryDateDT.Value.AddSeconds(uint.MaxValue / 2 + 1);
 			}
         }
         

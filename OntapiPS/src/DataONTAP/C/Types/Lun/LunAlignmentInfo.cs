@@ -90,7 +90,7 @@ namespace DataONTAP.C.Types.Lun {
 			} set {
 				// The cast is a no-op because the value already has the array type. Changes to the
 				// caller's array after assignment show up here.
-				this.ReadAlignmentHistogramField = ((LunHistogramEntry[])(value));
+				this.ReadAlignmentHistogramField = value;
 			}
 		}
 		
@@ -145,7 +145,7 @@ namespace DataONTAP.C.Types.Lun {
 			} set {
 				// Kept by reference like the read histogram. Callers sharing the array share later
 				// changes.
-				this.WriteAlignmentHistogramField = ((LunHistogramEntry[])(value));
+				this.WriteAlignmentHistogramField = value;
 			}
 		}
 		

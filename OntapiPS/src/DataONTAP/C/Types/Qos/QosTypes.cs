@@ -65,7 +65,7 @@ namespace DataONTAP.C.Types.Qos
             {
                 // Assigning null clears both the value and the flag, so the element is then
                 // omitted. This is how a caller leaves this setting untouched on modify.
-                DefaultField = (System.Nullable<bool>)(value);
+                DefaultField = value;
                 // The flag follows the value on every set, so false is still sent, because only
                 // null counts as unset.
                 DefaultSpecified = (null != value);
@@ -153,7 +153,7 @@ namespace DataONTAP.C.Types.Qos
             set
             {
                 // Same pattern as Default: null clears the flag and omits the element.
-                ForceDumpField = (System.Nullable<bool>)(value);
+                ForceDumpField = value;
                 ForceDumpSpecified = (null != value);
             }
         }
@@ -173,7 +173,7 @@ namespace DataONTAP.C.Types.Qos
             }
             set
             {
-                ForceFullField = (System.Nullable<bool>)(value);
+                ForceFullField = value;
                 ForceFullSpecified = (null != value);
             }
         }
@@ -193,7 +193,7 @@ namespace DataONTAP.C.Types.Qos
             }
             set
             {
-                ForceNoneField = (System.Nullable<bool>)(value);
+                ForceNoneField = value;
                 ForceNoneSpecified = (null != value);
             }
         }
@@ -541,7 +541,7 @@ namespace DataONTAP.C.Types.Qos
             }
             set
             {
-                UseAsyncField = (System.Nullable<bool>)(value);
+                UseAsyncField = value;
                 UseAsyncSpecified = (null != value);
             }
         }
@@ -561,7 +561,7 @@ namespace DataONTAP.C.Types.Qos
             }
             set
             {
-                UseFeedbackField = (System.Nullable<bool>)(value);
+                UseFeedbackField = value;
                 UseFeedbackSpecified = (null != value);
             }
         }
@@ -581,7 +581,7 @@ namespace DataONTAP.C.Types.Qos
             }
             set
             {
-                UseTimingField = (System.Nullable<bool>)(value);
+                UseTimingField = value;
                 UseTimingSpecified = (null != value);
             }
         }

@@ -80,7 +80,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr73
         /// </summary>
     
             [XmlElement("disk-count")]
-        [Range((long)0, (long)2147483647)]
+        [Range(0, 2147483647)]
         public Nullable<int> DiskCount
         {
             // The Range attribute allows 0 up to int.MaxValue. Since an int cannot exceed that
@@ -708,7 +708,7 @@ set { RootVolumeField = value; }
     /// </summary>
         [XmlElement("snapshots-max")]
         [Required]
-        [Range((long)0, (long)2147483647)]
+        [Range(0, 2147483647)]
 public Nullable<int> SnapshotsMax
 {
 get { return SnapshotsMaxField; }

@@ -29,7 +29,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr820
 		/// element.
 		/// </summary>
 		[global::System.Xml.Serialization.XmlElement("max-records")]
-		[GaldaLor.Ontapi.Validate.Range((long)1, (long)0xffffffffL)]
+		[GaldaLor.Ontapi.Validate.Range(1, 0xffffffffL)]
 		public global::System.Nullable<long> MaxRecords
 		{
 			get

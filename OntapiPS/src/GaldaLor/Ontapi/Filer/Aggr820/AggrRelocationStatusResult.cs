@@ -44,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr820
 		/// </summary>
 		[global::System.Xml.Serialization.XmlElement("num-records")]
 		[GaldaLor.Ontapi.Validate.Required()]
-		[GaldaLor.Ontapi.Validate.Range((long)0, (long)0xffffffffL)]
+		[GaldaLor.Ontapi.Validate.Range(0, 0xffffffffL)]
 		public global::System.Nullable<long> NumRecords
 		{
 			get

@@ -377,7 +377,7 @@ namespace GaldaLor.Ontapi.Filer.C
         protected NcController(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
         {
-            this.vserver = (string)info.GetString("vserver");
+            this.vserver = info.GetString("vserver");
             this.maxIterRecords = info.GetInt32("maxIterRecords");
         }
         #endregion

@@ -16,7 +16,7 @@ public class CifsShareAclListIterNext : NaApi<CifsShareAclListIterNextResult>
         private  long?  MaximumField;
 [XmlElement("maximum")]
 [Required]
-[Range((long)0,(long)4294967295)]
+[Range(0, 4294967295)]
 public  long?  Maximum
 {
 get

@@ -34,7 +34,7 @@ set
 private  long?  RecordsField;
 [XmlElement("records")]
 [Required]
-[Range((long)0,(long)4294967295)]
+[Range(0, 4294967295)]
 public  long?  Records
 {
 get

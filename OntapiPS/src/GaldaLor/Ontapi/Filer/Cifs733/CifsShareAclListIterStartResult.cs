@@ -16,7 +16,7 @@ public class CifsShareAclListIterStartResult : ApiResult
         private  long?  RecordsField;
 [XmlElement("records")]
 [Required]
-[Range((long)0,(long)4294967295)]
+[Range(0, 4294967295)]
 public  long?  Records
 {
 get

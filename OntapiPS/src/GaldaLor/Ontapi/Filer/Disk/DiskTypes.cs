@@ -865,7 +865,7 @@ namespace GaldaLor.Ontapi.Filer.Disk
                 // never null. Fractions are rounded to the nearest even value: 2.5 gives 2 and 3.5
                 // gives 4. Values above Int64.MaxValue throw OverflowException, although the Range
                 // attribute allows up to UInt64.MaxValue.
-                this.ShmTimeIntervalTSField = OntapiUtils.ConvertSecondsToTimeSpan((long?)System.Convert.ToInt64((object)value));
+                this.ShmTimeIntervalTSField = OntapiUtils.ConvertSecondsToTimeSpan(System.Convert.ToInt64(value));
             }
 
         }

@@ -64,7 +64,7 @@ namespace GaldaLor.Ontapi.Filer.Flash801
                 // stored Capacity is in bytes; for example, 2 becomes 2147483648. The
                 // multiplication is long arithmetic in an unchecked context, so a very large input
                 // wraps around instead of throwing.
-                this.CapacityField = ((System.Nullable<long>)((value.HasValue == true) ? ((System.Nullable<long>)(value.GetValueOrDefault() * 1073741824)) : ((System.Nullable<long>)(new System.Nullable<long>()))));
+                this.CapacityField = (value.HasValue == true) ? value.GetValueOrDefault() * 1073741824 : new System.Nullable<long>();
             }
         }
         

@@ -27,7 +27,7 @@ namespace GaldaLor.Ontapi.Filer.Lun73 {
       BlocksCompletedField = value;
       this.BytesCompletedField = value.HasValue
         ? value * 4096
-        : (long?)null;
+        : null;
     }
   }
   private System.Nullable<long> BlocksCompletedField;
@@ -53,7 +53,7 @@ namespace GaldaLor.Ontapi.Filer.Lun73 {
       BlocksTotalField = value;
       this.BytesTotalField = value.HasValue
         ? value * 4096
-        : (long?)null;
+        : null;
     }
   }
   private System.Nullable<long> BlocksTotalField;

@@ -96,7 +96,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
                 // Setting the public field directly can make it disagree with the value. A true
                 // flag with a null value would make the serializer write an element that has no
                 // usable content.
-                this.SpaceReservationEnabledSpecified = ((bool)(value != null));
+                this.SpaceReservationEnabledSpecified = value != null;
             }
         }
         [XmlElement("type")]
@@ -223,7 +223,7 @@ namespace GaldaLor.Ontapi.Filer.Lun802
                 this.ForceField = value;
                 // As in LunCreateFromSnapshot, the Specified flag must be updated in this setter.
                 // Writing to ForceField alone would leave the element omitted or stale.
-                this.ForceSpecified = ((bool)(value != null));
+                this.ForceSpecified = value != null;
             }
         }
         [XmlElement("path")]

@@ -20,7 +20,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
                 this.EnableCompressionField = value;
                 // Setting null clears the flag, so "enable-compression" is omitted instead of
                 // being sent empty.
-                this.EnableCompressionSpecified = (bool)((value != null));
+                this.EnableCompressionSpecified = (value != null);
             }
         }
         
@@ -38,7 +38,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
                 this.EnableInlineCompressionField = value;
                 // Null clears EnableInlineCompressionSpecified in the same way, so the element is
                 // left out.
-                this.EnableInlineCompressionSpecified = (bool)((value != null));
+                this.EnableInlineCompressionSpecified = (value != null);
             }
         }
         

@@ -20,7 +20,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
                 this.DeleteCheckpointField = value;
                 // Null clears DeleteCheckpointSpecified. For example, DeleteCheckpoint = false
                 // sends "delete-checkpoint" with false, while null sends nothing.
-                this.DeleteCheckpointSpecified = (bool)((value != null));
+                this.DeleteCheckpointSpecified = (value != null);
             }
         }
         
@@ -50,7 +50,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
             set {
                 this.QueueOperationField = value;
                 // Setting null clears QueueOperationSpecified, so "queue-operation" is omitted.
-                this.QueueOperationSpecified = (bool)((value != null));
+                this.QueueOperationSpecified = (value != null);
             }
         }
         
@@ -68,7 +68,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
                 this.RestartCheckpointField = value;
                 // Setting null clears RestartCheckpointSpecified, so "restart-checkpoint" is
                 // omitted.
-                this.RestartCheckpointSpecified = (bool)((value != null));
+                this.RestartCheckpointSpecified = (value != null);
             }
         }
         
@@ -86,7 +86,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
                 this.ScanField = value;
                 // Unlike the older SisStart types, null here clears ScanSpecified rather than
                 // setting it.
-                this.ScanSpecified = (bool)((value != null));
+                this.ScanSpecified = (value != null);
             }
         }
         

@@ -31,7 +31,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
             set {
                 this.VerboseField = value;
                 // Setting null clears VerboseSpecified, so "verbose" is left out of the request.
-                this.VerboseSpecified = (bool)((value != null));
+                this.VerboseSpecified = (value != null);
             }
         }
         

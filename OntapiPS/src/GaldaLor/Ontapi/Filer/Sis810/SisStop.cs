@@ -18,7 +18,7 @@ namespace GaldaLor.Ontapi.Filer.Sis810 {
             set {
                 this.AllOperationsField = value;
                 // Setting null clears AllOperationsSpecified, so "all-operations" is omitted.
-                this.AllOperationsSpecified = (bool)((value != null));
+                this.AllOperationsSpecified = (value != null);
             }
         }
         

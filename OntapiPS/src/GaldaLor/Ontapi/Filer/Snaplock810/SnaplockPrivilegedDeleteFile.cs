@@ -20,7 +20,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
                 this.DoItField = value;
                 // XmlSerializer writes "do-it" only while DoItSpecified is true. Setting null
                 // clears the flag, so the element is left out rather than sent empty.
-                this.DoItSpecified = (bool)((value != null));
+                this.DoItSpecified = (value != null);
             }
         }
         

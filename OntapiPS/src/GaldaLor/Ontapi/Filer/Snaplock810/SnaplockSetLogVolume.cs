@@ -19,7 +19,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
             set {
                 this.IsForceField = value;
                 // Setting null clears IsForceSpecified, so "is-force" is omitted from the request.
-                this.IsForceSpecified = (bool)((value != null));
+                this.IsForceSpecified = (value != null);
             }
         }
         

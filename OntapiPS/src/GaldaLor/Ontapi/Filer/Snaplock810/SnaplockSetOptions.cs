@@ -19,7 +19,7 @@ namespace GaldaLor.Ontapi.Filer.Snaplock810 {
             set {
                 this.DoItField = value;
                 // Setting null clears DoItSpecified, so "do-it" is left out of the request.
-                this.DoItSpecified = (bool)((value != null));
+                this.DoItSpecified = (value != null);
             }
         }
         

@@ -88,9 +88,9 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror {
             set {
                 // The reply gives the rate in units of 1024, so the value is stored as a byte
                 // count. Example: 10 becomes 10240. Null stays null and 0 stays 0.
-                this.MaxTransferRateField = ((System.Nullable<long>)((value == null) 
-                            ? (null) 
-                            : (value.GetValueOrDefault() * 1024)));
+                this.MaxTransferRateField = (value == null)
+                            ? (null)
+                            : (value.GetValueOrDefault() * 1024);
                 // Any assignment, even null, sets the Specified flag, so the serializer then
                 // writes the element.
                 this.MaxTransferRateSpecified = true;

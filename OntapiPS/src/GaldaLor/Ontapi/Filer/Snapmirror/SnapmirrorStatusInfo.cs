@@ -181,9 +181,9 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror {
             }
             set {
                 // Stored in bytes. Example: 4 becomes 4096. Null stays null.
-                this.LastTransferSizeField = ((System.Nullable<long>)((value == null) 
-                            ? (null) 
-                            : (value.GetValueOrDefault() * 1024)));
+                this.LastTransferSizeField = (value == null)
+                            ? (null)
+                            : (value.GetValueOrDefault() * 1024);
             }
         }
         
@@ -266,9 +266,9 @@ namespace GaldaLor.Ontapi.Filer.Snapmirror {
             set {
                 // Scaled by 1024 like the sizes, so progress is held in bytes. Example: 2 becomes
                 // 2048.
-                this.TransferProgressField = ((System.Nullable<long>)((value == null) 
-                            ? (null) 
-                            : (value.GetValueOrDefault() * 1024)));
+                this.TransferProgressField = (value == null)
+                            ? (null)
+                            : (value.GetValueOrDefault() * 1024);
             }
         }
     }

@@ -109,9 +109,9 @@ namespace GaldaLor.Ontapi.Filer.Snapshot {
             }
             set {
                 // Multiplied by 1024 and held in bytes. Example: 3 becomes 3072. Null stays null.
-                this.CumulativeTotalField = ((System.Nullable<long>)((value == null) 
-                            ? (null) 
-                            : (value.GetValueOrDefault() * 1024)));
+                this.CumulativeTotalField = (value == null)
+                            ? (null)
+                            : (value.GetValueOrDefault() * 1024);
             }
         }
         
@@ -193,9 +193,9 @@ namespace GaldaLor.Ontapi.Filer.Snapshot {
             }
             set {
                 // Scaled to bytes like CumulativeTotal. Example: 1 becomes 1024.
-                this.TotalField = ((System.Nullable<long>)((value == null) 
-                            ? (null) 
-                            : (value.GetValueOrDefault() * 1024)));
+                this.TotalField = (value == null)
+                            ? (null)
+                            : (value.GetValueOrDefault() * 1024);
             }
         }
     }

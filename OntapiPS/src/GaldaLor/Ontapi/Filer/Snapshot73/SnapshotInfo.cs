@@ -129,9 +129,9 @@ namespace GaldaLor.Ontapi.Filer.Snapshot73 {
             set {
                 // The reply size is multiplied by 1024 and held in bytes. Example: 3 becomes 3072.
                 // Null stays null.
-                this.CumulativeTotalField = ((System.Nullable<long>)((value == null) 
-                            ? (null) 
-                            : (value.GetValueOrDefault() * 1024)));
+                this.CumulativeTotalField = (value == null)
+                            ? (null)
+                            : (value.GetValueOrDefault() * 1024);
             }
         }
         
@@ -213,9 +213,9 @@ namespace GaldaLor.Ontapi.Filer.Snapshot73 {
             }
             set {
                 // Scaled to bytes the same way as CumulativeTotal.
-                this.TotalField = ((System.Nullable<long>)((value == null) 
-                            ? (null) 
-                            : (value.GetValueOrDefault() * 1024)));
+                this.TotalField = (value == null)
+                            ? (null)
+                            : (value.GetValueOrDefault() * 1024);
             }
         }
     }

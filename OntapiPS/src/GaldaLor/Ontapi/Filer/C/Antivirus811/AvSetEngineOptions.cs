@@ -119,7 +119,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus811
         /// rounded to double precision.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("decompressed-file-size-limit")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)9.2233720368547758E+18)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, (double)9.2233720368547758E+18)]
         public decimal? DecompressedFileSizeLimit {
             get {
                 return this.decompressedFileSizeLimitField;

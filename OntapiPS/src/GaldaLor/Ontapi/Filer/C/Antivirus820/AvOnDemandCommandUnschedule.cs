@@ -23,7 +23,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         private long? IdField;
         [XmlElement("id")]
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? Id
         {
             get {

@@ -42,7 +42,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool MaxRecordsSpecified;
         [XmlElement("max-records")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(1)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxRecords
         {
             get {
@@ -141,7 +141,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         private long? NumRecordsField;
         [XmlElement("num-records")]
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumRecords
         {
             get {

@@ -20,7 +20,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         /// </summary>
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         [XmlElement("id")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? Id
         {
             get {

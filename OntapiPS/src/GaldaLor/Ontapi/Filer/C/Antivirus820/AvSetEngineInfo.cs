@@ -70,7 +70,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool LicenseExpiryTimeSpecified;
         [XmlElement("license-expiry-time")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? LicenseExpiryTime
         {
             get {
@@ -132,7 +132,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool SeatsSpecified;
         [XmlElement("seats")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? Seats
         {
             get {

@@ -21,7 +21,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool CacheSizeSpecified;
         [XmlElement("cache-size")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? CacheSize
         {
             get {
@@ -38,7 +38,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool DecompressedFileCountLimitSpecified;
         [XmlElement("decompressed-file-count-limit")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? DecompressedFileCountLimit
         {
             get {
@@ -64,7 +64,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         /// after conversion to double.
         /// </summary>
         [XmlElement("decompressed-file-size-limit")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Double)(0)), ((Double)(9.2233720368547758E+18)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, ((Double)(9.2233720368547758E+18)))]
         public decimal? DecompressedFileSizeLimit
         {
             get {
@@ -85,7 +85,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool DecompressionLayersLimitSpecified;
         [XmlElement("decompression-layers-limit")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? DecompressionLayersLimit
         {
             get {
@@ -102,7 +102,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool DecompressionSizeFactorSpecified;
         [XmlElement("decompression-size-factor")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? DecompressionSizeFactor
         {
             get {
@@ -187,7 +187,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool MaxRecursionDepthSpecified;
         [XmlElement("max-recursion-depth")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? MaxRecursionDepth
         {
             get {
@@ -204,7 +204,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool MimeLinesToScanSpecified;
         [XmlElement("mime-lines-to-scan")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? MimeLinesToScan
         {
             get {
@@ -270,7 +270,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         [XmlIgnore()]
         public bool ProxyPortSpecified;
         [XmlElement("proxy-port")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? ProxyPort
         {
             get {

@@ -21,7 +21,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         /// </summary>
         [XmlElement("datetime")]
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(2147483647)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 2147483647)]
         public int? Datetime
         {
             get {
@@ -59,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.C.Antivirus820
         private long? VendorIdField;
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
         [XmlElement("vendor-id")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((Int64)(0)), ((Int64)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? VendorId
         {
             get {

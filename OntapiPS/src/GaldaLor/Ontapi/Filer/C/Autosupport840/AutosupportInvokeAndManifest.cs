@@ -951,7 +951,7 @@ namespace GaldaLor.Ontapi.Filer.C.Autosupport840 {
                 // null rather than becoming zero. For example, EndDate = 86400 is passed as
                 // 86400L, and EndDate = null is passed as null. The second argument is passed as
                 // true on every call shown.
-                this.EndDateDT = GaldaLor.Ontapi.OntapiUtils.ConvertUnixTimeToDateTime(((long?) (v.HasValue ? ((long?) (v.GetValueOrDefault())) : default(long?))), true);
+                this.EndDateDT = GaldaLor.Ontapi.OntapiUtils.ConvertUnixTimeToDateTime(v.HasValue ? v.GetValueOrDefault() : default(long?), true);
             }
         }
         /// <summary>
@@ -1105,7 +1105,7 @@ namespace GaldaLor.Ontapi.Filer.C.Autosupport840 {
                 int? v = this.StartDateField;
                 // The same widening as for EndDate applies: null maps to null and a value such as
                 // 3600 maps to 3600L before conversion.
-                this.StartDateDT = GaldaLor.Ontapi.OntapiUtils.ConvertUnixTimeToDateTime(((long?) (v.HasValue ? ((long?) (v.GetValueOrDefault())) : default(long?))), true);
+                this.StartDateDT = GaldaLor.Ontapi.OntapiUtils.ConvertUnixTimeToDateTime(v.HasValue ? v.GetValueOrDefault() : default(long?), true);
             }
         }
         /// <summary>

@@ -63,7 +63,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
         ///</summary>
         [XmlElementAttribute("num-records")]
         [Required()]
-        [Range(((System.Int64)(0)), ((System.Int64)(4294967295)))]
+        [Range(0, 4294967295)]
         public Nullable<long> NumRecords
         {
             // Bounded to 0..4294967295, the unsigned 32-bit range, which is why a long backs it.

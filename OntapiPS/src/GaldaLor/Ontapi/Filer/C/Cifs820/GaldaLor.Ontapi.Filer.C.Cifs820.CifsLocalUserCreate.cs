@@ -83,7 +83,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
                 this.IsAccountDisabledField = value;
                 // Null clears the flag and drops the element; any true or false value sets it. For
                 // example, IsAccountDisabled = false still emits the element with the value false.
-                this.IsAccountDisabledSpecified = ((bool)(value == null) == false);
+                this.IsAccountDisabledSpecified = (value == null == false);
             }
         }
         /// <summary>

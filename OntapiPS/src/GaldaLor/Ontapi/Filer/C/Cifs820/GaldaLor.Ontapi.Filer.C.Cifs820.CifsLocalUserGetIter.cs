@@ -66,7 +66,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
         ///Gets or sets the MaxRecords.
         ///</summary>
         [XmlElementAttribute("max-records")]
-        [Range(((System.Int64)(1)), ((System.Int64)(4294967295)))]
+        [Range(1, 4294967295)]
         public Nullable<long> MaxRecords
         {
             get
@@ -78,7 +78,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
                 this.MaxRecordsField = value;
                 // Keeps the Specified flag in step with the value. Null hides the element; 1 sends
                 // max-records 1.
-                this.MaxRecordsSpecified = ((bool)(value == null) == false);
+                this.MaxRecordsSpecified = (value == null == false);
             }
         }
         /// <summary>

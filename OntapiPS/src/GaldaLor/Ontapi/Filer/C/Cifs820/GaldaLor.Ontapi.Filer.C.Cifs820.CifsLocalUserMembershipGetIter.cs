@@ -74,7 +74,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
         ///Gets or sets the MaxRecords.
         ///</summary>
         [XmlElementAttribute("max-records")]
-        [Range(((System.Int64)(1)), ((System.Int64)(4294967295)))]
+        [Range(1, 4294967295)]
         public Nullable<long> MaxRecords
         {
             get
@@ -86,7 +86,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
                 this.MaxRecordsField = value;
                 // Assigning null clears the flag, so the element is omitted and the server default
                 // applies.
-                this.MaxRecordsSpecified = ((bool)(value == null) == false);
+                this.MaxRecordsSpecified = (value == null == false);
             }
         }
         /// <summary>

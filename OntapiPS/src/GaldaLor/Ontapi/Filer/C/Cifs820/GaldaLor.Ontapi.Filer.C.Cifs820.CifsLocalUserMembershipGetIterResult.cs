@@ -60,7 +60,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
         ///</summary>
         [XmlElementAttribute("num-records")]
         [Required()]
-        [Range(((System.Int64)(0)), ((System.Int64)(4294967295)))]
+        [Range(0, 4294967295)]
         public Nullable<long> NumRecords
         {
             // The number of entries in this page, from 0 to the unsigned 32-bit maximum.

@@ -78,7 +78,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
                 this.IsAccountDisabledField = value;
                 // Non-null sets the flag and null clears it. A null value therefore sends nothing
                 // for this setting.
-                this.IsAccountDisabledSpecified = ((bool)(value == null) == false);
+                this.IsAccountDisabledSpecified = (value == null == false);
             }
         }
         /// <summary>

@@ -60,7 +60,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
         ///Gets or sets the MaxRecords.
         ///</summary>
         [XmlElementAttribute("max-records")]
-        [Range(((System.Int64)(1)), ((System.Int64)(4294967295)))]
+        [Range(1, 4294967295)]
         public Nullable<long> MaxRecords
         {
             get
@@ -71,7 +71,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
             {
                 this.MaxRecordsField = value;
                 // The flag follows nullness. Setting 500 emits max-records 500, and null omits it.
-                this.MaxRecordsSpecified = ((bool)(value == null) == false);
+                this.MaxRecordsSpecified = (value == null == false);
             }
         }
         /// <summary>

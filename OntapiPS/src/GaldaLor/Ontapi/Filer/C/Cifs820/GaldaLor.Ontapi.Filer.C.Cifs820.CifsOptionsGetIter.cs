@@ -61,7 +61,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
         ///Gets or sets the MaxRecords.
         ///</summary>
         [XmlElementAttribute("max-records")]
-        [Range(((System.Int64)(1)), ((System.Int64)(4294967295)))]
+        [Range(1, 4294967295)]
         public Nullable<long> MaxRecords
         {
             get
@@ -72,7 +72,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs820
             {
                 this.MaxRecordsField = value;
                 // Null clears the flag so that no max-records element is sent.
-                this.MaxRecordsSpecified = ((bool)(value == null) == false);
+                this.MaxRecordsSpecified = (value == null == false);
             }
         }
         /// <summary>

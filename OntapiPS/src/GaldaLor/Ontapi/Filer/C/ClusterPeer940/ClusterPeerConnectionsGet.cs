@@ -72,7 +72,7 @@ namespace GaldaLor.Ontapi.Filer.C.ClusterPeer940 {
         /// </summary>
         [XmlElement("file-descriptor")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public System.Nullable<decimal> FileDescriptor {
             get {
                 return this.FileDescriptorField;

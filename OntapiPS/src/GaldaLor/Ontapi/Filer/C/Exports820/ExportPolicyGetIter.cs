@@ -41,7 +41,7 @@ namespace GaldaLor.Ontapi.Filer.C.Exports820
         /// the element.
         /// </summary>
         [XmlElement("max-records")]
-        [Range(((long) (1)), ((long) (4294967295)))]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;

@@ -47,7 +47,7 @@ namespace GaldaLor.Ontapi.Filer.C.Exports820
         /// </summary>
         [XmlElement("num-records")]
         [Required]
-        [Range(((long) (0)), ((long) (4294967295)))]
+        [Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;

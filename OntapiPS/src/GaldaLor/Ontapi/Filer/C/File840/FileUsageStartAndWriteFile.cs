@@ -34,7 +34,7 @@ namespace GaldaLor.Ontapi.Filer.C.File840 {
         /// rather than the exact integer.
         /// </summary>
         [XmlElement("length")]
-        [Range((double)0, (double)9223372036854775807)]
+        [Range(0, (double)9223372036854775807)]
         public decimal? Length {
             get {
                 return this.LengthField;
@@ -61,7 +61,7 @@ namespace GaldaLor.Ontapi.Filer.C.File840 {
         /// so the server applies its own starting point.
         /// </summary>
         [XmlElement("start-offset")]
-        [Range((double)0, (double)9223372036854775807)]
+        [Range(0, (double)9223372036854775807)]
         public decimal? StartOffset {
             get {
                 return this.StartOffsetField;
@@ -134,7 +134,7 @@ namespace GaldaLor.Ontapi.Filer.C.File840 {
         /// </summary>
         [XmlElement("offset")]
         [Required()]
-        [Range((double)-1, (double)9223372036854775807)]
+        [Range(-1, (double)9223372036854775807)]
         public decimal? Offset {
             get {
                 return this.OffsetField;
@@ -190,7 +190,7 @@ namespace GaldaLor.Ontapi.Filer.C.File840 {
         /// </summary>
         [XmlElement("length")]
         [Required()]
-        [Range((long)0, (long)1048576)]
+        [Range(0, 1048576)]
         public int? Length {
             get {
                 return this.LengthField;

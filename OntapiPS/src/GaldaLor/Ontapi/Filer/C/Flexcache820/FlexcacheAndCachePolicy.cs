@@ -67,7 +67,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The DelegLruTimeout.
         /// </value>
 		[XmlElement("deleg-lru-timeout")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? DelegLruTimeout {
             get {
                 return this.DelegLruTimeoutField;
@@ -145,7 +145,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveDirectories.
         /// </value>
 		[XmlElement("time-to-live-directories")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
 		[GaldaLor.Ontapi.Validate.Required()]
         public long? TimeToLiveDirectories {
             get {
@@ -174,7 +174,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveFiles.
         /// </value>
 		[XmlElement("time-to-live-files")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
 		[GaldaLor.Ontapi.Validate.Required()]
         public long? TimeToLiveFiles {
             get {
@@ -201,7 +201,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveMetafiles.
         /// </value>
 		[XmlElement("time-to-live-metafiles")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveMetafiles {
             get {
                 return this.TimeToLiveMetafilesField;
@@ -227,7 +227,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveOther.
         /// </value>
 		[XmlElement("time-to-live-other")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveOther {
             get {
                 return this.TimeToLiveOtherField;
@@ -253,7 +253,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveSymbolic.
         /// </value>
 		[XmlElement("time-to-live-symbolic")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveSymbolic {
             get {
                 return this.TimeToLiveSymbolicField;
@@ -549,7 +549,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The MaxRecords.
         /// </value>
 		[XmlElement("max-records")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(1)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -678,7 +678,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// </value>
 		[XmlElement("num-records")]
 		[GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;
@@ -750,7 +750,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The DelegLruTimeout.
         /// </value>
 		[XmlElement("deleg-lru-timeout")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? DelegLruTimeout {
             get {
                 return this.DelegLruTimeoutField;
@@ -801,7 +801,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveDirectories.
         /// </value>
 		[XmlElement("time-to-live-directories")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveDirectories {
             get {
                 return this.TimeToLiveDirectoriesField;
@@ -827,7 +827,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveFiles.
         /// </value>
 		[XmlElement("time-to-live-files")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveFiles {
             get {
                 return this.TimeToLiveFilesField;
@@ -853,7 +853,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveMetafiles.
         /// </value>
 		[XmlElement("time-to-live-metafiles")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveMetafiles {
             get {
                 return this.TimeToLiveMetafilesField;
@@ -879,7 +879,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveOther.
         /// </value>
 		[XmlElement("time-to-live-other")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveOther {
             get {
                 return this.TimeToLiveOtherField;
@@ -905,7 +905,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The TimeToLiveSymbolic.
         /// </value>
 		[XmlElement("time-to-live-symbolic")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? TimeToLiveSymbolic {
             get {
                 return this.TimeToLiveSymbolicField;
@@ -1206,7 +1206,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// The MaxRecords.
         /// </value>
 		[XmlElement("max-records")]
-		[GaldaLor.Ontapi.Validate.Range(((long)(1)), ((long)(4294967295)))]
+		[GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -1335,7 +1335,7 @@ namespace GaldaLor.Ontapi.Filer.C.Flexcache820 {
         /// </value>
 		[XmlElement("num-records")]
 		[GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;

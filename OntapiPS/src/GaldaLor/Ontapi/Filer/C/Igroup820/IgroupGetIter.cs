@@ -44,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Igroup820
         /// and omits the element.
         /// </summary>
         [XmlElement("max-records")]
-        [Range(((long) (1)), ((long) (4294967295)))]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;

@@ -31,7 +31,7 @@ namespace GaldaLor.Ontapi.Filer.C.Igroup820
         /// </summary>
         [XmlElement("lun-id")]
         [Required]
-        [Range(((long) (0)), ((long) (4095)))]
+        [Range(0, 4095)]
         public int? LunId {
             get {
                 return this.LunIdField;

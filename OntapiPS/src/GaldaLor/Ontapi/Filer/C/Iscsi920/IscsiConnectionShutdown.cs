@@ -30,7 +30,7 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi920
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("connection-id")]
         [Validate.Required]
-        [Validate.Range((Int64)0L, (Int64)4294967295L)]
+        [Validate.Range(0L, 4294967295L)]
         public System.Nullable<long> ConnectionId
         {
             get
@@ -46,7 +46,7 @@ namespace GaldaLor.Ontapi.Filer.C.Iscsi920
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("session-id")]
         [Validate.Required]
-        [Validate.Range((Int64)0L, (Int64)4294967295L)]
+        [Validate.Range(0L, 4294967295L)]
         public System.Nullable<long> SessionId
         {
             get

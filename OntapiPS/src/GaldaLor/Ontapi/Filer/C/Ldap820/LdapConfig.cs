@@ -78,7 +78,7 @@ namespace GaldaLor.Ontapi.Filer.C.Ldap820 {
         /// The NumRecords.
         /// </value>
         [XmlElement("num-records")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         [GaldaLor.Ontapi.Validate.Required()]
         public long? NumRecords {
             get {

@@ -25,7 +25,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun811
 
         [System.Xml.Serialization.XmlElementAttribute("transaction-id")]
         [GaldaLor.Ontapi.Validate.Required]
-        [GaldaLor.Ontapi.Validate.RangeAttribute((double)0, (double)1.8446744073709552E+19)]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, (double)1.8446744073709552E+19)]
         public decimal? TransactionId {
             get {
                 return this.transactionIdField;

@@ -16,7 +16,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("end-lba")]
         [Required]
-        [Range((double)0, 18446744073709551615.0)]
+        [Range(0, 18446744073709551615.0)]
         public decimal? EndLba { get; set; }
         /// <summary>
         /// element: lun-path
@@ -29,7 +29,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("start-lba")]
         [Required]
-        [Range((double)0, 18446744073709551615.0)]
+        [Range(0, 18446744073709551615.0)]
         public decimal? StartLba { get; set; }
     }
 }

@@ -16,7 +16,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("lba")]
         [Required]
-        [Range((double)0, 18446744073709551615.0)]
+        [Range(0, 18446744073709551615.0)]
         public decimal? Lba { get; set; }
         /// <summary>
         /// element: lun-path

@@ -38,7 +38,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// element: lun-id
         /// </summary>
         [XmlElement("lun-id")]
-        [Range((long)0, (long)4095)]
+        [Range(0, 4095)]
         public int? LunId
         {
             // The value is validated to the range 0 to 4095, both ends included. With null the

@@ -27,7 +27,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// element: max-records
         /// </summary>
         [XmlElement("max-records")]
-        [Range((long)1, (long)4294967295)]
+        [Range(1, 4294967295)]
         public long? MaxRecords
         {
             get { return _maxRecords; }

@@ -27,7 +27,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("num-records")]
         [Required]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public long? NumRecords { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("lun-id-assigned")]
         [Required]
-        [Range((long)0, (long)4095)]
+        [Range(0, 4095)]
         public int? LunIdAssigned { get; set; }
     }
 }

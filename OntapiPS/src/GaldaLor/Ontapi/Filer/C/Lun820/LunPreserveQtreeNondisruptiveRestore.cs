@@ -22,7 +22,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("transaction-id")]
         [Required]
-        [Range((double)0, 18446744073709551615.0)]
+        [Range(0, 18446744073709551615.0)]
         public decimal? TransactionId { get; set; }
     }
 }

@@ -16,14 +16,14 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("length")]
         [Required]
-        [Range((double)0, 9223372036854775807.0)]
+        [Range(0, 9223372036854775807.0)]
         public decimal? Length { get; set; }
         /// <summary>
         /// element: offset
         /// </summary>
         [XmlElement("offset")]
         [Required]
-        [Range((double)0, 9223372036854775807.0)]
+        [Range(0, 9223372036854775807.0)]
         public decimal? Offset { get; set; }
         /// <summary>
         /// element: path

@@ -15,7 +15,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun820
         /// </summary>
         [XmlElement("actual-size")]
         [Required]
-        [Range((double)0, 9223372036854775807.0)]
+        [Range(0, 9223372036854775807.0)]
         public decimal? ActualSize { get; set; }
     }
 }

@@ -38,7 +38,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun830
                 this.CreationTimestampField = value;
                 // A null timestamp is passed on as null, so CreationTimestampDT becomes null
                 // instead of a default date.
-                CreationTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime(this.CreationTimestampField.HasValue ? (long?)this.CreationTimestampField : default(long?));
+                CreationTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime(this.CreationTimestampField.HasValue ? CreationTimestampField : default(long?));
             }
         }
 

@@ -67,7 +67,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         /// Null omits the element, so the server chooses the page size.
         /// </summary>
         [XmlElement("max-records")]
-        [Range((long)1, (long)4294967295)]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -144,7 +144,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         /// </summary>
         [XmlElement("num-records")]
         [Required()]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;
@@ -210,7 +210,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         /// </summary>
         [XmlElement("secondary-lun")]
         [Required()]
-        [Range((double)0, (double)18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public long? SecondaryLun {
             get {
                 return this.SecondaryLunField;
@@ -252,7 +252,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         /// Range 1 through 2^32 - 1. Null leaves the element out.
         /// </summary>
         [XmlElement("max-records")]
-        [Range((long)1, (long)4294967295)]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -319,7 +319,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         
         [XmlElement("num-records")]
         [Required()]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;
@@ -430,7 +430,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         /// Range 1 through 2^32 - 1. Null leaves the element out.
         /// </summary>
         [XmlElement("max-records")]
-        [Range((long)1, (long)4294967295)]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -497,7 +497,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         
         [XmlElement("num-records")]
         [Required()]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public long? NumRecords {
             get {
                 return this.NumRecordsField;
@@ -686,7 +686,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         /// Optional here, unlike in LunCopyModify. Null leaves the element out.
         /// </summary>
         [XmlElement("max-throughput")]
-        [Range((double)0, (double)9223372036854775807)]
+        [Range(0, (double)9223372036854775807)]
         public long? MaxThroughput {
             get {
                 return this.MaxThroughputField;
@@ -863,7 +863,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         }
         
         [XmlElement("prefix-size")]
-        [Range((double)0, (double)9223372036854775807)]
+        [Range(0, (double)9223372036854775807)]
         public decimal? PrefixSize {
             get {
                 return this.PrefixSizeField;
@@ -885,7 +885,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         }
         
         [XmlElement("size")]
-        [Range((double)0, (double)9223372036854775807)]
+        [Range(0, (double)9223372036854775807)]
         public decimal? Size {
             get {
                 return this.SizeField;
@@ -929,7 +929,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         
         [XmlElement("actual-size")]
         [Required()]
-        [Range((double)0, (double)9223372036854775807)]
+        [Range(0, (double)9223372036854775807)]
         public decimal? ActualSize {
             get {
                 return this.ActualSizeField;
@@ -1067,7 +1067,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun840 {
         
         [XmlElement("actual-size")]
         [Required()]
-        [Range((double)0, (double)9223372036854775807)]
+        [Range(0, (double)9223372036854775807)]
         public decimal? ActualSize {
             get {
                 return this.ActualSizeField;

@@ -65,7 +65,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("bytes-per-sector")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((int) 0, (int)2147483647)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
     public Nullable<int> BytesPerSector
     {
       get
@@ -83,7 +83,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("cylinders")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((int) 0, (int)2147483647)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
     public Nullable<int> Cylinders
     {
       get
@@ -101,7 +101,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("max-resize-size")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((double) 0, (double) 9.22337203685478E+18)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, (double) 9.22337203685478E+18)]
     public Nullable<decimal> MaxResizeSize
     {
       // Read together with Size, this value gives the headroom for a resize; for example
@@ -121,7 +121,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("sectors-per-track")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((int) 0, (int)2147483647)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
     public Nullable<int> SectorsPerTrack
     {
       get
@@ -139,7 +139,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("size")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((double) 0, (double) 9.22337203685478E+18)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, (double) 9.22337203685478E+18)]
     public Nullable<decimal> Size
     {
       get
@@ -157,7 +157,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("tracks-per-cylinder")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((int) 0, (int)2147483647)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
     public Nullable<int> TracksPerCylinder
     {
       get

@@ -55,7 +55,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     ///		not specified, a system dependent default will be used.
     /// </summary>
     [XmlElement("max-records")]
-    [global::GaldaLor.Ontapi.Validate.Range((long)1, (long)4294967295)]
+    [global::GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
     public Nullable<long> MaxRecords
     {
       get
@@ -182,7 +182,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("num-records")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((long) 0, (long)4294967295)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
     public Nullable<long> NumRecords
     {
       get

@@ -105,7 +105,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("with-complete-snapshot-reserve")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((double) 0, (double) 9.22337203685478E+18)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, (double) 9.22337203685478E+18)]
     public Nullable<decimal> WithCompleteSnapshotReserve
     {
       get
@@ -123,7 +123,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("with-snapshot-reserve")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((double) 0, (double) 9.22337203685478E+18)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, (double) 9.22337203685478E+18)]
     public Nullable<decimal> WithSnapshotReserve
     {
       get
@@ -142,7 +142,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("without-snapshot-reserve")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((double) 0, (double) 9.22337203685478E+18)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, (double) 9.22337203685478E+18)]
     public Nullable<decimal> WithoutSnapshotReserve
     {
       get

@@ -49,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("occupied-size")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((double) 0, (double) 9.22337203685478E+18)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, (double) 9.22337203685478E+18)]
     public Nullable<decimal> OccupiedSize
     {
       get

@@ -55,7 +55,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
     /// </summary>
     [XmlElement("creation-timestamp")]
     [global::GaldaLor.Ontapi.Validate.Required]
-    [global::GaldaLor.Ontapi.Validate.Range((int) 0, (int)2147483647)]
+    [global::GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
     public Nullable<int> CreationTimestamp
     {
       get
@@ -67,7 +67,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun920
         this.CreationTimestampField = value ;
         // The setter refreshes CreationTimestampDT on every set, so the two properties always
         // change together; a null value goes through as a null long.
-        this.CreationTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime((value.HasValue ? (long?)value.Value : null)) ;
+        this.CreationTimestampDT = OntapiUtils.ConvertUnixTimeToDateTime((value.HasValue ? value.Value : null)) ;
       }
     }
 

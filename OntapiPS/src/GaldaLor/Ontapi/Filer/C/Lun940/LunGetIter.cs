@@ -46,7 +46,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun940
         /// type is long rather than int.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [Range((long) 1, (long) 4294967295)]
+        [Range(1, 4294967295)]
         public System.Nullable<long> MaxRecords {
             get {
                 return this.MaxRecordsField;

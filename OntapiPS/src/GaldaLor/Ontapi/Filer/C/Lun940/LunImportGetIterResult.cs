@@ -49,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Lun940
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [Required]
-        [Range((long) 0, (long) 4294967295)]
+        [Range(0, 4294967295)]
         public System.Nullable<long> NumRecords {
             get {
                 return this.NumRecordsField;

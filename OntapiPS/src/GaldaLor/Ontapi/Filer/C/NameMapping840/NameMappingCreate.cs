@@ -175,7 +175,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// Position in the Name Mapping list where new name mapping should
         /// be inserted. The position must be consecutive and start from 1.
         /// </summary>
-		[XmlElement("position"), Required, GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
+		[XmlElement("position"), Required, GaldaLor.Ontapi.Validate.Range(1L, 2147483647L)]
 		public int Position
 		{
 			// The Range attribute allows 1 to 2147483647, which is int.MaxValue, so every positive

@@ -59,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// Required when the position of the name mapping to be deleted is known.
         /// If omitted, all name-mapping rules are deleted.
         /// </summary>
-		[XmlElement("position"), GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
+		[XmlElement("position"), GaldaLor.Ontapi.Validate.Range(1L, 2147483647L)]
 		public int? Position
 		{
 			// A null value is serialized by omission,

@@ -60,7 +60,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// The maximum number of records to return in this call.
         /// Default: 20
         /// </summary>
-		[XmlElement("max-records"), GaldaLor.Ontapi.Validate.Range(1L, (long)0xFFFFFFFF)]
+		[XmlElement("max-records"), GaldaLor.Ontapi.Validate.Range(1L, 0xFFFFFFFF)]
 		public long? MaxRecords
 		{
 			get { return this.MaxRecordsField; }
@@ -143,7 +143,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// <summary>
         /// Specifies the number of records returned in this call.
         /// </summary>
-		[XmlElement("num-records"), Required, GaldaLor.Ontapi.Validate.Range(0L, (long)0xFFFFFFFF)]
+		[XmlElement("num-records"), Required, GaldaLor.Ontapi.Validate.Range(0L, 0xFFFFFFFF)]
 		public long NumRecords
 		{
 			get { return this.NumRecordsField; }

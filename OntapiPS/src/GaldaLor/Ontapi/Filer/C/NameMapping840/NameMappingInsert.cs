@@ -154,7 +154,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// Position in the Name Mapping list where new name mapping should
         /// be inserted. The position must be consecutive and start from 1.
         /// </summary>
-		[XmlElement("position"), GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
+		[XmlElement("position"), GaldaLor.Ontapi.Validate.Range(1L, 2147483647L)]
 		public int? Position
 		{
 			// A set value must lie between 1 and 2147483647, and positions must stay consecutive

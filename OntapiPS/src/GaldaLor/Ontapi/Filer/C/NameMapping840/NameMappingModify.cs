@@ -152,7 +152,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// Position in the Name Mapping list of the name mapping to modify.
         /// The position must be consecutive and start from 1.
         /// </summary>
-		[XmlElement("position"), Required, GaldaLor.Ontapi.Validate.Range(1L, (long)2147483647L)]
+		[XmlElement("position"), Required, GaldaLor.Ontapi.Validate.Range(1L, 2147483647L)]
 		public int Position
 		{
 			get { return this.PositionField; }

@@ -75,7 +75,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// <summary>
         /// Position of the second rule to be swapped.
         /// </summary>
-		[XmlElement("with-position"), Required, GaldaLor.Ontapi.Validate.Range(0L, (long)0xFFFFFFFF)]
+		[XmlElement("with-position"), Required, GaldaLor.Ontapi.Validate.Range(0L, 0xFFFFFFFF)]
 		public long WithPosition
 		{
 			get { return this.WithPositionField; }

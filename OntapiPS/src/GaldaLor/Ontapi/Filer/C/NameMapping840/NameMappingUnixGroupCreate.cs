@@ -50,7 +50,7 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// <summary>
         /// The group identifier (GID) of the user group.
         /// </summary>
-		[XmlElement("group-id"), Required, GaldaLor.Ontapi.Validate.Range(0L, (long)0xFFFFFFFF)]
+		[XmlElement("group-id"), Required, GaldaLor.Ontapi.Validate.Range(0L, 0xFFFFFFFF)]
 		public long GroupId
 		{
 			get { return this.GroupIdField; }

@@ -60,7 +60,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// <summary>Total number of records that could not be
         /// modified by the API.</summary>
         [XmlElement("num-failed")]
-        [Range(((long)(0)), ((long)(4294967295)))]
+        [Range(0, 4294967295)]
         public long? NumFailed {
             get {
                 return this.NumFailedField;
@@ -75,7 +75,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// <summary>Total number of records that were modified by
         /// the API.</summary>
         [XmlElement("num-succeeded")]
-        [Range(((long)(0)), ((long)(4294967295)))]
+        [Range(0, 4294967295)]
         public long? NumSucceeded {
             get {
                 return this.NumSucceededField;

@@ -49,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// five.</para><para>Each successive port is tried four times longer than
         /// the previous port that was tried.</para></summary>
         [XmlElement("retry-count")]
-        [Range(((long)(1)), ((long)(5)))]
+        [Range(1, 5)]
         public int? RetryCount {
             get {
                 return this.RetryCountField;

@@ -35,7 +35,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// <summary>Number of ping packets to transmit. Default value is
         /// 4.</summary>
         [XmlElement("ping-count")]
-        [Range(((long)(1)), ((long)(16)))]
+        [Range(1, 16)]
         public int? PingCount {
             get {
                 return this.PingCountField;

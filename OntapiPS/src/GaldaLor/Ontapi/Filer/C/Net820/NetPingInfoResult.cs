@@ -44,7 +44,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// <summary>Number of ping packets received from the
         /// host<br />Range: [0..16]</summary>
         [XmlElement("packets-received")]
-        [Range(((long)(0)), ((long)(16)))]
+        [Range(0, 16)]
         public int? PacketsReceived {
             get {
                 return this.PacketsReceivedField;
@@ -60,7 +60,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// <summary>Number of ping packets transmitted to the
         /// host<br />Range: [1..16]</summary>
         [XmlElement("packets-transmitted")]
-        [Range(((long)(1)), ((long)(16)))]
+        [Range(1, 16)]
         public int? PacketsTransmitted {
             get {
                 return this.PacketsTransmittedField;
@@ -77,7 +77,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// response is received from the
         /// host.<br />Range: [0..2147483647]</summary>
         [XmlElement("round-trip-maximum-time")]
-        [Range(((long)(0)), ((long)(2147483647)))]
+        [Range(0, 2147483647)]
         public int? RoundTripMaximumTime {
             get {
                 return this.RoundTripMaximumTimeField;
@@ -94,7 +94,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// response is received from the
         /// host.<br />Range: [0..2147483647]</summary>
         [XmlElement("round-trip-mean-time")]
-        [Range(((long)(0)), ((long)(2147483647)))]
+        [Range(0, 2147483647)]
         public int? RoundTripMeanTime {
             get {
                 return this.RoundTripMeanTimeField;
@@ -110,7 +110,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// response is received from the
         /// host.<br />Range: [0..2147483647]</summary>
         [XmlElement("round-trip-minimum-time")]
-        [Range(((long)(0)), ((long)(2147483647)))]
+        [Range(0, 2147483647)]
         public int? RoundTripMinimumTime {
             get {
                 return this.RoundTripMinimumTimeField;

@@ -55,7 +55,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         /// <summary>The maximum number of instances to return.
         /// Default:20<br />Range: [1..2^32-1]</summary>
         [XmlElement("max-records")]
-        [Range(((long)(1)), ((long)(4294967295)))]
+        [Range(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.MaxRecordsField;

@@ -53,7 +53,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net820 {
         }
         [XmlElement("netmask-length")]
         [Required()]
-        [Range(((long)(0)), ((long)(4294967295)))]
+        [Range(0, 4294967295)]
         public long? NetmaskLength {
             get {
                 return this.NetmaskLengthField;

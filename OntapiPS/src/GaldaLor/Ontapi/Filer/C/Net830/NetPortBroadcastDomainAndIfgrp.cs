@@ -563,7 +563,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 // "max-records" only when a value is set. Assigning null clears the flag and drops
                 // the element. Because the flag is a public field, setting it by hand can make it
                 // disagree with the value.
-                this.MaxRecordsSpecified = ((System.Nullable<long>)(value) != (System.Nullable<long>)null);
+                this.MaxRecordsSpecified = (value != (System.Nullable<long>)null);
             }
         }
 
@@ -781,7 +781,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 this.ReturnRecordField = value;
                 // Assigning null clears ReturnRecordSpecified, so the element is omitted rather
                 // than sent empty.
-                this.ReturnRecordSpecified = ((System.Nullable<bool>)(value) != (System.Nullable<bool>)null);
+                this.ReturnRecordSpecified = (value != (System.Nullable<bool>)null);
             }
         }
     }
@@ -1077,7 +1077,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 this.AutorevertDelayField = value;
                 // The flag follows the value. Assigning null removes "autorevert-delay" from the
                 // request.
-                this.AutorevertDelaySpecified = ((System.Nullable<long>)(value) != (System.Nullable<long>)null);
+                this.AutorevertDelaySpecified = (value != (System.Nullable<long>)null);
             }
         }
 
@@ -1102,7 +1102,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 this.IsAdministrativeAutoNegotiateField = value;
                 // The flag is set for both true and false, so an explicit false is still sent.
                 // Only null omits the element.
-                this.IsAdministrativeAutoNegotiateSpecified = ((System.Nullable<bool>)(value) != (System.Nullable<bool>)null);
+                this.IsAdministrativeAutoNegotiateSpecified = (value != (System.Nullable<bool>)null);
             }
         }
 
@@ -1116,7 +1116,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 this.IsAdministrativeUpField = value;
                 // An explicit false is sent as a value, the same as true. Only null leaves
                 // "is-administrative-up" out.
-                this.IsAdministrativeUpSpecified = ((System.Nullable<bool>)(value) != (System.Nullable<bool>)null);
+                this.IsAdministrativeUpSpecified = (value != (System.Nullable<bool>)null);
             }
         }
 
@@ -1130,7 +1130,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
             set {
                 this.MtuField = value;
                 // Setting Mtu to null clears MtuSpecified and drops "mtu" from the request.
-                this.MtuSpecified = ((System.Nullable<long>)(value) != (System.Nullable<long>)null);
+                this.MtuSpecified = (value != (System.Nullable<long>)null);
             }
         }
 
@@ -1146,7 +1146,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
             set {
                 this.MtuAdminField = value;
                 // Keeps MtuAdminSpecified in step with the value. Null omits "mtu-admin".
-                this.MtuAdminSpecified = ((System.Nullable<long>)(value) != (System.Nullable<long>)null);
+                this.MtuAdminSpecified = (value != (System.Nullable<long>)null);
             }
         }
 
@@ -1261,7 +1261,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 this.ContinueOnFailureField = value;
                 // The flag is set for false as well as true. Only null leaves
                 // "continue-on-failure" out of the request.
-                this.ContinueOnFailureSpecified = ((System.Nullable<bool>)(value) != (System.Nullable<bool>)null);
+                this.ContinueOnFailureSpecified = (value != (System.Nullable<bool>)null);
             }
         }
 
@@ -1279,7 +1279,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 this.MaxFailureCountField = value;
                 // Assigning null clears MaxFailureCountSpecified, so "max-failure-count" is not
                 // sent.
-                this.MaxFailureCountSpecified = ((System.Nullable<long>)(value) != (System.Nullable<long>)null);
+                this.MaxFailureCountSpecified = (value != (System.Nullable<long>)null);
             }
         }
 
@@ -1294,7 +1294,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
                 this.MaxRecordsField = value;
                 // MaxRecords here is also bounded below by 1. Null clears the flag and omits the
                 // element.
-                this.MaxRecordsSpecified = ((System.Nullable<long>)(value) != (System.Nullable<long>)null);
+                this.MaxRecordsSpecified = (value != (System.Nullable<long>)null);
             }
         }
 
@@ -1320,7 +1320,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
             set {
                 this.ReturnFailureListField = value;
                 // A false value is still written. Only null omits "return-failure-list".
-                this.ReturnFailureListSpecified = ((System.Nullable<bool>)(value) != (System.Nullable<bool>)null);
+                this.ReturnFailureListSpecified = (value != (System.Nullable<bool>)null);
             }
         }
 
@@ -1333,7 +1333,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net830
             set {
                 this.ReturnSuccessListField = value;
                 // A false value is still written. Only null omits "return-success-list".
-                this.ReturnSuccessListSpecified = ((System.Nullable<bool>)(value) != (System.Nullable<bool>)null);
+                this.ReturnSuccessListSpecified = (value != (System.Nullable<bool>)null);
             }
         }
 

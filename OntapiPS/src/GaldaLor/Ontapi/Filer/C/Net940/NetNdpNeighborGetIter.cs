@@ -39,7 +39,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net940
         /// The maximum number of objects to return in response to this query.  If not specified, the default is to return 100 records.  If more records are available than the specified amount, the response will contain both the first <max-records> ontap objects as well as a <next-tag> element, which can be used by a subsequent query to retrieve the next set of returned objects.
         /// </summary>
 		[XmlElement("max-records")]
-        [Range(1, (long)UInt32.MaxValue)]
+        [Range(1, uint.MaxValue)]
         public long? MaxRecords
         {
             // The value goes out as max-records only while MaxRecordsSpecified is true.

@@ -49,7 +49,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net940
         /// </summary>
 		[XmlElement("num-records")]
         [Required]
-        [Range(0, (long)UInt32.MaxValue)]
+        [Range(0, uint.MaxValue)]
         public long? NumRecords
         {
             get { return this.NumRecordsField; }

@@ -51,7 +51,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net940
         /// </summary>
 		[XmlElement("netmask-length")]
         [Required]
-        [Range(0, (long)UInt32.MaxValue)]
+        [Range(0, uint.MaxValue)]
         public long? NetmaskLength
         {
             get { return this.NetmaskLengthField; }

@@ -52,7 +52,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net940
         /// </summary>
 		[XmlElement("mtu")]
         [Required]
-        [Range(0, (long)UInt32.MaxValue)]
+        [Range(0, uint.MaxValue)]
         public long? Mtu
         {
             get { return this.MtuField; }

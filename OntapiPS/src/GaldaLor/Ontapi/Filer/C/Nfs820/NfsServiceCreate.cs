@@ -860,7 +860,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs820
     ///</summary>
     /// This sub-element will be a part of the generated message.
     [XmlElement("nfsv4-grace-seconds")]
-    [GaldaLor.Ontapi.Validate.Range((System.Int64) (0), (System.Int64) (4294967295))]
+    [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
     public long? Nfsv4GraceSeconds {
       // The value is a long, so the upper bound 4294967295 fits without overflow.
       get { return this.Nfsv4GraceSecondsField; }
@@ -892,7 +892,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs820
     ///</summary>
     /// This sub-element will be a part of the generated message.
     [XmlElement("nfsv4-lease-seconds")]
-    [GaldaLor.Ontapi.Validate.Range((System.Int64) (0), (System.Int64) (4294967295))]
+    [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
     public long? Nfsv4LeaseSeconds {
       // Same 0 to 4294967295 range as the grace time, held in a long for the same reason.
       get { return this.Nfsv4LeaseSecondsField; }
@@ -1057,7 +1057,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs820
     ///</summary>
     /// This sub-element will be a part of the generated message.
     [XmlElement("rpcsec-ctx-high")]
-    [GaldaLor.Ontapi.Validate.Range((System.Int64) (0), (System.Int64) (4294967295))]
+    [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
     public long? RpcsecCtxHigh {
       // Values from 0 to 4294967295 are permitted. The long type covers the full unsigned 32-bit
       // span.
@@ -1075,7 +1075,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs820
     ///</summary>
     /// This sub-element will be a part of the generated message.
     [XmlElement("rpcsec-ctx-idle")]
-    [GaldaLor.Ontapi.Validate.Range((System.Int64) (0), (System.Int64) (4294967295))]
+    [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
     public long? RpcsecCtxIdle {
       // Same 0 to 4294967295 bound as rpcsec-ctx-high.
       get { return this.RpcsecCtxIdleField; }

@@ -297,7 +297,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs820
     ///</summary>
     /// This sub-element will be a part of the generated message.
     [XmlElement("max-records")]
-    [GaldaLor.Ontapi.Validate.Range((System.Int64) (1), (System.Int64) (4294967295))]
+    [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
     public long? MaxRecords {
       // Null means the element is omitted and the server default applies.
       get { return this.MaxRecordsField; }
@@ -403,7 +403,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs820
     /// This sub-element will be a part of the generated message.
     [XmlElement("num-records")]
     [GaldaLor.Ontapi.Validate.Required()]
-    [GaldaLor.Ontapi.Validate.Range((System.Int64) (0), (System.Int64) (4294967295))]
+    [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
     public long? NumRecords {
       // Required, with a range of 0 to 4294967295. Zero is a valid count for an empty page.
       get { return this.NumRecordsField; }

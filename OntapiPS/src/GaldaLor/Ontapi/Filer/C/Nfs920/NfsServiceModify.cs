@@ -1049,7 +1049,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         /// negative long is outside it but is still accepted by the setter.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("mountd-port")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? MountdPort
         {
             get
@@ -1118,7 +1118,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         /// declared range.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("nfsv4-grace-seconds")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? Nfsv4GraceSeconds
         {
             get
@@ -1153,7 +1153,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         /// each value is stored independently.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("nfsv4-lease-seconds")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? Nfsv4LeaseSeconds
         {
             get
@@ -1265,7 +1265,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         /// together with the others.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("nlm-port")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NlmPort
         {
             get
@@ -1280,7 +1280,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsm-port")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NsmPort
         {
             get
@@ -1347,7 +1347,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         /// the two is enforced here.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("rpcsec-ctx-high")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? RpcsecCtxHigh
         {
             get
@@ -1362,7 +1362,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rpcsec-ctx-idle")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? RpcsecCtxIdle
         {
             get
@@ -1377,7 +1377,7 @@ namespace GaldaLor.Ontapi.Filer.C.Nfs920
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rquotad-port")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? RquotadPort
         {
             get

@@ -58,7 +58,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// enabled on the datastore folder.
         /// </summary>
         [XmlElementAttribute("datastore-file-rotation")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(1)), ((long)(120)))]
+        [GaldaLor.Ontapi.Validate.Range(1, 120)]
         public int? DatastoreFileRotation
         {
             // The getter returns the stored value whatever the flag says. If a caller sets
@@ -84,7 +84,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// the maximum percentage of free space in the file system.
         /// </summary>
         [XmlElementAttribute("datastore-max-percent")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(100)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 100)]
         public int? DatastoreMaxPercent
         {
             // The getter reads only the backing field. Whether the element is sent depends on
@@ -109,7 +109,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// deleted.
         /// </summary>
         [XmlElementAttribute("datastore-max-retention")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(1)), ((long)(365)))]
+        [GaldaLor.Ontapi.Validate.Range(1, 365)]
         public int? DatastoreMaxRetention
         {
             // This returns the stored retention as is. A null means the element is not sent at
@@ -155,7 +155,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// minutes.
         /// </summary>
         [XmlElementAttribute("perfstat-sampling-period")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(60)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 60)]
         public int? PerfstatSamplingPeriod
         {
             // The getter returns the stored period in minutes. The flag, not this value, decides
@@ -213,7 +213,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// </summary>
         [XmlElementAttribute("end-time")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(2147483647)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
         public int? EndTime { get; set; }
         
         /// <summary>
@@ -228,7 +228,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// </summary>
         [XmlElementAttribute("start-time")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(2147483647)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 2147483647)]
         public int? StartTime { get; set; }
     }
     
@@ -260,7 +260,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// This element specifies the error code.
         /// </summary>
         [XmlElementAttribute("result-error-code")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? ResultErrorCode
         {
             // This returns what deserialization stored. When the response has no result-error-code
@@ -288,7 +288,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// This element specifies the job identifier.
         /// </summary>
         [XmlElementAttribute("result-jobid")]
-        [GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public decimal? ResultJobid
         {
             // The getter returns null when the response had no result-jobid element.
@@ -376,7 +376,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// Maximum number of records to return in this call. Default: 20
         /// </summary>
         [XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords
         {
             // A null here means max-records is not sent, so the server default applies.
@@ -456,7 +456,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// </summary>
         [XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords { get; set; }
     }
     
@@ -495,7 +495,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// This element specifies the error code.
         /// </summary>
         [XmlElementAttribute("result-error-code")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? ResultErrorCode
         {
             // This returns the parsed error code, or null when the element was absent.
@@ -522,7 +522,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// This element specifies the job identifier.
         /// </summary>
         [XmlElementAttribute("result-jobid")]
-        [GaldaLor.Ontapi.Validate.Range(((double)(0)), ((double)(18446744073709551615)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public decimal? ResultJobid
         {
             // The getter returns null if the destroy response carried no job identifier.
@@ -580,7 +580,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// Maximum number of records to return in this call. Default: 20
         /// </summary>
         [XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords
         {
             // A null means the element is left out and the server picks the record count.
@@ -662,7 +662,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// </summary>
         [XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords { get; set; }
     }
     
@@ -852,7 +852,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// Default: 20.
         /// </summary>
         [XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords
         {
             // This returns the stored limit. Null leaves max-records out of the request.
@@ -919,7 +919,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// </summary>
         [XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords { get; set; }
     }
     
@@ -982,7 +982,7 @@ namespace GaldaLor.Ontapi.Filer.C.Perf830
         /// expiration.
         /// </summary>
         [XmlElementAttribute("expiration-length")]
-        [GaldaLor.Ontapi.Validate.Range(((long)(5)), ((long)(1440)))]
+        [GaldaLor.Ontapi.Validate.Range(5, 1440)]
         public int? ExpirationLength
         {
             // This returns the stored minutes value. Whether it is sent depends on

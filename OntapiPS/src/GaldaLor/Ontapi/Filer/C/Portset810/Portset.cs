@@ -57,7 +57,7 @@ namespace GaldaLor.Ontapi.Filer.C.Portset810
             // A string is returned unchanged; any other value goes through its own ToString.
             return ReferenceEquals(this.PortsetName.GetType(), typeof (string))
                 ? (string) PortsetName
-                : (string) this.PortsetName.ToString();
+                : this.PortsetName.ToString();
         }
 
         [XmlIgnore]

@@ -149,7 +149,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("max-failure-count")]
-		[Range((Int64)1, (Int64)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxFailureCount
 		{
 		  get
@@ -174,7 +174,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("max-records")]
-		[Range((Int64)1, (Int64)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxRecords
 		{
 		  get
@@ -399,7 +399,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("num-failed")]
-		[Range((Int64)0, (Int64)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumFailed
 		{
 		  get
@@ -423,7 +423,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("num-succeeded")]
-		[Range((Int64)0, (Int64)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumSucceeded
 		{
 		  get

@@ -127,7 +127,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("max-failure-count")]
-		[Range((Int64)1, (Int64)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxFailureCount
 		{
 		  get
@@ -153,7 +153,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("max-records")]
-		[Range((Int64)1, (Int64)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxRecords
 		{
 		  get
@@ -382,7 +382,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("num-failed")]
-		[Range((Int64)0, (Int64)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumFailed
 		{
 		  get
@@ -406,7 +406,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("num-succeeded")]
-		[Range((Int64)0, (Int64)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumSucceeded
 		{
 		  get

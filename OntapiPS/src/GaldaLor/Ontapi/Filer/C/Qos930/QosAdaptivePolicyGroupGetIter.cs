@@ -78,7 +78,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// 
 		/// <value>A uint object.</value>
 		[XmlElement("max-records")]
-		[Range((Int64)1, (Int64)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxRecords
 		{
 		  get
@@ -237,7 +237,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 		/// <value>A uint object.</value>
 		[XmlElement("num-records")]
 		[Required]
-		[Range((Int64)0, (Int64)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumRecords
 		{
 		  get

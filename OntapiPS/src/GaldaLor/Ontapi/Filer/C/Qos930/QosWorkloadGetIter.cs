@@ -55,7 +55,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [Validate.Range((Int64)1L, (Int64)4294967295L)]
+        [Validate.Range(1L, 4294967295L)]
         public System.Nullable<long> MaxRecords
         {
             get
@@ -151,7 +151,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [Validate.Required]
-        [Validate.Range((Int64)0L, (Int64)4294967295L)]
+        [Validate.Range(0L, 4294967295L)]
         public System.Nullable<long> NumRecords
         {
             get

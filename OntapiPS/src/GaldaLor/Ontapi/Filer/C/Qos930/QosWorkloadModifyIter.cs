@@ -107,7 +107,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
-        [Validate.Range((Int64)1L, (Int64)4294967295L)]
+        [Validate.Range(1L, 4294967295L)]
         public System.Nullable<long> MaxFailureCount
         {
             get
@@ -125,7 +125,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [Validate.Range((Int64)1L, (Int64)4294967295L)]
+        [Validate.Range(1L, 4294967295L)]
         public System.Nullable<long> MaxRecords
         {
             get
@@ -272,7 +272,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-failed")]
-        [Validate.Range((Int64)0L, (Int64)4294967295L)]
+        [Validate.Range(0L, 4294967295L)]
         public System.Nullable<long> NumFailed
         {
             get
@@ -288,7 +288,7 @@ namespace GaldaLor.Ontapi.Filer.C.Qos930
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-        [Validate.Range((Int64)0L, (Int64)4294967295L)]
+        [Validate.Range(0L, 4294967295L)]
         public System.Nullable<long> NumSucceeded
         {
             get

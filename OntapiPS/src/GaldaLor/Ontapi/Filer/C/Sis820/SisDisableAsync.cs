@@ -56,7 +56,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public System.Nullable<long> ResultErrorCode {
             get {
                 return this.ResultErrorCodeField;
@@ -80,7 +80,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [Range((double)0, (double)18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public System.Nullable<decimal> ResultJobid {
             get {
                 return this.ResultJobidField;

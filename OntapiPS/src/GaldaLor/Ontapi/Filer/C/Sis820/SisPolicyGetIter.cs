@@ -48,7 +48,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [Range((long)1, (long)4294967295)]
+        [Range(1, 4294967295)]
         public System.Nullable<long> MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -124,7 +124,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis820
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [Required()]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public System.Nullable<long> NumRecords {
             get {
                 return this.NumRecordsField;

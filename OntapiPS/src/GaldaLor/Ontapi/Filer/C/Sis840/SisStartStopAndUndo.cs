@@ -315,7 +315,7 @@ using System = global::System;
         /// n/a
         /// </remarks>
         [System.Xml.Serialization.XmlElementAttribute("quick-check-fsize")]
-        [Range((double)0, (double)18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public System.Nullable<decimal> QuickCheckFsize {
             // The Range check is on the property, not on the getter. Values reach the wire
             // unchecked unless the validation in GaldaLor.Ontapi.Validate runs first.
@@ -491,7 +491,7 @@ using System = global::System;
         /// n/a
         /// </remarks>
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [Range((double)0, (double)18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public System.Nullable<decimal> ResultJobid {
             get {
                 // Null when no job was created or the element was missing. Callers must check
@@ -1214,7 +1214,7 @@ using System = global::System;
         /// n/a
         /// </remarks>
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [Range((double)0, (double)18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public System.Nullable<decimal> ResultJobid {
             // Null when no job id was returned. Check HasValue before using it.
             get {
@@ -1564,7 +1564,7 @@ using System = global::System;
         /// n/a
         /// </remarks>
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [Range((double)0, (double)18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public System.Nullable<decimal> ResultJobid {
             get {
                 // Null when no job id came back.

@@ -58,7 +58,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? ResultErrorCode
         {
             get

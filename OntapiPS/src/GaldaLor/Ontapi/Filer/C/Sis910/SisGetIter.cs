@@ -47,7 +47,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxRecords
         {
             get
@@ -161,7 +161,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis910
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumRecords
         {
             get

@@ -26,7 +26,7 @@ namespace GaldaLor.Ontapi.Filer.C.Sis910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("changelog-threshold-percent")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(100)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 100)]
         public int? ChangelogThresholdPercent
         {
             get

@@ -71,7 +71,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
             set
             {
                 this.ResultErrorCodeField = value;
-                this.ResultErrorCodeSpecified = ((bool)(value.HasValue));
+                this.ResultErrorCodeSpecified = value.HasValue;
             }
         }
 
@@ -107,7 +107,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
                 this.ResultJobidField = value;
                 // Clearing ResultJobid also clears its flag, so no result-jobid element is
                 // written.
-                this.ResultJobidSpecified = ((bool)(value.HasValue));
+                this.ResultJobidSpecified = value.HasValue;
             }
         }
 

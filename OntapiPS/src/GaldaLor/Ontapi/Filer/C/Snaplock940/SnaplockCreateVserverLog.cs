@@ -54,7 +54,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
             {
                 this.MaxLogSizeField = value;
                 // A null value leaves max-log-size out, so the server default applies.
-                this.MaxLogSizeSpecified = ((bool)(value.HasValue));
+                this.MaxLogSizeSpecified = value.HasValue;
             }
         }
 
@@ -135,7 +135,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
             set
             {
                 this.ResultErrorCodeField = value;
-                this.ResultErrorCodeSpecified = ((bool)(value.HasValue));
+                this.ResultErrorCodeSpecified = value.HasValue;
             }
         }
 
@@ -169,7 +169,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
             set
             {
                 this.ResultJobidField = value;
-                this.ResultJobidSpecified = ((bool)(value.HasValue));
+                this.ResultJobidSpecified = value.HasValue;
             }
         }
 

@@ -55,7 +55,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
             set
             {
                 this.MaxRecordsField = value;
-                this.MaxRecordsSpecified = ((bool)(value.HasValue));
+                this.MaxRecordsSpecified = value.HasValue;
             }
         }
 

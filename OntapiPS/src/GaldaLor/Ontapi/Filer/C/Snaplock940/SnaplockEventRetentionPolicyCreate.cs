@@ -71,7 +71,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
             {
                 this.ReturnRecordField = value;
                 // Only a non-null value causes return-record to be written.
-                this.ReturnRecordSpecified = ((bool)(value.HasValue));
+                this.ReturnRecordSpecified = value.HasValue;
             }
         }
     }

@@ -55,7 +55,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snaplock940
             {
                 this.MaxRecordsField = value;
                 // Setting the value to null drops max-records from the request.
-                this.MaxRecordsSpecified = ((bool)(value.HasValue));
+                this.MaxRecordsSpecified = value.HasValue;
             }
         }
 

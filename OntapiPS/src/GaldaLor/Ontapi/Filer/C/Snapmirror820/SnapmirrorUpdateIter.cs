@@ -84,7 +84,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
-        [Range((long)1, (long)4294967295)]
+        [Range(1, 4294967295)]
         public System.Nullable<long> MaxFailureCount {
             get {
                 return this.MaxFailureCountField;
@@ -97,7 +97,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [Range((long)1, (long)4294967295)]
+        [Range(1, 4294967295)]
         public System.Nullable<long> MaxRecords {
             get {
                 return this.MaxRecordsField;
@@ -110,7 +110,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-transfer-rate")]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public System.Nullable<long> MaxTransferRate {
             get {
                 return this.MaxTransferRateField;
@@ -233,7 +233,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-failed")]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public System.Nullable<long> NumFailed {
             get {
                 return this.NumFailedField;
@@ -246,7 +246,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public System.Nullable<long> NumSucceeded {
             get {
                 return this.NumSucceededField;

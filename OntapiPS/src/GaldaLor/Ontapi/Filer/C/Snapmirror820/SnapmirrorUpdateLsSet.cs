@@ -95,7 +95,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-        [Range((long)0, (long)4294967295)]
+        [Range(0, 4294967295)]
         public System.Nullable<long> ResultErrorCode {
             get {
                 return this.ResultErrorCodeField;
@@ -119,7 +119,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [Range((double)0, (double)18446744073709551615)]
+        [Range(0, 18446744073709551615)]
         public System.Nullable<decimal> ResultJobid {
             get {
                 return this.ResultJobidField;

@@ -66,7 +66,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// cannot reach the top of it.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("num-failed")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public System.Nullable<long> NumFailed {
 			get {
 				return this.numFailedField;
@@ -80,7 +80,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public System.Nullable<long> NumSucceeded {
 			get {
 				return this.numSucceededField;

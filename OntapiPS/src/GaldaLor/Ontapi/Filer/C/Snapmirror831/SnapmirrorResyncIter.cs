@@ -80,7 +80,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// null instead.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
-		[Range((long)1, (long)4294967295)]
+		[Range(1, 4294967295)]
 		public System.Nullable<long> MaxFailureCount {
 			get {
 				return this.maxFailureCountField;
@@ -96,7 +96,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// side choose.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("max-records")]
-		[Range((long)1, (long)4294967295)]
+		[Range(1, 4294967295)]
 		public System.Nullable<long> MaxRecords {
 			get {
 				return this.maxRecordsField;
@@ -111,7 +111,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// For the batch call the rate is declared within 0 to 4294967295.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("max-transfer-rate")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public System.Nullable<long> MaxTransferRate {
 			get {
 				return this.maxTransferRateField;

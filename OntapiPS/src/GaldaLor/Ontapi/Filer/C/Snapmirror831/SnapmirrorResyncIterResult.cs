@@ -59,7 +59,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// Both counts lie in the unsigned 32-bit range, 0 to 4294967295.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("num-failed")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public System.Nullable<long> NumFailed {
 			get {
 				return this.numFailedField;
@@ -73,7 +73,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public System.Nullable<long> NumSucceeded {
 			get {
 				return this.numSucceededField;

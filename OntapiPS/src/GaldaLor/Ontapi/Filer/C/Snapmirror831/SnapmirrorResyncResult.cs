@@ -35,7 +35,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// The error code is bounded to the unsigned 32-bit range, 0 to 4294967295.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public System.Nullable<long> ResultErrorCode {
 			get {
 				return this.resultErrorCodeField;
@@ -61,7 +61,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// because long cannot hold values above 9223372036854775807.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-		[Range((double)0, (double)18446744073709551615)]
+		[Range(0, 18446744073709551615)]
 		public System.Nullable<decimal> ResultJobid {
 			get {
 				return this.resultJobidField;

@@ -31,7 +31,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// Bounded 0 to 4294967295, which is the unsigned 32-bit span held in a long.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public System.Nullable<long> ResultErrorCode {
 			get {
 				return this.resultErrorCodeField;
@@ -57,7 +57,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror831
 		/// decimal.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-		[Range((double)0, (double)18446744073709551615)]
+		[Range(0, 18446744073709551615)]
 		public System.Nullable<decimal> ResultJobid {
 			get {
 				return this.resultJobidField;

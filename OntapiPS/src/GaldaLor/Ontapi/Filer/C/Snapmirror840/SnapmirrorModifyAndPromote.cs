@@ -52,7 +52,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool ContinueOnFailureSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxFailureCount {
             get {
                 return this.maxFailureCountField;
@@ -69,7 +69,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool MaxFailureCountSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.maxRecordsField;
@@ -163,7 +163,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("max-transfer-rate")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? MaxTransferRate {
             get {
                 return this.maxTransferRateField;
@@ -225,7 +225,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("num-failed")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumFailed {
             get {
                 return this.numFailedField;
@@ -242,7 +242,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool NumFailedSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumSucceeded {
             get {
                 return this.numSucceededField;
@@ -340,7 +340,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         private string resultStatusField;
 
         [System.Xml.Serialization.XmlElementAttribute("result-error-code")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? ResultErrorCode {
             get {
                 return this.resultErrorCodeField;
@@ -365,7 +365,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("result-jobid")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((double)(0)), ((double)(1.8446744073709552E+19)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, ((double)(1.8446744073709552E+19)))]
         public decimal? ResultJobid {
             get {
                 return this.resultJobidField;
@@ -526,7 +526,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tries")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? Tries {
             get {
                 return this.triesField;
@@ -553,7 +553,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("max-transfer-rate")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? MaxTransferRate {
             get {
                 return this.maxTransferRateField;
@@ -634,7 +634,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool ContinueOnFailureSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxFailureCount {
             get {
                 return this.maxFailureCountField;
@@ -649,7 +649,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool MaxFailureCountSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.maxRecordsField;
@@ -734,7 +734,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tries")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? Tries {
             get {
                 return this.triesField;
@@ -759,7 +759,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("max-transfer-rate")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? MaxTransferRate {
             get {
                 return this.maxTransferRateField;
@@ -816,7 +816,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("num-failed")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumFailed {
             get {
                 return this.numFailedField;
@@ -831,7 +831,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool NumFailedSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumSucceeded {
             get {
                 return this.numSucceededField;
@@ -1006,7 +1006,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool ContinueOnFailureSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxFailureCount {
             get {
                 return this.maxFailureCountField;
@@ -1021,7 +1021,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool MaxFailureCountSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxRecords {
             get {
                 return this.maxRecordsField;
@@ -1131,7 +1131,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("num-failed")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumFailed {
             get {
                 return this.numFailedField;
@@ -1146,7 +1146,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror840 {
         public bool NumFailedSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumSucceeded {
             get {
                 return this.numSucceededField;

@@ -77,7 +77,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-failure-count")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxFailureCount
         {
             get
@@ -99,7 +99,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(1)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(1, 4294967295)]
         public long? MaxRecords
         {
             get
@@ -124,7 +124,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("max-transfer-rate")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? MaxTransferRate
         {
             get
@@ -321,7 +321,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-failed")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumFailed
         {
             get
@@ -343,7 +343,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror910
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("num-succeeded")]
-        [GaldaLor.Ontapi.Validate.RangeAttribute(((long)(0)), ((long)(4294967295)))]
+        [GaldaLor.Ontapi.Validate.RangeAttribute(0, 4294967295)]
         public long? NumSucceeded
         {
             get

@@ -63,7 +63,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror960
 
         /// <remarks/>
         [XmlElementAttribute("result-jobid")]
-        [Validate.Range((double)0, (double)18446744073709551615)]
+        [Validate.Range(0, 18446744073709551615)]
         public decimal? ResultJobid {
             // Values above long.MaxValue fit only because the field is decimal. Casting to long
             // would overflow for job ids in the upper half of the range.

@@ -15,7 +15,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// 
 		/// </summary>
 		[XmlElement("result-error-code")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? ResultErrorCode {
 			// The getter returns null when the reply carried no result-error-code element.
 			get { return this.ResultErrorCodeField; }
@@ -50,7 +50,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// 
 		/// </summary>
 		[XmlElement("result-jobid")]
-		[Range((double)0, 18446744073709551616d)]
+		[Range(0, 18446744073709551616d)]
 		public decimal? ResultJobid {
 			// The job id can be unsigned 64-bit, which is larger than long.MaxValue, so it is
 			// stored as decimal.

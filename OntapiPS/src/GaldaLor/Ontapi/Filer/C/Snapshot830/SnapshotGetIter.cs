@@ -41,7 +41,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// </summary>
 		[XmlElement("num-records")]
 		[Required]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumRecords {
 			get { return this.NumRecordsField; }
 			set { this.NumRecordsField = value; }
@@ -92,7 +92,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// default page size.
 		/// </summary>
 		[XmlElement("max-records")]
-		[Range((long)1, (long)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxRecords {
 			get { return this.MaxRecordsField; }
 			set {

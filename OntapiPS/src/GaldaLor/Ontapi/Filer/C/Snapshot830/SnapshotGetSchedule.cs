@@ -15,7 +15,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// </summary>
 		[XmlElement("days")]
 		[Required]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? Days {
 			get { return this.DaysField; }
 			set { this.DaysField = value; }
@@ -24,7 +24,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 
 		[XmlElement("hours")]
 		[Required]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? Hours {
 			get { return this.HoursField; }
 			set { this.HoursField = value; }
@@ -33,7 +33,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 
 		[XmlElement("minutes")]
 		[Required]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? Minutes {
 			get { return this.MinutesField; }
 			set { this.MinutesField = value; }
@@ -42,7 +42,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 
 		[XmlElement("weeks")]
 		[Required]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? Weeks {
 			get { return this.WeeksField; }
 			set { this.WeeksField = value; }

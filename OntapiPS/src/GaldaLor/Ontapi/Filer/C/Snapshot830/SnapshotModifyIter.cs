@@ -42,7 +42,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// 
 		/// </summary>
 		[XmlElement("num-failed")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumFailed {
 			// Counts cover this page only; add them up across calls to get totals.
 			get { return this.NumFailedField; }
@@ -60,7 +60,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// 
 		/// </summary>
 		[XmlElement("num-succeeded")]
-		[Range((long)0, (long)4294967295)]
+		[Range(0, 4294967295)]
 		public long? NumSucceeded {
 			get { return this.NumSucceededField; }
 			set {
@@ -128,7 +128,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		/// The lower bound is 1; a null value leaves the element out.
 		/// </summary>
 		[XmlElement("max-failure-count")]
-		[Range((long)1, (long)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxFailureCount {
 			get { return this.MaxFailureCountField; }
 			set {
@@ -141,7 +141,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapshot830 {
 		public bool MaxFailureCountSpecified;
 
 		[XmlElement("max-records")]
-		[Range((long)1, (long)4294967295)]
+		[Range(1, 4294967295)]
 		public long? MaxRecords {
 			get { return this.MaxRecordsField; }
 			set {

@@ -66,7 +66,7 @@ namespace GaldaLor.Ontapi.Filer.C.StorageBridge940
                 this.MaxRecordsField = value;
                 // Kept in step by the setter, so assigning null also removes the element. Setting
                 // the flag directly can leave it out of sync with the value.
-                this.MaxRecordsSpecified = ((bool)(value.HasValue));
+                this.MaxRecordsSpecified = value.HasValue;
             }
         }
 

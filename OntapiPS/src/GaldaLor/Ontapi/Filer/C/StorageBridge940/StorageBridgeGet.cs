@@ -120,7 +120,7 @@ namespace GaldaLor.Ontapi.Filer.C.StorageBridge940
                 this.MaxRecordsField = value;
                 // The Specified flag follows HasValue, so a null value leaves max-records out of
                 // the XML.
-                this.MaxRecordsSpecified = ((bool)(value.HasValue));
+                this.MaxRecordsSpecified = value.HasValue;
             }
         }
 

@@ -226,7 +226,7 @@ namespace GaldaLor.Ontapi.Filer.C.StorageDisk810 {
                     // The multiplication is done in long and cast to decimal only afterwards, so
                     // an unchecked overflow wraps before the cast. Example: 1,000,000 sectors ×
                     // 512 bytes gives 512,000,000.
-                    return ((decimal)(capacitySectors.Value*bytesPerSector.Value));
+                    return capacitySectors.Value * bytesPerSector.Value;
                 }
                 // Capacity is null whenever either input is missing or cannot be read as Int64.
                 return default(System.Nullable<decimal>);

@@ -50,7 +50,7 @@ namespace GaldaLor.Ontapi.Filer.C.StoragePool840 {
         }
         
         [XmlElement("result-jobid")]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public decimal? ResultJobid {
             get {
                 return this.ResultJobidField;

@@ -116,7 +116,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume820
         private string JunctionPathField;
 
         [XmlElement("max-data-constituent-size")]
-        [Range((double)0,(double)9.22337203685478E+18)]
+        [Range(0, (double)9.22337203685478E+18)]
         public decimal? MaxDataConstituentSize
         {
             get { return this.MaxDataConstituentSizeField; }
@@ -128,7 +128,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume820
         public bool MaxDataConstituentSizeSpecified;
 
         [XmlElement("max-dir-size")]
-        [Range((double)0,(double)9.22337203685478E+18)]
+        [Range(0, (double)9.22337203685478E+18)]
         public decimal? MaxDirSize
         {
             get { return this.MaxDirSizeField; }
@@ -140,7 +140,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume820
         public bool MaxDirSizeSpecified;
 
         [XmlElement("max-namespace-constituent-size")]
-        [Range((double)0,(double)1.8446744073709552E+19)]
+        [Range(0, (double)1.8446744073709552E+19)]
         public decimal? MaxNamespaceConstituentSize
         {
             get { return this.MaxNamespaceConstituentSizeField; }
@@ -168,7 +168,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume820
         private string [] NamespaceMirrorAggrListField;
 
         [XmlElement("size")]
-        [Range((double)0,(double)1.8446744073709552E+19)]
+        [Range(0, (double)1.8446744073709552E+19)]
         public decimal? Size
         {
             get { return this.SizeField; }
@@ -294,7 +294,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume820
         private string ResultErrorMessageField;
 
         [XmlElement("result-jobid")]
-        [Range((double)0,(double)1.8446744073709552E+19)]
+        [Range(0, (double)1.8446744073709552E+19)]
         public decimal? ResultJobid
         {
             get { return this.ResultJobidField; }
@@ -380,7 +380,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume820
         private string ResultErrorMessageField;
 
         [XmlElement("result-jobid")]
-        [Range((double)0,(double)1.8446744073709552E+19)]
+        [Range(0, (double)1.8446744073709552E+19)]
         public decimal? ResultJobid
         {
             get { return this.ResultJobidField; }

@@ -106,7 +106,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(1, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords 
         {
             // The getter returns the stored nullable value. A null here means the element is
@@ -227,7 +227,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// </summary>
         [XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords 
         {
             // The getter returns the count exactly as read from the reply.
@@ -924,7 +924,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("max-failure-count")]
-        [GaldaLor.Ontapi.Validate.Range(1, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxFailureCount 
         {
             get {
@@ -947,7 +947,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(1, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords 
         {
             get {
@@ -1122,7 +1122,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("num-failed")]
-        [GaldaLor.Ontapi.Validate.Range(0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumFailed 
         {
             get {
@@ -1146,7 +1146,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("num-succeeded")]
-        [GaldaLor.Ontapi.Validate.Range(0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumSucceeded 
         {
             get {
@@ -1315,7 +1315,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("max-failure-count")]
-        [GaldaLor.Ontapi.Validate.Range(1, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxFailureCount 
         {
             get {
@@ -1336,7 +1336,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(1, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords 
         {
             get {
@@ -1502,7 +1502,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("num-failed")]
-        [GaldaLor.Ontapi.Validate.Range(0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumFailed 
         {
             get {
@@ -1524,7 +1524,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("num-succeeded")]
-        [GaldaLor.Ontapi.Validate.Range(0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumSucceeded 
         {
             get {
@@ -1774,7 +1774,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// Maximum: 4294967295
         /// </summary>
         [XmlElementAttribute("max-records")]
-        [GaldaLor.Ontapi.Validate.Range(1, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords 
         {
             get {
@@ -1885,7 +1885,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume830 {
         /// </summary>
         [XmlElementAttribute("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range(0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords 
         {
             get {

@@ -486,7 +486,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
 
         /// <remarks/>
         [XmlElement("cache-raid-group-size")]
-        [GaldaLor.Ontapi.Validate.Range((double)2, (double)28)]
+        [GaldaLor.Ontapi.Validate.Range(2, (double)28)]
         public int? CacheRaidGroupSize
         {
             get { return CacheRaidGroupSizeField; }
@@ -533,7 +533,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         }
         /// <remarks/>
         [XmlElement("disk-count")]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)2147483647)]
+        [GaldaLor.Ontapi.Validate.Range(0, (double)2147483647)]
         public int? DiskCount
         {
             get { return DiskCountField; }
@@ -547,7 +547,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
 
         /// <remarks/>
         [XmlElement("disk-size")]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)9223372036854775807)]
+        [GaldaLor.Ontapi.Validate.Range(0, (double)9223372036854775807)]
         public ulong? DiskSize
         {
             get { return DiskSizeField; }
@@ -781,7 +781,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         }
         /// <remarks/>
         [XmlElement("result-error-code")]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, (double)4294967295)]
         public long? ResultErrorCode
         {
             get { return ResultErrorCodeField; }
@@ -806,7 +806,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         }
         /// <remarks/>
         [XmlElement("result-jobid")]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public decimal? ResultJobid
         {
             get { return ResultJobidField; }
@@ -843,7 +843,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         }
         /// <remarks/>
         [XmlElement("upgrade-64bit-cookie")]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public decimal? Upgrade64bitCookie
         {
             get { return Upgrade64bitCookieField; }
@@ -894,7 +894,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         }
         /// <remarks/>
         [XmlElement("max-records")]
-        [GaldaLor.Ontapi.Validate.Range((double)1, (double)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, (double)4294967295)]
         public long? MaxRecords
         {
             get { return MaxRecordsField; }
@@ -971,7 +971,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         /// <remarks/>
         [XmlElement("num-records")]
         [GaldaLor.Ontapi.Validate.Required]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, (double)4294967295)]
         public long? NumRecords
         {
             get {
@@ -1212,7 +1212,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         }
         /// <remarks/>
         [XmlElement("max-records")]
-        [GaldaLor.Ontapi.Validate.Range((double)1, (double)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, (double)4294967295)]
         public long? MaxRecords
         {
             get { return MaxRecordsField; }
@@ -1289,7 +1289,7 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr840 {
         /// <remarks/>
         [XmlElement("num-records")]
         [GaldaLor.Ontapi.Validate.Required]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, (double)4294967295)]
         public long? NumRecords
         {
             get {

@@ -129,7 +129,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.MatchParentStorageTierField = value;
                 // Setting the property back to null clears the flag, so a value that was set and
                 // then removed is also left out of the XML.
-                this.MatchParentStorageTierSpecified = ((bool)(value != null));
+                this.MatchParentStorageTierSpecified = value != null;
             }
         }
 
@@ -198,7 +198,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.GidField = value;
                 // The cast to bool is redundant, because a null comparison already yields bool.
                 // The flag follows the value's presence, not its truth.
-                this.GidSpecified = ((bool)(value != null));
+                this.GidSpecified = value != null;
             }
         }
 
@@ -226,7 +226,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.JunctionActiveField = value;
                 // False and true both set the flag. Only null clears it.
-                this.JunctionActiveSpecified = ((bool)(value != null));
+                this.JunctionActiveSpecified = value != null;
             }
         }
 
@@ -390,7 +390,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.UidField = value;
                 // Same pairing as Gid: the uid element goes out only while this property holds a
                 // value.
-                this.UidSpecified = ((bool)(value != null));
+                this.UidSpecified = value != null;
             }
         }
 

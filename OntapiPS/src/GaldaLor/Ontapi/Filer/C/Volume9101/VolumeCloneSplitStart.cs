@@ -53,7 +53,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.MatchParentStorageTierField = value;
                 // Clearing the value back to null also clears the flag, so the element is dropped
                 // again.
-                this.MatchParentStorageTierSpecified = ((bool)(value != null));
+                this.MatchParentStorageTierSpecified = value != null;
             }
         }
 
@@ -141,7 +141,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.ResultErrorCodeField = value;
                 // The flag mirrors whether a value is present, not whether it is zero.
-                this.ResultErrorCodeSpecified = ((bool)(value != null));
+                this.ResultErrorCodeSpecified = value != null;
             }
         }
 
@@ -188,7 +188,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.ResultJobidField = value;
                 // Kept in step with the value, so the flag and the value can be read
                 // interchangeably.
-                this.ResultJobidSpecified = ((bool)(value != null));
+                this.ResultJobidSpecified = value != null;
             }
         }
 

@@ -395,7 +395,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.EncryptField = value;
                 // The cast to bool is redundant. The flag is true for any non-null value, false
                 // included.
-                this.EncryptSpecified = ((bool)(value != null));
+                this.EncryptSpecified = value != null;
             }
         }
 
@@ -414,7 +414,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.ExcludedFromAutobalanceField = value;
                 // Set from the value's presence, so an explicit false is still sent.
-                this.ExcludedFromAutobalanceSpecified = ((bool)(value != null));
+                this.ExcludedFromAutobalanceSpecified = value != null;
             }
         }
 
@@ -550,7 +550,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.GroupIdField = value;
                 // Tracks presence only, so a group id of 0 still produces an element.
-                this.GroupIdSpecified = ((bool)(value != null));
+                this.GroupIdSpecified = value != null;
             }
         }
 
@@ -570,7 +570,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.IndexDirEnabledField = value;
                 // Cleared again if the property is set back to null.
-                this.IndexDirEnabledSpecified = ((bool)(value != null));
+                this.IndexDirEnabledSpecified = value != null;
             }
         }
 
@@ -592,7 +592,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.IsJunctionActiveField = value;
                 // An explicit false is sent. Only null leaves the cluster default in place.
-                this.IsJunctionActiveSpecified = ((bool)(value != null));
+                this.IsJunctionActiveSpecified = value != null;
             }
         }
 
@@ -636,7 +636,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.IsVserverRootField = value;
                 // Follows IsVserverRoot's presence exactly.
-                this.IsVserverRootSpecified = ((bool)(value != null));
+                this.IsVserverRootSpecified = value != null;
             }
         }
 
@@ -709,7 +709,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.MaxDirSizeField = value;
                 // Tracks presence, so a size of 0 is still sent.
-                this.MaxDirSizeSpecified = ((bool)(value != null));
+                this.MaxDirSizeSpecified = value != null;
             }
         }
 
@@ -734,7 +734,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.MaxWriteAllocBlocksField = value;
                 // Paired flag; true for any non-null value, including 0.
-                this.MaxWriteAllocBlocksSpecified = ((bool)(value != null));
+                this.MaxWriteAllocBlocksSpecified = value != null;
             }
         }
 
@@ -759,7 +759,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.PercentageSnapshotReserveField = value;
                 // An explicit 0 is sent, which asks for no snapshot reserve rather than the
                 // default.
-                this.PercentageSnapshotReserveSpecified = ((bool)(value != null));
+                this.PercentageSnapshotReserveSpecified = value != null;
             }
         }
 
@@ -1031,7 +1031,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
             {
                 this.UserIdField = value;
                 // Tracks presence only, so a user id of 0 is still written.
-                this.UserIdSpecified = ((bool)(value != null));
+                this.UserIdSpecified = value != null;
             }
         }
 
@@ -1055,7 +1055,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume9101
                 this.VmAlignSectorField = value;
                 // Paired flag. A value outside 1 to 7 is still flagged as set, and is rejected
                 // only by validation.
-                this.VmAlignSectorSpecified = ((bool)(value != null));
+                this.VmAlignSectorSpecified = value != null;
             }
         }
 

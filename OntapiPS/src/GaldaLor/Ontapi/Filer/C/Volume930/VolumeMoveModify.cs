@@ -66,7 +66,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
                 // bypass-throttling out of the request rather than sending an empty element.
                 // Assign through the property, not the field, or the flag and the value drift
                 // apart.
-                this.BypassThrottlingSpecified = (((System.Nullable<bool>)(value)).HasValue ? 1 : 0) != 0;
+                this.BypassThrottlingSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -91,7 +91,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
                 this.CutoverAttemptsField = value;
                 // Keeps CutoverAttemptsSpecified tied to HasValue. Setting 5 writes the element,
                 // and setting null drops it.
-                this.CutoverAttemptsSpecified = (((System.Nullable<int>)(value)).HasValue ? 1 : 0) != 0;
+                this.CutoverAttemptsSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -106,7 +106,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
                 this.CutoverWindowField = value;
                 // The same pairing as CutoverAttempts. Setting the Specified flag by hand can emit
                 // a null value or hide a set one.
-                this.CutoverWindowSpecified = (((System.Nullable<int>)(value)).HasValue ? 1 : 0) != 0;
+                this.CutoverWindowSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -305,7 +305,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.CutoverAttemptsField = value;
-                this.CutoverAttemptsSpecified = (((System.Nullable<int>)(value)).HasValue ? 1 : 0) != 0;
+                this.CutoverAttemptsSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -318,7 +318,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.CutoverWindowField = value;
-                this.CutoverWindowSpecified = (((System.Nullable<int>)(value)).HasValue ? 1 : 0) != 0;
+                this.CutoverWindowSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -342,7 +342,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.EncryptDestinationField = value;
-                this.EncryptDestinationSpecified = (((System.Nullable<bool>)(value)).HasValue ? 1 : 0) != 0;
+                this.EncryptDestinationSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -354,7 +354,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.GenerateDestinationKeyField = value;
-                this.GenerateDestinationKeySpecified = (((System.Nullable<bool>)(value)).HasValue ? 1 : 0) != 0;
+                this.GenerateDestinationKeySpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -366,7 +366,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.PerformValidationOnlyField = value;
-                this.PerformValidationOnlySpecified = (((System.Nullable<bool>)(value)).HasValue ? 1 : 0) != 0;
+                this.PerformValidationOnlySpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -451,7 +451,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.ResultErrorCodeField = value;
-                this.ResultErrorCodeSpecified = (((System.Nullable<long>)(value)).HasValue ? 1 : 0) != 0;
+                this.ResultErrorCodeSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -475,7 +475,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.ResultJobidField = value;
-                this.ResultJobidSpecified = (((System.Nullable<decimal>)(value)).HasValue ? 1 : 0) != 0;
+                this.ResultJobidSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -581,7 +581,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.MaxRecordsField = value;
-                this.MaxRecordsSpecified = (((System.Nullable<long>)(value)).HasValue ? 1 : 0) != 0;
+                this.MaxRecordsSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -754,7 +754,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.ForceField = value;
-                this.ForceSpecified = (((System.Nullable<bool>)(value)).HasValue ? 1 : 0) != 0;
+                this.ForceSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -876,7 +876,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.ResultErrorCodeField = value;
-                this.ResultErrorCodeSpecified = (((System.Nullable<long>)(value)).HasValue ? 1 : 0) != 0;
+                this.ResultErrorCodeSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -900,7 +900,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.ResultJobidField = value;
-                this.ResultJobidSpecified = (((System.Nullable<decimal>)(value)).HasValue ? 1 : 0) != 0;
+                this.ResultJobidSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -997,7 +997,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.ResultErrorCodeField = value;
-                this.ResultErrorCodeSpecified = (((System.Nullable<long>)(value)).HasValue ? 1 : 0) != 0;
+                this.ResultErrorCodeSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -1021,7 +1021,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.ResultJobidField = value;
-                this.ResultJobidSpecified = (((System.Nullable<decimal>)(value)).HasValue ? 1 : 0) != 0;
+                this.ResultJobidSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
 
@@ -1182,7 +1182,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume930 {
             }
             set {
                 this.MaxRecordsField = value;
-                this.MaxRecordsSpecified = (((System.Nullable<long>)(value)).HasValue ? 1 : 0) != 0;
+                this.MaxRecordsSpecified = (value.HasValue ? 1 : 0) != 0;
             }
         }
         /// <remarks/>

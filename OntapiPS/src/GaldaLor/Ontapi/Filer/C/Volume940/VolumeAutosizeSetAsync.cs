@@ -157,7 +157,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume940 {
         /// 0.
         /// </summary>
         [XmlElement("result-error-code")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? ResultErrorCode {
             get { return this.ResultErrorCodeField; }
             set { 
@@ -176,7 +176,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume940 {
         /// Decimal keeps the full unsigned 64-bit job id without rounding.
         /// </summary>
         [XmlElement("result-jobid")]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public decimal? ResultJobid {
             get { return this.ResultJobidField; }
             set { 

@@ -213,7 +213,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume940 {
         /// Error number if the volume clone failed to start
         /// </summary>
         [XmlElement("result-error-code")]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? ResultErrorCode {
             get { return this.ResultErrorCodeField; }
             set { 
@@ -236,7 +236,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume940 {
         /// </summary>
         [XmlElement("result-jobid")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range((double)0, (double)18446744073709551615)]
+        [GaldaLor.Ontapi.Validate.Range(0, 18446744073709551615)]
         public decimal? ResultJobid {
             get { return this.ResultJobidField; }
             set { this.ResultJobidField = value; }

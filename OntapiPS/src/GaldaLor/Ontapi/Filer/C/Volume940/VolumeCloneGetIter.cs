@@ -43,7 +43,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume940 {
         /// The default value is 20.
         /// </summary>
         [XmlElement("max-records")]
-        [GaldaLor.Ontapi.Validate.Range((long)1, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(1, 4294967295)]
         public long? MaxRecords {
             get { return this.MaxRecordsField; }
             set { 
@@ -120,7 +120,7 @@ namespace GaldaLor.Ontapi.Filer.C.Volume940 {
         /// </summary>
         [XmlElement("num-records")]
         [GaldaLor.Ontapi.Validate.Required()]
-        [GaldaLor.Ontapi.Validate.Range((long)0, (long)4294967295)]
+        [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
         public long? NumRecords {
             get { return this.NumRecordsField; }
             set { this.NumRecordsField = value; }
