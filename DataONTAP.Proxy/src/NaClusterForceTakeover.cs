@@ -69,7 +69,7 @@ namespace DataONTAP.Proxy
 			[Optional] InvokeAttributes commandSwitches)
 		{
 			PowerShell psCmd = this.BuildInvokeCommand(
-				Disaster : ((commandSwitches & InvokeAttributes.Disaster) != 0 ? (bool?) true : default(bool?)),
+				Disaster : ((commandSwitches & InvokeAttributes.Disaster) != 0 ? true : default(bool?)),
 				Controller : Controller,
 				Verbose : default(bool?),
 				ErrorAction : default(ActionPreference?));

@@ -66,7 +66,7 @@ namespace DataONTAP.Proxy
 			[Optional] InvokeAttributes commandSwitches)
 		{
 			PowerShell psCmd = this.BuildInvokeCommand(
-				Force : ((commandSwitches & InvokeAttributes.Force) != 0 ? (bool?) true : default(bool?)),
+				Force : ((commandSwitches & InvokeAttributes.Force) != 0 ? true : default(bool?)),
 				Controller : Controller,
 				Verbose : default(bool?),
 				ErrorAction : default(ActionPreference?));

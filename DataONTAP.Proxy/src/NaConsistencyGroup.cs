@@ -91,7 +91,7 @@ namespace DataONTAP.Proxy
 				Snapshot : Snapshot,
 				Volumes : Volumes,
 				Timeout : Timeout,
-				Immediate : ((commandSwitches & NewAttributes.Immediate) != 0 ? (bool?) true : default(bool?)),
+				Immediate : ((commandSwitches & NewAttributes.Immediate) != 0 ? true : default(bool?)),
 				Controller : Controller,
 				Verbose : default(bool?),
 				ErrorAction : default(ActionPreference?));

@@ -38,10 +38,10 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Disable-NaFcpAdapter");
-                command.AddParameter("Adapter", (System.String)Adapter);
+                command.AddParameter("Adapter", Adapter);
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {
@@ -79,10 +79,10 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Enable-NaFcpAdapter");
-                command.AddParameter("Adapter", (System.String)Adapter);
+                command.AddParameter("Adapter", Adapter);
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {
@@ -116,7 +116,7 @@ namespace DataONTAP.Proxy
             command.AddCommand("Get-NaFcpAdapter");
             if(Adapter != null)
             {
-                command.AddParameter("Adapter", (System.String)Adapter);
+                command.AddParameter("Adapter", Adapter);
             }
             // PartnerOnly is a switch, so it is sent only when true; false and null both omit it.
             if(PartnerOnly != null && (bool)PartnerOnly)
@@ -125,7 +125,7 @@ namespace DataONTAP.Proxy
             }
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

@@ -35,11 +35,11 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Set-NaFcpAdapterMediaType");
-                command.AddParameter("Adapter", (System.String)Adapter);
-                command.AddParameter("MediaType", (System.String)MediaType);
+                command.AddParameter("Adapter", Adapter);
+                command.AddParameter("MediaType", MediaType);
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

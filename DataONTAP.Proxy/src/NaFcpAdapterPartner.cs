@@ -35,11 +35,11 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Set-NaFcpAdapterPartner");
-                command.AddParameter("Adapter", (System.String)Adapter);
-                command.AddParameter("PartnerAdapter", (System.String)PartnerAdapter);
+                command.AddParameter("Adapter", Adapter);
+                command.AddParameter("PartnerAdapter", PartnerAdapter);
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

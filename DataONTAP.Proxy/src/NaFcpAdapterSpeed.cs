@@ -36,11 +36,11 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Set-NaFcpAdapterSpeed");
-                command.AddParameter("Adapter", (System.String)Adapter);
-                command.AddParameter("Speed", (System.String)Speed);
+                command.AddParameter("Adapter", Adapter);
+                command.AddParameter("Speed", Speed);
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

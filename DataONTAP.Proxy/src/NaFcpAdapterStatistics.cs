@@ -38,11 +38,11 @@ namespace DataONTAP.Proxy
             command.AddCommand("Clear-NaFcpAdapterStatistics");
             if(Adapter != null)
             {
-                command.AddParameter("Adapter", (System.String)Adapter);
+                command.AddParameter("Adapter", Adapter);
             }
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {
@@ -77,11 +77,11 @@ namespace DataONTAP.Proxy
             command.AddCommand("Get-NaFcpAdapterStatistics");
             if(Adapter != null)
             {
-                command.AddParameter("Adapter", (System.String)Adapter);
+                command.AddParameter("Adapter", Adapter);
             }
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

@@ -38,7 +38,7 @@ namespace DataONTAP.Proxy
             command.AddCommand("Get-NaFcpClusterMode");
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {
@@ -71,14 +71,14 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Set-NaFcpClusterMode");
-                command.AddParameter("Mode", (System.String)Mode);
+                command.AddParameter("Mode", Mode);
             if(Force != null && (bool)Force)
             {
                 command.AddParameter("Force");
             }
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

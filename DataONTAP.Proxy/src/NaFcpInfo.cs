@@ -35,14 +35,14 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Ping-NaFcpInfo");
-                command.AddParameter("FcpAdapter", (System.String)FcpAdapter);
+                command.AddParameter("FcpAdapter", FcpAdapter);
             if(FcpPortId != null)
             {
                 command.AddParameter("FcpPortId", (System.UInt32)FcpPortId);
             }
             if(FcpWwpn != null)
             {
-                command.AddParameter("FcpWwpn", (System.String)FcpWwpn);
+                command.AddParameter("FcpWwpn", FcpWwpn);
             }
             if(PingCount != null)
             {
@@ -50,11 +50,11 @@ namespace DataONTAP.Proxy
             }
             if(Payload != null)
             {
-                command.AddParameter("Payload", (System.String)Payload);
+                command.AddParameter("Payload", Payload);
             }
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

@@ -37,11 +37,11 @@ namespace DataONTAP.Proxy
             command.AddCommand("Get-NaFcpInitiator");
             if(Adapter != null)
             {
-                command.AddParameter("Adapter", (System.String)Adapter);
+                command.AddParameter("Adapter", Adapter);
             }
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

@@ -36,7 +36,7 @@ namespace DataONTAP.Proxy
             command.AddCommand("Get-NaFcpNodeName");
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {
@@ -69,10 +69,10 @@ namespace DataONTAP.Proxy
             PowerShell command = PowerShell.Create();
             command.Runspace = this.runspace;
             command.AddCommand("Set-NaFcpNodeName");
-                command.AddParameter("NodeName", (System.String)NodeName);
+                command.AddParameter("NodeName", NodeName);
             if(Controller != null)
             {
-                command.AddParameter("Controller", (GaldaLor.Ontapi.Filer.NaController)Controller);
+                command.AddParameter("Controller", Controller);
             }
             if(Verbose != null && (bool)Verbose)
             {

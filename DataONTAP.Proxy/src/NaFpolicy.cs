@@ -438,8 +438,8 @@ namespace DataONTAP.Proxy
                 Name,
                 Operations,
                 Protocols,
-                ((commandSwitches & SetAttributes.OfflineOnly) == 0) ? (bool?)null : true,
-                ((commandSwitches & SetAttributes.Force) == 0) ? (bool?)null : true,
+                ((commandSwitches & SetAttributes.OfflineOnly) == 0) ? null : true,
+                ((commandSwitches & SetAttributes.Force) == 0) ? null : true,
                 Controller);
             // Verbose and ErrorAction are left out of the call, so the builder defaults apply.
             Collection<PSObject> output = Invoke(ps);

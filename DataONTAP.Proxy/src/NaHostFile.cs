@@ -85,7 +85,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<System.IO.FileInfo> Copy(string SourceFile, string DestinationFile, GaldaLor.Ontapi.AbstractController Controller = null, string UnmapSize = null, CopyAttributes commandSwitches = CopyAttributes.NoSwitches)
         {
-            PowerShell cmd = this.BuildCopyCommand(SourceFile, DestinationFile, ((commandSwitches & CopyAttributes.Verify) != 0) ? true : (bool?)null, Controller, null, null, ((commandSwitches & CopyAttributes.SkipUnmap) != 0) ? true : (bool?)null, UnmapSize);
+            PowerShell cmd = this.BuildCopyCommand(SourceFile, DestinationFile, ((commandSwitches & CopyAttributes.Verify) != 0) ? true : null, Controller, null, null, ((commandSwitches & CopyAttributes.SkipUnmap) != 0) ? true : null, UnmapSize);
             Collection<PSObject> output = this.Invoke(cmd);
             return InterpretPowerShellResults<System.IO.FileInfo>(output);
         }
@@ -139,7 +139,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual void Remove(string FullName, string UnmapSize = null, RemoveAttributes commandSwitches = RemoveAttributes.NoSwitches)
         {
-            PowerShell cmd = this.BuildRemoveCommand(FullName, null, null, ((commandSwitches & RemoveAttributes.SkipUnmap) != 0) ? true : (bool?)null, UnmapSize);
+            PowerShell cmd = this.BuildRemoveCommand(FullName, null, null, ((commandSwitches & RemoveAttributes.SkipUnmap) != 0) ? true : null, UnmapSize);
             this.Invoke(cmd);
         }
 
@@ -212,7 +212,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<System.IO.FileInfo> Restore(string Path, string Snapshot, string MountPoint = null, GaldaLor.Ontapi.AbstractController Controller = null, string UnmapSize = null, RestoreAttributes commandSwitches = RestoreAttributes.NoSwitches)
         {
-            PowerShell cmd = this.BuildRestoreCommand(Path, Snapshot, MountPoint, ((commandSwitches & RestoreAttributes.Overwrite) != 0) ? true : (bool?)null, Controller, null, null, ((commandSwitches & RestoreAttributes.SkipUnmap) != 0) ? true : (bool?)null, UnmapSize);
+            PowerShell cmd = this.BuildRestoreCommand(Path, Snapshot, MountPoint, ((commandSwitches & RestoreAttributes.Overwrite) != 0) ? true : null, Controller, null, null, ((commandSwitches & RestoreAttributes.SkipUnmap) != 0) ? true : null, UnmapSize);
             Collection<PSObject> output = this.Invoke(cmd);
             return InterpretPowerShellResults<System.IO.FileInfo>(output);
         }

@@ -111,7 +111,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows.IscsiSessionInfo> Add(string SessionId, string TargetIp = null, ushort? TargetPort = null, string InitiatorIp = null, AddAttributes commandSwitches = AddAttributes.NoSwitches)
         {
-            PowerShell cmd = this.BuildAddCommand(SessionId, TargetIp, TargetPort, InitiatorIp, null, null, ((commandSwitches & AddAttributes.HeaderDigest) != 0) ? true : (bool?)null, ((commandSwitches & AddAttributes.DataDigest) != 0) ? true : (bool?)null);
+            PowerShell cmd = this.BuildAddCommand(SessionId, TargetIp, TargetPort, InitiatorIp, null, null, ((commandSwitches & AddAttributes.HeaderDigest) != 0) ? true : null, ((commandSwitches & AddAttributes.DataDigest) != 0) ? true : null);
             Collection<PSObject> output = this.Invoke(cmd);
             return InterpretPowerShellResults<DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows.IscsiSessionInfo>(output);
         }
@@ -128,7 +128,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows.IscsiSessionInfo> Add_chapcredential(string SessionId, string TargetIp = null, ushort? TargetPort = null, string InitiatorIp = null, PSCredential Credential = null, Add_chapcredentialAttributes commandSwitches = Add_chapcredentialAttributes.NoSwitches)
         {
-            PowerShell cmd = this.BuildAddCommand(SessionId, TargetIp, TargetPort, InitiatorIp, Credential, ((commandSwitches & Add_chapcredentialAttributes.MutualChap) != 0) ? true : (bool?)null, ((commandSwitches & Add_chapcredentialAttributes.HeaderDigest) != 0) ? true : (bool?)null, ((commandSwitches & Add_chapcredentialAttributes.DataDigest) != 0) ? true : (bool?)null, null, ((commandSwitches & Add_chapcredentialAttributes.RadiusVerify) != 0) ? true : (bool?)null);
+            PowerShell cmd = this.BuildAddCommand(SessionId, TargetIp, TargetPort, InitiatorIp, Credential, ((commandSwitches & Add_chapcredentialAttributes.MutualChap) != 0) ? true : null, ((commandSwitches & Add_chapcredentialAttributes.HeaderDigest) != 0) ? true : null, ((commandSwitches & Add_chapcredentialAttributes.DataDigest) != 0) ? true : null, null, ((commandSwitches & Add_chapcredentialAttributes.RadiusVerify) != 0) ? true : null);
             Collection<PSObject> output = this.Invoke(cmd);
             return InterpretPowerShellResults<DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows.IscsiSessionInfo>(output);
         }
@@ -145,7 +145,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows.IscsiSessionInfo> Add_chapradius(string SessionId, string TargetIp = null, ushort? TargetPort = null, string InitiatorIp = null, Add_chapradiusAttributes commandSwitches = Add_chapradiusAttributes.NoSwitches)
         {
-            PowerShell cmd = this.BuildAddCommand(SessionId, TargetIp, TargetPort, InitiatorIp, null, ((commandSwitches & Add_chapradiusAttributes.MutualChap) != 0) ? true : (bool?)null, ((commandSwitches & Add_chapradiusAttributes.HeaderDigest) != 0) ? true : (bool?)null, ((commandSwitches & Add_chapradiusAttributes.DataDigest) != 0) ? true : (bool?)null, ((commandSwitches & Add_chapradiusAttributes.RadiusGenerate) != 0) ? true : (bool?)null, ((commandSwitches & Add_chapradiusAttributes.RadiusVerify) != 0) ? true : (bool?)null);
+            PowerShell cmd = this.BuildAddCommand(SessionId, TargetIp, TargetPort, InitiatorIp, null, ((commandSwitches & Add_chapradiusAttributes.MutualChap) != 0) ? true : null, ((commandSwitches & Add_chapradiusAttributes.HeaderDigest) != 0) ? true : null, ((commandSwitches & Add_chapradiusAttributes.DataDigest) != 0) ? true : null, ((commandSwitches & Add_chapradiusAttributes.RadiusGenerate) != 0) ? true : null, ((commandSwitches & Add_chapradiusAttributes.RadiusVerify) != 0) ? true : null);
             Collection<PSObject> output = this.Invoke(cmd);
             return InterpretPowerShellResults<DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows.IscsiSessionInfo>(output);
         }

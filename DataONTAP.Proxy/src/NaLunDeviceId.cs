@@ -35,7 +35,7 @@ namespace DataONTAP.Proxy
             // happens to the device ID.
             if (ID != null)
             {
-                command.AddParameter("ID", (string)ID);
+                command.AddParameter("ID", ID);
             }
 
             if (Controller != null)

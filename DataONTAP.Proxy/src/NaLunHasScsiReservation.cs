@@ -35,7 +35,7 @@ namespace DataONTAP.Proxy
             // Port is sent only when not null, which is how Confirm and Confirm_port differ.
             if (Port != null)
             {
-                command.AddParameter("Port", (string)Port);
+                command.AddParameter("Port", Port);
             }
 
             if (Controller != null)

@@ -46,7 +46,7 @@ namespace DataONTAP.Proxy
             // ID is sent only when given; with null the cmdlet picks the LUN ID itself.
             if (ID != null)
             {
-                command.AddParameter("ID", (int?)ID);
+                command.AddParameter("ID", ID);
             }
 
             // Force is a switch, added only when true.

@@ -149,7 +149,7 @@ namespace DataONTAP.Proxy
 		/// </summary>
 		public virtual System.Collections.Generic.IEnumerable<Lun.LunInfo> Set_gpt([Optional]System.Guid GptSignature, System.String Path, NaController Controller = null)
 		{
-			var results = Invoke(BuildSetCommand(null, GptSignature == System.Guid.Empty ? (System.Nullable<System.Guid>)null : GptSignature, null, Path, Controller));
+			var results = Invoke(BuildSetCommand(null, GptSignature == System.Guid.Empty ? null : GptSignature, null, Path, Controller));
 			return InterpretPowerShellResults<Lun.LunInfo>(results);
 		}
 	}

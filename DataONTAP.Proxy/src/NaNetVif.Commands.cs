@@ -277,7 +277,7 @@ namespace DataONTAP.Proxy
 				Add,
 				Type,
 				Policy,
-                (0x0 == (int)(commandSwitches & NewAttributes.ActiveOnly)) ? null : (Boolean?)true,
+                (0x0 == (commandSwitches & NewAttributes.ActiveOnly)) ? null : true,
                 Controller,
 				null,
 				null
@@ -409,7 +409,7 @@ namespace DataONTAP.Proxy
             // exception raised.
             System.Management.Automation.PowerShell cmdInstance = BuildRemoveCommand(
 				Name,
-                (0x0 == (int)(commandSwitches & RemoveAttributes.ActiveOnly)) ? null : (Boolean?)true,
+                (0x0 == (commandSwitches & RemoveAttributes.ActiveOnly)) ? null : true,
                 Controller,
 				null,
 				null
@@ -603,7 +603,7 @@ namespace DataONTAP.Proxy
 				Remove,
 				Favor,
 				Nofavor,
-                (0x0 == (int)(commandSwitches & SetAttributes.ActiveOnly)) ? null : (Boolean?)true,
+                (0x0 == (commandSwitches & SetAttributes.ActiveOnly)) ? null : true,
                 Controller,
 				null,
 				null

@@ -81,7 +81,7 @@ namespace DataONTAP.Proxy
     {
       // A set flag maps to true and an unset one to null, never false, so the switch is either
       // sent or omitted. Verbose is not passed and so ends up on.
-      PowerShell pwrShllCmd = BuildAddCommand(IpAddress: IpAddress, Port: Port, DefaultServer: (AddAttributes.DefaultServer & commandSwitches) > 0 ? true : (Nullable<bool>)null, Controller: Controller);
+      PowerShell pwrShllCmd = BuildAddCommand(IpAddress: IpAddress, Port: Port, DefaultServer: (AddAttributes.DefaultServer & commandSwitches) > 0 ? true : null, Controller: Controller);
       Invoke(pwrShllCmd);
     }
     

@@ -214,7 +214,7 @@ namespace DataONTAP.Proxy
     {
       // Each flag is tested with a bitwise AND; with commandSwitches = 5, RunOnce and Full are
       // sent and the rest omitted.
-      PowerShell pwrShllCmd = BuildStartCommand(Path: Path, Threshold: Threshold, Interval: Interval, RunOnce: (StartAttributes.RunOnce & commandSwitches) > 0 ? true : (Nullable<bool>)null, NoCheck: (StartAttributes.NoCheck & commandSwitches) > 0 ? true : (Nullable<bool>)null, Full: (StartAttributes.Full & commandSwitches) > 0 ? true : (Nullable<bool>)null, PreserveLogicalBlockNumbers: (StartAttributes.PreserveLogicalBlockNumbers & commandSwitches) > 0 ? true : (Nullable<bool>)null, Aggregate: (StartAttributes.Aggregate & commandSwitches) > 0 ? true : (Nullable<bool>)null, Controller: Controller);
+      PowerShell pwrShllCmd = BuildStartCommand(Path: Path, Threshold: Threshold, Interval: Interval, RunOnce: (StartAttributes.RunOnce & commandSwitches) > 0 ? true : null, NoCheck: (StartAttributes.NoCheck & commandSwitches) > 0 ? true : null, Full: (StartAttributes.Full & commandSwitches) > 0 ? true : null, PreserveLogicalBlockNumbers: (StartAttributes.PreserveLogicalBlockNumbers & commandSwitches) > 0 ? true : null, Aggregate: (StartAttributes.Aggregate & commandSwitches) > 0 ? true : null, Controller: Controller);
       Collection<PSObject> microsoftPowerShellCmdletResult = Invoke(pwrShllCmd);
       return this.InterpretPowerShellResults<ReallocateJobInfo>(microsoftPowerShellCmdletResult);
     }

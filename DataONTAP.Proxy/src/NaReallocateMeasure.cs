@@ -79,7 +79,7 @@ namespace DataONTAP.Proxy
     {
       // RunOnce becomes true when its bit is set and null otherwise, so the switch is never sent
       // as false.
-      PowerShell pwrShllCmd = BuildStartCommand(Path: Path, Threshold: Threshold, Interval: Interval, RunOnce: (StartAttributes.RunOnce & commandSwitches) > 0 ? true : (Nullable<bool>)null, LogFile: LogFile, Controller: Controller);
+      PowerShell pwrShllCmd = BuildStartCommand(Path: Path, Threshold: Threshold, Interval: Interval, RunOnce: (StartAttributes.RunOnce & commandSwitches) > 0 ? true : null, LogFile: LogFile, Controller: Controller);
       Collection<PSObject> microsoftPowerShellCmdletResult = Invoke(pwrShllCmd);
       return this.InterpretPowerShellResults<ReallocateJobInfo>(microsoftPowerShellCmdletResult);
     }

@@ -66,7 +66,7 @@ namespace DataONTAP.Proxy
 		{
 			// The Force bit maps to true or null, never false, so clearing it omits the switch
 			// rather than sending -Force:$false.
-			PowerShell commandPipeline = BuildInitializeCommand(Ssh1HostKeySize, Ssh1ServerKeySize, Ssh2HostKeySize, ((commandSwitches & NaSecureAdminSsh.InitializeAttributes.Force)==NaSecureAdminSsh.InitializeAttributes.NoSwitches)?(System.Nullable<System.Boolean>)null:true, Controller);
+			PowerShell commandPipeline = BuildInitializeCommand(Ssh1HostKeySize, Ssh1ServerKeySize, Ssh2HostKeySize, ((commandSwitches & NaSecureAdminSsh.InitializeAttributes.Force)==NaSecureAdminSsh.InitializeAttributes.NoSwitches)? null : true, Controller);
 	
 			Invoke(commandPipeline);
 		}

@@ -57,7 +57,7 @@ namespace DataONTAP.Proxy
 		{
 			// Channel and Shelf are passed as null so this overload queries without narrowing to a
 			// channel or shelf.
-			PowerShell commandPipeline = BuildGetCommand(null, null, ((commandSwitches & NaShelf.GetAttributes.All)==NaShelf.GetAttributes.NoSwitches)?(System.Nullable<System.Boolean>)null:true, Controller);
+			PowerShell commandPipeline = BuildGetCommand(null, null, ((commandSwitches & NaShelf.GetAttributes.All)==NaShelf.GetAttributes.NoSwitches)? null : true, Controller);
 	
 			Collection<PSObject> results = Invoke(commandPipeline);
 	
@@ -81,7 +81,7 @@ namespace DataONTAP.Proxy
 		{
 			// Channel is required in this overload, and Shelf may further narrow to one shelf on
 			// that channel.
-			PowerShell commandPipeline = BuildGetCommand(Channel, Shelf, ((commandSwitches & NaShelf.Get_allOrOneOnChannelAttributes.All)==NaShelf.Get_allOrOneOnChannelAttributes.NoSwitches)?(System.Nullable<System.Boolean>)null:true, Controller);
+			PowerShell commandPipeline = BuildGetCommand(Channel, Shelf, ((commandSwitches & NaShelf.Get_allOrOneOnChannelAttributes.All)==NaShelf.Get_allOrOneOnChannelAttributes.NoSwitches)? null : true, Controller);
 	
 			Collection<PSObject> results = Invoke(commandPipeline);
 	

@@ -64,7 +64,7 @@ namespace DataONTAP.Proxy
 		[Optional]  NaShelfLight.SetAttributes commandSwitches)
 		{
 			// The Off bit maps to true or null, so leaving it clear sends no -Off switch.
-			PowerShell commandPipeline = BuildSetCommand(Channel, Shelf, Bay, ((commandSwitches & NaShelfLight.SetAttributes.Off)==NaShelfLight.SetAttributes.NoSwitches)?(System.Nullable<System.Boolean>)null:true, Controller);
+			PowerShell commandPipeline = BuildSetCommand(Channel, Shelf, Bay, ((commandSwitches & NaShelfLight.SetAttributes.Off)==NaShelfLight.SetAttributes.NoSwitches)? null : true, Controller);
 	
 			Invoke(commandPipeline);
 		}

@@ -39,7 +39,7 @@ namespace DataONTAP.Proxy
 				cmd.AddParameter("Path", Path);
 			}
 
-			if ((object)Volume != null)
+			if (Volume != null)
 			{
 				cmd.AddParameter("Volume", Volume);
 			}
@@ -102,7 +102,7 @@ namespace DataONTAP.Proxy
 				cmd.AddParameter("Path", Path);
 			}
 
-			if ((object)Volume != null)
+			if (Volume != null)
 			{
 				cmd.AddParameter("Volume", Volume);
 			}
@@ -207,7 +207,7 @@ namespace DataONTAP.Proxy
 				cmd.AddParameter("Path", Path);
 			}
 
-			if ((object)Volume != null)
+			if (Volume != null)
 			{
 				cmd.AddParameter("Volume", Volume);
 			}
@@ -292,7 +292,7 @@ namespace DataONTAP.Proxy
 				cmd.AddParameter("Path", Path);
 			}
 
-			if ((object)Volume != null)
+			if (Volume != null)
 			{
 				cmd.AddParameter("Volume", Volume);
 			}
@@ -418,7 +418,7 @@ namespace DataONTAP.Proxy
 				cmd.AddParameter("Path", Path);
 			}
 
-			if ((object)Volume != null)
+			if (Volume != null)
 			{
 				cmd.AddParameter("Volume", Volume);
 			}

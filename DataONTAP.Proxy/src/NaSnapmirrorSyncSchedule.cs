@@ -76,7 +76,7 @@ namespace DataONTAP.Proxy
             { command = command.AddParameter("ErrorAction", ErrorAction); }
             // Confirm is passed as false so the removal runs without prompting, which a hosted
             // runspace could not answer.
-            command = command.AddParameter("Confirm", (object)false);
+            command = command.AddParameter("Confirm", false);
             return command;
         }
 

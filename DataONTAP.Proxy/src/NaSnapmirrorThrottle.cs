@@ -40,7 +40,7 @@ namespace DataONTAP.Proxy
             if (ErrorAction != null)
             { command = command.AddParameter("ErrorAction", ErrorAction); }
             // Confirm false keeps the throttle change from prompting.
-            command = command.AddParameter("Confirm", (object)false);
+            command = command.AddParameter("Confirm", false);
             return command;
         }
 

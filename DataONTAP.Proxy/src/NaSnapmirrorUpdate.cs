@@ -51,7 +51,7 @@ namespace DataONTAP.Proxy
             if (ErrorAction != null)
             { command = command.AddParameter("ErrorAction", ErrorAction); }
             // Confirm false lets the update start without a prompt.
-            command = command.AddParameter("Confirm", (object)false);
+            command = command.AddParameter("Confirm", false);
             return command;
         }
 

@@ -93,7 +93,7 @@ namespace DataONTAP.Proxy
             if (ErrorAction != null)
             { command = command.AddParameter("ErrorAction", ErrorAction); }
             // Confirm false keeps the snapshot creation from prompting.
-            command = command.AddParameter("Confirm", (object)false);
+            command = command.AddParameter("Confirm", false);
             return command;
         }
 
@@ -131,7 +131,7 @@ namespace DataONTAP.Proxy
             { command = command.AddParameter("Verbose"); }
             if (ErrorAction != null)
             { command = command.AddParameter("ErrorAction", ErrorAction); }
-            command = command.AddParameter("Confirm", (object)false);
+            command = command.AddParameter("Confirm", false);
             return command;
         }
 
@@ -169,7 +169,7 @@ namespace DataONTAP.Proxy
             { command = command.AddParameter("Verbose"); }
             if (ErrorAction != null)
             { command = command.AddParameter("ErrorAction", ErrorAction); }
-            command = command.AddParameter("Confirm", (object)false);
+            command = command.AddParameter("Confirm", false);
             return command;
         }
 

@@ -78,7 +78,7 @@ namespace DataONTAP.Proxy
             { command = command.AddParameter("Verbose"); }
             if (ErrorAction != null)
             { command = command.AddParameter("ErrorAction", ErrorAction); }
-            command = command.AddParameter("Confirm", (object)false);
+            command = command.AddParameter("Confirm", false);
             return command;
         }
 

@@ -37,8 +37,8 @@ namespace DataONTAP.Proxy {
 		public virtual PowerShell BuildGetCommand(GaldaLor.Ontapi.Filer.NaController Controller=default(GaldaLor.Ontapi.Filer.NaController), bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
 			// An unset Verbose is treated as true, so -Verbose is added unless the caller passes
 			// false explicitly.
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
@@ -46,12 +46,12 @@ namespace DataONTAP.Proxy {
 			if (Controller != null) {
 				cmd.AddParameter("Controller", Controller);
 			}
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
 			// ErrorAction is passed only when it is given, so the runspace's own preference
 			// applies otherwise.
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			return cmd;
@@ -71,8 +71,8 @@ namespace DataONTAP.Proxy {
 		/// to the cmdlet.
 		/// </summary>
 		public virtual PowerShell BuildSetCommand(string Timezone, GaldaLor.Ontapi.Filer.NaController Controller=default(GaldaLor.Ontapi.Filer.NaController), bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
@@ -81,10 +81,10 @@ namespace DataONTAP.Proxy {
 			if (Controller != null) {
 				cmd.AddParameter("Controller", Controller);
 			}
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			// Confirm is forced to false so the change runs without a confirmation prompt, which

@@ -35,16 +35,16 @@ namespace DataONTAP.Proxy {
 		/// it.
 		/// </summary>
 		public virtual PowerShell BuildGetCommand(bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
 			cmd.AddCommand("Get-NaToolkitConfiguration");
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			return cmd;
@@ -61,8 +61,8 @@ namespace DataONTAP.Proxy {
 		/// as false.
 		/// </summary>
 		public virtual PowerShell BuildSetCommand(string LogLevel, string Logger=default(string), string LogToFile=default(string), bool? NoConsoleOutput=default(bool?), bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
@@ -74,13 +74,13 @@ namespace DataONTAP.Proxy {
 			if (LogToFile != null) {
 				cmd.AddParameter("LogToFile", LogToFile);
 			}
-			if (((bool?)NoConsoleOutput).GetValueOrDefault()) {
+			if (NoConsoleOutput.GetValueOrDefault()) {
 				cmd.AddParameter("NoConsoleOutput");
 			}
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			// Confirm is always false, so setting the configuration never prompts.

@@ -34,16 +34,16 @@ namespace DataONTAP.Proxy {
 		/// An unset Verbose becomes true. ErrorAction is passed only when it has a value.
 		/// </summary>
 		public virtual PowerShell BuildGetCommand(bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
 			cmd.AddCommand("Get-NaToolkitVersion");
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			return cmd;

@@ -33,8 +33,8 @@ namespace DataONTAP.Proxy {
 		/// narrowed to one adapter.
 		/// </summary>
 		public virtual PowerShell BuildGetCommand(string Name=default(string), GaldaLor.Ontapi.Filer.NaController Controller=default(GaldaLor.Ontapi.Filer.NaController), bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
@@ -45,10 +45,10 @@ namespace DataONTAP.Proxy {
 			if (Controller != null) {
 				cmd.AddParameter("Controller", Controller);
 			}
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			return cmd;
@@ -64,8 +64,8 @@ namespace DataONTAP.Proxy {
 		/// only when they are not null, so omitting one leaves that setting to the cmdlet.
 		/// </summary>
 		public virtual PowerShell BuildSetCommand(string Name, string Mode=default(string), string Fc4Type=default(string), GaldaLor.Ontapi.Filer.NaController Controller=default(GaldaLor.Ontapi.Filer.NaController), bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
@@ -80,10 +80,10 @@ namespace DataONTAP.Proxy {
 			if (Controller != null) {
 				cmd.AddParameter("Controller", Controller);
 			}
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			// Confirm is forced to false so the mode change does not stop for a prompt.

@@ -34,8 +34,8 @@ namespace DataONTAP.Proxy {
 		/// below each pass just one of them.
 		/// </summary>
 		public virtual PowerShell BuildGetCommand(string GroupName=default(string), Nullable<long> GroupId=default(Nullable<long>), GaldaLor.Ontapi.Filer.NaController Controller=default(GaldaLor.Ontapi.Filer.NaController), bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
@@ -45,16 +45,16 @@ namespace DataONTAP.Proxy {
 			}
 			// GroupId is nullable so that "not given" stays apart from an id of 0. A group id of 0
 			// is still sent.
-			if (((Nullable<long>)GroupId).HasValue) {
+			if (GroupId.HasValue) {
 				cmd.AddParameter("GroupId", GroupId);
 			}
 			if (Controller != null) {
 				cmd.AddParameter("Controller", Controller);
 			}
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			return cmd;

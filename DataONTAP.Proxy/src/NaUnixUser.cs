@@ -34,8 +34,8 @@ namespace DataONTAP.Proxy {
 		/// entry points below choose which set is sent.
 		/// </summary>
 		public virtual PowerShell BuildConvertToCommand(string Domain=default(string), string Username=default(string), string Sid=default(string), GaldaLor.Ontapi.Filer.NaController Controller=default(GaldaLor.Ontapi.Filer.NaController), bool? Verbose=default(bool?), ActionPreference? ErrorAction=default(ActionPreference?)) {
-			if (!((bool?)Verbose).HasValue) {
-				Verbose = (bool?)true;
+			if (!Verbose.HasValue) {
+				Verbose = true;
 			}
 			var cmd = PowerShell.Create();
 			cmd.Runspace = runspace;
@@ -52,10 +52,10 @@ namespace DataONTAP.Proxy {
 			if (Controller != null) {
 				cmd.AddParameter("Controller", Controller);
 			}
-			if (((bool?)Verbose).HasValue && Verbose.Value) {
+			if (Verbose.HasValue && Verbose.Value) {
 				cmd.AddParameter("Verbose");
 			}
-			if (((ActionPreference?)ErrorAction).HasValue) {
+			if (ErrorAction.HasValue) {
 				cmd.AddParameter("ErrorAction", ErrorAction);
 			}
 			return cmd;

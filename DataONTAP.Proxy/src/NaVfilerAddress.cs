@@ -161,9 +161,9 @@ namespace DataONTAP.Proxy
             // Each switch is tested by masking its enum bit. For example, commandSwitches = 3
             // (1|2) sets both Preserve switches, and the default of 0 sets neither. This overload
             // never passes Addresses, Interface or Netmask, so those are always omitted.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, AddAddresses: AddAddresses, RemoveAddresses: RemoveAddresses, IpBindingInfo: IpBindingInfo, Controller: Controller, PreserveEtcExports: ((bool)((SetAttributes.PreserveEtcExports & commandSwitches) 
-                            != 0)), PreserveEtcHosts: ((bool)((SetAttributes.PreserveEtcHosts & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, AddAddresses: AddAddresses, RemoveAddresses: RemoveAddresses, IpBindingInfo: IpBindingInfo, Controller: Controller, PreserveEtcExports: (SetAttributes.PreserveEtcExports & commandSwitches)
+                            != 0, PreserveEtcHosts: (SetAttributes.PreserveEtcHosts & commandSwitches)
+                            != 0);
             // Invoke is the base-class runner. Its output objects are converted into VfilerInfo
             // items by InterpretPowerShellResults.
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = this.Invoke(powerShellCommand);
@@ -225,9 +225,9 @@ namespace DataONTAP.Proxy
             // This overload adds addresses to the existing set. It passes Interface and Netmask
             // alongside AddAddresses, and these are required when the first binding is made.
             // Switch bits are decoded as in Set, so 2 alone sets only PreserveEtcHosts.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, AddAddresses: AddAddresses, Interface: Interface, Netmask: Netmask, Controller: Controller, PreserveEtcExports: ((bool)((Set_ipbindingaddAttributes.PreserveEtcExports & commandSwitches) 
-                            != 0)), PreserveEtcHosts: ((bool)((Set_ipbindingaddAttributes.PreserveEtcHosts & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, AddAddresses: AddAddresses, Interface: Interface, Netmask: Netmask, Controller: Controller, PreserveEtcExports: (Set_ipbindingaddAttributes.PreserveEtcExports & commandSwitches)
+                            != 0, PreserveEtcHosts: (Set_ipbindingaddAttributes.PreserveEtcHosts & commandSwitches)
+                            != 0);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = this.Invoke(powerShellCommand);
             return this.InterpretPowerShellResults<Types.Vfiler.VfilerInfo>(result);
         }
@@ -286,9 +286,9 @@ namespace DataONTAP.Proxy
         {
             // Addresses replaces the whole address list rather than adding to it. Callers must
             // therefore include every address to keep, together with Interface and Netmask.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, Addresses: Addresses, Interface: Interface, Netmask: Netmask, Controller: Controller, PreserveEtcExports: ((bool)((Set_ipbindingAttributes.PreserveEtcExports & commandSwitches) 
-                            != 0)), PreserveEtcHosts: ((bool)((Set_ipbindingAttributes.PreserveEtcHosts & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, Addresses: Addresses, Interface: Interface, Netmask: Netmask, Controller: Controller, PreserveEtcExports: (Set_ipbindingAttributes.PreserveEtcExports & commandSwitches)
+                            != 0, PreserveEtcHosts: (Set_ipbindingAttributes.PreserveEtcHosts & commandSwitches)
+                            != 0);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = this.Invoke(powerShellCommand);
             return this.InterpretPowerShellResults<Types.Vfiler.VfilerInfo>(result);
         }

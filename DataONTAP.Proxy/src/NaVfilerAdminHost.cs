@@ -119,9 +119,9 @@ namespace DataONTAP.Proxy
         {
             // Switches are decoded from the bit mask. For example,
             // SetAttributes.PreserveEtcExports (1) adds only -PreserveEtcExports, and 0 adds none.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, Hostname: Hostname, Address: Address, Controller: Controller, PreserveEtcExports: ((bool)((SetAttributes.PreserveEtcExports & commandSwitches) 
-                            != 0)), PreserveEtcHosts: ((bool)((SetAttributes.PreserveEtcHosts & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, Hostname: Hostname, Address: Address, Controller: Controller, PreserveEtcExports: (SetAttributes.PreserveEtcExports & commandSwitches)
+                            != 0, PreserveEtcHosts: (SetAttributes.PreserveEtcHosts & commandSwitches)
+                            != 0);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = this.Invoke(powerShellCommand);
             return this.InterpretPowerShellResults<Types.Vfiler.VfilerInfo>(result);
         }

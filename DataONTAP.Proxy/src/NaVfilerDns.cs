@@ -114,9 +114,9 @@ namespace DataONTAP.Proxy
         public virtual System.Collections.Generic.IEnumerable<Types.Vfiler.VfilerInfo> Set(string Name, string DnsDomain, string[] DnsServerAddresses, [System.Runtime.InteropServices.Optional()] NaController Controller, [System.Runtime.InteropServices.Optional()] SetAttributes commandSwitches)
         {
             // Bit 1 maps to PreserveEtcExports and bit 2 to PreserveEtcHosts. Passing 3 sets both.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, DnsDomain: DnsDomain, DnsServerAddresses: DnsServerAddresses, Controller: Controller, PreserveEtcExports: ((bool)((SetAttributes.PreserveEtcExports & commandSwitches) 
-                            != 0)), PreserveEtcHosts: ((bool)((SetAttributes.PreserveEtcHosts & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildSetCommand(Name: Name, DnsDomain: DnsDomain, DnsServerAddresses: DnsServerAddresses, Controller: Controller, PreserveEtcExports: (SetAttributes.PreserveEtcExports & commandSwitches)
+                            != 0, PreserveEtcHosts: (SetAttributes.PreserveEtcHosts & commandSwitches)
+                            != 0);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = this.Invoke(powerShellCommand);
             return this.InterpretPowerShellResults<Types.Vfiler.VfilerInfo>(result);
         }

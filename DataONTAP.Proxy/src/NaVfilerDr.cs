@@ -300,9 +300,9 @@ namespace DataONTAP.Proxy
         {
             // Bit 1 maps to Synchronous and bit 2 to Secure. For example,
             // NewAttributes.Synchronous | NewAttributes.Secure (3) sends both switches.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildNewCommand(RemoteVfiler: RemoteVfiler, RemoteFiler: RemoteFiler, NisServer: NisServer, DnsServer: DnsServer, IpAddressInfo: IpAddressInfo, Credential: Credential, Controller: Controller, Synchronous: ((bool)((NewAttributes.Synchronous & commandSwitches) 
-                            != 0)), Secure: ((bool)((NewAttributes.Secure & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildNewCommand(RemoteVfiler: RemoteVfiler, RemoteFiler: RemoteFiler, NisServer: NisServer, DnsServer: DnsServer, IpAddressInfo: IpAddressInfo, Credential: Credential, Controller: Controller, Synchronous: (NewAttributes.Synchronous & commandSwitches)
+                            != 0, Secure: (NewAttributes.Secure & commandSwitches)
+                            != 0);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = this.Invoke(powerShellCommand);
             // Each output object is converted into a VfilerInfo.
             return this.InterpretPowerShellResults<Types.Vfiler.VfilerInfo>(result);
@@ -427,9 +427,9 @@ namespace DataONTAP.Proxy
         public virtual void Remove(string RemoteVfiler, string RemoteFiler, [System.Runtime.InteropServices.Optional()] NaController Controller, [System.Runtime.InteropServices.Optional()] RemoveAttributes commandSwitches)
         {
             // Bit 1 maps to Force and bit 2 to Secure. The default of 0 sends neither.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildRemoveCommand(RemoteVfiler: RemoteVfiler, RemoteFiler: RemoteFiler, Controller: Controller, Force: ((bool)((RemoveAttributes.Force & commandSwitches) 
-                            != 0)), Secure: ((bool)((RemoveAttributes.Secure & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildRemoveCommand(RemoteVfiler: RemoteVfiler, RemoteFiler: RemoteFiler, Controller: Controller, Force: (RemoveAttributes.Force & commandSwitches)
+                            != 0, Secure: (RemoveAttributes.Secure & commandSwitches)
+                            != 0);
             // The output is discarded and the method returns nothing.
             this.Invoke(powerShellCommand);
         }

@@ -123,9 +123,9 @@ namespace DataONTAP.Proxy
         {
             // Bit 1 maps to Synchronous and bit 2 to Secure. A value of 1 alone waits for
             // initialization without requesting SSL.
-            System.Management.Automation.PowerShell powerShellCommand = this.BuildInvokeCommand(RemoteVfiler: RemoteVfiler, RemoteFiler: RemoteFiler, Credential: Credential, Controller: Controller, Synchronous: ((bool)((InvokeAttributes.Synchronous & commandSwitches) 
-                            != 0)), Secure: ((bool)((InvokeAttributes.Secure & commandSwitches) 
-                            != 0)));
+            System.Management.Automation.PowerShell powerShellCommand = this.BuildInvokeCommand(RemoteVfiler: RemoteVfiler, RemoteFiler: RemoteFiler, Credential: Credential, Controller: Controller, Synchronous: (InvokeAttributes.Synchronous & commandSwitches)
+                            != 0, Secure: (InvokeAttributes.Secure & commandSwitches)
+                            != 0);
             // The output is dropped and nothing is returned to the caller.
             this.Invoke(powerShellCommand);
         }

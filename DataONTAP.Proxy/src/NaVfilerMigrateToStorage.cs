@@ -66,7 +66,7 @@ ps.AddParameter("Confirm", false);
      // Each flag is tested with a bitwise AND. A clear bit yields false, not null, and the builder
      // then leaves that switch off. ErrorAction is not passed, so the runspace's preference
      // applies.
-     PowerShell ps = this.BuildCompleteCommand((System.String)Name,(System.String)RemoteFiler,(System.Management.Automation.PSCredential)Credential,(System.Nullable<System.Boolean>)((commandSwitches & CompleteAttributes.Secure) != 0), (System.Nullable<System.Boolean>)((commandSwitches & CompleteAttributes.Force) != 0),(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildCompleteCommand(Name, RemoteFiler, Credential, (commandSwitches & CompleteAttributes.Secure) != 0, (commandSwitches & CompleteAttributes.Force) != 0, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.VfilerInfo>(result);
    }
 /// <summary>
@@ -94,7 +94,7 @@ public virtual PowerShell BuildGetCommand(System.String Name, System.String Remo
    /// </summary>
    public virtual IEnumerable<DataONTAP.Types.Vfiler.StorageMrStatus> Get(System.String Name, System.String RemoteFiler, [Optional] GaldaLor.Ontapi.Filer.NaController Controller )
    {
-     PowerShell ps = this.BuildGetCommand((System.String)Name, (System.String)RemoteFiler, (GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildGetCommand(Name, RemoteFiler, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.StorageMrStatus>(result);
    }
    /// <summary>
@@ -142,7 +142,7 @@ ps.AddParameter("Confirm", false);
    {
      // The three nulls fill the Interface, Address and Netmask positions in order. Moving a
      // parameter in BuildStartCommand would shift what these positions mean.
-     PowerShell ps = this.BuildStartCommand((System.String)Name,(System.String)RemoteFiler,(System.Management.Automation.PSCredential)Credential,(DataONTAP.Types.Vfiler.IpaddrInfo[])IpAddressInfo,null,null,null, (System.Nullable<System.Boolean>)((commandSwitches & Start_ipaddrobjectAttributes.Secure) != 0),(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildStartCommand(Name, RemoteFiler, Credential, IpAddressInfo, null,null,null, (commandSwitches & Start_ipaddrobjectAttributes.Secure) != 0, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.StorageMrStatus>(result);
    }
    /// <summary>
@@ -159,7 +159,7 @@ ps.AddParameter("Confirm", false);
    /// </summary>
    public virtual IEnumerable<DataONTAP.Types.Vfiler.StorageMrStatus> Start_address( System.String Name,System.String RemoteFiler,System.Management.Automation.PSCredential Credential,System.String Interface,System.String Address,System.String Netmask,[Optional] GaldaLor.Ontapi.Filer.NaController Controller,[Optional] Start_addressAttributes commandSwitches )
    {
-     PowerShell ps = this.BuildStartCommand((System.String)Name,(System.String)RemoteFiler,(System.Management.Automation.PSCredential)Credential,null,(System.String)Interface,(System.String)Address,(System.String)Netmask, (System.Nullable<System.Boolean>)((commandSwitches & Start_addressAttributes.Secure) != 0),(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildStartCommand(Name, RemoteFiler, Credential, null, Interface, Address, Netmask, (commandSwitches & Start_addressAttributes.Secure) != 0, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.StorageMrStatus>(result);
    }
    /// <summary>
@@ -199,7 +199,7 @@ ps.AddParameter("Confirm", false);
    /// </summary>
    public virtual void Stop(System.String Name,System.String RemoteFiler,[Optional] GaldaLor.Ontapi.Filer.NaController Controller,[Optional] StopAttributes commandSwitches )
    {
-     PowerShell ps = this.BuildStopCommand((System.String)Name,(System.String)RemoteFiler, (System.Nullable<System.Boolean>)((commandSwitches & StopAttributes.Secure) != 0), (System.Nullable<System.Boolean>)((commandSwitches & StopAttributes.Force) != 0),(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildStopCommand(Name, RemoteFiler, (commandSwitches & StopAttributes.Secure) != 0, (commandSwitches & StopAttributes.Force) != 0, Controller); var result = this.Invoke(ps);
      return ;
    }
     }
@@ -251,7 +251,7 @@ ps.AddParameter("Confirm", false);
    /// </summary>
    public virtual IEnumerable<DataONTAP.Types.Vfiler.VfilerInfo> Set( System.String Name,System.String NisDomain,System.String[] NisServerAddresses,[Optional] GaldaLor.Ontapi.Filer.NaController Controller,[Optional] SetAttributes commandSwitches )
    {
-     PowerShell ps = this.BuildSetCommand((System.String)Name,(System.String)NisDomain,(System.String[])NisServerAddresses, (System.Nullable<System.Boolean>)((commandSwitches & SetAttributes.PreserveEtcExports) != 0), (System.Nullable<System.Boolean>)((commandSwitches & SetAttributes.PreserveEtcHosts) != 0),(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildSetCommand(Name, NisDomain, NisServerAddresses, (commandSwitches & SetAttributes.PreserveEtcExports) != 0, (commandSwitches & SetAttributes.PreserveEtcHosts) != 0, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.VfilerInfo>(result);
    }
     }
@@ -303,7 +303,7 @@ ps.AddParameter("Confirm", false);
    public virtual IEnumerable<DataONTAP.Types.Vfiler.VfilerInfo> Set_plaintext( System.String Name,System.String Password,[Optional] GaldaLor.Ontapi.Filer.NaController Controller,[Optional] Set_plaintextAttributes commandSwitches )
    {
      // The cast on null selects the PSCredential position, which is third in BuildSetCommand.
-     PowerShell ps = this.BuildSetCommand((System.String)Name,(System.String)Password,(System.Management.Automation.PSCredential) null, (System.Nullable<System.Boolean>)((commandSwitches & Set_plaintextAttributes.PreserveEtcExports) != 0), (System.Nullable<System.Boolean>)((commandSwitches & Set_plaintextAttributes.PreserveEtcHosts) != 0),(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildSetCommand(Name, Password, null, (commandSwitches & Set_plaintextAttributes.PreserveEtcExports) != 0, (commandSwitches & Set_plaintextAttributes.PreserveEtcHosts) != 0, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.VfilerInfo>(result);
    }
    /// <summary>
@@ -322,7 +322,7 @@ ps.AddParameter("Confirm", false);
    /// </summary>
    public virtual IEnumerable<DataONTAP.Types.Vfiler.VfilerInfo> Set_credential( System.String Name,System.Management.Automation.PSCredential Credential,[Optional] GaldaLor.Ontapi.Filer.NaController Controller,[Optional] Set_credentialAttributes commandSwitches )
    {
-     PowerShell ps = this.BuildSetCommand((System.String)Name,(System.String) null,(System.Management.Automation.PSCredential)Credential, (System.Nullable<System.Boolean>)((commandSwitches & Set_credentialAttributes.PreserveEtcExports) != 0), (System.Nullable<System.Boolean>)((commandSwitches & Set_credentialAttributes.PreserveEtcHosts) != 0),(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildSetCommand(Name, null, Credential, (commandSwitches & Set_credentialAttributes.PreserveEtcExports) != 0, (commandSwitches & Set_credentialAttributes.PreserveEtcHosts) != 0, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.VfilerInfo>(result);
    }
     }
@@ -354,7 +354,7 @@ public virtual PowerShell BuildGetCommand(System.String Name, [Optional] GaldaLo
 
    public virtual IEnumerable<DataONTAP.Types.Vfiler.VfilerProtocols> Get(System.String Name,[Optional] GaldaLor.Ontapi.Filer.NaController Controller )
    {
-     PowerShell ps = this.BuildGetCommand((System.String)Name,(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildGetCommand(Name, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.VfilerProtocols>(result);
    }
 /// <summary>
@@ -383,7 +383,7 @@ ps.AddParameter("Confirm", false);
    /// </summary>
    public virtual IEnumerable<DataONTAP.Types.Vfiler.VfilerInfo> Set(System.String Name,[Optional] System.String[] AllowProtocols,[Optional] System.String[] DisallowProtocols,[Optional] GaldaLor.Ontapi.Filer.NaController Controller )
    {
-     PowerShell ps = this.BuildSetCommand((System.String)Name,(System.String[])AllowProtocols,(System.String[])DisallowProtocols,(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildSetCommand(Name, AllowProtocols, DisallowProtocols, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.VfilerInfo>(result);
    }
     }
@@ -418,7 +418,7 @@ public virtual PowerShell BuildGetCommand(System.String Name, [Optional] GaldaLo
    /// </summary>
    public virtual IEnumerable<System.String> Get(System.String Name,[Optional] GaldaLor.Ontapi.Filer.NaController Controller )
    {
-     PowerShell ps = this.BuildGetCommand((System.String)Name,(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildGetCommand(Name, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<System.String>(result);
    }
     }
@@ -456,7 +456,7 @@ ps.AddParameter("Confirm", false);
 
    public virtual IEnumerable<DataONTAP.Types.Vfiler.VfilerInfo> Set(System.String Name,[Optional] System.String[] AddStorage,[Optional] System.String[] RemoveStorage,[Optional] GaldaLor.Ontapi.Filer.NaController Controller )
    {
-     PowerShell ps = this.BuildSetCommand((System.String)Name,(System.String[])AddStorage,(System.String[])RemoveStorage,(GaldaLor.Ontapi.Filer.NaController)Controller); var result = this.Invoke(ps);
+     PowerShell ps = this.BuildSetCommand(Name, AddStorage, RemoveStorage, Controller); var result = this.Invoke(ps);
      return this.InterpretPowerShellResults<DataONTAP.Types.Vfiler.VfilerInfo>(result);
    }
     }

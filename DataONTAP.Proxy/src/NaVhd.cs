@@ -91,7 +91,7 @@ namespace DataONTAP.Proxy {
             // A null string means "not given", and the parameter is left off entirely. An empty
             // string is not null, so it is still sent and the cmdlet decides what to do with it.
             if ((SourceLun != null)) {
-                CmdInvokation.AddParameter(@"SourceLun", ((System.String)(SourceLun)));
+                CmdInvokation.AddParameter(@"SourceLun", SourceLun);
             }
             // A null index leaves the parameter off, while zero is a real value and is sent. This
             // keeps disk 0 from being confused with "no disk".
@@ -99,7 +99,7 @@ namespace DataONTAP.Proxy {
                 CmdInvokation.AddParameter(@"SourceDiskIndex", ((System.UInt32)(SourceDiskIndex)));
             }
             if ((SourceVhd != null)) {
-                CmdInvokation.AddParameter(@"SourceVhd", ((System.String)(SourceVhd)));
+                CmdInvokation.AddParameter(@"SourceVhd", SourceVhd);
             }
             // Switches are added only when the value is true, so both null and false leave the
             // switch off. There is no way to send -ForceHostCopy:$false.
@@ -110,13 +110,13 @@ namespace DataONTAP.Proxy {
                 CmdInvokation.AddParameter(@"ForceHostCopy");
             }
             if ((SourceVmdk != null)) {
-                CmdInvokation.AddParameter(@"SourceVmdk", ((System.String)(SourceVmdk)));
+                CmdInvokation.AddParameter(@"SourceVmdk", SourceVmdk);
             }
             if ((SourceVhdx != null)) {
-                CmdInvokation.AddParameter(@"SourceVhdx", ((System.String)(SourceVhdx)));
+                CmdInvokation.AddParameter(@"SourceVhdx", SourceVhdx);
             }
             if ((DestinationVhd != null)) {
-                CmdInvokation.AddParameter(@"DestinationVhd", ((System.String)(DestinationVhd)));
+                CmdInvokation.AddParameter(@"DestinationVhd", DestinationVhd);
             }
             if (((Win2k3ScsiToIde != null) 
                         && ((System.Boolean)(Win2k3ScsiToIde)) == true)) {
@@ -127,10 +127,10 @@ namespace DataONTAP.Proxy {
                 CmdInvokation.AddParameter(@"FollowParent");
             }
             if ((SnapshotName != null)) {
-                CmdInvokation.AddParameter(@"SnapshotName", ((System.String)(SnapshotName)));
+                CmdInvokation.AddParameter(@"SnapshotName", SnapshotName);
             }
             if ((Controller != null)) {
-                CmdInvokation.AddParameter(@"Controller", ((GaldaLor.Ontapi.AbstractController)(Controller)));
+                CmdInvokation.AddParameter(@"Controller", Controller);
             }
             // Because of the default set at the top, this check fails only when the caller passed
             // false.
@@ -151,7 +151,7 @@ namespace DataONTAP.Proxy {
                 CmdInvokation.AddParameter(@"SkipUnmap");
             }
             if ((UnmapSize != null)) {
-                CmdInvokation.AddParameter(@"UnmapSize", ((System.String)(UnmapSize)));
+                CmdInvokation.AddParameter(@"UnmapSize", UnmapSize);
             }
             return CmdInvokation;
         }
@@ -197,7 +197,7 @@ namespace DataONTAP.Proxy {
             // Each switch is taken by masking the flags. With commandSwitches = 6, FollowParent
             // and SkipUnmap are true and Win2k3ScsiToIde is false. ForceHostCopy, Verbose and
             // ErrorAction are passed as null, so Verbose falls back to its true default.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, null, null, ((String)(SourceVmdk)), null, ((String)(DestinationVhd)), ((Boolean)((commandSwitches & ConvertToAttributes.Win2k3ScsiToIde) != 0)), ((Boolean)((commandSwitches & ConvertToAttributes.FollowParent) != 0)), ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertToAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, null, null, SourceVmdk, null, DestinationVhd, (commandSwitches & ConvertToAttributes.Win2k3ScsiToIde) != 0, (commandSwitches & ConvertToAttributes.FollowParent) != 0, SnapshotName, Controller, null, null, (commandSwitches & ConvertToAttributes.SkipUnmap) != 0, UnmapSize);
             // The base class runs the command. Whatever it does on a cmdlet error decides whether
             // the next line is reached.
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
@@ -235,10 +235,10 @@ namespace DataONTAP.Proxy {
             // This overload is for a LUN given by its path; it sends only -SourceLun as the
             // source.
             NaVhd thisCmd = this;
-            System.String tmp_SourceLun = ((String)(SourceLun));
+            System.String tmp_SourceLun = SourceLun;
             // ForceHostCopy, Win2k3ScsiToIde and FollowParent are passed as null, so this overload
             // can never send them. Only SkipUnmap can be switched on here.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(tmp_SourceLun, null, null, null, null, null, ((String)(DestinationVhd)), null, null, ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertTo_LunToVhdByPathAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(tmp_SourceLun, null, null, null, null, null, DestinationVhd, null, null, SnapshotName, Controller, null, null, (commandSwitches & ConvertTo_LunToVhdByPathAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -283,7 +283,7 @@ namespace DataONTAP.Proxy {
             System.Nullable<System.UInt32> tmp_SourceDiskIndex = new System.Nullable<System.UInt32>(SourceDiskIndex);
             // Only -SourceDiskIndex is sent as the source; SkipUnmap is the only switch that can
             // be set.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, tmp_SourceDiskIndex, null, null, null, null, ((String)(DestinationVhd)), null, null, ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertTo_LunToVhdByDiskAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, tmp_SourceDiskIndex, null, null, null, null, DestinationVhd, null, null, SnapshotName, Controller, null, null, (commandSwitches & ConvertTo_LunToVhdByDiskAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -327,7 +327,7 @@ namespace DataONTAP.Proxy {
             // ForceHostCopy is read from bit 1 and SkipUnmap from bit 2. A value of 3 sends both
             // switches; whether the cmdlet treats ForceHostCopy as implying SkipUnmap is up to the
             // cmdlet.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, ((String)(SourceVhd)), ((Boolean)((commandSwitches & ConvertTo_VhdToVhdAttributes.ForceHostCopy) != 0)), null, null, ((String)(DestinationVhd)), null, null, ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertTo_VhdToVhdAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, SourceVhd, (commandSwitches & ConvertTo_VhdToVhdAttributes.ForceHostCopy) != 0, null, null, DestinationVhd, null, null, SnapshotName, Controller, null, null, (commandSwitches & ConvertTo_VhdToVhdAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -370,7 +370,7 @@ namespace DataONTAP.Proxy {
             NaVhd thisCmd = this;
             // The VHDX source goes in the sixth position, SourceVhdx. DestinationVhd may be null,
             // in which case no destination is sent and the cmdlet picks one.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, null, null, null, ((String)(SourceVhdx)), ((String)(DestinationVhd)), null, null, ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertTo_VhdxToVhdAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, null, null, null, SourceVhdx, DestinationVhd, null, null, SnapshotName, Controller, null, null, (commandSwitches & ConvertTo_VhdxToVhdAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }

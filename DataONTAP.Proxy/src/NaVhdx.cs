@@ -84,25 +84,25 @@ namespace DataONTAP.Proxy {
             // comes first and SourceLun third. Positional callers must match this signature rather
             // than the NaVhd one.
             if ((SourceVhd != null)) {
-                CmdInvokation.AddParameter(@"SourceVhd", ((System.String)(SourceVhd)));
+                CmdInvokation.AddParameter(@"SourceVhd", SourceVhd);
             }
             if ((SourceVmdk != null)) {
-                CmdInvokation.AddParameter(@"SourceVmdk", ((System.String)(SourceVmdk)));
+                CmdInvokation.AddParameter(@"SourceVmdk", SourceVmdk);
             }
             if ((SourceLun != null)) {
-                CmdInvokation.AddParameter(@"SourceLun", ((System.String)(SourceLun)));
+                CmdInvokation.AddParameter(@"SourceLun", SourceLun);
             }
             // Zero is a valid disk index and is sent; only null leaves the parameter off.
             if ((SourceDiskIndex != null)) {
                 CmdInvokation.AddParameter(@"SourceDiskIndex", ((System.UInt32)(SourceDiskIndex)));
             }
             if ((DestinationVhdx != null)) {
-                CmdInvokation.AddParameter(@"DestinationVhdx", ((System.String)(DestinationVhdx)));
+                CmdInvokation.AddParameter(@"DestinationVhdx", DestinationVhdx);
             }
             // BlockSize is passed through as text without being checked here, so any value outside
             // what the cmdlet accepts fails only when the command runs.
             if ((BlockSize != null)) {
-                CmdInvokation.AddParameter(@"BlockSize", ((System.String)(BlockSize)));
+                CmdInvokation.AddParameter(@"BlockSize", BlockSize);
             }
             // Switches are added only for true; null and false both leave the switch off.
             if (((Win2k3ScsiToIde != null) 
@@ -114,10 +114,10 @@ namespace DataONTAP.Proxy {
                 CmdInvokation.AddParameter(@"FollowParent");
             }
             if ((SnapshotName != null)) {
-                CmdInvokation.AddParameter(@"SnapshotName", ((System.String)(SnapshotName)));
+                CmdInvokation.AddParameter(@"SnapshotName", SnapshotName);
             }
             if ((Controller != null)) {
-                CmdInvokation.AddParameter(@"Controller", ((GaldaLor.Ontapi.AbstractController)(Controller)));
+                CmdInvokation.AddParameter(@"Controller", Controller);
             }
             // Given the default set above, this fails only when the caller passes false.
             if (((Verbose != null) 
@@ -134,7 +134,7 @@ namespace DataONTAP.Proxy {
                 CmdInvokation.AddParameter(@"SkipUnmap");
             }
             if ((UnmapSize != null)) {
-                CmdInvokation.AddParameter(@"UnmapSize", ((System.String)(UnmapSize)));
+                CmdInvokation.AddParameter(@"UnmapSize", UnmapSize);
             }
             return CmdInvokation;
         }
@@ -177,10 +177,10 @@ namespace DataONTAP.Proxy {
                     [Optional]System.String UnmapSize
                     , [Optional]NaVhdx.ConvertToAttributes commandSwitches) {
             NaVhdx thisCmd = this;
-            System.String tmp_SourceVhd = ((String)(SourceVhd));
+            System.String tmp_SourceVhd = SourceVhd;
             // This overload sends only -SourceVhd as the source, and Win2k3ScsiToIde and
             // FollowParent are passed as null. Verbose is null and so defaults to true.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(tmp_SourceVhd, null, null, null, ((String)(DestinationVhdx)), ((String)(BlockSize)), null, null, ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertToAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(tmp_SourceVhd, null, null, null, DestinationVhdx, BlockSize, null, null, SnapshotName, Controller, null, null, (commandSwitches & ConvertToAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -214,10 +214,10 @@ namespace DataONTAP.Proxy {
                     [Optional]System.String UnmapSize
                     , [Optional]NaVhdx.ConvertTo_VmdkToVhdxAttributes commandSwitches) {
             NaVhdx thisCmd = this;
-            System.String tmp_SourceVmdk = ((String)(SourceVmdk));
+            System.String tmp_SourceVmdk = SourceVmdk;
             // This is the only NaVhdx overload that can set Win2k3ScsiToIde or FollowParent. For
             // example, commandSwitches = 5 sends Win2k3ScsiToIde and SkipUnmap.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, tmp_SourceVmdk, null, null, ((String)(DestinationVhdx)), ((String)(BlockSize)), ((Boolean)((commandSwitches & ConvertTo_VmdkToVhdxAttributes.Win2k3ScsiToIde) != 0)), ((Boolean)((commandSwitches & ConvertTo_VmdkToVhdxAttributes.FollowParent) != 0)), ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertTo_VmdkToVhdxAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, tmp_SourceVmdk, null, null, DestinationVhdx, BlockSize, (commandSwitches & ConvertTo_VmdkToVhdxAttributes.Win2k3ScsiToIde) != 0, (commandSwitches & ConvertTo_VmdkToVhdxAttributes.FollowParent) != 0, SnapshotName, Controller, null, null, (commandSwitches & ConvertTo_VmdkToVhdxAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -262,10 +262,10 @@ namespace DataONTAP.Proxy {
                     [Optional]System.String UnmapSize
                     , [Optional]NaVhdx.ConvertTo_LunToVhdByPathAttributes commandSwitches) {
             NaVhdx thisCmd = this;
-            System.String tmp_SourceLun = ((String)(SourceLun));
+            System.String tmp_SourceLun = SourceLun;
             // The LUN path goes to the third position, SourceLun. Despite the "Vhd" in the method
             // name, this builds a VHDX conversion.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, tmp_SourceLun, null, ((String)(DestinationVhdx)), ((String)(BlockSize)), null, null, ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertTo_LunToVhdByPathAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, tmp_SourceLun, null, DestinationVhdx, BlockSize, null, null, SnapshotName, Controller, null, null, (commandSwitches & ConvertTo_LunToVhdByPathAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -309,7 +309,7 @@ namespace DataONTAP.Proxy {
             NaVhdx thisCmd = this;
             // The index is wrapped so it is always sent, even when it is 0.
             System.Nullable<System.UInt32> tmp_SourceDiskIndex = new System.Nullable<System.UInt32>(SourceDiskIndex);
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, null, tmp_SourceDiskIndex, ((String)(DestinationVhdx)), ((String)(BlockSize)), null, null, ((String)(SnapshotName)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & ConvertTo_LunToVhdByDiskAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildConvertToCommand(null, null, null, tmp_SourceDiskIndex, DestinationVhdx, BlockSize, null, null, SnapshotName, Controller, null, null, (commandSwitches & ConvertTo_LunToVhdByDiskAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }

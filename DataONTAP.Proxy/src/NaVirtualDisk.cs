@@ -61,7 +61,7 @@ namespace DataONTAP.Proxy {
             // FullName and Disk are both optional here. If both are null, the command is sent with
             // neither, and the cmdlet decides how to handle that.
             if ((FullName != null)) {
-                CmdInvokation.AddParameter(@"FullName", ((System.String)(FullName)));
+                CmdInvokation.AddParameter(@"FullName", FullName);
             }
             // Disk 0 is a real index and is sent; only null omits it.
             if ((Disk != null)) {
@@ -97,7 +97,7 @@ namespace DataONTAP.Proxy {
                     System.String FullName) {
             // Only FullName is sent. Verbose is null and so becomes true, and ErrorAction is left
             // to the runspace preference.
-            System.Management.Automation.PowerShell invokation = this.BuildDismountCommand(((String)(FullName)), null, null, null);
+            System.Management.Automation.PowerShell invokation = this.BuildDismountCommand(FullName, null, null, null);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -155,7 +155,7 @@ namespace DataONTAP.Proxy {
             CmdInvokation.AddCommand(@"Mount-NaVirtualDisk");
             // FullName is always added, even when it is null, because mounting has no other way to
             // pick a disk. A null path is passed to the cmdlet as is.
-            CmdInvokation.AddParameter(@"FullName", ((System.String)(FullName)));
+            CmdInvokation.AddParameter(@"FullName", FullName);
             if (((Verbose != null) 
                         && ((System.Boolean)(Verbose)) == true)) {
                 CmdInvokation.AddParameter(@"Verbose");
@@ -184,7 +184,7 @@ namespace DataONTAP.Proxy {
         /// </returns>
         public virtual System.Collections.Generic.IEnumerable<DataONTAP.HostUtilities.DiskDiscovery.DiskResource> Mount(
                     System.String FullName) {
-            System.Management.Automation.PowerShell invokation = this.BuildMountCommand(((String)(FullName)), null, null);
+            System.Management.Automation.PowerShell invokation = this.BuildMountCommand(FullName, null, null);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             // Unlike the other calls, mount results are read as disk resources rather than files.
             return this.InterpretPowerShellResults<DataONTAP.HostUtilities.DiskDiscovery.DiskResource>(result);
@@ -233,10 +233,10 @@ namespace DataONTAP.Proxy {
             CmdInvokation.Runspace = this.runspace;
             CmdInvokation.AddCommand(@"New-NaVirtualDisk");
             // FullName and Size are always sent, even when null; the cmdlet requires both.
-            CmdInvokation.AddParameter(@"FullName", ((System.String)(FullName)));
+            CmdInvokation.AddParameter(@"FullName", FullName);
             // Size is text with a unit suffix, such as 100MB, and is not parsed here. A bad value
             // only fails when the command runs.
-            CmdInvokation.AddParameter(@"Size", ((System.String)(Size)));
+            CmdInvokation.AddParameter(@"Size", Size);
             // Without -Vhdx the cmdlet uses its default file format, so this switch is the only
             // thing that selects VHDX.
             if (((Vhdx != null) 
@@ -250,10 +250,10 @@ namespace DataONTAP.Proxy {
             // BlockSize is sent whenever it is given, even for a VHD, and the cmdlet decides
             // whether to accept it.
             if ((BlockSize != null)) {
-                CmdInvokation.AddParameter(@"BlockSize", ((System.String)(BlockSize)));
+                CmdInvokation.AddParameter(@"BlockSize", BlockSize);
             }
             if ((Controller != null)) {
-                CmdInvokation.AddParameter(@"Controller", ((GaldaLor.Ontapi.AbstractController)(Controller)));
+                CmdInvokation.AddParameter(@"Controller", Controller);
             }
             if (((Verbose != null) 
                         && ((System.Boolean)(Verbose)) == true)) {
@@ -269,7 +269,7 @@ namespace DataONTAP.Proxy {
                 CmdInvokation.AddParameter(@"SkipUnmap");
             }
             if ((UnmapSize != null)) {
-                CmdInvokation.AddParameter(@"UnmapSize", ((System.String)(UnmapSize)));
+                CmdInvokation.AddParameter(@"UnmapSize", UnmapSize);
             }
             return CmdInvokation;
         }
@@ -308,11 +308,11 @@ namespace DataONTAP.Proxy {
                     [Optional]System.String UnmapSize
                     , [Optional]NaVirtualDisk.NewAttributes commandSwitches) {
             NaVirtualDisk thisCmd = this;
-            System.String tmp_FullName = ((String)(FullName));
-            System.String tmp_Size = ((String)(Size));
+            System.String tmp_FullName = FullName;
+            System.String tmp_Size = Size;
             // Vhdx, Dynamic and BlockSize are passed as null, so this overload always creates a
             // fixed disk in the default format. Only SkipUnmap can be set.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildNewCommand(tmp_FullName, tmp_Size, null, null, null, ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & NewAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildNewCommand(tmp_FullName, tmp_Size, null, null, null, Controller, null, null, (commandSwitches & NewAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }
@@ -354,14 +354,14 @@ namespace DataONTAP.Proxy {
                     [Optional]System.String UnmapSize
                     , [Optional]NaVirtualDisk.New_VHDXAttributes commandSwitches) {
             NaVirtualDisk thisCmd = this;
-            System.String tmp_FullName = ((String)(FullName));
-            System.String tmp_Size = ((String)(Size));
+            System.String tmp_FullName = FullName;
+            System.String tmp_Size = Size;
             // Vhdx is always true here, which is what makes this overload create a VHDX. The
             // caller has no way to turn it off.
             System.Nullable<System.Boolean> tmp_Vhdx = new System.Nullable<System.Boolean>(true);
             // Dynamic is taken from bit 1. With commandSwitches = 2, the disk is created fixed and
             // -SkipUnmap is sent.
-            System.Management.Automation.PowerShell invokation = thisCmd.BuildNewCommand(tmp_FullName, tmp_Size, tmp_Vhdx, ((Boolean)((commandSwitches & New_VHDXAttributes.Dynamic) != 0)), ((String)(BlockSize)), ((GaldaLor.Ontapi.AbstractController)(Controller)), null, null, ((Boolean)((commandSwitches & New_VHDXAttributes.SkipUnmap) != 0)), ((String)(UnmapSize)));
+            System.Management.Automation.PowerShell invokation = thisCmd.BuildNewCommand(tmp_FullName, tmp_Size, tmp_Vhdx, (commandSwitches & New_VHDXAttributes.Dynamic) != 0, BlockSize, Controller, null, null, (commandSwitches & New_VHDXAttributes.SkipUnmap) != 0, UnmapSize);
             System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> result = base.Invoke(invokation);
             return this.InterpretPowerShellResults<System.IO.FileInfo>(result);
         }

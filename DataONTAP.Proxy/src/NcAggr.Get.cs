@@ -46,8 +46,8 @@ namespace DataONTAP.Proxy
 			if (Fill.HasValue && Fill.Value) getCmd.AddParameter("Fill");
 			// The cast to object makes this a reference null check, so any overloaded equality on
 			// AggrAttributes is not used.
-			if ((object)Query != null) getCmd.AddParameter("Query", Query);
-			if ((object)Attributes != null) getCmd.AddParameter("Attributes", Attributes);
+			if (Query != null) getCmd.AddParameter("Query", Query);
+			if (Attributes != null) getCmd.AddParameter("Attributes", Attributes);
 			if (Controller != null) getCmd.AddParameter("Controller", Controller);
 			if (Verbose.HasValue && Verbose.Value) getCmd.AddParameter("Verbose");
 			if (ErrorAction.HasValue) getCmd.AddParameter("ErrorAction", ErrorAction);

@@ -76,7 +76,7 @@ namespace DataONTAP.Proxy
         {
             // The flag maps to true or null, never false, so the switch is added only when
             // DirectoryOnly is set in commandSwitches.
-            PowerShell cmd = BuildRestoreCommand(Volume, SourceDirectory, DestinationDirectory, (commandSwitches & NcCifsShadowCopyDirectory.RestoreAttributes.DirectoryOnly) != 0 ? true : (bool?)null, Controller, null, null, ZapiRetryCount);
+            PowerShell cmd = BuildRestoreCommand(Volume, SourceDirectory, DestinationDirectory, (commandSwitches & NcCifsShadowCopyDirectory.RestoreAttributes.DirectoryOnly) != 0 ? true : null, Controller, null, null, ZapiRetryCount);
             Invoke(cmd);
             return;
         }

@@ -296,7 +296,7 @@ namespace DataONTAP.Proxy
             // null, so the switch is omitted. Any value with bit 1 set yields true, so
             // -DisablePathValidation is sent. Any other nonzero value yields false, which
             // BuildAddCommand treats the same as omitted.
-            PowerShell ps = BuildAddCommand(Name, Path, ShareProperties, SymlinkProperties, FileUmask, DirUmask, Comment, OfflineFilesMode, AttributeCacheTtl, VscanProfile, MaxConnectionsPerShare, ForceGroupForCreate, commandSwitches == AddAttributes.NoSwitches ? null : (Nullable<bool>)(((commandSwitches & AddAttributes.DisablePathValidation) > 0)), VserverContext, Controller, null, null, ZapiRetryCount);
+            PowerShell ps = BuildAddCommand(Name, Path, ShareProperties, SymlinkProperties, FileUmask, DirUmask, Comment, OfflineFilesMode, AttributeCacheTtl, VscanProfile, MaxConnectionsPerShare, ForceGroupForCreate, commandSwitches == AddAttributes.NoSwitches ? null : ((commandSwitches & AddAttributes.DisablePathValidation) > 0), VserverContext, Controller, null, null, ZapiRetryCount);
             // Invoke runs the built command. Its output is converted to CifsShare objects by the
             // base class.
             Collection<PSObject> psResult = Invoke(ps);

@@ -98,7 +98,7 @@ namespace DataONTAP.Proxy
 				);
 			// The cast picks the base-class Invoke(PowerShell) explicitly, since this class
 			// declares its own Invoke method.
-			Collection <PSObject> result = ((ProxyCmdlet)this).Invoke(cmd);
+			Collection <PSObject> result = this.Invoke(cmd);
 			return InterpretPowerShellResults<Wrapped.TakeoverStatus> (result);
 		}
 
@@ -124,7 +124,7 @@ namespace DataONTAP.Proxy
 				null,
 				ZapiRetryCount
 				);
-			Collection <PSObject> result = ((ProxyCmdlet)this).Invoke(cmd);
+			Collection <PSObject> result = this.Invoke(cmd);
 			return InterpretPowerShellResults<Wrapped.TakeoverStatus> (result);
 		}
 
@@ -150,7 +150,7 @@ namespace DataONTAP.Proxy
 				null,
 				ZapiRetryCount
 				);
-			Collection <PSObject> result = ((ProxyCmdlet)this).Invoke(cmd);
+			Collection <PSObject> result = this.Invoke(cmd);
 			return InterpretPowerShellResults<Wrapped.TakeoverStatus> (result);
 		}
 
@@ -230,8 +230,8 @@ namespace DataONTAP.Proxy
 				null,
 				ZapiRetryCount
 				);
-			// no output
-			((ProxyCmdlet)this).Invoke(cmd);
+            // no output
+            this.Invoke(cmd);
 		}
 		
 		/// <summary>

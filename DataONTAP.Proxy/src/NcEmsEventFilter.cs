@@ -300,7 +300,7 @@ namespace DataONTAP.Proxy
         {
             // A masked result equal to NoSwitches means the bit is clear. That maps to null rather
             // than false, so the switch is not sent at all.
-            PowerShell command = this.BuildRemoveCommand(FilterName, null, null, ((commandSwitches & RemoveAttributes.ForceDeleteNotification) == RemoveAttributes.NoSwitches) ? (bool?) null : true, Controller, ((commandSwitches & RemoveAttributes.ContinueOnFailure) == RemoveAttributes.NoSwitches) ? (bool?) null : true, MaxFailureCount, null, null, ZapiRetryCount);
+            PowerShell command = this.BuildRemoveCommand(FilterName, null, null, ((commandSwitches & RemoveAttributes.ForceDeleteNotification) == RemoveAttributes.NoSwitches) ? null : true, Controller, ((commandSwitches & RemoveAttributes.ContinueOnFailure) == RemoveAttributes.NoSwitches) ? null : true, MaxFailureCount, null, null, ZapiRetryCount);
             var results = this.Invoke(command);
             return this.InterpretPowerShellResults<EmsEventFilterDestroyIterInfo>(results);
         }
@@ -321,7 +321,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<EmsEventFilterDestroyIterInfo> Remove_ByQuery(EventFilter Query, [Optional] NcController[] Controller, [Optional] int? MaxFailureCount, [Optional] int? ZapiRetryCount, [Optional] Remove_ByQueryAttributes commandSwitches)
         {
-            PowerShell command = this.BuildRemoveCommand(FilterName: null, Query: Query, Template: null, ForceDeleteNotification: ((commandSwitches & Remove_ByQueryAttributes.ForceDeleteNotification) == Remove_ByQueryAttributes.NoSwitches) ? (bool?) null : true, Controller: Controller, ContinueOnFailure: ((commandSwitches & Remove_ByQueryAttributes.ContinueOnFailure) == Remove_ByQueryAttributes.NoSwitches) ? (bool?) null : true, MaxFailureCount: MaxFailureCount, Verbose: null, ErrorAction: null, ZapiRetryCount: ZapiRetryCount);
+            PowerShell command = this.BuildRemoveCommand(FilterName: null, Query: Query, Template: null, ForceDeleteNotification: ((commandSwitches & Remove_ByQueryAttributes.ForceDeleteNotification) == Remove_ByQueryAttributes.NoSwitches) ? null : true, Controller: Controller, ContinueOnFailure: ((commandSwitches & Remove_ByQueryAttributes.ContinueOnFailure) == Remove_ByQueryAttributes.NoSwitches) ? null : true, MaxFailureCount: MaxFailureCount, Verbose: null, ErrorAction: null, ZapiRetryCount: ZapiRetryCount);
             var results = this.Invoke(command);
             return this.InterpretPowerShellResults<EmsEventFilterDestroyIterInfo>(results);
         }
@@ -342,7 +342,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<EmsEventFilterDestroyIterInfo> Remove_Template([Optional] NcController[] Controller, [Optional] int? ZapiRetryCount, [Optional] Remove_TemplateAttributes commandSwitches)
         {
-            PowerShell command = this.BuildRemoveCommand(FilterName: null, Query: null, Template: ((commandSwitches & Remove_TemplateAttributes.Template) == Remove_TemplateAttributes.NoSwitches) ? (bool?) null : true, ForceDeleteNotification: null, Controller: Controller, ContinueOnFailure: null, MaxFailureCount: null, Verbose: null, ErrorAction: null, ZapiRetryCount: ZapiRetryCount);
+            PowerShell command = this.BuildRemoveCommand(FilterName: null, Query: null, Template: ((commandSwitches & Remove_TemplateAttributes.Template) == Remove_TemplateAttributes.NoSwitches) ? null : true, ForceDeleteNotification: null, Controller: Controller, ContinueOnFailure: null, MaxFailureCount: null, Verbose: null, ErrorAction: null, ZapiRetryCount: ZapiRetryCount);
             var results = this.Invoke(command);
             return this.InterpretPowerShellResults<EmsEventFilterDestroyIterInfo>(results);
         }

@@ -50,7 +50,7 @@ commandInvoker.AddParameter("FilterName", FilterName);
 }
 // Template is a switch, so it is added with no value and only when true; false and null both leave
 // it off, because a bare switch cannot say "off".
-if (Template != null && ((bool?)Template).Value) {
+if (Template != null && Template.Value) {
 commandInvoker.AddParameter("Template");
 }
 if (Query != null) {
@@ -64,7 +64,7 @@ commandInvoker.AddParameter("Controller", Controller);
 }
 // Verbose is a switch added with no value, so only a true value turns it on. Given the defaulting
 // above, only an explicit false leaves it off.
-if (Verbose != null && ((bool?)Verbose).Value) {
+if (Verbose != null && Verbose.Value) {
 commandInvoker.AddParameter("Verbose");
 }
 if (ErrorAction != null) {
@@ -212,7 +212,7 @@ commandInvoker.AddParameter("Destinations", Destinations);
 if (Controller != null) {
 commandInvoker.AddParameter("Controller", Controller);
 }
-if (Verbose != null && ((bool?)Verbose).Value) {
+if (Verbose != null && Verbose.Value) {
 commandInvoker.AddParameter("Verbose");
 }
 if (ErrorAction != null) {
@@ -289,7 +289,7 @@ if (Query != null) {
 commandInvoker.AddParameter("Query", Query);
 }
 // Template is a switch and is added only when true; null and false give the same command.
-if (Template != null && ((bool?)Template).Value) {
+if (Template != null && Template.Value) {
 commandInvoker.AddParameter("Template");
 }
 if (Controller != null) {
@@ -297,7 +297,7 @@ commandInvoker.AddParameter("Controller", Controller);
 }
 // ContinueOnFailure is a switch and is added only when true, so null and false give the same
 // command.
-if (ContinueOnFailure != null && ((bool?)ContinueOnFailure).Value) {
+if (ContinueOnFailure != null && ContinueOnFailure.Value) {
 commandInvoker.AddParameter("ContinueOnFailure");
 }
 // MaxFailureCount is passed through whenever it is non-null, including zero; no value is checked
@@ -305,7 +305,7 @@ commandInvoker.AddParameter("ContinueOnFailure");
 if (MaxFailureCount != null) {
 commandInvoker.AddParameter("MaxFailureCount", MaxFailureCount);
 }
-if (Verbose != null && ((bool?)Verbose).Value) {
+if (Verbose != null && Verbose.Value) {
 commandInvoker.AddParameter("Verbose");
 }
 if (ErrorAction != null) {
@@ -487,14 +487,14 @@ if (Query != null) {
 commandInvoker.AddParameter("Query", Query);
 }
 // Template is a switch and is added only when true; a null or false value leaves it off.
-if (Template != null && ((bool?)Template).Value) {
+if (Template != null && Template.Value) {
 commandInvoker.AddParameter("Template");
 }
 if (Controller != null) {
 commandInvoker.AddParameter("Controller", Controller);
 }
 // ContinueOnFailure is a switch and is added only when true; a null or false value leaves it off.
-if (ContinueOnFailure != null && ((bool?)ContinueOnFailure).Value) {
+if (ContinueOnFailure != null && ContinueOnFailure.Value) {
 commandInvoker.AddParameter("ContinueOnFailure");
 }
 if (MaxFailureCount != null) {
@@ -503,7 +503,7 @@ commandInvoker.AddParameter("MaxFailureCount", MaxFailureCount);
 if (Attributes != null) {
 commandInvoker.AddParameter("Attributes", Attributes);
 }
-if (Verbose != null && ((bool?)Verbose).Value) {
+if (Verbose != null && Verbose.Value) {
 commandInvoker.AddParameter("Verbose");
 }
 if (ErrorAction != null) {

@@ -143,10 +143,10 @@ namespace DataONTAP.Proxy {
       }
       // The cast to object makes this a reference null check, so an overloaded == or != on
       // AliasesInfo cannot change whether Query is sent.
-      if ((object) Query != null) {
+      if (Query != null) {
         cmd.AddParameter("Query", Query);
       }
-      if ((object) Attributes != null) {
+      if (Attributes != null) {
         cmd.AddParameter("Attributes", Attributes);
       }
       if (VserverContext != null) {

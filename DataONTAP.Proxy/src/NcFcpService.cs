@@ -124,10 +124,10 @@ namespace DataONTAP.Proxy {
       }
       // Reference null check through object so an overloaded operator on FcpServiceInfo cannot
       // change whether Query is sent.
-      if ((object) Query != null) {
+      if (Query != null) {
         cmd.AddParameter("Query", Query);
       }
-      if ((object) Attributes != null) {
+      if (Attributes != null) {
         cmd.AddParameter("Attributes", Attributes);
       }
       if (VserverContext != null) {

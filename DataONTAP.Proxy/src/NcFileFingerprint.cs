@@ -33,7 +33,7 @@ namespace DataONTAP.Proxy
 			cmd.AddParameter("SessionId", SessionId);
 			// The cast to object makes this a reference check. That avoids any == overload
 			// FingerprintInfo might define.
-			if ((object)DesiredAttributes != null) cmd.AddParameter("DesiredAttributes", DesiredAttributes);
+			if (DesiredAttributes != null) cmd.AddParameter("DesiredAttributes", DesiredAttributes);
 			if (Controller != null) cmd.AddParameter("Controller", Controller);
 			if (Verbose.HasValue && Verbose.Value) cmd.AddParameter("Verbose");
 			if (ErrorAction != null) cmd.AddParameter("ErrorAction", ErrorAction);

@@ -25,7 +25,7 @@ namespace DataONTAP.Proxy
         {
             if (Verbose == null)
             {
-                Verbose = (bool?)true;
+                Verbose = true;
             }
             PowerShell ps = PowerShell.Create();
             ps.Runspace = this.runspace;
@@ -94,7 +94,7 @@ namespace DataONTAP.Proxy
         }
         public virtual IEnumerable<FpolicyPassthroughReadConnectionInfo> Get_Template(string VserverContext = null, NcController[] Controller = null, int? ZapiRetryCount = null)
         {
-            PowerShell ps = this.BuildGetCommand(Template: (bool?)true, VserverContext: VserverContext, Controller: Controller, ZapiRetryCount: ZapiRetryCount);
+            PowerShell ps = this.BuildGetCommand(Template: true, VserverContext: VserverContext, Controller: Controller, ZapiRetryCount: ZapiRetryCount);
             var results = this.Invoke(ps);
             return this.InterpretPowerShellResults<FpolicyPassthroughReadConnectionInfo>(results);
         }

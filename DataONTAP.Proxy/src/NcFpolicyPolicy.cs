@@ -23,7 +23,7 @@ namespace DataONTAP.Proxy
         {
             if (Verbose == null)
             {
-                Verbose = (bool?)true;
+                Verbose = true;
             }
             PowerShell ps = PowerShell.Create();
             ps.Runspace = this.runspace;
@@ -68,7 +68,7 @@ namespace DataONTAP.Proxy
         {
             if (Verbose == null)
             {
-                Verbose = (bool?)true;
+                Verbose = true;
             }
             PowerShell ps = PowerShell.Create();
             ps.Runspace = this.runspace;
@@ -112,7 +112,7 @@ namespace DataONTAP.Proxy
         {
             if (Verbose == null)
             {
-                Verbose = (bool?)true;
+                Verbose = true;
             }
             PowerShell ps = PowerShell.Create();
             ps.Runspace = this.runspace;
@@ -167,7 +167,7 @@ namespace DataONTAP.Proxy
         }
         public virtual IEnumerable<FpolicyPolicyInfo> Get_Template(string VserverContext = null, NcController[] Controller = null, int? ZapiRetryCount = null)
         {
-            PowerShell ps = this.BuildGetCommand(Template: (bool?)true, VserverContext: VserverContext, Controller: Controller, ZapiRetryCount: ZapiRetryCount);
+            PowerShell ps = this.BuildGetCommand(Template: true, VserverContext: VserverContext, Controller: Controller, ZapiRetryCount: ZapiRetryCount);
             var results = this.Invoke(ps);
             return this.InterpretPowerShellResults<FpolicyPolicyInfo>(results);
         }
@@ -195,7 +195,7 @@ namespace DataONTAP.Proxy
         {
             if (Verbose == null)
             {
-                Verbose = (bool?)true;
+                Verbose = true;
             }
             PowerShell ps = PowerShell.Create();
             ps.Runspace = this.runspace;
@@ -260,7 +260,7 @@ namespace DataONTAP.Proxy
         {
             if (Verbose == null)
             {
-                Verbose = (bool?)true;
+                Verbose = true;
             }
             PowerShell ps = PowerShell.Create();
             ps.Runspace = this.runspace;
@@ -307,7 +307,7 @@ namespace DataONTAP.Proxy
         {
             if (Verbose == null)
             {
-                Verbose = (bool?)true;
+                Verbose = true;
             }
             PowerShell ps = PowerShell.Create();
             ps.Runspace = this.runspace;

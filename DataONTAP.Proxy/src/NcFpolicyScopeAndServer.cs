@@ -222,7 +222,7 @@ namespace DataONTAP.Proxy {
 			// CheckExtensionsOnDirectories (1), then 1 & 1 = 1, which is non-zero, so true is
 			// passed. If it is omitted, it is NoSwitches (0), 0 & 1 = 0, false is passed, and the
 			// switch is left off.
-			PowerShell powerShellCmd = BuildNewCommand(PolicyName, SharesToInclude, SharesToExclude, VolumesToInclude, VolumesToExclude, ExportPoliciesToInclude, ExportPoliciesToExclude, FileExtensionsToInclude, FileExtensionsToExclude, ((Boolean?)((commandSwitches & NcFpolicyScope.NewAttributes.CheckExtensionsOnDirectories) != 0)), IsMonitoringOfObjectsWithNoExtensionEnabled, VserverContext, Controller, null, null, ZapiRetryCount);
+			PowerShell powerShellCmd = BuildNewCommand(PolicyName, SharesToInclude, SharesToExclude, VolumesToInclude, VolumesToExclude, ExportPoliciesToInclude, ExportPoliciesToExclude, FileExtensionsToInclude, FileExtensionsToExclude, (commandSwitches & NcFpolicyScope.NewAttributes.CheckExtensionsOnDirectories) != 0, IsMonitoringOfObjectsWithNoExtensionEnabled, VserverContext, Controller, null, null, ZapiRetryCount);
 			Collection<PSObject> powerShellOutput = Invoke(powerShellCmd);
 			return InterpretPowerShellResults<FpolicyScopeConfig>(powerShellOutput);
         }        

@@ -139,12 +139,12 @@ namespace DataONTAP.Proxy {
 				Node: Node,
 				Count: Count,
 				WaitSeconds: WaitSeconds,
-				Raw: ((commandSwitches & PingAttributes.Raw) != 0) ? true : (bool?)null,
+				Raw: ((commandSwitches & PingAttributes.Raw) != 0) ? true : null,
 				WaitResponse: WaitResponse,
 				PacketSize: PacketSize,
 				BufferSize: BufferSize,
-				DisableFragmentation: ((commandSwitches & PingAttributes.DisableFragmentation) != 0) ? true : (bool?)null,
-				DisableFragmentationUnicastOnly: ((commandSwitches & PingAttributes.DisableFragmentationUnicastOnly) != 0) ? true : (bool?)null,
+				DisableFragmentation: ((commandSwitches & PingAttributes.DisableFragmentation) != 0) ? true : null,
+				DisableFragmentationUnicastOnly: ((commandSwitches & PingAttributes.DisableFragmentationUnicastOnly) != 0) ? true : null,
 				Controller: Controller,
 				ZapiRetryCount: ZapiRetryCount
 			);
@@ -187,13 +187,13 @@ namespace DataONTAP.Proxy {
 				Interface: Interface,
 				Count: Count,
 				WaitSeconds: WaitSeconds,
-				Raw: ((commandSwitches & Ping_ByInterfaceAttributes.Raw) != 0) ? true : (bool?)null,
-				UseSourcePort: ((commandSwitches & Ping_ByInterfaceAttributes.UseSourcePort) != 0) ? true : (bool?)null,
+				Raw: ((commandSwitches & Ping_ByInterfaceAttributes.Raw) != 0) ? true : null,
+				UseSourcePort: ((commandSwitches & Ping_ByInterfaceAttributes.UseSourcePort) != 0) ? true : null,
 				WaitResponse: WaitResponse,
 				PacketSize: PacketSize,
 				BufferSize: BufferSize,
-				DisableFragmentation: ((commandSwitches & Ping_ByInterfaceAttributes.DisableFragmentation) != 0) ? true : (bool?)null,
-				DisableFragmentationUnicastOnly: ((commandSwitches & Ping_ByInterfaceAttributes.DisableFragmentationUnicastOnly) != 0) ? true : (bool?)null,
+				DisableFragmentation: ((commandSwitches & Ping_ByInterfaceAttributes.DisableFragmentation) != 0) ? true : null,
+				DisableFragmentationUnicastOnly: ((commandSwitches & Ping_ByInterfaceAttributes.DisableFragmentationUnicastOnly) != 0) ? true : null,
 				Controller: Controller,
 				ZapiRetryCount: ZapiRetryCount
 			);

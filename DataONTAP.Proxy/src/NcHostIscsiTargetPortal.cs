@@ -126,8 +126,8 @@ namespace DataONTAP.Proxy {
 			var __cmd = BuildAddCommand(
 				Port: Port,
 				Credential: Credential,
-				MutualChap: ((commandSwitches & Add_chapcredentialAttributes.MutualChap) != 0) ? true : (bool?)null,
-				RadiusVerify: ((commandSwitches & Add_chapcredentialAttributes.RadiusVerify) != 0) ? true : (bool?)null,
+				MutualChap: ((commandSwitches & Add_chapcredentialAttributes.MutualChap) != 0) ? true : null,
+				RadiusVerify: ((commandSwitches & Add_chapcredentialAttributes.RadiusVerify) != 0) ? true : null,
 				InterfaceName: InterfaceName,
 				VserverContext: VserverContext,
 				Controller: Controller,
@@ -161,9 +161,9 @@ namespace DataONTAP.Proxy {
 				Add_chapradiusAttributes commandSwitches = Add_chapradiusAttributes.NoSwitches) {
 			var __cmd = BuildAddCommand(
 				Port: Port,
-				MutualChap: ((commandSwitches & Add_chapradiusAttributes.MutualChap) != 0) ? true : (bool?)null,
-				RadiusGenerate: ((commandSwitches & Add_chapradiusAttributes.RadiusGenerate) != 0) ? true : (bool?)null,
-				RadiusVerify: ((commandSwitches & Add_chapradiusAttributes.RadiusVerify) != 0) ? true : (bool?)null,
+				MutualChap: ((commandSwitches & Add_chapradiusAttributes.MutualChap) != 0) ? true : null,
+				RadiusGenerate: ((commandSwitches & Add_chapradiusAttributes.RadiusGenerate) != 0) ? true : null,
+				RadiusVerify: ((commandSwitches & Add_chapradiusAttributes.RadiusVerify) != 0) ? true : null,
 				InterfaceName: InterfaceName,
 				VserverContext: VserverContext,
 				Controller: Controller,

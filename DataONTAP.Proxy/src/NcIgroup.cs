@@ -195,8 +195,8 @@ namespace DataONTAP.Proxy {
         /// -Force.
         /// </summary>
         public virtual void Remove(string Name, [System.Runtime.InteropServices.Optional()] string VserverContext, [System.Runtime.InteropServices.Optional()] GaldaLor.Ontapi.Filer.C.NcController[] Controller, [System.Runtime.InteropServices.Optional()] int? ZapiRetryCount, [System.Runtime.InteropServices.Optional()] RemoveAttributes commandSwitches) {
-            PowerShell command = this.BuildRemoveCommand(Name, ((bool?)(((commandSwitches & RemoveAttributes.Force) 
-                            != 0))), VserverContext, Controller, default(bool?), default(ActionPreference?), ZapiRetryCount);
+            PowerShell command = this.BuildRemoveCommand(Name, ((commandSwitches & RemoveAttributes.Force)
+                            != 0), VserverContext, Controller, default(bool?), default(ActionPreference?), ZapiRetryCount);
             this.Invoke(command);
         }
         

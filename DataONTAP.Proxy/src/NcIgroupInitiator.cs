@@ -103,8 +103,8 @@ namespace DataONTAP.Proxy {
         /// to Force gives (1 &amp; 1) != 0, which is true.
         /// </summary>
         public virtual IEnumerable<InitiatorGroupInfo> Remove(string Name, string Initiator, [System.Runtime.InteropServices.Optional()] string VserverContext, [System.Runtime.InteropServices.Optional()] GaldaLor.Ontapi.Filer.C.NcController[] Controller, [System.Runtime.InteropServices.Optional()] int? ZapiRetryCount, [System.Runtime.InteropServices.Optional()] RemoveAttributes commandSwitches) {
-            PowerShell command = this.BuildRemoveCommand(Name, Initiator, ((bool?)(((commandSwitches & RemoveAttributes.Force) 
-                            != 0))), VserverContext, Controller, default(bool?), default(ActionPreference?), ZapiRetryCount);
+            PowerShell command = this.BuildRemoveCommand(Name, Initiator, ((commandSwitches & RemoveAttributes.Force)
+                            != 0), VserverContext, Controller, default(bool?), default(ActionPreference?), ZapiRetryCount);
             System.Collections.ObjectModel.Collection<PSObject> rawResults = this.Invoke(command);
             return this.InterpretPowerShellResults<InitiatorGroupInfo>(rawResults);
         }

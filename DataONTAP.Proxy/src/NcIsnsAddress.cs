@@ -43,7 +43,7 @@ public enum SetAttributes
 		{
 			// Masks out the Force bit; for example, a commandSwitches value of 1 gives true and 0
 			// gives false.
-			PowerShell cmd = BuildSetCommand(Address, ((commandSwitches & SetAttributes.Force) != (SetAttributes)0), VserverContext, Controller, null, null, ZapiRetryCount);
+			PowerShell cmd = BuildSetCommand(Address, ((commandSwitches & SetAttributes.Force) != 0), VserverContext, Controller, null, null, ZapiRetryCount);
 			Collection<PSObject> instances = Invoke(cmd);
 			return InterpretPowerShellResults<IscsiIsnsInfo>(instances);
 			

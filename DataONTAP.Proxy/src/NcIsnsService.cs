@@ -44,7 +44,7 @@ public enum AddAttributes
 		{
 			// Each flag is tested on its own, so with 2 only Force is set, and with 3 both Start
 			// and Force are.
-			PowerShell cmd = BuildAddCommand(Address, ((commandSwitches & AddAttributes.Start) != (AddAttributes)0), ((commandSwitches & AddAttributes.Force) != (AddAttributes)0), VserverContext, Controller, null, null, ZapiRetryCount);
+			PowerShell cmd = BuildAddCommand(Address, ((commandSwitches & AddAttributes.Start) != 0), ((commandSwitches & AddAttributes.Force) != 0), VserverContext, Controller, null, null, ZapiRetryCount);
 			Collection<PSObject> instances = Invoke(cmd);
 			return InterpretPowerShellResults<IscsiIsnsInfo>(instances);
 			

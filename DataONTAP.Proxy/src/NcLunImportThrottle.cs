@@ -78,18 +78,18 @@ namespace DataONTAP.Proxy
             {
                 // Leaving Controller out lets the cmdlet fall back to its current controller(s)
                 // and not an empty list.
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             // Path, Vserver and MaxThroughputLimit are always bound, even when null, so a missing
             // value is left to the cmdlet to reject.
-            cmd.AddParameter("Path", (object)Path);
+            cmd.AddParameter("Path", Path);
             
-            cmd.AddParameter("Vserver", (object)Vserver);
+            cmd.AddParameter("Vserver", Vserver);
             
             // The limit goes through as text, so a suffixed value such as 10m or the word
             // unlimited reaches the cmdlet unchanged.
-            cmd.AddParameter("MaxThroughputLimit", (object)MaxThroughputLimit);
+            cmd.AddParameter("MaxThroughputLimit", MaxThroughputLimit);
             
             if (Verbose != null && Verbose.Value)
             {
@@ -99,16 +99,16 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Confirm is always forced to false so the cmdlet never stops for an interactive
             // prompt that nobody could answer.
-            cmd.AddParameter("Confirm", (object)false);
+            cmd.AddParameter("Confirm", false);
             // When ZapiRetryCount is null the cmdlet keeps its own default of 0.
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;

@@ -62,14 +62,14 @@ namespace DataONTAP.Proxy
             cmd.AddCommand("Start-NcLunImportVerify");
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             // Path and Vserver are always bound, null or not, so any check on them happens in the
             // cmdlet.
-            cmd.AddParameter("Path", (object)Path);
+            cmd.AddParameter("Path", Path);
             
-            cmd.AddParameter("Vserver", (object)Vserver);
+            cmd.AddParameter("Vserver", Vserver);
             
             if (Verbose != null && Verbose.Value)
             {
@@ -78,14 +78,14 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Confirm is forced to false so starting a verification never waits on a prompt.
-            cmd.AddParameter("Confirm", (object)false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;
@@ -157,13 +157,13 @@ namespace DataONTAP.Proxy
             cmd.AddCommand("Stop-NcLunImportVerify");
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             // Path and Vserver are bound even when null, matching the start command.
-            cmd.AddParameter("Path", (object)Path);
+            cmd.AddParameter("Path", Path);
             
-            cmd.AddParameter("Vserver", (object)Vserver);
+            cmd.AddParameter("Vserver", Vserver);
             
             if (Verbose != null && Verbose.Value)
             {
@@ -172,14 +172,14 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Confirm is forced to false so stopping a verification never waits on a prompt.
-            cmd.AddParameter("Confirm", (object)false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;

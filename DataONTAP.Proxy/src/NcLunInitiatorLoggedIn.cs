@@ -58,18 +58,18 @@ namespace DataONTAP.Proxy
             cmd.AddCommand("Confirm-NcLunInitiatorLoggedIn");
             
             // Initiator is always bound; a null value is left for the cmdlet to reject.
-            cmd.AddParameter("Initiator", (object)Initiator);
+            cmd.AddParameter("Initiator", Initiator);
             
             // VserverContext and Controller are only added when given, so the cmdlet's own
             // defaults apply otherwise.
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             if (Verbose != null && Verbose.Value)
@@ -79,12 +79,12 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;

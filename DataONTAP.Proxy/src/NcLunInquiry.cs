@@ -59,16 +59,16 @@ namespace DataONTAP.Proxy
             
             // Igroup is always bound even when null; the optional parameters after it are only
             // added when non-null.
-            cmd.AddParameter("Igroup", (object)Igroup);
+            cmd.AddParameter("Igroup", Igroup);
             
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             if (Verbose != null && Verbose.Value)
@@ -78,13 +78,13 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Without ZapiRetryCount the cmdlet uses its own default of 0.
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;

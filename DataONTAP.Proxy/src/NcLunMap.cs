@@ -79,32 +79,32 @@ namespace DataONTAP.Proxy
             
             // Path and InitiatorGroup are always bound; a wildcard Path maps the group to every
             // LUN that matches.
-            cmd.AddParameter("Path", (object)Path);
+            cmd.AddParameter("Path", Path);
             
-            cmd.AddParameter("InitiatorGroup", (object)InitiatorGroup);
+            cmd.AddParameter("InitiatorGroup", InitiatorGroup);
             
             // Id is only sent when given, so the cmdlet otherwise picks the first free LUN number
             // in the group; 0 is a real value and is sent.
             if (Id != null)
             {
-                cmd.AddParameter("Id", (object)Id);
+                cmd.AddParameter("Id", Id);
             }
             
             // Node is only sent when given, so the default reporting node is otherwise left to the
             // cmdlet.
             if (Node != null)
             {
-                cmd.AddParameter("Node", (object)Node);
+                cmd.AddParameter("Node", Node);
             }
             
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             if (Verbose != null && Verbose.Value)
@@ -114,14 +114,14 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Confirm is forced to false so adding a map never waits on a prompt.
-            cmd.AddParameter("Confirm", (object)false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;
@@ -231,17 +231,17 @@ namespace DataONTAP.Proxy
             // fails outside a Vserver context.
             if (Path != null)
             {
-                cmd.AddParameter("Path", (object)Path);
+                cmd.AddParameter("Path", Path);
             }
             
             if (Vserver != null)
             {
-                cmd.AddParameter("Vserver", (object)Vserver);
+                cmd.AddParameter("Vserver", Vserver);
             }
             
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             
             // Template is a switch, added only when true; a false value leaves it out, just as
@@ -255,17 +255,17 @@ namespace DataONTAP.Proxy
             // filled in.
             if (Query != null)
             {
-                cmd.AddParameter("Query", (object)Query);
+                cmd.AddParameter("Query", Query);
             }
             
             if (Attributes != null)
             {
-                cmd.AddParameter("Attributes", (object)Attributes);
+                cmd.AddParameter("Attributes", Attributes);
             }
             
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             if (Verbose != null && Verbose.Value)
@@ -275,14 +275,14 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Get-NcLunMap takes no Confirm, as it changes nothing; only the Add and Remove
             // builders force it off.
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;
@@ -419,18 +419,18 @@ namespace DataONTAP.Proxy
             
             // Path and InitiatorGroup are always bound, even when null, and together they name the
             // one map to remove.
-            cmd.AddParameter("Path", (object)Path);
+            cmd.AddParameter("Path", Path);
             
-            cmd.AddParameter("InitiatorGroup", (object)InitiatorGroup);
+            cmd.AddParameter("InitiatorGroup", InitiatorGroup);
             
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             if (Verbose != null && Verbose.Value)
@@ -440,14 +440,14 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Confirm is forced to false, so the map is removed with no interactive check.
-            cmd.AddParameter("Confirm", (object)false);
+            cmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;

@@ -59,18 +59,18 @@ namespace DataONTAP.Proxy
             
             // Initiator is a single string here, so more than one initiator has to be packed into
             // that one value; it is bound even when null.
-            cmd.AddParameter("Initiator", (object)Initiator);
+            cmd.AddParameter("Initiator", Initiator);
             
             // VserverContext and Controller are only sent when given, so the cmdlet's defaults
             // apply otherwise.
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             
             if (Verbose != null && Verbose.Value)
@@ -80,13 +80,13 @@ namespace DataONTAP.Proxy
             
             if (ErrorAction != null)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             
             // Without ZapiRetryCount the cmdlet uses its own default of 0.
             if (ZapiRetryCount != null)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             
             return cmd;

@@ -154,7 +154,7 @@ namespace DataONTAP.Proxy
             [Optional] Int32? ZapiRetryCount
             )
         {
-            PowerShell cmd = this.BuildSetCommand(Path, null, GptSignature == Guid.Empty ? (Guid?)null : GptSignature, VserverContext, Controller, null, null, ZapiRetryCount);
+            PowerShell cmd = this.BuildSetCommand(Path, null, GptSignature == Guid.Empty ? null : GptSignature, VserverContext, Controller, null, null, ZapiRetryCount);
             Collection<PSObject> result = this.Invoke(cmd);
             return this.InterpretPowerShellResults<LunInfo>(result);
         }

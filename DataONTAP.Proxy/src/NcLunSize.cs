@@ -89,7 +89,7 @@ namespace DataONTAP.Proxy
         {
             // Any commandSwitches value that includes the Force bit sends -Force; without that bit
             // Force is passed as null and left out.
-            PowerShell cmd = this.BuildSetCommand(Path, ((commandSwitches & SetAttributes.Force) == SetAttributes.NoSwitches) ? (Boolean?)null : true, VserverContext, Controller, NewSize, null, null, ZapiRetryCount);
+            PowerShell cmd = this.BuildSetCommand(Path, ((commandSwitches & SetAttributes.Force) == SetAttributes.NoSwitches) ? null : true, VserverContext, Controller, NewSize, null, null, ZapiRetryCount);
             Collection<PSObject> result = this.Invoke(cmd);
             return this.InterpretPowerShellResults<LunInfo>(result);
         }

@@ -85,7 +85,7 @@ namespace DataONTAP.Proxy
         {
             // If the Off bit is set, the command gets -Off; otherwise the command runs with
             // reservation on.
-            PowerShell cmd = this.BuildSetCommand(Path, ((commandSwitches & SetAttributes.Off) == SetAttributes.NoSwitches) ? (Boolean?)null : true, VserverContext, Controller, null, null, ZapiRetryCount);
+            PowerShell cmd = this.BuildSetCommand(Path, ((commandSwitches & SetAttributes.Off) == SetAttributes.NoSwitches) ? null : true, VserverContext, Controller, null, null, ZapiRetryCount);
             Collection<PSObject> result = this.Invoke(cmd);
             return this.InterpretPowerShellResults<LunInfo>(result);
         }

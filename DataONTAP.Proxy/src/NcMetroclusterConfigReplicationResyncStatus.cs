@@ -155,7 +155,7 @@ namespace DataONTAP.Proxy
             NcMetroclusterConfigReplicationResyncStatus client = this;
             // The Template flag becomes true only when its bit is set in commandSwitches. With
             // NoSwitches, the default, this runs a normal query with no attributes filter.
-            PowerShell command = client.BuildGetCommand(null, Controller, ((commandSwitches & Get_TemplateAttributes.Template) != ((Get_TemplateAttributes)0)), null, null, ZapiRetryCount);
+            PowerShell command = client.BuildGetCommand(null, Controller, ((commandSwitches & Get_TemplateAttributes.Template) != 0), null, null, ZapiRetryCount);
             var result = Invoke(command);
             return InterpretPowerShellResults<MetroclusterCheckConfigReplicationInfo>(result);
         }

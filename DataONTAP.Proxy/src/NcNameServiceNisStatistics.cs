@@ -73,11 +73,11 @@ namespace DataONTAP.Proxy
             }
             // The cast to object forces a reference null check, which skips any equality operator
             // the statistics type may overload.
-            if (((object) Query) != null)
+            if (Query != null)
             {
                 cmd.AddParameter("Query", Query);
             }
-            if (((object) Attributes) != null)
+            if (Attributes != null)
             {
                 cmd.AddParameter("Attributes", Attributes);
             }

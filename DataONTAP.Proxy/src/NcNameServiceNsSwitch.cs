@@ -59,11 +59,11 @@ namespace DataONTAP.Proxy
             }
             // The cast to object gives a reference null check that bypasses any overloaded
             // equality operator.
-            if (((object) Query) != null)
+            if (Query != null)
             {
                 cmd.AddParameter("Query", Query);
             }
-            if (((object) Attributes) != null)
+            if (Attributes != null)
             {
                 cmd.AddParameter("Attributes", Attributes);
             }

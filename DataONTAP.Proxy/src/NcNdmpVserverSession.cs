@@ -180,7 +180,7 @@ namespace DataONTAP.Proxy
             }
             // Confirm is always sent as false so the Stop command never stops to prompt inside a
             // non-interactive runspace; the cast to object keeps the overload that takes a value.
-            pscmd.AddParameter("Confirm", (object)false);
+            pscmd.AddParameter("Confirm", false);
             if (ZapiRetryCount != null)
             {
                 pscmd.AddParameter("ZapiRetryCount", ZapiRetryCount);

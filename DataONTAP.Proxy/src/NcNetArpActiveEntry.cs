@@ -185,7 +185,7 @@ namespace DataONTAP.Proxy
             }
             // Confirm is always sent as false so removal never prompts in a non-interactive
             // runspace; the cast to object keeps the overload that takes a value.
-            pscmd.AddParameter("Confirm", (object)false);
+            pscmd.AddParameter("Confirm", false);
             // A retry count is forwarded only when given; otherwise the command's own default
             // applies.
             if (ZapiRetryCount != null)

@@ -78,12 +78,12 @@ namespace DataONTAP.Proxy
  
             // The cast to object makes this a plain reference check that ignores any equality
             // operator the type defines. This way only a real null leaves the option out.
-            if ((object)Query != null)
+            if (Query != null)
             {
                 powershell.AddParameter("Query", Query);
             }
 
-            if ((object)Attributes != null)
+            if (Attributes != null)
             {
                 powershell.AddParameter("Attributes", Attributes);
             }

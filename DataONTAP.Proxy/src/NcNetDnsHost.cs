@@ -171,12 +171,12 @@ namespace DataONTAP.Proxy
  
             // The cast to object makes this a plain reference null check, as in the
             // name-resolution getter.
-            if ((object)Query != null)
+            if (Query != null)
             {
                 powershell.AddParameter("Query", Query);
             }
 
-            if ((object)Attributes != null)
+            if (Attributes != null)
             {
                 powershell.AddParameter("Attributes", Attributes);
             }

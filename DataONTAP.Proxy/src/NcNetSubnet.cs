@@ -17,7 +17,7 @@ namespace DataONTAP.Proxy {
         
         public NcNetSubnet(Runspace runspace) : 
                 base(runspace) {
-            this.cmdletNoun = (string)("NcNetSubnet");
+            this.cmdletNoun = "NcNetSubnet";
         }
         
         /// <summary>

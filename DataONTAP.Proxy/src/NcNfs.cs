@@ -18,7 +18,7 @@ namespace DataONTAP.Proxy {
                 base(runspace) {
             // This noun is passed to the base class. The verbs are still written out in full in
             // each AddCommand call, so renaming the noun here does not change which cmdlets run.
-            this.cmdletNoun = (string)("NcNfs");
+            this.cmdletNoun = "NcNfs";
         }
         
         /// <summary>

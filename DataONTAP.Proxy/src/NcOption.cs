@@ -131,7 +131,7 @@ namespace DataONTAP.Proxy
 			PowerShell ps = BuildGetCommand(
 				Name: Name,
 				Vserver: Vserver,
-				Hashtable: ((commandSwitches & GetAttributes.Hashtable) == 0) ? (bool?)null : true,
+				Hashtable: ((commandSwitches & GetAttributes.Hashtable) == 0) ? null : true,
 				VserverContext: VserverContext,
 				Attributes: Attributes,
 				Controller: Controller,
@@ -150,7 +150,7 @@ namespace DataONTAP.Proxy
 			Get_ByQueryAttributes commandSwitches = 0)
 		{
 			PowerShell ps = BuildGetCommand(
-				Hashtable: ((commandSwitches & Get_ByQueryAttributes.Hashtable) == 0) ? (bool?)null : true,
+				Hashtable: ((commandSwitches & Get_ByQueryAttributes.Hashtable) == 0) ? null : true,
 				VserverContext: VserverContext,
 				Query: Query,
 				Attributes: Attributes,
@@ -325,7 +325,7 @@ namespace DataONTAP.Proxy
 			PowerShell ps = BuildUpdateCommand(
 				Query: Query,
 				Attributes: Attributes,
-				ContinueOnFailure: ((commandSwitches & UpdateAttributes.ContinueOnFailure) == 0) ? (bool?)null : true,
+				ContinueOnFailure: ((commandSwitches & UpdateAttributes.ContinueOnFailure) == 0) ? null : true,
 				MaxFailureCount: MaxFailureCount,
 				VserverContext: VserverContext,
 				Controller: Controller,

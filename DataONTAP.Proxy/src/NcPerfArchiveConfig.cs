@@ -170,8 +170,8 @@ namespace DataONTAP.Proxy
 			// Each flag bit is tested independently. For example, commandSwitches 2 gives Enable
 			// null and Disable true.
 			PowerShell ps = BuildSetCommand(
-				Enable: ((commandSwitches & SetAttributes.Enable) == 0) ? (bool?)null : true,
-				Disable: ((commandSwitches & SetAttributes.Disable) == 0) ? (bool?)null : true,
+				Enable: ((commandSwitches & SetAttributes.Enable) == 0) ? null : true,
+				Disable: ((commandSwitches & SetAttributes.Disable) == 0) ? null : true,
 				DatastoreMaxRetention: DatastoreMaxRetention,
 				DatastoreMaxPercent: DatastoreMaxPercent,
 				DatastoreFileRotation: DatastoreFileRotation,

@@ -129,7 +129,7 @@ namespace DataONTAP.Proxy
 		{
 			PowerShell ps = BuildGetCommand(
 				AgeFilter: AgeFilter,
-				ExcludePartial: ((commandSwitches & GetAttributes.ExcludePartial) == 0) ? (bool?)null : true,
+				ExcludePartial: ((commandSwitches & GetAttributes.ExcludePartial) == 0) ? null : true,
 				Node: Node,
 				Process: Process,
 				Datastore: Datastore,
@@ -155,7 +155,7 @@ namespace DataONTAP.Proxy
 		{
 			PowerShell ps = BuildGetCommand(
 				AgeFilter: AgeFilter,
-				ExcludePartial: ((commandSwitches & Get_ByQueryAttributes.ExcludePartial) == 0) ? (bool?)null : true,
+				ExcludePartial: ((commandSwitches & Get_ByQueryAttributes.ExcludePartial) == 0) ? null : true,
 				Query: Query,
 				Attributes: Attributes,
 				Controller: Controller,

@@ -69,10 +69,10 @@ namespace DataONTAP.Proxy {
       }
       // The cast to object makes this a reference null check, bypassing any == overload on
       // SampleInfo.
-      if((object)Query != null) {
+      if(Query != null) {
         cmd.AddParameter("Query", Query);
       }
-      if((object)Attributes != null) {
+      if(Attributes != null) {
         cmd.AddParameter("Attributes", Attributes);
       }
       if(VserverContext != null) {

@@ -51,10 +51,10 @@ namespace DataONTAP.Proxy {
         cmd.AddParameter("Template");
       }
       // The object cast keeps this a reference comparison even if PlatformCapInfo overloads ==.
-      if((object)Query != null) {
+      if(Query != null) {
         cmd.AddParameter("Query", Query);
       }
-      if((object)Attributes != null) {
+      if(Attributes != null) {
         cmd.AddParameter("Attributes", Attributes);
       }
       if(Controller != null) {

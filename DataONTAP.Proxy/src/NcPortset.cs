@@ -62,10 +62,10 @@ namespace DataONTAP.Proxy {
         cmd.AddParameter("Template");
       }
       // Casting to object avoids any user-defined equality on PortsetInfo during the null test.
-      if((object)Query != null) {
+      if(Query != null) {
         cmd.AddParameter("Query", Query);
       }
-      if((object)Attributes != null) {
+      if(Attributes != null) {
         cmd.AddParameter("Attributes", Attributes);
       }
       if(Controller != null) {

@@ -95,7 +95,7 @@ namespace DataONTAP.Proxy
             // NoSwitches gives null for Force and Force (1) gives true. Either way the builder
             // adds -Force only for true, so the command never carries -Force:$false.
             PowerShell cmd = BuildRemoveCommand(Name, null, null, null
-                                                                    ,commandSwitches == RemoveAttributes.NoSwitches ? (Nullable<Boolean>)null : (commandSwitches & RemoveAttributes.Force) != 0
+                                                                    ,commandSwitches == RemoveAttributes.NoSwitches ? null : (commandSwitches & RemoveAttributes.Force) != 0
                                                                     ,Controller, null, null, ZapiRetryCount);
             Invoke(cmd);
         }
@@ -222,9 +222,9 @@ namespace DataONTAP.Proxy
             // into an explicit true or false for each one. The builder adds a switch only when its
             // value is true, so null and false both leave it off.
             PowerShell cmd = BuildRemoveCommand(null, Query
-                                                                    ,commandSwitches == Remove_ByQueryAttributes.NoSwitches ? (Nullable<Boolean>)null : (commandSwitches & Remove_ByQueryAttributes.ContinueOnFailure) != 0
+                                                                    ,commandSwitches == Remove_ByQueryAttributes.NoSwitches ? null : (commandSwitches & Remove_ByQueryAttributes.ContinueOnFailure) != 0
                                                                     ,MaxFailureCount
-                                                                    ,commandSwitches == Remove_ByQueryAttributes.NoSwitches ? (Nullable<Boolean>)null : (commandSwitches & Remove_ByQueryAttributes.Force) != 0
+                                                                    ,commandSwitches == Remove_ByQueryAttributes.NoSwitches ? null : (commandSwitches & Remove_ByQueryAttributes.Force) != 0
                                                                     ,Controller, null, null, ZapiRetryCount);
             Invoke(cmd);
         }
@@ -345,7 +345,7 @@ namespace DataONTAP.Proxy
             // This works like Remove_ByQuery. ContinueOnFailure (1) is the only flag, and
             // NoSwitches leaves the switch off because it passes null.
             PowerShell cmd = BuildUpdateCommand(Query, Attributes
-                                                                    ,commandSwitches == UpdateAttributes.NoSwitches ? (Nullable<Boolean>)null : (commandSwitches & UpdateAttributes.ContinueOnFailure) != 0
+                                                                    ,commandSwitches == UpdateAttributes.NoSwitches ? null : (commandSwitches & UpdateAttributes.ContinueOnFailure) != 0
                                                                     ,MaxFailureCount, Controller, null, null, ZapiRetryCount);
             Collection<PSObject> result = Invoke(cmd);
             // Update produces per-row modify results instead of policy group records, so its

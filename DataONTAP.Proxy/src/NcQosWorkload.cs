@@ -180,8 +180,8 @@ namespace DataONTAP.Proxy {
         /// </summary>
         public enum Remove_ByQueryAttributes : int
         {
-            NoSwitches = ((int)(0)),
-            ContinueOnFailure = ((int)(1)),
+            NoSwitches = 0,
+            ContinueOnFailure = 1,
         }
 		public virtual PowerShell BuildSetCommand([Optional] String WorkloadUuid, [Optional] String Name, [Optional] String PolicyUuid, [Optional] int? MatchPriority, [Optional] String ReadAhead, [Optional] NcController[] Controller, [Optional] bool? Verbose, [Optional] ActionPreference? ErrorAction, [Optional] int? ZapiRetryCount) {
             if (!Verbose.HasValue) {
@@ -287,8 +287,8 @@ namespace DataONTAP.Proxy {
         /// </summary>
         public enum UpdateAttributes : int
         {
-            NoSwitches = ((int)(0)),
-            ContinueOnFailure = ((int)(1)),
+            NoSwitches = 0,
+            ContinueOnFailure = 1,
         }
     }
 }

@@ -113,7 +113,7 @@ namespace DataONTAP.Proxy
         {
             // A set ContinueOnFailure flag becomes true; an unset flag becomes null rather than
             // false, so the switch is simply omitted.
-            PowerShell powerShellCmd = BuildAddCommand(KeyManagerIPAddress, Nodes, null, (((commandSwitches & AddAttributes.ContinueOnFailure) == AddAttributes.ContinueOnFailure) ? ((System.Boolean?)true) : null), MaxFailureCount, null, Controller, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildAddCommand(KeyManagerIPAddress, Nodes, null, (((commandSwitches & AddAttributes.ContinueOnFailure) == AddAttributes.ContinueOnFailure) ? true : null), MaxFailureCount, null, Controller, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<SecurityKeyManagerAddIterInfo>(psResult);
@@ -131,7 +131,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<SecurityKeyManagerAddIterInfo> Add_ByQuery(KeyManagerInfo Query, [Optional] System.Nullable<System.Int32> MaxFailureCount, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, [Optional] System.Nullable<System.Int32> ZapiRetryCount, [Optional] Add_ByQueryAttributes commandSwitches)
         {
-            PowerShell powerShellCmd = BuildAddCommand(null, null, Query, (((commandSwitches & Add_ByQueryAttributes.ContinueOnFailure) == Add_ByQueryAttributes.ContinueOnFailure) ? ((System.Boolean?)true) : null), MaxFailureCount, null, Controller, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildAddCommand(null, null, Query, (((commandSwitches & Add_ByQueryAttributes.ContinueOnFailure) == Add_ByQueryAttributes.ContinueOnFailure) ? true : null), MaxFailureCount, null, Controller, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<SecurityKeyManagerAddIterInfo>(psResult);
@@ -417,7 +417,7 @@ namespace DataONTAP.Proxy
         {
             // Positional arguments follow the Remove builder's order, so Controller is fifth here,
             // not seventh as in Add.
-            PowerShell powerShellCmd = BuildRemoveCommand(KeyManagerIPAddress, Nodes, null, null, Controller, (((commandSwitches & RemoveAttributes.ContinueOnFailure) == RemoveAttributes.ContinueOnFailure) ? ((System.Boolean?)true) : null), MaxFailureCount, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildRemoveCommand(KeyManagerIPAddress, Nodes, null, null, Controller, (((commandSwitches & RemoveAttributes.ContinueOnFailure) == RemoveAttributes.ContinueOnFailure) ? true : null), MaxFailureCount, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<SecurityKeyManagerDeleteIterInfo>(psResult);
@@ -431,7 +431,7 @@ namespace DataONTAP.Proxy
 
         public virtual IEnumerable<SecurityKeyManagerDeleteIterInfo> Remove_ByQuery(KeyManagerInfo Query, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, [Optional] System.Nullable<System.Int32> MaxFailureCount, [Optional] System.Nullable<System.Int32> ZapiRetryCount, [Optional] Remove_ByQueryAttributes commandSwitches)
         {
-            PowerShell powerShellCmd = BuildRemoveCommand(null, null, Query, null, Controller, (((commandSwitches & Remove_ByQueryAttributes.ContinueOnFailure) == Remove_ByQueryAttributes.ContinueOnFailure) ? ((System.Boolean?)true) : null), MaxFailureCount, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildRemoveCommand(null, null, Query, null, Controller, (((commandSwitches & Remove_ByQueryAttributes.ContinueOnFailure) == Remove_ByQueryAttributes.ContinueOnFailure) ? true : null), MaxFailureCount, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<SecurityKeyManagerDeleteIterInfo>(psResult);

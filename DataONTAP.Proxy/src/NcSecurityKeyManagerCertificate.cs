@@ -97,7 +97,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult> Update(System.String[] NodeName, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, [Optional] System.Nullable<System.Int32> MaxFailureCount, [Optional] System.Nullable<System.Int32> ZapiRetryCount, [Optional] UpdateAttributes commandSwitches)
         {
-            PowerShell powerShellCmd = BuildUpdateCommand(NodeName, null, null, Controller, (((commandSwitches & UpdateAttributes.ContinueOnFailure) == UpdateAttributes.ContinueOnFailure) ? ((System.Boolean?)true) : null), MaxFailureCount, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildUpdateCommand(NodeName, null, null, Controller, (((commandSwitches & UpdateAttributes.ContinueOnFailure) == UpdateAttributes.ContinueOnFailure) ? true : null), MaxFailureCount, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult>(psResult);
@@ -114,7 +114,7 @@ namespace DataONTAP.Proxy
         /// </summary>
         public virtual IEnumerable<DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult> Update_ByQuery(KeyManagerCertificateInfo Query, [Optional] GaldaLor.Ontapi.Filer.C.NcController[] Controller, [Optional] System.Nullable<System.Int32> MaxFailureCount, [Optional] System.Nullable<System.Int32> ZapiRetryCount, [Optional] Update_ByQueryAttributes commandSwitches)
         {
-            PowerShell powerShellCmd = BuildUpdateCommand(null, Query, null, Controller, (((commandSwitches & Update_ByQueryAttributes.ContinueOnFailure) == Update_ByQueryAttributes.ContinueOnFailure) ? ((System.Boolean?)true) : null), MaxFailureCount, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildUpdateCommand(null, Query, null, Controller, (((commandSwitches & Update_ByQueryAttributes.ContinueOnFailure) == Update_ByQueryAttributes.ContinueOnFailure) ? true : null), MaxFailureCount, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult>(psResult);
@@ -134,7 +134,7 @@ namespace DataONTAP.Proxy
         {
             // This builds a template request carrying only the Template switch, controller and
             // retry count.
-            PowerShell powerShellCmd = BuildUpdateCommand(null, null, (System.Boolean?)true, Controller, null, null, null, null, ZapiRetryCount);
+            PowerShell powerShellCmd = BuildUpdateCommand(null, null, true, Controller, null, null, null, null, ZapiRetryCount);
             
             Collection<PSObject> psResult = this.Invoke(powerShellCmd);
             return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.TableModifyResult>(psResult);

@@ -33,22 +33,22 @@ namespace DataONTAP.Proxy
 			ps.Runspace = this.runspace;
 			
 			ps.AddCommand("Get-NcSecuritySessionLocLimit");
-					if ((object)Interface != null)
+					if (Interface != null)
 				ps.AddParameter("Interface", Interface);
-            		if ((object)Location != null)
+            		if (Location != null)
 				ps.AddParameter("Location", Location);
-            		if ((object)Ipspace != null)
+            		if (Ipspace != null)
 				ps.AddParameter("Ipspace", Ipspace);
             		// Template is a switch, so false and null both leave it off. Only true adds
             		// -Template.
             		if (Template.HasValue && Template.Value)
 				ps.AddParameter("Template");
             		// Casting to object is a plain null test for the reference-typed parameter.
-            		if ((object)Query != null)
+            		if (Query != null)
 				ps.AddParameter("Query", Query);
-            		if ((object)Attributes != null)
+            		if (Attributes != null)
 				ps.AddParameter("Attributes", Attributes);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		// The cast cannot fail here because line 24 has already replaced a null
             		// Verbose with true.
@@ -125,7 +125,7 @@ namespace DataONTAP.Proxy
             			ps.AddParameter("MaxActiveLimit", MaxActiveLimit);
             		if ((object)Ipspace != null)
 				ps.AddParameter("Ipspace", Ipspace);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");
@@ -170,7 +170,7 @@ namespace DataONTAP.Proxy
             			ps.AddParameter("Location", Location);
             		if ((object)Ipspace != null)
 				ps.AddParameter("Ipspace", Ipspace);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");
@@ -215,7 +215,7 @@ namespace DataONTAP.Proxy
             			ps.AddParameter("MaxActiveLimit", MaxActiveLimit);
             		if ((object)Ipspace != null)
 				ps.AddParameter("Ipspace", Ipspace);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");
@@ -266,22 +266,22 @@ namespace DataONTAP.Proxy
 			ps.Runspace = this.runspace;
 			
 			ps.AddCommand("Get-NcSecuritySessionLocStats");
-					if ((object)NodeName != null)
+					if (NodeName != null)
 				ps.AddParameter("NodeName", NodeName);
-            		if ((object)Interface != null)
+            		if (Interface != null)
 				ps.AddParameter("Interface", Interface);
-            		if ((object)Location != null)
+            		if (Location != null)
 				ps.AddParameter("Location", Location);
-            		if ((object)Ipspace != null)
+            		if (Ipspace != null)
 				ps.AddParameter("Ipspace", Ipspace);
             		// As with the limit builders, only a true Template adds the switch.
             		if (Template.HasValue && Template.Value)
 				ps.AddParameter("Template");
-            		if ((object)Query != null)
+            		if (Query != null)
 				ps.AddParameter("Query", Query);
-            		if ((object)Attributes != null)
+            		if (Attributes != null)
 				ps.AddParameter("Attributes", Attributes);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");
@@ -354,17 +354,17 @@ namespace DataONTAP.Proxy
 			ps.Runspace = this.runspace;
 			
 			ps.AddCommand("Get-NcSecuritySessionReqLimit");
-					if ((object)Interface != null)
+					if (Interface != null)
 				ps.AddParameter("Interface", Interface);
-            		if ((object)Request != null)
+            		if (Request != null)
 				ps.AddParameter("Request", Request);
             		if (Template.HasValue && Template.Value)
 				ps.AddParameter("Template");
-            		if ((object)Query != null)
+            		if (Query != null)
 				ps.AddParameter("Query", Query);
-            		if ((object)Attributes != null)
+            		if (Attributes != null)
 				ps.AddParameter("Attributes", Attributes);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");
@@ -426,7 +426,7 @@ namespace DataONTAP.Proxy
 						ps.AddParameter("Interface", Interface);
             			ps.AddParameter("Request", Request);
             			ps.AddParameter("MaxActiveLimit", MaxActiveLimit);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");
@@ -466,7 +466,7 @@ namespace DataONTAP.Proxy
 			ps.AddCommand("Remove-NcSecuritySessionReqLimit");
 						ps.AddParameter("Interface", Interface);
             			ps.AddParameter("Request", Request);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");
@@ -508,7 +508,7 @@ namespace DataONTAP.Proxy
 						ps.AddParameter("Interface", Interface);
             			ps.AddParameter("Request", Request);
             			ps.AddParameter("MaxActiveLimit", MaxActiveLimit);
-            		if ((object)Controller != null)
+            		if (Controller != null)
 				ps.AddParameter("Controller", Controller);
             		if (((bool)Verbose) == true)
 				ps.AddParameter("Verbose");

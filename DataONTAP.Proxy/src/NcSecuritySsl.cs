@@ -40,11 +40,11 @@ namespace DataONTAP.Proxy
             // array is not null and is still passed.
             if (CommonName != null)
             {
-                cmd.AddParameter("CommonName", (object)CommonName);
+                cmd.AddParameter("CommonName", CommonName);
             }
             if (Vserver != null)
             {
-                cmd.AddParameter("Vserver", (object)Vserver);
+                cmd.AddParameter("Vserver", Vserver);
             }
             // Template is a switch: it is added only when true, and null or false both leave it
             // out, so a false value can never be passed through.
@@ -54,19 +54,19 @@ namespace DataONTAP.Proxy
             }
             if (Query != null)
             {
-                cmd.AddParameter("Query", (object)Query);
+                cmd.AddParameter("Query", Query);
             }
             if (Attributes != null)
             {
-                cmd.AddParameter("Attributes", (object)Attributes);
+                cmd.AddParameter("Attributes", Attributes);
             }
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             if (Verbose.HasValue && (bool)Verbose)
             {
@@ -76,11 +76,11 @@ namespace DataONTAP.Proxy
             // otherwise.
             if (ErrorAction.HasValue)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             if (ZapiRetryCount.HasValue)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             return cmd;
         }
@@ -131,61 +131,61 @@ namespace DataONTAP.Proxy
             cmd.AddCommand("Set-NcSecuritySsl");
             if(Vserver != null)
             {
-                cmd.AddParameter("Vserver", (object)Vserver);
+                cmd.AddParameter("Vserver", Vserver);
             }
             if(CertificateAuthority != null)
             {
-                cmd.AddParameter("CertificateAuthority", (object)CertificateAuthority);
+                cmd.AddParameter("CertificateAuthority", CertificateAuthority);
             }
             if(CertificateSerialNumber != null)
             {
-                cmd.AddParameter("CertificateSerialNumber", (object)CertificateSerialNumber);
+                cmd.AddParameter("CertificateSerialNumber", CertificateSerialNumber);
             }
             if(CommonName != null)
             {
-                cmd.AddParameter("CommonName", (object)CommonName);
+                cmd.AddParameter("CommonName", CommonName);
             }
             // Nullable flags are passed whenever they have a value, false included, so false can
             // switch a setting off. Null leaves the setting as it is.
             if(EnableServerAuthentication.HasValue)
             {
-                cmd.AddParameter("EnableServerAuthentication", (object)EnableServerAuthentication);
+                cmd.AddParameter("EnableServerAuthentication", EnableServerAuthentication);
             }
             if(EnableClientAuthentication.HasValue)
             {
-                cmd.AddParameter("EnableClientAuthentication", (object)EnableClientAuthentication);
+                cmd.AddParameter("EnableClientAuthentication", EnableClientAuthentication);
             }
             if(OcspEnabled.HasValue)
             {
-                cmd.AddParameter("OcspEnabled", (object)OcspEnabled);
+                cmd.AddParameter("OcspEnabled", OcspEnabled);
             }
             if(OcspDefaultResponder != null)
             {
-                cmd.AddParameter("OcspDefaultResponder", (object)OcspDefaultResponder);
+                cmd.AddParameter("OcspDefaultResponder", OcspDefaultResponder);
             }
             if(OcspOverrideResponder.HasValue)
             {
-                cmd.AddParameter("OcspOverrideResponder", (object)OcspOverrideResponder);
+                cmd.AddParameter("OcspOverrideResponder", OcspOverrideResponder);
             }
             if(OcspResponderTimeout.HasValue)
             {
-                cmd.AddParameter("OcspResponderTimeout", (object)OcspResponderTimeout);
+                cmd.AddParameter("OcspResponderTimeout", OcspResponderTimeout);
             }
             if(OcspMaxResponseAge != null)
             {
-                cmd.AddParameter("OcspMaxResponseAge", (object)OcspMaxResponseAge);
+                cmd.AddParameter("OcspMaxResponseAge", OcspMaxResponseAge);
             }
             if(OcspMaxResponseTimeSkew.HasValue)
             {
-                cmd.AddParameter("OcspMaxResponseTimeSkew", (object)OcspMaxResponseTimeSkew);
+                cmd.AddParameter("OcspMaxResponseTimeSkew", OcspMaxResponseTimeSkew);
             }
             if(OcspUseRequestNonce.HasValue)
             {
-                cmd.AddParameter("OcspUseRequestNonce", (object)OcspUseRequestNonce);
+                cmd.AddParameter("OcspUseRequestNonce", OcspUseRequestNonce);
             }
             if(Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             if(Verbose.HasValue && (bool)Verbose)
             {
@@ -193,14 +193,14 @@ namespace DataONTAP.Proxy
             }
             if(ErrorAction.HasValue)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             // Confirm is always false, so the change runs without a prompt; the call must not wait
             // for a user answer.
-            cmd.AddParameter("Confirm", (object)false);
+            cmd.AddParameter("Confirm", false);
             if(ZapiRetryCount.HasValue)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             return cmd;
         }

@@ -35,17 +35,17 @@ namespace DataONTAP.Proxy
             cmd.AddCommand("Get-NcSecurityTrace");
             if (Node != null)
             {
-                cmd.AddParameter("Node", (object)Node);
+                cmd.AddParameter("Node", Node);
             }
             if (Vserver != null)
             {
-                cmd.AddParameter("Vserver", (object)Vserver);
+                cmd.AddParameter("Vserver", Vserver);
             }
             // SeqNum is ulong here but long in the remove methods, so a number read from a get
             // result may need a cast before it can be removed.
             if (SeqNum != null)
             {
-                cmd.AddParameter("SeqNum", (object)SeqNum);
+                cmd.AddParameter("SeqNum", SeqNum);
             }
             // Added only when true; a false or null Template is simply omitted.
             if (Template.HasValue && (bool)Template)
@@ -54,19 +54,19 @@ namespace DataONTAP.Proxy
             }
             if (Query != null)
             {
-                cmd.AddParameter("Query", (object)Query);
+                cmd.AddParameter("Query", Query);
             }
             if (Attributes != null)
             {
-                cmd.AddParameter("Attributes", (object)Attributes);
+                cmd.AddParameter("Attributes", Attributes);
             }
             if (VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             if (Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             if (Verbose.HasValue && (bool)Verbose)
             {
@@ -74,11 +74,11 @@ namespace DataONTAP.Proxy
             }
             if (ErrorAction.HasValue)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             if (ZapiRetryCount.HasValue)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             return cmd;
         }
@@ -123,15 +123,15 @@ namespace DataONTAP.Proxy
             cmd.AddCommand("Remove-NcSecurityTrace");
             // Node and SeqNum are always added, even when Node is null; together they pick the one
             // entry to delete.
-            cmd.AddParameter("Node", (object)Node);
-            cmd.AddParameter("SeqNum", (object)SeqNum);
+            cmd.AddParameter("Node", Node);
+            cmd.AddParameter("SeqNum", SeqNum);
             if(VserverContext != null)
             {
-                cmd.AddParameter("VserverContext", (object)VserverContext);
+                cmd.AddParameter("VserverContext", VserverContext);
             }
             if(Controller != null)
             {
-                cmd.AddParameter("Controller", (object)Controller);
+                cmd.AddParameter("Controller", Controller);
             }
             if(Verbose.HasValue && (bool)Verbose)
             {
@@ -139,13 +139,13 @@ namespace DataONTAP.Proxy
             }
             if(ErrorAction.HasValue)
             {
-                cmd.AddParameter("ErrorAction", (object)ErrorAction);
+                cmd.AddParameter("ErrorAction", ErrorAction);
             }
             // Confirm is forced to false, so the entry is deleted with no prompt.
-            cmd.AddParameter("Confirm", (object)false);
+            cmd.AddParameter("Confirm", false);
             if(ZapiRetryCount.HasValue)
             {
-                cmd.AddParameter("ZapiRetryCount", (object)ZapiRetryCount);
+                cmd.AddParameter("ZapiRetryCount", ZapiRetryCount);
             }
             return cmd;
         }

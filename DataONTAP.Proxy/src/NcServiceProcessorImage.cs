@@ -40,7 +40,7 @@ namespace DataONTAP.Proxy
             }
             // The cast to object forces a plain reference null check, bypassing any equality
             // operator the attribute type might define.
-            if (null != (System.Object)Attributes)
+            if (null != Attributes)
             {
                 cmd.AddParameter("Attributes", Attributes);
             }

@@ -110,7 +110,7 @@ namespace DataONTAP.Proxy
                 cmd.AddParameter("Node", Node);
             }
             // The cast to object makes this a plain reference null check.
-            if (null != (System.Object)Attributes)
+            if (null != Attributes)
             {
                 cmd.AddParameter("Attributes", Attributes);
             }

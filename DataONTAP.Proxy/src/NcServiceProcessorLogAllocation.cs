@@ -45,11 +45,11 @@ namespace DataONTAP.Proxy
             }
             // Query and Attributes are separate arguments: Query selects records, while Attributes
             // is passed through on its own.
-            if (null != (System.Object)Query)
+            if (null != Query)
             {
                 cmd.AddParameter("Query", Query);
             }
-            if (null != (System.Object)Attributes)
+            if (null != Attributes)
             {
                 cmd.AddParameter("Attributes", Attributes);
             }

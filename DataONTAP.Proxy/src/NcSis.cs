@@ -424,7 +424,7 @@ namespace DataONTAP.Proxy
 			// so a clear bit omits the switch rather than passing false. NoSwitches (0) starts the
 			// job with none of these switches. InfiniteVolume is passed as null here; the
 			// infinite-volume form is Start_InfiniteVolume.
-			PowerShell ps = BuildStartCommand(Name, (commandSwitches & StartAttributes.Scan)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & StartAttributes.RestartCheckpoint)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & StartAttributes.DeleteCheckpoint)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & StartAttributes.Queue)==0 ? (System.Nullable<Boolean>)null : true, null, (commandSwitches & StartAttributes.ScanAll)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & StartAttributes.BuildMetadata)==0 ? (System.Nullable<Boolean>)null : true, QosPolicy, (commandSwitches & StartAttributes.RunCompactionScan)==0 ? (System.Nullable<Boolean>)null : true, VserverContext, Controller, null, null, ZapiRetryCount);
+			PowerShell ps = BuildStartCommand(Name, (commandSwitches & StartAttributes.Scan)==0 ? null : true, (commandSwitches & StartAttributes.RestartCheckpoint)==0 ? null : true, (commandSwitches & StartAttributes.DeleteCheckpoint)==0 ? null : true, (commandSwitches & StartAttributes.Queue)==0 ? null : true, null, (commandSwitches & StartAttributes.ScanAll)==0 ? null : true, (commandSwitches & StartAttributes.BuildMetadata)==0 ? null : true, QosPolicy, (commandSwitches & StartAttributes.RunCompactionScan)==0 ? null : true, VserverContext, Controller, null, null, ZapiRetryCount);
 			Collection<PSObject> results = Invoke(ps);
 			return InterpretPowerShellResults<VolumeAttributes>(results);
 		}
@@ -449,7 +449,7 @@ namespace DataONTAP.Proxy
 			// Same bit-to-switch mapping as Start, but InfiniteVolume is always true here, so the
 			// command carries -InfiniteVolume and the results are read as JobStartResult instead
 			// of VolumeAttributes.
-			PowerShell ps = BuildStartCommand(Name, (commandSwitches & Start_InfiniteVolumeAttributes.Scan)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & Start_InfiniteVolumeAttributes.RestartCheckpoint)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & Start_InfiniteVolumeAttributes.DeleteCheckpoint)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & Start_InfiniteVolumeAttributes.Queue)==0 ? (System.Nullable<Boolean>)null : true, true, (commandSwitches & Start_InfiniteVolumeAttributes.ScanAll)==0 ? (System.Nullable<Boolean>)null : true, (commandSwitches & Start_InfiniteVolumeAttributes.BuildMetadata)==0 ? (System.Nullable<Boolean>)null : true, QosPolicy, (commandSwitches & Start_InfiniteVolumeAttributes.RunCompactionScan)==0 ? (System.Nullable<Boolean>)null : true, VserverContext, Controller, null, null, ZapiRetryCount);
+			PowerShell ps = BuildStartCommand(Name, (commandSwitches & Start_InfiniteVolumeAttributes.Scan)==0 ? null : true, (commandSwitches & Start_InfiniteVolumeAttributes.RestartCheckpoint)==0 ? null : true, (commandSwitches & Start_InfiniteVolumeAttributes.DeleteCheckpoint)==0 ? null : true, (commandSwitches & Start_InfiniteVolumeAttributes.Queue)==0 ? null : true, true, (commandSwitches & Start_InfiniteVolumeAttributes.ScanAll)==0 ? null : true, (commandSwitches & Start_InfiniteVolumeAttributes.BuildMetadata)==0 ? null : true, QosPolicy, (commandSwitches & Start_InfiniteVolumeAttributes.RunCompactionScan)==0 ? null : true, VserverContext, Controller, null, null, ZapiRetryCount);
 			Collection<PSObject> results = Invoke(ps);
 			return InterpretPowerShellResults<JobStartResult>(results);
 		}
@@ -509,7 +509,7 @@ namespace DataONTAP.Proxy
 		{
 			// A clear All bit passes null, so -All is omitted. InfiniteVolume is null, so results
 			// are read as VolumeAttributes.
-			PowerShell ps = BuildStopCommand(Name, (commandSwitches & StopAttributes.All)==0 ? (System.Nullable<Boolean>)null : true, null, VserverContext, Controller, null, null, ZapiRetryCount);
+			PowerShell ps = BuildStopCommand(Name, (commandSwitches & StopAttributes.All)==0 ? null : true, null, VserverContext, Controller, null, null, ZapiRetryCount);
 			Collection<PSObject> results = Invoke(ps);
 			return InterpretPowerShellResults<VolumeAttributes>(results);
 		}
@@ -523,7 +523,7 @@ namespace DataONTAP.Proxy
 		{
 			// InfiniteVolume is always true here, so the command carries -InfiniteVolume and
 			// results are read as JobStartResult.
-			PowerShell ps = BuildStopCommand(Name, (commandSwitches & Stop_InfiniteVolumeAttributes.All)==0 ? (System.Nullable<Boolean>)null : true, true, VserverContext, Controller, null, null, ZapiRetryCount);
+			PowerShell ps = BuildStopCommand(Name, (commandSwitches & Stop_InfiniteVolumeAttributes.All)==0 ? null : true, true, VserverContext, Controller, null, null, ZapiRetryCount);
 			Collection<PSObject> results = Invoke(ps);
 			return InterpretPowerShellResults<JobStartResult>(results);
 		}

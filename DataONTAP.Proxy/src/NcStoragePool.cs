@@ -107,7 +107,7 @@ namespace DataONTAP.Proxy {
             // and ErrorAction are passed as empty values, so Verbose defaults to true in the
             // builder.
             PowerShell ps = this.BuildAddCommand(Name, Disks, ((commandSwitches & AddAttributes.AutoGrowAggregates) 
-                            != ((AddAttributes)(0))), new Nullable<bool>(), new Nullable<long>(), Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
+                            != 0), new Nullable<bool>(), new Nullable<long>(), Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
             // Invoke and InterpretPowerShellResults come from ProxyCmdlet. The results are
             // converted to JobStartResult items.
             System.Collections.ObjectModel.Collection<PSObject> results = Invoke(ps);
@@ -131,7 +131,7 @@ namespace DataONTAP.Proxy {
             // This is the same as Add except that Simulate is forced to true. The output is read
             // as AddSimulateResult rather than a job result.
             PowerShell ps = this.BuildAddCommand(Name, Disks, ((commandSwitches & Add_namesimulateAttributes.AutoGrowAggregates) 
-                            != ((Add_namesimulateAttributes)(0))), new Nullable<bool>(true), new Nullable<long>(), Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
+                            != 0), new Nullable<bool>(true), new Nullable<long>(), Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
             System.Collections.ObjectModel.Collection<PSObject> results = Invoke(ps);
             return this.InterpretPowerShellResults<DataONTAP.C.Types.StoragePool.AddSimulateResult>(results);
         }
@@ -153,7 +153,7 @@ namespace DataONTAP.Proxy {
             // Disks is passed as null so the disk count alone selects the disks. Simulate is
             // forced to true, yet the results are still read as JobStartResult.
             PowerShell ps = this.BuildAddCommand(Name, null, ((commandSwitches & Add_countsimulateAttributes.AutoGrowAggregates) 
-                            != ((Add_countsimulateAttributes)(0))), new Nullable<bool>(true), DiskCount, Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
+                            != 0), new Nullable<bool>(true), DiskCount, Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
             System.Collections.ObjectModel.Collection<PSObject> results = Invoke(ps);
             return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.JobStartResult>(results);
         }
@@ -175,7 +175,7 @@ namespace DataONTAP.Proxy {
             // Disks is passed as null and Simulate is left unset. This is the non-simulated
             // variant of Add_countsimulate, with the same result type.
             PowerShell ps = this.BuildAddCommand(Name, null, ((commandSwitches & Add_diskcountAttributes.AutoGrowAggregates) 
-                            != ((Add_diskcountAttributes)(0))), new Nullable<bool>(), DiskCount, Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
+                            != 0), new Nullable<bool>(), DiskCount, Nodes, Controller, new Nullable<bool>(), new Nullable<ActionPreference>(), ZapiRetryCount);
             System.Collections.ObjectModel.Collection<PSObject> results = Invoke(ps);
             return this.InterpretPowerShellResults<DataONTAP.C.PowerShell.SDK.Cmdlets.JobStartResult>(results);
         }

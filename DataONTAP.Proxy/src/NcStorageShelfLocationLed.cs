@@ -170,7 +170,7 @@ namespace DataONTAP.Proxy
 		// null, so the switch is left off.
 		var powershell = this.BuildUpdateCommand(ShelfName: ShelfName,
 			Controller: Controller,
-			ContinueOnFailure: (0 != (commandSwitches & UpdateAttributes.ContinueOnFailure)) ? true : (bool?)null,
+			ContinueOnFailure: (0 != (commandSwitches & UpdateAttributes.ContinueOnFailure)) ? true : null,
 			MaxFailureCount: MaxFailureCount,
 			Attributes: Attributes,
 			ZapiRetryCount: ZapiRetryCount);
@@ -201,7 +201,7 @@ namespace DataONTAP.Proxy
 	{
 		var powershell = this.BuildUpdateCommand(Query: Query,
 			Controller: Controller,
-			ContinueOnFailure: (0 != (commandSwitches & Update_ByQueryAttributes.ContinueOnFailure)) ? true : (bool?)null,
+			ContinueOnFailure: (0 != (commandSwitches & Update_ByQueryAttributes.ContinueOnFailure)) ? true : null,
 			MaxFailureCount: MaxFailureCount,
 			Attributes: Attributes,
 			ZapiRetryCount: ZapiRetryCount);
@@ -225,7 +225,7 @@ namespace DataONTAP.Proxy
 				[Optional] int? ZapiRetryCount,
 				[Optional]Update_TemplateAttributes commandSwitches)
 	{
-		var powershell = this.BuildUpdateCommand(Template: (0 != (commandSwitches & Update_TemplateAttributes.Template)) ? true : (bool?)null,
+		var powershell = this.BuildUpdateCommand(Template: (0 != (commandSwitches & Update_TemplateAttributes.Template)) ? true : null,
 			Controller: Controller,
 			ZapiRetryCount: ZapiRetryCount);
 

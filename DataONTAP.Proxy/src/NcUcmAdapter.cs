@@ -58,11 +58,11 @@ namespace DataONTAP.Proxy
         }
         // The cast to object makes this a reference null check, so any == operator defined on
         // UcAdapterInfo is not used.
-        if ((object)Query != null)
+        if (Query != null)
         { 
             ps.AddParameter("Query", Query);
         }
-        if ((object)Attributes != null)
+        if (Attributes != null)
         { 
             ps.AddParameter("Attributes", Attributes);
         }

@@ -1410,8 +1410,8 @@ namespace DataONTAP.Proxy
             if (Fill.HasValue && Fill.Value) { PowerShellCommand.AddParameter("Fill"); }
             // Casting to object makes this a reference null check, so any == operator that
             // VolumeAttributes might define is bypassed.
-            if ((Query as object) != null) { PowerShellCommand.AddParameter("Query", Query); }
-            if ((Attributes as object) != null) { PowerShellCommand.AddParameter("Attributes", Attributes); }
+            if (Query != null) { PowerShellCommand.AddParameter("Query", Query); }
+            if (Attributes != null) { PowerShellCommand.AddParameter("Attributes", Attributes); }
             if (VserverContext != null) { PowerShellCommand.AddParameter("VserverContext", VserverContext); }
             if (Controller != null) { PowerShellCommand.AddParameter("Controller", Controller); }
             if (Verbose.HasValue)  { if (Verbose.Value) { PowerShellCommand.AddParameter("Verbose"); } }

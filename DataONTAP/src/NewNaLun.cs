@@ -213,7 +213,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets
                                 // The cast picks the NaApi<LunCreateFromFileResult> Invoke, which
                                 // gives the response the type CheckApiResult and the result
                                 // handling expect.
-                                var response = ((NaApi<LunCreateFromFileResult>)request).Invoke(Controller);
+                                var response = request.Invoke(Controller);
                                 if (!CheckApiResult(response))
                                 {
                                     return;
@@ -248,7 +248,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets
                         {
                             // The cast to the generic NaApi selects the typed result in the same
                             // way as in the legacy from-file branch.
-                            var response = ((NaApi<LunCreateFromSnapshotResult>)request).Invoke(Controller);
+                            var response = request.Invoke(Controller);
                             if (!CheckApiResult(response))
                             {
                                 return;

@@ -45,7 +45,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         {
             if (obj == null) { return false; }
             if (object.ReferenceEquals(this, obj)) { return true; } // shortcut if referencing the same object
-            if (!base.Equals((Credential)obj)) { return false; }
+            if (!base.Equals(obj)) { return false; }
 
             return Hostname.Equals(obj.Hostname)
                 && VfilerOrVserver.Equals(obj.VfilerOrVserver);

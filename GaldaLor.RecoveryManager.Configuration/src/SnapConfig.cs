@@ -47,7 +47,7 @@ namespace GaldaLor.RecoveryManager.Configuration
         {
             if (obj == null) { return false; }
             if (object.ReferenceEquals(this, obj)) { return true; } // shortcut if referencing the same object
-            if (!base.Equals((VolumeConfig)obj)) { return false; }
+            if (!base.Equals(obj)) { return false; }
 
             return this.ShouldCheck.Equals(obj.ShouldCheck)
                 && this.Destination.Equals(obj.Destination);

@@ -59,7 +59,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
                             ht.Add(option.Name, option.Value);
                         }
                         // The whole table is written as a single object with a null name.
-                        WriteObject(controller, (string)null, ht);
+                        WriteObject(controller, null, ht);
                     }
                 }
             }

@@ -318,7 +318,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
             {
                 // The guard above already proves RaidSize has a value, so the null branch never
                 // runs; the cast only widens int to long.
-                command.RaidSize = this.RaidSize == null ? (long?)null : (long)this.RaidSize;
+                command.RaidSize = this.RaidSize == null ? null : (long)this.RaidSize;
             }
 
             if (!string.IsNullOrEmpty(this.RaidType))
@@ -448,7 +448,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
 
                 if (this.RPM.HasValue)
                 {
-                    command.Rpm = this.RPM.HasValue ? (long)this.RPM : (long?)null;
+                    command.Rpm = this.RPM.HasValue ? (long)this.RPM : null;
                 }
             }
             else if (this.ParameterSetName.Equals("disknames"))

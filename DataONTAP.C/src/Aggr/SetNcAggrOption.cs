@@ -110,7 +110,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Aggr
                     // elements.
                     if (item is AggrOptionInfo)
                     {
-                        AggrOptionInfo option = item as AggrOptionInfo;
+                        AggrOptionInfo option = item;
 
                         AggrSetOption aggrOption = new AggrSetOption();
                         aggrOption.Aggregate = this.Name;

@@ -118,7 +118,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cf
                 // The int? is widened to long?. Inside this branch HasValue is always true, so the
                 // null arm is never taken. When MaxFailureCount is absent the field is left unset,
                 // which the help text describes as meaning no limit.
-                apiObj.MaxFailureCount = MaxFailureCount.HasValue ? (long?)MaxFailureCount : null;
+                apiObj.MaxFailureCount = MaxFailureCount.HasValue ? MaxFailureCount : null;
             }
 
             // Both lists are requested so the combined result can report each object that was

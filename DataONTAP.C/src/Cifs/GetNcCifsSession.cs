@@ -74,7 +74,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
                 // SessionId is decimal-typed, so the joined filter string is passed to
                 // Convert.ToDecimal. A wildcard or a list of several IDs can't be parsed and
                 // throws FormatException here. A single value such as "42" becomes 42m.
-                return new DataONTAP.C.Types.Cifs.CifsSession{SessionId=String.IsNullOrEmpty(_filterSessionId) ? (decimal?)null : Convert.ToDecimal(_filterSessionId),Node=_filterNode,Vserver=_filterVserver,ConnectionId=_filterConnectionId};
+                return new DataONTAP.C.Types.Cifs.CifsSession{SessionId=String.IsNullOrEmpty(_filterSessionId) ? null : Convert.ToDecimal(_filterSessionId),Node=_filterNode,Vserver=_filterVserver,ConnectionId=_filterConnectionId};
             }
 
             return null;

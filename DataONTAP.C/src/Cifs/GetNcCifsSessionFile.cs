@@ -83,7 +83,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
                 // FileId stays a string and so accepts wildcards, but SessionId goes through
                 // Convert.ToDecimal. A SessionId filter containing wildcards or OR-joined values
                 // throws FormatException before any API call.
-                return new DataONTAP.C.Types.Cifs.CifsSessionFile{FileId=_filterFileId,SessionId=String.IsNullOrEmpty(_filterSessionId) ? (decimal?)null : Convert.ToDecimal(_filterSessionId),Node=_filterNode,Vserver=_filterVserver,ConnectionId=_filterConnectionId};
+                return new DataONTAP.C.Types.Cifs.CifsSessionFile{FileId=_filterFileId,SessionId=String.IsNullOrEmpty(_filterSessionId) ? null : Convert.ToDecimal(_filterSessionId),Node=_filterNode,Vserver=_filterVserver,ConnectionId=_filterConnectionId};
             }
 
             return null;

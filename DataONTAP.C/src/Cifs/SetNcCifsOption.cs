@@ -213,10 +213,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs {
             if (MaxFileWriteZeroLength != null) { request.MaxFileWriteZeroLength = OntapiUtils.ParseSizeWithUnits(MaxFileWriteZeroLength); }
             if (GuestUnixUser != null) { request.GuestUnixUser = GuestUnixUser; }
             if (Smb1MaxBufferSize != null) { request.Smb1MaxBufferSize = Smb1MaxBufferSize; }
-            if (MaxSameUserSessionsPerConnection != null) { request.MaxSameUserSessionsPerConnection = (long)MaxSameUserSessionsPerConnection.Value; }
-            if (MaxSameTreeConnectPerSession != null) { request.MaxSameTreeConnectPerSession = (long)MaxSameTreeConnectPerSession.Value; }
-            if (MaxOpensSameFilePerTree != null) { request.MaxOpensSameFilePerTree = (long)MaxOpensSameFilePerTree.Value; }
-            if (MaxWatchesSetPerTree != null) { request.MaxWatchesSetPerTree = (long)MaxWatchesSetPerTree.Value; }
+            if (MaxSameUserSessionsPerConnection != null) { request.MaxSameUserSessionsPerConnection = MaxSameUserSessionsPerConnection.Value; }
+            if (MaxSameTreeConnectPerSession != null) { request.MaxSameTreeConnectPerSession = MaxSameTreeConnectPerSession.Value; }
+            if (MaxOpensSameFilePerTree != null) { request.MaxOpensSameFilePerTree = MaxOpensSameFilePerTree.Value; }
+            if (MaxWatchesSetPerTree != null) { request.MaxWatchesSetPerTree = MaxWatchesSetPerTree.Value; }
             if (IsAdminUsersMappedToRootEnabled != null) { request.IsAdminUsersMappedToRootEnabled = IsAdminUsersMappedToRootEnabled; }
             if (GrantUnixGroupPermsToOthers != null) { request.GrantUnixGroupPermsToOthers = GrantUnixGroupPermsToOthers; }
             if (IsClientDupDetectionEnabled != null) { request.IsClientDupDetectionEnabled = IsClientDupDetectionEnabled; }

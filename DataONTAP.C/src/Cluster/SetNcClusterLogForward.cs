@@ -71,7 +71,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
             command.Destination = Destination;
             // Port is a mandatory ushort, so it is always sent. Its range is limited to 0 through
             // 65535 before it reaches the request.
-            command.Port = (int?)Port;
+            command.Port = Port;
             // When Facility is omitted it is left off the request, and the system keeps or chooses
             // the facility.
             if (Facility != null)

@@ -75,7 +75,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cluster
             // IsPresent turns the switch into a non-null bool. This means false is passed to the
             // version helper even when the switch is absent, unlike the nullable parameter on the
             // next line.
-            SetVersionSpecificParameter(controller.RequireVersion(1, 40, OntapVersion.ANY), "SkipQuorumCheck", "9.0", (bool?)SkipQuorumCheck.IsPresent, delegate(bool? v) { command.SkipQuorumCheckBeforeIneligible = v; });
+            SetVersionSpecificParameter(controller.RequireVersion(1, 40, OntapVersion.ANY), "SkipQuorumCheck", "9.0", SkipQuorumCheck.IsPresent, delegate(bool? v) { command.SkipQuorumCheckBeforeIneligible = v; });
             // Skipping quorum checks before eligibility needs a higher version check (1.140) than
             // the ineligible variant.
             SetVersionSpecificParameter(controller.RequireVersion(1, 140, OntapVersion.ANY), "SkipQuorumCheckBeforeEligible", "9.4", SkipQuorumCheckBeforeEligible, delegate(bool? v) { command.SkipQuorumCheckBeforeEligible = v; });

@@ -303,7 +303,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk
             {
                 // uint widens to long without loss, so any owner ID from 0 to 4294967295 is sent
                 // unchanged.
-                command.OwnerId = OwnerId == null ? (long?)null : OwnerId.Value;
+                command.OwnerId = OwnerId == null ? null : OwnerId.Value;
                 if (SplitDiskName(Name, out string owner, out string disk))
                 {
                     command.Disk = owner;
@@ -358,7 +358,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk
             {
                 // DiskCount is an int, so negative counts reach the API unchanged; no range check
                 // is made here.
-                command.DiskCount = DiskCount == null ? (long?)null : DiskCount.Value;
+                command.DiskCount = DiskCount == null ? null : DiskCount.Value;
 
                 // An empty DiskType is treated the same as not given and is left out of the
                 // request.
@@ -387,7 +387,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk
                 // OwnerId is mandatory in this set, so the null branch is not taken in practice.
                 if (ParameterSetName.Equals("ByDiskCountAndOwnerId"))
                 {
-                    command.OwnerId = OwnerId == null ? (long?)null : OwnerId.Value;
+                    command.OwnerId = OwnerId == null ? null : OwnerId.Value;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Disk
             {
                 if (Pool != null)
                 {
-                    command.Pool = Pool == null ? (long?)null : Pool.Value;
+                    command.Pool = Pool == null ? null : Pool.Value;
                 }
 
                 // An empty Checksum is left out rather than sent as a blank value.

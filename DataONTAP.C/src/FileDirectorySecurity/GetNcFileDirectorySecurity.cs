@@ -127,7 +127,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
             try
             {
                 // Invoke the query on the controller and return the result to the calling client
-                FileDirectorySecurityGetResult result = (FileDirectorySecurityGetResult)command.Invoke(controller);
+                FileDirectorySecurityGetResult result = command.Invoke(controller);
                 // Output is written only when the result passes the API check. A failed call
                 // reports through the check or the catch, never as an empty object.
                 if (CheckApiResult(result))

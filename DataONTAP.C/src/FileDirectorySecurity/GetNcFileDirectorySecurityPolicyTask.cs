@@ -149,7 +149,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
                     {
                         // invoke query on controller
                         Api831.FileDirectorySecurityPolicyTaskGetIterResult result =
-                            (Api831.FileDirectorySecurityPolicyTaskGetIterResult)query.Invoke(controller);
+                            query.Invoke(controller);
 
                         // check result for errors
                         if (!CheckApiResult(result))
@@ -261,7 +261,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
                     {
                         // invoke query on controller
                         Api830.FileDirectorySecurityPolicyTaskGetIterResult result =
-                            (Api830.FileDirectorySecurityPolicyTaskGetIterResult)query.Invoke(controller);
+                            query.Invoke(controller);
 
                         // check result for errors
                         if (!CheckApiResult(result))
@@ -367,7 +367,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.FileDirectorySecurity
                     {
                         // invoke query on controller
                         Api820.FileDirectorySecurityPolicyTaskGetIterResult result =
-                            (Api820.FileDirectorySecurityPolicyTaskGetIterResult)query.Invoke(controller);
+                            query.Invoke(controller);
 
                         // check result for errors
                         if (!CheckApiResult(result))

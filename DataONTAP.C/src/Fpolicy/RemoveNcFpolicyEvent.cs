@@ -33,7 +33,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
                 try
                 {
                     FpolicyPolicyEventDeleteResult apiResult =
-                        fpolicyPolicyEventDeleteCommand.Invoke((INaServer)controller);
+                        fpolicyPolicyEventDeleteCommand.Invoke(controller);
                     CheckApiResult(apiResult);
                 }
                 catch (Exception e)

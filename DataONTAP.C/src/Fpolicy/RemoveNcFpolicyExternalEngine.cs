@@ -33,7 +33,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
                 try
                 {
                     FpolicyPolicyExternalEngineDeleteResult apiResult =
-                        fpolicyExtEngineDeleteCommand.Invoke((INaServer)controller);
+                        fpolicyExtEngineDeleteCommand.Invoke(controller);
                     CheckApiResult(apiResult);
                 }
                 catch (Exception e)

@@ -34,7 +34,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
                 try
                 {
                     FpolicyPolicyDeleteResult apiResult =
-                        fpolicyPolicyDeleteCommand.Invoke((INaServer)controller);
+                        fpolicyPolicyDeleteCommand.Invoke(controller);
                     CheckApiResult(apiResult);
                 }
                 catch (Exception e)

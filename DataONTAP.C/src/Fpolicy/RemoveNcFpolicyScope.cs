@@ -32,7 +32,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
                 try
                 {
                     FpolicyPolicyScopeDeleteResult apiResult =
-                        fpolicyPolicyScopeDeleteCommand.Invoke((INaServer)controller);
+                        fpolicyPolicyScopeDeleteCommand.Invoke(controller);
                     CheckApiResult(apiResult);
                 }
                 catch (Exception e)

@@ -67,7 +67,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
                 try
                 {
                     FpolicyPolicyEventModifyResult apiResult =
-                        fpolicyPolicyEventModifyCommand.Invoke((INaServer)controller);
+                        fpolicyPolicyEventModifyCommand.Invoke(controller);
                     // The updated event is read back and written only when the modify result
                     // passes the check.
                     if (CheckApiResult(apiResult))

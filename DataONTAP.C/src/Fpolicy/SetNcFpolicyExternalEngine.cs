@@ -250,7 +250,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
                 try
                 {
                     FpolicyPolicyExternalEngineModifyResult apiResult =
-                        fpolicyPolicyExternalEngineModifyCommand.Invoke((INaServer)controller);
+                        fpolicyPolicyExternalEngineModifyCommand.Invoke(controller);
                     // The engine is fetched again after a successful modify so the output reflects
                     // the controller's stored state.
                     if (CheckApiResult(apiResult))

@@ -100,7 +100,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Fpolicy
                 try
                 {
                     FpolicyPolicyModifyResult apiResult =
-                        fpolicyPolicyModifyCommand.Invoke((INaServer)controller);
+                        fpolicyPolicyModifyCommand.Invoke(controller);
                     // The read-back runs only on a passing result, and it writes the policy as
                     // stored on the controller.
                     if (CheckApiResult(apiResult))

@@ -173,7 +173,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Help
                     {
                         // The sort does not change the result, since membership is tested with
                         // Contains.
-                        ReflectionComparer.SortByProperty((Array)result.Apis, "Name");
+                        ReflectionComparer.SortByProperty(result.Apis, "Name");
                         foreach (var apiInfo in result.Apis)
                         {
                             apis.Add(apiInfo.Name.ToString().ToLowerInvariant());

@@ -154,7 +154,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Iscsi
                 {
                     // The explicit long? cast converts the int? value for the
                     // MaxErrorRecoveryLevel field.
-                    input.MaxErrorRecoveryLevel = (long?)MaxErrorRecoveryLevel;
+                    input.MaxErrorRecoveryLevel = MaxErrorRecoveryLevel;
                 }
                 if (RetainTimeout != null)
                 {

@@ -181,7 +181,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                 // in memory.
                 while (!completed)
                 {
-                    JobScheduleIntervalGetIterResult getIterApiResult = (JobScheduleIntervalGetIterResult)getIterApi.Invoke(controller);
+                    JobScheduleIntervalGetIterResult getIterApiResult = getIterApi.Invoke(controller);
                     // A failed result ends the whole listing. Batches already written stay in the
                     // pipeline.
                     if (!CheckApiResult(getIterApiResult))
@@ -295,7 +295,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                     string.Format("Are you sure you want to destroy cron job schedule {0}?", Name),
                     "Destroy cron job schedule"))
                 {
-                    JobScheduleCronDestroyResult destroyApiResult = (JobScheduleCronDestroyResult)destroyApi.Invoke(controller);
+                    JobScheduleCronDestroyResult destroyApiResult = destroyApi.Invoke(controller);
                     // The result is checked only to report errors. Removal writes nothing to the
                     // pipeline on success.
                     CheckApiResult(destroyApiResult);
@@ -366,7 +366,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                     string.Format("Are you sure you want to destroy interval job schedule {0}?", Name),
                     "Destroy interval job schedule"))
                 {
-                    JobScheduleIntervalDestroyResult destroyApiResult = (JobScheduleIntervalDestroyResult)destroyApi.Invoke(controller);
+                    JobScheduleIntervalDestroyResult destroyApiResult = destroyApi.Invoke(controller);
                     CheckApiResult(destroyApiResult);
                 }
             }
@@ -425,7 +425,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                     string.Format("Are you sure you want to resume job {0}?", Id),
                     "Resume job"))
                 {
-                    JobResumeResult resApiResult = (JobResumeResult)resApi.Invoke(controller);
+                    JobResumeResult resApiResult = resApi.Invoke(controller);
                     // A failed result stops here, so the job is not fetched and written.
                     if (!CheckApiResult(resApiResult))
                     {
@@ -565,7 +565,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                     string.Format("Are you sure you want to modify cron job schedule {0}?", Name),
                     "Modify cron job schedule"))
                 {
-                    JobScheduleCronModifyResult modifyApiResult = (JobScheduleCronModifyResult)modifyApi.Invoke(controller);
+                    JobScheduleCronModifyResult modifyApiResult = modifyApi.Invoke(controller);
                     if (!CheckApiResult(modifyApiResult))
                     {
                         return;
@@ -703,7 +703,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                 {
                     // If the modify result check fails, the method returns before the read-back,
                     // so nothing is output.
-                    JobScheduleIntervalModifyResult modifyApiResult = (JobScheduleIntervalModifyResult)modifyApi.Invoke(controller);
+                    JobScheduleIntervalModifyResult modifyApiResult = modifyApi.Invoke(controller);
                     if (!CheckApiResult(modifyApiResult))
                     {
                         return;
@@ -716,7 +716,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                         // The read-back uses the name only, without the cluster owner.
                         JobScheduleIntervalGet getApi = new JobScheduleIntervalGet();
                         getApi.JobScheduleName = Name;
-                        JobScheduleIntervalGetResult getApiResult = (JobScheduleIntervalGetResult)getApi.Invoke(controller);
+                        JobScheduleIntervalGetResult getApiResult = getApi.Invoke(controller);
                         if (!CheckApiResult(getApiResult))
                         {
                             return;
@@ -789,7 +789,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                     string.Format("Are you sure you want to stop job {0}?", Id),
                     "Stop job"))
                 {
-                    JobStopResult stopApiResult = (JobStopResult)stopApi.Invoke(controller);
+                    JobStopResult stopApiResult = stopApi.Invoke(controller);
                     // A failed stop skips the read-back, so no object is written.
                     if (!CheckApiResult(stopApiResult))
                     {
@@ -888,7 +888,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                     string.Format("Are you sure you want to pause job {0}?", Id),
                     "Pause job"))
                 {
-                    JobPauseResult pauseApiResult = (JobPauseResult)pauseApi.Invoke(controller);
+                    JobPauseResult pauseApiResult = pauseApi.Invoke(controller);
                     // A failed pause result returns before the read-back, so no output is written.
                     if (!CheckApiResult(pauseApiResult))
                     {
@@ -918,7 +918,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                     string.Format("Are you sure you want to soft-pause job {0}?", Id),
                     "Soft-pause job"))
                 {
-                    JobSoftPauseResult pauseApiResult = (JobSoftPauseResult)pauseApi.Invoke(controller);
+                    JobSoftPauseResult pauseApiResult = pauseApi.Invoke(controller);
                     if (!CheckApiResult(pauseApiResult))
                     {
                         return;

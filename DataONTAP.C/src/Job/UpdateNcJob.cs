@@ -153,8 +153,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
                 // The int totals are widened to the long fields of TableModifyResult.
                 TableModifyResult summaryResult = new TableModifyResult
                 {
-                    SuccessCount = (long)successCountSum,
-                    FailureCount = (long)failureCountSum,
+                    SuccessCount = successCountSum,
+                    FailureCount = failureCountSum,
                     SuccessList = successListSum.ToArray(),
                     FailureList = failureListSum.ToArray(),
                 };
@@ -232,8 +232,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
 
                 TableModifyResult summaryResult = new TableModifyResult
                 {
-                    SuccessCount = (long)successCountSum,
-                    FailureCount = (long)failureCountSum,
+                    SuccessCount = successCountSum,
+                    FailureCount = failureCountSum,
                     SuccessList = successListSum.ToArray(),
                     FailureList = failureListSum.ToArray(),
                 };
@@ -311,8 +311,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
 
                 TableModifyResult summaryResult = new TableModifyResult
                 {
-                    SuccessCount = (long)successCountSum,
-                    FailureCount = (long)failureCountSum,
+                    SuccessCount = successCountSum,
+                    FailureCount = failureCountSum,
                     SuccessList = successListSum.ToArray(),
                     FailureList = failureListSum.ToArray(),
                 };
@@ -390,8 +390,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Job
 
                 TableModifyResult summaryResult = new TableModifyResult
                 {
-                    SuccessCount = (long)successCountSum,
-                    FailureCount = (long)failureCountSum,
+                    SuccessCount = successCountSum,
+                    FailureCount = failureCountSum,
                     SuccessList = successListSum.ToArray(),
                     FailureList = failureListSum.ToArray(),
                 };

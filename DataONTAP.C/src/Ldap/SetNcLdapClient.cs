@@ -362,7 +362,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ldap
             var useNcVersion1Sv12Args = controller.RequireVersion(1, 120, GaldaLor.Ontapi.OntapVersion.Cdot);
             // The switch is turned into a bool?, so on API 1.120 and up false is passed even when
             // the switch is absent.
-            SetVersionSpecificParameter(useNcVersion1Sv12Args, "SkipConfigValidation", "9.2", (bool?)SkipConfigValidation.IsPresent, delegate(bool? v) { ldapClientModify.SkipConfigValidation = v; });
+            SetVersionSpecificParameter(useNcVersion1Sv12Args, "SkipConfigValidation", "9.2", SkipConfigValidation.IsPresent, delegate(bool? v) { ldapClientModify.SkipConfigValidation = v; });
 
 
             var useNcVersion1Sv15Args = controller.RequireVersion(1, 150, GaldaLor.Ontapi.OntapVersion.Cdot);

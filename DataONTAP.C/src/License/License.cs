@@ -146,7 +146,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.License
             var licenseV2ListInfo = new GaldaLor.Ontapi.Filer.C.LicenseV2820.LicenseV2ListInfo();
             try
             {
-                var result = (GaldaLor.Ontapi.Filer.C.LicenseV2820.LicenseV2ListInfoResult)licenseV2ListInfo.Invoke(controller);
+                var result = licenseV2ListInfo.Invoke(controller);
                 if (CheckApiResult(result))
                 {
                     if (result.Licenses != null)
@@ -193,7 +193,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.License
             var getLicenses = new GaldaLor.Ontapi.Filer.C.Interim811.InterimLicenseListGet();
             try
             {
-                var result = (GaldaLor.Ontapi.Filer.C.Interim811.InterimLicenseListGetResult)getLicenses.Invoke(controller);
+                var result = getLicenses.Invoke(controller);
                 if (CheckApiResult(result))
                 {
                     if (result.Licenses != null)

@@ -124,7 +124,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
                             // results from the other volumes are still written.
                             foreach (VolumeError volume in result.VolumeErrors)
                             {
-                                WriteWarning(String.Format("Encountered Error No {0} on volume {1}. Reason: {2}", (long) volume.Errno, (string) volume.Name, (string) volume.Reason));
+                                WriteWarning(String.Format("Encountered Error No {0} on volume {1}. Reason: {2}", (long) volume.Errno, volume.Name, volume.Reason));
                             }
                         }
                         if (result.AttributesList != null)

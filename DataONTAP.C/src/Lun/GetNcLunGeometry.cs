@@ -37,7 +37,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
                     MaxResizeSize = (result.MaxResizeSize.HasValue)? (long?) result.MaxResizeSize.Value : null,
                     SectorsPerTrack = result.SectorsPerTrack,
                     Size = (result.Size.HasValue)? (long?) result.Size.Value : null,
-                    TracksPerCylinder = (result.TracksPerCylinder.HasValue)? (long?) result.TracksPerCylinder.Value : null
+                    TracksPerCylinder = (result.TracksPerCylinder.HasValue)? result.TracksPerCylinder.Value : null
                 };
                 WriteObject(controller, info);
             }

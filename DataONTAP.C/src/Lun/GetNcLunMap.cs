@@ -103,7 +103,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
                         {
                             foreach (VolumeError volume in result.VolumeErrors)
                             {
-                                WriteWarning(String.Format("Encountered Error No {0} on volume {1}. Reason: {2}", (long) volume.Errno, (string) volume.Name, (string) volume.Reason));
+                                WriteWarning(String.Format("Encountered Error No {0} on volume {1}. Reason: {2}", (long) volume.Errno, volume.Name, volume.Reason));
                             }
                         }
                         if (result.AttributesList != null)

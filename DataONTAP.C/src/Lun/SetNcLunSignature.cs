@@ -207,8 +207,8 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
             var rawResult = new LunWriteRaw()
             {
                 Path = lunPath,
-                Offset = (decimal)offset,
-                Length = (decimal)(data.Length),
+                Offset = offset,
+                Length = data.Length,
                 EncodedData = Convert.ToBase64String(data)
             }.Invoke(controller);
             

@@ -69,7 +69,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
             resize.Path = Path;
             // Example: a NewSize of "+1g" on a 10 GiB LUN would give 11 GiB, if the shared parser
             // reads suffixes that way.
-            resize.Size = (decimal)NaControllerCmdletUtils.ParseDataSize(NewSize, (long)currentSize);
+            resize.Size = NaControllerCmdletUtils.ParseDataSize(NewSize, (long)currentSize);
             if (Force.IsPresent)
             {
                 // Force is sent only when given, so the request leaves the field unset and the

@@ -84,7 +84,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Lun
             if (!String.IsNullOrEmpty(MaxThroughput))
             {
                 // The parsed size is cast to the nullable decimal type the request expects.
-                input.MaxThroughput = (decimal?)(DataONTAP.PowerShell.SDK.NaControllerCmdletUtils.ParseDataSize(MaxThroughput));
+                input.MaxThroughput = DataONTAP.PowerShell.SDK.NaControllerCmdletUtils.ParseDataSize(MaxThroughput);
             }
 
             try

@@ -35,7 +35,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                     String.Format("Are you sure you wish to disable Ndmp on {0}?", controller.Vserver),
                     "Disable Ndmp"))
                 {
-                    NdmpVserverServiceDisableResult response = input.Invoke((Api.Ontapi.INaServer)controller);
+                    NdmpVserverServiceDisableResult response = input.Invoke(controller);
                     CheckApiResult(response);
                 }
             }

@@ -35,7 +35,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                     String.Format("Are you sure you wish to enable Ndmp on {0}?", controller.Vserver),
                     "Enable Ndmp"))
                 {
-                    NdmpVserverServiceEnableResult response = input.Invoke((Api.Ontapi.INaServer)controller);
+                    NdmpVserverServiceEnableResult response = input.Invoke(controller);
                     CheckApiResult(response);
                 }
             }

@@ -49,7 +49,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                 {
                     // Each call generates a new password, so a repeated run gives a different
                     // result.
-                    NdmpPasswordGenerateResult response = input.Invoke((Api.Ontapi.INaServer)controller);
+                    NdmpPasswordGenerateResult response = input.Invoke(controller);
 
                     // Output is written only for exactly one returned entry. Zero or several
                     // entries write nothing and raise no error.

@@ -263,7 +263,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                     String.Format("Are you sure you wish to modify NDMP attributes on {0}?", controller.Vserver),
                     "Modify NDMP Attributes"))
                 {
-                    NdmpVserverAttributesModifyResult response = input.Invoke((Api.Ontapi.INaServer)controller);
+                    NdmpVserverAttributesModifyResult response = input.Invoke(controller);
                     // The modify reply carries no attributes, so a separate get fetches the
                     // current values to write to the pipeline. That read reflects the state after
                     // the change.

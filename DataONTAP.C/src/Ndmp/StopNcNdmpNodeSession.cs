@@ -73,7 +73,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                         String.Format("Are you sure you wish to kill NDMP session {0} on node {1}.", SessionId, NodeName),
                         "Kill NDMP session"))
                     {
-                        NdmpNodeSessionKillResult response = input.Invoke((Api.Ontapi.INaServer)controller);
+                        NdmpNodeSessionKillResult response = input.Invoke(controller);
                         CheckApiResult(response);
                     }
                 }
@@ -101,7 +101,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                         String.Format("Are you sure you wish to kill all NDMP sessions on node {0}.", NodeName),
                         "Kill all NDMP sessions"))
                     {
-                        NdmpNodeSessionKillAllResult response2 = input2.Invoke((Api.Ontapi.INaServer)controller);
+                        NdmpNodeSessionKillAllResult response2 = input2.Invoke(controller);
                         CheckApiResult(response2);
                     }
                 }

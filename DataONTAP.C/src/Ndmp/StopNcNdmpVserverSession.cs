@@ -61,7 +61,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                         String.Format("Are you sure you wish to kill NDMP session {0} on vserver {1}.", SessionId, controller.Vserver),
                         "Kill NDMP session"))
                     {
-                        NdmpVserverSessionKillResult response = input.Invoke((Api.Ontapi.INaServer)controller);
+                        NdmpVserverSessionKillResult response = input.Invoke(controller);
                         CheckApiResult(response);
                     }
                 }
@@ -85,7 +85,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Ndmp
                     {
                         // Every NDMP session of the Vserver is stopped in one call, not one by
                         // one.
-                        NdmpVserverSessionKillAllResult response2 = input2.Invoke((Api.Ontapi.INaServer)controller);
+                        NdmpVserverSessionKillAllResult response2 = input2.Invoke(controller);
                         CheckApiResult(response2);
                     }
                 }

@@ -268,11 +268,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
           }
           if (PacketSize.HasValue)
           {
-            command.PacketSize = (long?)PacketSize;
+            command.PacketSize = PacketSize;
           }
           if (BufferSize.HasValue)
           {
-            command.BufferSize = (long?)BufferSize;
+            command.BufferSize = BufferSize;
           }
           // When both fragmentation switches are given, the "all" form wins and the unicast-only
           // one is dropped with a warning.

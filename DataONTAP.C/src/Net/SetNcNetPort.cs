@@ -316,7 +316,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Net
             // false. An absent switch leaves the setting alone.
             bool supportsIgnoreHealthStatusSwitch = controller.RequireVersion(1, 40);
             SetVersionSpecificParameter<bool?>(supportsIgnoreHealthStatusSwitch, "IgnoreHealthStatus", "9.0",
-                MyInvocation.BoundParameters.ContainsKey("IgnoreHealthStatus") ? (bool?)IgnoreHealthStatus.IsPresent : null,
+                MyInvocation.BoundParameters.ContainsKey("IgnoreHealthStatus") ? IgnoreHealthStatus.IsPresent : null,
                 v => command.IgnoreHealthStatus = v);
             // From API 1.40 onward MtuAdmin is never sent: a supplied value only produces a
             // warning, and the field is forced to null. Mtu is the way to change the MTU there.

@@ -49,7 +49,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Netgroup
                 {
                     // This runs once per pipeline record, so piping several Vservers deletes each
                     // file in turn.
-                    NetgroupsFileDeleteResult response = inputs.Invoke((Api.Ontapi.INaServer)controller);
+                    NetgroupsFileDeleteResult response = inputs.Invoke(controller);
                     CheckApiResult(response);
                 }
                 catch (Exception e)

@@ -48,7 +48,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Portset
         {
             // Unlike the QoS cmdlets, the call goes through the controller viewed as an ONTAPI
             // server interface.
-            Api.Ontapi.INaServer ontapi = controller as Api.Ontapi.INaServer;
+            Api.Ontapi.INaServer ontapi = controller;
             GaldaLor.Ontapi.Filer.C.Portset810.PortsetAdd output = new GaldaLor.Ontapi.Filer.C.Portset810.PortsetAdd();
             output.PortsetName = Name;
             output.PortsetPortName = Port;

@@ -172,7 +172,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
             }
             if (MaxFailureCount.HasValue)
             {
-                command.MaxFailureCount = (long)MaxFailureCount.Value;
+                command.MaxFailureCount = MaxFailureCount.Value;
             }
 
             int numSuccess = 0;
@@ -264,7 +264,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Qos
             }
             if (MaxFailureCount.HasValue)
             {
-                command.MaxFailureCount = (long)MaxFailureCount.Value;
+                command.MaxFailureCount = MaxFailureCount.Value;
             }
 
             int numSuccess = 0;

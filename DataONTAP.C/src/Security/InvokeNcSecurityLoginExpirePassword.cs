@@ -128,7 +128,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
                 request.ContinueOnFailure = true; //always true
                 if (MaxFailureCount.HasValue)
                 {
-                    request.MaxFailureCount = MaxFailureCount.HasValue ? (long?)MaxFailureCount.Value : null;
+                    request.MaxFailureCount = MaxFailureCount.HasValue ? MaxFailureCount.Value : null;
                 }
             }
             else

@@ -185,7 +185,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
                         // supplied. Declining skips only this pair, and the loops go on.
                         if (ShouldProcess(string.Format("Adding new user {0} to vserver {1} for application {2} with role {3}.", this.UserName, vs, app, Role), string.Format("Are you sure you want to add new user {0} to vserver {1} for application {2} with role {3}?", this.UserName, vs, app, Role), string.Format("Add new user {0} to vserver {1} for application {2} with role {3}", this.UserName, vs, app, Role)))
                         {
-                            SecurityLoginCreateResult result = command.Invoke((Api.Ontapi.INaServer)controller);
+                            SecurityLoginCreateResult result = command.Invoke(controller);
                             // A failed result returns from ProcessRecord, which abandons every
                             // remaining Vserver and application pair for this record.
                             if (!CheckApiResult(result))

@@ -65,7 +65,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
                         {
                             // The result of CheckApiResult is ignored, so a failed delete does not
                             // stop the remaining pairs, unlike in SetNcRole.
-                            SecurityLoginRoleDeleteResult result = command.Invoke((Api.Ontapi.INaServer)controller);
+                            SecurityLoginRoleDeleteResult result = command.Invoke(controller);
 
                             CheckApiResult(result);
                         }
@@ -112,7 +112,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
                 // The full CLI line is logged verbosely before it is invoked, so it appears even
                 // if the call then fails.
                 WriteVerbose("CLI command: " + string.Join(" ", cli.Args));
-                SystemCliResult result = cli.Invoke((Api.Ontapi.INaServer)controller);
+                SystemCliResult result = cli.Invoke(controller);
 
                 CheckApiResult(result);
 

@@ -32,7 +32,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
             {
                 if (ShouldProcess(string.Format("Remove SAML service provider information."), string.Format("Are you sure you want to Remove SAML service provider information?"), string.Format("Removing SAML service provider information.")))
                 {
-                    SecuritySamlSpDestroyResult result = command.Invoke((Api.Ontapi.INaServer)controller);
+                    SecuritySamlSpDestroyResult result = command.Invoke(controller);
 
                     // The check result is discarded; there is nothing further to do either way,
                     // and nothing is written to the pipeline.

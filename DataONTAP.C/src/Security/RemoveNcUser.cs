@@ -86,7 +86,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
                         {
                             // A failed result is only checked and the loop continues, so one
                             // missing login does not block the other pairs.
-                            SecurityLoginDeleteResult result = command.Invoke((Api.Ontapi.INaServer)controller);
+                            SecurityLoginDeleteResult result = command.Invoke(controller);
 
                             CheckApiResult(result);
                         }

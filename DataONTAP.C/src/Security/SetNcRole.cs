@@ -97,7 +97,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Security
                     {
                         if (ShouldProcess(string.Format("Modifying role {0} in vserver {1} for commands {2}.", this.Role, vs, c), string.Format("Are you sure you want to modify role {0} in vserver {1} for commands {2}?", this.Role, vs, c), string.Format("Modify role {0} in vserver {1} for commands {2}", this.Role, vs, c)))
                         {
-                            SecurityLoginRoleModifyResult result = command.Invoke((Api.Ontapi.INaServer)controller);
+                            SecurityLoginRoleModifyResult result = command.Invoke(controller);
 
                             // Return if failed.
                             if (!CheckApiResult(result))

@@ -433,9 +433,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySession {
 				// Each string array becomes one OR-style query string, so any listed value
 				// matches. For example, -Vserver vs1,vs2 matches sessions on either vserver.
 				if(NodeName != null)
-					stuffFilter.NodeName = this.GetOrQueryStringFromArguments((String[])this.NodeName);
+					stuffFilter.NodeName = this.GetOrQueryStringFromArguments(NodeName);
 				if(Interface != null)
-					stuffFilter.Interface = this.GetOrQueryStringFromArguments((String[])this.Interface);
+					stuffFilter.Interface = this.GetOrQueryStringFromArguments(Interface);
 				// StartTime is turned into a Unix time value because the filter field holds an
 				// epoch number rather than a DateTime.
 				if(StartTime != null)
@@ -443,13 +443,13 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySession {
 				if(SessionId != null)
 					stuffFilter.SessionId = this.SessionId;
 				if(Application != null)
-					stuffFilter.Application = this.GetOrQueryStringFromArguments((String[])this.Application);
+					stuffFilter.Application = this.GetOrQueryStringFromArguments(Application);
 				if(Location != null)
-					stuffFilter.Location = this.GetOrQueryStringFromArguments((String[])this.Location);
+					stuffFilter.Location = this.GetOrQueryStringFromArguments(Location);
 				if(Vserver != null)
-					stuffFilter.Vserver = this.GetOrQueryStringFromArguments((String[])this.Vserver);
+					stuffFilter.Vserver = this.GetOrQueryStringFromArguments(Vserver);
 				if(Username != null)
-					stuffFilter.Username = this.GetOrQueryStringFromArguments((String[])this.Username);
+					stuffFilter.Username = this.GetOrQueryStringFromArguments(Username);
 				input.Query = new DataONTAP.C.Types.SecuritySession.SessionRunningStatsInfo[] { stuffFilter };
 			}
 			// MaxFailureCount only matters when ContinueOnFailure is set. Otherwise it is dropped
@@ -458,7 +458,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SecuritySession {
 			if(ContinueOnFailure.IsPresent) {
 				input.ContinueOnFailure = true;
 				if(MaxFailureCount != null)
-					input.MaxFailureCount = (long?) MaxFailureCount;
+					input.MaxFailureCount = MaxFailureCount;
 			} else if(MaxFailureCount != null)
 				this.WriteWarning("You can not set max failure count without specifying ContinueOnFailure. Ignoring input MaxFailureCount.");
 			// Both lists are requested so the totals and the per-session success and failure

@@ -292,7 +292,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.ServiceProcessor
                     request.ContinueOnFailure = true;
                     if(MaxFailureCount != null)
                     {
-                        request.MaxFailureCount = (Int64?)MaxFailureCount;
+                        request.MaxFailureCount = MaxFailureCount;
                     }
                 }    
                 else if (MaxFailureCount != null)

@@ -24,7 +24,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snaplock
 
             try
             {
-                var result = command.Invoke((Api.Ontapi.INaServer)controller);
+                var result = command.Invoke(controller);
                 if (CheckApiResult(result))
                 {
                     // Only the first attribute record is written; if the result has no entries,

@@ -37,7 +37,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snaplock
 
             try
             {
-                var result = command.Invoke((Api.Ontapi.INaServer)controller);
+                var result = command.Invoke(controller);
                 if (CheckApiResult(result))
                 {
                     // Only the first clock entry is written; an empty result throws, and that

@@ -331,7 +331,7 @@ public class NewNcSnaplockLog : NcVserverCmdlet
 					DataONTAP.C.PowerShell.SDK.Cmdlets.JobStartResult jobStart = new DataONTAP.C.PowerShell.SDK.Cmdlets.JobStartResult()
 					{
 						Status = output.ResultStatus,
-                        JobId = (decimal?)output.ResultJobid,
+                        JobId = output.ResultJobid,
 						ErrorCode = output.ResultErrorCode,
 						ErrorMessage = output.ResultErrorMessage
 					};
@@ -502,7 +502,7 @@ public class RemoveNcSnaplockFile : NcVserverCmdlet
                     DataONTAP.C.PowerShell.SDK.Cmdlets.JobStartResult jobStart = new DataONTAP.C.PowerShell.SDK.Cmdlets.JobStartResult()
                     {
                         Status = output.ResultStatus,
-                        JobId = (decimal?)output.ResultJobid,
+                        JobId = output.ResultJobid,
                         ErrorCode = output.ResultErrorCode,
                         ErrorMessage = output.ResultErrorMessage
                     };

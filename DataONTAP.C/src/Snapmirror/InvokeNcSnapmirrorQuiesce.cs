@@ -328,7 +328,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
                 {
                     // The null check can never be true inside HasValue. The expression only widens
                     // int to long for the request.
-                    input.MaxFailureCount = (MaxFailureCount == null) ? null : (long?)MaxFailureCount.GetValueOrDefault();
+                    input.MaxFailureCount = (MaxFailureCount == null) ? null : MaxFailureCount.GetValueOrDefault();
                 }
             }
             // Both lists are requested so that the combined result can report each element, not

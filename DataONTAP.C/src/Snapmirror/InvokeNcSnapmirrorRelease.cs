@@ -329,7 +329,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
                 {
                     // The null branch is never taken under HasValue. The expression only widens
                     // int to long.
-                    input.MaxFailureCount = (MaxFailureCount == null) ? null : (long?)MaxFailureCount.GetValueOrDefault();
+                    input.MaxFailureCount = (MaxFailureCount == null) ? null : MaxFailureCount.GetValueOrDefault();
                 }
             }
             input.ReturnFailureList = true;

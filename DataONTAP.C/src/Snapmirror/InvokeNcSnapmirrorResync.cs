@@ -126,7 +126,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
                 // The parameter is in bytes per second while the request field receives the value
                 // divided by 1024, with integer division rounding down. Example: 1,000,000 becomes
                 // 976, and any rate below 1024 becomes 0.
-                command.MaxTransferRate = (long)(MaxTransferRate.Value / 1024);
+                command.MaxTransferRate = MaxTransferRate.Value / 1024;
             }
 
             // SourceSnapshot and Preserve need API 1.20. On older controllers they only produce a

@@ -119,7 +119,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
             {
                 // Bytes per second are divided by 1024 with integer truncation, so 5000 is sent as
                 // 4 and anything under 1024 as 0.
-                command.MaxTransferRate = (long)(MaxTransferRate.Value / 1024);
+                command.MaxTransferRate = MaxTransferRate.Value / 1024;
             }
 
             // SourceSnapshot and TransferPriority are sent only to API 1.20 or later; older

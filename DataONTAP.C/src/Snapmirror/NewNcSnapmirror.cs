@@ -119,7 +119,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapmirror
             {
                 // The value is converted from bytes to the request's unit by integer division by
                 // 1024, so 2048 becomes 2 and 1000 becomes 0.
-                command.MaxTransferRate = (long)(MaxTransferRate.Value / 1024);
+                command.MaxTransferRate = MaxTransferRate.Value / 1024;
             }
 
             if (!string.IsNullOrEmpty(Type))

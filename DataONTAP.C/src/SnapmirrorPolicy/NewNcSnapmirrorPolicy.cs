@@ -293,7 +293,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SnapmirrorPolicy
 
             try
             {
-                var result = command.Invoke((Api.Ontapi.INaServer)controller);
+                var result = command.Invoke(controller);
                 // Output is written only when exactly one record comes back; an empty or
                 // multi-record result is dropped without notice.
                 if (CheckApiResult(result) && (result.Result != null) && (result.Result.Length == 1))

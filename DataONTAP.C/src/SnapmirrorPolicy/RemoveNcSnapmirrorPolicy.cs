@@ -44,7 +44,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SnapmirrorPolicy
 
             try
             {
-                var result = command.Invoke((Api.Ontapi.INaServer)controller);
+                var result = command.Invoke(controller);
                 // Nothing is written on success, so the command produces no pipeline output.
                 CheckApiResult(result);
             }

@@ -54,7 +54,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SnapmirrorPolicy
 
             try
             {
-                var result = command.Invoke((Api.Ontapi.INaServer)controller);
+                var result = command.Invoke(controller);
                 // After removal the whole policy is read back and written out, so the output shows
                 // the remaining rules; if the read-back fails, that is reported even though the
                 // rule is already removed.

@@ -262,7 +262,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SnapmirrorPolicy
 
             try
             {
-                var result = command.Invoke((Api.Ontapi.INaServer)controller);
+                var result = command.Invoke(controller);
                 // The modify call returns no record, so the policy is read again by name to
                 // produce output.
                 if (CheckApiResult(result))

@@ -131,7 +131,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.SnapmirrorPolicy
 
             try
             {
-                var result = command.Invoke((Api.Ontapi.INaServer)controller);
+                var result = command.Invoke(controller);
                 // On success the parent policy is re-read so that the output shows every rule,
                 // including the one just changed.
                 if (CheckApiResult(result))

@@ -276,7 +276,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapshot
                 SetVersionSpecificParameter(
                     forceSupported,
                     "Force", "8.2.1",
-                    (bool?)true,
+                    true,
                     delegate(bool? v) { api.Force = v; }
                 );
             }

@@ -81,7 +81,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Snapshot
             input.Snapshot = this.Snapshot;
             // The DateTime is converted to Unix seconds and cast to long. Expirytime is mandatory,
             // so a time is always sent, even when InfiniteExpiryTime is also given.
-            input.ExpiryTime = (long)GaldaLor.Ontapi.OntapiUtils.ConvertDateTimeToUnixTime(Expirytime);
+            input.ExpiryTime = GaldaLor.Ontapi.OntapiUtils.ConvertDateTimeToUnixTime(Expirytime);
             // The infinite flag is sent only when the switch is present; otherwise it is left
             // unset instead of being sent as false.
             if (this.InfiniteExpiryTime.IsPresent)

@@ -47,7 +47,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
                 new DataONTAPTypes.System810.SystemApiList();
             
             try {
-                var output = input.Invoke((Api.Ontapi.INaServer)controller);
+                var output = input.Invoke(controller);
                 if (!CheckApiResult(output)) return;
                 
                 if (output.Apis != null) {

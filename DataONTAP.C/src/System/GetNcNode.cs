@@ -133,7 +133,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
                 try {
                     bool done = false;
                     do {
-                        var output = input.Invoke((Api.Ontapi.INaServer)controller);
+                        var output = input.Invoke(controller);
                         // A failed result ends the loop without an exception, and pages already
                         // written stay in the pipeline.
                         if (!CheckApiResult(output)) break;
@@ -200,7 +200,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
                 try {
                     bool done = false;
                     do {
-                        var output = input.Invoke((Api.Ontapi.INaServer)controller);
+                        var output = input.Invoke(controller);
                         if (!CheckApiResult(output)) break;
                     
                         if (output.NumRecords == 0) break;

@@ -110,7 +110,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
             try {
                 bool done = false;
                 do {
-                    var output = input.Invoke((Api.Ontapi.INaServer)controller);
+                    var output = input.Invoke(controller);
                     if (!CheckApiResult(output)) break;
                     
                     // A zero-record page stops paging even when a tag is still present.

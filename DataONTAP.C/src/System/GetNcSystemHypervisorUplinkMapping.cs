@@ -53,7 +53,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
                 };
 
             try {
-                var output = input.Invoke((Api.Ontapi.INaServer)controller);
+                var output = input.Invoke(controller);
 
                 if (CheckApiResult(output)) {
                     // Only the first element of Attributes is written, so at least one entry has

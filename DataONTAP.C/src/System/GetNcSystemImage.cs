@@ -130,7 +130,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
                 do {
                     // A failed result or an empty page stops the loop. Later pages are requested
                     // with NextTag.
-                    var output = input.Invoke((Api.Ontapi.INaServer)controller);
+                    var output = input.Invoke(controller);
                     if (!CheckApiResult(output)) break;
                     
                     if (output.NumRecords == 0) break;

@@ -47,7 +47,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
 
                 // The null type argument means the string is written as is, with no type name
                 // attached.
-                WriteObject(controller, (string)null, result.Version);
+                WriteObject(controller, null, result.Version);
 
             }
             catch (global::System.Exception exception)

@@ -118,7 +118,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VirtualMachine
 				apiObj.ContinueOnFailure = true;
 				if (MaxFailureCount != null)
 				{
-					apiObj.MaxFailureCount = MaxFailureCount == null ? null : (long?)MaxFailureCount;
+					apiObj.MaxFailureCount = MaxFailureCount == null ? null : MaxFailureCount;
 				}
 			}
 			else if (MaxFailureCount != null)
@@ -195,9 +195,9 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VirtualMachine
 
 					var provValues = new TableModifyResult 
 					{
-						 SuccessCount = (long) totalSuccesses
-						, FailureCount = (long) totalFailures
-						, SuccessList  = successList.ToArray()
+						 SuccessCount = totalSuccesses
+                        , FailureCount = totalFailures
+                        , SuccessList  = successList.ToArray()
 						, FailureList = failureList.ToArray()
 					};
 

@@ -67,7 +67,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                     String.Format("Are you sure you want to unmount volume {0}?", Name),
                     "Mount volume"))
                 {
-                    VolumeUnmountResult results = (VolumeUnmountResult)api.Invoke(controller);
+                    VolumeUnmountResult results = api.Invoke(controller);
 
                     if (!CheckApiResult(results))
                     {

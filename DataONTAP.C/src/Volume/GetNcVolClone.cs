@@ -120,7 +120,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                 // VolumeCloneGetIter results are tagged, so we may need to make more than one API call
                 do
                 {
-                    VolumeCloneGetIterResult result = (VolumeCloneGetIterResult)api.Invoke(controller);
+                    VolumeCloneGetIterResult result = api.Invoke(controller);
                     if(!CheckApiResult(result))
                         break;
                         

@@ -107,7 +107,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 
             try
             {
-                VolumeGetLimitsResult result = (VolumeGetLimitsResult)api.Invoke(controller);
+                VolumeGetLimitsResult result = api.Invoke(controller);
                 if (CheckApiResult(result))
                 {
                     DataONTAP.C.Types.Volume.LimitInfo limitInfo = new DataONTAP.C.Types.Volume.LimitInfo();

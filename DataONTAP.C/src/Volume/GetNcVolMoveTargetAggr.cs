@@ -190,7 +190,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                         break;
                     // Zero records ends paging even if a tag came back. A null NumRecords does not
                     // match zero and does not stop the loop.
-                    if ((long?)0 == result.NumRecords)
+                    if (0 == result.NumRecords)
                         break;
                         // Write results of this record pass to pipeline.
                         if (null != result.AttributesList)

@@ -914,7 +914,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                 // The async request takes Size as a decimal byte count, while the synchronous
                 // Flexvol request takes a string, so the parsed size is cast here rather than
                 // formatted with ToString.
-                command.Size = (decimal)NaControllerCmdletUtils.ParseDataSize(Size);
+                command.Size = NaControllerCmdletUtils.ParseDataSize(Size);
             }
 
             if (!String.IsNullOrEmpty(JunctionPath))
@@ -994,12 +994,12 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 
             if (!String.IsNullOrEmpty(MaxNamespaceConstituentSize))
             {
-                command.MaxNamespaceConstituentSize = (decimal)NaControllerCmdletUtils.ParseDataSize(MaxNamespaceConstituentSize);
+                command.MaxNamespaceConstituentSize = NaControllerCmdletUtils.ParseDataSize(MaxNamespaceConstituentSize);
             }
 
             if (!String.IsNullOrEmpty(MaxDataConstituentSize))
             {
-                command.MaxDataConstituentSize = (decimal)NaControllerCmdletUtils.ParseDataSize(MaxDataConstituentSize);
+                command.MaxDataConstituentSize = NaControllerCmdletUtils.ParseDataSize(MaxDataConstituentSize);
             }
 
             if (NamespaceMirrorAggregate != null && NamespaceMirrorAggregate.Length > 0)
@@ -1093,7 +1093,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
             // Optional parameters
             if (!String.IsNullOrEmpty(Size))
             {
-                command.Size = (decimal)NaControllerCmdletUtils.ParseDataSize(Size);
+                command.Size = NaControllerCmdletUtils.ParseDataSize(Size);
             }
             if (!String.IsNullOrEmpty(JunctionPath))
             {
@@ -1171,7 +1171,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                 // For a FlexGroup the MaxDataConstituentSize value is sent in the
                 // MaxConstituentSize field. The Infinite and Async paths send the same value in
                 // MaxDataConstituentSize instead.
-                command.MaxConstituentSize = (decimal)NaControllerCmdletUtils.ParseDataSize(MaxDataConstituentSize);
+                command.MaxConstituentSize = NaControllerCmdletUtils.ParseDataSize(MaxDataConstituentSize);
             }
             if (!String.IsNullOrEmpty(Comment))
             {
@@ -1268,7 +1268,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
             // Optional parameters
             if (!String.IsNullOrEmpty(Size))
             {
-                command.Size = (decimal)NaControllerCmdletUtils.ParseDataSize(Size);
+                command.Size = NaControllerCmdletUtils.ParseDataSize(Size);
             }
 
             if (!String.IsNullOrEmpty(JunctionPath))
@@ -1406,7 +1406,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 
             if (!String.IsNullOrEmpty(MaxDataConstituentSize))
             {
-                command.MaxDataConstituentSize = (decimal)NaControllerCmdletUtils.ParseDataSize(MaxDataConstituentSize);
+                command.MaxDataConstituentSize = NaControllerCmdletUtils.ParseDataSize(MaxDataConstituentSize);
             }
 
             // Assign version specific parameter for all version greater than or equal to 8.3.0

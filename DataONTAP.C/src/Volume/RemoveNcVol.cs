@@ -111,7 +111,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                         jobResult.ErrorMessage = result.ResultErrorMessage;
                         jobResult.JobId = result.ResultJobid;
                         jobResult.Status = result.ResultStatus;
-                        WriteObject(controller, (object)jobResult);
+                        WriteObject(controller, jobResult);
                     }
                 }
             }

@@ -31,7 +31,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                 {
                     // The API is invoked only after ShouldProcess agrees, so -WhatIf sends nothing
                     // to the cluster.
-                    VolumeEncryptionRekeyResumeResult result = (VolumeEncryptionRekeyResumeResult)api.Invoke(controller);
+                    VolumeEncryptionRekeyResumeResult result = api.Invoke(controller);
                     if (CheckApiResult(result))
                     {
                         // Only a fixed confirmation string is written, not the volume, so nothing

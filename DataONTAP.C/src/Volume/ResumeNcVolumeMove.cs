@@ -43,7 +43,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                 {
                     // Any API error is thrown and routed to HandleApiException below rather than
                     // left to end the pipeline.
-                    var result = (VolumeMoveResumeResult)api.Invoke(controller);
+                    var result = api.Invoke(controller);
                     if (CheckApiResult(result))
                     {
                         // After a successful resume the move record is read back and written, so

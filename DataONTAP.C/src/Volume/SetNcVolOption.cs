@@ -108,7 +108,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
 				{
 					if (option is VolumeOptionInfo)
 					{
-						VolumeOptionInfo o = option as VolumeOptionInfo;
+						VolumeOptionInfo o = option;
 
 						VolumeSetOption request = new VolumeSetOption();
 						request.Volume = Name;

@@ -97,7 +97,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                 {
                     // The call is asynchronous, so the volume read back afterwards may not yet
                     // show the new autosize values.
-                    GaldaLor.Ontapi.Filer.C.Volume930.VolumeAutosizeSetAsyncResult result = (GaldaLor.Ontapi.Filer.C.Volume930.VolumeAutosizeSetAsyncResult)apiSetAutosizeAsyncRequest.Invoke(controller);
+                    GaldaLor.Ontapi.Filer.C.Volume930.VolumeAutosizeSetAsyncResult result = apiSetAutosizeAsyncRequest.Invoke(controller);
                     if (CheckApiResult(result))
                     {
                     GetAndWriteVolumeToPipeline(controller, Volume);

@@ -105,7 +105,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                 // and invokes nothing.
                 try
                 {
-                    VolumeRehostResult results = (VolumeRehostResult)api.Invoke(controller);
+                    VolumeRehostResult results = api.Invoke(controller);
 
                     if (CheckApiResult(results))
                     {

@@ -33,7 +33,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Volume
                         "Are you sure you want to start configuration of the transition feature for downgrade?",
                         "Start volume transition downgrade"))
                 {
-                    VolumeTransitionPrepareToDowngradeResult results = (VolumeTransitionPrepareToDowngradeResult)api.Invoke(controller);
+                    VolumeTransitionPrepareToDowngradeResult results = api.Invoke(controller);
                     // A failed result writes nothing and returns; exceptions are reported by the
                     // catch below.
                     if (!CheckApiResult(results))

@@ -117,23 +117,23 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Vscan
             {
                 // The int values are widened to long to match the API fields; widening cannot
                 // overflow.
-                command.RequestTimeout = (long?)RequestTimeout;
+                command.RequestTimeout = RequestTimeout;
             }
             if (ScanQueueTimeout.HasValue)
             {
-                command.ScanQueueTimeout = (long?)ScanQueueTimeout;
+                command.ScanQueueTimeout = ScanQueueTimeout;
             }
             if (SessionSetupTimeout.HasValue)
             {
-                command.SessionSetupTimeout = (long?)SessionSetupTimeout;
+                command.SessionSetupTimeout = SessionSetupTimeout;
             }
             if (SessionTeardownTimeout.HasValue)
             {
-                command.SessionTeardownTimeout = (long?)SessionTeardownTimeout;
+                command.SessionTeardownTimeout = SessionTeardownTimeout;
             }
             if (MaxSessionSetupRetries.HasValue)
             {
-                command.MaxSessionSetupRetries = (long?)MaxSessionSetupRetries;
+                command.MaxSessionSetupRetries = MaxSessionSetupRetries;
             }
 
             // RequireVersion(1, 40) decides which request field receives the server list:

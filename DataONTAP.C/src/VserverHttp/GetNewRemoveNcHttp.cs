@@ -332,7 +332,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VserverHttp
             {
                 // The seconds are cast to int before widening to long, so the value must fit in an
                 // int; "2h" gives 7200.
-                request.IdleConnectionTimeout = (long)(int)GaldaLor.Ontapi.OntapiUtils.ParseTimeSpanWithUnits(IdleConnectionTimeout).Value.TotalSeconds;
+                request.IdleConnectionTimeout = (int)GaldaLor.Ontapi.OntapiUtils.ParseTimeSpanWithUnits(IdleConnectionTimeout).Value.TotalSeconds;
             }
 
             if (IsDirectoryEnumerationEnabled != null)

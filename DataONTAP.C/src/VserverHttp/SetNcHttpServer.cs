@@ -146,7 +146,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.VserverHttp
             if (!string.IsNullOrEmpty(IdleConnectionTimeout))
             {
                 invokee.IdleConnectionTimeout =
-                (  long? )( int )GaldaLor.Ontapi.OntapiUtils.ParseTimeSpanWithUnits(IdleConnectionTimeout).Value.TotalSeconds;
+                   (int)GaldaLor.Ontapi.OntapiUtils.ParseTimeSpanWithUnits(IdleConnectionTimeout).Value.TotalSeconds;
             }
             if (!string.IsNullOrEmpty(HttpServer))
             {

@@ -39,9 +39,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.CopyOffload
             startCopyOffload.SourcePath = Source;
             startCopyOffload.DestinationPath = Destination;
             // Widened to decimal because the request carries these values as decimal.
-            if (SourceOffset.HasValue) startCopyOffload.SourceOffset = SourceOffset.HasValue ? (decimal?) SourceOffset.Value : null;
-            if (DestinationOffset.HasValue) startCopyOffload.DestinationOffset = DestinationOffset.HasValue ? (decimal?) DestinationOffset.Value : null;
-            if (Length.HasValue) startCopyOffload.Length = Length.HasValue ? (decimal?) Length.Value : null;
+            if (SourceOffset.HasValue) startCopyOffload.SourceOffset = SourceOffset.HasValue ? SourceOffset.Value : null;
+            if (DestinationOffset.HasValue) startCopyOffload.DestinationOffset = DestinationOffset.HasValue ? DestinationOffset.Value : null;
+            if (Length.HasValue) startCopyOffload.Length = Length.HasValue ? Length.Value : null;
 
             try
             {

@@ -81,12 +81,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Fpolicy
                 // int is widened to long for the API field. Negative input is not rejected here,
                 // and int cannot hold values above 2147483647, even though the help text gives a
                 // range up to 4294967.
-                cmd.ReqcancelTimeout = (long?)RequestTimeout;
+                cmd.ReqcancelTimeout = RequestTimeout;
             }
             if (ProgressTimeout.HasValue)
             {
                 // Same widening as the request timeout, with no local range check.
-                cmd.ServerprogressTimeout = (long?)ProgressTimeout;
+                cmd.ServerprogressTimeout = ProgressTimeout;
             }
             // Switches can only turn these flags on. An absent switch leaves the field unset
             // instead of sending false, so this cmdlet cannot turn an option off.

@@ -1216,9 +1216,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                         // A BAT entry is the sector where a block starts; each data block is
                         // preceded by its sector bitmap, so the data begins dataBlockBitmapSize
                         // sectors later.
-                        range.SourceBlockNumber = (long)(lbaOffset + dataBlockBitmapSize);
+                        range.SourceBlockNumber = lbaOffset + dataBlockBitmapSize;
                         range.DestinationBlockNumber = i * sectorsPerBlock;
-                        range.BlockCount = (long)sectorsPerBlock;
+                        range.BlockCount = sectorsPerBlock;
 
                         batRanges.Add(range);
                     }

@@ -370,8 +370,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             // below.
             FileVolumeInfo tempFileVolumeinfo = tempFile.GetFilePhysicalDiskInfo();
             
-            long clusterSize = (long)tempFileVolumeinfo.VolumeInfo.BytesPerCluster;
-            long freeClusters = (long)tempFileVolumeinfo.VolumeInfo.FreeClusters;
+            long clusterSize = tempFileVolumeinfo.VolumeInfo.BytesPerCluster;
+            long freeClusters = tempFileVolumeinfo.VolumeInfo.FreeClusters;
 
             long maximumFreeSpaceTrimFileSize = 536870912; //512MB
             // Leave 512MB of the copy's volume unfilled. If free space is below that, the result

@@ -57,7 +57,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
                 {
                     InterfaceName = string.Empty,
                     ParentInterface = Interface,
-                    Vlanid = (long)vlan, // SDK expects int64
+                    Vlanid = vlan, // SDK expects int64
                     GvrpEnabled = Gvrp.IsPresent
                 };
                 

@@ -152,7 +152,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
                 {
                     // UInt16 widens to long without loss, so any value from 0 to 65535 passes
                     // unchanged; range checking is left to the controller.
-                    ri.Prefixlen = (long)PrefixLength.Value;
+                    ri.Prefixlen = PrefixLength.Value;
                 }
 
                 IpAddress gway = new IpAddress();
@@ -374,7 +374,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
 
                 if (PrefixLength.HasValue)
                 {
-                    ri.Prefixlen = (long)PrefixLength.Value;
+                    ri.Prefixlen = PrefixLength.Value;
                 }
 
                 //We don't care what the nexthop and metric is for delete.
@@ -698,7 +698,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
                     vlanInfo.ParentInterface = this.Interface;
                     // Ids arrive as UInt16, so values above 4094 are not rejected here but by the
                     // controller.
-                    vlanInfo.Vlanid = (long)u;
+                    vlanInfo.Vlanid = u;
                     naStream.VlanInfo = vlanInfo;
 
 

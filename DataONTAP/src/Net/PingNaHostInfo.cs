@@ -64,9 +64,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Net
                     RoundTripMaximumTime = apiResponse.RoundTripMaximumTime,
                     RoundTripMeanTime = apiResponse.RoundTripMeanTime,
                     RoundTripMinimumTime = apiResponse.RoundTripMinimumTime,
-                    RoundTripMaximumTimeTS = NaControllerCmdletUtils.ConvertMicrosecondsToTimeSpan(apiResponse.RoundTripMaximumTime != null ? (long?)apiResponse.RoundTripMaximumTime : null),
-                    RoundTripMeanTimeTS = NaControllerCmdletUtils.ConvertMicrosecondsToTimeSpan(apiResponse.RoundTripMeanTime != null ? (long?)apiResponse.RoundTripMeanTime : null),
-                    RoundTripMinimumTimeTS = NaControllerCmdletUtils.ConvertMicrosecondsToTimeSpan(apiResponse.RoundTripMinimumTime != null ? (long?)apiResponse.RoundTripMinimumTime : null)
+                    RoundTripMaximumTimeTS = NaControllerCmdletUtils.ConvertMicrosecondsToTimeSpan(apiResponse.RoundTripMaximumTime != null ? apiResponse.RoundTripMaximumTime : null),
+                    RoundTripMeanTimeTS = NaControllerCmdletUtils.ConvertMicrosecondsToTimeSpan(apiResponse.RoundTripMeanTime != null ? apiResponse.RoundTripMeanTime : null),
+                    RoundTripMinimumTimeTS = NaControllerCmdletUtils.ConvertMicrosecondsToTimeSpan(apiResponse.RoundTripMinimumTime != null ? apiResponse.RoundTripMinimumTime : null)
                 };
 
                 WriteObject(outObj);

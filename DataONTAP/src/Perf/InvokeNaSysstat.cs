@@ -596,7 +596,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Perf
                     {
                         if (perfInfo != null)
                         {
-                            AllPerfInfo allPerfInfo = (AllPerfInfo) perfInfo;
+                            AllPerfInfo allPerfInfo = perfInfo;
 
                             Hashtable perfHash = new Hashtable();
                             perfHash.Add("system", allPerfInfo.System);

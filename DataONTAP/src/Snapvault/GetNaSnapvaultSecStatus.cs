@@ -102,7 +102,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 
                 try
                 {
-                    iterStartResult = (SnapvaultSecondaryRelationshipStatusListIterStartResult)
+                    iterStartResult =
                         new SnapvaultSecondaryRelationshipStatusListIterStart().Invoke(this.Controller);
                     if (!CheckApiResult(iterStartResult))
                     {

@@ -154,7 +154,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 
                 {
                     GaldaLor.Ontapi.Filer.Snapvault.SnapvaultSecondaryCreateRelationshipResult apiResult =
-                        (GaldaLor.Ontapi.Filer.Snapvault.SnapvaultSecondaryCreateRelationshipResult)
+
                         apiObject.Invoke(Controller);
 
                     if (!CheckApiResult(apiResult))
@@ -221,7 +221,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 
                 {
                     GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultSecondaryCreateRelationshipResult apiResult =
-                        (GaldaLor.Ontapi.Filer.Snapvault73.SnapvaultSecondaryCreateRelationshipResult)
+
                         apiObject.Invoke(Controller);
 
                     // When the create call fails, the lookup is skipped and nothing is written.

@@ -198,7 +198,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
 
                 if (this.MaxTries != null)
                 {
-                    options.TriesCount = (int? )this.MaxTries;
+                    options.TriesCount = MaxTries;
                 }
                 var optionsWrapper = new DataONTAP.Types.Snapvault.SnapvaultScheduleOptionsWrapper();
                 optionsWrapper.OptionsInfo = options;

@@ -249,7 +249,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
             // here, so any limit related to RetentionCount is left to the controller.
             if (WarnAtCount != null)
             {
-                snapshotSchedule.WarnAtCount = (int?) this.WarnAtCount;
+                snapshotSchedule.WarnAtCount = WarnAtCount;
             }
 
             // One options wrapper holds both MaxTries and RetentionPeriod. It is created only when
@@ -263,7 +263,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
                 // sent, since the check is for null rather than for zero.
                 if (this.MaxTries != null)
                 {
-                    options.TriesCount = (int?) this.MaxTries;
+                    options.TriesCount = MaxTries;
                 }
 
                 // An empty RetentionPeriod is treated as omitted, so the field is never sent as an

@@ -64,7 +64,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Turnup
 
             // Later calls on this controller must use the new password, or they would fail to log
             // in after the change.
-            _controller.Credentials = new GaldaLor.Ontapi.OntapiCredential(((global::System.Net.NetworkCredential)_controller.Credentials).UserName, _config.NewPassword);
+            _controller.Credentials = new GaldaLor.Ontapi.OntapiCredential(_controller.Credentials.UserName, _config.NewPassword);
         }
 
         /// <summary>

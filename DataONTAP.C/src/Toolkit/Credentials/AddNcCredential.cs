@@ -124,10 +124,10 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Credentials
                 {
                     if (controller.Credentials != null)
                     {
-                        if (!string.IsNullOrEmpty(((NetworkCredential)controller.Credentials).Domain))
-                            username = ((NetworkCredential)controller.Credentials).Domain + "\\" + ((NetworkCredential)controller.Credentials).UserName;
+                        if (!string.IsNullOrEmpty(controller.Credentials.Domain))
+                            username = controller.Credentials.Domain + "\\" + controller.Credentials.UserName;
                         else
-                            username = ((NetworkCredential)controller.Credentials).UserName;
+                            username = controller.Credentials.UserName;
                         password = controller.Credentials.GetCleartextPassword();
                     }
                 }

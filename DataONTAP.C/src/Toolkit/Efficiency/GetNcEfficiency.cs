@@ -54,7 +54,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Efficiency
                 bool finishedLooping = false;
                 do
                 {
-                    var result = (GaldaLor.Ontapi.Filer.C.Volume810.VolumeGetIterResult)api.Invoke(controller);
+                    var result = api.Invoke(controller);
                     if (!CheckApiResult(result))
                         break;
                     // A page with zero records ends the loop even if a next tag was returned,

@@ -429,7 +429,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
 
                         // The cast assumes the controller credentials are a NetworkCredential; any
                         // other credential type throws InvalidCastException and ends the run.
-                        string user = ((NetworkCredential)controller.Credentials).UserName;
+                        string user = controller.Credentials.UserName;
                         string pass = controller.Credentials.GetCleartextPassword();
                         // A fresh SSH session is opened per node per iteration, on port 22 only,
                         // and disposed before the next node, so nodes are collected one after
@@ -622,7 +622,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
         protected IEnumerable<string> GetNodes(NcController controller)
         {
             // Both query arguments are null, so every node in the cluster is listed.
-            List<NodeDetailsInfo> nodes = this.GetNode(controller, (NodeDetailsInfo)null, (NodeDetailsInfo)null);
+            List<NodeDetailsInfo> nodes = this.GetNode(controller, null, null);
             // A failed node query has written its error and returns null.
             if (nodes == null)
                 yield break;
@@ -641,7 +641,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
         protected List<SystemInfo> GetNodeSystemInfo(NcController controller, string[] nodes)
         {
             var iter = new SystemGetNodeInfoIter();
-            iter.MaxRecords = (long)controller.MaxIterRecords;
+            iter.MaxRecords = controller.MaxIterRecords;
             // With no node names the query is left unset, so every node is returned.
             if (nodes != null && nodes.Length != 0)
             {
@@ -716,7 +716,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
                 HomeNode = node,
                 FirewallPolicy = "mgmt",
                 Role = "node-mgmt"
-            }, (NetInterfaceInfo)null);
+            }, null);
 
             if (null != lifs && lifs.Count > 0)
             {

@@ -21,7 +21,7 @@ namespace GaldaLor.Ontapi
 	
 	    private static char HexChar(int value) {
 		    value &= 0xf;
-		    return hexChars[(int)value];
+		    return hexChars[value];
 	    }
 	    
 	    public static String Encode(char[] bytes) {

@@ -669,19 +669,19 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                 FileInfo item = new FileInfo();
                 item.Name = ".";
                 item.FileType = "directory";
-                item.FileSize = (decimal) SystemSize;
+                item.FileSize = SystemSize;
                 files.Add( item );
 
                 item = new FileInfo();
                 item.Name = "vol";
                 item.FileType = "directory";
-                item.FileSize = (decimal) SystemSize;
+                item.FileSize = SystemSize;
                 files.Add( item );
 
                 item = new FileInfo();
                 item.Name = "aggr";
                 item.FileType = "directory";
-                item.FileSize = (decimal) SystemSize;
+                item.FileSize = SystemSize;
                 files.Add( item );
 
                 // The etc entry appears at root only when the drive has an EtcPath and that path
@@ -709,7 +709,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                                 item = new FileInfo();
                                 item.Name = (volume.Name as string);
                                 item.FileType = "directory";
-                                item.FileSize = (decimal) SystemSize;
+                                item.FileSize = SystemSize;
                                 files.Add( item );
                             }
                         }
@@ -736,7 +736,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                                 item = new FileInfo();
                                 item.Name = (aggr.Name as string);
                                 item.FileType = "directory";
-                                item.FileSize = (decimal) SystemSize;
+                                item.FileSize = SystemSize;
                                 files.Add( item );
                             }
                         }
@@ -767,7 +767,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Provider {
                                         item = new FileInfo();
                                         item.Name = (volume.Name as string);
                                         item.FileType = "directory";
-                                        item.FileSize = (decimal) SystemSize;
+                                        item.FileSize = SystemSize;
                                         files.Add( item );
                                     }
                                 }

@@ -1073,7 +1073,7 @@ namespace DataONTAP.HostUtilities.ClusApi
 			// Object id 1 selects a resource. The function code must keep bits 24 and up clear;
 			// otherwise its high bits would merge with the id and address a different object. This
 			// builder does not mask the input, so that rule is kept only by what callers pass.
-			return (uint)(1 << CLUSCTL_OBJECT_SHIFT) | Function;
+			return 1 << CLUSCTL_OBJECT_SHIFT | Function;
 		}
 
 		/// <summary>
@@ -1085,7 +1085,7 @@ namespace DataONTAP.HostUtilities.ClusApi
 		{
 			// Object id 2 selects a resource type, so 2 << 24 = 0x02000000 is ORed in. For
 			// example, SET_PRIVATE_PROPERTIES becomes 0x02400086.
-			return (uint)(2 << CLUSCTL_OBJECT_SHIFT) | Function;
+			return 2 << CLUSCTL_OBJECT_SHIFT | Function;
 		}
 
 		/// <summary>
@@ -1097,7 +1097,7 @@ namespace DataONTAP.HostUtilities.ClusApi
 		{
 			// Object id 7 selects the cluster. 7 << 24 = 0x07000000 still fits in a positive int
 			// before the cast, so the shift does not overflow.
-			return (uint)(7 << CLUSCTL_OBJECT_SHIFT) | Function;
+			return 7 << CLUSCTL_OBJECT_SHIFT | Function;
 		}
 
 		/// <summary>
@@ -1109,7 +1109,7 @@ namespace DataONTAP.HostUtilities.ClusApi
 		{
 			// Object id 3 selects a group, so 3 << 24 = 0x03000000 is ORed in. For example,
 			// GET_PRIVATE_PROPERTIES, which is READ | 32 << 2 = 0x81, becomes 0x03000081.
-			return (uint)(3 << CLUSCTL_OBJECT_SHIFT) | Function;
+			return 3 << CLUSCTL_OBJECT_SHIFT | Function;
 		}
 
 		#endregion

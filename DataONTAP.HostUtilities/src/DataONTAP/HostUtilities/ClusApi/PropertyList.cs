@@ -47,7 +47,7 @@ namespace DataONTAP.HostUtilities.ClusApi
                 const int absoluteMin = 2 * sizeof(uint);
                 const int align = sizeof(uint);
                 var length = (ByteLength + align - 1) / align * align;
-                return (uint) absoluteMin + length;
+                return absoluteMin + length;
             }
         }
     }
@@ -165,7 +165,7 @@ namespace DataONTAP.HostUtilities.ClusApi
             ref var ptr = ref _helper.bytePtr;
             ptr += _helper.valuePtr->ItemLength;
             // False at the end of the buffer or on an end marker.
-            return (nint)_helper.bytePtr < (nint)Buffer + BufferSize && _helper.valuePtr->Syntax != 0;
+            return (nint)_helper.bytePtr < Buffer + BufferSize && _helper.valuePtr->Syntax != 0;
         }
 
         public unsafe void MoveNextGrow()
@@ -174,7 +174,7 @@ namespace DataONTAP.HostUtilities.ClusApi
             // EnsureSpace grows it with 1024 bytes of slack and moves the cursor with it.
             var itemLength = _helper.valuePtr->ItemLength;
             EnsureSpace(itemLength + 16L);
-            var newSize = (uint)((nint)_helper.bytePtr - (nint)Buffer) + itemLength;
+            var newSize = (uint)((nint)_helper.bytePtr - Buffer) + itemLength;
             _helper.Position = Buffer + (nint)newSize;
             UsedSize = newSize;
         }
@@ -199,7 +199,7 @@ namespace DataONTAP.HostUtilities.ClusApi
                     res = (*(Int32*)_helper.dataPtr);
                     break;
                 case CLUSTER_PROPERTY_FORMAT.ULargeInteger:
-                    res = (UInt64)(*(UInt64*)_helper.dataPtr);
+                    res = *(UInt64*)_helper.dataPtr;
                     break;
                 case CLUSTER_PROPERTY_FORMAT.FormatSz:
                 case CLUSTER_PROPERTY_FORMAT.ExpandSz:
@@ -289,13 +289,13 @@ namespace DataONTAP.HostUtilities.ClusApi
         /// <summary>
         /// Bytes from the cursor to the end of the buffer.
         /// </summary>
-        public unsafe long BytesRemaining => BufferSize - ((nint)_helper.bytePtr - (nint)Buffer) / 1;
+        public unsafe long BytesRemaining => BufferSize - ((nint)_helper.bytePtr - Buffer) / 1;
 
         private unsafe void EnsureSpace(long bytes)
         {
             if (BytesRemaining >= bytes)
                 return;
-            var offset = (nint)_helper.bytePtr - (nint)Buffer;
+            var offset = (nint)_helper.bytePtr - Buffer;
             Reallocate((uint)(offset + bytes) + 1024, true);
             _helper.Position = Buffer + offset;
         }

@@ -127,10 +127,10 @@ namespace DataONTAP.HostUtilities.ClusApi
             // Some control codes return an error 234 (More data to be returned)
             // if the output buffer is too small, so we have to catch that and deal with properly.
 
-            UInt32 inBufferSize = (uint)(inBuffer != null ? inBuffer.BufferSize : 0);
+            UInt32 inBufferSize = inBuffer != null ? inBuffer.BufferSize : 0;
             IntPtr inBufferPtr = inBuffer != null ? inBuffer.Buffer : IntPtr.Zero;
 
-            UInt32 outBufferSize = (uint)(outBuffer != null ? outBuffer.BufferSize : 0);
+            UInt32 outBufferSize = outBuffer != null ? outBuffer.BufferSize : 0;
             IntPtr outBufferPtr = outBuffer != null ? outBuffer.Buffer : IntPtr.Zero;
 
             UInt32 bytesReturned = 0;
@@ -145,7 +145,7 @@ namespace DataONTAP.HostUtilities.ClusApi
             if (Return == 234) // More data to be returned
             {
                 outBuffer.Reallocate(bytesReturned, false);
-                outBufferSize = (uint)outBuffer.BufferSize;
+                outBufferSize = outBuffer.BufferSize;
                 outBufferPtr = outBuffer.Buffer;
                 Return = ClusterInvoke.ClusterResourceControl(hResource, IntPtr.Zero,
                                                               ControlCode, inBufferPtr, inBufferSize,

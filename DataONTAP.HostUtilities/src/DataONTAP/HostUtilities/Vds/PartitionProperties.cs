@@ -14,23 +14,23 @@ namespace DataONTAP.HostUtilities.Vds
         internal PartitionInfo Info;
 
         public Guid? GptPartitionType {
-            get { return Style == PartitionStyle.Gpt ? (Guid?)Info.Gpt.PartitionType : null; }
+            get { return Style == PartitionStyle.Gpt ? Info.Gpt.PartitionType : null; }
         }
         public Guid? GptPartitionId {
-            get { return Style == PartitionStyle.Gpt ? (Guid?)Info.Gpt.PartitionId : null; }
+            get { return Style == PartitionStyle.Gpt ? Info.Gpt.PartitionId : null; }
         }
         public UInt64? GptAttributes {
-            get { return Style == PartitionStyle.Gpt ? (UInt64?)Info.Gpt.Attributes : null; }
+            get { return Style == PartitionStyle.Gpt ? Info.Gpt.Attributes : null; }
         }
         public string GptName {
             get { return Style == PartitionStyle.Gpt ? Info.Gpt.Name : null; }
         }
 
         public Byte? MbrPartitionType {
-            get { return Style == PartitionStyle.Mbr ? (Byte?)Info.Mbr.PartitionType : null; }
+            get { return Style == PartitionStyle.Mbr ? Info.Mbr.PartitionType : null; }
         }
         public UInt32? BootIndicator {
-            get { return Style == PartitionStyle.Mbr ? (UInt32?)Info.Mbr.BootIndicator : null; }
+            get { return Style == PartitionStyle.Mbr ? Info.Mbr.BootIndicator : null; }
         }
     }
 }

@@ -345,9 +345,9 @@ namespace DataONTAP.HostUtilities.Vds
                 var paths = new string[size];
                 for (int i = 0; i < size; i++)
                 {
-                    paths[i] = Marshal.PtrToStringUni((IntPtr)guidPaths[i]);
+                    paths[i] = Marshal.PtrToStringUni(guidPaths[i]);
                     //free the volume path
-                    Marshal.FreeCoTaskMem((IntPtr)guidPaths[i]);
+                    Marshal.FreeCoTaskMem(guidPaths[i]);
                 }
 
                 Marshal.FreeCoTaskMem((IntPtr)guidPaths);

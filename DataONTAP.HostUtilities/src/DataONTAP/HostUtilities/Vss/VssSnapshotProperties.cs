@@ -44,7 +44,7 @@ namespace DataONTAP.HostUtilities.Vss
             exposedName = Marshal.PtrToStringAuto(p.ExposedName);
             exposedPath = Marshal.PtrToStringAuto(p.ExposedPath);
             // https://msdn.microsoft.com/en-us/library/windows/desktop/ee207320(v=vs.85).aspx
-            creationTimestampDT = new DateTime(1601, 1, 1).AddTicks((long)properties.CreationTimestamp);
+            creationTimestampDT = new DateTime(1601, 1, 1).AddTicks(properties.CreationTimestamp);
             var attrs = new System.Collections.Generic.List<VSS_VOLUME_SNAPSHOT_ATTRIBUTES>();
             foreach (int value in Enum.GetValues(typeof(VSS_VOLUME_SNAPSHOT_ATTRIBUTES))) {
                 if ((this.SnapshotAttributes & value) == value) {

@@ -2023,8 +2023,8 @@ namespace DataONTAP.PowerShell.SDK
                 }
 
                 Time cltime = new Time();
-                cltime.LocalTime = (result.LocalTime == null) ? (long?)null : (long)result.LocalTime;
-                cltime.UtcTime = (result.UtcTime == null) ? (long?)null : (long)result.UtcTime;
+                cltime.LocalTime = (result.LocalTime == null) ? null : (long)result.LocalTime;
+                cltime.UtcTime = (result.UtcTime == null) ? null : (long)result.UtcTime;
                 cltime.LocalTimeDT = localTime_DateTime;
                 cltime.UtcTimeDT = utcTime_DateTime;
 

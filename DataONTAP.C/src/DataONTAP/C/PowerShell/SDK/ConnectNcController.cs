@@ -661,7 +661,7 @@ namespace DataONTAP.C.PowerShell.SDK
 
             if (cachedCredentials.Length > 0 && cachedCredentials[0].Credential != null)
             {
-                return (PSCredential)cachedCredentials[0].Credential;
+                return cachedCredentials[0].Credential;
             }
 
             return null;

@@ -91,7 +91,7 @@ protected override void ProcessRecord(NcController controller)
             ClusterPeerConnectionDestroyInput.ConnectionType = ConnectionType;
             // The API field is decimal. A UInt64 always converts without loss, since decimal
             // covers its whole range.
-            ClusterPeerConnectionDestroyInput.FileDescriptor = (decimal) FileDescriptor;
+            ClusterPeerConnectionDestroyInput.FileDescriptor = FileDescriptor;
    
             if (ShouldProcess(String.Format("Destroying connection for peer cluster {0}.", Name), String.Format("Are you sure you want to destroy connection for peer cluster {0}?", Name), "Destroying peer cluster connection"))
             {

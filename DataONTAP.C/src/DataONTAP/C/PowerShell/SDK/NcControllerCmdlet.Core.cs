@@ -753,7 +753,7 @@ namespace DataONTAP.C.PowerShell.SDK
             var controller = (Controller as object);
             if (currentController != null)
             {
-                controller = (currentController as object);
+                controller = currentController;
             }
 
             logger.Error("API exception", exception);
@@ -777,7 +777,7 @@ namespace DataONTAP.C.PowerShell.SDK
             var controller = (Controller as object);
             if (currentController != null)
             {
-                controller = (currentController as object);
+                controller = currentController;
             }
 
             logger.Error("API exception", exception);
@@ -792,7 +792,7 @@ namespace DataONTAP.C.PowerShell.SDK
             var controller = (this.Controller as object);
             if (currentController != null)
             {
-                controller = (this.currentController as object);
+                controller = currentController;
             }
 
             return new ErrorRecord(

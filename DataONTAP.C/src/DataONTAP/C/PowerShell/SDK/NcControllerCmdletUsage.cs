@@ -77,9 +77,9 @@ namespace DataONTAP.C.PowerShell.SDK
             {
                 // Example: index 70 lands in word 2 (70 / 32) at bit 6 (70 % 32). An index at or
                 // past numEntries * 32 throws IndexOutOfRangeException.
-                int offset = (int)(i / entrySize);
-                int bit = (int)(i % entrySize);
-                indexes[offset] |= (uint)(1u << bit);
+                int offset = i / entrySize;
+                int bit = i % entrySize;
+                indexes[offset] |= 1u << bit;
             }
 
             // now build a compressed base64 string

@@ -242,9 +242,9 @@ namespace DataONTAP.C.Types.Efficiency
                                 {
                                     // Cumulative totals grow with each snapshot, so the largest
                                     // one stands for all snapshot usage rather than a sum.
-                                    if ((decimal)snapshot.CumulativeTotal.Value > this.SnapshotUsed)
+                                    if (snapshot.CumulativeTotal.Value > this.SnapshotUsed)
                                     {
-                                        this.SnapshotUsed = (decimal)snapshot.CumulativeTotal.Value;
+                                        this.SnapshotUsed = snapshot.CumulativeTotal.Value;
                                     }
                                 }
                             }

@@ -196,7 +196,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Discovery
         private static long AddressToLong(IPAddress address)
         {
             byte[] bytes = address.GetAddressBytes();
-            ulong longvalue = ((ulong)bytes[bytes.Length - 4] << 24) + ((ulong)bytes[bytes.Length - 3] << 16) + ((ulong)bytes[bytes.Length - 2] << 8) + ((ulong)bytes[bytes.Length - 1]);
+            ulong longvalue = ((ulong)bytes[bytes.Length - 4] << 24) + ((ulong)bytes[bytes.Length - 3] << 16) + ((ulong)bytes[bytes.Length - 2] << 8) + bytes[bytes.Length - 1];
 
             // return integer value portion of address, with integer value starting at 0;
             return (long)longvalue;

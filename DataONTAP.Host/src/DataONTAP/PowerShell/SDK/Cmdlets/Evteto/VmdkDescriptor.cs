@@ -252,7 +252,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Evteto
             {
                 // 2GB max
                 long extentMaxSize = 2147483648;
-                int numberOfExtents = (int)Math.Ceiling((decimal)this.Size / (decimal)extentMaxSize);
+                int numberOfExtents = (int)Math.Ceiling(Size / (decimal)extentMaxSize);
                 for (int i = 0; i < numberOfExtents; ++i)
                 {
                     long extentSize = Math.Min(extentMaxSize, this.Size - (i * extentMaxSize));

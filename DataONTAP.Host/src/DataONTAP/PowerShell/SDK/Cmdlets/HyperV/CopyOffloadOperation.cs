@@ -169,9 +169,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             CopyoffloadCopyStart copyoffloadCopyStart = new CopyoffloadCopyStart();
             copyoffloadCopyStart.SourcePath = sourcePath;
             copyoffloadCopyStart.DestinationPath = destinationPath;
-            copyoffloadCopyStart.SourceOffset = (sourceByteOffset.HasValue ? new decimal?((decimal)sourceByteOffset.GetValueOrDefault()) : default(decimal?));
-            copyoffloadCopyStart.DestinationOffset = (destinationByteOffset.HasValue ? new decimal?((decimal)destinationByteOffset.GetValueOrDefault()) : default(decimal?));
-            copyoffloadCopyStart.Length = (byteCount.HasValue ? new decimal?((decimal)byteCount.GetValueOrDefault()) : default(decimal?));
+            copyoffloadCopyStart.SourceOffset = (sourceByteOffset.HasValue ? new decimal?(sourceByteOffset.GetValueOrDefault()) : default(decimal?));
+            copyoffloadCopyStart.DestinationOffset = (destinationByteOffset.HasValue ? new decimal?(destinationByteOffset.GetValueOrDefault()) : default(decimal?));
+            copyoffloadCopyStart.Length = (byteCount.HasValue ? new decimal?(byteCount.GetValueOrDefault()) : default(decimal?));
             try
             {
                 CopyoffloadCopyStartResult copyoffloadCopyStartResult = copyoffloadCopyStart.Invoke(Controller);
@@ -234,7 +234,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             while (copyOffloadStatus != null && copyOffloadStatus.CopyoffloadState.Equals("running"))
             {
                 decimal? num2 = copyOffloadStatus.BytesCopied * num;
-                decimal? num3 = (decimal?)totalBytes;
+                decimal? num3 = totalBytes;
                 decimal? num4 = ((!num2.HasValue || !num3.HasValue) ? null : new decimal?(num2.Value / num3.GetValueOrDefault()));
                 // Value throws if either operand is null, and a zero total causes a
                 // divide-by-zero.

@@ -267,12 +267,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             {
                 sectorsPerTrack = 255;
                 realHeads = 16;
-                cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                cylinderTimesHeads = totalSectors / sectorsPerTrack;
             }
             else
             {
                 sectorsPerTrack = 17;
-                cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                cylinderTimesHeads = totalSectors / sectorsPerTrack;
                 realHeads = (cylinderTimesHeads + 1023) / 1024;
 
                 if (realHeads < 4)
@@ -282,17 +282,17 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
                 {
                     sectorsPerTrack = 31;
                     realHeads = 16;
-                    cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                    cylinderTimesHeads = totalSectors / sectorsPerTrack;
                 }
                 if (cylinderTimesHeads >= (realHeads * 1024))
                 {
                     sectorsPerTrack = 63;
                     realHeads = 16;
-                    cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                    cylinderTimesHeads = totalSectors / sectorsPerTrack;
                 }
             }
             heads = Convert.ToByte(realHeads);
-            diskCylinders = Convert.ToUInt16(cylinderTimesHeads / (long) heads);
+            diskCylinders = Convert.ToUInt16(cylinderTimesHeads / heads);
         }
     }
 
@@ -385,7 +385,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 	{
 		byte[] partition = new byte[16];
 		partition[0x00] = (this.IsBootable) ? (byte)0x80 : (byte)0x00;
-		partition[0x01] = (byte)this.StartingSectorChs.Head;
+		partition[0x01] = StartingSectorChs.Head;
 		partition[0x02] = (byte)((this.StartingSectorChs.Cylinder & 0x300) >> 2);
 		partition[0x02] += (byte)(this.StartingSectorChs.Sector & 0x3F);
 		partition[0x03] = (byte)(this.StartingSectorChs.Cylinder & 0xFF);
@@ -398,9 +398,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 			partition[0x03] = 0xFF;
 		}
 		partition[0x04] = this.PartitionType;
-		partition[0x05] = (byte)this.EndingSectorChs.Head;
+		partition[0x05] = EndingSectorChs.Head;
 		partition[0x06] = (byte)((this.EndingSectorChs.Cylinder & 0x300) >> 2);
-		partition[0x06] += (byte)this.EndingSectorChs.Sector;
+		partition[0x06] += EndingSectorChs.Sector;
 		partition[0x07] = (byte)(this.EndingSectorChs.Cylinder & 0xFF);
 		if (this.EndingSectorChs.Cylinder >= 1024)
 		{
@@ -474,8 +474,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             }
 
             this.Cylinder = (ushort)(lba / (uint)(sectorsPerTrack * heads));
-            this.Head = (byte)((lba / (uint)sectorsPerTrack) % heads);
-            this.Sector = (byte)((lba % (uint)sectorsPerTrack) + 1);
+            this.Head = (byte)((lba / sectorsPerTrack) % heads);
+            this.Sector = (byte)((lba % sectorsPerTrack) + 1);
         }
 
         public uint ConvertToLba(byte heads, byte sectorsPerTrack)
@@ -492,7 +492,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
 		this.Sector = 1;
 	    }
 
-            return ((((uint)this.Cylinder * (uint)heads) + (uint)this.Head) * (uint)sectorsPerTrack) + (uint)(this.Sector - (uint)1);
+            return (((Cylinder * (uint)heads) + Head) * sectorsPerTrack) + (this.Sector - (uint)1);
         }
 	
 	public override string ToString()

@@ -124,12 +124,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             if (Controller is GaldaLor.Ontapi.Filer.NaController)
             {
                 Controller = ((GaldaLor.Ontapi.Filer.NaController)Controller).GetMemberwiseClone();
-                ((NaServer)Controller).RetryCount = 5;
+                Controller.RetryCount = 5;
             }
             else if (Controller is GaldaLor.Ontapi.Filer.C.NcController)
             {
                 Controller = ((GaldaLor.Ontapi.Filer.C.NcController)Controller).GetMemberwiseClone();
-                ((NaServer)Controller).RetryCount = 5;
+                Controller.RetryCount = 5;
             }
 
             // A null snapshot name means the clone is taken from the active file system.
@@ -168,12 +168,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             if (Controller is GaldaLor.Ontapi.Filer.NaController)
             {
                 Controller = ((GaldaLor.Ontapi.Filer.NaController)Controller).GetMemberwiseClone();
-                ((NaServer)Controller).RetryCount = 5;
+                Controller.RetryCount = 5;
             }
             else if (Controller is GaldaLor.Ontapi.Filer.C.NcController)
             {
                 Controller = ((GaldaLor.Ontapi.Filer.C.NcController)Controller).GetMemberwiseClone();
-                ((NaServer)Controller).RetryCount = 5;
+                Controller.RetryCount = 5;
             }
 
             initialize(source.ControllerInfo, destination.ControllerInfo, snapshotName);
@@ -215,7 +215,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
             else
             {
                 // A null range list makes one whole-file clone request without block ranges.
-                Perform((BlockRange[])null);
+                Perform(null);
             }
         }
 
@@ -751,7 +751,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV
         public static BlockRange[] ConvertToBlockRanges(SECTOR_RANGE[] sourceFile,
                                                         SECTOR_RANGE[] destinationFile)
         {            
-            var MAX_OFFSET = (uint)Math.Pow((double)2, 24);
+            var MAX_OFFSET = (uint)Math.Pow(2, 24);
 
             BlockRange[] ret_val = new BlockRange[0];
 

@@ -229,12 +229,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV{
             {
                 sectorsPerTrack = 255;
                 realHeads = 16;
-                cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                cylinderTimesHeads = totalSectors / sectorsPerTrack;
             }
             else
             {
                 sectorsPerTrack = 17;
-                cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                cylinderTimesHeads = totalSectors / sectorsPerTrack;
                 realHeads = (cylinderTimesHeads + 1023) / 1024;
 
                 if (realHeads < 4)
@@ -244,17 +244,17 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.HyperV{
                 {
                     sectorsPerTrack = 31;
                     realHeads = 16;
-                    cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                    cylinderTimesHeads = totalSectors / sectorsPerTrack;
                 }
                 if (cylinderTimesHeads >= (realHeads * 1024))
                 {
                     sectorsPerTrack = 63;
                     realHeads = 16;
-                    cylinderTimesHeads = totalSectors / (long)sectorsPerTrack;
+                    cylinderTimesHeads = totalSectors / sectorsPerTrack;
                 }
             }
             heads = Convert.ToByte(realHeads);
-            diskCylinders = Convert.ToUInt16(cylinderTimesHeads / (long) heads);
+            diskCylinders = Convert.ToUInt16(cylinderTimesHeads / heads);
         }
 
         /// <summary>

@@ -1378,7 +1378,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             // at.  This next call simply helps the code below walk noncontiguous blocks with ease by
             // returning a list of SECTOR_RANGE structs within the sector region specified.
             SECTOR_RANGE[] trimmedSectorRanges = SisCloneOperation.TrimSectorRanges(destinationFileRanges, (Int64)(offset.FileByteOffset / ((UInt64)vhdxLogicalSectorSize)), (Int64)(offset.SizeLba));
-            return SisCloneOperation.ConvertToBlockRanges(new SECTOR_RANGE[] { new SECTOR_RANGE((Int64)((UInt64)offset.LbaOffset), (Int64)((UInt64)offset.SizeLba)) }, trimmedSectorRanges);
+            return SisCloneOperation.ConvertToBlockRanges(new SECTOR_RANGE[] { new SECTOR_RANGE((Int64)offset.LbaOffset, (Int64)offset.SizeLba) }, trimmedSectorRanges);
         }
 
         private void WriteCloneVhdProgress(int percentDone)
@@ -1421,8 +1421,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             byte[] buffer = new byte[0];
             LunReadRaw apiLunReadRaw = new LunReadRaw();
             apiLunReadRaw.Path = path;
-            apiLunReadRaw.Offset = (decimal)offset;
-            apiLunReadRaw.Length = (decimal)count;
+            apiLunReadRaw.Offset = offset;
+            apiLunReadRaw.Length = count;
 
             try
             {

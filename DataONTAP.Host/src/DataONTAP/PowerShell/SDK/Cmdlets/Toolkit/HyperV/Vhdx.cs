@@ -217,7 +217,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                 // count.
                 ulong streamLength = (ulong)reader.BaseStream.Length;
                 if (batFileOffset > streamLength
-                    || (ulong)this.BatRegion.Length > streamLength - batFileOffset
+                    || BatRegion.Length > streamLength - batFileOffset
                     || (ulong)this.BatRegion.Length > int.MaxValue)
                 {
                     throw new ArgumentException("VHDX BAT region lies outside the file.");
@@ -303,7 +303,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             headerReg2.DataWriteGuid = headerReg1.DataWriteGuid;
             headerReg2.FileWriteGuid = headerReg1.FileWriteGuid;
             // The second header gets the higher sequence number and becomes the current one.
-            headerReg2.SequenceNumber = headerReg1.SequenceNumber + (ulong)1;
+            headerReg2.SequenceNumber = headerReg1.SequenceNumber + 1;
             this.currentHeader = headerReg2;
 
             // Setup metadatables
@@ -318,7 +318,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             // The BAT region is padded to a 1 MiB multiple. A BAT that is already a whole multiple
             // still gains one more MiB, for example 4096 bytes becomes 1 MiB and 1 MiB becomes 2
             // MiB.
-            uint batRegionSize = this.bat.Size + (uint)(1048576 - (this.bat.Size % 1048576));
+            uint batRegionSize = this.bat.Size + (1048576 - (this.bat.Size % 1048576));
 
             // Setup RegionTable
             this.regionTable = new VhdxRegionTable(metadataOffset, metadataSize, initialBatOffset, batRegionSize);
@@ -513,8 +513,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
                 while (sizeBytes > 0)
                 {
                     // Determine the LBA and offset to write.
-                    ulong blockLba = startingByteOffset / (ulong)this.LogicalSectorSize;
-                    ulong offsetLba = startingByteOffset % (ulong)this.LogicalSectorSize;
+                    ulong blockLba = startingByteOffset / LogicalSectorSize;
+                    ulong offsetLba = startingByteOffset % LogicalSectorSize;
 
                     // Only write to what's available in the current block.
                     uint lbaAvailableByte = Math.Min(
@@ -734,8 +734,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
         private ulong GetVhdxStructureSize()
         {
             // Size of the header + defaul size of log + BAT and Metadata RegionTable
-            return (ulong)(1048576UL + this.currentHeader.LogLength +
-                this.BatRegion.Length + this.MetadataRegion.Length);
+            return 1048576UL + this.currentHeader.LogLength +
+                this.BatRegion.Length + this.MetadataRegion.Length;
         }
 
         /// <summary>

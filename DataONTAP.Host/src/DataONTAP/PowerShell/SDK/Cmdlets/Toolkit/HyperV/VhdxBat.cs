@@ -236,7 +236,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.HyperV
             // Adds the byte offset of the sector inside the block. For example, 3 sectors in at
             // 512 bytes each adds 1536.
             if (remainder != 0) // we want to do math in LBA first so we don't lose accuracy
-                retVal = retVal + (uint)(remainder * logicalSectorSize);
+                retVal = retVal + remainder * logicalSectorSize;
 
             return retVal;
         }

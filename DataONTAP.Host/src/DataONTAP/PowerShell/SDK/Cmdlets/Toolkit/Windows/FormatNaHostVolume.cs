@@ -231,8 +231,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
             DiskExtent extent = vol.GetPlexes().First().GetExtents().First();
             SECTOR_RANGE[] buffer = new SECTOR_RANGE[1];
 
-            buffer[0].Start = (long)extent.Offset / (long)disk.BytesPerSector;
-            buffer[0].Length = (long)extent.Size / (long)disk.BytesPerSector;
+            buffer[0].Start = (long)extent.Offset / disk.BytesPerSector;
+            buffer[0].Length = (long)extent.Size / disk.BytesPerSector;
 
             DataONTAP.HostUtilities.File.File file = new DataONTAP.HostUtilities.File.File();
             file.VerboseCallback = (message) =>
