@@ -150,7 +150,7 @@ namespace GaldaLor
                 {
                     return false;
                 }
-                if (readXml != null && readXml != string.Empty)
+                if (readXml != string.Empty)
                 {
                     try
                     {
@@ -240,7 +240,7 @@ namespace GaldaLor
                 {
                     return false;
                 }
-                if (readXml != null && readXml != string.Empty)
+                if (readXml != string.Empty)
                 {
                     try
                     {
