@@ -161,10 +161,10 @@ namespace SyviVia
         public static void DownloadRemoteFile(Uri remoteFileUri, string localFilePath)
         {
             Task<HttpResponseMessage> taskGet = HttpClient.GetAsync(remoteFileUri);
+            taskGet.Result.EnsureSuccessStatusCode();
             using (FileStream fileStream = new FileStream(localFilePath, FileMode.Create))
             {
                 taskGet.Result.Content.CopyToAsync(fileStream).Wait();
-                taskGet.Result.EnsureSuccessStatusCode();
             }
         }
 

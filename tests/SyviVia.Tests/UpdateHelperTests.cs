@@ -38,6 +38,9 @@ namespace SyviVia.Tests
             UpdateHelper.DownloadRemoteFile(new Uri($"http://127.0.0.1:{port}/updates/files/1.0"), local);
             Assert.Equal("payload", File.ReadAllText(local));
             Assert.ThrowsAny<Exception>(() => UpdateHelper.ReadRemoteFile(new Uri($"http://127.0.0.1:{port}/missing")));
+            File.WriteAllText(local, "kept");
+            Assert.ThrowsAny<Exception>(() => UpdateHelper.DownloadRemoteFile(new Uri($"http://127.0.0.1:{port}/missing"), local));
+            Assert.Equal("kept", File.ReadAllText(local));
         }
 
         [Fact]
