@@ -49,7 +49,7 @@ namespace SnapDrive.Nsf.Interfaces
                     Common.Logging.NsfLogger.LogTrace(LogString);
                     // Only entries with a non-empty string Volume count, and Distinct keeps one
                     // result per volume name even when the volume has many snapshots.
-                    volumes = output.Select(snap => snap).Where(snap => snap != null
+                    volumes = output?.Select(snap => snap).Where(snap => snap != null
                         && ((snap.Volume is string) && string.IsNullOrEmpty(snap.Volume as string) == false)
                         ).Select(snapshot => snapshot.Volume as string).Distinct();
                     if (volumes == null || volumes.Count() <= 0)

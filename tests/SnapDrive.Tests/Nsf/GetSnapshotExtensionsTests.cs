@@ -74,6 +74,7 @@ namespace SnapDrive.Tests.Nsf
         {
             Assert.Empty(Generate(new[] { Snap(null, "x") }).SnapshotResults);
             Assert.Empty(Generate(new SnapshotInfo[0]).SnapshotResults);
+            Assert.Empty(Generate(null).SnapshotResults);
         }
 
         [Fact]
