@@ -163,6 +163,23 @@ namespace DataONTAP.Module.Tests
         }
 
         [Fact]
+        public void OldOntapi_PreCheckAndIncrementalRestore_AreRefusedRatherThanRunAsAFullCreateOrBaseline()
+        {
+            using (Controller device = new Controller())
+            using (ModuleRunspace ps = new ModuleRunspace())
+            {
+                device.Reply("system-get-ontapi-version", "<major-version>1</major-version><minor-version>15</minor-version>");
+                ps.Run(device.Connect() + "New-NaAggr aggr1 -DiskCount 3 -PreCheck -Confirm:$false", out ErrorRecord[] aggrErrors);
+                device.Reply("system-get-ontapi-version", "<major-version>1</major-version><minor-version>7</minor-version>");
+                ps.Run(device.Connect() + "Start-NaSnapvaultPriRestoreTransfer /vol/vol1/q1 sec /vol/sv/q1 -Incremental -Confirm:$false", out ErrorRecord[] restoreErrors);
+
+                Assert.Contains("PreCheck", aggrErrors.Single().ToString());
+                Assert.Contains("Incremental", restoreErrors.Single().ToString());
+                Assert.Empty(device.Stub.Requests.Where(r => r.Api == "aggr-create" || r.Api.StartsWith("snapvault-primary-initiate")));
+            }
+        }
+
+        [Fact]
         public void System_OntapiVersionAndEmsLog_AreReadFromTheController()
         {
             using (Controller device = new Controller())

@@ -325,7 +325,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
             // Controllers that meet API version 1.11 get the newer create call, which can also
             // take block type, mixed RPM, pool checks, precheck and spare pool. Older controllers
             // fall back to the earlier call, which has no equivalents for those options and only
-            // warns about them.
+            // warns about them, save -PreCheck, which it refuses.
             if (RequireVersion(1, 11))
             {
                 AggrCreate8();
@@ -376,7 +376,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
 
             // The 8.2-only switches are checked against API version 1.20 one at a time. On an
             // older controller the switch is dropped with a warning and creation still goes ahead
-            // without it, so -PreCheck there performs a real create.
+            // without it, except -PreCheck, which ends the cmdlet rather than perform a real create.
             if (AllowMixedRpm.IsPresent)
             {
                 // 8.2 feature. 
@@ -401,7 +401,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
                 if (Controller.RequireVersion(1, 20))
                     aggrCreateApi.PreCheck = true;
                 else
-                    WriteWarning("PreCheck switch available for Data ONTAP 8.2 and up.");
+                    ThrowTerminatingError(new ErrorRecord(new ArgumentException("PreCheck switch available for Data ONTAP 8.2 and up."), "PreCheckNotSupported", ErrorCategory.InvalidArgument, Controller));
             }
 
             // If both switches are given, Use32Bit wins and 64_bit is never sent. If neither is
@@ -586,7 +586,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Aggr
                 WriteWarning("IgnorePoolChecks switch available for Data ONTAP 8.2 and up.");
 
             if (PreCheck.IsPresent)
-                WriteWarning("PreCheck switch available for Data ONTAP 8.2 and up.");
+                ThrowTerminatingError(new ErrorRecord(new ArgumentException("PreCheck switch available for Data ONTAP 8.2 and up."), "PreCheckNotSupported", ErrorCategory.InvalidArgument, Controller));
 
             // SparePool is warned about regardless of parameter set, although only the diskcount
             // set can bind it.

@@ -41,7 +41,7 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
         {
             // Version 1.9 or later selects the Snapvault73 request types, and only those carry
             // NoLunCloneExpansion and the incremental restore call. Below 1.9 the baseline request
-            // is always sent.
+            // is sent, and an incremental restore is refused.
             if (RequireVersion(1, 9))
             {
                 if (Incremental.IsPresent)
@@ -51,9 +51,12 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Snapvault
             }
             else
             {
-                // On older controllers the Incremental switch and NoLunCloneExpansion are silently
-                // ignored, and a baseline restore is started instead.
-                ProcessRecord72Baseline();
+                // On older controllers NoLunCloneExpansion is silently ignored, and the Incremental
+                // switch is refused rather than start a baseline restore instead.
+                if (Incremental.IsPresent)
+                    WriteError(new ErrorRecord(new ArgumentException("Incremental switch available for Data ONTAP 7.3 and up."), "Argument Error", ErrorCategory.InvalidArgument, null));
+                else
+                    ProcessRecord72Baseline();
             }
         }
 
