@@ -158,11 +158,9 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Perfstat
 
         public void Append(String value, int epoch, int runTime, PerfstatCommand command, bool showEpoch)
         {
-            // The line number is read outside the lock. If calls run at the same time, the index
-            // can record a stale starting line.
-            int thisLine = this.currentLine;
             lock (this)
             {
+                int thisLine = this.currentLine;
                 String lineDisplayCommand = String.IsNullOrEmpty(command.ShortName) ? command.DisplayCommand : command.ShortName;
                 // PARALLEL output is labeled as POSTSTATS in the data file.
                 String message = String.Format("=-=-=-=-=-= {0} {1} {2} =-=-=-=-=-= {3}", command.Type, this.node,
