@@ -104,9 +104,8 @@ namespace DataONTAP.PowerShell.SDK.Cmdlets.Toolkit.Windows
 
                     portalInstance["PortalAddress"] = address;
                     portalInstance["PortalPort"] = port;
-                    isCreated = true;
-
                     portalInstance.Put();
+                    isCreated = true;
 
                     foreach (IscsiTargetInfo info in
                                  GetNaHostIscsiTarget.GetHostIscsiTargetsOnPortal(address, Port))
