@@ -110,6 +110,17 @@ namespace DataONTAP.C.Module.Tests
         }
 
         [Fact]
+        public void Cifs_GetNcCifsHomeDirectoryConfig_SortsByVserver()
+        {
+            using (var cluster = new StandInCluster())
+            {
+                cluster.State("cifs-home-directory-get-iter", "<attributes-list><cifs-home-directory><vserver>vs2</vserver></cifs-home-directory>" +
+                    "<cifs-home-directory><vserver>vs1</vserver></cifs-home-directory></attributes-list><num-records>2</num-records>");
+                Assert.Equal(new[] { "vs1", "vs2" }, Run(cluster, "Get-NcCifsHomeDirectoryConfig").Select(h => (string)h.Vserver));
+            }
+        }
+
+        [Fact]
         public void Disk_GetNcDiskOwner_ReturnsTheOwnersOfTheNodesDisks()
         {
             using (var cluster = new StandInCluster())

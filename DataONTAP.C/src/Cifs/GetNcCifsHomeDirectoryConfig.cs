@@ -21,12 +21,11 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.Cifs
             set;
         }
 
-        // The sort key is set per controller after the base processing, so it is not in place
-        // before the first controller's records are handled.
+        // The sort key is set before the base processing, so each controller's records are sorted.
         protected override void ProcessRecord(GaldaLor.Ontapi.Filer.C.NcController controller)
         {
-            base.ProcessRecord(controller);
             PropertiesToSortBy = "Vserver";
+            base.ProcessRecord(controller);
         }
 
         // With no Vserver filter this returns null and the configuration for all Vservers is
