@@ -54,9 +54,11 @@ namespace DataONTAP.Proxy
 			return pipeline;
 		}
 		
-		public virtual void Get(System.String Path, NaController Controller = null)
+		public virtual System.Collections.Generic.IEnumerable<System.Object> Get(System.String Path, NaController Controller = null)
 		{
 			var results = Invoke(BuildGetCommand(Path, Controller));
+			// An MBR LUN gives a UInt32 and a GPT LUN a Guid, so results stay objects.
+			return InterpretPowerShellResults<System.Object>(results);
 		}
 		
 		/// <summary>

@@ -26,6 +26,22 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void SevenModeLunSignatureGetReturnsTheSignature()
+        {
+            using (Device device = new Device(clustered: false))
+            {
+                // Four bytes, so not "EFI PART": an MBR LUN whose signature reads 0x12345678.
+                device.Reply("lun-read-raw", "<encoded-data>eFY0Eg==</encoded-data>");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                NaController controller = proxy.NaController.Connect("127.0.0.1", device.Port, Device.Credential(), null, null, null,
+                    NaControllerProxy.ConnectAttributes.HTTP).Single();
+
+                Assert.Equal(0x12345678u, proxy.NaLunSignature.Get("/vol/vol1/lun1", controller).Single());
+            }
+        }
+
+        [Fact]
         public void ClusteredConnectsAndListsVolumesAndSnapshotsAsToolkitObjects()
         {
             using (Device device = new Device(clustered: true))
