@@ -8,7 +8,7 @@ using DataONTAP.C.Types.System;
 namespace DataONTAP.Proxy
 {
     /// <summary>
-    /// Wraps Get-NcSystemWebServices; results come back as NodeDetailsInfo records.
+    /// Wraps Get-NcSystemWebServices; results come back as SystemServicesWebInfo records.
     /// </summary>
     public class NcSystemWebServices: ProxyCmdlet
     {
@@ -44,20 +44,20 @@ namespace DataONTAP.Proxy
         }
         
         // Dispatcher methods
-        public virtual IEnumerable<NodeDetailsInfo> Get([Optional] SystemServicesWebInfo Attributes, [Optional] NcController[] Controller, [Optional] System.Nullable<int> ZapiRetryCount)
+        public virtual IEnumerable<SystemServicesWebInfo> Get([Optional] SystemServicesWebInfo Attributes, [Optional] NcController[] Controller, [Optional] System.Nullable<int> ZapiRetryCount)
         {
             // Template is never set here; Get_Template is the separate path that sets it.
             var command = this.BuildGetCommand(Attributes: Attributes, Controller: Controller, ZapiRetryCount: ZapiRetryCount);
             var commandResult = this.Invoke(command);
-            return this.InterpretPowerShellResults<NodeDetailsInfo>(commandResult);
+            return this.InterpretPowerShellResults<SystemServicesWebInfo>(commandResult);
         }
-        public virtual IEnumerable<NodeDetailsInfo> Get_Template([Optional] NcController[] Controller, [Optional] System.Nullable<int> ZapiRetryCount)
+        public virtual IEnumerable<SystemServicesWebInfo> Get_Template([Optional] NcController[] Controller, [Optional] System.Nullable<int> ZapiRetryCount)
         {
             // Only Template, Controller and ZapiRetryCount are passed, so Attributes is never sent
             // with a template request.
             var command = this.BuildGetCommand(Template: true, Controller: Controller, ZapiRetryCount: ZapiRetryCount);
             var commandResult = this.Invoke(command);
-            return this.InterpretPowerShellResults<NodeDetailsInfo>(commandResult);
+            return this.InterpretPowerShellResults<SystemServicesWebInfo>(commandResult);
         }
     }
 }

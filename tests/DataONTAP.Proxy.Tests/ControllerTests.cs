@@ -65,6 +65,22 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void ClusteredSystemWebServicesGetReturnsTheWebServicesRecord()
+        {
+            using (Device device = new Device(clustered: true))
+            {
+                device.Reply("vserver-get-iter", "<attributes-list><vserver-info><vserver-name>cluster1</vserver-name><vserver-type>admin</vserver-type></vserver-info></attributes-list><num-records>1</num-records>");
+                device.Reply("system-services-web-get", "<attributes><system-services-web-info><http-port>80</http-port></system-services-web-info></attributes>");
+                global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+                GaldaLor.Ontapi.Filer.C.NcController controller = proxy.NcController.Connect(new[] { "127.0.0.1" }, device.Port, Device.Credential(),
+                    null, null, null, null, NcControllerProxy.ConnectAttributes.HTTP).Single();
+
+                Assert.Equal(80, proxy.NcSystemWebServices.Get(Controller: new[] { controller }).Single().HttpPort);
+            }
+        }
+
+        [Fact]
         public void ClusteredPolicyTaskGetByNameSendsOnlyTheNameQuery()
         {
             using (Device device = new Device(clustered: true))
