@@ -126,18 +126,17 @@ namespace DataONTAP.Proxy
         /// <para type="description">Gets help information for DataONTAP PowerShell Toolkit cmdlets.</para>
         /// </summary>
         /// <param name="ApiList">
-        /// <para type="description">Returns a collection of unique ZAPI patterns as ZapiNameParts objects found in the help link of the API parameter of all cmdlets. Use it to provide a quick check for cmdlets that map to certain ONTAP APIs.</para>
+        /// <para type="description">Returns a collection of unique ZAPI names found in the help link of the API parameter of all cmdlets. Use it to provide a quick check for cmdlets that map to certain ONTAP APIs.</para>
         /// </param>
         /// <parameterType name="ApiList">System.Management.Automation.SwitchParameter</parameterType>
-        /// <returns type="Collection">DataONTAP.PowerShell.SDK.Cmdlets.Help.HelpInfo</returns>
-        public virtual IEnumerable<HelpInfo> Get_apis()
+        /// <returns type="Collection">System.String[]</returns>
+        public virtual IEnumerable<string[]> Get_apis()
         {
             
-            // Only -ApiList is sent. Its output is cast to HelpInfo like every other overload
-            // here, although the ApiList help describes ZapiNameParts objects.
+            // Only -ApiList is sent. Get-NcHelp writes the sorted API names as one string array.
             PowerShell ps = BuildGetCommand(null, null, null, true, default(Nullable<bool>), null, default(Nullable<bool>), default(Nullable<ActionPreference>));
             Collection<PSObject> results = Invoke(ps);
-            return InterpretPowerShellResults<HelpInfo>(results);
+            return InterpretPowerShellResults<string[]>(results);
         }
 
         /// <summary>
@@ -147,14 +146,14 @@ namespace DataONTAP.Proxy
         /// <para type="description">Returns a collection of unique cmdlet category names found in the DataONTAP PowerShell Toolkit. Use for a quick overview of available cmdlets.</para>
         /// </param>
         /// <parameterType name="CategoryList">System.Management.Automation.SwitchParameter</parameterType>
-        /// <returns type="Collection">DataONTAP.PowerShell.SDK.Cmdlets.Help.HelpInfo</returns>
-        public virtual IEnumerable<HelpInfo> Get_categories()
+        /// <returns type="Collection">System.String[]</returns>
+        public virtual IEnumerable<string[]> Get_categories()
         {
             
-            // Only -CategoryList is sent, and the results go through the same HelpInfo conversion.
+            // Only -CategoryList is sent; the category names also come as one string array.
             PowerShell ps = BuildGetCommand(null, null, null, default(Nullable<bool>), true, null, default(Nullable<bool>), default(Nullable<ActionPreference>));
             Collection<PSObject> results = Invoke(ps);
-            return InterpretPowerShellResults<HelpInfo>(results);
+            return InterpretPowerShellResults<string[]>(results);
         }
 
         /// <summary>

@@ -27,6 +27,15 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
+        public void NcHelpListsReturnTheApiAndCategoryNames()
+        {
+            global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
+
+            Assert.Contains("volume-get-iter", proxy.NcHelp.Get_apis().Single());
+            Assert.Contains("aggr", proxy.NcHelp.Get_categories().Single());
+        }
+
+        [Fact]
         public void CmdletErrorBecomesProxyCmdletException()
         {
             global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
