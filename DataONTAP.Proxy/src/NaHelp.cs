@@ -82,20 +82,20 @@ namespace DataONTAP.Proxy
 			return InterpretPowerShellResults<HelpInfo>(results);
 		}
 
-		public virtual System.Collections.Generic.IEnumerable<HelpInfo> Get_apis()
+		public virtual System.Collections.Generic.IEnumerable<string[]> Get_apis()
 		{
 			// Passing true for ApiList turns on the -ApiList switch; the other filters stay null
 			// so they are not combined with it.
 			PowerShell ps = BuildGetCommand(null, null, null, true, null, null, null);
 			System.Collections.ObjectModel.Collection<PSObject> results = Invoke(ps);
-			return InterpretPowerShellResults<HelpInfo>(results);
+			return InterpretPowerShellResults<string[]>(results);
 		}
 
-		public virtual System.Collections.Generic.IEnumerable<HelpInfo> Get_categories()
+		public virtual System.Collections.Generic.IEnumerable<string[]> Get_categories()
 		{
 			PowerShell ps = BuildGetCommand(null, null, null, null, true, null, null);
 			System.Collections.ObjectModel.Collection<PSObject> results = Invoke(ps);
-			return InterpretPowerShellResults<HelpInfo>(results);
+			return InterpretPowerShellResults<string[]>(results);
 		}
 
 		/// <summary>

@@ -33,6 +33,8 @@ namespace DataONTAP.Proxy.Tests
 
             Assert.Contains("volume-get-iter", proxy.NcHelp.Get_apis().Single());
             Assert.Contains("aggr", proxy.NcHelp.Get_categories().Single());
+            Assert.Contains("aggr-list-info", proxy.NaHelp.Get_apis().Single());
+            Assert.Contains("aggr", proxy.NaHelp.Get_categories().Single());
         }
 
         [Fact]
