@@ -18,7 +18,7 @@ namespace DataONTAP.C.PowerShell.SDK.Cmdlets.NcSystem
     /// </para>
     /// </summary>
     [Cmdlet(VerbsCommon.Get, "NcSystemWebServices", DefaultParameterSetName = "GetInfo")]
-    [OutputType("DataONTAP.C.Types.System.NodeDetailsInfo")]    public class GetNcSystemWebServices : NcClusterCmdlet
+    [OutputType("DataONTAP.C.Types.System.SystemServicesWebInfo")]    public class GetNcSystemWebServices : NcClusterCmdlet
     {
         [Parameter(ParameterSetName = "Template", Mandatory = true)]
         public SwitchParameter Template { get; set; }
