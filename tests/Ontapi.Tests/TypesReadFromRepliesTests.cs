@@ -2,6 +2,7 @@ using System.Linq;
 using Xunit;
 using P7 = GaldaLor.Ontapi.Filer.Perf;
 using F820 = GaldaLor.Ontapi.Filer.C.File820;
+using A940 = GaldaLor.Ontapi.Filer.C.Aggr940;
 
 namespace Ontapi.Tests
 {
@@ -39,6 +40,17 @@ namespace Ontapi.Tests
             var result = new GaldaLor.Ontapi.Filer.Cifs.CifsListConfig().Invoke(device.Filer());
 
             Assert.Equal("dc1", result.DCConnection[0].ConnectedAddress[0].Hostname);
+        }
+
+        [Fact]
+        public void SpareRequirementsKeepTheirDiskRpms()
+        {
+            using var device = new Device().Reply("aggr-spare-requirements-get-iter",
+                "<attributes-list><spare-requirements-info><spare-req-disk-rpms><integer>7200</integer><integer>10000</integer></spare-req-disk-rpms></spare-requirements-info></attributes-list><num-records>1</num-records>");
+
+            var result = new A940.AggrSpareRequirementsGetIter().Invoke(device.Cluster());
+
+            Assert.Equal(new long[] { 7200, 10000 }, result.AttributesList.Single().SpareReqDiskRpms);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace DataONTAP.C.Types.Aggr
         /// </summary>
         [XmlArrayAttribute("aggr-minimum-disk-count")]
         [XmlArrayItemAttribute("integer")]
-        public object AggrMinimumDiskCount
+        public long[] AggrMinimumDiskCount
         {
             // Parallel array: entry i pairs with RaidType[i]. For example, if RaidType is {raid4,
             // raid_dp}, element 1 holds the raid_dp minimum.
@@ -31,7 +31,7 @@ namespace DataONTAP.C.Types.Aggr
                 GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.Int64, value, out this.AggrMinimumDiskCountField, out this.AggrMinimumDiskCountSpecified);
             }
         }
-        private object AggrMinimumDiskCountField;
+        private long[] AggrMinimumDiskCountField;
         
         /// <summary>
         /// Specifies whether the <b> aggr-minimum-disk-count</b> element is specified or not.
@@ -50,7 +50,7 @@ namespace DataONTAP.C.Types.Aggr
         /// </summary>
         [XmlArrayAttribute("raid-group-default-size")]
         [XmlArrayItemAttribute("integer")]
-        public object RaidGroupDefaultSize
+        public long[] RaidGroupDefaultSize
         {
             // Indexed in parallel with RaidType, like every size array in this type.
             get
@@ -64,7 +64,7 @@ namespace DataONTAP.C.Types.Aggr
                 GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.Int64, value, out this.RaidGroupDefaultSizeField, out this.RaidGroupDefaultSizeSpecified);
             }
         }
-        private object RaidGroupDefaultSizeField;
+        private long[] RaidGroupDefaultSizeField;
         
         /// <summary>
         /// Specifies whether the <b> raid-group-default-size</b> element is specified or not.
@@ -77,7 +77,7 @@ namespace DataONTAP.C.Types.Aggr
         /// </summary>
         [XmlArrayAttribute("raid-group-maximum-size")]
         [XmlArrayItemAttribute("integer")]
-        public object RaidGroupMaximumSize
+        public long[] RaidGroupMaximumSize
         {
             // Indexed in parallel with RaidType; keep the arrays the same length and in the same
             // order.
@@ -92,7 +92,7 @@ namespace DataONTAP.C.Types.Aggr
                 GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.Int64, value, out this.RaidGroupMaximumSizeField, out this.RaidGroupMaximumSizeSpecified);
             }
         }
-        private object RaidGroupMaximumSizeField;
+        private long[] RaidGroupMaximumSizeField;
         
         /// <summary>
         /// Specifies whether the <b> raid-group-maximum-size</b> element is specified or not.
@@ -105,7 +105,7 @@ namespace DataONTAP.C.Types.Aggr
         /// </summary>
         [XmlArrayAttribute("raid-group-minimum-size")]
         [XmlArrayItemAttribute("integer")]
-        public object RaidGroupMinimumSize
+        public long[] RaidGroupMinimumSize
         {
             // Indexed in parallel with RaidType.
             get
@@ -119,7 +119,7 @@ namespace DataONTAP.C.Types.Aggr
                 GaldaLor.Ontapi.OntapiUtils.UpdateOntapiValueField(GaldaLor.Ontapi.OntapiType.Int64, value, out this.RaidGroupMinimumSizeField, out this.RaidGroupMinimumSizeSpecified);
             }
         }
-        private object RaidGroupMinimumSizeField;
+        private long[] RaidGroupMinimumSizeField;
         
         /// <summary>
         /// Specifies whether the <b> raid-group-minimum-size</b> element is specified or not.

@@ -30,7 +30,7 @@ namespace DataONTAP.C.Types.Aggr
 
         private object SpareReqDiskOrPartitionStyleField;
 
-        private object SpareReqDiskRpmsField;
+        private long[] SpareReqDiskRpmsField;
 
         [XmlIgnore]
         public bool SpareReqDiskRpmsSpecified;
@@ -146,12 +146,12 @@ namespace DataONTAP.C.Types.Aggr
         }
 
         /// <summary>
-        /// Serialized as an array of "integer" items but stored as an Int64-typed object with a
-        /// Specified flag, like the scalar counts.
+        /// Serialized as an array of "integer" items and held as a long array with a Specified
+        /// flag.
         /// </summary>
         [XmlArray("spare-req-disk-rpms")]
         [XmlArrayItem("integer")]
-        public object SpareReqDiskRpms
+        public long[] SpareReqDiskRpms
         {
             get { return this.SpareReqDiskRpmsField; }
             set
