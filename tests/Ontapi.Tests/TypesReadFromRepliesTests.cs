@@ -1,8 +1,11 @@
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using Xunit;
 using P7 = GaldaLor.Ontapi.Filer.Perf;
 using F820 = GaldaLor.Ontapi.Filer.C.File820;
 using A940 = GaldaLor.Ontapi.Filer.C.Aggr940;
+using Fcp810 = GaldaLor.Ontapi.Filer.C.Fcp810;
 
 namespace Ontapi.Tests
 {
@@ -51,6 +54,19 @@ namespace Ontapi.Tests
             var result = new A940.AggrSpareRequirementsGetIter().Invoke(device.Cluster());
 
             Assert.Equal(new long[] { 7200, 10000 }, result.AttributesList.Single().SpareReqDiskRpms);
+        }
+
+        [Fact]
+        public void AdapterZoneKeepsEveryMember()
+        {
+            const string zone = "<fcp-adapter-zone-info><fcp-adapter-zone-members><fcp-adapter-zone-member-info><port>1</port></fcp-adapter-zone-member-info>" +
+                "<fcp-adapter-zone-member-info><port>2</port></fcp-adapter-zone-member-info></fcp-adapter-zone-members></fcp-adapter-zone-info>";
+            using var device = new Device().Reply("fcp-adapter-zone-list-iter-next", "<fcp-adapter-zones>" + zone + "</fcp-adapter-zones><records>1</records>");
+
+            var result = new Fcp810.FcpAdapterZoneListIterNext { Maximum = 1, Tag = "t" }.Invoke(device.Cluster());
+            var info = (DataONTAP.C.Types.Fcp.FcpAdapterZoneInfo)new XmlSerializer(typeof(DataONTAP.C.Types.Fcp.FcpAdapterZoneInfo)).Deserialize(new StringReader(zone));
+
+            Assert.Equal((2, 2), (result.FcpAdapterZones.Single().FcpAdapterZoneMembers.Length, info.FcpAdapterZoneMembers.Length));
         }
     }
 }

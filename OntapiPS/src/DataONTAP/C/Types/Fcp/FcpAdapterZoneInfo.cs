@@ -10,7 +10,7 @@ namespace DataONTAP.C.Types.Fcp {
     [System.Xml.Serialization.XmlRootAttribute("fcp-adapter-zone-info")]
     public class FcpAdapterZoneInfo : GaldaLor.Ontapi.NaSerializable {
         private object AdapterField;
-        private FcpAdapterZoneMemberInfo FcpAdapterZoneMembersField;
+        private FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembersField;
         private object ZoneNameField;
         private object ZoneSetNameField;
 
@@ -26,12 +26,13 @@ namespace DataONTAP.C.Types.Fcp {
         }
 
         /// <summary>
-        /// A single member object, not an array. Only one "fcp-adapter-zone-members" element is
-        /// bound, so further elements with that name are not collected into a list.
+        /// The "fcp-adapter-zone-members" element holds one "fcp-adapter-zone-member-info" item
+        /// per zone member.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("fcp-adapter-zone-members")]
+        [System.Xml.Serialization.XmlArrayAttribute("fcp-adapter-zone-members")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("fcp-adapter-zone-member-info")]
         [Required]
-        public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers {
+        public FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembers {
             get {
                 return FcpAdapterZoneMembersField;
             }

@@ -40,14 +40,13 @@ namespace GaldaLor.Ontapi.Filer.C.Fcp810
        }
 
        /// <summary>
-       /// This is a single FcpAdapterZoneMemberInfo mapped with XmlElement, not an array. If
-       /// several member entries appear under the element, this property does not collect them as a
-       /// list.
+       /// One "fcp-adapter-zone-member-info" item per zone member.
        /// </summary>
-       private FcpAdapterZoneMemberInfo FcpAdapterZoneMembersField;
-       [XmlElement("fcp-adapter-zone-members")]
+       private FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembersField;
+       [XmlArray("fcp-adapter-zone-members")]
+       [XmlArrayItem("fcp-adapter-zone-member-info")]
        [Required]
-       public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers
+       public FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembers
        {
            get
            {
