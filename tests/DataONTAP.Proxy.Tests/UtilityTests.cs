@@ -27,7 +27,7 @@ namespace DataONTAP.Proxy.Tests
         }
 
         [Fact]
-        public void NcHelpListsReturnTheApiAndCategoryNames()
+        public void NcAndNaHelpListsReturnTheApiAndCategoryNames()
         {
             global::DataONTAP.Proxy.Proxy proxy = new global::DataONTAP.Proxy.Proxy();
 
