@@ -3,15 +3,15 @@ namespace DataONTAP.Types.Fcp{
     
     
     /// <summary>
-    /// One zone entry for an adapter. The members element maps to a single FcpAdapterZoneMemberInfo
-    /// object, not to an array.
+    /// One zone entry for an adapter. The members element holds one FcpAdapterZoneMemberInfo item
+    /// per zone member.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("fcp-adapter-zone-info")]
     public class FcpAdapterZoneInfo : GaldaLor.Ontapi.NaSerializable {
         
         private string AdapterField;
         
-        private FcpAdapterZoneMemberInfo FcpAdapterZoneMembersField;
+        private FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembersField;
         
         private string ZoneNameField;
         
@@ -29,11 +29,13 @@ namespace DataONTAP.Types.Fcp{
         }
         
         /// <summary>
-        /// A single required object. Repeated member elements would not collect into a list here.
+        /// The "fcp-adapter-zone-members" element holds one "fcp-adapter-zone-member-info" item
+        /// per zone member.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("fcp-adapter-zone-members")]
+        [System.Xml.Serialization.XmlArrayAttribute("fcp-adapter-zone-members")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("fcp-adapter-zone-member-info")]
         [GaldaLor.Ontapi.Validate.RequiredAttribute()]
-        public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers {
+        public FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembers {
             get {
                 return this.FcpAdapterZoneMembersField;
             }

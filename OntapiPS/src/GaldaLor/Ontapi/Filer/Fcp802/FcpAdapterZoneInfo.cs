@@ -4,7 +4,7 @@ namespace GaldaLor.Ontapi.Filer.Fcp802 {
 	[XmlRoot("fcp-adapter-zone-info")]
 	public class FcpAdapterZoneInfo : NaSerializable {
 		private string AdapterField;
-		private FcpAdapterZoneMemberInfo FcpAdapterZoneMembersField;
+		private FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembersField;
 		private string ZoneNameField;
 		private string ZoneSetNameField;
 
@@ -22,11 +22,12 @@ namespace GaldaLor.Ontapi.Filer.Fcp802 {
 			}
 		}
 		/// <summary>
-		/// <para>Information about a single zone member</para>
+		/// <para>Information about each zone member</para>
 		/// </summary>
-		[XmlElement("fcp-adapter-zone-members")]
+		[XmlArray("fcp-adapter-zone-members")]
+		[XmlArrayItem("fcp-adapter-zone-member-info")]
 		[GaldaLor.Ontapi.Validate.Required()]
-		public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers {
+		public FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembers {
 			get {
 				return this.FcpAdapterZoneMembersField;
 			}
