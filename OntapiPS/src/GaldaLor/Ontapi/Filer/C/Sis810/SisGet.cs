@@ -39,13 +39,15 @@ namespace GaldaLor.Ontapi.Filer.C.Sis810 {
     [XmlRoot("results",Namespace="GaldaLor.Ontapi.Filer.C.Sis810.SisGetResult")]
     public class SisGetResult : ApiResult {
         /// <summary>
-        /// Required in the response, so it is a single record even when Path was omitted.
+        /// Required in the response; one sis-status-info item per volume, so all volumes when Path
+        /// was omitted.
         /// </summary>
-        private DataONTAP.C.Types.Sis.SisStatusInfo attributesField;
+        private DataONTAP.C.Types.Sis.SisStatusInfo[] attributesField;
 
-        [XmlElement("attributes")]
+        [XmlArray("attributes")]
+        [XmlArrayItem("sis-status-info")]
         [Required]
-        public DataONTAP.C.Types.Sis.SisStatusInfo Attributes {
+        public DataONTAP.C.Types.Sis.SisStatusInfo[] Attributes {
             get { return attributesField; }
             set { attributesField = value; }
         }

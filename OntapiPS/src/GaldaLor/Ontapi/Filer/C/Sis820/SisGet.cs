@@ -49,14 +49,16 @@ namespace GaldaLor.Ontapi.Filer.C.Sis820
     [System.Xml.Serialization.XmlRootAttribute("results", Namespace="GaldaLor.Ontapi.Filer.C.Sis820.SisGetResult", IsNullable=false)]
     public class SisGetResult : ApiResult {
         /// <summary>
-        /// Required, so a response without attributes fails validation.
+        /// Required, so a response without attributes fails validation. Each record is a
+        /// sis-status-info item.
         /// </summary>
-        private SisStatusInfo AttributesField;
+        private SisStatusInfo[] AttributesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("attributes")]
+        [System.Xml.Serialization.XmlArrayAttribute("attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("sis-status-info")]
         [Required()]
-        public SisStatusInfo Attributes {
+        public SisStatusInfo[] Attributes {
             get {
                 return this.AttributesField;
             }
