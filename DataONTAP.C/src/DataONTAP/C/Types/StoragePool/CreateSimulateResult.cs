@@ -41,7 +41,7 @@ namespace DataONTAP.C.Types.StoragePool
 		/// <summary>
 		/// This contains information regarding autogrowth
 		/// </summary>
-		public AggregateAutogrowInfo AggregatesAutogrowList { get; set; }
+		public AggregateAutogrowInfo[] AggregatesAutogrowList { get; set; }
 
 		/// <summary>
 		/// Available output capacity in bytes.

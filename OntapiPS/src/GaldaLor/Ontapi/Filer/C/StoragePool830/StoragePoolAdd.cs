@@ -106,8 +106,9 @@ namespace GaldaLor.Ontapi.Filer.C.StoragePool830 {
         ///<p>This when present indicates list of aggregates that would have been
         ///autogrown.</p>
         ///</summary>
-        [System.Xml.Serialization.XmlElement("aggregates-autogrow-list")]
-        public DataONTAP.C.Types.StoragePool.AggregateAutogrowInfo AggregatesAutogrowList {
+        [System.Xml.Serialization.XmlArray("aggregates-autogrow-list")]
+        [System.Xml.Serialization.XmlArrayItem("aggregate-autogrow-info")]
+        public DataONTAP.C.Types.StoragePool.AggregateAutogrowInfo[] AggregatesAutogrowList {
             // Present only when the reply includes it; otherwise null.
             get;
             set;

@@ -11,7 +11,7 @@ namespace GaldaLor.Ontapi.Filer.C.StoragePool840 {
     /// </summary>
     [XmlRoot("results", Namespace="GaldaLor.Ontapi.Filer.C.StoragePool840.StoragePoolAddResult")]
     public class StoragePoolAddResult : ApiResult {
-        private DataONTAP.C.Types.StoragePool.AggregateAutogrowInfo AggregatesAutogrowListField;
+        private DataONTAP.C.Types.StoragePool.AggregateAutogrowInfo[] AggregatesAutogrowListField;
         /// <summary>
         /// Not nullable, so the value reads 0 when the element is missing. The Required check is
         /// the only guard against that.
@@ -32,8 +32,9 @@ namespace GaldaLor.Ontapi.Filer.C.StoragePool840 {
         private string ResultStatusField;
         private string[] SelectedDisksField;
         /// <remarks/>
-        [XmlElement("aggregates-autogrow-list")]
-        public DataONTAP.C.Types.StoragePool.AggregateAutogrowInfo AggregatesAutogrowList {
+        [XmlArray("aggregates-autogrow-list")]
+        [XmlArrayItem("aggregate-autogrow-info")]
+        public DataONTAP.C.Types.StoragePool.AggregateAutogrowInfo[] AggregatesAutogrowList {
             get {
                 return this.AggregatesAutogrowListField;
             }

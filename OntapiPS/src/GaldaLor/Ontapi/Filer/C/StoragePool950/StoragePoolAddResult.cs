@@ -18,7 +18,7 @@ namespace GaldaLor.Ontapi.Filer.C.StoragePool950
 		/// Left null when the reply has no aggregates-autogrow-list element, so callers must check
 		/// for null before reading it.
 		/// </summary>
-		private AggregateAutogrowInfo AggregatesAutogrowListField;
+		private AggregateAutogrowInfo[] AggregatesAutogrowListField;
 		
 		private long AvailableCapacityField;
 		
@@ -61,8 +61,9 @@ namespace GaldaLor.Ontapi.Filer.C.StoragePool950
 		/// <summary>
 		///Autogrow information for each aggregate created.
 		///</summary>
-		[XmlElementAttribute("aggregates-autogrow-list")]
-		public AggregateAutogrowInfo AggregatesAutogrowList
+		[XmlArrayAttribute("aggregates-autogrow-list")]
+		[XmlArrayItemAttribute("aggregate-autogrow-info")]
+		public AggregateAutogrowInfo[] AggregatesAutogrowList
 		{
 			get
 			{
