@@ -20,10 +20,9 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
 	    private string GroupNameField;
 
 	    /// <summary>
-	    /// This is a single string, not an array, and it is sent as one user-list element, so any
-	    /// separators go to the server unchanged.
+	    /// Sent as a user-list element holding one unix-user-name item per user.
 	    /// </summary>
-	    private string UserListField;
+	    private DataONTAP.C.Types.NameMapping.UnixUserName[] UserListField;
 
         /// <summary>
         /// Group name to which users should be added.
@@ -44,8 +43,8 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
         /// <summary>
         /// List of users to be added to the specified group.
         /// </summary>
-        [XmlElement("user-list"), Required]
-        public string UserList
+        [XmlArray("user-list"), XmlArrayItem("unix-user-name"), Required]
+        public DataONTAP.C.Types.NameMapping.UnixUserName[] UserList
         {
             get
             {
@@ -53,7 +52,6 @@ namespace GaldaLor.Ontapi.Filer.C.NameMapping840
             }
             set
             {
-                // The value is not split or checked before it is sent.
                 this.UserListField = value;
             }
         }

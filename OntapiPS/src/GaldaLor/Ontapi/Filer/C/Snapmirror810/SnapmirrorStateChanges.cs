@@ -409,9 +409,10 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
 		/// the source attribute.
 		/// </p>
 		/// </summary>
-		[System.Xml.Serialization.XmlElementAttribute("query")]
+		[System.Xml.Serialization.XmlArrayAttribute("query")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("snapmirror-info")]
 		[GaldaLor.Ontapi.Validate.Required]
-		public DataONTAP.C.Types.Snapmirror.SnapmirrorInfo Query {
+		public DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] Query {
 			get {
 				return this.QueryField;
 			}
@@ -422,7 +423,7 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror810 {
 			}
 		}
 		
-		private DataONTAP.C.Types.Snapmirror.SnapmirrorInfo QueryField;
+		private DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] QueryField;
 		
 		/// <summary>
 		/// <p>

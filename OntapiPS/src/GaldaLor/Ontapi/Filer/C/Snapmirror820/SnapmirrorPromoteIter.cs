@@ -69,14 +69,14 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror820 {
 		/*
 		 * This parameter specifies all the attributes of a SnapMirror relationship to be promoted. By specifying multiple attributes in the 'query', it is equivalent to promoting multiple SnapMirror relationships that match the specified filter(s) in the input to the snapmirror promote-iter.
 		 */
-		private DataONTAP.C.Types.Snapmirror.SnapmirrorInfo QueryField;
+		private DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] QueryField;
 		/// <summary>
-		/// Unlike modify-iter and quiesce-iter, Query here is a single SnapmirrorInfo serialized as
-		/// a plain element, not an array.
+		/// As in modify-iter and quiesce-iter, each query is a snapmirror-info item.
 		/// </summary>
-		[XmlElement("query")]
+		[XmlArray("query")]
+		[XmlArrayItem("snapmirror-info")]
 		[Required()]
-		public DataONTAP.C.Types.Snapmirror.SnapmirrorInfo Query {
+		public DataONTAP.C.Types.Snapmirror.SnapmirrorInfo[] Query {
 			get { return QueryField; }
 			set { QueryField = value; }
 		}

@@ -82,8 +82,9 @@ namespace GaldaLor.Ontapi.Filer.C.Snapmirror830
         /// Corresponds to the "query" element.
         /// </summary>
         [Required]
-        [XmlElement("query")]
-        public SnapmirrorInfo Query { get; set; }
+        [XmlArray("query")]
+        [XmlArrayItem("snapmirror-info")]
+        public SnapmirrorInfo[] Query { get; set; }
 
         /// <summary>
         /// Corresponds to the "return-failure-list" element.
