@@ -10,8 +10,8 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr930 {
     public class AggrOffline : NaApi<AggrOfflineResult> {
         
         /// <summary>
-        /// Required, even though the element text allows either aggregate or plex. Validation
-        /// therefore rejects a request that sets Plex alone.
+        /// Optional, since either aggregate or plex may name what goes offline. Null omits the
+        /// element.
         /// </summary>
         private string AggregateField;
         
@@ -44,7 +44,6 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr930 {
         /// "&lt;plex&gt;" must be specified.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("aggregate")]
-        [GaldaLor.Ontapi.Validate.Required()]
         public string Aggregate {
             get {
                 return this.AggregateField;

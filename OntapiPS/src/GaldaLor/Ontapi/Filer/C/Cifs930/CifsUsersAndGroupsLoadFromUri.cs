@@ -37,8 +37,7 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
         public bool AppendSpecified;
         
         /// <summary>
-        /// This is marked required for validation, so it must be set before the request passes
-        /// validation.
+        /// Left null for a file that is not encrypted, which omits the element.
         /// </summary>
         private string FilePasswordField;
         
@@ -78,7 +77,6 @@ namespace GaldaLor.Ontapi.Filer.C.Cifs930 {
         /// encrypted, omit this parameter.
         /// </summary>
         [XmlElement("file-password")]
-        [Required()]
         public string FilePassword {
             get {
                 return this.FilePasswordField;

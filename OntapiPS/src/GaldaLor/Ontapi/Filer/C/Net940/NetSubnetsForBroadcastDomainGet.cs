@@ -20,8 +20,7 @@ namespace GaldaLor.Ontapi.Filer.C.Net940 {
         private DataONTAP.C.Types.Net.NetSubnetsForBroadcastDomainInfo[] DesiredAttributesField;
         
         /// <summary>
-        /// This field is marked Required, yet its documentation calls the IPspace optional with a
-        /// "Default" fallback. Validation follows the attribute, not the summary.
+        /// Optional; when null the element is left out and the server assumes the "Default" IPspace.
         /// </summary>
         private string IpspaceField;
         
@@ -66,7 +65,6 @@ namespace GaldaLor.Ontapi.Filer.C.Net940 {
         /// assumed.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("ipspace")]
-        [GaldaLor.Ontapi.Validate.Required()]
         public string Ipspace {
             get {
                 return this.IpspaceField;
