@@ -199,7 +199,8 @@ namespace GaldaLor.Ontapi.Filer.C
         }
 
         /// <summary>
-        /// Detection runs only once, while the stored type is still UNINITIALIZED (the field's default). Afterwards CLUSTER and
+        /// Detection runs while the stored type is still UNINITIALIZED (the field's default), which it
+        /// stays, answered as CLUSTER, until the ONTAPI version is known. Afterwards CLUSTER and
         /// VSERVER_TUNNEL are told apart on each call from whether Vserver is set, so setting or
         /// clearing Vserver switches between them without detecting again.
         /// </summary>
@@ -209,6 +210,7 @@ namespace GaldaLor.Ontapi.Filer.C
                 InitConnectionType();
             switch (this.connectionType)
             {
+                case ConnectionType.UNINITIALIZED:
                 case ConnectionType.CLUSTER:
                 case ConnectionType.VSERVER_TUNNEL:
                     if (!String.IsNullOrEmpty(Vserver))
@@ -232,9 +234,9 @@ namespace GaldaLor.Ontapi.Filer.C
             // If not yet detected the Ontapi Version
             if (this.OntapiMajorVersion == 0 && this.OntapiMinorVersion == 0)
             {
-                // Before the version is known no probe is sent and CLUSTER is assumed. Because the
-                // result is no longer UNKNOWN, later calls will not detect again.
-                this.connectionType = ConnectionType.CLUSTER;
+                // Before the version is known no probe is sent and CLUSTER is assumed. The type
+                // stays UNINITIALIZED, so a call once the version is known detects it.
+                this.connectionType = ConnectionType.UNINITIALIZED;
                 return;
             }
 
