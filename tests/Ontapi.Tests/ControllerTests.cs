@@ -20,6 +20,21 @@ namespace Ontapi.Tests
         }
 
         [Fact]
+        public void DirectVserverIsDetectedOnceTheVersionIsKnown()
+        {
+            using var device = new Device().Reply("vserver-get-iter",
+                "<results status='passed'><num-records>0</num-records></results>" +
+                "<results status='passed'><attributes-list><vserver-info><vserver-name>vs1</vserver-name></vserver-info></attributes-list><num-records>1</num-records></results>");
+            var controller = device.Cluster();
+
+            Assert.Equal(ConnectionType.CLUSTER, controller.GetConnectionType());
+            controller.SetOntapiVersion(1, 31);
+
+            Assert.Equal(ConnectionType.VSERVER_DIRECT, controller.GetConnectionType());
+            Assert.Equal("vs1", controller.Vserver);
+        }
+
+        [Fact]
         public void FilerIdComesFromSystemInfo()
         {
             using var device = new Device().Reply("system-get-info", "<system-info><system-id>0123</system-id></system-info>");

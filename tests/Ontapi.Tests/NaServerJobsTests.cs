@@ -14,6 +14,11 @@ using H840 = GaldaLor.Ontapi.Filer.C.HaInterconnect840;
 using Nfs810 = GaldaLor.Ontapi.Filer.C.Nfs810;
 using Qos920 = GaldaLor.Ontapi.Filer.C.Qos920;
 using V811 = GaldaLor.Ontapi.Filer.C.Volume811;
+using Aggr930 = GaldaLor.Ontapi.Filer.C.Aggr930;
+using Cifs930 = GaldaLor.Ontapi.Filer.C.Cifs930;
+using Net940 = GaldaLor.Ontapi.Filer.C.Net940;
+using NM840 = GaldaLor.Ontapi.Filer.C.NameMapping840;
+using SM820 = GaldaLor.Ontapi.Filer.C.Snapmirror820;
 
 namespace Ontapi.Tests
 {
@@ -114,6 +119,33 @@ namespace Ontapi.Tests
             string body = device.Stub.Requests.Single().Body;
             Assert.Matches(@"<query>\s*<volume-attributes>", body);
             Assert.Matches(@"<attributes>\s*<volume-attributes>", body);
+        }
+
+        [Fact]
+        public void ListInputsAreSentAsOneItemEach()
+        {
+            using var device = new Device().Reply("snapmirror-promote-iter", "").Reply("name-mapping-unix-group-add-users", "");
+            var cluster = device.Cluster();
+
+            new SM820.SnapmirrorPromoteIter { Query = new[] { new DataONTAP.C.Types.Snapmirror.SnapmirrorInfo { DestinationVolume = "v1" } } }.Invoke(cluster);
+            new NM840.NameMappingUnixGroupAddUsers { GroupName = "g1", UserList = new[] { new DataONTAP.C.Types.NameMapping.UnixUserName { UserName = "u1" }, new DataONTAP.C.Types.NameMapping.UnixUserName { UserName = "u2" } } }.Invoke(cluster);
+
+            Assert.Matches(@"<query>\s*<snapmirror-info>\s*<destination-volume\b", device.Stub.Requests[0].Body);
+            Assert.Equal(2, XDocument.Parse(device.Stub.Requests[1].Body).Descendants().Count(e => e.Name.LocalName == "unix-user-name"));
+        }
+
+        [Fact]
+        public void ValidatedRequestsMayLeaveOutTheirOptionalInputs()
+        {
+            using var device = new Device().Reply("aggr-offline", "").Reply("cifs-users-and-groups-load-from-uri", "").Reply("net-subnets-for-broadcast-domain-get", "");
+            var cluster = device.Cluster();
+            cluster.ValidateOutgoing = true;
+
+            new Aggr930.AggrOffline { Plex = "aggr1/plex1" }.Invoke(cluster);
+            new Cifs930.CifsUsersAndGroupsLoadFromUri { Uri = "http://host/users.txt" }.Invoke(cluster);
+            new Net940.NetSubnetsForBroadcastDomainGet { BroadcastDomain = "bd1" }.Invoke(cluster);
+
+            Assert.Equal(3, device.Stub.Requests.Count);
         }
 
         [Fact]

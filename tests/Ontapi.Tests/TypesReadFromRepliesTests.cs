@@ -6,6 +6,10 @@ using P7 = GaldaLor.Ontapi.Filer.Perf;
 using F820 = GaldaLor.Ontapi.Filer.C.File820;
 using A940 = GaldaLor.Ontapi.Filer.C.Aggr940;
 using Fcp810 = GaldaLor.Ontapi.Filer.C.Fcp810;
+using Fcp802 = GaldaLor.Ontapi.Filer.Fcp802;
+using Sis810 = GaldaLor.Ontapi.Filer.C.Sis810;
+using Sis820 = GaldaLor.Ontapi.Filer.C.Sis820;
+using SP840 = GaldaLor.Ontapi.Filer.C.StoragePool840;
 
 namespace Ontapi.Tests
 {
@@ -64,9 +68,36 @@ namespace Ontapi.Tests
             using var device = new Device().Reply("fcp-adapter-zone-list-iter-next", "<fcp-adapter-zones>" + zone + "</fcp-adapter-zones><records>1</records>");
 
             var result = new Fcp810.FcpAdapterZoneListIterNext { Maximum = 1, Tag = "t" }.Invoke(device.Cluster());
+            var filerResult = new Fcp802.FcpAdapterZoneListIterNext { Maximum = 1, Tag = "t" }.Invoke(device.Filer());
             var info = (DataONTAP.C.Types.Fcp.FcpAdapterZoneInfo)new XmlSerializer(typeof(DataONTAP.C.Types.Fcp.FcpAdapterZoneInfo)).Deserialize(new StringReader(zone));
+            var filerInfo = (DataONTAP.Types.Fcp.FcpAdapterZoneInfo)new XmlSerializer(typeof(DataONTAP.Types.Fcp.FcpAdapterZoneInfo)).Deserialize(new StringReader(zone));
 
             Assert.Equal((2, 2), (result.FcpAdapterZones.Single().FcpAdapterZoneMembers.Length, info.FcpAdapterZoneMembers.Length));
+            Assert.Equal((2, 2), (filerResult.FcpAdapterZones.Single().FcpAdapterZoneMembers.Length, filerInfo.FcpAdapterZoneMembers.Length));
+        }
+
+        [Fact]
+        public void SisGetKeepsEachVolumeStatus()
+        {
+            using var device = new Device().Reply("sis-get",
+                "<attributes><sis-status-info><path>/vol/v1</path></sis-status-info><sis-status-info><path>/vol/v2</path></sis-status-info></attributes>");
+
+            var all = new Sis810.SisGet().Invoke(device.Cluster());
+            var one = new Sis820.SisGet { Path = "/vol/v1" }.Invoke(device.Cluster());
+
+            Assert.Equal(new object[] { "/vol/v1", "/vol/v2" }, all.Attributes.Select(a => a.Path));
+            Assert.Equal("/vol/v1", one.Attributes[0].Path);
+        }
+
+        [Fact]
+        public void StoragePoolAddSimulationKeepsTheAggregatesToGrow()
+        {
+            using var device = new Device().Reply("storage-pool-add",
+                "<aggregates-autogrow-list><aggregate-autogrow-info><aggregate-names><aggr-name>aggr1</aggr-name></aggregate-names></aggregate-autogrow-info></aggregates-autogrow-list>");
+
+            var result = new SP840.StoragePoolAdd { StoragePool = "sp1", Simulate = true }.Invoke(device.Cluster());
+
+            Assert.Equal(new[] { "aggr1" }, result.AggregatesAutogrowList.Single().AggregateNames);
         }
     }
 }
