@@ -5,26 +5,27 @@ namespace GaldaLor.Ontapi.Filer.C.System830
     
     
     /// <summary>
-    /// Paged API-change listing; Query and DesiredAttributes are single objects here, not arrays.
+    /// Paged API-change listing; Query and DesiredAttributes are sent as api-change-info items.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("system-api-change-get-iter")]
     public class SystemApiChangeGetIter : NaApi<SystemApiChangeGetIterResult> {
         
-        private DataONTAP.C.Types.System.ApiChangeInfo DesiredAttributesField;
+        private DataONTAP.C.Types.System.ApiChangeInfo[] DesiredAttributesField;
         
         private bool? ExpandChangeDataField;
 
         private long? MaxRecordsField;
 
-        private DataONTAP.C.Types.System.ApiChangeInfo QueryField;
+        private DataONTAP.C.Types.System.ApiChangeInfo[] QueryField;
 
         private string TagField;
 
         /// <summary>
-        /// Serialized as one "desired-attributes" element with no item wrapper.
+        /// Serialized as "desired-attributes" with one api-change-info item.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("desired-attributes")]
-        public DataONTAP.C.Types.System.ApiChangeInfo DesiredAttributes {
+        [System.Xml.Serialization.XmlArrayAttribute("desired-attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("api-change-info")]
+        public DataONTAP.C.Types.System.ApiChangeInfo[] DesiredAttributes {
             get {
                 return this.DesiredAttributesField;
             }
@@ -69,10 +70,11 @@ namespace GaldaLor.Ontapi.Filer.C.System830
         public bool MaxRecordsSpecified;
 
         /// <summary>
-        /// A single filter object, unlike the node iterators' array queries.
+        /// Each filter is an api-change-info item, as in the node iterators' queries.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("query")]
-        public DataONTAP.C.Types.System.ApiChangeInfo Query {
+        [System.Xml.Serialization.XmlArrayAttribute("query")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("api-change-info")]
+        public DataONTAP.C.Types.System.ApiChangeInfo[] Query {
             get {
                 return this.QueryField;
             }
