@@ -7,8 +7,7 @@ namespace GaldaLor.Ontapi.Filer.System{using global::System.Xml.Serialization;
     {
 
         /// <summary>
-        /// The summary says that omitting this list returns all APIs, but the property is marked
-        /// Required.
+        /// Optional: omitting this list returns all APIs.
         /// </summary>
         private DataONTAP.Types.System.ApiListInfo[] ApiListField;
         
@@ -18,7 +17,6 @@ namespace GaldaLor.Ontapi.Filer.System{using global::System.Xml.Serialization;
         /// </summary>
         [XmlArray("api-list")]
         [XmlArrayItem("api-list-info")]
-        [GaldaLor.Ontapi.Validate.Required()]
         public DataONTAP.Types.System.ApiListInfo[] ApiList
         {
             get

@@ -10,7 +10,8 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr930 {
     public class AggrOnline : NaApi<AggrOnlineResult> {
         
         /// <summary>
-        /// Required applies here even when a plex is named, so this must always be set.
+        /// Optional, since either aggregate or plex may name what comes online. Null omits the
+        /// element.
         /// </summary>
         private string AggregateField;
         
@@ -33,7 +34,6 @@ namespace GaldaLor.Ontapi.Filer.C.Aggr930 {
         /// "&lt;aggregate&gt;" or "&lt;plex&gt;" must be specified.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("aggregate")]
-        [GaldaLor.Ontapi.Validate.Required()]
         public string Aggregate {
             get {
                 return this.AggregateField;

@@ -127,11 +127,8 @@ namespace GaldaLor.Ontapi.Filer.C.Volume840
         ///     Attribute is <b>optional</b>.
         /// </summary>
         [XmlElement("volume-name")]
-        [GaldaLor.Ontapi.Validate.Required]
         public string VolumeName
         {
-            // Marked Required even though its summary calls it optional, so validation expects a
-            // volume name to be set.
             get
             {
                 return this.VolumeNameField;
