@@ -423,9 +423,7 @@ namespace GaldaLor.Ontapi.Filer.File73 {
         /// </summary>
         [XmlElement("formatted-access-time")]
         [Required()]
-        private string FormattedAccessTime {
-            // Private, like the other Formatted* properties, so callers outside this class cannot
-            // read or set it.
+        public string FormattedAccessTime {
             get {
                 return this.FormattedAccessTimeField;
             }
@@ -441,7 +439,7 @@ namespace GaldaLor.Ontapi.Filer.File73 {
         /// </summary>
         [XmlElement("formatted-changed-time")]
         [Required()]
-        private string FormattedChangedTime {
+        public string FormattedChangedTime {
             get {
                 return this.FormattedChangedTimeField;
             }
@@ -457,7 +455,7 @@ namespace GaldaLor.Ontapi.Filer.File73 {
         /// </summary>
         [Required()]
         [XmlElement("formatted-creation-time")]
-        private string FormattedCreationTime {
+        public string FormattedCreationTime {
             get {
                 return this.FormattedCreationTimeField;
             }
@@ -473,7 +471,7 @@ namespace GaldaLor.Ontapi.Filer.File73 {
         /// </summary>
         [Required()]
         [XmlElement("formatted-modified-time")]
-        private string FormattedModifiedTime {
+        public string FormattedModifiedTime {
             get {
                 return this.FormattedModifiedTimeField;
             }
@@ -488,7 +486,7 @@ namespace GaldaLor.Ontapi.Filer.File73 {
         /// <para>Specified, if has value. Valid on output.</para>
         /// </summary>
         [XmlElement("formatted-retention-time")]
-        private string FormattedRetentionTime {
+        public string FormattedRetentionTime {
             get {
                 return this.FormattedRetentionTimeField;
             }

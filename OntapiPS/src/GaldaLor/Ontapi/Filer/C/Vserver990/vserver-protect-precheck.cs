@@ -65,10 +65,9 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver990 {
         private bool? PrecheckSuccessField;
         
         /// <summary>
-        /// The reply element is an array of integer items, yet it maps to a single long holding
-        /// values 0 to 4294967295.
+        /// The reply element is an array of integer items, each 0 to 4294967295.
         /// </summary>
-        private long? SvmdrPrecheckErrorCodesField;
+        private long[] SvmdrPrecheckErrorCodesField;
         
         /// <remarks/>
         [XmlElement("precheck-success")]
@@ -87,7 +86,7 @@ namespace GaldaLor.Ontapi.Filer.C.Vserver990 {
         [XmlArrayItem("integer")]
         [GaldaLor.Ontapi.Validate.Required]
         [GaldaLor.Ontapi.Validate.Range(0, 4294967295)]
-        public long? SvmdrPrecheckErrorCodes {
+        public long[] SvmdrPrecheckErrorCodes {
             get {
                 return this.SvmdrPrecheckErrorCodesField;
             }
