@@ -132,7 +132,7 @@ namespace DataONTAP.HostUtilities.ClusApi
         /// struct must match the platform layout.
         /// </summary>
         CLUSCTL_RESOURCE_STORAGE_GET_SHARED_VOLUME_INFO   = (CLUSCTL_RESOURCE_UNKNOWN + 549),
-        CLUSCTL_RESOURCE_SET_CSV_MAINTENANCE_MODE         = 4194966,
+        CLUSCTL_RESOURCE_SET_CSV_MAINTENANCE_MODE         = 20972182,
         /// <summary>
         /// Enable and disable direct I/O expect the shared volume name as a wide string input
         /// buffer.
