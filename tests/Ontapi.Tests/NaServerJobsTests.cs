@@ -19,6 +19,9 @@ using Cifs930 = GaldaLor.Ontapi.Filer.C.Cifs930;
 using Net940 = GaldaLor.Ontapi.Filer.C.Net940;
 using NM840 = GaldaLor.Ontapi.Filer.C.NameMapping840;
 using SM820 = GaldaLor.Ontapi.Filer.C.Snapmirror820;
+using Sys830 = GaldaLor.Ontapi.Filer.C.System830;
+using Vol840 = GaldaLor.Ontapi.Filer.C.Volume840;
+using Sys7 = GaldaLor.Ontapi.Filer.System;
 
 namespace Ontapi.Tests
 {
@@ -124,28 +127,37 @@ namespace Ontapi.Tests
         [Fact]
         public void ListInputsAreSentAsOneItemEach()
         {
-            using var device = new Device().Reply("snapmirror-promote-iter", "").Reply("name-mapping-unix-group-add-users", "");
+            using var device = new Device().Reply("snapmirror-promote-iter", "").Reply("name-mapping-unix-group-add-users", "").Reply("system-api-change-get-iter", "<num-records>0</num-records>");
             var cluster = device.Cluster();
 
             new SM820.SnapmirrorPromoteIter { Query = new[] { new DataONTAP.C.Types.Snapmirror.SnapmirrorInfo { DestinationVolume = "v1" } } }.Invoke(cluster);
             new NM840.NameMappingUnixGroupAddUsers { GroupName = "g1", UserList = new[] { new DataONTAP.C.Types.NameMapping.UnixUserName { UserName = "u1" }, new DataONTAP.C.Types.NameMapping.UnixUserName { UserName = "u2" } } }.Invoke(cluster);
 
+            new Sys830.SystemApiChangeGetIter { Query = new[] { new DataONTAP.C.Types.System.ApiChangeInfo { ApiName = "volume-create" } } }.Invoke(cluster);
+
             Assert.Matches(@"<query>\s*<snapmirror-info>\s*<destination-volume\b", device.Stub.Requests[0].Body);
             Assert.Equal(2, XDocument.Parse(device.Stub.Requests[1].Body).Descendants().Count(e => e.Name.LocalName == "unix-user-name"));
+            Assert.Matches(@"<query>\s*<api-change-info>\s*<api-name\b[^>]*>volume-create<", device.Stub.Requests[2].Body);
         }
 
         [Fact]
         public void ValidatedRequestsMayLeaveOutTheirOptionalInputs()
         {
-            using var device = new Device().Reply("aggr-offline", "").Reply("cifs-users-and-groups-load-from-uri", "").Reply("net-subnets-for-broadcast-domain-get", "");
+            using var device = new Device().Reply("aggr-offline", "").Reply("cifs-users-and-groups-load-from-uri", "").Reply("net-subnets-for-broadcast-domain-get", "")
+                .Reply("aggr-online", "").Reply("volume-autobalance-start", "").Reply("system-api-get-elements", "");
             var cluster = device.Cluster();
             cluster.ValidateOutgoing = true;
 
             new Aggr930.AggrOffline { Plex = "aggr1/plex1" }.Invoke(cluster);
             new Cifs930.CifsUsersAndGroupsLoadFromUri { Uri = "http://host/users.txt" }.Invoke(cluster);
             new Net940.NetSubnetsForBroadcastDomainGet { BroadcastDomain = "bd1" }.Invoke(cluster);
+            new Aggr930.AggrOnline { Plex = "aggr1/plex1" }.Invoke(cluster);
+            new Vol840.VolumeAutobalanceStart { StorageService = "ss1" }.Invoke(cluster);
+            var filer = device.Filer();
+            filer.ValidateOutgoing = true;
+            new Sys7.SystemApiGetElements().Invoke(filer);
 
-            Assert.Equal(3, device.Stub.Requests.Count);
+            Assert.Equal(6, device.Stub.Requests.Count);
         }
 
         [Fact]

@@ -10,6 +10,8 @@ using Fcp802 = GaldaLor.Ontapi.Filer.Fcp802;
 using Sis810 = GaldaLor.Ontapi.Filer.C.Sis810;
 using Sis820 = GaldaLor.Ontapi.Filer.C.Sis820;
 using SP840 = GaldaLor.Ontapi.Filer.C.StoragePool840;
+using Vs990 = GaldaLor.Ontapi.Filer.C.Vserver990;
+using File73 = GaldaLor.Ontapi.Filer.File73;
 
 namespace Ontapi.Tests
 {
@@ -98,6 +100,26 @@ namespace Ontapi.Tests
             var result = new SP840.StoragePoolAdd { StoragePool = "sp1", Simulate = true }.Invoke(device.Cluster());
 
             Assert.Equal(new[] { "aggr1" }, result.AggregatesAutogrowList.Single().AggregateNames);
+        }
+
+        [Fact]
+        public void ProtectPrecheckKeepsEveryErrorCode()
+        {
+            using var device = new Device().Reply("vserver-protect-precheck",
+                "<precheck-success>false</precheck-success><svmdr-precheck-error-codes><integer>13001</integer><integer>18442</integer></svmdr-precheck-error-codes>");
+
+            var result = new Vs990.VserverProtectPrecheck { Cluster = "c1", VserverName = "vs1", VserverUuid = "u1" }.Invoke(device.Cluster());
+
+            Assert.Equal(new long[] { 13001, 18442 }, result.SvmdrPrecheckErrorCodes);
+        }
+
+        [Fact]
+        public void FileFingerprintKeepsItsFormattedTimes()
+        {
+            var info = (File73.FileFingerprintInfo)new XmlSerializer(typeof(File73.FileFingerprintInfo)).Deserialize(new StringReader(
+                "<file-fingerprint-info><formatted-access-time>Mon Dec 14 10:00:00 2026</formatted-access-time><formatted-modified-time>Sun Dec 13 09:00:00 2026</formatted-modified-time></file-fingerprint-info>"));
+
+            Assert.Equal(("Mon Dec 14 10:00:00 2026", "Sun Dec 13 09:00:00 2026"), (info.FormattedAccessTime, info.FormattedModifiedTime));
         }
     }
 }
