@@ -331,9 +331,9 @@ namespace SyviVia.Reader
                                     continue;
                                 }
 
-                                // An unparseable date keeps the raw source value, so the target
-                                // column's own conversion decides the outcome.
-                                newRow[targetDataTableColumn.ColumnName] = dataRow[targetDataTableColumn.Caption];
+                                // Other dates are read with the table's own locale, as the column
+                                // would convert them. Text that is no date there leaves the cell empty.
+                                newRow[targetDataTableColumn.ColumnName] = DateTime.TryParse(checkValue, targetDataTable.Locale, DateTimeStyles.None, out dateTime) ? (object)dateTime : DBNull.Value;
                                 continue;
 
                             case TypeCode.Boolean:

@@ -12,6 +12,7 @@ using Sis820 = GaldaLor.Ontapi.Filer.C.Sis820;
 using SP840 = GaldaLor.Ontapi.Filer.C.StoragePool840;
 using Vs990 = GaldaLor.Ontapi.Filer.C.Vserver990;
 using File73 = GaldaLor.Ontapi.Filer.File73;
+using A801 = GaldaLor.Ontapi.Filer.Aggr801;
 
 namespace Ontapi.Tests
 {
@@ -120,6 +121,15 @@ namespace Ontapi.Tests
                 "<file-fingerprint-info><formatted-access-time>Mon Dec 14 10:00:00 2026</formatted-access-time><formatted-modified-time>Sun Dec 13 09:00:00 2026</formatted-modified-time></file-fingerprint-info>"));
 
             Assert.Equal(("Mon Dec 14 10:00:00 2026", "Sun Dec 13 09:00:00 2026"), (info.FormattedAccessTime, info.FormattedModifiedTime));
+        }
+
+        [Fact]
+        public void SnapshotSpacePercentagesPassValidation()
+        {
+            var info = new A801.SnapshotSpaceInfo { SnapFilesTotal = 100, SnapFilesUsed = 25, SnapMaxfilesAvailable = 75, SnapMaxfilesPossible = 100, SnapMaxfilesUsed = 25,
+                SnapPercentInodeUsedCapacity = 25, SnapPercentUsedCapacity = 40, SnapSisPercentSaved = 10, SnapSisSavedSpace = 0, SnapSisSharedSpace = 0 };
+
+            new GaldaLor.Ontapi.Validate.ValidationEngine().Validate(info);
         }
     }
 }

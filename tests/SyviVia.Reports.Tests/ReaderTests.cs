@@ -42,6 +42,7 @@ namespace SyviVia.Reports.Tests
                 ws.Cell("A4").Value = "vol2";
                 ws.Cell("B4").Value = "NA";
                 ws.Cell("C4").Value = "No";
+                ws.Cell("D4").Value = "N/A";
             });
             var target = new DataTable("Volumes");
             target.Columns.Add("Name", typeof(string));
@@ -60,6 +61,7 @@ namespace SyviVia.Reports.Tests
             Assert.Equal(new DateTime(2024, 1, 1), result.Rows[0]["Created"]);
             Assert.Equal(0m, result.Rows[1]["SizeGiB"]);
             Assert.Equal(false, result.Rows[1]["Thin"]);
+            Assert.Equal(DBNull.Value, result.Rows[1]["Created"]); // text that is no date leaves the cell empty
         }
 
         [Fact]

@@ -134,11 +134,11 @@ namespace DataONTAP.Types.Aggr
         }
 
         /// <summary>
-        /// The declared range runs from 0 to 0.1 on an int, so only 0 satisfies it as written.
+        /// A percentage, from 0 to 100.
         /// </summary>
         [XmlElement("fs-percent-inode-used-capacity")]
         [Required]
-        [Range(0, 0.1)]
+        [Range(0, 100)]
         public int? FsPercentInodeUsedCapacity
         {
             get { return FsPercentInodeUsedCapacityField; }
@@ -147,7 +147,7 @@ namespace DataONTAP.Types.Aggr
 
         [XmlElement("fs-percent-used-capacity")]
         [Required]
-        [Range(0, 0.1)]
+        [Range(0, 100)]
         public int? FsPercentUsedCapacity
         {
             get { return FsPercentUsedCapacityField; }
@@ -156,7 +156,7 @@ namespace DataONTAP.Types.Aggr
 
         [XmlElement("fs-sis-percent-saved")]
         [Required]
-        [Range(0, 0.1)]
+        [Range(0, 100)]
         public int? FsSisPercentSaved
         {
             get { return FsSisPercentSavedField; }

@@ -71,11 +71,11 @@ namespace DataONTAP.Types.Aggr
         }
 
         /// <summary>
-        /// As in the file system type, this int range of 0 to 0.1 only admits 0.
+        /// A percentage, from 0 to 100, as in the file system type.
         /// </summary>
         [XmlElement("snapshot-percent-inode-used-capacity")]
         [Required]
-        [Range(0, 0.1)]
+        [Range(0, 100)]
         public int? SnapPercentInodeUsedCapacity
         {
             get { return SnapPercentInodeUsedCapacityField; }
@@ -84,7 +84,7 @@ namespace DataONTAP.Types.Aggr
 
         [XmlElement("snapshot-percent-used-capacity")]
         [Required]
-        [Range(0, 0.1)]
+        [Range(0, 100)]
         public int? SnapPercentUsedCapacity
         {
             get { return SnapPercentUsedCapacityField; }
@@ -93,7 +93,7 @@ namespace DataONTAP.Types.Aggr
 
         [XmlElement("snapshot-sis-percent-saved")]
         [Required]
-        [Range(0, 0.1)]
+        [Range(0, 100)]
         public int? SnapSisPercentSaved
         {
             get { return SnapSisPercentSavedField; }

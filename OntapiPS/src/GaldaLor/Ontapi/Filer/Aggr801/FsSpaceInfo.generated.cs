@@ -146,7 +146,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr801 {
             }
         }
         
-        [Ontapi.Validate.Range(0D, 0.1D)]
+        [Ontapi.Validate.Range(0D, 100D)]
         [Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("fs-percent-inode-used-capacity")]
         public System.Nullable<int> FsPercentInodeUsedCapacity {
@@ -158,7 +158,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr801 {
             }
         }
         
-        [Ontapi.Validate.Range(0D, 0.1D)]
+        [Ontapi.Validate.Range(0D, 100D)]
         [Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("fs-percent-used-capacity")]
         public System.Nullable<int> FsPercentUsedCapacity {
@@ -170,7 +170,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr801 {
             }
         }
         
-        [Ontapi.Validate.Range(0D, 0.1D)]
+        [Ontapi.Validate.Range(0D, 100D)]
         [Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("fs-sis-percent-saved")]
         public System.Nullable<int> FsSisPercentSaved {

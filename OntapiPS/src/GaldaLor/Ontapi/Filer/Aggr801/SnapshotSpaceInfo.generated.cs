@@ -109,7 +109,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr801 {
             }
         }
         
-        [Ontapi.Validate.Range(0D, 0.1D)]
+        [Ontapi.Validate.Range(0D, 100D)]
         [Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("snapshot-percent-inode-used-capacity")]
         public System.Nullable<int> SnapPercentInodeUsedCapacity {
@@ -121,7 +121,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr801 {
             }
         }
         
-        [Ontapi.Validate.Range(0D, 0.1D)]
+        [Ontapi.Validate.Range(0D, 100D)]
         [Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("snapshot-percent-used-capacity")]
         public System.Nullable<int> SnapPercentUsedCapacity {
@@ -133,7 +133,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr801 {
             }
         }
         
-        [Ontapi.Validate.Range(0D, 0.1D)]
+        [Ontapi.Validate.Range(0D, 100D)]
         [Ontapi.Validate.Required()]
         [System.Xml.Serialization.XmlElementAttribute("snapshot-sis-percent-saved")]
         public System.Nullable<int> SnapSisPercentSaved {
